@@ -161,7 +161,7 @@ namespace RalbeRio.Invoice.IxriTix
                                     item.CN = row.CN;
 
                                 // bevételi főkönyvi szám
-                                int? accountId = InvoiceUtil.GetProductAccountId(taxYearId, row.Id, transactionTypeId, stockId, conn);
+                                int? accountId = InvoiceUtil.GetProductAccountId(taxYearId, row.Id, transactionTypeId, stockId, conn, null);
                                 // When no revenue account is found, the item keeps whatever
                                 // account it already had.
                                 if (accountId.HasValue)

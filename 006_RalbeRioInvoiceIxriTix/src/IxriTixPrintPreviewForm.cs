@@ -18,7 +18,8 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using RalbeRio.Invoice.reports;
-using RalbeRio.Invoice.reports.InvoiceReportDataSetTableAdapters;
+using RalbeRio.Invoice.Reports;
+using RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters;
 using RalbeRio.Report;
 using RalbeRio.Link;
 

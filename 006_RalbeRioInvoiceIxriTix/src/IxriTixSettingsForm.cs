@@ -43,7 +43,7 @@ namespace RalbeRio.Invoice.IxriTix
 		private System.Windows.Forms.BindingSource ratePropertyBindingSource;
 		private Jalsanex.Custom.DataGridToolStrip productGridToolStrip;
 		private Jalsanex.Custom.CDataGrid productGrid;
-		private RalbeRio.Product.ProductColumn productIdColumn;
+		private RalbeRio.Product.UI.ProductColumn productIdColumn;
 		private System.Windows.Forms.BindingSource productBindingSource;
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace RalbeRio.Invoice.IxriTix
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.productGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
 			this.productGrid = new Jalsanex.Custom.CDataGrid();
-			this.productIdColumn = new RalbeRio.Product.ProductColumn();
+			this.productIdColumn = new RalbeRio.Product.UI.ProductColumn();
 			this.productBindingSource = new System.Windows.Forms.BindingSource();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.propertyTableAdapter = new RalbeRio.Invoice.IxriTix.IxriTixSettingsFormDataSetTableAdapters.PropertyTableAdapter();

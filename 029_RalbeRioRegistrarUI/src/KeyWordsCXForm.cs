@@ -128,7 +128,7 @@ namespace RalbeRio.Registrar.UI
         protected override bool HasChanges()
         {
             // Ends an open edit first, so a change still sitting in a cell counts as pending.
-            Custom.BindingSourceHelper.EndEditBinding(keyWordBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(keyWordBindingSource);
             return keyWordDataSet.HasChanges();
         }
 

@@ -139,13 +139,13 @@ internal class KeyWordsFormCX : CXDataGridBase
 	protected override bool HasChanges()
 	{
 		// Pending cell edits are ended first so an edit still in progress counts as a change.
-		BindingSourceHelper.EndEditBinding(keyWordBindingSource);
+		Jalsanex.Custom.BindingSourceHelper.EndEditBinding(keyWordBindingSource);
 		return keyWordDataSet.HasChanges();
 	}
 
 	protected override void OnFormChangeLog()
 	{
-		RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.KeyWordTable, this);
+		RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.KeyWord, this);
 	}
 
 	protected override void Dispose(bool disposing)
@@ -181,7 +181,7 @@ internal class KeyWordsFormCX : CXDataGridBase
 		((GridControl)dataGrid).DataSource = keyWordBindingSource;
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).AccessibleDescription = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.AccessibleDescription");
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).AccessibleName = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.AccessibleName");
-		((BaseControl)((GridControl)dataGrid).EmbeddedNavigator).AllowHtmlTextInToolTip = (DefaultBoolean)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.AllowHtmlTextInToolTip");
+		((NavigatorBase)((GridControl)dataGrid).EmbeddedNavigator).AllowHtmlTextInToolTip = (DefaultBoolean)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.AllowHtmlTextInToolTip");
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).Anchor = (AnchorStyles)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.Anchor");
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).AutoSize = (bool)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.AutoSize");
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).BackgroundImage = (Image)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.BackgroundImage");
@@ -189,9 +189,9 @@ internal class KeyWordsFormCX : CXDataGridBase
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).ImeMode = (ImeMode)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.ImeMode");
 		((Control)((GridControl)dataGrid).EmbeddedNavigator).MaximumSize = (Size)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.MaximumSize");
 		((NavigatorBase)((GridControl)dataGrid).EmbeddedNavigator).TextLocation = (NavigatorButtonsTextLocation)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.TextLocation");
-		((BaseControl)((GridControl)dataGrid).EmbeddedNavigator).ToolTip = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.ToolTip");
-		((BaseControl)((GridControl)dataGrid).EmbeddedNavigator).ToolTipIconType = (ToolTipIconType)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.ToolTipIconType");
-		((BaseControl)((GridControl)dataGrid).EmbeddedNavigator).ToolTipTitle = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.ToolTipTitle");
+		((NavigatorBase)((GridControl)dataGrid).EmbeddedNavigator).ToolTip = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.ToolTip");
+		((NavigatorBase)((GridControl)dataGrid).EmbeddedNavigator).ToolTipIconType = (ToolTipIconType)componentResourceManager.GetObject("dataGrid.EmbeddedNavigator.ToolTipIconType");
+		((NavigatorBase)((GridControl)dataGrid).EmbeddedNavigator).ToolTipTitle = componentResourceManager.GetString("dataGrid.EmbeddedNavigator.ToolTipTitle");
 		((XCGridControl)dataGrid).PageSettings.Landscape = true;
 		((XCGridControl)dataGrid).PageSettings.Margins.Left = 40;
 		((XCGridControl)dataGrid).PageSettings.Margins.Top = 60;

@@ -332,5 +332,13 @@ namespace RalbeRio.Registrar.UI
 				return ResourceManager.GetString("VoucherNumberAllreadyExists", resourceCulture);
 			}
 		}
-	}
+	        /// <summary>
+        ///   Looks up a localized string similar to The registrar file is closed..
+        /// </summary>
+        internal static string RegistrarFileIsClosed {
+            get {
+                return ResourceManager.GetString("RegistrarFileIsClosed", resourceCulture);
+            }
+        }
+    }
 }

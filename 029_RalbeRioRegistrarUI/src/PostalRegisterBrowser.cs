@@ -15,6 +15,7 @@ using Jalsanex.Util;
 
 namespace RalbeRio.Registrar.UI
 {
+    using Label = System.Windows.Forms.Label;
   public class PostalRegisterBrowser : XBrowserBase
   {
     private System.ComponentModel.IContainer components;
@@ -42,13 +43,13 @@ namespace RalbeRio.Registrar.UI
     private DataGridViewTextBoxColumn registrarIdColumn;
     private DataGridViewTextBoxColumn postbookIdColumn;
     private DataGridViewTextBoxColumn postTypeIdColumn;
-    private Custom.FComboBox NameFilterCombo;
-    private Custom.TextEdit NameFilterEdit;
+    private Jalsanex.Custom.FComboBox NameFilterCombo;
+    private Jalsanex.Custom.TextEdit NameFilterEdit;
     private Panel SepPanel;
 
     private string NameFilter = string.Empty;
     private string ReferFilter = string.Empty;
-    private int defTaxYear = Conto.Data.Globals.CurrentTaxYearId;
+    private int defTaxYear = RalbeRio.Data.Globals.CurrentTaxYearId;
 
     public PostalRegisterBrowser()
     {
@@ -457,7 +458,7 @@ VALUES (@RegistrarId,@RegistrarPostbookItemId)";
       // 
       // ArrivingBtn
       // 
-      this.ArrivingBtn.Image = global::RalbeRio.Registrar.Properties.Resources.move_postbook;
+      this.ArrivingBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.move_postbook;
       resources.ApplyResources(this.ArrivingBtn, "ArrivingBtn");
       this.ArrivingBtn.Name = "ArrivingBtn";
       this.ArrivingBtn.Click += new System.EventHandler(this.ArrivingBtn_Click);
@@ -469,7 +470,7 @@ VALUES (@RegistrarId,@RegistrarPostbookItemId)";
       // 
       // ConnectingBtn
       // 
-      this.ConnectingBtn.Image = global::RalbeRio.Registrar.Properties.Resources.interconnection;
+      this.ConnectingBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.interconnection;
       resources.ApplyResources(this.ConnectingBtn, "ConnectingBtn");
       this.ConnectingBtn.Name = "ConnectingBtn";
       this.ConnectingBtn.Click += new System.EventHandler(this.ConnectingBtn_Click);

@@ -8,7 +8,7 @@ namespace RalbeRio.Registrar.UI
         private System.ComponentModel.IContainer components = null;
         private PostalRegisterBrowserDataSet postalRegisterBrowserDataSet;
         private System.Windows.Forms.BindingSource registrarBindingSource;
-        private Registrar.PostalRegisterBrowserDataSetTableAdapters.RegistrarTableAdapter registrarTableAdapter;
+        private RalbeRio.Registrar.PostalRegisterBrowserDataSetTableAdapters.RegistrarTableAdapter registrarTableAdapter;
         private DevExpress.XtraBars.Bar ArrivingBar;
         private DevExpress.XtraBars.BarButtonItem ArrivingButton;
         private DevExpress.XtraBars.BarButtonItem ConnectingButton;
@@ -20,20 +20,20 @@ namespace RalbeRio.Registrar.UI
         private DevExpress.XtraGrid.Columns.GridColumn colRegistrarId;
         private DevExpress.XtraGrid.Columns.GridColumn colRegistrarPostbookId;
         private DevExpress.XtraGrid.Columns.GridColumn colPostTypeId;
-        private Custom.RepositoryItemXCDateEdit arrivingDateItemXCDateEdit1;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit arrivingDateItemXCDateEdit1;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private Custom.XCDateEdit ArrivingDateEdit;
+        private Jalsanex.Custom.XCDateEdit ArrivingDateEdit;
         private DevExpress.XtraLayout.LayoutControlGroup selectLayoutControlGroup;
         private DevExpress.XtraLayout.LayoutControlItem arrivingDatelayoutControlItem;
         private DevExpress.XtraLayout.EmptySpaceItem arrivingEmptySpaceItem;
         private DevExpress.XtraLayout.LayoutControl layoutControl2;
-        private Custom.XFLookUpEdit PostalReferCombo;
+        private Jalsanex.Custom.XFLookUpEdit PostalReferCombo;
         private DevExpress.XtraLayout.LayoutControlGroup filterLayoutControlGroup;
         private DevExpress.XtraLayout.LayoutControlItem referComboLayoutControlItem;
-        private Custom.XCTextEdit PostalReferEdit;
+        private Jalsanex.Custom.XCTextEdit PostalReferEdit;
         private DevExpress.XtraLayout.LayoutControlItem referEditlayoutControlItem;
-        private Custom.XCTextEdit NameFilterEdit;
-        private Custom.XFLookUpEdit NameFilterCombo;
+        private Jalsanex.Custom.XCTextEdit NameFilterEdit;
+        private Jalsanex.Custom.XFLookUpEdit NameFilterCombo;
         private DevExpress.XtraLayout.LayoutControlItem nameFilterLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem nameEditLayoutControlItem;
         private DevExpress.XtraEditors.CheckEdit NonArrivedCheckBox;
@@ -491,7 +491,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // NameFilterCombo
             // 
-            this.NameFilterCombo.EditValue = (Jalsanex.Custom.FilterType.Contains);
+            this.NameFilterCombo.EditValue = (Jalsanex.Util.SqlFilter.Value.Contains);
             this.NameFilterCombo.Location = new System.Drawing.Point(55, 28);
             this.NameFilterCombo.MenuManager = this.browserBarManager;
             this.NameFilterCombo.Name = "NameFilterCombo";
@@ -512,7 +512,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // PostalReferCombo
             // 
-            this.PostalReferCombo.EditValue = (Jalsanex.Custom.FilterType.Contains);
+            this.PostalReferCombo.EditValue = (Jalsanex.Util.SqlFilter.Value.Contains);
             this.PostalReferCombo.Location = new System.Drawing.Point(55, 4);
             this.PostalReferCombo.MenuManager = this.browserBarManager;
             this.PostalReferCombo.Name = "PostalReferCombo";

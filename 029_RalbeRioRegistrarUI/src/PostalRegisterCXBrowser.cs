@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Jalsanex.Common;
 using RalbeRio.Data;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Views.Grid;

@@ -450,7 +450,7 @@ namespace RalbeRio.Registrar.UI
 			// 
 			// UnConnectInvoiceBtn
 			// 
-			this.UnConnectInvoiceBtn.Image = global::RalbeRio.Registrar.Properties.Resources.unlock_data;
+			this.UnConnectInvoiceBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.unlock_data;
 			resources.ApplyResources(this.UnConnectInvoiceBtn, "UnConnectInvoiceBtn");
 			this.UnConnectInvoiceBtn.Name = "UnConnectInvoiceBtn";
 			this.UnConnectInvoiceBtn.Click += new System.EventHandler(this.UnConnectInvoiceBtn_Click);
@@ -663,7 +663,7 @@ namespace RalbeRio.Registrar.UI
 			// 
 			// RegistrarMoveBtn
 			// 
-			this.RegistrarMoveBtn.Image = global::RalbeRio.Registrar.Properties.Resources.move;
+			this.RegistrarMoveBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.move;
 			resources.ApplyResources(this.RegistrarMoveBtn, "RegistrarMoveBtn");
 			this.RegistrarMoveBtn.Name = "RegistrarMoveBtn";
 			this.RegistrarMoveBtn.Click += new System.EventHandler(this.RegistrarMoveBtn_Click);

@@ -8,7 +8,7 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
-using RalbeRio.Registrar.Properties;
+using RalbeRio.Registrar.UI.Properties;
 using RalbeRio.Util;
 using RalbeRio.Data.UI;
 using System.Data.SqlTypes;
@@ -171,7 +171,7 @@ namespace RalbeRio.Registrar.UI
 				// previous content.
 				if (!dateError)
 				{
-					registrarBrowserTableAdapter.Fill(registrarBrowserDataSet.RegistrarBrowser, Browser.CurrentTopCount, (int)RegistrarRegisterType.RegularSubject, RegistrarFileId, Identifier, mDirection, FromDate, ToDate, PartnerFilter, ProjectFilter, SubjectFilter, ReferFilter, CollocationId, KeywordId, ProjectUsed);
+					registrarBrowserTableAdapter.Fill(registrarBrowserDataSet.RegistrarBrowser, Browser.CurrentTopCount, (int)RegistrarEnums.AvatarRelation.Invoice, RegistrarFileId, Identifier, mDirection, FromDate, ToDate, PartnerFilter, ProjectFilter, SubjectFilter, ReferFilter, CollocationId, KeywordId, ProjectUsed);
 				}
 			}
 			catch (Exception e)
@@ -189,7 +189,7 @@ namespace RalbeRio.Registrar.UI
 				if (RegistrarFileCombo.SelectedValue == null)
 				{
 					registrarBrowserDataSet.RegistrarBrowser.Clear();
-					if (mDirection == (int)RegistrarRegisterType.InputRegister)
+					if (mDirection == (int)RegistrarDirection.Mode.Incoming)
 						CMessageBox.Warning(this, "A keresett azonosítójú adat nem bejövő iktatott adat");
 					else
 						CMessageBox.Warning(this, "A keresett azonosítójú adat nem kimenő iktatott adat");
@@ -197,7 +197,7 @@ namespace RalbeRio.Registrar.UI
 			}
 			else if (!IdentifierEdit.DataField.IsNull && registrarBrowserDataSet.RegistrarBrowser.Rows.Count == 0)
 			{
-				if (mDirection == (int)RegistrarRegisterType.InputRegister)
+				if (mDirection == (int)RegistrarDirection.Mode.Incoming)
 					CMessageBox.Warning(this, "A keresett azonosítójú adat nem bejövő iktatott adat");
 				else
 					CMessageBox.Warning(this, "A keresett azonosítójú adat nem kimenő iktatott adat");
@@ -218,7 +218,7 @@ namespace RalbeRio.Registrar.UI
 				return false;
 			}
 
-			RecResults recResult = RecResults.Cancel;
+			RecResults recResult = RecResults.Cancelled;
 
 			using (RegistrarDialog dialog = new RegistrarDialog(ARegistrarId))
 			{
@@ -245,7 +245,7 @@ namespace RalbeRio.Registrar.UI
 						RegistrarId = 0;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						recResult = RecResults.RecNotExists;
+						recResult = RecResults.Deleted;
 					}
 					else if (timeStamp == null || (SqlBoolean)(timeStamp.CompareTo(dialog.TimeStamp) != 0))
 					{
@@ -253,7 +253,7 @@ namespace RalbeRio.Registrar.UI
 						Browser.SuspendLayout();
 						Refill();
 						Browser.ResumeLayout(false);
-						recResult = RecResults.RecModified;
+						recResult = RecResults.Changed;
 					}
 				}
 
@@ -269,9 +269,9 @@ namespace RalbeRio.Registrar.UI
 
 				// The grid is refilled and the saved record reselected only when no concurrency
 				// problem was found and the dialog returned OK.
-				if (recResult == RecResults.Cancel && dialogResult == DialogResult.OK)
+				if (recResult == RecResults.Cancelled && dialogResult == DialogResult.OK)
 				{
-					recResult = RecResults.DbSuccess;
+					recResult = RecResults.Success;
 					Browser.SuspendLayout();
 					Refill();
 					this.RegistrarId = dialog.RegistrarId;
@@ -283,7 +283,7 @@ namespace RalbeRio.Registrar.UI
 
 			// True only for a saved record; the multi insert loop stops on the first cancel,
 			// failure or concurrency result.
-			return recResult == RecResults.DbSuccess;
+			return recResult == RecResults.Success;
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace RalbeRio.Registrar.UI
 			string recordInfo = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(recordInfo))
 			{
-				RecResults recResult = RecResults.Cancel;
+				RecResults recResult = RecResults.Cancelled;
 
 				SqlConnection connection = Connection;
 				connection.Open();
@@ -408,7 +408,7 @@ namespace RalbeRio.Registrar.UI
 						removeCommand.Parameters.Clear();
 						removeCommand.CommandText = removeString;
 						removeCommand.Parameters.AddWithValue("@AvatarId", avatarId);
-						removeCommand.Parameters.AddWithValue("@StateFlag", (int)TaskStateFlag.Deleted);
+						removeCommand.Parameters.AddWithValue("@StateFlag", (int)RalbeRio.Link.TaskStateFlag.Value.Deleted);
 						removeCommand.ExecuteNonQuery();
 					}
 
@@ -452,7 +452,7 @@ namespace RalbeRio.Registrar.UI
 	            return;
 	        }
 	        int fileStoreId = registrarBrowserDataSet.Attachment[0].ToFileStoreId;
-	        FileStoreUtils.View(this, fileStoreId, Connection);
+	        RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
 	    }
 
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
@@ -498,7 +498,7 @@ namespace RalbeRio.Registrar.UI
 			}
 
 			Int32 avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-			Int32 typeId = (int)AvatarRelationType.Connection;
+			Int32 typeId = (int)RegistrarEnums.AvatarRelation.Invoice;
 			// Only relations of the Connection type are removed, in either direction; other
 			// relation types stay.
 			String sql = @"DELETE FROM AvatarRelation
@@ -533,7 +533,7 @@ namespace RalbeRio.Registrar.UI
 
 		private void RegistrarBrowser_Shown(object sender, EventArgs e)
 		{
-			if (mDirection == (int)RegistrarRegisterType.InputRegister)
+			if (mDirection == (int)RegistrarDirection.Mode.Incoming)
 			{
 				// The caption in the resources holds a format placeholder that receives the input
 				// or output caption.
@@ -553,7 +553,7 @@ namespace RalbeRio.Registrar.UI
 		{
 			// The form supports only the input and output directions, so a NoType direction is
 			// rejected before any data is loaded.
-			if (mDirection == (int)RegistrarRegisterType.NoType)
+			if (mDirection != (int)RegistrarDirection.Mode.Incoming && mDirection != (int)RegistrarDirection.Mode.Outgoing)
 			{
 				throw new ArgumentException("Direction parameter must be as values: 1 or -1");
 			}
@@ -565,7 +565,7 @@ namespace RalbeRio.Registrar.UI
 			SubjectFilterEdit.Text = SubjectFilter;
 			ReferFilterEdit.Text = ReferFilter;
 			PartnerEdit.Value = PartnerFilter;
-			PartnerEdit.DepartmentId = (int)PartnerDepartmentType.NaturalPerson;
+			PartnerEdit.DepartmentId = (int)RegistrarEnums.DefaultId.PartnerDepartment;
 			ProjectEdit.Value = ProjectFilter;
 			// The file lookup is filled for the default tax year here, as the
 			// SelectionChangeCommitted handler does not run when the year is set from code.

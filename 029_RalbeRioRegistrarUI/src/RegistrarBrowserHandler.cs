@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using Cobra.Common;
+using RalbeRio.Common;
 using Jalsanex.Base;
 
 using RalbeRio.Data;

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors;
 
 namespace RalbeRio.Registrar.UI
 {
-    public partial class RegistrarCollocationsCXForm : Base.CXDataGridBase
+    public partial class RegistrarCollocationsCXForm : Jalsanex.Base.CXDataGridBase
     {
         public int Id { get; set; }
 
@@ -108,7 +108,7 @@ namespace RalbeRio.Registrar.UI
                 // The change log is written from the copy before Update runs, while the rows still
                 // hold their Deleted, Modified and Added states, and inside the same transaction
                 // as the data.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(modifieddDataSet.RegistrarCollocation, Data.TableType.RegistrarCollocation, ContoUser.Id, SqlConnection, SqlTransaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(modifieddDataSet.RegistrarCollocation, (int)Data.TableType.RegistrarCollocation, ContoUser.Id, SqlConnection, SqlTransaction);
 
                 // Deleted rows are sent first, then modified, then added, so a name freed by a
                 // delete or edit can be reused by a new row in the same save. All three run in the

@@ -171,7 +171,7 @@ namespace RalbeRio.Registrar.UI
 
         protected override void OnFormChangeLog()
         {
-            Conto.Data.UI.ChangeLog.ShowTableChangeLog(TableType.RegistrarCollocation, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.RegistrarCollocation, this);
         }
     }
 }

@@ -12,7 +12,6 @@ using RalbeRio.Partner.UI;
 using RalbeRio.Link;
 using RalbeRio.Registrar.UI.Browsers;
 using RalbeRio.Firm;
-using RalbeRio.Invoice.UI.Browsers;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Invoice;
@@ -20,6 +19,8 @@ using DevExpress.Utils;
 using RalbeRio.Link.UI.Task;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Link.UI.Property;
+using AvatarCollectorTransferHelper = RalbeRio.Firm.AvatarCollectorTransferHelper;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 namespace RalbeRio.Registrar.UI {
 
 	internal partial class RegistrarDialog : XDialogBase {
@@ -45,6 +46,18 @@ namespace RalbeRio.Registrar.UI {
 		public int RegistrarFileId { get; set; }
 				
         public bool IsReceipt { get; set; }
+        /// <summary>
+        /// Set by the arrange browser: the loaded entry is marked as arranged, and is saved so when the dialog is.
+        /// </summary>
+        public bool ToArrange {
+            get { return mToArrange; }
+            set {
+                mToArrange = value;
+                if (value && registrarDataSet.Registrar.Rows.Count > 0)
+                    registrarDataSet.Registrar[0].IsArranged = true;
+            }
+        }
+        private bool mToArrange;
 
 		/// <summary>
 		/// The getter indexes Registrar[0], so it throws before any row is loaded; a null AvatarId
@@ -674,7 +687,7 @@ namespace RalbeRio.Registrar.UI {
 
 
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
-			ChangeLog.ShowRecordChangeLog( AvatarId, this );
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog( AvatarId, this );
 		}
 		
         #region InvoiceToolStripMenuItem_Click Invoice import

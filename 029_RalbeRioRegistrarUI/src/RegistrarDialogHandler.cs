@@ -41,7 +41,7 @@ namespace RalbeRio.Registrar.UI
                 }
                 else
                 {
-                    dataSpaceName += Locals.GetRegistrarFileId(Id).ToString();
+                    dataSpaceName += RegistrarUtil.GetRegistrarFileId(Id).ToString();
                 }
 
                 return dataSpaceName;
@@ -78,7 +78,7 @@ namespace RalbeRio.Registrar.UI
                 return RecResults.Cancelled;
             }
 
-            RecResults rr = RecResults.Unchanged;
+            RecResults rr = RecResults.Initial;
 
             using (RegistrarDialog dlg = new RegistrarDialog(Id))
             {
@@ -88,7 +88,7 @@ namespace RalbeRio.Registrar.UI
                 if (result == DialogResult.OK)
                 {
                     GetProperties(dlg);
-                    rr = RecResults.Saved;
+                    rr = RecResults.Success;
                 }
                 else if (result == DialogResult.Abort)
                 {
@@ -111,7 +111,7 @@ namespace RalbeRio.Registrar.UI
                 throw new ArgumentException("id < 1");
             }
 
-            RecResults rr = RecResults.New;
+            RecResults rr = RecResults.Success;
             Id = id;
 
             SqlBinary ts;
@@ -124,12 +124,12 @@ namespace RalbeRio.Registrar.UI
             }
             else if ((!timeStamp.IsNull) && (timeStamp.CompareTo(ts) != 0))
             {
-                rr = RecResults.Conflict;
+                rr = RecResults.Changed;
             }
 
             // The rights check only runs when a file id was found; with RegistrarFileId 0 the
             // dialog opens without this check.
-            if ((rr == RecResults.New) && (RegistrarFileId > 0))
+            if ((rr == RecResults.Success) && (RegistrarFileId > 0))
             {
                 if (ContoUser.HasDetailRight(DataSpaceName) == false)
                 {
@@ -138,7 +138,7 @@ namespace RalbeRio.Registrar.UI
                 }
             }
 
-            if (rr == RecResults.New)
+            if (rr == RecResults.Success)
             {
                 rr = InvokeDialog(owner);
             }
@@ -156,7 +156,7 @@ namespace RalbeRio.Registrar.UI
                 throw new ArgumentException("avatarId < 1");
             }
 
-            RecResults rr = RecResults.New;
+            RecResults rr = RecResults.Success;
             this.AvatarId = avatarId;
 
             GetRegistrarData(AvatarId);
@@ -165,7 +165,7 @@ namespace RalbeRio.Registrar.UI
                 rr = RecResults.Deleted;
             }
 
-            if ((rr == RecResults.New) && (this.RegistrarFileId > 0))
+            if ((rr == RecResults.Success) && (this.RegistrarFileId > 0))
             {
                 if (ContoUser.HasDetailRight(DataSpaceName) == false)
                 {
@@ -174,7 +174,7 @@ namespace RalbeRio.Registrar.UI
                 }
             }
 
-            if (rr == RecResults.New)
+            if (rr == RecResults.Success)
             {
                 // Id and RegistrarFileId now come from the avatar lookup and are passed to the
                 // dialog by SetProperties.
@@ -185,7 +185,7 @@ namespace RalbeRio.Registrar.UI
 
         private RecResults InvokeDialog(IWin32Window owner)
         {
-            RecResults rr = RecResults.Unchanged;
+            RecResults rr = RecResults.Initial;
 
             using (RegistrarDialog dlg = new RegistrarDialog(Id))
             {
@@ -195,7 +195,7 @@ namespace RalbeRio.Registrar.UI
                 if (result == DialogResult.OK)
                 {
                     GetProperties(dlg);
-                    rr = RecResults.Saved;
+                    rr = RecResults.Success;
                 }
                 else if (result == DialogResult.Abort)
                 {

@@ -345,7 +345,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // RegistrarMoveBtn
             // 
-            this.RegistrarMoveBtn.Image = global::RalbeRio.Registrar.Properties.Resources.move;
+            this.RegistrarMoveBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.move;
             resources.ApplyResources(this.RegistrarMoveBtn, "RegistrarMoveBtn");
             this.RegistrarMoveBtn.Name = "RegistrarMoveBtn";
             this.RegistrarMoveBtn.Click += new System.EventHandler(this.RegistrarMoveBtn_Click);

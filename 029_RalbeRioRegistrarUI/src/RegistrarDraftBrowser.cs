@@ -238,7 +238,7 @@ namespace RalbeRio.Registrar.UI
                 return false;
             }
 
-            RecResults iResult = RecResults.None;            
+            RecResults iResult = RecResults.Initial;            
 
             using (RegistrarDialog dialog = new RegistrarDialog(ARegistrarId))
             {
@@ -277,7 +277,7 @@ namespace RalbeRio.Registrar.UI
                             this.Refill();
                             this.Browser.ResumeLayout(false);
 
-                            iResult = RecResults.Modified;
+                            iResult = RecResults.Changed;
                         }
                 }
 
@@ -293,9 +293,9 @@ namespace RalbeRio.Registrar.UI
 
                 //ha j rekord lett veve, vagy valamit mdostottak, azaz OK-ra zrt a dilgus,
                 //akkor szktjk az adathalmazt
-                if (iResult == RecResults.None && dialogResult == DialogResult.OK)
+                if (iResult == RecResults.Initial && dialogResult == DialogResult.OK)
                 {
-                    iResult = RecResults.Refreshed;
+                    iResult = RecResults.Success;
                     this.Browser.SuspendLayout();
                     this.Refill();
                     RegistrarId = dialog.RegistrarId;
@@ -307,7 +307,7 @@ namespace RalbeRio.Registrar.UI
 
             this.ShowRecDetailResult(iResult);
 
-            return (iResult == RecResults.Refreshed);
+            return (iResult == RecResults.Success);
 
         }
 
@@ -375,11 +375,11 @@ namespace RalbeRio.Registrar.UI
                 return;
             }
 
-			string description = base.Browser.GetCurrentRecInfo();
+			string description = Browser.GetCurrentRecInfo();
 
 			if (ConfirmRecDelete(description)) 
 			{
-				RecResults iResult = RecResults.None;
+				RecResults iResult = RecResults.Initial;
 
 				try
 				{
@@ -447,7 +447,7 @@ namespace RalbeRio.Registrar.UI
 								iResult = RecResults.Deleted;
 							else
 								if (iCurrentTimeStamp == null || iOldTimeStamp.CompareTo(iCurrentTimeStamp) != 0)
-									iResult = RecResults.Modified;
+									iResult = RecResults.Changed;
 							else
 							{
 								// 2.: Kapcsol elem trlse
@@ -456,7 +456,7 @@ namespace RalbeRio.Registrar.UI
 								iSqlCommand.Parameters.Add(new SqlParameter("@Id", this.RegistrarId));
 								iSqlCommand.ExecuteNonQuery();
 
-								iResult = RecResults.Refreshed;
+								iResult = RecResults.Success;
 							}
 
 							// The transaction is committed even when nothing was deleted, because
@@ -467,7 +467,7 @@ namespace RalbeRio.Registrar.UI
 					catch (Exception ex)
 					{
 						iTransaction.Rollback();
-						iResult = RecResults.None;
+						iResult = RecResults.Initial;
 						// The rollback happens here; the outer handlers only choose the message,
 						// and the list is refilled whatever the outcome.
 						throw ex;
@@ -508,7 +508,7 @@ namespace RalbeRio.Registrar.UI
 
 		private void RegistrarMoveBtn_Click(object sender, EventArgs e)
 		{
-			if (base.Browser.CurrentRow == null)
+			if (Browser.CurrentRow == null)
 				return;
 
 			if (!ContoUser.GetFuncRight("Registrar.Finalisation"))

@@ -19,7 +19,7 @@ namespace RalbeRio.Registrar.UI
   {
     // *** Properties ***
 
-    public RegistrarDraftBrowserSettings Settings { get; private set; }
+    public RegistrarInBrowserSettings Settings { get; private set; }
 
     public int Id { get; set; }
     public int RegistrarFileId { get; set; }
@@ -47,7 +47,7 @@ namespace RalbeRio.Registrar.UI
       ReferFilter = string.Empty;
       KeyFilter = 0;
       PartnerFilter = 0;
-      Settings = new RegistrarDraftBrowserSettings();
+      Settings = new RegistrarInBrowserSettings();
     }
 
     // *** Functions ***

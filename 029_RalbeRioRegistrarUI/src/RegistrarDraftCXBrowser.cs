@@ -1229,11 +1229,11 @@ namespace RalbeRio.Registrar.UI
 			} 
 		}
 
-		public RegistrarDraftBrowserSettings Settings { get; private set; }
+		public RegistrarInBrowserSettings Settings { get; private set; }
 		
 		#endregion 
 
-		public RegistrarDraftCXBrowser(RegistrarDraftBrowserSettings settings)
+		public RegistrarDraftCXBrowser(RegistrarInBrowserSettings settings)
 		{
 			InitializeComponent();
 			SetConnection();
@@ -1362,10 +1362,10 @@ namespace RalbeRio.Registrar.UI
 
 		private RecResults InvokeNewDialog(int registrarFileId)
 		{
-			RecResults iresult = RecResults.None;
+			RecResults iresult = RecResults.Initial;
 			RegistrarDialogHandler dialogHandler = new RegistrarDialogHandler();
 			iresult = dialogHandler.InvokeDialog(this, registrarFileId, true);
-			if (iresult == RecResults.New)
+			if (iresult == RecResults.Success)
 			{
 				browserGrid.SuspendLayout();
 				Refill();
@@ -1381,7 +1381,7 @@ namespace RalbeRio.Registrar.UI
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults iresult = RecResults.None;
+			RecResults iresult = RecResults.Initial;
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
             // A row missing from the grid passes a null timestamp to the dialog.
             RegistrarDraftBrowserDataSet.RegistrarBrowserRow row = registrarDraftBrowserDataSet.RegistrarBrowser.FindById(id);
@@ -1395,7 +1395,7 @@ namespace RalbeRio.Registrar.UI
 			iresult = dialogHandler.InvokeDialog(this, id, timestamp);
 			switch (iresult)
 			{
-                case RecResults.Delete:
+                case RecResults.Deleted:
 			        browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
@@ -1409,7 +1409,7 @@ namespace RalbeRio.Registrar.UI
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.New:
+                case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
                     Id = dialogHandler.Id;
@@ -1687,7 +1687,7 @@ namespace RalbeRio.Registrar.UI
             if (RegistrarFileCombo.EditValue is int)
             {
                 int registrarId = (int)RegistrarFileCombo.EditValue;
-                while (InvokeNewDialog(registrarId) == RecResults.New) ;
+                while (InvokeNewDialog(registrarId) == RecResults.Success) ;
             }
             else
             { 
@@ -1702,13 +1702,13 @@ namespace RalbeRio.Registrar.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.New;
+            RecResults result = RecResults.Success;
             int position = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int handle = mainGridView.GetVisibleRowHandle(position);
             // Opens each visible row in turn, starting from the focused one, until the user
             // cancels or the rows run out. Focus follows each row so that Id matches the open
             // dialog.
-            while (result != RecResults.Cancel && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 System.Data.DataRow dataRow = mainGridView.GetDataRow(handle);
                 if (dataRow is RegistrarDraftBrowserDataSet.RegistrarBrowserRow)
@@ -1747,7 +1747,7 @@ namespace RalbeRio.Registrar.UI
 			string currentRecInfo = GetCurrentRecInfo();
 			if (ConfirmRecDelete(currentRecInfo))
 			{
-				RecResults iresult = RecResults.None;
+				RecResults iresult = RecResults.Initial;
 				try
 				{
 					bool preConn = false;
@@ -1808,12 +1808,12 @@ namespace RalbeRio.Registrar.UI
                             if ((SqlBoolean)(tmpTimeStamp == (SqlBinary)null))
 							{
 								// mar nincs meg a rekord
-								iresult = RecResults.LackOfRecord;
+								iresult = RecResults.Deleted;
 							}
 							else if ((SqlBoolean)(dsTimeStamp == (SqlBinary)null) || (SqlBoolean)(tmpTimeStamp.CompareTo(dsTimeStamp) != 0))
 							{
 								// Frissebb verzió
-								iresult = RecResults.NewVersion;
+								iresult = RecResults.Changed;
 							}
                             else
                             {
@@ -1828,7 +1828,7 @@ namespace RalbeRio.Registrar.UI
 
                                     cmd.ExecuteNonQuery();
                                 }
-                                iresult = RecResults.Delete;
+                                iresult = RecResults.Success;
                             }
                         } // using
                         sqlTran.Commit();
@@ -1836,7 +1836,7 @@ namespace RalbeRio.Registrar.UI
                     catch (Exception ex)
                     {
                         sqlTran.Rollback();
-                        iresult = RecResults.None;
+                        iresult = RecResults.Initial;
                         // The exception is rethrown after rollback so the outer handlers can show
                         // it. The grid is refilled and a result is reported in every case.
                         throw ex;
@@ -1874,7 +1874,7 @@ namespace RalbeRio.Registrar.UI
 				var xmlSerializer = new XmlSerializer(Settings.GetType());
 				// The loaded settings replace the current object, and the editors are then
 				// refreshed from them.
-				Settings = (RegistrarDraftBrowserSettings)xmlSerializer.Deserialize(stringReader);
+				Settings = (RegistrarInBrowserSettings)xmlSerializer.Deserialize(stringReader);
 				stringReader.Close();
 			}
 			ApplySettings();

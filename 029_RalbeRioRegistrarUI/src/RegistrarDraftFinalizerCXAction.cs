@@ -4,7 +4,7 @@ using RalbeRio.Util;
 
 namespace RalbeRio.Registrar.UI
 {
-  internal class RegistrarDraftFinalizerCXAction : CXActionBase
+  internal partial class RegistrarDraftFinalizerCXAction : CXActionBase
   {
     private int mTaxYearId;
 

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using Cobra.Common;
+using RalbeRio.Common;
 using Jalsanex.Base;
 
 using RalbeRio.Login;

@@ -145,7 +145,7 @@ namespace RalbeRio.Registrar.UI
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             if (!ContoUser.HasDetailRight("Registrar"))
             {
                 CMessageBox.NoRights(this);
@@ -178,15 +178,15 @@ namespace RalbeRio.Registrar.UI
                         browserGrid.SuspendLayout();
                         Refill();
                         browserGrid.ResumeLayout(false);
-                        result = RecResults.RefreshReq;
+                        result = RecResults.Success;
                     }
                 }
                 // The dialog opens only for a new record or when the grid row is still current.
-                if (result == RecResults.None)
+                if (result == RecResults.Initial)
                 {
                     if (dialog.SafeShowDialog(this) == DialogResult.OK)
                     {
-                        result = RecResults.Saved;
+                        result = RecResults.Success;
                         browserGrid.SuspendLayout();
                         Refill();
                         // After a save, focus moves to the saved record, which also covers a newly
@@ -224,7 +224,7 @@ namespace RalbeRio.Registrar.UI
         protected override void OnRecInsertMultiCommand()
         {
             // Keeps opening empty insert dialogs until one is cancelled or refused.
-            while (InvokeDetailDialog(0) == RecResults.Saved)
+            while (InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -240,10 +240,10 @@ namespace RalbeRio.Registrar.UI
         {
             // res starts as Saved only so the loop is entered. Any dialog returning None, such as
             // a cancel or a missing right, stops the walk through the visible rows.
-            RecResults res = RecResults.Saved;
+            RecResults res = RecResults.Success;
             int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(index);
-            while (res != RecResults.None && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (res != RecResults.Initial && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is RegistrarFileBrowserDataSet.RegistrarFileBrowserRow)
@@ -282,7 +282,7 @@ namespace RalbeRio.Registrar.UI
             string currentRecInfo = GetCurrentRecInfo();
             if (ConfirmRecDelete(currentRecInfo))
             {
-                RecResults result = RecResults.None;
+                RecResults result = RecResults.Initial;
                 bool isClosed = false;
 
                 try
@@ -335,7 +335,7 @@ namespace RalbeRio.Registrar.UI
                             if (fileTimeStamp.IsNull)
                                 result = RecResults.Deleted;
                             else if (fileTimeStamp.CompareTo(brwTimeStamp) != 0)
-                                result = RecResults.RefreshReq;
+                                result = RecResults.Success;
                             else
                             {
                                 command.Parameters.Clear();
@@ -347,7 +347,7 @@ namespace RalbeRio.Registrar.UI
                                     DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                                 command.Parameters.AddWithValue("@AvatarId", AvatarId);
                                 command.ExecuteNonQuery();
-                                result = RecResults.Saved;
+                                result = RecResults.Success;
                             }
 
                             // The commit also runs on the Deleted and RefreshReq paths. Nothing
@@ -360,7 +360,7 @@ namespace RalbeRio.Registrar.UI
                         // The rollback happens before the rethrow. The outer handlers then report
                         // the error, and result stays None.
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw ex;
                     }
                     finally

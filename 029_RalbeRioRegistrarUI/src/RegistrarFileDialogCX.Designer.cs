@@ -242,7 +242,7 @@ namespace RalbeRio.Registrar.UI
 
         protected override bool HasChanges()
         {
-            Custom.BindingSourceHelper.EndEditBinding(this.registrarFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.registrarFileBindingSource);
             return this.registrarFileDataSet.HasChanges();
         }
 

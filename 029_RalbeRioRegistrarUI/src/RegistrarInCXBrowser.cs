@@ -64,7 +64,7 @@ namespace RalbeRio.Registrar.UI
             }
         }
 
-        public RegistrarInCXBrowserSettings Settings { get; private set; } // Szűrési beállítások
+        public RegistrarInBrowserSettings Settings { get; private set; } // Szűrési beállítások
 
         private readonly int mDirection = 1;
 
@@ -82,7 +82,7 @@ namespace RalbeRio.Registrar.UI
         /// Konstruktor.
         /// </summary>
         /// <param name="settings">Szűrési beállítások</param>
-        public RegistrarInCXBrowser(RegistrarInCXBrowserSettings settings)
+        public RegistrarInCXBrowser(RegistrarInBrowserSettings settings)
         {
             InitializeComponent();
             SetConnection();                    // Adatbázis kapcsolatot beállítjuk
@@ -228,7 +228,7 @@ namespace RalbeRio.Registrar.UI
             RegistrarDialogHandler handler = new RegistrarDialogHandler();
             result = handler.InvokeDialog(this, registrarFileId, true);
 
-            if (result == RecResults.NewAndMod)
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -263,13 +263,13 @@ namespace RalbeRio.Registrar.UI
 
             switch (result)
             {
-                case RecResults.Del:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the Id read when the dialog was opened, so the same record
@@ -277,7 +277,7 @@ namespace RalbeRio.Registrar.UI
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.NewAndMod:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -398,7 +398,7 @@ namespace RalbeRio.Registrar.UI
 
             // Only the first attachment is shown, even if Fill returned several.
             int fileStoreId = registrarBrowserDataSet.Attachment[0].ToFileStoreId;
-            FileStoreUtils.View(this, fileStoreId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
         }
 
         #region Alap adatbázis műveletek
@@ -472,7 +472,7 @@ namespace RalbeRio.Registrar.UI
                 {
                     result = InvokeNewDialog(regFileId);
                 }
-                while (result == RecResults.NewAndMod);
+                while (result == RecResults.Success);
             }
             else
             {
@@ -487,14 +487,14 @@ namespace RalbeRio.Registrar.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.NewAndMod;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // The loop walks the visible rows from the focused one. It stops when a dialog returns
             // Cancel or when GetVisibleRowHandle returns Int32.MinValue past the last row. Group
             // rows are skipped without opening a dialog.
-            while (result != RecResults.Cancel && visibleHandle != Int32.MinValue)
+            while (result != RecResults.Cancelled && visibleHandle != Int32.MinValue)
             {
                 DataRow row = mainGridView.GetDataRow(visibleHandle);
                 if (row is RegistrarBrowserDataSet.RegistrarBrowserRow)
@@ -632,7 +632,7 @@ namespace RalbeRio.Registrar.UI
                 XmlSerializer xmlSerializer = new XmlSerializer(Settings.GetType());
                 // Deserializing replaces the whole Settings object with a new instance;
                 // ApplySettings then pushes its values into the controls.
-                Settings = (RegistrarInCXBrowserSettings)xmlSerializer.Deserialize(reader);
+                Settings = (RegistrarInBrowserSettings)xmlSerializer.Deserialize(reader);
                 reader.Close();
             }
 

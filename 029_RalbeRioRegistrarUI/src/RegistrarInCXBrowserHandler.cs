@@ -12,7 +12,7 @@ namespace RalbeRio.Registrar.UI
     {
         public int RegistrarId { get; set; }
         
-        public RegistrarInCXBrowserSettings Settings
+        public RegistrarInBrowserSettings Settings
         {
             get; private set;
         }
@@ -20,7 +20,7 @@ namespace RalbeRio.Registrar.UI
         public RegistrarInCXBrowserHandler()
         {
             RegistrarId = 0;
-            Settings = new RegistrarInCXBrowserSettings();
+            Settings = new RegistrarInBrowserSettings();
         }
 
         #region Public methods

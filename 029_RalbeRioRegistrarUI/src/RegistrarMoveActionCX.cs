@@ -137,7 +137,7 @@ namespace RalbeRio.Registrar.UI
                     }
                 }
                 VoucherNumber vn = new VoucherNumber();
-                TaxYear ty = new TaxYear(toRegistrarFile.TaxYearId, conn, tran);
+                RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(toRegistrarFile.TaxYearId, conn, tran);
                 vn.Format = ty.VoucherFormat;
                 vn.Digits = ty.VoucherDigits;
                 vn.ShortYearNumber = ty.VoucherShortYearNumber;

@@ -91,7 +91,7 @@ namespace RalbeRio.Registrar.UI
                 // "/BE", any other direction "/KI"; books without a direction get no suffix.
                 if (toRegistrarFileRow.IsVoucherDirection)
                 {
-                    if (toRegistrarFileRow.Direction == (int)VoucherDirectionEnum.Out)
+                    if (toRegistrarFileRow.Direction == (int)RegistrarDirection.Mode.Outgoing)
                     {
                         voucherDirStr = "/BE";
                     }
@@ -104,7 +104,7 @@ namespace RalbeRio.Registrar.UI
                 VoucherNumber v = new VoucherNumber();
                 // TaxYear is read inside the same transaction so the format settings come from the
                 // same connection state as the counter update.
-                TaxYear taxYear = new TaxYear(toRegistrarFileRow.TaxYearId, cn, trans);
+                RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(toRegistrarFileRow.TaxYearId, cn, trans);
                 v.Format = taxYear.VoucherFormat;
                 v.Digits = taxYear.VoucherDigits;
                 v.ShortYearNumber = taxYear.VoucherShortYearNumber;

@@ -79,14 +79,14 @@ namespace RalbeRio.Registrar.UI
 
         /// <summary>Az ablak beállításai</summary>
         /// <remarks>Az ablak beállításainak eltárolásához, betöltéséhez, stb.</remarks>
-        public RegistrarOutCXBrowserSettings Settings { get; private set; }
+        public RegistrarOutBrowserSettings Settings { get; private set; }
 
 		#endregion // Constants, variables and properties
 
 		#region Constructor and destructor
 
 		/// <summary>Default constructor</summary>
-		public RegistrarOutCXBrowser(RegistrarOutCXBrowserSettings settings) : base()
+		public RegistrarOutCXBrowser(RegistrarOutBrowserSettings settings) : base()
 		{
 			InitializeComponent();
 			base.SetConnection();
@@ -258,12 +258,12 @@ namespace RalbeRio.Registrar.UI
         /// </summary>
         private RecResults InvokeNewDialog(int registrarFileId)
         {
-            RecResults recResults = RecResults.Cancel;
+            RecResults recResults = RecResults.Cancelled;
             RegistrarDialogHandler rowHandler = new RegistrarDialogHandler();
 
             recResults = rowHandler.InvokeDialog(this, registrarFileId, true);
 
-            if (recResults == RecResults.Ok)
+            if (recResults == RecResults.Success)
             {
                 // suspend the progress bar
                 browserGrid.SuspendLayout();
@@ -290,7 +290,7 @@ namespace RalbeRio.Registrar.UI
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults recResults = RecResults.Cancel;
+            RecResults recResults = RecResults.Cancelled;
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
 
             RegistrarBrowserDataSet.RegistrarBrowserRow row = registrarBrowserDataSet.RegistrarBrowser.FindById(id);
@@ -307,7 +307,7 @@ namespace RalbeRio.Registrar.UI
             switch (recResults)
             {
                 // After Update, focus is not restored to a particular record.
-                case RecResults.Update:
+                case RecResults.Deleted:
 
                     browserGrid.SuspendLayout();
 
@@ -318,7 +318,7 @@ namespace RalbeRio.Registrar.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Save:
+                case RecResults.Changed:
 
                     // suspend the progress bar
                     browserGrid.SuspendLayout();
@@ -334,7 +334,7 @@ namespace RalbeRio.Registrar.UI
                     break;
 
                 // The dialog created a new record: focus moves to the Id it reports.
-                case RecResults.NewRec:
+                case RecResults.Success:
 
                     // suspend the progress bar
                     browserGrid.SuspendLayout();
@@ -412,7 +412,7 @@ namespace RalbeRio.Registrar.UI
                 return;
             }
             int fileStoreId = registrarBrowserDataSet.Attachment[0].ToFileStoreId;
-            FileStoreUtils.View(this, fileStoreId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
         }
 
 		#endregion // Event handlers
@@ -482,10 +482,10 @@ namespace RalbeRio.Registrar.UI
             {
                 int registrarFileId = (int)RegistrarFileCombo.EditValue;
 
-                RecResults recResult = RecResults.Ok;
+                RecResults recResult = RecResults.Success;
                 // The dialog reopens after each entry saved with Ok. Any other result, such as
                 // Cancel, ends the loop.
-                while (recResult == RecResults.Ok)
+                while (recResult == RecResults.Success)
                 {
                     recResult = InvokeNewDialog(registrarFileId);
                 }
@@ -507,7 +507,7 @@ namespace RalbeRio.Registrar.UI
         /// <summary>Responds to the open multi command</summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.Ok;
+            RecResults recResult = RecResults.Success;
             DevExpress.XtraGrid.Views.Grid.GridView gw = (DevExpress.XtraGrid.Views.Grid.GridView)mainGridView;
 
             // The walk starts at the focused row and goes down in visible order, so sorting and
@@ -518,7 +518,7 @@ namespace RalbeRio.Registrar.UI
             // Stops when a dialog returns Close or when there are no more visible rows. Handles
             // that are not register rows, such as group rows, are skipped but still advance the
             // walk.
-            while ((recResult != RecResults.Close) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+            while ((recResult != RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 System.Data.DataRow mainRow = mainGridView.GetDataRow(rowHandle);
                 if ((mainRow is RegistrarBrowserDataSet.RegistrarBrowserRow))
@@ -550,7 +550,7 @@ namespace RalbeRio.Registrar.UI
             }
             // The modify right is checked against the data space of the selected book, not of the
             // row.
-            if (!ContoUser.HasModifyRight(RegistrarFile.DataSpaceName((int)RegistrarFileCombo.EditValue)))
+            if (!ContoUser.HasModifyRight(RalbeRio.Registrar.Registrar.DataSpaceName((int)RegistrarFileCombo.EditValue)))
             {
                 Jalsanex.Base.CMessageBox.NoRights(this);
                 return;
@@ -571,7 +571,7 @@ namespace RalbeRio.Registrar.UI
             if (ConfirmRecDelete(text))
             {
                 
-                RecResults recResult = RecResults.Cancel;
+                RecResults recResult = RecResults.Cancelled;
 
                 // Reading the row, updating it, writing the change log and cleaning up the links
                 // all run in one transaction. A failure at any step rolls back every one of them.
@@ -656,7 +656,7 @@ namespace RalbeRio.Registrar.UI
             using (System.IO.StringReader sr = new System.IO.StringReader(value))
             {
                 System.Xml.Serialization.XmlSerializer xml = new System.Xml.Serialization.XmlSerializer(Settings.GetType());
-                Settings = (RegistrarOutCXBrowserSettings)xml.Deserialize(sr);
+                Settings = (RegistrarOutBrowserSettings)xml.Deserialize(sr);
                 sr.Close();
             }
 

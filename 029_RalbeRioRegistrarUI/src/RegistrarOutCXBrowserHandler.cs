@@ -9,7 +9,7 @@ namespace RalbeRio.Registrar.UI
     /// </summary>
     public class RegistrarOutCXBrowserHandler
     {
-        public RegistrarOutCXBrowserSettings Settings { get; private set; }
+        public RegistrarOutBrowserSettings Settings { get; private set; }
 
         public int RegistrarId { get; set; }
 
@@ -32,7 +32,7 @@ namespace RalbeRio.Registrar.UI
             KeyFilter = 0;
             PartnerFilter = 0;
             // One settings instance per handler, passed to every window this handler opens.
-            Settings = new RegistrarOutCXBrowserSettings();
+            Settings = new RegistrarOutBrowserSettings();
         }
 
         public void Show()

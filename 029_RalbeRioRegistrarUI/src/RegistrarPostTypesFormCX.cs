@@ -152,7 +152,7 @@ namespace RalbeRio.Registrar.UI
                 registrarPostTypeTableAdapter.Transaction = transaction;
 
                 // Insert transaction changes log
-                ChangeLog.StoreTableChangeLog(bakDataSet.RegistrarPostType, TableType.RegistrarPostType, ContoUser.Id, connection, transaction);
+                ChangeLog.StoreTableChangeLog(bakDataSet.RegistrarPostType, (int)TableType.RegistrarPostType, ContoUser.Id, connection, transaction);
 
                 // Deleted rows are sent first, then modified, then added, so a key or unique value
                 // freed by a delete or an edit is already gone from the table when a new row

@@ -262,7 +262,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // FinalizedBtn
             // 
-            this.FinalizedBtn.Image = global::RalbeRio.Registrar.Properties.Resources.print;
+            this.FinalizedBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.print;
             resources.ApplyResources(this.FinalizedBtn, "FinalizedBtn");
             this.FinalizedBtn.Name = "FinalizedBtn";
             this.FinalizedBtn.Click += new System.EventHandler(this.FinalizedBtn_Click);

@@ -178,16 +178,16 @@ namespace RalbeRio.Registrar.UI
                 return false;
             }
 
-            RecResults eonResult = RecResults.None;
+            RecResults eonResult = RecResults.Initial;
             using (RegistrarPostbookDialog eonDialog = new RegistrarPostbookDialog(APostbookId))
             {
                 eonDialog.PostbookFileId = (int)this.PostbookFileCombo.SelectedValue;
                 // After a successful save the grid is refilled, and the saved id is then made the
                 // current row; Refill must come first or the new row would not yet be in the
                 // binding source.
-                if (eonResult == RecResults.None && eonDialog.ShowDialog(this) == DialogResult.OK)
+                if (eonResult == RecResults.Initial && eonDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    eonResult = RecResults.Write;
+                    eonResult = RecResults.Success;
                     this.Browser.SuspendLayout();
                     Refill();
                     this.PostbookId = eonDialog.PostbookId;
@@ -205,7 +205,7 @@ namespace RalbeRio.Registrar.UI
             ShowRecDetailResult(eonResult);
             // Returns true only when the dialog was confirmed, so the multi-insert loop keeps
             // offering new entries until the user cancels or a check refuses.
-            return eonResult == RecResults.Write;
+            return eonResult == RecResults.Success;
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace RalbeRio.Registrar.UI
             string eonMessage = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(eonMessage))
             {
-                RecResults eonResult = RecResults.None;
+                RecResults eonResult = RecResults.Initial;
                 try
                 {
                     bool eonOpened = false;
@@ -330,11 +330,11 @@ namespace RalbeRio.Registrar.UI
                             // the grid are the entry and its items deleted.
                             if (eonLastTimestamp.IsNull)
                             {
-                                eonResult = RecResults.LastRemoved;
+                                eonResult = RecResults.Success;
                             }
                             else if (eonOriginalTimestamp.IsNull || eonLastTimestamp.CompareTo(eonOriginalTimestamp) != 0)
                             {
-                                eonResult = RecResults.Modified;
+                                eonResult = RecResults.Changed;
                             }
                             else
                             {
@@ -342,7 +342,7 @@ namespace RalbeRio.Registrar.UI
                                 eonCommand.CommandText = eonDelete;
                                 eonCommand.Parameters.Add(new SqlParameter("@Id", eonPostbookId));
                                 eonCommand.ExecuteNonQuery();
-                                eonResult = RecResults.Write;
+                                eonResult = RecResults.Success;
                             }
                             // The transaction is committed on all three outcomes; in the
                             // LastRemoved and Modified cases it only held the read.
@@ -354,7 +354,7 @@ namespace RalbeRio.Registrar.UI
                         // Any failure rolls back both deletes and resets the result before the
                         // exception reaches the outer handlers, which turn it into a message box.
                         eonTransaction.Rollback();
-                        eonResult = RecResults.None;
+                        eonResult = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -435,7 +435,7 @@ namespace RalbeRio.Registrar.UI
             {
                 // The change log is keyed by the row's AvatarId rather than by the postbook Id.
                 AvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(AvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
             }
         }
     }

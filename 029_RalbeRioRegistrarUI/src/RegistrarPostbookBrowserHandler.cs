@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 
-using Cobra.Common;
+using RalbeRio.Common;
 using Jalsanex.Base;
 
 using RalbeRio.Login;

@@ -223,15 +223,15 @@ namespace RalbeRio.Registrar.UI
 				return false;
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			using (RegistrarPostbookDialog dialog = new RegistrarPostbookDialog(postbookId))
 			{
 				dialog.PostbookFileId = (int)PostbookFileCombo.EditValue;
 
-				if (result == RecResults.None && dialog.ShowDialog(this) == DialogResult.OK)
+				if (result == RecResults.Initial && dialog.ShowDialog(this) == DialogResult.OK)
 				{
-					result = RecResults.OkNew;
+					result = RecResults.Success;
 
 					browserGrid.SuspendLayout();
 					this.Refill();
@@ -251,7 +251,7 @@ namespace RalbeRio.Registrar.UI
 
 			ShowRecDetailResult(result);
 
-			return result == RecResults.OkNew;
+			return result == RecResults.Success;
 		}
 
 		protected override void SafeLoad()
@@ -344,7 +344,7 @@ namespace RalbeRio.Registrar.UI
 
 			if (ConfirmRecDelete(recInfo))
 			{
-				RecResults result = RecResults.None;
+				RecResults result = RecResults.Initial;
 
 				try
 				{
@@ -406,16 +406,16 @@ namespace RalbeRio.Registrar.UI
 							// no row comes back, the record was deleted by someone else. If the
 							// grid row is missing or its timestamp differs, the record was updated
 							// by someone else and nothing is deleted.
-							if (timestamp.IsNull) result = RecResults.DeletedByOthers;
+							if (timestamp.IsNull) result = RecResults.Deleted;
 							else
-								if (actualTimestamp.IsNull || timestamp.CompareTo(actualTimestamp) != 0) result = RecResults.UpdatedByOthers;
+								if (actualTimestamp.IsNull || timestamp.CompareTo(actualTimestamp) != 0) result = RecResults.Changed;
 								else
 								{
 									command.Parameters.Clear();
 									command.CommandText = deleteCommand;
 									command.Parameters.Add(new SqlParameter("@Id", myPostbookId));
 									command.ExecuteNonQuery();
-									result = RecResults.OkDelete;
+									result = RecResults.Success;
 								}
 
 							// Commit runs for all three outcomes. When the timestamp check fails,
@@ -426,7 +426,7 @@ namespace RalbeRio.Registrar.UI
 					catch (System.Exception ex)
 					{
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw ex;
 					}
 					finally
@@ -459,7 +459,7 @@ namespace RalbeRio.Registrar.UI
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		protected override void PerformApplyFormSetting(string value)

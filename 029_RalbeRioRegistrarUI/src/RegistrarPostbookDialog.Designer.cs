@@ -453,7 +453,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // InvoiceBtn
             // 
-            this.InvoiceBtn.Image = global::RalbeRio.Registrar.Properties.Resources.invoice_post;
+            this.InvoiceBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.invoice_post;
             resources.ApplyResources(this.InvoiceBtn, "InvoiceBtn");
             this.InvoiceBtn.Name = "InvoiceBtn";
             this.InvoiceBtn.Click += new System.EventHandler(this.InvoiceBtn_Click);
@@ -494,7 +494,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // PreviewBtn
             // 
-            this.PreviewBtn.Image = global::RalbeRio.Registrar.Properties.Resources.preview;
+            this.PreviewBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.preview;
             resources.ApplyResources(this.PreviewBtn, "PreviewBtn");
             this.PreviewBtn.Name = "PreviewBtn";
             this.PreviewBtn.UseVisualStyleBackColor = true;

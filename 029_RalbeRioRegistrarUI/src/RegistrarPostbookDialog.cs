@@ -1,7 +1,7 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
+using RalbeRio.Invoice;
 using RalbeRio.Data.UI;
-using RalbeRio.Invoice.UI.Browsers;
 using RalbeRio.Login;
 using RalbeRio.Partner.UI;
 using RalbeRio.Registrar.UI.Report;
@@ -269,8 +269,8 @@ namespace RalbeRio.Registrar.UI
         }
         protected override bool HasChanges()
         {
-            BindingSourceHelper.EndEditBinding(registrarPostbookBindingSource);
-            BindingSourceHelper.EndEditBinding(registrarPostbookItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarPostbookBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarPostbookItemBindingSource);
 
             return registrarPostbookDataSet.HasChanges();
         }

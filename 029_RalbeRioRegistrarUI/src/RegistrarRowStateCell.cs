@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RalbeRio.Registrar.Properties;
+using RalbeRio.Registrar.UI.Properties;
 
 namespace RalbeRio.Registrar.UI
 {

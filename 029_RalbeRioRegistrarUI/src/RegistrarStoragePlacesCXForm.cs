@@ -113,7 +113,7 @@ namespace RalbeRio.Registrar.UI
 
                 // The log is taken from the copy before the updates run, while the rows still
                 // carry their Deleted, Modified and Added states.
-                ChangeLog.StoreTableChangeLog(tmpDataSet.RegistrarStoragePlace, (long)TableType.RegistrarStoragePlace, ContoUser.Id, sqlConnection, sqlTransaction);
+                ChangeLog.StoreTableChangeLog(tmpDataSet.RegistrarStoragePlace, (int)TableType.RegistrarStoragePlace, ContoUser.Id, sqlConnection, sqlTransaction);
 
                 // Deletes go first, then modifications, then inserts. A new row can then reuse a
                 // value freed by a deleted or renamed row without a clash inside the transaction.
@@ -155,7 +155,7 @@ namespace RalbeRio.Registrar.UI
         {
             // Ends any pending cell edit first. Otherwise a value still being typed is not yet in
             // the dataset and is not counted as a change.
-            BindingSourceHelper.EndEditBinding(registrarStoragePlaceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarStoragePlaceBindingSource);
             return this.registrarStoragePlacesDataSet.HasChanges();
         }
         #endregion

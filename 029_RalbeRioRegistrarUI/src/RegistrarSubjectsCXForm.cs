@@ -159,7 +159,7 @@ namespace RalbeRio.Registrar.UI
 
                 // Logs from the copy before the updates, while the row states still show what
                 // changed.
-                ChangeLog.StoreTableChangeLog(tmpDataSet.RegistrarSubject, (long)TableType.RegistrarSubject, ContoUser.Id, sqlConnection, sqlTransaction);
+                ChangeLog.StoreTableChangeLog(tmpDataSet.RegistrarSubject, (int)TableType.RegistrarSubject, ContoUser.Id, sqlConnection, sqlTransaction);
 
                 // Deletes run before modifications and modifications before inserts. This lets
                 // freed values be reused within the same transaction.
@@ -199,7 +199,7 @@ namespace RalbeRio.Registrar.UI
         protected override bool HasChanges()
         {
             // Commits any pending grid edit so HasChanges also sees it.
-            BindingSourceHelper.EndEditBinding(registrarSubjectBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarSubjectBindingSource);
             return this.registrarSubjectsDataSet.HasChanges();
         }
         #endregion

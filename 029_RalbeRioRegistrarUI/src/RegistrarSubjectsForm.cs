@@ -133,7 +133,7 @@ namespace RalbeRio.Registrar.UI
                 // The change log is written before the adapter updates because those updates
                 // accept each row's changes, after which the deleted, modified and added states it
                 // reads are gone.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(tDataSet.RegistrarSubject, TableType.RegistrarSubject, ContoUser.Id, tConnection, tTransaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(tDataSet.RegistrarSubject, (int)TableType.RegistrarSubject, ContoUser.Id, tConnection, tTransaction);
                 
                 // Deletes are sent first, then modifications, then additions, all in the one
                 // transaction, so that either every step is saved or none is.

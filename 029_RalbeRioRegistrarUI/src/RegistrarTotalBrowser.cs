@@ -15,11 +15,14 @@ using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Registrar.UI
 {
+    using Label = System.Windows.Forms.Label;
     /// <summary>
     /// Summary description for RegistrarTotalBrowser.
     /// </summary>
     public class RegistrarTotalBrowser : Jalsanex.Base.XBrowserBase
     {
+        /// <summary>The data set of the browser, read by DocuConnectionBrowser after the dialog closes with OK.</summary>
+        public RalbeRio.Registrar.RegistrarTotalBrowserDataSet RegistrarTotalBrowserDataSet { get { return registrarTotalBrowserDataSet; } }
         /// <summary>
         /// Read once when the form is created; Load uses it as the preselected tax year.
         /// </summary>
@@ -307,7 +310,7 @@ namespace RalbeRio.Registrar.UI
             {
                 return;
             }
-            Jalsanex.Base.RecResults recResult = RecResults.Cancel;
+            Jalsanex.Base.RecResults recResult = RecResults.Cancelled;
 
             int registrarId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
 
@@ -334,7 +337,7 @@ namespace RalbeRio.Registrar.UI
                     RegistrarId = 0;
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
-                    recResult = RecResults.NotExists;
+                    recResult = RecResults.Deleted;
                 }
                 else
                     if (iniTimeStamp == null || iniTimeStamp != Dialog.TimeStamp)
@@ -342,17 +345,17 @@ namespace RalbeRio.Registrar.UI
                         Browser.SuspendLayout();
                         Refill();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.Modified;
+                        recResult = RecResults.Changed;
                     }
 
 
                 // The dialog opens only when neither check above changed recResult from Cancel.
                 // After OK, the grid is refilled and the edited record is selected again by its
                 // id.
-                if (recResult == RecResults.Cancel
+                if (recResult == RecResults.Cancelled
                     && (Dialog.SafeShowDialog(this) == DialogResult.OK))
                 {
-                    recResult = RecResults.Modifier;
+                    recResult = RecResults.Changed;
                     Browser.SuspendLayout();
 
                     Refill();
@@ -754,7 +757,7 @@ namespace RalbeRio.Registrar.UI
             // 
             // PrintBtn
             // 
-            this.PrintBtn.Image = global::RalbeRio.Registrar.Properties.Resources.print;
+            this.PrintBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.print;
             resources.ApplyResources(this.PrintBtn, "PrintBtn");
             this.PrintBtn.Name = "PrintBtn";
             this.PrintBtn.Click += new System.EventHandler(this.PrintBtn_Click);

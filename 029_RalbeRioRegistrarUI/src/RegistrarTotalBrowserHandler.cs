@@ -12,11 +12,11 @@ using System.Windows.Forms;
         /// </summary>
         private bool UseObsoleteBrowser;
 
-        public RegistrarTotalBrowserSettings Settings { get; private set; }
+        public ConsolidatedRegistrarBrowserSettings Settings { get; private set; }
 
         public RegistrarTotalBrowserHandler()
         {
-            Settings = new RegistrarTotalBrowserSettings();
+            Settings = new ConsolidatedRegistrarBrowserSettings();
         }
 
         public void Show()

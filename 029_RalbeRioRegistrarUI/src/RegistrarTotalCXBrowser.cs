@@ -106,7 +106,7 @@ namespace RalbeRio.Registrar.UI
         /// Az aktuális BROWSER beállítások objektuma, ami alaphelyzetben felépül, ha létezik,
         /// akkor visszatöltődik, máshonnan elindítva, elmentődik, ha ezentúl másként kell elindulnia
         /// </summary>
-        public RegistrarTotalBrowserSettings Settings { get; private set; }
+        public ConsolidatedRegistrarBrowserSettings Settings { get; private set; }
 
         /// <summary>
         /// Ez a változó a konstruktor betöltésében kapja meg értékét, ezzel fogjuk meghatározni az azonosító oszlop láthatóságát.
@@ -121,7 +121,7 @@ namespace RalbeRio.Registrar.UI
         ///<summary>
         /// Az osztály konstruktora.
         /// </summary>
-        public RegistrarTotalCXBrowser(RegistrarTotalBrowserSettings settings)
+        public RegistrarTotalCXBrowser(ConsolidatedRegistrarBrowserSettings settings)
         {
             InitializeComponent();
             SetConnection();
@@ -388,7 +388,7 @@ namespace RalbeRio.Registrar.UI
 
             int attachmentId = registrarTotalBrowserDataSet.Attachment[0].ToFileStoreId;
 
-            FileStoreUtils.View(this, attachmentId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, attachmentId, Connection);
         }
         #region CXBrowserBase Members
 
@@ -459,7 +459,7 @@ namespace RalbeRio.Registrar.UI
                 return;
             }
 
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
 
             using (RegistrarDialog registrarDialog = new RegistrarDialog(registrarId))
             {
@@ -494,9 +494,9 @@ namespace RalbeRio.Registrar.UI
                 }
                 // The dialog opens only when neither check above set a result, so the user never
                 // edits a deleted or outdated record.
-                if (result == RecResults.Unknown && registrarDialog.SafeShowDialog(this) == DialogResult.OK)
+                if (result == RecResults.Initial && registrarDialog.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                     browserGrid.SuspendLayout();
                     Refill();
                     // After a save the focus follows the id the dialog returns, so the grid
@@ -529,7 +529,7 @@ namespace RalbeRio.Registrar.UI
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace RalbeRio.Registrar.UI
                 /*** Deszerializáló objektum létrehozása ***/
                 XmlSerializer serializer = new XmlSerializer(Settings.GetType());
 
-                Settings = (RegistrarTotalBrowserSettings)serializer.Deserialize(reader);
+                Settings = (ConsolidatedRegistrarBrowserSettings)serializer.Deserialize(reader);
 
                 reader.Close();
             }

@@ -3,7 +3,6 @@ using System.Resources;
 using DevExpress.Utils;
 using System.Drawing;
 using Jalsanex.Base;
-using RalbeRio.Query.Base;
 using RalbeRio.Query;
 using DevExpress.XtraGrid.Columns;
 using Jalsanex.Util;
@@ -70,12 +69,12 @@ namespace RalbeRio.Contract.UI
                     break;
 
                 //подписан
-                case ContractState.Value.Signed:
+                case ContractState.Value.Final:
                     stringDeclaration = "diagramicons/applychanges";
                     break;
 
                 //отказан
-                case ContractState.Value.Denied:
+                case ContractState.Value.Rejected:
                     stringDeclaration = "richedit/trackingchanges_reject";
                     break;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Query.Base;
 using Jalsanex.Util;
 
 namespace RalbeRio.Contract.UI
@@ -53,7 +52,7 @@ namespace RalbeRio.Contract.UI
                 foreach (ContractState.Value state in this.StateList)
                 {
                     // States missing from the grid give -1 and are skipped.
-                    int idx = gridView.FindRow(new EnumComboItem(state));
+                    int idx = gridView.FindRow(new EnumComboItem(state, ContractState.Instance.Name(state)));
                     if (idx > -1) gridView.SelectRow(idx);
                 }
             }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Jalsanex.Base;
 using System.Windows.Forms;
 using Jalsanex.Util;
-using RalbeRio.Query.Base;
 
 namespace RalbeRio.Contract.UI
 {
@@ -27,7 +26,7 @@ namespace RalbeRio.Contract.UI
             this.browser = new Jalsanex.Custom.XInputBrowser();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colStateId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colStateIdEdit = new RalbeRio.Contract.UI.RepositoryItemXContractStateColumn();
+            this.colStateIdEdit = new RalbeRio.Contract.UI.Contract.RepositoryItemXContractStateColumn();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -153,7 +152,7 @@ namespace RalbeRio.Contract.UI
 		#endregion
         private Jalsanex.Custom.XInputBrowser browser;
         private DevExpress.XtraGrid.Columns.GridColumn colStateId;
-        private RepositoryItemXContractStateColumn colStateIdEdit;
+        private RalbeRio.Contract.UI.Contract.RepositoryItemXContractStateColumn colStateIdEdit;
         /// <summary>
         /// Its checkbox row selection is what OnValidate reads back as the chosen states, so a
         /// plain row click does not change the result.

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -5,7 +6,6 @@ using DevExpress.XtraVerticalGrid;
 using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using RalbeRio.Contract.Lib;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using System.Collections.Generic;
@@ -82,7 +82,7 @@ namespace RalbeRio.Contract.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.T_ContractSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 
         protected override void AcceptChanges()
@@ -136,7 +136,7 @@ namespace RalbeRio.Contract.UI
                 // This runs before Update, while the rows still carry their Added/Modified states;
                 // the adapter accepts each row it saves. Sharing the transaction means a failed
                 // update also rolls back the log entry.
-                ChangeLog.StoreTableChangeLog(contractSystemDefaultDataSet.SystemDefault, (int)TableType.T_ContractSystemDefault, ContoUser.Id, sqlConnection, sqlTransaction);
+                ChangeLog.StoreTableChangeLog(contractSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, sqlConnection, sqlTransaction);
                 systemDefaultTableAdapter.Update(contractSystemDefaultDataSet.SystemDefault);
                  
                 sqlTransaction.Commit();

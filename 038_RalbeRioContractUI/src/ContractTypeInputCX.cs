@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using Jalsanex.Custom;
 using Jalsanex.Base;
 using System.Windows.Forms;
-using RalbeRio.Contract.Lib;
 using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Util;
 using System.Linq;
@@ -18,7 +17,7 @@ namespace RalbeRio.Contract.UI
         XInputBrowser browser;
         GridView gridView;
         GridColumn colTypeId;
-        RepositoryItemXContractTypeColumn colTypeIdEdit;
+        RalbeRio.Contract.UI.Contract.RepositoryItemXContractTypeColumn colTypeIdEdit;
 
         /// <summary>
         /// The chosen types are written into the caller's typeList itself. Returns true only when
@@ -61,7 +60,7 @@ namespace RalbeRio.Contract.UI
             }
             else
             {
-                var result = ContractType.Instance.Names.Where(item => !item.Id.Equals(ContractType.Value.None));
+                var result = ContractType.Instance.Names.Where(item => !item.Id.Equals(ContractType.Value.All));
                 browser.DataSource = result.ToList();
             }
 
@@ -141,7 +140,7 @@ namespace RalbeRio.Contract.UI
             this.browser = new Jalsanex.Custom.XInputBrowser();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colTypeIdEdit = new RalbeRio.Contract.UI.RepositoryItemXContractTypeColumn();
+            this.colTypeIdEdit = new RalbeRio.Contract.UI.Contract.RepositoryItemXContractTypeColumn();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,7 +13,7 @@ using DevExpress.Utils.Menu;
 
 namespace RalbeRio.Purchase.UI
 {
-  public class AvatarFileDefaultCollectorCXInput : CXInputBase
+  public partial class AvatarFileDefaultCollectorCXInput : CXInputBase
   {
     #region Private Fields
 

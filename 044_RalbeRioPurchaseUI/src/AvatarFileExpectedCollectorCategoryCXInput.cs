@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -135,7 +136,7 @@ namespace RalbeRio.Purchase.UI
             this.collectorPlacementLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.avatarFileExpectedCollectorCategoryBindingSource = new System.Windows.Forms.BindingSource();
             this.purchaseOrderFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.purchaseOrderFileDataSet = new RalbeRio.Purchase.UI.PurchaseOrderFileDataSet();
+            this.purchaseOrderFileDataSet = new RalbeRio.Purchase.PurchaseOrderFileDataSet();
             this.collectorCategoryIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();

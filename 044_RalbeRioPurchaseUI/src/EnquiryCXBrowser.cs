@@ -102,7 +102,7 @@ namespace RalbeRio.Purchase.UI
             this.SetConnection();
             // SetRecompile is called on the adapter before any fill, so the first query already
             // uses that setting.
-            this.enquiryTableAdapter.SetRecompile();
+            this.enquiryTableAdapter.SetRecompile(1);
             this.Settings = settings;
             // Caps the initial grid load at 100 rows. Refill passes CurrentTopCount, so the user
             // can change this limit later.
@@ -234,7 +234,7 @@ namespace RalbeRio.Purchase.UI
 
             // The modify right is checked against the data space of the selected request file. The
             // cast assumes the file filter holds an int whenever a row is focused.
-            if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
+            if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -248,7 +248,7 @@ namespace RalbeRio.Purchase.UI
                 return;
             }
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             try
             {
                 bool bConnectiedByMe = false;
@@ -299,11 +299,11 @@ namespace RalbeRio.Purchase.UI
                         // és ha nem egyeznek, akkor ROLLBACK és kilépünk
                         if (dbTimestamp.IsNull == true)
                         {
-                            result = RecResults.NoAction;
+                            result = RecResults.Initial;
                         }
                         else if (dbTimestamp.CompareTo(prTimestamp) != 0)
                         {
-                            result = RecResults.DbModified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -323,7 +323,7 @@ namespace RalbeRio.Purchase.UI
                             cmd.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                             cmd.ExecuteNonQuery();
                           
-                            result = RecResults.Ok;
+                            result = RecResults.Success;
                         }
 
                         // The commit runs on every non-exception path, including NoAction and
@@ -337,7 +337,7 @@ namespace RalbeRio.Purchase.UI
                     // rethrown to the outer handlers. The connection is closed only if this method
                     // opened it.
                     trans.Rollback();
-                    result = RecResults.Error;
+                    result = RecResults.Aborted;
                     throw ex;
                 }
                 finally
@@ -393,7 +393,7 @@ namespace RalbeRio.Purchase.UI
             {
                 dialogResult = this.InvokeDetailDialog(0);
             }
-            while (dialogResult == RecResults.Ok);
+            while (dialogResult == RecResults.Success);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults dialogResult = RecResults.Ok; // mehet a ciklus
+            RecResults dialogResult = RecResults.Success; // mehet a ciklus
             // Steps through the visible rows starting at the focused one, opening each in turn.
             // Only Aborted stops the loop early. When GetVisibleRowHandle runs past the last row
             // it returns int.MinValue, which ends the loop.
@@ -491,7 +491,7 @@ namespace RalbeRio.Purchase.UI
         /// <returns>RecResult indicating dialog result.</returns>
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
 
             // Check new document creation rights!!! or Exit! (General dialog (ContextMenu) call too!)
             if (id == 0 && this.enquiryFileFilterCombo.EditValue is int == false)
@@ -525,14 +525,14 @@ namespace RalbeRio.Purchase.UI
                 dialog.EnquiryFileId = (int)this.enquiryFileFilterCombo.EditValue;
                 if (dialog.ShowDialog(this, modal) == DialogResult.OK)
                 {
-                    result = RecResults.Ok;
+                    result = RecResults.Success;
                 }
             }
 
             // Only a modal dialog has finished by this point, so only then is the grid reloaded
             // and focus moved to the saved record. For a new record, EnquiryId holds the id set by
             // the dialog.
-            if (modal == true && result != RecResults.Error)
+            if (modal == true && result != RecResults.Aborted)
             {
                 this.browserGrid.SuspendLayout();
                 this.Refill();

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Linq;
@@ -282,7 +283,7 @@ namespace RalbeRio.Purchase.UI
                 EnquiryDialogDataSet.AvatarFileDefaultCollectorRow item = (EnquiryDialogDataSet.AvatarFileDefaultCollectorRow)dr[i];
                 if (!this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == item.CollectorId))
                 {
-                    Link.AvatarCollectorDataSet.AvatarCollectorRow newRow = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     newRow.SrcAvatarId = AvatarId;
                     newRow.Amount = decimal.Zero;
                     newRow.CollectorId = item.CollectorId;
@@ -855,7 +856,7 @@ namespace RalbeRio.Purchase.UI
                 ach.FillList();
                 foreach (var item in ach.SourceCollector)
                 {
-                    Link.AvatarCollectorDataSet.AvatarCollectorRow newRow = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     newRow.SrcAvatarId = AvatarId;
                     newRow.CollectorId = item.Id;
                     newRow.Amount = item.Amount;
@@ -1160,7 +1161,7 @@ namespace RalbeRio.Purchase.UI
 
         private void autoCollectorControl_CopyCommand(object sender, EventArgs e)
         {
-            foreach (Link.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
+            foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
                 // Voucher collectors are copied to the auto-collectors only when no row with the
                 // same source avatar and collector already exists. Existing auto rows are not

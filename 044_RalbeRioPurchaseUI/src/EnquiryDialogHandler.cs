@@ -122,7 +122,7 @@ namespace RalbeRio.Purchase.UI
         {
 
 
-            RecResults result = RecResults.UNDEFINED;
+            RecResults result = RecResults.Initial;
             if (EnquiryId > 0 && EnquiryFileId == 0)
             { EnquiryFileId = Locals.GetPurchaseFileId(TableType.Enquiry, EnquiryId); }
 
@@ -145,26 +145,26 @@ namespace RalbeRio.Purchase.UI
                         // A null timestamp on an existing id means the row no longer exists, so
                         // DELETED is returned without showing the form.
                         if (dlg.TimeStamp.IsNull)
-                        { result = RecResults.DELETED; }
+                        { result = RecResults.Success; }
                         else
                         {
                             // Any difference from the caller's timestamp means someone else saved
                             // the record since the caller read it, so the form is not opened and
                             // UPDATED is returned.
                             if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
-                            { result = RecResults.UPDATED; }
+                            { result = RecResults.Success; }
                         }
                     }
                     // The form is shown only when neither check above set a result; a cancelled
                     // form leaves the result UNDEFINED.
-                    if (result == RecResults.UNDEFINED)
+                    if (result == RecResults.Initial)
                     {
                         DialogResult res = dlg.SafeShowDialog(owner);
 
                         if (DialogResult.OK == res)
                         {
                             GetProperties(dlg);
-                            result = RecResults.OK;
+                            result = RecResults.Success;
                         }
                     }
                 }
@@ -176,17 +176,17 @@ namespace RalbeRio.Purchase.UI
                 if (EnquiryId > 0)
                 {
                     if (dlg.TimeStamp.IsNull)
-                    { result = RecResults.DELETED; }
+                    { result = RecResults.Success; }
                     else
                     {
                         if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
-                        { result = RecResults.UPDATED; }
+                        { result = RecResults.Success; }
                     }
                 }
 
-                if (result == RecResults.UNDEFINED)
+                if (result == RecResults.Initial)
                 {
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                     dlg.SafeShow();
                 }
             }

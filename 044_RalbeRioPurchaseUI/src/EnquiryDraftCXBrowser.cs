@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System;
@@ -152,7 +153,7 @@ namespace RalbeRio.Purchase.UI
 
             string rightsErrMsg;
             if (!ContoUser.HasModifyRight(
-                Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), 
+                RalbeRio.Purchase.Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), 
                 Connection, 
                 out rightsErrMsg ))
             {
@@ -164,7 +165,7 @@ namespace RalbeRio.Purchase.UI
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             try
             {
                 using (new LocalOpen(Connection))
@@ -203,11 +204,11 @@ namespace RalbeRio.Purchase.UI
                             // filled, and nothing is deleted.
                             if (oldTimestamp.IsNull)
                             {
-                                recResult = RecResults.RecordDoesntExist;
+                                recResult = RecResults.Deleted;
                             }
                             else if (oldTimestamp.CompareTo(timestampToUpdate) != 0)
                             {
-                                recResult = RecResults.ProbablyModify;
+                                recResult = RecResults.Changed;
                             }
                             else
                             {
@@ -226,7 +227,7 @@ namespace RalbeRio.Purchase.UI
                                 command.Parameters.AddWithValue("@AvatarId", AvatarId);
                                 command.ExecuteNonQuery();
 
-                                recResult = RecResults.Inserted;
+                                recResult = RecResults.Success;
                             }
                         }
                         transaction.Commit();
@@ -236,7 +237,7 @@ namespace RalbeRio.Purchase.UI
                         // Any failure inside the transaction rolls back both deletes and resets
                         // the result. The outer handlers then show the message.
                         transaction.Rollback();
-                        recResult = RecResults.None;
+                        recResult = RecResults.Initial;
                         throw exception;
                     }
                 }
@@ -270,7 +271,7 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.Inserted)
+            while (InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -292,7 +293,7 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.Inserted;
+            RecResults recResult = RecResults.Success;
 
             int visIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visIndex);
@@ -300,7 +301,7 @@ namespace RalbeRio.Purchase.UI
             // The loop walks the visible rows from the focused one to the end. It stops early once
             // a dialog returns UnspecifiedError. int.MinValue is the handle returned past the last
             // visible row.
-            while (recResult != RecResults.UnspecifiedError && rowHandle != int.MinValue)
+            while (recResult != RecResults.Aborted && rowHandle != int.MinValue)
             {
                 EnquiryDraftBrowserDataSet.EnquiryRow row = mainGridView.GetDataRow(rowHandle) as EnquiryDraftBrowserDataSet.EnquiryRow;
                 if (row != null)
@@ -347,7 +348,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             // A new enquiry needs an enquiry file to belong to. With no file chosen in the filter,
             // nothing is opened and None is returned.
@@ -376,12 +377,12 @@ namespace RalbeRio.Purchase.UI
                 dialogHandler.EnquiryFileId = (int)enquiryFileFilterCombo.EditValue;
                 if (dialogHandler.ShowDialog(this, modal) == DialogResult.OK)
                 {
-                    result = RecResults.Inserted;
+                    result = RecResults.Success;
                 }
             }
             // Only modal dialogs trigger a refill. A non-modal dialog returns before the user has
             // finished with it.
-            if (modal && result != RecResults.None)
+            if (modal && result != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 Refill();

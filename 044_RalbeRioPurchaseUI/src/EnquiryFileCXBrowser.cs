@@ -207,7 +207,7 @@ namespace RalbeRio.Purchase.UI
                 return;
             }
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 // Only a connection opened here is closed in the finally block. A connection that
@@ -258,11 +258,11 @@ namespace RalbeRio.Purchase.UI
                         // is then reported as gone rather than as changed.
                         if (lastTime.IsNull)
                         {
-                            result = RecResults.NoRecord;
+                            result = RecResults.Deleted;
                         }
                         else if (lastTime.CompareTo(currTime) != 0)
                         {
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -272,7 +272,7 @@ namespace RalbeRio.Purchase.UI
                             cmd.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                             cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                         }
 
                         // Commit also runs when nothing was deleted, which ends the read-only
@@ -285,7 +285,7 @@ namespace RalbeRio.Purchase.UI
                     // After a rollback the result is reset to None, so the outer handlers show the
                     // error and ShowRecDeleteResult does not report a result.
                     trans.Rollback();
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -334,7 +334,7 @@ namespace RalbeRio.Purchase.UI
             // ends the loop.
             do
             {
-            } while (InvokeDetailDialog(0) == RecResults.Saved);
+            } while (InvokeDetailDialog(0) == RecResults.Success);
         }
 
         /// <summary>
@@ -354,12 +354,12 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            var panelRes = RecResults.Saved;
+            var panelRes = RecResults.Success;
             int vindex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int hindex = mainGridView.GetVisibleRowHandle(vindex);
             // Opens each visible row in turn from the focused one. Cancel in any dialog stops the
             // walk, and rows that are not EnquiryFileRows, such as group rows, are skipped.
-            while (panelRes != RecResults.Cancel && hindex != GridControl.InvalidRowHandle)
+            while (panelRes != RecResults.Cancelled && hindex != GridControl.InvalidRowHandle)
             {
                 var row = mainGridView.GetDataRow(hindex);
                 if (row is EnquiryFileBrowserDataSet.EnquiryFileRow)
@@ -383,7 +383,7 @@ namespace RalbeRio.Purchase.UI
         /// <returns></returns>
         private RecResults InvokeDetailDialog(int APrimaryId)
         {
-            var res = RecResults.None;
+            var res = RecResults.Initial;
             // Both new and existing records need a chosen tax year, because the handler is given
             // that year.
             if (!(taxYearFilterCombo.EditValue is Int32))
@@ -419,7 +419,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             // None means the dialog did not run, so the grid is left as it was.
-            if (res != RecResults.None)
+            if (res != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 Refill();

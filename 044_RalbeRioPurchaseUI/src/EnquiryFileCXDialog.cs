@@ -1,3 +1,6 @@
+using Custom = Jalsanex.Custom;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
@@ -83,7 +86,7 @@ namespace RalbeRio.Purchase.UI
                     voucherSignEdit.Enabled = false;
                 }
 
-                int langId = ClientProfile.LanguageId;
+                string langId = ClientProfile.LanguageId;
 				string dbLangId = SystemProfile.GetValueAsString("Data.Language.Default");
 
 				// The user's language and the database default language are passed so that the
@@ -183,7 +186,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeAvatarFileDefaultCollectorInputDialog(int collectorId)
         {
-            RecResults rec = RecResults.NoAction;
+            RecResults rec = RecResults.Initial;
             try
             {
                 BindingSourceHelper.EndEditBinding(enquiryFileBindingSource);
@@ -206,18 +209,18 @@ namespace RalbeRio.Purchase.UI
                 {
                     case DialogResult.OK:
                         newCollectorId = input.CollectorId;
-                        rec = RecResults.Ok;
+                        rec = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        rec = RecResults.Abort;
+                        rec = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        rec = RecResults.Cancel;
+                        rec = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (rec == RecResults.Ok)
+            if (rec == RecResults.Success)
             {
                 // Constraints are switched off so that merging rows one at a time cannot trip a
                 // constraint check partway through. List change events are paused so the grid does
@@ -279,18 +282,18 @@ namespace RalbeRio.Purchase.UI
             // other than OK.
             do
             {
-            } while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Ok);
+            } while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success);
         }
 
         private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults rec = RecResults.Ok;
+            RecResults rec = RecResults.Success;
             
             int visibleIndex = avatarFileDefaultCollectorMainView.GetVisibleIndex(avatarFileDefaultCollectorMainView.FocusedRowHandle);
             int rowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(visibleIndex);
             // This walks the visible rows from the focused one until the last row or an Abort.
             // Cancel only skips to the next row.
-            while (rec != RecResults.Abort && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (rec != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 System.Data.DataRow row = avatarFileDefaultCollectorMainView.GetDataRow(rowHandle);
                 if (row is EnquiryFileDataSet.AvatarFileDefaultCollectorRow)

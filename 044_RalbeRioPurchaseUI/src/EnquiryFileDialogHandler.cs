@@ -36,7 +36,7 @@ namespace RalbeRio.Purchase.UI
             if (!result)
             {
                 CMessageBox.NoRights(owner, strRight);
-                return RecResults.CancelClosed;
+                return RecResults.Cancelled;
             }
             else
             {
@@ -49,12 +49,12 @@ namespace RalbeRio.Purchase.UI
         public RecResults InvokeDialog(IWin32Window owner, 
             int id, SqlBinary timeStamp)
         {
-            RecResults result = RecResults.DeleteFailed;
+            RecResults result = RecResults.Aborted;
 
             // Ids below 1 cannot name a stored file, so the dialog is not opened and no query
             // runs.
             if (id < 1)
-                return RecResults.CancelClosed;
+                return RecResults.Cancelled;
 
             string strRight;
             bool right = ContoUser.HasDetailRight("Purchase", out strRight);
@@ -62,7 +62,7 @@ namespace RalbeRio.Purchase.UI
             if (!right)
             {
                 CMessageBox.NoRights(owner, strRight);
-                return RecResults.CancelClosed;
+                return RecResults.Cancelled;
             }
             else
             {
@@ -75,11 +75,11 @@ namespace RalbeRio.Purchase.UI
                 // counts as deleted by someone else.
                 if(TimeStamp.IsNull)
                 {
-                    result = RecResults.DeleteConflict;
+                    result = RecResults.DeletedOrChanged;
                 }
                 else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
                 {
-                    result = RecResults.UpdateConcurrencyFailed;
+                    result = RecResults.Changed;
                 }
                 else
                 {
@@ -94,7 +94,7 @@ namespace RalbeRio.Purchase.UI
         {
             // Any dialog result other than OK or Abort, such as Cancel, is reported as
             // InsertFailed.
-            RecResults result = RecResults.InsertFailed;
+            RecResults result = RecResults.Aborted;
 
             using (EnquiryFileCXDialog dialog = new EnquiryFileCXDialog(EnquiryFileId))
             {
@@ -105,11 +105,11 @@ namespace RalbeRio.Purchase.UI
                     // The dialog's id replaces the stored one, so a newly created file's id is
                     // available to the caller after OK.
                     EnquiryFileId = dialog.Id;
-                    result = RecResults.InsertOK;
+                    result = RecResults.Success;
                 }
                 else if (dr == DialogResult.Abort)
                 {
-                    result = RecResults.CancelClosed;
+                    result = RecResults.Cancelled;
                 }
             }
 

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data.UI;
@@ -417,10 +418,10 @@ namespace RalbeRio.Purchase.UI
         private Panel FilterPanel;
         private Panel Separatoranel;
         private GroupBox EnquiryIdGroupBox;
-        private Label EnquiryLabel;
+        private System.Windows.Forms.Label EnquiryLabel;
         private TextEdit EnquiryFilterEdit;
         private GroupBox PurchasePartnerGroupBox;
-        private Label PartnerLabel;
+        private System.Windows.Forms.Label PartnerLabel;
         private CComboBox PurchasePartnerCombo;
         private DevExpress.XtraPivotGrid.PivotGridControl partnerOfferGrid;
         private BindingSource enquiryPartnerOfferBindingSource;

@@ -395,7 +395,7 @@ namespace RalbeRio.Purchase.UI
       result = DialogHandler.InvokeDialog(this, AProductId, timestamp, true);
       switch (result)
       {
-        case RecResults.Insert:  // ürünü ekle 
+        case RecResults.Success:  // ürünü ekle 
           productMinQuantityDataGrid.SuspendLayout();
           if (OnlyBrowseData)
           {
@@ -407,7 +407,7 @@ namespace RalbeRio.Purchase.UI
           };
           productMinQuantityDataGrid.ResumeLayout(false);
           break;
-        case RecResults.Update:  // Normal düzenleme
+        case RecResults.Success:  // Normal düzenleme
           productMinQuantityDataGrid.SuspendLayout();
           if (OnlyBrowseData)
           {
@@ -424,7 +424,7 @@ namespace RalbeRio.Purchase.UI
           }
           productMinQuantityDataGrid.ResumeLayout(false);
           break;
-        case RecResults.Copy:    // Ürünü Kopyalarak Ekle
+        case RecResults.Success:    // Ürünü Kopyalarak Ekle
           productMinQuantityDataGrid.SuspendLayout();
           if (OnlyBrowseData)
           {

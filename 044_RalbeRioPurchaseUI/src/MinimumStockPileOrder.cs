@@ -274,8 +274,8 @@ namespace RalbeRio.Purchase.UI {
             taxYearTableAdapter = new MinimumStockPileOrderDataSetTableAdapters.TaxYearTableAdapter();
             tableAdapterManager = new MinimumStockPileOrderDataSetTableAdapters.TableAdapterManager();
             purchaseOrderFileTableAdapter = new MinimumStockPileOrderDataSetTableAdapters.PurchaseOrderFileTableAdapter();
-            Label PurchaseOrderFileLabel = new Label();
-            Label TaxYearLabel = new Label();
+            System.Windows.Forms.Label PurchaseOrderFileLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label TaxYearLabel = new System.Windows.Forms.Label();
             FunctionPanel.SuspendLayout();
             DataPanel.SuspendLayout();
             ButtonsPanel.SuspendLayout();

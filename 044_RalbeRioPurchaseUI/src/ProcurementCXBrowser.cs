@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace RalbeRio.Purchase.UI
 {
 #region Using directives
@@ -37,7 +38,7 @@ namespace RalbeRio.Purchase.UI
         {
             InitializeComponent();
             SetConnection();
-            procurementTableAdapter.SetRecompile(false);
+            procurementTableAdapter.SetRecompile(0);
             Settings = settings;
 
             // The grid query returns at most this many rows unless the user changes the count.
@@ -218,7 +219,7 @@ namespace RalbeRio.Purchase.UI
 			if (PrimaryId == 0) return;
 			// The modify right is checked for the data space of the file chosen in the filter
 			// combo. This requires the combo to hold an int value.
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -227,7 +228,7 @@ namespace RalbeRio.Purchase.UI
 			string info = GetCurrentRecInfo();
 			if (!ConfirmRecDelete(info)) return;
 
-			RecResults recResults = RecResults.Unknown;
+			RecResults recResults = RecResults.Initial;
 			try
 			{
 				bool closeConnection = false;
@@ -280,7 +281,7 @@ namespace RalbeRio.Purchase.UI
 						// ha eltér a timestamp -> megváltozott rekord
 						else if (actualTimestamp.CompareTo(oldTimestamp) != 0)
 						{
-							recResults = RecResults.Modified;
+							recResults = RecResults.Changed;
 						}
 						else
 						{
@@ -297,7 +298,7 @@ namespace RalbeRio.Purchase.UI
                             command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             command.ExecuteNonQuery();
 
-                            recResults = RecResults.Ok;
+                            recResults = RecResults.Success;
 						} 
 						transaction.Commit();
 					}
@@ -305,7 +306,7 @@ namespace RalbeRio.Purchase.UI
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					recResults = RecResults.Unknown;
+					recResults = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -353,7 +354,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0, true) == RecResults.Ok);
+			while (InvokeDetailDialog(0, true) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -385,14 +386,14 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResults = RecResults.Ok;
+			RecResults recResults = RecResults.Success;
 			// Visible indexes and row handles differ when the grid is sorted or filtered. The loop
 			// advances by visible index and converts to a handle for each row.
 			int rowHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRow = mainGridView.GetVisibleRowHandle(rowHandle);
 			// Opens each visible row from the focused one downward and stops when the user cancels
 			// or the last row is passed. Non-procurement rows, such as group rows, are skipped.
-			while (recResults != RecResults.Cancel && visibleRow != GridControl.InvalidRowHandle)
+			while (recResults != RecResults.Cancelled && visibleRow != GridControl.InvalidRowHandle)
 			{
 				DataRow dataRow = mainGridView.GetDataRow(visibleRow);
 				if (dataRow is ProcurementBrowserDataSet.ProcurementRow)
@@ -443,7 +444,7 @@ namespace RalbeRio.Purchase.UI
 			int avatarId = AvatarId;
 			if (avatarId > 0)
 			{
-				ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 
@@ -452,7 +453,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
 		{
-			RecResults recResults = RecResults.Unknown;
+			RecResults recResults = RecResults.Initial;
 			// A new request needs a selected file. Without one this returns Unknown, which also
 			// ends the repeated insert loop in OnRecInsertMultiCommand.
 			if (primaryId == 0 && !(procurementFileFilterCombo.EditValue is int))
@@ -479,7 +480,7 @@ namespace RalbeRio.Purchase.UI
 			}
 			// Only modal dialogs refresh here, because a non-modal dialog returns before the user
 			// has finished with it. Unknown means no dialog ran, so nothing changed.
-			if (modal && recResults != RecResults.Unknown)
+			if (modal && recResults != RecResults.Initial)
 			{
 				browserGrid.SuspendLayout();
 				Refill();

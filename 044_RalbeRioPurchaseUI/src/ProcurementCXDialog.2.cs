@@ -1,3 +1,6 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
+using Base = Jalsanex.Base;
 namespace RalbeRio.Purchase.UI
 {
 	#region ProcurementCXDialog
@@ -241,7 +244,7 @@ namespace RalbeRio.Purchase.UI
 		private void itemBrowserBarManager_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
 			// The insert dialog opens again and again until it returns anything other than OK.
-			while (InvokeItemInputDialog(0) == Base.RecResults.OK)
+			while (InvokeItemInputDialog(0) == Base.RecResults.Success)
 				;
 		}
 
@@ -264,14 +267,14 @@ namespace RalbeRio.Purchase.UI
 
 		private void itemBrowserBarManager_RecOpenMultiCommand(object sender, System.EventArgs e)
 		{
-			Base.RecResults res = Base.RecResults.OK;
+			Base.RecResults res = Base.RecResults.Success;
 
 			// Starting at the focused row, the loop opens each visible item in turn. It stops at
 			// the end of the view or when a dialog returns StopAll, while Cancel moves on to the
 			// next row.
 			int visibleIndex = itemMainView.GetVisibleIndex(itemMainView.FocusedRowHandle);
 			int rowHandle = itemMainView.GetVisibleRowHandle(visibleIndex);
-			while ((res != Base.RecResults.StopAll) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((res != Base.RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				var row = itemMainView.GetDataRow(rowHandle);
 				if (row is ProcurementDialogDataSet.ProcurementItemRow)
@@ -316,19 +319,19 @@ namespace RalbeRio.Purchase.UI
 				{
 					case System.Windows.Forms.DialogResult.OK:
 						itemId = ipv.Id;
-						ret = Base.RecResults.OK;
+						ret = Base.RecResults.Success;
 						break;
 					case System.Windows.Forms.DialogResult.Abort:
-						ret = Base.RecResults.StopAll;
+						ret = Base.RecResults.Cancelled;
 						break;
 					case System.Windows.Forms.DialogResult.Cancel:
-						ret = Base.RecResults.Cancel;
+						ret = Base.RecResults.Cancelled;
 						break;
 				}
 
 			}
 
-			if (ret == Base.RecResults.OK)
+			if (ret == Base.RecResults.Success)
 			{
 				// Constraints and list change events are switched off while several related tables
 				// are merged. This keeps a child row from being checked before its parent arrives
@@ -429,19 +432,19 @@ namespace RalbeRio.Purchase.UI
 				{
 					case System.Windows.Forms.DialogResult.OK:
 						cId = ipv.CollectorId;
-						ret = Base.RecResults.OK;
+						ret = Base.RecResults.Success;
 						break;
 					case System.Windows.Forms.DialogResult.Abort:
-						ret = Base.RecResults.StopAll;
+						ret = Base.RecResults.Cancelled;
 						break;
 					case System.Windows.Forms.DialogResult.Cancel:
-						ret = Base.RecResults.Cancel;
+						ret = Base.RecResults.Cancelled;
 						break;
 				}
 
 			}
 
-			if (ret == Base.RecResults.OK)
+			if (ret == Base.RecResults.Success)
 			{
 
 				procurementDialogDataSet.EnforceConstraints = false;
@@ -503,17 +506,17 @@ namespace RalbeRio.Purchase.UI
 
 		private void avatarCollectorBrowserBarManager_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
-			while (InvokeAvatarCollectorInputDialog(0) == Base.RecResults.OK)
+			while (InvokeAvatarCollectorInputDialog(0) == Base.RecResults.Success)
 				;
 		}
 
 		private void avatarCollectorBrowserBarManager_RecOpenMultiCommand(object sender, System.EventArgs e)
 		{
-			Base.RecResults res = Base.RecResults.OK;
+			Base.RecResults res = Base.RecResults.Success;
 
 			int visibleIndex = avatarCollectorMainView.GetVisibleIndex(avatarCollectorMainView.FocusedRowHandle);
 			int rowHandle = avatarCollectorMainView.GetVisibleRowHandle(visibleIndex);
-			while ((res != Base.RecResults.StopAll) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((res != Base.RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				var row = avatarCollectorMainView.GetDataRow(rowHandle);
 				if (row is ProcurementDialogDataSet.AvatarCollectorRow)
@@ -579,19 +582,19 @@ namespace RalbeRio.Purchase.UI
 				{
 					case System.Windows.Forms.DialogResult.OK:
 						cId = ipv.CollectorId;
-						ret = Base.RecResults.OK;
+						ret = Base.RecResults.Success;
 						break;
 					case System.Windows.Forms.DialogResult.Abort:
-						ret = Base.RecResults.StopAll;
+						ret = Base.RecResults.Cancelled;
 						break;
 					case System.Windows.Forms.DialogResult.Cancel:
-						ret = Base.RecResults.Cancel;
+						ret = Base.RecResults.Cancelled;
 						break;
 				}
 
 			}
 
-			if (ret == Base.RecResults.OK)
+			if (ret == Base.RecResults.Success)
 			{
 
 				procurementDialogDataSet.EnforceConstraints = false;
@@ -652,17 +655,17 @@ namespace RalbeRio.Purchase.UI
 
 		private void autoCollectorBrowserBarManager_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
-			while (InvokeAutoCollectorInputDialog(0) == Base.RecResults.OK)
+			while (InvokeAutoCollectorInputDialog(0) == Base.RecResults.Success)
 				;
 		}
 
 		private void autoCollectorBrowserBarManager_RecOpenMultiCommand(object sender, System.EventArgs e)
 		{
-			Base.RecResults res = Base.RecResults.OK;
+			Base.RecResults res = Base.RecResults.Success;
 
 			int visibleIndex = autoCollectorMainView.GetVisibleIndex(autoCollectorMainView.FocusedRowHandle);
 			int rowHandle = autoCollectorMainView.GetVisibleRowHandle(visibleIndex);
-			while ((res != Base.RecResults.StopAll) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((res != Base.RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				var row = autoCollectorMainView.GetDataRow(rowHandle);
 				if (row is ProcurementDialogDataSet.AutoCollectorRow)

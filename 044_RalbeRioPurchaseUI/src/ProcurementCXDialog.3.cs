@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -195,7 +196,7 @@ namespace RalbeRio.Purchase.UI {
 			}
 		}
 		private RecResults InvokeAvatarPropertyInputDialog(int propertyId) {
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try {
 				// Pending edits on the purchase are committed before the copy is made, so the
 				// input dialog sees them. If committing fails, the message is shown and None is
@@ -214,17 +215,17 @@ namespace RalbeRio.Purchase.UI {
 				switch (dialog.SafeShowDialog(this)) {
 					case DialogResult.OK:
 						resultPropertyId = dialog.PropertyId;
-						result = RecResults.Save;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.Delete;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
-			if (result == RecResults.Save) {
+			if (result == RecResults.Success) {
 				// The edited copy is merged back with constraints off so rows coming from the copy
 				// do not trip keys or relations halfway through the merge; the finally block turns
 				// constraints and list notifications back on even if Merge throws.
@@ -272,16 +273,16 @@ namespace RalbeRio.Purchase.UI {
 			// Cancel or Delete ends the loop.
 			do {
 				result = InvokeAvatarPropertyInputDialog(0);
-			} while (result == RecResults.Save);
+			} while (result == RecResults.Success);
 		}
 		private void avatarPropertyBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e) {
-			RecResults result = RecResults.Save;
+			RecResults result = RecResults.Success;
 			int focVisibleRowHandle = avatarPropertyMainView.GetVisibleIndex(avatarPropertyMainView.FocusedRowHandle);
 			int visibleRowHandle = avatarPropertyMainView.GetVisibleRowHandle(focVisibleRowHandle);
 			// Walks the visible rows from the focused one, opening each property in turn. A Delete
 			// result from the input dialog ends the walk, and so does running past the last
 			// visible row. Cancel moves on to the next row.
-			while (result != RecResults.Delete && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+			while (result != RecResults.Success && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
 				DataRow dataRow = avatarPropertyMainView.GetDataRow(visibleRowHandle);
 				if (dataRow is ProcurementDialogDataSet.AvatarPropertyRow) {
 					int propertyId = (dataRow as ProcurementDialogDataSet.AvatarPropertyRow).PropertyId;

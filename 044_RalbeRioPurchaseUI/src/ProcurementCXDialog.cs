@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace RalbeRio.Purchase.UI
 {
     using Jalsanex.Base;
@@ -262,7 +263,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         protected override void OnValidate()

@@ -1,3 +1,4 @@
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -65,7 +65,7 @@ namespace RalbeRio.Purchase.UI
       if(!ContoUser.HasDetailRight(this.DataSpaceName))
       {
         CMessageBox.NoRights(owner, null);
-        return RecResults.Failure;
+        return RecResults.Aborted;
       }
 
       // New vouchers are blocked once the demo licence allows no more than 10 procurement
@@ -73,7 +73,7 @@ namespace RalbeRio.Purchase.UI
       if(LicenseReader.VoucherDemoLimitReached("RalbeRio.Purchase", TableType.Procurement, 10))
       {
         CMessageBox.VoucherDemoLimitReached(owner, 10);
-        return RecResults.Failure;
+        return RecResults.Aborted;
       }
 
       return this.InvokeDialogPrivate(owner, modal);
@@ -87,7 +87,7 @@ namespace RalbeRio.Purchase.UI
     {
       if(id < 1)
       {
-        return RecResults.Failure;
+        return RecResults.Aborted;
       }
 
       this.ProcurementId = id;
@@ -98,7 +98,7 @@ namespace RalbeRio.Purchase.UI
       if(!ContoUser.HasDetailRight(this.DataSpaceName))
       {
         CMessageBox.NoRights(owner, null);
-        return RecResults.Failure;
+        return RecResults.Aborted;
       }
 
       this.GetProcurementDataById();
@@ -114,7 +114,7 @@ namespace RalbeRio.Purchase.UI
       // edit is refused.
       if(!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
       {
-        return RecResults.TimeStampMismatch;
+        return RecResults.Changed;
       }
 
       return this.InvokeDialogPrivate(owner, modal);
@@ -122,7 +122,7 @@ namespace RalbeRio.Purchase.UI
 
     private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
     {
-      RecResults results = RecResults.OK;
+      RecResults results = RecResults.Success;
 
       // An existing voucher opened by id carries no file id yet, so it is resolved here before the
       // form and the template lookup need it.
@@ -158,11 +158,11 @@ namespace RalbeRio.Purchase.UI
           {
             this.ProcurementId = frm.ProcurementId;
             this.TimeStamp = frm.TimeStamp;
-            results = RecResults.Updated;
+            results = RecResults.Success;
           }
           else if(dialogResult == DialogResult.Abort)
           {
-            results = RecResults.Failure;
+            results = RecResults.Aborted;
           }
         }
       }
@@ -187,7 +187,7 @@ namespace RalbeRio.Purchase.UI
         
         // A modeless form reports Updated straight away, since its outcome is not known when this
         // method returns, and ProcurementId and TimeStamp are not refreshed from it.
-        results = RecResults.Updated;
+        results = RecResults.Success;
         frm.SafeShow();
       }
 

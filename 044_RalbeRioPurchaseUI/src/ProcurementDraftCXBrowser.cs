@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -216,7 +217,7 @@ namespace RalbeRio.Purchase.UI
 		/// <summary>Törlés parancs</summary>
 		protected override void OnRecDeleteCommand()
 		{
-			RecResults recResults = RecResults.Cancel;
+			RecResults recResults = RecResults.Cancelled;
 
 			// With no procurement row focused, the method returns before any rights check or
 			// confirmation.
@@ -224,7 +225,7 @@ namespace RalbeRio.Purchase.UI
 				return;
 
 			// Jogosultság ellenőrzés
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this, null);
 				return;
@@ -285,11 +286,11 @@ namespace RalbeRio.Purchase.UI
 						// is reported as changed.
 						if (ts_in_base.IsNull)
 						{
-							recResults = RecResults.NonExist;
+							recResults = RecResults.Deleted;
 						}
 						else if (ts_in_base.CompareTo(ts_db_row) != 0)
 						{
-							recResults = RecResults.ChangedExt;
+							recResults = RecResults.Changed;
 						}
 						else
 						{
@@ -308,7 +309,7 @@ namespace RalbeRio.Purchase.UI
 							command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 							command.ExecuteNonQuery();
 
-							recResults = RecResults.OK;
+							recResults = RecResults.Success;
 						}
 						// The commit also runs when nothing was deleted (NonExist or ChangedExt);
 						// only the read took place.
@@ -318,7 +319,7 @@ namespace RalbeRio.Purchase.UI
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					recResults = RecResults.Cancel;
+					recResults = RecResults.Cancelled;
 					throw ex;
 				}
 				finally
@@ -359,9 +360,9 @@ namespace RalbeRio.Purchase.UI
 		/// <summary>MultiInsert parancs</summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults results = RecResults.OK;
+			RecResults results = RecResults.Success;
 			// Dialogs keep opening for new records until one returns anything other than OK.
-			while (results == RecResults.OK)
+			while (results == RecResults.Success)
 			{
 				results = InvokeDetailDialog(0);
 			}
@@ -390,14 +391,14 @@ namespace RalbeRio.Purchase.UI
 		/// <summary>MultiOpen parancs</summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults results = RecResults.OK;
+			RecResults results = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// Starting at the focused row, each visible row is opened in turn until a dialog
 			// returns Abort or the rows run out. Non-procurement rows are skipped. Each opened row
 			// is focused first, so PrimaryId and AvatarId match the open dialog.
-			while (results != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle)
+			while (results != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow dataRow = mainGridView.GetDataRow(rowHandle);
 				if (dataRow is ProcurementDraftBrowserDataSet.ProcurementRow)
@@ -451,7 +452,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
 		{
-			RecResults recResults = RecResults.Cancel;
+			RecResults recResults = RecResults.Cancelled;
 
 			// A new record needs a selected file to belong to. Without one, Cancel is returned and
 			// no dialog opens.
@@ -487,7 +488,7 @@ namespace RalbeRio.Purchase.UI
 
 			// A non-modal dialog returns before editing finishes, so only modal results trigger a
 			// reload.
-			if (modal && recResults != RecResults.Cancel)
+			if (modal && recResults != RecResults.Cancelled)
 			{
 				this.browserGrid.SuspendLayout();
 				Refill();

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalsanex.Base;
-using Jalsanex.Base.CommonControl;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
@@ -166,7 +165,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             // Stays None on any exception, so ShowRecDeleteResult gets None after a rollback.
-            RecResults recResult = RecResults.None;
+            RecResults recResult = RecResults.Initial;
             try
             {
                 using (new LocalOpen(this.Connection))
@@ -207,11 +206,11 @@ namespace RalbeRio.Purchase.UI
                             // No database row for this Id means it was deleted elsewhere.
                             if (sqlBinary.IsNull)
                             {
-                                recResult = RecResults.OnDeletedRecordNotFound;
+                                recResult = RecResults.Deleted;
                             }
                             else if (sqlBinary.CompareTo(guiBinary) != 0)
                             {
-                                recResult = RecResults.OnDeletedRecordTimestampError;
+                                recResult = RecResults.Changed;
                             }
                             else
                             {
@@ -221,7 +220,7 @@ namespace RalbeRio.Purchase.UI
                                 cmd.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                                 cmd.Parameters.AddWithValue("@AvatarId", this.AvatarId);
                                 int count = cmd.ExecuteNonQuery();
-                                recResult = RecResults.OnDeleted;
+                                recResult = RecResults.Deleted;
                             }
 
                             // Commits on every path that did not throw, including the not-found
@@ -232,7 +231,7 @@ namespace RalbeRio.Purchase.UI
                     catch
                     {
                         transaction.Rollback();
-                        recResult = RecResults.None;
+                        recResult = RecResults.Initial;
                         throw;
                     }
                 }
@@ -270,7 +269,7 @@ namespace RalbeRio.Purchase.UI
             {
                 detailResult = InvokeDetailDialog(0);
 
-            } while (detailResult == RecResults.OnDeleted);
+            } while (detailResult == RecResults.Deleted);
         }
 
         protected override void OnRecOpenCommand()
@@ -285,13 +284,13 @@ namespace RalbeRio.Purchase.UI
         protected override void OnRecOpenMultiCommand()
         {
             // Starts as OnDeleted only so the loop is entered.
-            RecResults detailResult = RecResults.OnDeleted;
+            RecResults detailResult = RecResults.Deleted;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Walks visible rows from the focused one down. It stops when the dialog reports
             // OnClosingApplication or when GetVisibleRowHandle returns Int32.MinValue past the
             // last row.
-            while ((detailResult != RecResults.OnClosingApplication && rowHandle != Int32.MinValue))
+            while ((detailResult != RecResults.Cancelled && rowHandle != Int32.MinValue))
             {
                 ProcurementFileBrowserDataSet.ProcurementFileRow row = mainGridView.GetDataRow(rowHandle) as ProcurementFileBrowserDataSet.ProcurementFileRow;
                 // Rows without a ProcurementFileRow behind them, such as group rows, are skipped
@@ -311,7 +310,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeDetailDialog(int primaryId)
         {
-            RecResults detailResult = RecResults.None;
+            RecResults detailResult = RecResults.Initial;
 
             // A file always belongs to a tax year, so no dialog opens without an int tax-year
             // selection.
@@ -325,7 +324,7 @@ namespace RalbeRio.Purchase.UI
             if (!ContoUser.HasDetailRight("Purchase", out rightDescription))
             {
                 CMessageBox.NoRights(this, rightDescription);
-                return RecResults.None;
+                return RecResults.Initial;
             }
 
             ProcurementFileDialogHandler detailHandler = new ProcurementFileDialogHandler();
@@ -349,7 +348,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             // None means the dialog changed nothing, so no refill is needed.
-            if (detailResult != RecResults.None)
+            if (detailResult != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 Refill();

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -258,17 +259,17 @@ namespace RalbeRio.Purchase.UI
 				{
 					case DialogResult.OK:
 						feedbackCollectorId = dialog.CollectorId;
-						result = RecResults.RecOk;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.MultiTerminate;
+						result = RecResults.Cancelled;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.RecCanceled;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
-			if (result == RecResults.RecOk)
+			if (result == RecResults.Success)
 			{
 				// Constraints and list notifications are off during the merge so intermediate row
 				// states do not fail or repaint the grid row by row; finally always restores both.
@@ -326,17 +327,17 @@ namespace RalbeRio.Purchase.UI
 
 		private void avatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.RecOk) ;
+			while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success) ;
 		}
 
 		private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.RecOk;
+			RecResults result = RecResults.Success;
 			int visibleIndex = this.avatarFileDefaultCollectorMainView.GetVisibleIndex(this.avatarFileDefaultCollectorMainView.FocusedRowHandle);
 			int rowHandle = this.avatarFileDefaultCollectorMainView.GetVisibleRowHandle(visibleIndex);
 			// Walks the visible rows from the focused one downward, opening each collector, and
 			// stops at the end of the list or when the input dialog returns Abort.
-			while (result != RecResults.MultiTerminate && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow focusedRow;
 				focusedRow = this.avatarFileDefaultCollectorMainView.GetDataRow(rowHandle);

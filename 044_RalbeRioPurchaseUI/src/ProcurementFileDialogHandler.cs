@@ -62,12 +62,12 @@ namespace RalbeRio.Purchase.UI
             // any existing record.
             if (TimeStamp.IsNull)
             {
-                recResult = RecResults.DeletedRecord;
+                recResult = RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
                 // Der Datensatz wurde zwischenzeitlich von einem anderen Benutzer geändert
-                recResult = RecResults.ChangedRecord;
+                recResult = RecResults.Changed;
             }
             else
             {
@@ -80,7 +80,7 @@ namespace RalbeRio.Purchase.UI
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Closing the dialog by any route other than OK or Abort is treated as a cancel.
-            RecResults rr = RecResults.Cancel;
+            RecResults rr = RecResults.Cancelled;
 
             using (var procurementFileDialog = new ProcurementFileCXDialog(ProcurementFileId))
             {
@@ -91,7 +91,7 @@ namespace RalbeRio.Purchase.UI
                     // Take the id back from the dialog so that the caller learns the id of a file
                     // the dialog has just created.
                     ProcurementFileId = procurementFileDialog.Id;
-                    rr = RecResults.Update;
+                    rr = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {

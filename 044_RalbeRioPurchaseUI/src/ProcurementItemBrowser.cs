@@ -375,7 +375,7 @@ namespace RalbeRio.Purchase.UI
 
             // The grid is reloaded after any result except Cancel, so edits made in the dialog
             // show up.
-            if (aRecResult != RecResults.Cancel)
+            if (aRecResult != RecResults.Cancelled)
             {
                 Browser.SuspendLayout();
                 this.Refill();
@@ -386,7 +386,7 @@ namespace RalbeRio.Purchase.UI
 
             this.ShowRecDetailResult(aRecResult);
 
-            return aRecResult == RecResults.Accept;
+            return aRecResult == RecResults.Success;
         }
 
         protected void ShowRecDetailResult(RecResults result)

@@ -114,7 +114,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeItemCollectorInputDialog(int collectorId)
         {
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
 
             try
             {
@@ -143,17 +143,17 @@ namespace RalbeRio.Purchase.UI
                 {
                     case DialogResult.OK:
                         tmpCollectorId = rinput.CollectorId;
-                        res = RecResults.Ok;
+                        res = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        res = RecResults.Cancel;
+                        res = RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
-                        res = RecResults.Skip;
+                        res = RecResults.Cancelled;
                         break;
                 }
             }
-            if (res == RecResults.Ok)
+            if (res == RecResults.Success)
             {
                 // Constraints stay off while rows are merged and copied, because intermediate
                 // states may break keys or relations. They are turned back on in the finally
@@ -263,7 +263,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void itemCollectorBrowserBarManager_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
-			while (InvokeItemCollectorInputDialog(0) == RecResults.Ok) {}
+			while (InvokeItemCollectorInputDialog(0) == RecResults.Success) {}
 		}
 
 
@@ -273,11 +273,11 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void itemCollectorBrowserBarManager_RecOpenMultiCommand(object sender, System.EventArgs e)
         {
-            RecResults res = RecResults.Ok;
+            RecResults res = RecResults.Success;
             int i = itemCollectorMainView.GetVisibleIndex(itemCollectorMainView.FocusedRowHandle);
             int rHandle = itemCollectorMainView.GetVisibleRowHandle(i);
 
-            while (res != RecResults.Cancel && rHandle != GridControl.InvalidRowHandle)
+            while (res != RecResults.Cancelled && rHandle != GridControl.InvalidRowHandle)
             {
                 ProcurementDialogDataSet.ProcurementItemCollectorViewRow mProcurementItemCollectorViewRow = itemCollectorMainView.GetDataRow(rHandle) as ProcurementDialogDataSet.ProcurementItemCollectorViewRow;
                 if (mProcurementItemCollectorViewRow != null)
@@ -327,7 +327,7 @@ namespace RalbeRio.Purchase.UI
         }
         private void itemPropertyBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeProcurementItemPropertyInputDialog(0) == RecResults.Ok) { }
+            while (InvokeProcurementItemPropertyInputDialog(0) == RecResults.Success) { }
         }
         private void itemPropertyBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
         {
@@ -348,11 +348,11 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void itemPropertyBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults res = RecResults.Ok;
+            RecResults res = RecResults.Success;
             int i = itemPropertyMainView.GetVisibleIndex(itemPropertyMainView.FocusedRowHandle);
             int rHandle = itemPropertyMainView.GetVisibleRowHandle(i);
 
-            while (res != RecResults.Cancel && rHandle != GridControl.InvalidRowHandle)
+            while (res != RecResults.Cancelled && rHandle != GridControl.InvalidRowHandle)
             {
                 DataRow mDataRow = itemPropertyMainView.GetDataRow(rHandle);
                 if (mDataRow is ProcurementDialogDataSet.ProcurementItemPropertyRow)
@@ -368,7 +368,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeProcurementItemPropertyInputDialog(int  id)
         {
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
 
             try
             {
@@ -388,17 +388,17 @@ namespace RalbeRio.Purchase.UI
                 {
                     case DialogResult.OK:
                         rId = rinput.Id;
-                        res = RecResults.Ok;
+                        res = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        res = RecResults.Cancel;
+                        res = RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
-                        res = RecResults.Skip;
+                        res = RecResults.Cancelled;
                         break;
                 }
             }
-            if (res == RecResults.Ok)
+            if (res == RecResults.Success)
             {
 
                 procurementDialogDataSet.EnforceConstraints = false;

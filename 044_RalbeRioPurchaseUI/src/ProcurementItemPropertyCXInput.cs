@@ -1,3 +1,5 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using RalbeRio.Link;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -5,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Link.PropertyType;
 using RalbeRio.Link.UI.Property;
 using Jalsanex.Custom;
 using DevExpress.XtraLayout;
@@ -123,19 +124,19 @@ namespace RalbeRio.Purchase.UI
             var propertyValue = ((DataRow)mProcurementItemPropertyRow)[procurementDialogDataSet.ProcurementItemProperty.ValueColumn].ToString();
             switch (propertyRow.DataType)
             {
-                case (int)Link.PropertyType.DataType.String:
+                case (int)Link.PropertyDataType.Value.StringFormat:
                     valueTextEdit.EditValue = propertyValue;
                     valueStringLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)Link.PropertyType.DataType.Decimal:
+                case (int)Link.PropertyDataType.Value.NumericFormat:
                     valueDecimalEdit.Text = propertyValue;
                     valueDecimalLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)Link.PropertyType.DataType.Date:
+                case (int)Link.PropertyDataType.Value.DateFormat:
                     valueDateEdit.Text = propertyValue;
                     valueDateLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)Link.PropertyType.DataType.Bool:
+                case (int)Link.PropertyDataType.Value.BooleanFormat:
                     bool boolValue;
                     // If parsing fails, boolValue stays false. OnValidate stores bool.ToString(),
                     // which is "True" or "False", so values saved here parse back.
@@ -143,7 +144,7 @@ namespace RalbeRio.Purchase.UI
                     valueRadioGroup.EditValue = boolValue;
                     valueBoolLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)Link.PropertyType.DataType.ListItem:
+                case (int)Link.PropertyDataType.Value.ListItem:
                     if (!propertyRow.IsDataSourceNull())
                     {
                         try
@@ -170,7 +171,7 @@ namespace RalbeRio.Purchase.UI
                     valueListItemEdit.EditValue = propertyValue;
                     valueListItemLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
-                case (int)Link.PropertyType.DataType.LookUp:
+                case (int)Link.PropertyDataType.Value.LookupItem:
                     valueLookUpEdit.EditValue = propertyValue;
                     valueLookUpLayoutItem.Visibility = LayoutVisibility.Always;
                     break;
@@ -199,16 +200,16 @@ namespace RalbeRio.Purchase.UI
             var propertyValue = default(string);
             switch (propertyRow.DataType)
             {
-                case (int)Link.PropertyType.DataType.String:
+                case (int)Link.PropertyDataType.Value.StringFormat:
                     propertyValue = valueTextEdit.EditValue as string;
                     break;
-                case (int)Link.PropertyType.DataType.Decimal:
+                case (int)Link.PropertyDataType.Value.NumericFormat:
                     propertyValue = valueDecimalEdit.Text;
                     break;
-                case (int)Link.PropertyType.DataType.Date:
+                case (int)Link.PropertyDataType.Value.DateFormat:
                     propertyValue = valueDateEdit.Text;
                     break;
-                case (int)Link.PropertyType.DataType.Bool:
+                case (int)Link.PropertyDataType.Value.BooleanFormat:
                     var boolValue = false;
                     if (valueRadioGroup.EditValue is bool)
                     {
@@ -216,10 +217,10 @@ namespace RalbeRio.Purchase.UI
                     }
                     propertyValue = boolValue.ToString();
                     break;
-                case (int)Link.PropertyType.DataType.ListItem:
+                case (int)Link.PropertyDataType.Value.ListItem:
                     propertyValue = valueListItemEdit.EditValue as string;
                     break;
-                case (int)Link.PropertyType.DataType.LookUp:
+                case (int)Link.PropertyDataType.Value.LookupItem:
                     propertyValue = valueLookUpEdit.EditValue as string;
                     break;
                 default:

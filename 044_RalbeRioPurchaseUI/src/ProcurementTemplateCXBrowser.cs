@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System;
@@ -245,7 +246,7 @@ namespace RalbeRio.Purchase.UI
                 return;
             }
 
-            RecResults delResult = RecResults.Cancel;
+            RecResults delResult = RecResults.Cancelled;
             try
             {
                 // The connection is opened here only when it was closed, and is then closed again
@@ -298,7 +299,7 @@ namespace RalbeRio.Purchase.UI
                         // No row was read, so the record no longer exists in the database.
                         if (tmpBinary.IsNull)
                         {
-                            delResult = RecResults.CannotRefresh;
+                            delResult = RecResults.Aborted;
                         }
                         else if (tmpBinary.CompareTo(currentBinary) != 0)
                         {
@@ -332,7 +333,7 @@ namespace RalbeRio.Purchase.UI
                     dbTran.Rollback();
                     // Rollback discards any partial delete. The exception is passed on to the
                     // outer handlers, which show it to the user.
-                    delResult = RecResults.Cancel;
+                    delResult = RecResults.Cancelled;
                     throw ex;
                 }
                 finally
@@ -395,7 +396,7 @@ namespace RalbeRio.Purchase.UI
             RecResults res = RecResults.Success;
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int handle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (res != RecResults.Abort && handle != int.MinValue)
+            while (res != RecResults.Aborted && handle != int.MinValue)
             {
                 DataRow dataRow = this.mainGridView.GetDataRow(handle);
                 if (dataRow is ProcurementTemplateBrowserDataSet.ProcurementTemplateRow)
@@ -453,7 +454,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private RecResults InvokeDetailDialog(int primaryId)
         {
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
 
             if (primaryId == 0 && !(this.procurementFileFilterCombo.EditValue is int))
             {
@@ -482,7 +483,7 @@ namespace RalbeRio.Purchase.UI
 
             // On any result except Cancel, the grid is refilled and the record from the dialog is
             // focused.
-            if (res != RecResults.Cancel)
+            if (res != RecResults.Cancelled)
             {
                 this.browserGrid.SuspendLayout();
                 Refill();

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -126,7 +128,7 @@ namespace RalbeRio.Purchase.UI
 				// is stored as 00:00 on that day.
 				Settings.FromDateFilter = fromDateFilterEdit.EditValue is DateTime ? ((DateTime)fromDateFilterEdit.EditValue).StartOfDay() : (DateTime?)null;
 				Settings.ToDateFilter = toDateFilterEdit.EditValue is DateTime ? ((DateTime)toDateFilterEdit.EditValue).StartOfDay() : (DateTime?)null;
-				Settings.DateRangeTypeFilterId = (PurchaseCompletionDates.Value)(dateRangeTypeFilterCombo.EditValue is PurchaseCompletionDates.Value ? (PurchaseCompletionDates.Value)dateRangeTypeFilterCombo.EditValue : 0);
+				Settings.DateRangeTypeFilterId = (int)(dateRangeTypeFilterCombo.EditValue is PurchaseCompletionDates.Value ? (PurchaseCompletionDates.Value)dateRangeTypeFilterCombo.EditValue : 0);
 				Settings.VoucherNumFilterType = voucherNumFilterTypeCombo.FilterType;
 				Settings.VoucherNumFilter = voucherNumFilterEdit.Text;
 				Settings.OrderVoucherNumFilterType = orderVoucherNumFilterTypeCombo.FilterType;
@@ -188,13 +190,13 @@ namespace RalbeRio.Purchase.UI
       DateTime? ToVoucherDateParam = null;
       // Only one pair of date parameters is ever filled. Any other range type leaves all four
       // null, so no date filter is applied.
-      switch (this.Settings.DateRangeTypeFilterId)
+      switch ((PurchaseCompletionDates.Value)this.Settings.DateRangeTypeFilterId)
       {
-        case PurchaseCompletionDates.Value.VoucherDate:
+        case PurchaseCompletionDates.Value.Order:
           FromVoucherDateParam = this.Settings.FromDateFilter;
           ToVoucherDateParam = this.Settings.ToDateFilter;
           break;
-        case PurchaseCompletionDates.Value.CompletionDate:
+        case PurchaseCompletionDates.Value.Completion:
           fromDateParam = this.Settings.FromDateFilter;
           toDateParam = this.Settings.ToDateFilter;
           break;
@@ -295,7 +297,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (this.InvokeDetailDialog(0, true) == RecResults.New) ;
+			while (this.InvokeDetailDialog(0, true) == RecResults.Success) ;
 		}
 
 		protected override void OnRecOpenCommand()
@@ -316,10 +318,10 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 			int currentindex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int currentRow = this.mainGridView.GetVisibleRowHandle(currentindex);
-			while (result != RecResults.Cancel && currentRow != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && currentRow != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				PurchaseCompletionBrowserDataSet.PurchaseCompletionRow row = this.mainGridView.GetDataRow(currentRow) as PurchaseCompletionBrowserDataSet.PurchaseCompletionRow;
 				if (row != null)
@@ -366,7 +368,7 @@ namespace RalbeRio.Purchase.UI
 		
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults result = RecResults.Nothing;
+			RecResults result = RecResults.Initial;
 			// A new record needs a selected file. Without one, nothing opens and Nothing is
 			// returned.
 			if (id == 0 && !(this.purchaseCompletionFileFilterCombo.EditValue is int)) return result;
@@ -383,12 +385,12 @@ namespace RalbeRio.Purchase.UI
 				detailHandler.CompletionFileId = (int)this.purchaseCompletionFileFilterCombo.EditValue;
 				if (detailHandler.ShowDialog(this, modal) == DialogResult.OK)
 				{
-					result = RecResults.New;
+					result = RecResults.Success;
 				}
 			}
 			// The list is only refilled after modal dialogs. Non-modal dialogs leave the grid as
 			// it is.
-			if (modal && result != RecResults.Nothing)
+			if (modal && result != RecResults.Initial)
 			{
         this.browserGrid.SuspendLayout();
 				this.Refill();
@@ -461,7 +463,7 @@ namespace RalbeRio.Purchase.UI
 			if (e.Button.Tag as string == "ShowInput")
 			{
 				// Pivot oszlopok meghívása
-				PropertyBrowserHandler propertyDialog = new PropertyBrowserHandler(TableType.PurchaseCompletion, false);
+				PropertyBrowserHandler propertyDialog = new PropertyBrowserHandler(TableType.PurchaseComletion, false);
 				propertyDialog.MultiSelect = true;
 				propertyDialog.SelectedProperties = this.Settings.ShownPropertyList;
 				propertyDialog.ShowDialog(this);

@@ -1,3 +1,5 @@
+using EmailSender = RalbeRio.Notification.EmailSender;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -635,7 +637,7 @@ WHERE
             purchaseOrderBrowser.Settings.TargetPurchaseCompletionIdFilter = this.PurchaseCompletionFileId;
             if (purchaseOrderBrowser.ShowDialog(null) == DialogResult.OK)
             {
-                if (purchaseOrderBrowser.OrderStatus == PurchaseOrderStatus.Value.Complete)
+                if (purchaseOrderBrowser.OrderStatus == PurchaseOrderStatus.Value.Completed)
                 {
                     CMessageBox.Warning(this, RalbeRio.Purchase.UI.LocalText.StatusOfOrder + RalbeRio.Purchase.UI.LocalText.StatusCompleted);
                     return;

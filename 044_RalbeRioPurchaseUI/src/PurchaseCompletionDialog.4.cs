@@ -1,3 +1,5 @@
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Linq;

@@ -464,7 +464,7 @@ namespace RalbeRio.Purchase.UI
         /// the part number added, when one is known.
         /// </summary>
         private void DataCollectionImport(PurchaseCompletionDataSet workDataSet,
-            RalbeRio.Product.MoveImport.MoveImportDataSet moveImportDataSet, int stockId, bool unifySimilar, WaitBox waitBox)
+            RalbeRio.Stock.MoveImport.MoveImportDataSet moveImportDataSet, int stockId, bool unifySimilar, WaitBox waitBox)
         {
             int exchangeType = workDataSet.TaxYear[0].SalesExchanceType;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Product.MoveImport;
 
 
 namespace RalbeRio.Purchase.UI

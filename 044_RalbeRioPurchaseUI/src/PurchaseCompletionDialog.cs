@@ -1,3 +1,5 @@
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
+using AvatarPropertyDataSet = RalbeRio.Link.AvatarPropertyDataSet;
 using Jalsanex.Base;
 using RalbeRio.Common.UI;
 using RalbeRio.Data;
@@ -52,13 +54,13 @@ namespace RalbeRio.Purchase.UI
 
 		private DateEdit completionDateEdit;
 
-		private Label orderDateLabel;
+		private System.Windows.Forms.Label orderDateLabel;
 
-		private XAttachmentsControl AttachmentBrowser;
+		private RalbeRio.Link.UI.XAttachmentsControl AttachmentBrowser;
 
 		private CComboBox currencyCombo;
 
-		private Label valueLabel;
+		private System.Windows.Forms.Label valueLabel;
 
 		private BindingSource purchaseCompletionBindingSource;
 
@@ -74,23 +76,23 @@ namespace RalbeRio.Purchase.UI
 
 		private TextEdit nameTextEdit;
 
-		private Label nameLabel;
+		private System.Windows.Forms.Label nameLabel;
 
 		private EmployeeEdit employeeEdit;
 
-		private Label employeeLabel;
+		private System.Windows.Forms.Label employeeLabel;
 
 		private BindingSource purchaseCompletionItemBindingSource;
 
 		private PurchaseCompletionDataSetTableAdapters.PurchaseCompletionItemTableAdapter purchaseCompletionItemTableAdapter;
 
-		private Label voucherTextLabel;
+		private System.Windows.Forms.Label voucherTextLabel;
 
 		private TextEdit voucherNumTextEdit;
 
 		private PartnerEdit PartnerEdit;
 
-		private Label PartnerLabel;
+		private System.Windows.Forms.Label PartnerLabel;
 
 		private TextBox noteEdit;
 
@@ -138,9 +140,9 @@ namespace RalbeRio.Purchase.UI
 
 		private TextEdit clientPartNoEdit;
 
-		private Label ClientPartnoLabel;
+		private System.Windows.Forms.Label ClientPartnoLabel;
 
-		private Label accrualAccountLabel;
+		private System.Windows.Forms.Label accrualAccountLabel;
 
 		private GroupBox groupBox1;
 
@@ -216,7 +218,7 @@ namespace RalbeRio.Purchase.UI
 
 		private ToolStripButton copyBtn;
 
-		private AccountEdit accrualAccountEdit;
+		private RalbeRio.Firm.UI.AccountEdit accrualAccountEdit;
 
 		private TabPage notePage;
 
@@ -238,7 +240,7 @@ namespace RalbeRio.Purchase.UI
 
 		private DateColumn validColumn;
 
-		private AccountColumn accrualAccountIdColumn;
+		private RalbeRio.Firm.UI.AccountColumn accrualAccountIdColumn;
 
 		private DataGridViewTextBoxColumn idColumn;
 
@@ -506,7 +508,7 @@ namespace RalbeRio.Purchase.UI
 			LoadAvatarFileDefaultCollector();
 			// Each plugin's menu item carries its list index in Tag, which pluginMenuItem_Click
 			// uses to find the plugin again.
-			if (PurchasePlugins.TryLoad(this, autoUpdate: true))
+			if (PurchasePlugins.TryLoad(this, showError: true))
 			{
 				for (int i = 0; i < PurchasePlugins.PurchaseCompletionImportPlugins.Count; i++)
 				{

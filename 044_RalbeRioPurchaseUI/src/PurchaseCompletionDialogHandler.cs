@@ -91,7 +91,7 @@ namespace RalbeRio.Purchase.UI
                 // made against this name.
                 var tmp = 226.ToString() + ".";
                 if (this.CompletionFileId != 0) { tmp += this.CompletionFileId.ToString();  }
-                else                            { tmp += Locals.GetPurchaseFileId( TableType.PurchaseCompletion, this.CompletionId).ToString(); }
+                else                            { tmp += RalbeRio.Purchase.Locals.GetPurchaseFileId( TableType.PurchaseComletion, this.CompletionId).ToString(); }
                 return tmp;
             }
         }
@@ -126,7 +126,7 @@ namespace RalbeRio.Purchase.UI
         public void Show( IWin32Window? owner = null)
         {
             // FileId holen
-            if (this.CompletionId > 0 && this.CompletionFileId == 0 ) { this.CompletionFileId = Locals.GetPurchaseFileId( TableType.PurchaseCompletion, this.CompletionId); }
+            if (this.CompletionId > 0 && this.CompletionFileId == 0 ) { this.CompletionFileId = RalbeRio.Purchase.Locals.GetPurchaseFileId( TableType.PurchaseComletion, this.CompletionId); }
 
             // Rechtepruefung
             if ( ! ContoUser.HasDetailRight( this.DataSpaceName, out var reason))
@@ -136,7 +136,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             // Demo Limit pruefen
-            if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseCompletion, 10) && this.CompletionId == 0)
+            if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseComletion, 10) && this.CompletionId == 0)
             {
                 CMessageBox.VoucherDemoLimitReached( owner, 10);
                 return;
@@ -181,7 +181,7 @@ namespace RalbeRio.Purchase.UI
             var res = DialogResult.Cancel;
 
             // FileId holen
-            if (this.CompletionId > 0 && this.CompletionFileId == 0) { this.CompletionFileId = Locals.GetPurchaseFileId( TableType.PurchaseCompletion, this.CompletionId); }
+            if (this.CompletionId > 0 && this.CompletionFileId == 0) { this.CompletionFileId = RalbeRio.Purchase.Locals.GetPurchaseFileId( TableType.PurchaseComletion, this.CompletionId); }
 
             // Rechtepruefung
             if ( ! ContoUser.HasDetailRight( this.DataSpaceName, out var reason))
@@ -209,7 +209,7 @@ namespace RalbeRio.Purchase.UI
                 }
                 else
                 {
-                    if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseCompletion, 10))
+                    if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseComletion, 10))
                     {
                         CMessageBox.VoucherDemoLimitReached( owner, 10);
                         // Abort is returned only when the demo limit is reached, which sets it
@@ -245,7 +245,7 @@ namespace RalbeRio.Purchase.UI
                 }
                 else
                 {
-                    if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseCompletion, 10))
+                    if (LicenseReader.VoucherDemoLimitReached( "RalbeRio.Purchase", TableType.PurchaseComletion, 10))
                     {
                         CMessageBox.VoucherDemoLimitReached( owner, 10);
                         return DialogResult.Abort;
@@ -291,7 +291,7 @@ namespace RalbeRio.Purchase.UI
             var res = default(RecResults);
 
             // FileId holen
-            if (this.CompletionId > 0 && this.CompletionFileId == 0) { this.CompletionFileId = Locals.GetPurchaseFileId( TableType.PurchaseCompletion, this.CompletionId); }
+            if (this.CompletionId > 0 && this.CompletionFileId == 0) { this.CompletionFileId = RalbeRio.Purchase.Locals.GetPurchaseFileId( TableType.PurchaseComletion, this.CompletionId); }
 
             // Rechtepruefung
             if ( ! ContoUser.HasDetailRight( this.DataSpaceName, out var reason))
@@ -318,15 +318,15 @@ namespace RalbeRio.Purchase.UI
                     // could not be found; otherwise any byte difference from the caller's known
                     // timestamp yields REC_DIFF. In both cases the dialog is not shown and the
                     // form is disposed unopened.
-                    if (frm.TimeStamp.IsNull) { res = RecResults.REC_NOT_EXIST; }
-                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.REC_DIFF; }
+                    if (frm.TimeStamp.IsNull) { res = RecResults.Deleted; }
+                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
                 }
                 // The dialog only opens while res is still the default, so REC_NOT_EXIST and
                 // REC_DIFF return at once. RF_SAME is returned only when the user closes with OK;
                 // any other close keeps the default value.
                 if (res == default(RecResults) && frm.SafeShowDialog( owner) == DialogResult.OK)
                 {
-                    res = RecResults.RF_SAME;// especial for refresh returns
+                    res = RecResults.Success;// especial for refresh returns
                 }
             }
             else
@@ -340,14 +340,14 @@ namespace RalbeRio.Purchase.UI
                           };
                 if (this.CompletionId > 0)
                 {
-                    if (frm.TimeStamp.IsNull) { res = RecResults.REC_NOT_EXIST; }
-                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.REC_DIFF; }
+                    if (frm.TimeStamp.IsNull) { res = RecResults.Deleted; }
+                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
                 }                
                 // In non-modal mode there is no dialog result to wait for, so RF_SAME is set
                 // before the form is shown and is returned as soon as the form opens.
                 if (res == default(RecResults))
                 {
-                    res = RecResults.RF_SAME;// especial for refresh returns
+                    res = RecResults.Success;// especial for refresh returns
                     frm.SafeShow();
                 }                
             }

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Util;
@@ -171,7 +172,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             int avatarId = AvatarId;
-            RecResults result = RecResults.rcrErrUnknown;
+            RecResults result = RecResults.Aborted;
 
             try
             {
@@ -221,11 +222,11 @@ namespace RalbeRio.Purchase.UI
                             // grid was filled, so the outcome is rcrConcurr.
                             if (old_timestamp.IsNull)
                             {
-                                result = RecResults.rcrNoData;
+                                result = RecResults.Aborted;
                             }
                             else if (old_timestamp.CompareTo(new_timestamp) != 0)
                             {
-                                result = RecResults.rcrConcurr;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -236,7 +237,7 @@ namespace RalbeRio.Purchase.UI
                                 command.Parameters.AddWithValue("@AvatarId", avatarId);
                                 command.ExecuteNonQuery();
 
-                                result = RecResults.rcrOk;
+                                result = RecResults.Success;
                             }
 
                             // Commit runs for all three outcomes; only the matching-timestamp
@@ -247,7 +248,7 @@ namespace RalbeRio.Purchase.UI
                     catch
                     {
                         localTransaction.Rollback();
-                        result = RecResults.rcrErrUnknown;
+                        result = RecResults.Aborted;
                         // Rethrows after the rollback so the outer handlers show the error. The
                         // result stays rcrErrUnknown.
                         throw;
@@ -280,7 +281,7 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog() == RecResults.rcrOk);
+            while (InvokeDetailDialog() == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -296,13 +297,13 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.rcrOk;
+            RecResults result = RecResults.Success;
 
             int visIdx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHan = mainGridView.GetVisibleRowHandle(visIdx);
             // Int32.MinValue is the handle returned past the last visible row. A cancel in any
             // dialog stops the walk.
-            while (result != RecResults.rcrCancel && rowHan != Int32.MinValue)
+            while (result != RecResults.Cancelled && rowHan != Int32.MinValue)
             {
                 PurchaseCompletionFileBrowserDataSet.PurchaseComletionFileRow row = mainGridView.GetDataRow(rowHan) as PurchaseCompletionFileBrowserDataSet.PurchaseComletionFileRow;
                 if (row != null)
@@ -321,7 +322,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeDetailDialog(int id = 0)
         {
-            RecResults result = RecResults.rcrErrUnknown;
+            RecResults result = RecResults.Aborted;
 
             // A tax year must be selected; the dialog gets the year from Settings.TaxYearFilter.
             if (!(taxYearFilterCombo.EditValue is int))
@@ -361,7 +362,7 @@ namespace RalbeRio.Purchase.UI
 
             // Refills on every result except rcrErrUnknown, including cancel. It then focuses the
             // Id the dialog reports.
-            if (result != RecResults.rcrErrUnknown)
+            if (result != RecResults.Aborted)
             {
                 browserGrid.SuspendLayout();
                 Refill();

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -250,7 +252,7 @@ namespace RalbeRio.Purchase.UI
                 if (handler.ShowDialog(null) == DialogResult.OK && handler.TaxYearFilter == this.TaxYearId)
                 {
                     this.financeMixedFileTableAdapter.Fill(this.purchaseCompletionFileDataSet.FinanceMixedFile, this.TaxYearId);
-                    this.financeMixedFileCombo.EditValue = handler.Id;
+                    this.financeMixedFileCombo.EditValue = handler.FinanceMixedFileId;
                 }
             }
         }
@@ -274,7 +276,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeAvatarFileDefaultCollectorInputDialog(int collectorId)
         {
-            RecResults results = RecResults.Continue;
+            RecResults results = RecResults.Initial;
 
             try
             {
@@ -300,18 +302,18 @@ namespace RalbeRio.Purchase.UI
                 {
                     case DialogResult.OK:
                         lastId = dialog.CollectorId;
-                        results = RecResults.Insert;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Quit;
+                        results = RecResults.Cancelled;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.Cancel;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.Insert)
+            if (results == RecResults.Success)
             {
                 // Constraints are off during the merge so that rows arriving in any order do not
                 // fail key or relation checks part way through. Turning them back on in finally
@@ -372,19 +374,19 @@ namespace RalbeRio.Purchase.UI
         private void AvatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
             // Opens the insert dialog again after each OK and stops on the first Cancel or Abort.
-            while (this.InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Insert)
+            while (this.InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success)
             {
             }
         }
 
         private void AvatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.Insert;
+            RecResults results = RecResults.Success;
             int previousFocusRowIndex = this.avatarFileDefaultCollectorMainView.GetVisibleIndex(this.avatarFileDefaultCollectorMainView.FocusedRowHandle);
             int visibleRowHandle = this.avatarFileDefaultCollectorMainView.GetVisibleRowHandle(previousFocusRowIndex);
             // Opens each visible row in turn from the focused one onward. Abort stops the walk,
             // while Cancel only skips to the next row.
-            while (results != RecResults.Quit && visibleRowHandle != int.MinValue)
+            while (results != RecResults.Cancelled && visibleRowHandle != int.MinValue)
             {
                 PurchaseCompletionFileDataSet.AvatarFileDefaultCollectorRow avatarFileDefaultCollectorRow =
                     this.avatarFileDefaultCollectorMainView.GetDataRow(visibleRowHandle) as PurchaseCompletionFileDataSet.AvatarFileDefaultCollectorRow;

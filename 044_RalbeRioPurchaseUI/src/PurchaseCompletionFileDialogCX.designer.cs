@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Purchase.UI
 {
 	internal partial class PurchaseCompletionFileDialogCX

@@ -62,7 +62,7 @@ namespace RalbeRio.Purchase.UI
 			RecResults result;
 			if (this.TimeStamp.IsNull)
 			{
-				result = RecResults.NotFound;
+				result = RecResults.Aborted;
 			}
 			else
 			{
@@ -70,7 +70,7 @@ namespace RalbeRio.Purchase.UI
 				// the stored one, else Conflict.
 				if (!timeStamp.IsNull && (timeStamp.CompareTo(this.TimeStamp) != 0))
 				{
-					result = RecResults.Conflict;
+					result = RecResults.Changed;
 				}
 				else
 				{
@@ -92,7 +92,7 @@ namespace RalbeRio.Purchase.UI
 					// The dialog may have created the record, so its id replaces the one passed
 					// in.
 					this.PurchaseCompletionFileId = dlg.Id;
-					rr = RecResults.Updated;
+					rr = RecResults.Success;
 				}
 				else
 				{

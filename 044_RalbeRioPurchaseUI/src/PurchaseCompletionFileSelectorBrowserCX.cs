@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraLayout;
-using Cobra.Common;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;

@@ -25,7 +25,7 @@ namespace RalbeRio.Purchase.UI
       // Initialize Variables:
       this.PrimaryId = 0;
       // UNKNOWN and 0 remain until a dialog is confirmed with OK.
-      this.OrderStatus = PurchaseOrderStatus.Value.UNKNOWN;
+      this.OrderStatus = PurchaseOrderStatus.Value.UnCompleted;
       this.AvatarId = 0;
 
       this.Settings = new PurchaseOrderBrowserSettings();

@@ -1,3 +1,7 @@
+using RalbeRio.Link;
+using Db = Jalsanex.Db;
+using Custom = Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using Jalsanex.Base;
 using RalbeRio.Data.UI;
 using System;
@@ -5,17 +9,13 @@ using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using System.Collections.Generic;
 using Jalsanex.Util;
-using Jalsanex.Util.Report;
 using Jalsanex.Custom;
 using RalbeRio.Util;
-using RalbeRio.Util.Report;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using RalbeRio.Report;
 using RalbeRio.Login;
 using RalbeRio.Data;
-using RalbeRio.Purchase.UI.Report;
-using RalbeRio.Data.UI.Reports;
 using RalbeRio.Purchase.UI.Reports;
 
 namespace RalbeRio.Purchase.UI
@@ -307,7 +307,7 @@ namespace RalbeRio.Purchase.UI
 
             // Modify rights are checked against the order file currently in the filter, not the
             // file of the focused row.
-            if (!ContoUser.HasModifyRight(Procurement.DataSpaceName(Settings.PurchaseOrderFileFilter)))
+            if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName(Settings.PurchaseOrderFileFilter)))
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -317,7 +317,7 @@ namespace RalbeRio.Purchase.UI
             if (!ConfirmRecDelete(lInfo)) return;
 
             int lAvatarId = AvatarId;
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
             try
             {
                 using (new Db.LocalOpen(Connection))
@@ -370,7 +370,7 @@ namespace RalbeRio.Purchase.UI
                                 lDbCommand.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                                 lDbCommand.Parameters.AddWithValue("@AvatarId", lAvatarId);
                                 lDbCommand.ExecuteNonQuery();
-                                lResult = RecResults.Succeeded;
+                                lResult = RecResults.Success;
                             }
                             lTransaction.Commit();
                         }
@@ -380,7 +380,7 @@ namespace RalbeRio.Purchase.UI
                         // Any failure rolls back and rethrows, and the outer handlers then show
                         // the message. lResult becomes None in that case.
                         lTransaction.Rollback();
-                        lResult = RecResults.None;
+                        lResult = RecResults.Initial;
                         throw;
                     }
                 }
@@ -413,7 +413,7 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0, true) == RecResults.Succeeded) ;
+            while (InvokeDetailDialog(0, true) == RecResults.Success) ;
         }
 
         protected override void OnRecOpenCommand()
@@ -430,12 +430,12 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults lResult = RecResults.Succeeded;
+            RecResults lResult = RecResults.Success;
             int lFocused = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int lRowHandle = mainGridView.GetVisibleRowHandle(lFocused);
             // The loop walks the visible rows in display order from the focused row, opening each
             // one. It stops when the dialog reports Destroyed or the last visible row is passed.
-            while (lResult != RecResults.Destroyed && lRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (lResult != RecResults.Deleted && lRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 PurchaseOrderBrowserDataSet.PurchaseOrderRow lRow = mainGridView.GetDataRow(lRowHandle) as PurchaseOrderBrowserDataSet.PurchaseOrderRow;
                 if (lRow != null)
@@ -482,7 +482,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
             // A new order needs a concrete order file. Without one selected, the method returns
             // None and nothing opens.
             if (id == 0 && !(purchaseOrderFileFilterCombo.EditValue is Int32))
@@ -509,11 +509,11 @@ namespace RalbeRio.Purchase.UI
             {
                 lDialog.PurchaseOrderFileId = (int)purchaseOrderFileFilterCombo.EditValue;
                 if (lDialog.ShowDialog(this,modal) == System.Windows.Forms.DialogResult.OK)
-                    lResult = RecResults.Succeeded;
+                    lResult = RecResults.Success;
             }
             // Only modal dialogs refresh here, because a non-modal dialog is still open when
             // ShowDialog returns.
-            if (modal && lResult != RecResults.None)
+            if (modal && lResult != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -591,9 +591,9 @@ namespace RalbeRio.Purchase.UI
             PurchaseOrderBrowserDataSet.PurchaseOrderRow lOrder = purchaseOrderBrowserDataSet.PurchaseOrder.FindById(lOrderId);
             if (lOrder == null) return;
             // Completions cannot be generated for a closed order.
-            if (lOrder.StatusId == (int)PurchaseOrderStatus.Value.Closed)
+            if (lOrder.StatusId == (int)PurchaseOrderStatus.Value.Completed)
             {
-                CMessageBox.Warning(this, LocalText.StatusOfOrder + PurchaseOrderStatus.Instance.Name(PurchaseOrderStatus.Value.Closed));
+                CMessageBox.Warning(this, LocalText.StatusOfOrder + PurchaseOrderStatus.Instance.Name(PurchaseOrderStatus.Value.Completed));
                 return;
             }
 
@@ -638,12 +638,12 @@ namespace RalbeRio.Purchase.UI
             if (lOrder == null)
                 return;
             // Only orders that are neither Closed nor Open can be closed.
-            if (OrderStatus == PurchaseOrderStatus.Value.Closed)
+            if (OrderStatus == PurchaseOrderStatus.Value.Completed)
             {
                 CMessageBox.Warning(LocalText.OrderCloseError_AlreadyCompleted);
                 return;
             }
-            if (OrderStatus == PurchaseOrderStatus.Value.Open)
+            if (OrderStatus == PurchaseOrderStatus.Value.UnCompleted)
             {
                 CMessageBox.Warning(LocalText.OrderCloseError_UnCompleted);
                 return;
@@ -656,7 +656,7 @@ namespace RalbeRio.Purchase.UI
                 MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 return;
 
-            RecResults lResult = RecResults.None;
+            RecResults lResult = RecResults.Initial;
             string lMessageString = string.Empty;
             // The overlay needs a window handle. Without one, the using block gets null, which
             // using accepts.
@@ -726,13 +726,13 @@ INSERT INTO RecordChangeLog (ContoUserId, TypeId, SrcAvatarId, Created, Note) VA
                         }
                         // Deleted and Changed keep their value here. Only a pass that wrote
                         // nothing special becomes Succeeded.
-                        if (lResult == RecResults.None)
-                            lResult = RecResults.Succeeded;
+                        if (lResult == RecResults.Initial)
+                            lResult = RecResults.Success;
                     }
                     catch (Exception ex)
                     {
                         lTransaction.Rollback();
-                        lResult = RecResults.Failed;
+                        lResult = RecResults.Aborted;
                         lMessageString = ex.Message;
                     }
                 }
@@ -765,7 +765,7 @@ INSERT INTO RecordChangeLog (ContoUserId, TypeId, SrcAvatarId, Created, Note) VA
                 case RecResults.Changed:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
                     break;
-                case RecResults.Succeeded:
+                case RecResults.Success:
                     CMessageBox.Success(this);
                     break;
                 default:
@@ -986,18 +986,18 @@ INSERT INTO RecordChangeLog (ContoUserId, TypeId, SrcAvatarId, Created, Note) VA
                     lColumn.Visible = false;
                     switch (lProperty.DataType)
                     {
-                        case (int)PropertyDataType.Value.Decimal:
+                        case (int)PropertyDataType.Value.NumericFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(lColumnFieldName, typeof(decimal));
                             // Zero decimals are displayed, while six are kept in storage.
                             lColumn.ColumnEdit = new RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
                             lColumn.MinWidth = 90;
                             break;
-                        case (int)PropertyDataType.Value.Date:
+                        case (int)PropertyDataType.Value.DateFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(lColumnFieldName, typeof(DateTime));
                             lColumn.ColumnEdit = new RepositoryItemXCDateEdit();
                             lColumn.MinWidth = 85;
                             break;
-                        case (int)PropertyDataType.Value.Bool:
+                        case (int)PropertyDataType.Value.BooleanFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(lColumnFieldName, typeof(bool));
                             lColumn.ColumnEdit = new Custom.RepositoryItemXCheckBoxColumn();
                             lColumn.MinWidth = 30;

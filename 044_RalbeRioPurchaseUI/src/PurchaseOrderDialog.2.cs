@@ -1,3 +1,7 @@
+using RalbeRio.Sales;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
+using AvatarPropertyDataSet = RalbeRio.Link.AvatarPropertyDataSet;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -146,7 +150,7 @@ namespace RalbeRio.Purchase.UI
         /// <summary>
         /// Partneradat választó ForbiddenActionDate filterének megadása
         /// </summary>
-        private void voucherAddress_GetActionDate(Conto.Partner.UI.VoucherAddressControl sender)
+        private void voucherAddress_GetActionDate(RalbeRio.Sales.UI.VoucherAddressControl sender)
         {
             Nullable<DateTime> value = null;
             if (this.orderDateEdit.Value is DateTime)

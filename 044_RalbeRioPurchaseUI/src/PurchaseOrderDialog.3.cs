@@ -1,3 +1,6 @@
+using EmailSender = RalbeRio.Notification.EmailSender;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -20,14 +23,9 @@ using RalbeRio.Login;
 using RalbeRio.EventLog;
 using RalbeRio.Data.UI;
 using RalbeRio.Report;
-using EnumExtensions = RalbeRio.Data.EnumExtensions;
-using DataTableExtensions = Jalsanex.Db.DataTableExtensions;
-using DataRowExtensions = Jalsanex.Db.DataRowExtensions;
 using RalbeRio.Link.Communication;
 using RalbeRio.Link.Task;
 using RalbeRio.Util;
-using RalbeRio.Link.Task.UI;
-using DevExpress.Data.Async;
 using System.Collections.Concurrent;
 namespace RalbeRio.Purchase.UI
 {

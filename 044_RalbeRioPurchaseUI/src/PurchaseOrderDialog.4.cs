@@ -1,3 +1,6 @@
+using AvatarCollectorTransferHelper = RalbeRio.Link.AvatarCollectorTransferHelper;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,5 @@
+using RalbeRio.Sales;
+using Conto = RalbeRio;
 using System;
 using System.Linq;
 using System.Windows.Forms;

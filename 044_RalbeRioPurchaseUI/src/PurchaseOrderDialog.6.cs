@@ -23,7 +23,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using System.ComponentModel.Design;
-using static RalbeRio.Purchase.UI.PurchaseOrderDataSet;
+using static RalbeRio.Purchase.PurchaseOrderDataSet;
 using System.Data.SqlClient;
 using RalbeRio.Login;
 using RalbeRio.Data;
@@ -193,7 +193,7 @@ namespace RalbeRio.Purchase.UI
 
 		private void autoCollectorControl_CopyCommand(object sender, EventArgs e)
 		{
-			foreach (RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow ac_row in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
+			foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow ac_row in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
 				// Copies only collectors not already present for the same source and collector;
 				// existing auto-collector rows keep their own values.

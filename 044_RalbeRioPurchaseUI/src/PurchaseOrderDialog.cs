@@ -1,3 +1,4 @@
+using RalbeRio.Sales.UI;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -28,14 +29,14 @@ namespace RalbeRio.Purchase.UI
         private TabPage taskPage;
         private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip1;
         private Jalsanex.Custom.DateEdit orderDateEdit;
-        private Label orderDateLabel;
+        private System.Windows.Forms.Label orderDateLabel;
         private RalbeRio.Link.UI.XAttachmentsControl attachmentBrowser;
         private GroupBox HeadDataGroupBox;
         private Jalsanex.Custom.SplitButton importBtn;
         private ContextMenuStrip ImportMenuStrip;
         private ToolStripMenuItem EnquiryToolStripMenuItem;
         private Jalsanex.Custom.CComboBox devizaCombo;
-        private Label valueLabel;
+        private System.Windows.Forms.Label valueLabel;
         private PurchaseOrderDataSet purchaseOrderDataSet;
         private BindingSource currencyBindingSource;
         private CurrencyTableAdapter currencyTableAdapter;
@@ -71,12 +72,12 @@ namespace RalbeRio.Purchase.UI
         private PurchaseOrderItemPropertyTableAdapter purchaseOrderItemPropertyTableAdapter;
         private BindingSource propertyBindingSource;
         private PropertyTableAdapter propertyTableAdapter;
-        private Label ProjectLabel;
+        private System.Windows.Forms.Label ProjectLabel;
         private SplitContainer splitContainer3;
         private Jalsanex.Custom.TextEdit PartNoTextEdit;
-        private Label AccuralLabel;
-        private Label ClientPartnoLabel;
-        private Label PartNoLabel;
+        private System.Windows.Forms.Label AccuralLabel;
+        private System.Windows.Forms.Label ClientPartnoLabel;
+        private System.Windows.Forms.Label PartNoLabel;
         private Jalsanex.Custom.TextEdit ClientPartnoTextEdit;
         private AccountEdit AccountEdit;
         private TabControl itemTabControl;
@@ -91,7 +92,7 @@ namespace RalbeRio.Purchase.UI
         private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip2;
         private TextBox itemNoteTextBox;
         private Jalsanex.Custom.TextEdit nameTextEdit;
-        private Label nameLabel;
+        private System.Windows.Forms.Label nameLabel;
         private VoucherAddressControl voucherAddress;
         private TabPage signeesTab;
         private Jalsanex.Custom.CDataGrid signeesDataGrid;
@@ -110,7 +111,7 @@ namespace RalbeRio.Purchase.UI
         private TabPage footNoteTab;
         private TextBox fooltNoteTextBox;
         private Jalsanex.Custom.CComboBox languageIdComboBox;
-        private Label label1;
+        private System.Windows.Forms.Label label1;
         private BindingSource languageBindingSource;
         private LanguageTableAdapter languageTableAdapter;
         private BindingSource purchaseOrderFileNoteBindingSource;
@@ -175,7 +176,7 @@ namespace RalbeRio.Purchase.UI
         private AvatarFileDefaultCollectorTableAdapter avatarFileDefaultCollectorTableAdapter;
         private TabPage deliveryTabPage;
         private VoucherAddressControl deliveryVoucherAddress;
-        private Label label2;
+        private System.Windows.Forms.Label label2;
         private Jalsanex.Custom.DateEdit dueDateEdit;
         private Jalsanex.Custom.ReportPanel reportPanel;
         private ReportTableAdapter reportTableAdapter;

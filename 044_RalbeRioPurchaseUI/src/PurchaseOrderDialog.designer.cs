@@ -25,7 +25,7 @@ namespace RalbeRio.Purchase.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle68 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PurchaseOrderDialog));
             splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.voucherAddress = new RalbeRio.Partner.UI.VoucherAddressControl();
+            this.voucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.signeesTab = new System.Windows.Forms.TabPage();
             this.signeesDataGrid = new Jalsanex.Custom.CDataGrid();
             this.employeeColumn1 = new RalbeRio.Firm.UI.EmployeeColumn();
@@ -150,7 +150,7 @@ namespace RalbeRio.Purchase.UI
             this.avatarTasksBrowser = new RalbeRio.Link.UI.Task.AvatarTasks();
             this.eventPage = new System.Windows.Forms.TabPage();
             this.deliveryTabPage = new System.Windows.Forms.TabPage();
-            this.deliveryVoucherAddress = new RalbeRio.Partner.UI.VoucherAddressControl();
+            this.deliveryVoucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.purchaseOrderFileNoteBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.importBtn = new Jalsanex.Custom.SplitButton();
             this.ImportMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);

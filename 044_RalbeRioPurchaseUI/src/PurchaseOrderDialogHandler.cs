@@ -159,7 +159,7 @@ namespace RalbeRio.Purchase.UI
 		public RecResults ShowDialog(System.Windows.Forms.IWin32Window owner, SqlBinary knownTimestamp, bool modal = true)
 		{
 			// Dirty marks "no outcome yet"; it is also returned when rights are missing.
-			RecResults rr = RecResults.Dirty;
+			RecResults rr = RecResults.Initial;
 
 			if (this.PurchaseOrderId > 0 && this.PurchaseOrderFileId == 0)
 			{
@@ -186,16 +186,16 @@ namespace RalbeRio.Purchase.UI
 					{
 						if (dlg.TimeStamp.IsNull)
 						{
-							rr = RecResults.NotFound;
+							rr = RecResults.Aborted;
 						}
 						else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 						{
-							rr = RecResults.Conflict;
+							rr = RecResults.Changed;
 						}
 					}
 
 					// The dialog is shown only when neither NotFound nor Conflict was found.
-					if (rr == RecResults.Dirty)
+					if (rr == RecResults.Initial)
 					{
 						DialogResult result = DialogResult.Cancel;
 						result = dlg.SafeShowDialog(owner);
@@ -205,7 +205,7 @@ namespace RalbeRio.Purchase.UI
 						if (DialogResult.OK == result)
 						{
 							GetProperties(dlg);
-							rr = RecResults.Updated;
+							rr = RecResults.Success;
 						}
 					}
 				}
@@ -221,20 +221,20 @@ namespace RalbeRio.Purchase.UI
 				{
 					if (dlg.TimeStamp.IsNull)
 					{
-						rr = RecResults.NotFound;
+						rr = RecResults.Aborted;
 					}
 					else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
-						rr = RecResults.Conflict;
+						rr = RecResults.Changed;
 					}
 				}
 
-				if (rr == RecResults.Dirty)
+				if (rr == RecResults.Initial)
 				{
 					this.dialogResult = DialogResult.OK;
 					// Modeless: Updated is reported as soon as the dialog is shown, not after a
 					// save.
-					rr = RecResults.Updated;
+					rr = RecResults.Success;
 					dlg.SafeShow();
 				}
 			}

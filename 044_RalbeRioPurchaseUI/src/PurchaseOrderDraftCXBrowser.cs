@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 #region Usings
 
 using System;
@@ -429,7 +430,7 @@ namespace RalbeRio.Purchase.UI
 			{
 				return;
 			}
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -440,7 +441,7 @@ namespace RalbeRio.Purchase.UI
 			{
 				return;
 			}
-			RecResults recResults = RecResults.Error;
+			RecResults recResults = RecResults.Aborted;
 			try
 			{
 				bool isClosed = false;
@@ -493,11 +494,11 @@ namespace RalbeRio.Purchase.UI
 
                         if (storedTimestamp.IsNull)
                         {
-                            recResults = RecResults.NotExist;
+                            recResults = RecResults.Deleted;
                         }
                         else if (storedTimestamp.CompareTo(currentTimestamp) != 0)
                         {
-                            recResults = RecResults.AlreadyModified;
+                            recResults = RecResults.Changed;
                         }
                         else
                         {
@@ -515,7 +516,7 @@ namespace RalbeRio.Purchase.UI
                             sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                             sqlCommand.ExecuteNonQuery();
 
-                            recResults = RecResults.Saved;
+                            recResults = RecResults.Success;
                         }
 
 						// The commit also runs in the NotExist and AlreadyModified cases, where
@@ -526,7 +527,7 @@ namespace RalbeRio.Purchase.UI
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					recResults = RecResults.Error;
+					recResults = RecResults.Aborted;
 					throw ex;
 				}
 				finally
@@ -574,7 +575,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.Saved)
+			while (InvokeDetailDialog(0) == RecResults.Success)
 			{
 			}
 		}
@@ -608,7 +609,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.Saved;
+			RecResults recResult = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			while (recResult != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
@@ -738,7 +739,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
 		{
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			if (primaryId == 0)
 			{
 				if (!(purchaseOrderFileFilterCombo.EditValue is int))
@@ -768,11 +769,11 @@ namespace RalbeRio.Purchase.UI
 				dialog.PurchaseOrderFileId = (int)purchaseOrderFileFilterCombo.EditValue;
 				if (dialog.ShowDialog(this, modal) == DialogResult.OK)
 				{
-					result = RecResults.Saved;
+					result = RecResults.Success;
 				}
 			}
 
-			if (modal && result != RecResults.Error)
+			if (modal && result != RecResults.Aborted)
 			{
 				browserGrid.SuspendLayout();
 				Refill();

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Windows;
@@ -169,7 +170,7 @@ namespace RalbeRio.Purchase.UI
             {
                 return;
             }
-            RecResults aFocusedResult = RecResults.Fail;
+            RecResults aFocusedResult = RecResults.Aborted;
             try
             {
                 using (new LocalOpen(this.Connection))
@@ -210,11 +211,11 @@ namespace RalbeRio.Purchase.UI
                             // concurrency failure.
                             if (aTimestamp.IsNull)
                             {
-                                aFocusedResult = RecResults.NotFound;
+                                aFocusedResult = RecResults.Aborted;
                             }
                             else if (aTimestamp.CompareTo(aCurrentTimestamp) != 0)
                             {
-                                aFocusedResult = RecResults.ConcurrencyFail;
+                                aFocusedResult = RecResults.Changed;
                             }
                             else
                             {
@@ -224,7 +225,7 @@ namespace RalbeRio.Purchase.UI
                                 aCommand.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                                 aCommand.Parameters.AddWithValue("@AvatarId", this.AvatarId);
                                 aCommand.ExecuteNonQuery();
-                                aFocusedResult = RecResults.OK;
+                                aFocusedResult = RecResults.Success;
                             }
                             // Commit runs on every path that reaches it, including the not-found
                             // and concurrency outcomes, where nothing was changed.
@@ -236,7 +237,7 @@ namespace RalbeRio.Purchase.UI
                         // Rolls back and rethrows so the outer handlers show the message; the grid
                         // reload and result message below still run afterwards.
                         aTransaction.Rollback();
-                        aFocusedResult = RecResults.Fail;
+                        aFocusedResult = RecResults.Aborted;
                         throw;
                     }
                 }
@@ -273,7 +274,7 @@ namespace RalbeRio.Purchase.UI
             do
             {
                 aDetailResult = InvokeDetailDialog(0);
-            } while (aDetailResult == RecResults.OK);
+            } while (aDetailResult == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -287,12 +288,12 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults aDetailResult = RecResults.OK;
+            RecResults aDetailResult = RecResults.Success;
             // Starts at the focused row and walks forward through the visible rows, opening each
             // one in turn. Cancel, or running past the last row, ends the walk.
             int prevVisibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(prevVisibleIndex);
-            while (aDetailResult != RecResults.Cancel && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (aDetailResult != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dataRow = this.mainGridView.GetDataRow(visibleRowHandle);
                 // Group rows and other non-data handles have no PurchaseOrderFileRow and are
@@ -310,7 +311,7 @@ namespace RalbeRio.Purchase.UI
 
         private RecResults InvokeDetailDialog(int primaryId)
         {
-            RecResults aResult = RecResults.Fail;
+            RecResults aResult = RecResults.Aborted;
 
             // A tax year must be selected, because the dialog is given the combo value as its
             // TaxYearId.
@@ -345,7 +346,7 @@ namespace RalbeRio.Purchase.UI
             }
             // Any result other than Fail reloads the grid and moves focus to the id the dialog
             // reports.
-            if (aResult != RecResults.Fail)
+            if (aResult != RecResults.Aborted)
             {
                 // Reload
                 XCGridControl aGridControl = this.browserGrid;

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -244,7 +246,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void purchaseOrderFileNoteBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokePurchaseOrderFileNoteInputDialog(string.Empty) == RecResults.RecSaved);
+            while (InvokePurchaseOrderFileNoteInputDialog(string.Empty) == RecResults.Success);
         }
 
         private void purchaseOrderFileNoteBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -264,11 +266,11 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void purchaseOrderFileNoteBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults res = RecResults.RecSaved;
+            RecResults res = RecResults.Success;
             int visibleIndex = purchaseOrderFileNoteMainView.GetVisibleIndex(purchaseOrderFileNoteMainView.FocusedRowHandle);
             int visibleRowHandle = purchaseOrderFileNoteMainView.GetVisibleRowHandle(visibleIndex);
 
-            while (res != RecResults.RecAbort && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (res != RecResults.Aborted && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dRow = purchaseOrderFileNoteMainView.GetDataRow(visibleRowHandle);
                 if (dRow is PurchaseOrderFileDataSet.PurchaseOrderFileNoteRow)
@@ -289,7 +291,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private RecResults InvokePurchaseOrderFileNoteInputDialog(string languageId)
         {
-            RecResults result = RecResults.RecNothing;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -315,18 +317,18 @@ namespace RalbeRio.Purchase.UI
                         // The language may have been chosen or changed in the input dialog. Its
                         // value is used to focus the right row afterwards.
                         orignalLangId = dialog.LanguageId;
-                        result = RecResults.RecSaved;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.RecAbort;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.RecCancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.RecSaved)
+            if (result == RecResults.Success)
             {
                 // Constraints are turned off while merging, because the merge can leave rows
                 // briefly out of step with their relations. Turning them back on in the finally
@@ -391,7 +393,7 @@ namespace RalbeRio.Purchase.UI
 
         private void signeesBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokePurchaseOrderFileEmployeeDialog(0) == RecResults.RecSaved);
+            while (InvokePurchaseOrderFileEmployeeDialog(0) == RecResults.Success);
         }
 
         private void signeesBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -411,11 +413,11 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void signeesBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults res = RecResults.RecSaved;
+            RecResults res = RecResults.Success;
             int visibleIndex = signeesMainView.GetVisibleIndex(signeesMainView.FocusedRowHandle);
             int visibleRowHandle = signeesMainView.GetVisibleRowHandle(visibleIndex);
 
-            while (res != RecResults.RecAbort && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (res != RecResults.Aborted && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dRow = signeesMainView.GetDataRow(visibleRowHandle);
                 if (dRow is PurchaseOrderFileDataSet.PurchaseOrderFileEmployeeRow)
@@ -434,7 +436,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private RecResults InvokePurchaseOrderFileEmployeeDialog(int employeeId)
         {
-            RecResults result = RecResults.RecNothing;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -461,18 +463,18 @@ namespace RalbeRio.Purchase.UI
                         // The employee may be changed in the dialog. This id is used to focus the
                         // resulting row afterwards.
                         orignalempId = dialog.EmployeeId;
-                        result = RecResults.RecSaved;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.RecAbort;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.RecCancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.RecSaved)
+            if (result == RecResults.Success)
             {
                 purchaseOrderFileDataSet.EnforceConstraints = false;
                 fPurchaseOrderFileEmployeePurchaseOrderFileBindingSource.RaiseListChangedEvents = false;
@@ -546,7 +548,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private RecResults InvokeAvatarFileDefaultCollectorInputDialog(int collectorId)
         {
-            RecResults result = RecResults.RecNothing;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -570,18 +572,18 @@ namespace RalbeRio.Purchase.UI
                         // The collector may be changed in the dialog. This id is used to focus the
                         // resulting row afterwards.
                         orignalCollectorId = dialog.CollectorId;
-                        result = RecResults.RecSaved;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.RecAbort;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.RecCancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.RecSaved)
+            if (result == RecResults.Success)
             {
                 purchaseOrderFileDataSet.EnforceConstraints = false;
                 avatarFileDefaultCollectorBindingSource.RaiseListChangedEvents = false;
@@ -634,7 +636,7 @@ namespace RalbeRio.Purchase.UI
 
         private void avatarFileDefaultCollectorBrowserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.RecSaved);
+            while (InvokeAvatarFileDefaultCollectorInputDialog(0) == RecResults.Success);
         }
 
         /// <summary>
@@ -643,11 +645,11 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void avatarFileDefaultCollectorBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults res = RecResults.RecSaved;
+            RecResults res = RecResults.Success;
             int visibleIndex = avatarFileDefaultCollectorMainView.GetVisibleIndex(avatarFileDefaultCollectorMainView.FocusedRowHandle);
             int visibleRowHandle = avatarFileDefaultCollectorMainView.GetVisibleRowHandle(visibleIndex);
 
-            while (res != RecResults.RecAbort && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (res != RecResults.Aborted && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dRow = avatarFileDefaultCollectorMainView.GetDataRow(visibleRowHandle);
                 if (dRow is PurchaseOrderFileDataSet.AvatarFileDefaultCollectorRow)
@@ -773,7 +775,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private RecResults InvokeAccountExpectedCollectorCategoryInput(int categoryId, int collectorPlacementId)
         {
-            RecResults result = RecResults.RecNothing;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -800,18 +802,18 @@ namespace RalbeRio.Purchase.UI
                         // focus the row afterwards.
                         catId = dialog.CategoryId;
                         collId = dialog.CollectorPlacementId;
-                        result = RecResults.RecSaved;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.RecAbort;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.RecCancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.RecSaved)
+            if (result == RecResults.Success)
             {
                 purchaseOrderFileDataSet.EnforceConstraints = false;
                 purchaseOrderFileBindingSource.RaiseListChangedEvents = false;

@@ -77,7 +77,7 @@ namespace RalbeRio.Purchase.UI
         return RecResults.NoRights;
       }
 
-      RecResults results = RecResults.Unknown;
+      RecResults results = RecResults.Initial;
 
       this.PurchaseOrderFileId = id;
       // Reset first so a value left from an earlier call cannot hide a missing row.
@@ -87,11 +87,11 @@ namespace RalbeRio.Purchase.UI
       // reported as a delete conflict before any dialog opens.
       if (this.TimeStamp.IsNull)
       {
-        results = RecResults.DeleteConflict;
+        results = RecResults.DeletedOrChanged;
       }
       else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
       {
-        results = RecResults.TimeStampConflict;
+        results = RecResults.Changed;
       }
       else
       {
@@ -106,7 +106,7 @@ namespace RalbeRio.Purchase.UI
     /// </summary>
     private RecResults InvokeDialogPrivate(IWin32Window owner)
     {
-      RecResults results = RecResults.Cancel;
+      RecResults results = RecResults.Cancelled;
       
       using (PurchaseOrderFileCXDialog fileDialog = new PurchaseOrderFileCXDialog(this.PurchaseOrderFileId))
       {
@@ -118,7 +118,7 @@ namespace RalbeRio.Purchase.UI
           // The dialog may assign a new id when it saves a new record, so the caller reads it from
           // here after OK.
           this.PurchaseOrderFileId = fileDialog.Id;
-          results = RecResults.OK;
+          results = RecResults.Success;
         }
         else if (dr == DialogResult.Abort)
         {

@@ -479,14 +479,14 @@ namespace RalbeRio.Purchase.UI
         //
         private void browserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.ResultMoveNext;
+            RecResults results = RecResults.Success;
 
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // Walks the visible rows from the focused one downward, opening each order in turn
             // until the user cancels or the rows run out.
-            while (results != RecResults.ResultCancel && visibleRowHandle != GridControl.InvalidRowHandle)
+            while (results != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow row = mainGridView.GetDataRow(visibleRowHandle);
                 if (row is PurchaseOrderBrowserDataSet.PurchaseOrderRow)
@@ -546,7 +546,7 @@ namespace RalbeRio.Purchase.UI
         //
         RecResults InvokeDetailDialog(int id)
         {
-            RecResults results = RecResults.ResultNone;
+            RecResults results = RecResults.Initial;
 
             // A new order can only be created inside a chosen order file, so with no id and no
             // file there is nothing to open.
@@ -584,12 +584,12 @@ namespace RalbeRio.Purchase.UI
                 {
                     // A successful create reports only ResultMoveNext, which is enough to trigger
                     // the refill below without reporting a full result.
-                    results = RecResults.ResultMoveNext;
+                    results = RecResults.Success;
                 }
             }
 
             // Výsledky se zpracují pouze v případě, že se daly rekládat
-            if (results != RecResults.ResultNone)
+            if (results != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 

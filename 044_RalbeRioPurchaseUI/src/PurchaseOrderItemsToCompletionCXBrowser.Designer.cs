@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 using Jalsanex.Custom;
 
 namespace RalbeRio.Purchase.UI

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
@@ -166,7 +167,7 @@ namespace RalbeRio.Purchase.UI
          if (PrimaryId == 0)
             return;
          // The cast assumes a file is selected in the filter combo.
-         if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
+         if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
          {
             CMessageBox.NoRights(this, null);
             return;
@@ -225,9 +226,9 @@ namespace RalbeRio.Purchase.UI
                      // that differs from the one loaded into the grid means someone else changed
                      // it. Only an exact match allows the delete.
                      if (TimestampA.IsNull)
-                        Result = RecResults.rrDeletedByOthers;
+                        Result = RecResults.Deleted;
                      else if (TimestampA.CompareTo(TimestampB) != 0)
-                        Result = RecResults.rrModifiedByOthers;
+                        Result = RecResults.Changed;
                      else                                               /* Record was not modified -> delete allowed */
                      {
                         // The order row and its Avatar row are deleted in one transaction, so
@@ -243,7 +244,7 @@ namespace RalbeRio.Purchase.UI
                         oCommand.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                         oCommand.ExecuteNonQuery();
 
-                        Result = RecResults.rrDeleted;
+                        Result = RecResults.Success;
                      }
                      // Commit also runs when nothing was deleted; in that case no change was made
                      // and it only ends the transaction.
@@ -292,7 +293,7 @@ namespace RalbeRio.Purchase.UI
          do
          {
          }
-         while (InvokeDetailDialog(0) == RecResults.rrSaved);
+         while (InvokeDetailDialog(0) == RecResults.Success);
       }
 
       protected override void OnRecOpenCommand()
@@ -304,14 +305,14 @@ namespace RalbeRio.Purchase.UI
 
       protected override void OnRecOpenMultiCommand()
       {
-         RecResults Result = RecResults.rrSaved;
+         RecResults Result = RecResults.Success;
 
          // This walks the visible rows starting at the focused one and focuses each before opening
          // it. It stops on cancel or after the last row. Visible rows that are not template rows
          // are skipped.
          int vIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
          int vHandle = mainGridView.GetVisibleRowHandle(vIndex);
-         while (Result != RecResults.rrCancelled && vHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+         while (Result != RecResults.Cancelled && vHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
          {
             DataRow oRow = mainGridView.GetDataRow(vHandle);
             if (oRow is PurchaseOrderTemplateBrowserDataSet.PurchaseOrderTemplateRow)
@@ -383,7 +384,7 @@ namespace RalbeRio.Purchase.UI
          {
             PrimarySetter.PurchaseOrderFileId = (int)purchaseOrderFileFilterCombo.EditValue;            
             if (PrimarySetter.ShowDialog(this, true) == DialogResult.OK)
-               Result = RecResults.rrSaved;
+               Result = RecResults.Success;
          }
 
          // 0 means nothing happened, so the grid is not refilled.

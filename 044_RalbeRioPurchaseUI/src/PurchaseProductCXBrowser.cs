@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 #region Using
 
 using System;
@@ -30,7 +31,6 @@ using RalbeRio.Product.UI;
 using RalbeRio.Login;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using StdLoc = RalbeRio.Standard.UI.LocalText;
 
 using DevExpress.XtraLayout;
 
@@ -440,7 +440,7 @@ namespace RalbeRio.Purchase.UI
       do
       {
         Result = InvokeDetailDialog(0, 0);
-      } while (Result == RecResults.Done);
+      } while (Result == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -452,14 +452,14 @@ namespace RalbeRio.Purchase.UI
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults Result = RecResults.Done;
+      RecResults Result = RecResults.Success;
 
       // This walks the visible rows from the focused one downward in grid order. It ends at the
       // last row, where GetVisibleRowHandle returns int.MinValue, or when the user cancels a
       // dialog. Rows that are not product rows, such as group rows, are skipped.
       int VisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int VisibleRowHandle = mainGridView.GetVisibleRowHandle(VisibleIndex);
-      while ((Result != RecResults.Cancel) && (VisibleRowHandle != int.MinValue))
+      while ((Result != RecResults.Cancelled) && (VisibleRowHandle != int.MinValue))
       {
         DataRow DataRow = mainGridView.GetDataRow(VisibleRowHandle);
         if (DataRow is PurchaseProductBrowserDataSet.ProductRow)
@@ -498,7 +498,7 @@ namespace RalbeRio.Purchase.UI
       if (!ConfirmRecDelete(LocalName))
         return;
 
-      RecResults Result = RecResults.Error;
+      RecResults Result = RecResults.Aborted;
       try
       {
         bool FOpened = false;
@@ -573,7 +573,7 @@ namespace RalbeRio.Purchase.UI
               // was checked above.
               SqlCommand.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
               SqlCommand.ExecuteNonQuery();
-              Result = RecResults.Done;
+              Result = RecResults.Success;
             }
             // Commit also runs for Deleted and Changed, where nothing was written, so the
             // transaction always ends before the connection may be closed.
@@ -583,7 +583,7 @@ namespace RalbeRio.Purchase.UI
         catch (Exception exc)
         {
           Transaction.Rollback();
-          Result = RecResults.Error;
+          Result = RecResults.Aborted;
           throw exc;
         }
         finally
@@ -622,7 +622,7 @@ namespace RalbeRio.Purchase.UI
     
     private RecResults InvokeDetailDialog(int AProductId, int srcProductId)
     {
-      RecResults Result = RecResults.Error;
+      RecResults Result = RecResults.Aborted;
 
       // The timestamp comes from the focused row even when a new product is inserted with id 0.
       // ProductDialogHandler receives it either way.
@@ -656,7 +656,7 @@ namespace RalbeRio.Purchase.UI
           SetPrimaryKey(colId, mProductId);
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Done:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           // After Done, the dialog's id is used so a newly created product gets focus after the

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using System.Windows.Forms;
-using RalbeRio.Purchase.Properties;
+using RalbeRio.Purchase.UI.Properties;
 
 namespace RalbeRio.Purchase.UI
 {

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace RalbeRio.Purchase.UI
 {
     using System;
@@ -41,7 +42,7 @@ namespace RalbeRio.Purchase.UI
         protected override void SafeLoad()
         {
             // Users without modify right still see the values but cannot edit them.
-            if (!ContoUser.HasModifyRight(RightObjectNames.Purchase))
+            if (!ContoUser.HasModifyRight("Purchase"))
                 ReadOnly = true;
 
             // Only booking types for purchase messages are offered in the stock-move combo.
@@ -81,7 +82,7 @@ namespace RalbeRio.Purchase.UI
 
                 // The log is written from the row states before Update, since Update resets them
                 // to unchanged.
-                ChangeLog.StoreTableChangeLog(this.purchaseSystemDefaultDataSet.SystemDefault, TableType.PurchaseSystemDefault, ContoUser.Id,
+                RalbeRio.Data.UI.ChangeLog.StoreTableChangeLog(this.purchaseSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id,
                     connection, transaction);
 
                 this.systemDefaultTableAdapter.Update(this.purchaseSystemDefaultDataSet.SystemDefault);
@@ -110,7 +111,7 @@ namespace RalbeRio.Purchase.UI
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.PurchaseSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace RalbeRio.Purchase.UI
             string noRightsMsg;
             // Without detail right the dialog is never created; Abort tells the caller it was
             // refused, as distinct from Cancel.
-            if (!ContoUser.HasDetailRight(RightObjectNames.Purchase, out noRightsMsg))
+            if (!ContoUser.HasDetailRight("Purchase", out noRightsMsg))
             {
                 CMessageBox.NoRights(owner, noRightsMsg);
                 return DialogResult.Abort;

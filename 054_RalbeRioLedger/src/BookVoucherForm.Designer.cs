@@ -22,7 +22,7 @@ namespace RalbeRio.Ledger
             {
                 int taxYearId = (int)taxYearCombo.SelectedValue;
 
-                Jalsanex.Base.WaitBox wb = new Base.WaitBox();
+                Jalsanex.Base.WaitBox wb = new Jalsanex.Base.WaitBox();
                 wb.Start(LocalText.ReBookLedgerFiles, false);
                 wb.Line = LocalText.ReBookDeleteOphanAvatars;
 
@@ -48,7 +48,7 @@ namespace RalbeRio.Ledger
                     if (this.receivableCheckBox.Checked)
                     {
                         wb.Line = LocalText.ReBookProcessFinanceReceivable;
-                        ReBookFile(taxYearId, (int)FileType.FinanceReceivableFile, workConnection, workTransaction);
+                        ReBookFile(taxYearId, (int)RalbeRio.Data.TableType.FinanceReceivableFile, workConnection, workTransaction);
                     }
                     #endregion
 
@@ -56,7 +56,7 @@ namespace RalbeRio.Ledger
                     if (this.payableCheckBox.Checked)
                     {
                         wb.Line = LocalText.ReBookProcessFinancePayable;
-                        ReBookFile(taxYearId, (int)FileType.FinancePayableFile, workConnection, workTransaction);
+                        ReBookFile(taxYearId, (int)RalbeRio.Data.TableType.FinancePayableFile, workConnection, workTransaction);
                     }
                     #endregion
 
@@ -64,7 +64,7 @@ namespace RalbeRio.Ledger
                     if (this.cashCheckBox.Checked)
                     {
                         wb.Line = LocalText.ReBookProcessFinanceCash;
-                        ReBookFile(taxYearId, (int)FileType.FinanceCashFile, workConnection, workTransaction);
+                        ReBookFile(taxYearId, (int)RalbeRio.Data.TableType.FinanceCashFile, workConnection, workTransaction);
                     }
                     #endregion
 
@@ -72,7 +72,7 @@ namespace RalbeRio.Ledger
                     if (this.bankCheckBox.Checked)
                     {
                         wb.Line = LocalText.ReBookProcessFinanceBank;
-                        ReBookFile(taxYearId, (int)FileType.FinanceBankFile, workConnection, workTransaction);
+                        ReBookFile(taxYearId, (int)RalbeRio.Data.TableType.FinanceBankFile, workConnection, workTransaction);
                     }
                     #endregion
 
@@ -80,7 +80,7 @@ namespace RalbeRio.Ledger
                     if (this.mixedCheckBox.Checked)
                     {
                         wb.Line = LocalText.ReBookProcessFinanceMixed;
-                        ReBookFile(taxYearId, (int)FileType.FinanceMixedFile, workConnection, workTransaction);
+                        ReBookFile(taxYearId, (int)RalbeRio.Data.TableType.FinanceMixedFile, workConnection, workTransaction);
                     }
                     #endregion
 
@@ -127,23 +127,23 @@ namespace RalbeRio.Ledger
 				DECLARE tmpCursor CURSOR LOCAL FAST_FORWARD FOR ";
             switch (fileId)
             {
-                case (int)RalbeRio.FileType.FinanceReceivableFile:
+                case (int)RalbeRio.Data.TableType.FinanceReceivableFile:
                     strCommand += @"SELECT f.AvatarId FROM dbo.FinanceReceivable f INNER JOIN dbo.FinanceReceivableFile ff ON ff.Id = f.FinanceReceivableFileId LEFT OUTER JOIN dbo.Ledger l ON f.AvatarId = l.SrcAvatarId AND l.LayerId = 1 WHERE ff.TaxYearId = @TaxYearId AND ISNULL(l.Locked, 0) = 0
 ";
                     break;
-                case (int)RalbeRio.FileType.FinancePayableFile:
+                case (int)RalbeRio.Data.TableType.FinancePayableFile:
                     strCommand += @"SELECT f.AvatarId FROM dbo.FinancePayable f INNER JOIN dbo.FinancePayableFile ff ON ff.Id = f.FinancePayableFileId  LEFT OUTER JOIN dbo.Ledger l ON f.AvatarId = l.SrcAvatarId AND l.LayerId = 1 WHERE ff.TaxYearId = @TaxYearId AND ISNULL(l.Locked, 0) = 0
 ";
                     break;
-                case (int)RalbeRio.FileType.FinanceCashFile:
+                case (int)RalbeRio.Data.TableType.FinanceCashFile:
                     strCommand += @"SELECT f.AvatarId FROM dbo.FinanceCash f INNER JOIN dbo.FinanceCashFile ff ON ff.Id = f.FinanceCashFileId  LEFT OUTER JOIN dbo.Ledger l ON f.AvatarId = l.SrcAvatarId AND l.LayerId = 1 WHERE ff.TaxYearId = @TaxYearId AND ISNULL(l.Locked, 0) = 0
 ";
                     break;
-                case (int)RalbeRio.FileType.FinanceBankFile:
+                case (int)RalbeRio.Data.TableType.FinanceBankFile:
                     strCommand += @"SELECT f.AvatarId FROM dbo.FinanceBank f INNER JOIN dbo.FinanceBankFile ff ON ff.Id = f.FinanceBankFileId  LEFT OUTER JOIN dbo.Ledger l ON f.AvatarId = l.SrcAvatarId AND l.LayerId = 1 WHERE ff.TaxYearId = @TaxYearId AND ISNULL(l.Locked, 0) = 0
 ";
                     break;
-                case (int)RalbeRio.FileType.FinanceMixedFile:
+                case (int)RalbeRio.Data.TableType.FinanceMixedFile:
                     strCommand += @"SELECT f.AvatarId FROM dbo.FinanceMixed f INNER JOIN dbo.FinanceMixedFile ff ON ff.Id = f.FinanceMixedFileId  LEFT OUTER JOIN dbo.Ledger l ON f.AvatarId = l.SrcAvatarId AND l.LayerId = 1  LEFT OUTER JOIN dbo.Ledger pl ON f.AvatarId = pl.SrcAvatarId AND pl.LayerId = 2 WHERE ff.TaxYearId = @TaxYearId AND ISNULL(l.Locked, 0) = 0 AND ISNULL(pl.Locked, 0) = 0
 ";
                     break;

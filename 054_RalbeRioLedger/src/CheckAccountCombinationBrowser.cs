@@ -70,7 +70,7 @@ namespace RalbeRio.Ledger
                 this.TaxYearCombo.SelectedValue = this.defTaxyear;
             }
 
-            this.FileTypeComboBox.DataSource = FinanceFileTypes.Names;
+            this.FileTypeComboBox.DataSource = FinanceFileTypes.Instance.Names;
             this.FileTypeComboBox.DisplayMember = FinanceFileTypes.DisplayMember;
             this.FileTypeComboBox.ValueMember = FinanceFileTypes.ValueMember;
             // Index -1 leaves no file type selected, so tableType stays null and the first fill
@@ -166,14 +166,14 @@ namespace RalbeRio.Ledger
         /// </summary>
         /// <param name="sender">SourceObject.</param>
         /// <param name="e">Parameter.</param>
-        private void generalLedgerMenuItem_Click(object sender, EventArgs e) => new LedgerViewerHandler(this.SrcAvatarId, 1).ShowDialog(this);
+        private void generalLedgerMenuItem_Click(object sender, EventArgs e) => new WelnoLix.UI.LedgerViewerHandler(this.SrcAvatarId, 1).ShowDialog(this);
 
 #pragma warning disable MissingXmlDoc // Fehlender XML-Kommentar für öffentlich sichtbaren Typ oder Element
 
         /// <summary>
         /// Passes 2 where the general ledger item passes 1.
         /// </summary>
-        private void parallelLedgerMenuItem_Click(object sender, EventArgs e) => new LedgerViewerHandler(this.SrcAvatarId, 2).ShowDialog(this);
+        private void parallelLedgerMenuItem_Click(object sender, EventArgs e) => new WelnoLix.UI.LedgerViewerHandler(this.SrcAvatarId, 2).ShowDialog(this);
 
         private void TaxYearCombo_SelectedValueChanged(object sender, EventArgs e)
         {

@@ -133,7 +133,7 @@ namespace RalbeRio.Ledger
             // Shown handler can be shown by name.
             this.taxYearTableAdapter.Fill(this.checkAccountCombinationViewerDataSet.TaxYear);
                         
-            this.tableTypeLookUpEdit.Properties.DataSource = FinanceFileTypes.Names;
+            this.tableTypeLookUpEdit.Properties.DataSource = FinanceFileTypes.Instance.Names;
             this.tableTypeLookUpEdit.Properties.DisplayMember = FinanceFileTypes.DisplayMember;
             this.tableTypeLookUpEdit.Properties.ValueMember = FinanceFileTypes.ValueMember;
             // Starts with no type chosen, so the first load passes a null type.
@@ -141,11 +141,11 @@ namespace RalbeRio.Ledger
 
             // The grid column uses the same source as the filter, so TableTypeId values are shown
             // as names.
-            this.tableTypeColumnLookUpEdit.DataSource = FinanceFileTypes.Names;
+            this.tableTypeColumnLookUpEdit.DataSource = FinanceFileTypes.Instance.Names;
             this.tableTypeColumnLookUpEdit.DisplayMember = FinanceFileTypes.DisplayMember;
             this.tableTypeColumnLookUpEdit.ValueMember = FinanceFileTypes.ValueMember;
 
-            this.layerLookUpEdit.Properties.DataSource = LedgerLayer.Names;
+            this.layerLookUpEdit.Properties.DataSource = LedgerLayer.Instance.Names;
             this.layerLookUpEdit.Properties.DisplayMember = LedgerLayer.DisplayMember;
             this.layerLookUpEdit.Properties.ValueMember = LedgerLayer.ValueMember;
             this.layerLookUpEdit.EditValue = LedgerLayer.Primary;
@@ -178,7 +178,7 @@ namespace RalbeRio.Ledger
             {
                 if (this.LayerId == 0)
                 {
-                    RalbeRio.Data.Avatar.ShowAvatarObject(this, avatar_id);
+                    RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatar_id);
                 }
                 else
                 {
@@ -206,7 +206,7 @@ namespace RalbeRio.Ledger
         private void generalLedgerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // With no row focused, this passes 0 and 1, the property defaults.
-            var ledgerViewerBrowser = new LedgerViewerHandler(this.SrcAvatarId, this.LayerId);
+            var ledgerViewerBrowser = new WelnoLix.UI.LedgerViewerHandler(this.SrcAvatarId, this.LayerId);
             ledgerViewerBrowser.ShowDialog(this);
             ledgerViewerBrowser = null;
         }

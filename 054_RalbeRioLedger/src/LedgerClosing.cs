@@ -6,6 +6,7 @@ using
 RalbeRio.Ledger.LedgerClosingDataSetTableAdapters;
 
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using WelnoLix.Mixed;
 using Jalsanex.Db;
 
@@ -116,9 +117,9 @@ namespace RalbeRio.Ledger
 				var financeMixed = new WelnoLix.Mixed.FinanceMixed(item.FinanceMixedId, Connection, Transaction);
 				if (!item.IsFinanceMixedIdNull())
 				{
-					financeMixed.FinanceMixedRow.Kind = (int)MixedKind.TransferGroup;
+					financeMixed.FinanceMixedRow.Kind = (int)MixedKind.NotBookable;
 					financeMixed.Save();
-					financeMixed.FinanlzeIt();
+					financeMixed.FinalizeIt();
 					financeMixed.BookVoucher();
 				}
 			}
@@ -150,12 +151,12 @@ namespace RalbeRio.Ledger
 
 				if (taxYear.ParallelBooking) financeMixed.ParallelizeDraft = false;
 
-				financeMixed.FinanceMixedRow.Kind = (item.LayerId == 1) ? (int)MixedKind.CompleteMixed : (int)MixedKind.CompleteParallelMixed;
+				financeMixed.FinanceMixedRow.Kind = (item.LayerId == 1) ? (int)MixedKind.GeneralOnly : (int)MixedKind.ParallelOnly;
 				financeMixed.FinanceMixedRow.BookingDate = item.BookingDate;
 				financeMixed.FinanceMixedRow.CompletionDate = item.BookingDate;
 				financeMixed.FinanceMixedRow.CurrencyId = taxYear.CurrencyId;
 				financeMixed.FinanceMixedRow.Rate = 1;
-				financeMixed.FinanceMixedRow.Generated = (int)MixedGenerated.LedgerClosing;
+				financeMixed.FinanceMixedRow.Generated = (int)WelnoLix.MixedGenerated.Mode.LedgerClosing;
 				// The balance is always zero or positive. It is posted from the debit account to
 				// the credit account whatever the sign of the sum.
 				decimal amount = GetLedgerClosingItemBalance(item.Id, item.LayerId);
@@ -165,9 +166,9 @@ namespace RalbeRio.Ledger
 					if (!item.IsFinanceMixedIdNull()) {
 						financeMixed = new FinanceMixed(item.FinanceMixedId, Connection, Transaction);
 						if (!item.IsFinanceMixedIdNull()) {
-							financeMixed.FinanceMixedRow.Kind = (int)MixedKind.TransferGroup;
+							financeMixed.FinanceMixedRow.Kind = (int)MixedKind.NotBookable;
 							financeMixed.Save();
-							financeMixed.FinanlzeIt();
+							financeMixed.FinalizeIt();
 							financeMixed.BookVoucher();
 						}
 					}
@@ -201,7 +202,7 @@ namespace RalbeRio.Ledger
 					financeMixed.FinanceMixedDataSet.FinanceMixedItem.Rows.Add(itemRow);					
 
 					financeMixed.Save();
-					financeMixed.FinanlzeIt();
+					financeMixed.FinalizeIt();
 					financeMixed.BookVoucher();
 
 					// Only a newly created voucher is linked. Later runs then load it instead of

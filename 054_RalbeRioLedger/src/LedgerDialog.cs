@@ -22,12 +22,12 @@ namespace RalbeRio.Ledger
             InitializeComponent();
             SetConnection();
             ReadOnly = true;
-            sideColumn.DataSource = AccountSide.SideNamesBindingSource;
-            sideColumn.DisplayMember = AccountSide.DisplayMember;
-            sideColumn.ValueMember = AccountSide.ValueMember;
-            itemTypeIdColumn.DataSource = LedgerItemType.NamesBindingSource;
-            itemTypeIdColumn.DisplayMember = LedgerItemType.DisplayMember;
-            itemTypeIdColumn.ValueMember = LedgerItemType.ValueMember;
+            sideColumn.DataSource = Jalsanex.Util.AccountSide.SideNamesBindingSource;
+            sideColumn.DisplayMember = Jalsanex.Util.AccountSide.DisplayMember;
+            sideColumn.ValueMember = Jalsanex.Util.AccountSide.ValueMember;
+            itemTypeIdColumn.DataSource = WelnoLix.LedgerItemType.NamesBindingSource;
+            itemTypeIdColumn.DisplayMember = WelnoLix.LedgerItemType.DisplayMember;
+            itemTypeIdColumn.ValueMember = WelnoLix.LedgerItemType.ValueMember;
         }
 
 

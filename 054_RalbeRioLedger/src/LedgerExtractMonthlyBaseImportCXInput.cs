@@ -22,7 +22,7 @@ namespace RalbeRio.Ledger
         protected override void SafeLoad()
         {
             // ValueMember decides the type of EditValue, and OnValidate accepts only an int.
-            accountTypeLookUpEdit.Properties.DataSource = RalbeRio.Firm.AccountType.NamesBindingSource;
+            accountTypeLookUpEdit.Properties.DataSource = RalbeRio.Firm.AccountType.Instance.NamesBindingSource();
             accountTypeLookUpEdit.Properties.DisplayMember = RalbeRio.Firm.AccountType.DisplayMember;
             accountTypeLookUpEdit.Properties.ValueMember = RalbeRio.Firm.AccountType.ValueMember;
         }

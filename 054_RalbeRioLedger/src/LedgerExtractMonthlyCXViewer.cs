@@ -249,7 +249,7 @@ namespace RalbeRio.Ledger
         {
             // Binding the account type lookup shows TypeId as a name. colTypeId filters by display
             // text, so the auto-filter row works on these names.
-            accountTypeLookUpEdit.DataSource = AccountType.NamesBindingSource;
+            accountTypeLookUpEdit.DataSource = AccountType.Instance.NamesBindingSource();
             accountTypeLookUpEdit.DisplayMember = AccountType.DisplayMember;
             accountTypeLookUpEdit.ValueMember = AccountType.ValueMember;
 

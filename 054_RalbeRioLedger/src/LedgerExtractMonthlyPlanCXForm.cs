@@ -292,7 +292,7 @@ namespace RalbeRio.Ledger
         {
             // An edit still open in the binding source is ended first. Otherwise HasChanges would
             // miss the value being typed.
-            Developer.EndEditBinding(this.ledgerExtractMonthlyPlanBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.ledgerExtractMonthlyPlanBindingSource);
 
             return (this.ledgerExtractMonthlyPlanDataSet.HasChanges());
         }
@@ -306,7 +306,7 @@ namespace RalbeRio.Ledger
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.Ledger_Extract_Monthly_Plan, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.LedgerExtractMonthlyPlan, this);
         }
         #endregion Kommunikációs események
 
@@ -405,7 +405,7 @@ namespace RalbeRio.Ledger
                 }
 
                 // Terv import
-                Developer.EndEditBinding(this.ledgerExtractMonthlyPlanBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.ledgerExtractMonthlyPlanBindingSource);
 
                 // Base amounts are loaded into a separate dataset, so the plan table only receives
                 // values through the copy below.
@@ -501,7 +501,7 @@ namespace RalbeRio.Ledger
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LedgerExtractMonthlyPlanCXForm));
-            Label label1;
+            System.Windows.Forms.Label label1;
             this.ledgerExtractMonthlyPlanDataSet = new RalbeRio.Ledger.LedgerExtractMonthlyPlanDataSet();
             this.ledgerExtractMonthlyPlanBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.ledgerExtractMonthlyPlanTableAdapter = new RalbeRio.Ledger.LedgerExtractMonthlyPlanDataSetTableAdapters.LedgerExtractMonthlyPlanTableAdapter();
@@ -1172,18 +1172,12 @@ namespace RalbeRio.Ledger
             // 
             // cancelButton
             // 
-            this.cancelButton.TabIndex = 0;
-            // 
-            // consideredButton
-            // 
-            this.consideredButton.Location = new System.Drawing.Point(1396, 6);
-            this.consideredButton.Size = new System.Drawing.Size(158, 32);
-            this.consideredButton.TabIndex = 1;
+            this.CancelBtn.TabIndex = 0;
             // 
             // acceptButton
             // 
-            this.acceptButton.Location = new System.Drawing.Point(1246, 6);
-            this.acceptButton.TabIndex = 2;
+            this.OkBtn.Location = new System.Drawing.Point(1246, 6);
+            this.OkBtn.TabIndex = 2;
             // 
             // ButtonsPanel
             // 

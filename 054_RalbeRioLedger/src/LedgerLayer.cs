@@ -1,7 +1,6 @@
 using System;
 
 using Jalsanex.Util;
-using Cobra.Localizability;
 
 
 namespace RalbeRio.Ledger

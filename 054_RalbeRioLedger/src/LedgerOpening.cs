@@ -10,10 +10,6 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using WelnoLix;
 using WelnoLix.Mixed;
-using WelnoLix.Basic;
-using WelnoLix.Options;
-using WelnoLix.ChartTree;
-using Cobra.Localizability;
 using RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters;
 
 namespace RalbeRio.Ledger
@@ -26,7 +22,7 @@ namespace RalbeRio.Ledger
         private LedgerOpeningDataSetTableAdapters.LedgerOpeningItemTableAdapter ledgerOpeningItemTableAdapter;
         private LedgerOpeningDataSetTableAdapters.LedgerOpeningItemAccountTableAdapter ledgerOpeningItemAccountTableAdapter;
 
-        private RalbeRio.Data.TaxYear taxYear;
+        private RalbeRio.Firm.TaxYear taxYear;
 
 		private Int32 TaxYearId { get;  set; }
         private Int32 ParentTaxYearId { get; set; }
@@ -36,7 +32,7 @@ namespace RalbeRio.Ledger
 			TaxYearId = ATaxYearId;
             InitializeDataSet();
 
-            taxYear = new TaxYear(TaxYearId, Connection, Transaction);
+            taxYear = new RalbeRio.Firm.TaxYear(TaxYearId, Connection, Transaction);
             // Balances are read from the parent year, so a year without one cannot be opened.
             if (taxYear.IsParentTaxYearIdNull())
                 throw new Jalsanex.Base.InvalidValueException("ParentTaxYearId is NULL");
@@ -52,7 +48,7 @@ namespace RalbeRio.Ledger
             TaxYearId = ATaxYearId;
             InitializeDataSet();
 
-            taxYear = new TaxYear(TaxYearId, Connection, Transaction);
+            taxYear = new RalbeRio.Firm.TaxYear(TaxYearId, Connection, Transaction);
             if (taxYear.IsParentTaxYearIdNull())
                 throw new Jalsanex.Base.InvalidValueException("ParentTaxYearId is NULL");
             ParentTaxYearId = taxYear.ParentTaxYearId;
@@ -140,7 +136,7 @@ namespace RalbeRio.Ledger
                     // rebooked.
                     financeMixed.FinanceMixedRow.Kind = 0;
                     financeMixed.Save();
-                    financeMixed.FinanlzeIt();
+                    financeMixed.FinalizeIt();
                     financeMixed.BookVoucher();
                 }
             }
@@ -189,14 +185,14 @@ namespace RalbeRio.Ledger
                 // Layer 1 gets the opening kind, and every other layer gets the secondary ledger
                 // kind.
                 financeMixed.FinanceMixedRow.Kind = item.LayerId == 1 ? 
-                    (Int32)FinanceMixedKind.Eroeffnungsbuchung : (Int32)FinanceMixedKind.SecondaryLedgerOpeningMoves;
+                    (Int32)WelnoLix.Mixed.MixedKind.GeneralOnly : (Int32)WelnoLix.Mixed.MixedKind.ParallelOnly;
 
                 financeMixed.FinanceMixedRow.BookingDate = item.BookingDate;
                 financeMixed.FinanceMixedRow.CompletionDate = item.BookingDate;
                 financeMixed.FinanceMixedRow.CurrencyId = taxYear.CurrencyId;
                 // Amounts are booked in the tax year currency, so the rate is always 1.
                 financeMixed.FinanceMixedRow.Rate = 1;
-                financeMixed.FinanceMixedRow.Generated = (Int32)TaxYearClosingGenerateFlags.Ledger;
+                financeMixed.FinanceMixedRow.Generated = (Int32)WelnoLix.MixedGenerated.Mode.LedgerOpening;
 
                 Decimal diff = 0;
                 Decimal mfb = 0;
@@ -246,7 +242,7 @@ namespace RalbeRio.Ledger
                     financeMixed.FinanceMixedDataSet.FinanceMixedItem.Rows.Add(finmodrow);
 
                     financeMixed.Save();
-                    financeMixed.FinanlzeIt();
+                    financeMixed.FinalizeIt();
                     financeMixed.BookVoucher();
 
                     // Recorded only on the first booking, so later runs reload and rebook this
@@ -263,7 +259,7 @@ namespace RalbeRio.Ledger
                         financeMixed.FinanceMixedRow.Kind = 0;
 
                         financeMixed.Save();
-                        financeMixed.FinanlzeIt();
+                        financeMixed.FinalizeIt();
                         financeMixed.BookVoucher();
                     }
                 }

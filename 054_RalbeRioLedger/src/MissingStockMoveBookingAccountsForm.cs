@@ -78,7 +78,7 @@ internal class MissingStockMoveBookingAccountsForm : CXBaseForm
     {
         // The editor gets this form's tax year. The list here is not refreshed after assignments
         // are edited.
-        var ret = new StockMoveBookingAccountFormHandler();
+        var ret = new RalbeRio.Product.UI.Booking.StockMoveBookingAccountFormHandler();
         ret.TaxYearId = TaxYearId;
         ret.Show();
     }

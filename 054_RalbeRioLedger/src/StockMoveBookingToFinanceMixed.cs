@@ -108,7 +108,7 @@ namespace RalbeRio.Ledger
         StockMoveBookingScheduleTableAdapter stockMoveBookingScheduleTableAdapter;
         StockMoveCollectorLedgerSummaryTableAdapter stockMoveCollectorLedgerSummaryTableAdapter;
         StockMoveLedgerSummaryTableAdapter stockMoveLedgerSummaryTableAdapter;
-        RalbeRio.Data.TaxYear taxYear;
+        RalbeRio.Firm.TaxYear taxYear;
 
         private int TaxYearId {get;set;}
         /// <summary>
@@ -127,7 +127,7 @@ namespace RalbeRio.Ledger
             InitializeDataSet();
             // Loaded after the adapters, on the same connection and transaction, so the tax year
             // and the bookings share one unit of work.
-            this.taxYear = new RalbeRio.Data.TaxYear(TaxYearId,base.Connection, base.Transaction);
+            this.taxYear = new RalbeRio.Firm.TaxYear(TaxYearId,base.Connection, base.Transaction);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace RalbeRio.Ledger
         public StockMoveBookingToFinanceMixed(int taxYearId, System.Data.SqlClient.SqlConnection connection, System.Data.SqlClient.SqlTransaction transaction) : base(connection, transaction) {
             this.TaxYearId = taxYearId;
             InitializeDataSet();
-            this.taxYear = new RalbeRio.Data.TaxYear(TaxYearId,base.Connection, base.Transaction);
+            this.taxYear = new RalbeRio.Firm.TaxYear(TaxYearId,base.Connection, base.Transaction);
         }
 
         private void InitializeDataSet() {
@@ -341,7 +341,7 @@ namespace RalbeRio.Ledger
 
                 // Order matters: the voucher is saved, then finalized, then booked.
                 finance.Save();
-                finance.FinanlzeIt();
+                finance.FinalizeIt();
                 finance.BookVoucher();
                 // The new voucher id is written back only on first booking, so later runs of the
                 // same schedule update this voucher instead of creating another one.
@@ -358,7 +358,7 @@ namespace RalbeRio.Ledger
                     finance.FinanceMixedRow.Kind = 0;
                     finance.FinanceMixedRow.CancellationState = 1;
                     finance.Save();
-                    finance.FinanlzeIt();
+                    finance.FinalizeIt();
                     finance.BookVoucher();
                 }
             }

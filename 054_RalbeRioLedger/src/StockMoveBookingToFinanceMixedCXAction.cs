@@ -531,11 +531,6 @@ namespace RalbeRio.Ledger
             // 
             ButtonsPanel.Location = new System.Drawing.Point(581, 2);
             // 
-            // CancelBtn
-            // 
-            CancelBtn.Image = Properties.Resources.goback_16x16;
-            CancelBtn.ImageOptions.Image = Properties.Resources.goback_16x16;
-            // 
             // FunctionSeparatorPanel
             // 
             FunctionSeparatorPanel.Size = new System.Drawing.Size(674, 2);

@@ -162,7 +162,7 @@ namespace RalbeRio.Registrar
 			// 
 			// DocuSelectBtn
 			// 
-			this.DocuSelectBtn.Image = global::RalbeRio.Registrar.Properties.Resources.rec_browse;
+			this.DocuSelectBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.rec_browse;
 			this.DocuSelectBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.DocuSelectBtn.Name = "DocuSelectBtn";
 			this.DocuSelectBtn.Size = new System.Drawing.Size(110, 22);
@@ -176,7 +176,7 @@ namespace RalbeRio.Registrar
 			// 
 			// DocuConnectionBtn
 			// 
-			this.DocuConnectionBtn.Image = global::RalbeRio.Registrar.Properties.Resources.interconnection;
+			this.DocuConnectionBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.interconnection;
 			this.DocuConnectionBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.DocuConnectionBtn.Name = "DocuConnectionBtn";
 			this.DocuConnectionBtn.Size = new System.Drawing.Size(93, 22);

@@ -3,6 +3,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
+using RalbeRio.Registrar.UI;
+
 namespace RalbeRio.Registrar
 {
 	public partial class DocuConnectionBrowser : BrowserBase

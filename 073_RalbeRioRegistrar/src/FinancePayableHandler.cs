@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Data;
-using RalbeRio.Base;
 using RalbeRio.Registrar;
 using WelnoLix;
 using RalbeRio.Link;
@@ -32,7 +31,7 @@ namespace RalbeRio.Registrar
       RegistrarBrowserDataSet registrarBrowserDS = new RegistrarBrowserDataSet();
       // This looks for an existing payable relation of the entry, the same relation type that is
       // inserted further down.
-      new RegistrarBrowserDataSetTableAdapters.PayableAvatarTableAdapter() { Connection = workConnection, Transaction = workTransaction }.Fill(registrarBrowserDS.PayableAvatar, AAvatarId, (int)AvatarRelationEnums.TypeId.FinancePayable);
+      new RegistrarBrowserDataSetTableAdapters.PayableAvatarTableAdapter() { Connection = workConnection, Transaction = workTransaction }.Fill(registrarBrowserDS.PayableAvatar, AAvatarId, (int)Avatar.AvatarRelationMode.FinancePayable);
       // An entry that already has a payable gets no second draft, so calling this again does
       // nothing.
       if (registrarBrowserDS.PayableAvatar.Rows.Count > 0)
@@ -48,7 +47,7 @@ namespace RalbeRio.Registrar
         fp.FinancePayableRow.PartnerId = APartnerId;
       }
       fp.FinancePayableRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
-      fp.FinancePayableRow.TypeId = (int)FinancePayableEnums.TypeId.FaktBetForDebitor;
+      fp.FinancePayableRow.TypeId = (int)FinanceUtils.FinancePayableTypes.Draft;
       fp.FinancePayableRow.BookingDate = System.DateTime.Today;
       fp.FinancePayableRow.FulfilmentDate = System.DateTime.Today;
       // The draft is in the default currency, so the original and current rates start at 1.0.
@@ -71,7 +70,7 @@ namespace RalbeRio.Registrar
 
       newRelation.FromAvatarId = leftAvatarId;
       newRelation.ToAvatarId = rightAvatarId;
-      newRelation.TypeId = (int)AvatarRelationEnums.TypeId.FinancePayable;
+      newRelation.TypeId = (int)Avatar.AvatarRelationMode.FinancePayable;
       newRelation.Created = System.DateTime.Today;
       newRelation.Name = LocalText.FinancePayableToRegistrar;
       newRelation.IsDefault = false;
@@ -103,8 +102,8 @@ namespace RalbeRio.Registrar
         attachmentTA.Update(registrarDS.Attachment);
       }
 
-      // Only properties of the BudgetMainProduct group are carried over to the payable.
-      AvatarPropertyTransferHelper propertyTransferHelper = new AvatarPropertyTransferHelper(AAvatarId, (int)DynamicPropertyEnums.GroupId.BudgetMainProduct, workConnection, workTransaction);
+      // The payable's own properties are filled from the entry's general properties.
+      AvatarPropertyTransferHelper propertyTransferHelper = new AvatarPropertyTransferHelper(AAvatarId, (int)TableType.FinancePayable, workConnection, workTransaction);
       propertyTransferHelper.Transfer(rightAvatarId, false);
 
       AvatarCollectorTransferHelper collectorTransferHelper = new AvatarCollectorTransferHelper(AAvatarId, workConnection, workTransaction);

@@ -9,8 +9,6 @@ using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Link;
-using RalbeRio.Profile;
-using RalbeRio.Base;
 using RalbeRio.Registrar;
 
 namespace RalbeRio.Registrar
@@ -26,7 +24,7 @@ namespace RalbeRio.Registrar
     /// </summary>
     internal static string DataSpaceName(int registrarFileId)
     {
-      return string.Format("{0}.{1}", (int)AvatarTypeEnums.Id.Registrar, registrarFileId);
+      return string.Format("{0}.{1}", (int)TableType.Registrar, registrarFileId);
     }
 
     private bool IsNewRec = false;
@@ -196,11 +194,11 @@ namespace RalbeRio.Registrar
           registrarFileTableAdapter.Update(registrarDataSet.RegistrarFile);
 
           string voucher = string.Empty;
-          // The suffix is added only when the file puts the direction in the voucher: "/BE" for
-          // sent, "/KI" for anything else.
+          // The suffix is added only when the file puts the direction in the voucher: "/BE" for an
+          // incoming book (Direction 1), "/KI" for anything else.
           if (registrarDataSet.RegistrarFile[0].IsVoucherDirection)
           {
-            if (registrarDataSet.RegistrarFile[0].Direction == (int)RegistrarFileEnums.DepartmentDirectionId.Sent)
+            if (registrarDataSet.RegistrarFile[0].Direction == (int)RegistrarDirection.Mode.Incoming)
               voucher = "/BE";
             else
               voucher = "/KI";
@@ -262,7 +260,7 @@ namespace RalbeRio.Registrar
 
       // Logged only after every table has been written, against the entry's avatar id as it stands
       // after its row was saved.
-      ChangeLog.StoreRecordChangeLog(recordChange, registrarDataSet.Registrar[0].AvatarId, AldedexUser.Id, this.Connection, this.Transaction);
+      ChangeLog.StoreRecordChangeLog(recordChange, registrarDataSet.Registrar[0].AvatarId, ContoUser.Id, this.Connection, this.Transaction);
     }
 
     private void CreateTask()

@@ -16,6 +16,7 @@ using RalbeRio.Report;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using Jalsanex.Profile;
+using RalbeRio.Registrar.UI;
 
 namespace RalbeRio.Registrar
 {
@@ -114,7 +115,7 @@ namespace RalbeRio.Registrar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
-            this.statusColumn = new RalbeRio.Registrar.RegistrarRowStateColumn();
+            this.statusColumn = new RalbeRio.Registrar.UI.RegistrarRowStateColumn();
             this.deadLineColumn = new Jalsanex.Custom.DateColumn();
             this.partnerNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.subjectColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -358,7 +359,7 @@ namespace RalbeRio.Registrar
             // 
             // toolStripArrangeBtn
             // 
-            this.toolStripArrangeBtn.Image = global::RalbeRio.Registrar.Properties.Resources.finalize;
+            this.toolStripArrangeBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.finalize;
             this.toolStripArrangeBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripArrangeBtn.Name = "toolStripArrangeBtn";
             this.toolStripArrangeBtn.Size = new System.Drawing.Size(88, 22);
@@ -623,13 +624,13 @@ namespace RalbeRio.Registrar
         #region InvokeDetailDialog
         private bool InvokeDetailDialog(int ARegistrarId, bool ToArrange)
         {
-            if (!ContoUser.HasDetailRight(RalbeRio.Data.Locals.DataSpaceName))
+            if (!ContoUser.HasDetailRight(RegistrarArrangeBrowserHandler.DataSpaceName))
             {
                 CMessageBox.NoRights(this);
                 return false;
             }
 
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
             RegistrarDialog RegistrarDialog = new RegistrarDialog(ARegistrarId);
             try
             {
@@ -662,7 +663,7 @@ namespace RalbeRio.Registrar
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
 
-                        result = RecResults.ClearedByOther;
+                        result = RecResults.Deleted;
                     }
                     else if (SqlBinaryTimeStamp == (SqlBinary)(byte[])null || SqlBinaryTimeStamp.CompareTo(RegistrarDialog.TimeStamp) != 0)
                     {
@@ -670,21 +671,21 @@ namespace RalbeRio.Registrar
                         Refill();
                         Browser.ResumeLayout(false);
 
-                        result = RecResults.ChangedByOther;
+                        result = RecResults.Changed;
                     }
                 }
 
                 if (ARegistrarId < 1 && fileIsClosed)
                 {
-                    CMessageBox.Warning(this, LocalText.RegistrarFileIsClosed);
+                    CMessageBox.Warning(this, RalbeRio.Registrar.UI.LocalText.RegistrarFileIsClosed);
                     return false;
                 }
 
                 // The dialog opens only when neither concurrency check set a result; a Cancel
                 // leaves the result Unknown and the list untouched.
-                if (result == RecResults.Unknown && (RegistrarDialog.ShowDialog(this) == DialogResult.OK))
+                if (result == RecResults.Initial && (RegistrarDialog.ShowDialog(this) == DialogResult.OK))
                 {
-                    result = RecResults.Modified;
+                    result = RecResults.Changed;
 
                     Browser.SuspendLayout();
                     Refill();
@@ -702,7 +703,7 @@ namespace RalbeRio.Registrar
                 if (RegistrarDialog != null) ((IDisposable)RegistrarDialog).Dispose();
             }
             ShowRecDetailResult(result);
-            return result == RecResults.Modified;
+            return result == RecResults.Changed;
         }
         #endregion
 

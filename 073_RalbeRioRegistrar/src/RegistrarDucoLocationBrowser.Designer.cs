@@ -316,7 +316,7 @@ namespace RalbeRio.Registrar
             // 
             // osszevontKiBtn
             // 
-            this.osszevontKiBtn.Image = global::RalbeRio.Registrar.Properties.Resources.outcome;
+            this.osszevontKiBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.outcome;
             resources.ApplyResources(this.osszevontKiBtn, "osszevontKiBtn");
             this.osszevontKiBtn.Name = "osszevontKiBtn";
             this.osszevontKiBtn.Click += new System.EventHandler(this.osszevontKiBtn_Click);
@@ -326,7 +326,7 @@ namespace RalbeRio.Registrar
             this.osszevontKiMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.outcomeDocuBtn,
             this.incomeDocuBtn});
-            this.osszevontKiMenu.Image = global::RalbeRio.Registrar.Properties.Resources.outcome;
+            this.osszevontKiMenu.Image = global::RalbeRio.Registrar.UI.Properties.Resources.outcome;
             resources.ApplyResources(this.osszevontKiMenu, "osszevontKiMenu");
             this.osszevontKiMenu.Name = "osszevontKiMenu";
             // 
@@ -349,7 +349,7 @@ namespace RalbeRio.Registrar
             // 
             // iratBebTN
             // 
-            this.iratBebTN.Image = global::RalbeRio.Registrar.Properties.Resources.income;
+            this.iratBebTN.Image = global::RalbeRio.Registrar.UI.Properties.Resources.income;
             resources.ApplyResources(this.iratBebTN, "iratBebTN");
             this.iratBebTN.Name = "iratBebTN";
             this.iratBebTN.Click += new System.EventHandler(this.iratBebTN_Click);

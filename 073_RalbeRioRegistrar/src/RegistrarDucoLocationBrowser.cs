@@ -5,6 +5,8 @@ using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 
+using RalbeRio.Registrar.UI;
+
 namespace RalbeRio.Registrar
 {
     public partial class RegistrarDucoLocationBrowser : BrowserBase

@@ -235,7 +235,7 @@ namespace RalbeRio.Registrar
 			// to the copy. The reason for the naming is
 			// economising on enum element
 			Avatar.AddAvatarRelation(OriginAvatarId, NewAvatarId,
-				Avatar.AvatarRelationMode.BrothersContinued, LocalText.TaxYearInstanceCopy, true,
+				Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true,
 				Connection, Transaction);
 
 			// Rights are copied only after the new avatar exists.
@@ -279,7 +279,7 @@ namespace RalbeRio.Registrar
 
 			// Store changelog
 			ChangeLog.StoreRecordChangeLog(ChangeLogText,
-				RegistrarFileRow.AvatarId, AldedexUser.Id, Connection, Transaction);
+				RegistrarFileRow.AvatarId, ContoUser.Id, Connection, Transaction);
 		}
 
 		private void SetConnection()

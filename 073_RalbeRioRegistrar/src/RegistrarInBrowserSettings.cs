@@ -2,7 +2,7 @@ namespace RalbeRio.Registrar
 {
     using System;
     using System.ComponentModel;
-    using Context;
+    using Jalsanex.Context;
     using Jalsanex.Util;
     using Jalsanex.Profile;
 

@@ -11,8 +11,11 @@ using Jalsanex.Custom;
 using RalbeRio.Registrar;
 using Jalsanex.Util;
 
+using RalbeRio.Registrar.UI;
+
 namespace RalbeRio.Registrar
 {
+    using Label = System.Windows.Forms.Label;
   public class RegistrarLicensing : ActionBase
   {
     #region Members
@@ -125,7 +128,7 @@ namespace RalbeRio.Registrar
       }
       // Grid edits are committed into the bound rows before the data set is inspected; without
       // this the checks below would read stale values.
-      Developer.EndEditBinding(registrarTaskBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarTaskBindingSource);
       
       foreach (RegistrarLicensingDataSet.RegistrarTaskRow recordRow in registrarLicensingDataSet.RegistrarTask)
       {
@@ -191,8 +194,8 @@ namespace RalbeRio.Registrar
       RegistrarDialogHandler regDialog = new RegistrarDialogHandler();
       // Assumes the hidden registry id cell holds an int; a DBNull value would make this cast
       // throw.
-      regDialog.RegistrarId = (int) (Browser.CurrentRow.Cells[registrarIdColumn.Index].Value);
-      regDialog.ShowDialog();
+      int registrarId = (int) (Browser.CurrentRow.Cells[registrarIdColumn.Index].Value);
+      regDialog.InvokeDialog(this, registrarId, System.Data.SqlTypes.SqlBinary.Null);
     }
       #endregion
     protected override void Dispose(bool disposing)
@@ -355,7 +358,7 @@ namespace RalbeRio.Registrar
       // 
       // ContractPassingBtn
       // 
-      this.ContractPassingBtn.Image = global::RalbeRio.Registrar.Properties.Resources.passing_no_passing;
+      this.ContractPassingBtn.Image = global::RalbeRio.Registrar.UI.Properties.Resources.passing_no_passing;
       this.ContractPassingBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.ContractPassingBtn.Name = "ContractPassingBtn";
       this.ContractPassingBtn.Size = new System.Drawing.Size(208, 22);

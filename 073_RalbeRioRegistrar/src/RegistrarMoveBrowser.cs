@@ -19,8 +19,11 @@ using RalbeRio.Util;
 using RalbeRio.Login;
 using Microsoft.Win32;
 
+using RalbeRio.Registrar.UI;
+
 namespace RalbeRio.Registrar
 {
+    using Label = System.Windows.Forms.Label;
     public class RegistrarMoveBrowser : ActionBase
     {
         private DialogResult dialogResult;
@@ -40,7 +43,7 @@ namespace RalbeRio.Registrar
         private Label label3;
         private Label DatumLabel;
         private BindingSource partnerBindingSource;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private BindingSource registrarFileLookupBindingSource;
         private RalbeRio.Registrar.RegistrarDraftBrowserDataSetTableAdapters.RegistrarFileLookupTableAdapter registrarFileLookupTableAdapter;
         private BindingSource registrarBindingSource;
@@ -502,7 +505,7 @@ namespace RalbeRio.Registrar
                 return false;
             }
 
-            RecResults recResult = RecResults.Current;
+            RecResults recResult = RecResults.Initial;
             using (RegistrarDialog dialog = new RegistrarDialog(ARegistrarId))
             {
                 dialog.RegistrarFileId = (int)RegistrarFileCombo.SelectedValue;
@@ -528,7 +531,7 @@ namespace RalbeRio.Registrar
                         RegistrarId = 0;
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.New;
+                        recResult = RecResults.Success;
                     }
                     else if (timeStamp == (byte[])null || timeStamp.CompareTo(dialog.TimeStamp) != 0)
                     {
@@ -548,7 +551,7 @@ namespace RalbeRio.Registrar
                 dialogResult = dialog.SafeShowDialog(this);
 
                 //Ha nem volt újraolvasás és a dialógus OK-val zárult, újratöltjük az adatokat.
-                if (recResult == RecResults.Current && dialogResult == DialogResult.OK)
+                if (recResult == RecResults.Initial && dialogResult == DialogResult.OK)
                 {
                     recResult = RecResults.Changed;
                     Browser.SuspendLayout();
@@ -597,7 +600,7 @@ namespace RalbeRio.Registrar
         }
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void RegistrarMoveBtn_Click(object sender, EventArgs e)
@@ -648,7 +651,7 @@ namespace RalbeRio.Registrar
             int colocationPosition = CollocationCombo.SelectedIndex;
 
 
-            if (CMessageBox.Show(this, LocalText.RegistrarToFinalized, LocalText.RegistrarQuestionHeadline,
+            if (CMessageBox.Show(this, RalbeRio.Registrar.UI.LocalText.RegistrarToFinalized, RalbeRio.Registrar.UI.LocalText.RegistrarQuestionHeadline,
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) == DialogResult.No)
                 return;
 
@@ -865,7 +868,7 @@ namespace RalbeRio.Registrar
         {
             // Pushes the checkbox edit into the data row at once so OnPerformAction sees the new
             // value.
-            Jalsanex.Util.Developer.EndEditBinding(registrarBrowserBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarBrowserBindingSource);
         } 
          
         private void inOutCheckBox_Click(object sender, EventArgs e)
@@ -919,7 +922,7 @@ namespace RalbeRio.Registrar
             this.FromDateEdit = new Jalsanex.Custom.DateEdit();
             this.label3 = new System.Windows.Forms.Label();
             this.DatumLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.targetRegistrarFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.KeywordCombo = new Jalsanex.Custom.CComboBox();
             this.keyWordBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -3,7 +3,7 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 
 
-namespace RalbeRio.Registrar
+namespace RalbeRio.Registrar.UI
 {
 	/// <summary>
 	/// Opens the postal item type form only for users holding the "Registrar" access right; others

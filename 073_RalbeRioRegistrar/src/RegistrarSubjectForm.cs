@@ -22,9 +22,9 @@ namespace RalbeRio.Registrar
         private DataGridToolStrip dataGridToolStrip;
         private CDataGrid Grid;
         private System.Windows.Forms.Panel panel1;
-        private RegistrarSubjectFormDataSet registrarSubjectFormDataSet;
+        private RegistrarSubjectsDataSet registrarSubjectFormDataSet;
         private System.Windows.Forms.BindingSource registrarSubjectBindingSource;
-        private RegistrarSubjectFormDataSetTableAdapters.RegistrarSubjectTableAdapter registrarSubjectTableAdapter;
+        private RegistrarSubjectsDataSetTableAdapters.RegistrarSubjectTableAdapter registrarSubjectTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn valueColumn;
         private System.Windows.Forms.DataGridViewComboBoxColumn sideColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn idColumn;
@@ -114,7 +114,7 @@ namespace RalbeRio.Registrar
         {
             // Ends the pending grid edit so HasChanges sees it. The current row's value is
             // captured here for the caller, and it becomes null if that cell holds no string.
-            Developer.EndEditBinding(registrarSubjectBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarSubjectBindingSource);
             if (Grid.CurrentRow != null)
                 RegistrarSubject = Grid.CurrentRow.Cells[valueColumn.Index].Value as string;
             return registrarSubjectFormDataSet.HasChanges();
@@ -122,7 +122,7 @@ namespace RalbeRio.Registrar
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.RegistrarSubject, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.RegistrarSubject, this);
         }
 
         protected override void Dispose(bool disposing)
@@ -145,9 +145,9 @@ namespace RalbeRio.Registrar
             this.sideColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.registrarSubjectBindingSource = new System.Windows.Forms.BindingSource();
-            this.registrarSubjectFormDataSet = new RegistrarSubjectFormDataSet();
+            this.registrarSubjectFormDataSet = new RegistrarSubjectsDataSet();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.registrarSubjectTableAdapter = new RegistrarSubjectFormDataSetTableAdapters.RegistrarSubjectTableAdapter();
+            this.registrarSubjectTableAdapter = new RegistrarSubjectsDataSetTableAdapters.RegistrarSubjectTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -267,7 +267,7 @@ namespace RalbeRio.Registrar
             // 
             // registrarSubjectFormDataSet
             // 
-            this.registrarSubjectFormDataSet.DataSetName = "RegistrarSubjectFormDataSet";
+            this.registrarSubjectFormDataSet.DataSetName = "RegistrarSubjectsDataSet";
             this.registrarSubjectFormDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // panel1

@@ -120,7 +120,7 @@ namespace RalbeRio.Registrar
         {
             // Pending edits in the bound controls must be pushed into the row first, or HasChanges
             // misses them.
-            Developer.EndEditBinding(registrarTaskBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(registrarTaskBindingSource);
             return registrarTaskDialogDataSet.HasChanges();
         }
 

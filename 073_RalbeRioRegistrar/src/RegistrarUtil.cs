@@ -58,6 +58,19 @@ namespace RalbeRio.Registrar {
 			return result;
 		}
 
+		/// <summary>
+		/// Returns the file (RegistrarFileId) of a registrar record, or 0 when the record does not exist.
+		/// </summary>
+		public static int GetRegistrarFileId(int registrarId) {
+			using (System.Data.SqlClient.SqlConnection connection = Jalsanex.Db.ConnectionManager.GetSqlConnection())
+			using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("SELECT RegistrarFileId FROM Registrar WHERE (Id = @Id)", connection)) {
+				cmd.Parameters.AddWithValue("@Id", registrarId);
+				connection.Open();
+				Object obj = cmd.ExecuteScalar();
+				return (obj is int) ? (int)obj : 0;
+			}
+		}
+
 		public static int GetMaxOrdinal(int taxYearId, System.Data.SqlClient.SqlConnection connection, System.Data.SqlClient.SqlTransaction transaction) {
 			bool needsClosing = false;
 			int maxOrdinal = 0;

@@ -1068,7 +1068,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ApprobationContoUserEmailRow AddApprobationContoUserEmailRow(int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, string Name, bool IsDefault) {
+            public ApprobationContoUserEmailRow AddApprobationContoUserEmailRow(int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, string Name, bool IsDefault) {
                 ApprobationContoUserEmailRow rowApprobationContoUserEmailRow = ((ApprobationContoUserEmailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ContoUserId,
@@ -1160,7 +1160,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalMaintained);
@@ -1392,10 +1392,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tableApprobationContoUserEmail.CancellationStateColumn]));
+                        return ((int)(this[this.tableApprobationContoUserEmail.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'ApprobationContoUserEmail\' is DBNull.", e);

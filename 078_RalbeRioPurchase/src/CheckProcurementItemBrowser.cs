@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;

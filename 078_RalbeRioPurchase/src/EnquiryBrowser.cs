@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI;
+using RalbeRio.Purchase.UI.Reports;
 #region
 
 using System;
@@ -39,7 +41,7 @@ namespace RalbeRio.Purchase
 		private DataGridViewTextBoxColumn nameColumn;
 		private Jalsanex.Custom.DateColumn enquiryDateColumn;
 		private Jalsanex.Custom.DateColumn dueDateColumn;
-		private RalbeRio.Purchase.PurchaseRowStateColumn statusIdColumn;
+		private RalbeRio.Purchase.UI.PurchaseRowStateColumn statusIdColumn;
 		private Jalsanex.Custom.IdentityColumn idColumn;
 		private Jalsanex.Custom.IdentityColumn avatarIdColumn;
 		#endregion
@@ -171,13 +173,13 @@ namespace RalbeRio.Purchase
 				{
 					TimeStampIn = new SqlBinary(selectedRow.timestamp);
 				}
-				Result = enquiryDialogHandler.ShowDialog(this, TimeStampIn);
+				Result = enquiryDialogHandler.ShowDialog(TimeStampIn, this);
 			}
 			else
 			{
 				if (enquiryDialogHandler.ShowDialog(this) == DialogResult.OK)
 				{
-					Result = RecResults.OkInsert;
+					Result = RecResults.Success;
 				}
 			}
 
@@ -196,7 +198,7 @@ namespace RalbeRio.Purchase
 
 			ShowRecDetailResult(Result);
 
-			return (Result == RecResults.OkInsert);
+			return (Result == RecResults.Success);
 		}
 
 		private void SetPrimaryKey()
@@ -307,7 +309,7 @@ namespace RalbeRio.Purchase
 								cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								cmd.ExecuteNonQuery();
 
-								Result = RecResults.OkDelete;
+								Result = RecResults.Success;
 							}
 
 							// Commits also when nothing was deleted, which only ends the read.
@@ -470,7 +472,7 @@ namespace RalbeRio.Purchase
 			this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.enquiryDateColumn = new Jalsanex.Custom.DateColumn();
 			this.dueDateColumn = new Jalsanex.Custom.DateColumn();
-			this.statusIdColumn = new RalbeRio.Purchase.PurchaseRowStateColumn();
+			this.statusIdColumn = new RalbeRio.Purchase.UI.PurchaseRowStateColumn();
 			this.idColumn = new Jalsanex.Custom.IdentityColumn();
 			this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
 			this.enquiryBindingSource = new System.Windows.Forms.BindingSource(this.components);

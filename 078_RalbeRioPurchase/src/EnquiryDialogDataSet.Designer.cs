@@ -497,6 +497,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnVoucherSign;
             
+            private global::System.Data.DataColumn columnLockedUntil;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryFileDataTable() {
                 this.TableName = "EnquiryFile";
@@ -543,6 +545,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -571,12 +580,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryFileRow AddEnquiryFileRow(int CurrentCounter, int TaxYearId, string VoucherSign) {
+            public EnquiryFileRow AddEnquiryFileRow(int CurrentCounter, int TaxYearId, string VoucherSign, global::System.DateTime LockedUntil) {
                 EnquiryFileRow rowEnquiryFileRow = ((EnquiryFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrentCounter,
                         TaxYearId,
-                        VoucherSign};
+                        VoucherSign,
+                        LockedUntil};
                 rowEnquiryFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEnquiryFileRow);
                 return rowEnquiryFileRow;
@@ -599,6 +609,7 @@ namespace RalbeRio.Purchase {
                 this.columnCurrentCounter = base.Columns["CurrentCounter"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,6 +620,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -723,6 +736,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiryFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'EnquiryFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrentCounterNull() {
                 return this.IsNull(this.tableEnquiryFile.CurrentCounterColumn);
             }
@@ -750,6 +778,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherSignNull() {
                 this[this.tableEnquiryFile.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableEnquiryFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableEnquiryFile.LockedUntilColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1650,7 +1688,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryItemRow AddEnquiryItemRow(int EnquiryId, int CollectorId, int CategoryId, decimal Percent, bool LedgerRelated, int ProductId, string Name, int Id, string Value, string Report, decimal Amount, bool IsPercent, string LedgerRealated, int PartnerId, string PartnerName, int SrcAvatarId, decimal Quantity, decimal TargetUnitPrice, string Measure, int TargetCurrencyId, int EnquiryItemId, int PropertyId, string Note) {
+            public EnquiryItemRow AddEnquiryItemRow(int EnquiryId, int CollectorId, int CategoryId, decimal Percent, bool LedgerRelated, int ProductId, string Name, int Id, string Value, string Report, decimal Amount, bool IsPercent, string LedgerRealated, int PartnerId, string PartnerName, int SrcAvatarId, decimal Quantity, decimal TargetUnitPrice, string Measure, string TargetCurrencyId, int EnquiryItemId, int PropertyId, string Note) {
                 EnquiryItemRow rowEnquiryItemRow = ((EnquiryItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         EnquiryId,
@@ -1766,7 +1804,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTargetUnitPrice);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnTargetCurrencyId = new global::System.Data.DataColumn("TargetCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTargetCurrencyId = new global::System.Data.DataColumn("TargetCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTargetCurrencyId);
                 this.columnEnquiryItemId = new global::System.Data.DataColumn("EnquiryItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnquiryItemId);
@@ -2127,10 +2165,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TargetCurrencyId {
+            public string TargetCurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableEnquiryItem.TargetCurrencyIdColumn]));
+                        return ((string)(this[this.tableEnquiryItem.TargetCurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TargetCurrencyId\' in table \'EnquiryItem\' is DBNull.", e);
@@ -3746,7 +3784,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int YearNum, int SalesExchanceType, string VoucherFormat, string VoucherDigits, string VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast) {
+            public TaxYearRow AddTaxYearRow(int YearNum, int SalesExchanceType, int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         YearNum,
@@ -3790,11 +3828,11 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnYearNum);
                 this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesExchanceType);
-                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherFormat);
-                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherDigits);
-                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherShortYearNumber);
                 this.columnVoucherSepFirst = new global::System.Data.DataColumn("VoucherSepFirst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSepFirst);
@@ -3899,10 +3937,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherFormat {
+            public int VoucherFormat {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherFormatColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherFormatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherFormat\' in table \'TaxYear\' is DBNull.", e);
@@ -3914,10 +3952,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherDigits {
+            public int VoucherDigits {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherDigitsColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherDigitsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherDigits\' in table \'TaxYear\' is DBNull.", e);
@@ -3929,10 +3967,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherShortYearNumber {
+            public bool VoucherShortYearNumber {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
+                        return ((bool)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherShortYearNumber\' in table \'TaxYear\' is DBNull.", e);
@@ -4845,6 +4883,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnEnquiryItemId;
             
+            private global::System.Data.DataColumn columnProcurementItemId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementItemCollectorDataTable() {
                 this.TableName = "ProcurementItemCollector";
@@ -4926,6 +4966,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementItemIdColumn {
+                get {
+                    return this.columnProcurementItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4954,7 +5001,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProcurementItemCollectorRow AddProcurementItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int EnquiryItemId) {
+            public ProcurementItemCollectorRow AddProcurementItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int EnquiryItemId, int ProcurementItemId) {
                 ProcurementItemCollectorRow rowProcurementItemCollectorRow = ((ProcurementItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -4964,7 +5011,8 @@ namespace RalbeRio.Purchase {
                         Percent,
                         StockRelated,
                         CategoryId,
-                        EnquiryItemId};
+                        EnquiryItemId,
+                        ProcurementItemId};
                 rowProcurementItemCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProcurementItemCollectorRow);
                 return rowProcurementItemCollectorRow;
@@ -4992,6 +5040,7 @@ namespace RalbeRio.Purchase {
                 this.columnStockRelated = base.Columns["StockRelated"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnEnquiryItemId = base.Columns["EnquiryItemId"];
+                this.columnProcurementItemId = base.Columns["ProcurementItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5006,12 +5055,14 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
                 this.columnEnquiryItemId = new global::System.Data.DataColumn("EnquiryItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnquiryItemId);
+                this.columnProcurementItemId = new global::System.Data.DataColumn("ProcurementItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5156,10 +5207,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableProcurementItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tableProcurementItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'ProcurementItemCollector\' is DBNull.", e);
@@ -5197,6 +5248,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableProcurementItemCollector.EnquiryItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItemCollector.ProcurementItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementItemId\' in table \'ProcurementItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItemCollector.ProcurementItemIdColumn] = value;
                 }
             }
             
@@ -5278,6 +5344,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEnquiryItemIdNull() {
                 this[this.tableProcurementItemCollector.EnquiryItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementItemIdNull() {
+                return this.IsNull(this.tableProcurementItemCollector.ProcurementItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementItemIdNull() {
+                this[this.tableProcurementItemCollector.ProcurementItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5444,7 +5520,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryItemCollectorRow AddEnquiryItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int EnquiryItemId) {
+            public EnquiryItemCollectorRow AddEnquiryItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int EnquiryItemId) {
                 EnquiryItemCollectorRow rowEnquiryItemCollectorRow = ((EnquiryItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -5503,7 +5579,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -5653,10 +5729,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableEnquiryItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tableEnquiryItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'EnquiryItemCollector\' is DBNull.", e);
@@ -5795,6 +5871,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnProcurementItemId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementItemPropertyDataTable() {
                 this.TableName = "ProcurementItemProperty";
@@ -5834,6 +5912,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementItemIdColumn {
+                get {
+                    return this.columnProcurementItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5862,11 +5947,12 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProcurementItemPropertyRow AddProcurementItemPropertyRow(int PropertyId, string Value) {
+            public ProcurementItemPropertyRow AddProcurementItemPropertyRow(int PropertyId, string Value, int ProcurementItemId) {
                 ProcurementItemPropertyRow rowProcurementItemPropertyRow = ((ProcurementItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PropertyId,
-                        Value};
+                        Value,
+                        ProcurementItemId};
                 rowProcurementItemPropertyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProcurementItemPropertyRow);
                 return rowProcurementItemPropertyRow;
@@ -5888,6 +5974,7 @@ namespace RalbeRio.Purchase {
             internal void InitVars() {
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnProcurementItemId = base.Columns["ProcurementItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5896,6 +5983,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnProcurementItemId = new global::System.Data.DataColumn("ProcurementItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5995,6 +6084,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItemProperty.ProcurementItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementItemId\' in table \'ProcurementItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItemProperty.ProcurementItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPropertyIdNull() {
                 return this.IsNull(this.tableProcurementItemProperty.PropertyIdColumn);
             }
@@ -6012,6 +6116,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableProcurementItemProperty.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementItemIdNull() {
+                return this.IsNull(this.tableProcurementItemProperty.ProcurementItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementItemIdNull() {
+                this[this.tableProcurementItemProperty.ProcurementItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9135,6 +9249,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
@@ -9155,7 +9270,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrentCounter, TaxYearId, VoucherSign FROM dbo.EnquiryFile WHERE EnquiryFileId = @EnquiryFileId";
+            this._commandCollection[0].CommandText = "SELECT CurrentCounter, TaxYearId, VoucherSign, LockedUntil FROM dbo.EnquiryFile WHERE EnquiryFileId = @EnquiryFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9567,7 +9682,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetCurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetCurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9593,7 +9708,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetCurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetCurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10625,6 +10740,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("EnquiryItemId", "EnquiryItemId");
+            tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10638,7 +10754,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, EnquiryItemId FROM dbo.ProcurementItemCollector WHERE P0 = @P0 AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, EnquiryItemId, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE P0 = @P0 AND P1 = @P1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10794,7 +10910,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -10805,7 +10921,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -10974,6 +11090,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.DataSetTable = "ProcurementItemProperty";
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10987,7 +11104,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, Value FROM dbo.ProcurementItemProperty WHERE P0 = @P0 AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE P0 = @P0 AND P1 = @P1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11929,8 +12046,8 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT ProductName, MeasureUnit, ProductPrice FROM dbo.Product WHERE ProductFilter = @ProductFilter AND PackingFilter = @PackingFilter AND HUF = @HUF AND SalesExchanceTypeColumn = @SalesExchanceTypeColumn AND Today = @Today AND DefaultLanguage = @DefaultLanguage AND ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PackingFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PackingFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceTypeColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11940,20 +12057,10 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(EnquiryDialogDataSet.ProductDataTable dataTable, string ProductFilter, string PackingFilter, string HUF, int SalesExchanceTypeColumn, global::System.Nullable<global::System.DateTime> Today, string DefaultLanguage, int ProductId) {
+        public virtual int Fill(EnquiryDialogDataSet.ProductDataTable dataTable, int ProductFilter, int PackingFilter, string HUF, int SalesExchanceTypeColumn, global::System.Nullable<global::System.DateTime> Today, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((ProductFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductFilter));
-            }
-            if ((PackingFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PackingFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductFilter));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PackingFilter));
             if ((HUF == null)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -67,7 +68,7 @@ namespace RalbeRio.Purchase
             // The list holds only draft enquiries, limited to Browser.CurrentTopCount rows.
             if (EnquiryFileCombo.SelectedValue != null && TaxYearCombo.SelectedValue != null)
             {
-                enquiryTableAdapter.Fill(enquiryBrowserDataSet.Enquiry, Browser.CurrentTopCount, (int)TaxYearCombo.SelectedValue, (int)EnquiryFileCombo.SelectedValue, (int)RalbeRio.Purchase.EnquiryFinalizing.Draft);
+                enquiryTableAdapter.Fill(enquiryBrowserDataSet.Enquiry, Browser.CurrentTopCount, (int)TaxYearCombo.SelectedValue, (int)EnquiryFileCombo.SelectedValue, (int)RalbeRio.Purchase.EnquiryTypeId.Type.Draft);
             }
         }
 
@@ -76,15 +77,15 @@ namespace RalbeRio.Purchase
         /// </summary>
         private bool InvokeDetailDialog(int id)
         {
-            Jalsanex.Base.RecResults rr = Jalsanex.Base.RecResults.Null;
+            Jalsanex.Base.RecResults rr = Jalsanex.Base.RecResults.Initial;
             if (this.EnquiryFileCombo.SelectedValue == null)
             {
                 return false;
             }
-            RalbeRio.Purchase.EnquiryDialogHandler rd = new RalbeRio.Purchase.EnquiryDialogHandler();
+            RalbeRio.Purchase.UI.EnquiryDialogHandler rd = new RalbeRio.Purchase.UI.EnquiryDialogHandler();
             rd.EnquiryId = id;
             rd.EnquiryFileId = (int)this.EnquiryFileCombo.SelectedValue;
-            rd.Finalize = (int)RalbeRio.Purchase.EnquiryFinalizing.Draft;
+            rd.Finalize = (int)RalbeRio.Purchase.EnquiryTypeId.Type.Draft;
             if (id > 0)
             {
                 SqlBinary timestamp = SqlBinary.Null;
@@ -95,7 +96,7 @@ namespace RalbeRio.Purchase
                     // stays Null.
                     timestamp = new SqlBinary(r.timestamp);
                 }
-                rr = rd.ShowDialog(this, timestamp);
+                rr = rd.ShowDialog(timestamp, this);
             }
             else
             {
@@ -104,7 +105,7 @@ namespace RalbeRio.Purchase
                     rr = Jalsanex.Base.RecResults.Success;
                 }
             }
-            if (rr != Jalsanex.Base.RecResults.Null)
+            if (rr != Jalsanex.Base.RecResults.Initial)
             {
                 // Layout is suspended while the grid refills and repositions, and resumed after.
                 this.Browser.SuspendLayout();
@@ -153,7 +154,7 @@ namespace RalbeRio.Purchase
             {
                 return;
             }
-            Jalsanex.Base.RecResults rr = Jalsanex.Base.RecResults.Null;
+            Jalsanex.Base.RecResults rr = Jalsanex.Base.RecResults.Initial;
             try
             {
                 bool connectionWasClosed = false;
@@ -200,14 +201,14 @@ namespace RalbeRio.Purchase
                         // deleted here.
                         if (dbTimestamp.IsNull)
                         {
-                            rr = Jalsanex.Base.RecResults.NotFound;
+                            rr = Jalsanex.Base.RecResults.Aborted;
                         }
                         else if (dbTimestamp.CompareTo(recTimestamp) != 0)
                         {
                             // The stored timestamp differs from the one cached in the grid: the
                             // record was changed after the list was loaded, so the delete is
                             // refused.
-                            rr = Jalsanex.Base.RecResults.Modified;
+                            rr = Jalsanex.Base.RecResults.Changed;
                         }
                         else
                         {
@@ -234,7 +235,7 @@ namespace RalbeRio.Purchase
                 {
                     t.Rollback();
                     // Reset so the result message after the error reports no outcome.
-                    rr = Jalsanex.Base.RecResults.Null;
+                    rr = Jalsanex.Base.RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -349,7 +350,7 @@ namespace RalbeRio.Purchase
             {
                 // The change log is keyed by avatar id, not by the enquiry id.
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
@@ -359,7 +360,7 @@ namespace RalbeRio.Purchase
             {
                 // The print dialog takes the avatar id of the current row.
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                RalbeRio.Purchase.Reports.OfferRequestingPrintDialog offerRequestDlg = new Reports.OfferRequestingPrintDialog();
+                RalbeRio.Purchase.UI.Reports.OfferRequestingPrintDialog offerRequestDlg = new RalbeRio.Purchase.UI.Reports.OfferRequestingPrintDialog();
                 offerRequestDlg.AvatarId = avatarId;
                 offerRequestDlg.ShowDialog();
             }

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -249,7 +250,7 @@ namespace RalbeRio.Purchase
                             // delete is issued.
                             if (_sqlBinary.IsNull)
                             { // Nincs ilyen rekord, ezért a mezők frissítése nélküli ablakbezárásra van szükség
-                                _recResult = RecResults.NonExists;
+                                _recResult = RecResults.Deleted;
                             }
                             else
                             {
@@ -260,7 +261,7 @@ namespace RalbeRio.Purchase
                                 // Null, which also counts as a difference.
                                 if (_sqlBinary.CompareTo(_sqlBinaryInData) != 0)
                                 { // Ha rowversion változott
-                                    _recResult = RecResults.Modified;
+                                    _recResult = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -354,7 +355,7 @@ namespace RalbeRio.Purchase
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Stepping through the rows stops when a dialog returns Abort or the last visible row
             // is passed; Cancel and other results go on to the next row.
-            while (_recResult != RecResults.Abort && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (_recResult != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 DataRow rw = mainGridView.GetDataRow(rowHandle);
                 if (rw is EnquiryFileBrowserDataSet.EnquiryFileRow)

@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI;
+using RalbeRio.Partner.UI;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Db;

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -56,7 +57,7 @@ namespace RalbeRio.Purchase
 
 		#endregion
 
-		private string userLanguage = Profile.ClientProfile.LanguageId;
+		private string userLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
 		private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 		private int userId = ContoUser.Id;
 
@@ -136,7 +137,7 @@ namespace RalbeRio.Purchase
 
 		private bool InvokeDetailDialog(int APrimaryId)
 		{
-			RecResults result = RecResults.rrCancel;
+			RecResults result = RecResults.Cancelled;
 			DialogResult dialogResult = DialogResult.None;
 
 			if (ProcurementFileCombo.SelectedValue == null)
@@ -170,7 +171,7 @@ namespace RalbeRio.Purchase
 
 			// After any result other than cancel, the list is reloaded and the record the dialog
 			// worked on is selected again.
-			if (result != RecResults.rrCancel)
+			if (result != RecResults.Cancelled)
 			{
 				Browser.SuspendLayout();
 				Refill();
@@ -182,7 +183,7 @@ namespace RalbeRio.Purchase
 			ShowRecDetailResult(result);
 
 			// Only rrOk counts as success, and the multi-insert loop stops on any other result.
-			return result == RecResults.rrOk;
+			return result == RecResults.Success;
 		}
 
 		private void SetPrimaryKey()
@@ -205,7 +206,7 @@ namespace RalbeRio.Purchase
 
 			// Delete rights are checked against the data space of the currently selected
 			// procurement file.
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -220,7 +221,7 @@ namespace RalbeRio.Purchase
 
 			if (ConfirmRecDelete(recInfo))
 			{
-				RecResults result = RecResults.rrCancel;
+				RecResults result = RecResults.Cancelled;
 
 				try
 				{
@@ -270,11 +271,11 @@ namespace RalbeRio.Purchase
 							// goes on to delete.
 							if (origTimestamp.IsNull)
 							{
-								result = RecResults.rrAlreadyDeleted;
+								result = RecResults.Deleted;
 							}
 							else if (origTimestamp.CompareTo(currTimestamp) != 0)
 							{
-								result = RecResults.rrAlreadyModified;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -291,7 +292,7 @@ namespace RalbeRio.Purchase
 								cmdSel.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								cmdSel.ExecuteNonQuery();
 
-								result = RecResults.rrOk;
+								result = RecResults.Success;
 							}
 						}
 						trans.Commit();
@@ -299,7 +300,7 @@ namespace RalbeRio.Purchase
 					catch (Exception ex)
 					{
 						trans.Rollback();
-						result = RecResults.rrCancel;
+						result = RecResults.Cancelled;
 						throw ex;
 					}
 					finally
@@ -414,8 +415,8 @@ namespace RalbeRio.Purchase
 		{
 			components = new System.ComponentModel.Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(ProcurementBrowser));
-			Label procurementFileLabel;
-			Label taxYearLabel;
+			System.Windows.Forms.Label procurementFileLabel;
+			System.Windows.Forms.Label taxYearLabel;
 			DataGridViewCellStyle alternatingRowsCellStyle = new DataGridViewCellStyle();
 			DataGridViewCellStyle columnHeadersCellStyle = new DataGridViewCellStyle();
 			DataGridViewCellStyle idCellStyle = new DataGridViewCellStyle();
@@ -444,8 +445,8 @@ namespace RalbeRio.Purchase
 			procurementTableAdapter = new ProcurementBrowserDataSetTableAdapters.ProcurementTableAdapter();
 			employeeTableAdapter = new ProcurementBrowserDataSetTableAdapters.EmployeeTableAdapter();
 			openItemCheckBox = new CheckBox();
-			procurementFileLabel = new Label();
-			taxYearLabel = new Label();
+			procurementFileLabel = new System.Windows.Forms.Label();
+			taxYearLabel = new System.Windows.Forms.Label();
 			FunctionPanel.SuspendLayout();
 			DataPanel.SuspendLayout();
 			ButtonsPanel.SuspendLayout();

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -60,7 +61,7 @@ namespace RalbeRio.Purchase {
 			RecResults result = RecResults.Success;
 			int handle = itemMainView.GetVisibleIndex(itemMainView.FocusedRowHandle);
 			int rowHandle = itemMainView.GetVisibleRowHandle(handle);
-			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
+			while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				DataRow dataRow = itemMainView.GetDataRow(rowHandle);
 				if (dataRow is ProcurementDialogDataSet.ProcurementItemRow) {
 					int id = (dataRow as ProcurementDialogDataSet.ProcurementItemRow).Id;
@@ -106,10 +107,10 @@ namespace RalbeRio.Purchase {
 						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.NG;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.CX;
+						results = RecResults.Cancelled;
 						break;
 					default:
 						break;
@@ -200,10 +201,10 @@ namespace RalbeRio.Purchase {
 						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.NG;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.CX;
+						results = RecResults.Cancelled;
 						break;
 					default:
 						break;
@@ -255,7 +256,7 @@ namespace RalbeRio.Purchase {
 			RecResults result = RecResults.Success;
 			int handle = avatarCollectorMainView.GetVisibleIndex(avatarCollectorMainView.FocusedRowHandle);
 			int rowHandle = avatarCollectorMainView.GetVisibleRowHandle(handle);
-			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
+			while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				DataRow dataRow = avatarCollectorMainView.GetDataRow(rowHandle);
 				if (dataRow is ProcurementDialogDataSet.AvatarCollectorRow) {
 					int id = (dataRow as ProcurementDialogDataSet.AvatarCollectorRow).CollectorId;
@@ -307,10 +308,10 @@ namespace RalbeRio.Purchase {
 						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.NG;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.CX;
+						results = RecResults.Cancelled;
 						break;
 					default:
 						break;
@@ -360,7 +361,7 @@ namespace RalbeRio.Purchase {
 			RecResults result = RecResults.Success;
 			int handle = autoCollectorMainView.GetVisibleIndex(autoCollectorMainView.FocusedRowHandle);
 			int rowHandle = autoCollectorMainView.GetVisibleRowHandle(handle);
-			while (result != RecResults.NG && rowHandle != GridControl.InvalidRowHandle) {
+			while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				DataRow dataRow = autoCollectorMainView.GetDataRow(rowHandle);
 				if (dataRow is ProcurementDialogDataSet.AutoCollectorRow) {
 					int id = (dataRow as ProcurementDialogDataSet.AutoCollectorRow).CollectorId;
@@ -602,10 +603,10 @@ namespace RalbeRio.Purchase {
 						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.NG;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.CX;
+						results = RecResults.Cancelled;
 						break;
 					default:
 						break;

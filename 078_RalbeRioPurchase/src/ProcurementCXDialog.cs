@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -300,7 +301,7 @@ namespace RalbeRio.Purchase
         {
             // Rights are checked per file data space; without modify rights the whole dialog opens
             // read-only.
-            if(!ContoUser.HasModifyRight(Procurement.DataSpaceName(ProcurementFileId)))
+            if(!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName(ProcurementFileId)))
             {
                 this.ReadOnly = true;
             }

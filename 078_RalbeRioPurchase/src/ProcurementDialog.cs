@@ -1,3 +1,5 @@
+using RalbeRio.Product.UI;
+using RalbeRio.Purchase.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -120,7 +122,7 @@ namespace RalbeRio.Purchase
 		protected override void SafeLoad()
 		{
 			// Without modify rights on the file's data space, the whole dialog opens read-only.
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName(ProcurementFileId)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName(ProcurementFileId)))
 			{
 				ReadOnly = true;
 			}
@@ -156,11 +158,11 @@ namespace RalbeRio.Purchase
 				newProcurementRow.StatusId = 0;
 				if (IsTemplate)
 				{
-					newProcurementRow.TypeId = ProcurementType.Template;
+					newProcurementRow.TypeId = (int)ProcurementTypes.Value.Template;
 				}
 				else
 				{
-					newProcurementRow.TypeId = ProcurementType.Draft;
+					newProcurementRow.TypeId = (int)ProcurementTypes.Value.Draft;
 				}
 
 				procurementDialogDataSet.Procurement.Rows.Add(newProcurementRow);
@@ -218,7 +220,7 @@ namespace RalbeRio.Purchase
 
 			// A finalized procurement cannot be turned back into a draft, so the finalize box is
 			// forced on and disabled.
-			if (mProcurementRow.TypeId == ProcurementType.Procurement)
+			if (mProcurementRow.TypeId == (int)ProcurementTypes.Value.Finalized)
 			{
 				finalizeCheck.Checked = true;
                 finalizeCheck.Enabled = false;
@@ -258,7 +260,7 @@ namespace RalbeRio.Purchase
                 var fdf = (ProcurementDialogDataSet.AvatarFileDefaultCollectorRow)rows[pos];
                 if (!avatarCollector.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == fdf.CollectorId))
                 {
-                    RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow newAvatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newAvatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     newAvatarCollectorRow.SrcAvatarId = this.AvatarId;
                     // The amount is not rounded. Example: an EstimatedValue of 2000 at 15 percent
                     // gives 300. With no estimated value the amount is 0.
@@ -386,7 +388,7 @@ namespace RalbeRio.Purchase
 						if (!item.IsProductIdNull())
 						{
 							bool forbidden = ProductUtil.IsProductForbidden(item.ProductId,
-								ProductForbiddenAction.VoucherFinalize,
+								(int)ProductForbiddenAction.Value.Procurement,
 								(mProcurementRow.IsDueDateNull() ? DateTime.Now : mProcurementRow.DueDate),
 								Connection, null);
 
@@ -463,7 +465,7 @@ namespace RalbeRio.Purchase
 				{
 					// Only a new record or a draft gets a number. A record that is already a
 					// procurement keeps its ordinal and voucher number when saved again.
-					if (IsNewRec || mProcurementRow.TypeId == ProcurementType.Draft)
+					if (IsNewRec || mProcurementRow.TypeId == (int)ProcurementTypes.Value.Draft)
 					{
 						// The counter is read, incremented and written back inside the same
 						// transaction. A rollback therefore also undoes the increment, so a failed
@@ -497,7 +499,7 @@ namespace RalbeRio.Purchase
 						// Only the clone changes type here. mProcurementRow keeps its old TypeId
 						// until the Merge after the commit, and the property save below relies on
 						// that.
-						CloneDataSet.Procurement.Rows[0][CloneDataSet.Procurement.TypeIdColumn] = ProcurementType.Procurement;
+						CloneDataSet.Procurement.Rows[0][CloneDataSet.Procurement.TypeIdColumn] = (int)ProcurementTypes.Value.Finalized;
 					}
 				}
 
@@ -566,7 +568,7 @@ namespace RalbeRio.Purchase
                 // The second argument is false when this save finalizes a draft or the record is
                 // already a procurement, and true otherwise. The last argument is true when the
                 // change log is empty.
-                avatarProperty.SaveAvatarProperty(AvatarId, ((mProcurementRow.TypeId == ProcurementType.Draft && finalizeCheck.Checked) || (mProcurementRow.TypeId == ProcurementType.Procurement)) ? false : true, conn, tra, string.IsNullOrEmpty(changeLog));
+                avatarProperty.SaveAvatarProperty(AvatarId, ((mProcurementRow.TypeId == (int)ProcurementTypes.Value.Draft && finalizeCheck.Checked) || (mProcurementRow.TypeId == (int)ProcurementTypes.Value.Finalized)) ? false : true, conn, tra, string.IsNullOrEmpty(changeLog));
 
                 AttachmentBrowser.SaveAttachments(AvatarId, conn, tra, string.IsNullOrEmpty(changeLog));
                 AvatarTasksBrowser.SaveTasks(AvatarId, conn, tra);
@@ -623,7 +625,7 @@ namespace RalbeRio.Purchase
 
 			// A draft with finalize checked always counts as changed, so OK saves and finalizes it
 			// even when nothing else was edited.
-			if (mProcurementRow.TypeId == ProcurementType.Draft && finalizeCheck.Checked)
+			if (mProcurementRow.TypeId == (int)ProcurementTypes.Value.Draft && finalizeCheck.Checked)
 			{
 				return true;
 			}
@@ -654,7 +656,7 @@ namespace RalbeRio.Purchase
 				productBrowser.PartNoFilter = Sender.Text;
 			}
 
-            productBrowser.ForbiddenActionIdFilter = (int)ProductForbiddenAction.VoucherFinalize;
+            productBrowser.ForbiddenActionIdFilter = (int)ProductForbiddenAction.Value.Procurement;
 			productBrowser.ForbiddenActionDateFilter = (mProcurementRow.IsDueDateNull() ? DateTime.Today : mProcurementRow.DueDate);
             productBrowser.ForbiddenModeFilter = 1;
 			productBrowser.AutoFill = true;
@@ -849,7 +851,7 @@ namespace RalbeRio.Purchase
 				// percent are not applied to it.
 				if (avatarCollector.AvatarCollectorDataSet.AvatarCollector.FindBySrcAvatarIdCollectorId(avatarCollector.FromAvatarId, avatarCollectorRow.CollectorId) == null)
 				{
-					RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow fRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+					RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow fRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 					fRow.SrcAvatarId = avatarCollector.FromAvatarId;
 
 					fRow.Amount = avatarCollectorRow.Amount;
@@ -1149,7 +1151,7 @@ namespace RalbeRio.Purchase
         {
             // Copies each avatar collector to the auto collectors, keyed by SrcAvatarId and
             // CollectorId. Pairs that already exist are left unchanged.
-            foreach (RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
+            foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
                 RalbeRio.Firm.AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);
                 if (autoCollectorRow == null)
@@ -1377,14 +1379,14 @@ namespace RalbeRio.Purchase
 			{
 				switch (mProcurementRow.TypeId)
 				{
-					case ProcurementType.Template:
+					case (int)ProcurementTypes.Value.Template:
 						return string.Format(LocalText.ActivityText_ProcurementTemplate,
 							string.Format("{0} [{1} - {2}]",
 							procurementDialogDataSet.ProcurementTemplateName[0].Name,
 							procurementDialogDataSet.TaxYear[0].YearNum,
 							mProcurementFileRow.Name));
 
-					case ProcurementType.Draft:
+					case (int)ProcurementTypes.Value.Draft:
 						return string.Format(LocalText.ActivityText_ProcurementDraft,
 							mProcurementRow.Name ?? "");
 

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Drawing.Drawing2D;
 using System.Data;
@@ -169,9 +170,9 @@ namespace RalbeRio.Purchase
 
             ShowRecDetailResult(dialogRes);
 
-            // Only a Reopen result returns true, which keeps the multi-insert loop opening new
+            // Only a Success result returns true, which keeps the multi-insert loop opening new
             // dialogs.
-            return dialogRes == RecResults.Reopen;
+            return dialogRes == RecResults.Success;
         }
 
         private void SetPrimaryKey()
@@ -195,7 +196,7 @@ namespace RalbeRio.Purchase
                 return;
             }
             else if (!ContoUser.HasModifyRight(
-                Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)
+                RalbeRio.Purchase.Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)
             ))
             {
                 CMessageBox.NoRights(this);
@@ -245,13 +246,13 @@ namespace RalbeRio.Purchase
                                     o = null;
                                 }
                                 // clientTimestamp is read from the database and dbTimestamp from
-                                // the grid's dataset. No row in the database means RecordDeleted,
-                                // and a mismatch means RecordAltered. In both cases nothing is
+                                // the grid's dataset. No row in the database means Deleted (by another user),
+                                // and a mismatch means Changed. In both cases nothing is
                                 // deleted, and the transaction still commits.
                                 if (clientTimestamp.IsNull) {
-                                    dlgResult = RecResults.RecordDeleted;  // Record allerede slettet (findes ikke på db)
+                                    dlgResult = RecResults.Deleted;  // Record allerede slettet (findes ikke på db)
                                 } else if (clientTimestamp.CompareTo(dbTimestamp) != 0) {
-                                    dlgResult = RecResults.RecordAltered;  // Record ændret i databasen
+                                    dlgResult = RecResults.Changed;  // Record ændret i databasen
                                 } else {
                                     // Slet Procurement
                                     cmd.Parameters.Clear();
@@ -267,7 +268,7 @@ namespace RalbeRio.Purchase
                                     cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                     cmd.ExecuteNonQuery();
 
-                                    dlgResult = RecResults.RecordUpdated;
+                                    dlgResult = RecResults.Success;
                                 }
 
                                 transaction.Commit();

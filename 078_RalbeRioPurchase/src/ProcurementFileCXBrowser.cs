@@ -1,3 +1,6 @@
+using RalbeRio.Purchase.UI;
+using Db = Jalsanex.Db;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -170,7 +173,7 @@ namespace RalbeRio.Purchase
             {
                 return;
             }
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             try
             {
                 using (new Db.LocalOpen(base.Connection))
@@ -215,7 +218,7 @@ namespace RalbeRio.Purchase
                             }
                             else if (dbTimestamp.CompareTo(timestamp) != 0)
                             {
-                                result = RecResults.NewRecFound;
+                                result = RecResults.Success;
                             }
                             else
                             {
@@ -238,7 +241,7 @@ namespace RalbeRio.Purchase
                         // The transaction is rolled back, then the exception is rethrown to the
                         // outer handlers, which show a warning. The result stays Error.
                         t.Rollback();
-                        result = RecResults.Error;
+                        result = RecResults.Aborted;
                         throw;
                     }
                 }
@@ -274,7 +277,7 @@ namespace RalbeRio.Purchase
             do
             {
             }
-            while (this.InvokeDetailDialog(0) == RecResults.Inserted);
+            while (this.InvokeDetailDialog(0) == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -290,7 +293,7 @@ namespace RalbeRio.Purchase
         {
             // Inserted is only a starting value that is not Canceled, so the loop runs at least
             // once.
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             // The walk stops when the user cancels a dialog or runs past the last visible row.
@@ -312,7 +315,7 @@ namespace RalbeRio.Purchase
 
         private RecResults InvokeDetailDialog(int primaryId)
         {
-            RecResults result = RecResults.Empty;
+            RecResults result = RecResults.Initial;
             // Without an int tax year the dialog cannot be given a year. Empty is returned, which
             // also stops the multi-insert loop.
             if (!(this.taxYearFilterCombo.EditValue is int))
@@ -348,7 +351,7 @@ namespace RalbeRio.Purchase
             }
             // Empty means nothing happened, so the list is not refilled. Otherwise the list
             // refocuses on the record the dialog reports.
-            if (result != RecResults.Empty)
+            if (result != RecResults.Initial)
             {
                 this.browserGrid.SuspendLayout();
                 this.Refill();

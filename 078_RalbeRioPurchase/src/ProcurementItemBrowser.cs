@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -365,7 +366,7 @@ namespace RalbeRio.Purchase
             ShowRecDetailResult(result);
 
             // This returns true only when the dialog ended with Print.
-            return result == RecResults.Print;
+            return result == RecResults.Success;
         }
 
 

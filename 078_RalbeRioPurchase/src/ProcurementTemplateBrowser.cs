@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -353,7 +354,7 @@ namespace RalbeRio.Purchase
 		/// <param name="id">Id</param>
 		private bool InvokeDetailDialog( int id)
 		{
-			RecResults res = RecResults.Error ;
+			RecResults res = RecResults.Aborted ;
 			DialogResult result = DialogResult.None ;
 
             ProcurementDialogHandler dialogHandler = new ProcurementDialogHandler() ;
@@ -381,7 +382,7 @@ namespace RalbeRio.Purchase
 				//----------------------------------------------------
 				// Ha ablak lezárása nem hibás volt, akkor a táblát feltöltjük
 				//----------------------------------------------------
-				if (res!=RecResults.Error) 
+				if (res!=RecResults.Aborted) 
 				{
 					Browser.SuspendLayout(); 
 					Browser.Sort(nameColumn, ListSortDirection.Descending); 
@@ -394,9 +395,7 @@ namespace RalbeRio.Purchase
 
 				switch (res)
 				{
-					case RecResults.Ins:
-						ProcurementId = 0 ;
-						break ;
+					// The dialog edits an existing template here (id above 0), so no result stands for a new record.
 					case RecResults.Success:
 						SetPrimaryKey() ;
 						break ;
@@ -511,7 +510,7 @@ namespace RalbeRio.Purchase
 			//----- Öröklõdött property-k beállítása -----
 			waitBox.Start(LocalText.TitleDelete,false) ;
 
-			RecResults processResult = RecResults.Error ;
+			RecResults processResult = RecResults.Aborted ;
 			try
 			{
 				//----- Adatbázis nyitva -----
@@ -592,14 +591,14 @@ namespace RalbeRio.Purchase
 						//----- Ha nem találja a rekordot, akkor hiba -----
 						if (deleteTimestamp.IsNull)
 						{ 
-							processResult = RecResults.Ins ; 
+							processResult = RecResults.Success ; 
 						} 
 						else 
 						{
 							//----- Ha nem egyezik a DataSet-ben lévõ Timestamp és a mostanival, akkor hiba -----
 							if (deleteTimestamp.CompareTo(timestamp)!=0) 
 							{
-								processResult = RecResults.Mod; 
+								processResult = RecResults.Success; 
 							}  
 							else
 							{
@@ -631,7 +630,7 @@ namespace RalbeRio.Purchase
 				{ 
 					//----- Hiba jelzése -----
 					transaction.Rollback() ;
-					processResult = RecResults.Error ;
+					processResult = RecResults.Aborted ;
 					throw ex ;
 				}
 				finally 

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -181,7 +182,7 @@ namespace RalbeRio.Purchase {
 				return;
 			}
 
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue))) {
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue))) {
 				CMessageBox.NoRights(this, null);
 				return;
 			}
@@ -237,10 +238,10 @@ namespace RalbeRio.Purchase {
 						}
 
 						if(recTS.IsNull) {
-							retVal = RecResults.RecAreDeleted;
+							retVal = RecResults.Deleted;
 						}
 						else if(recTS.CompareTo(oriTS) != 0) {
-							retVal = RecResults.RecChanged;
+							retVal = RecResults.Changed;
 						}
 						else {
 							myCommand.Parameters.Clear();

@@ -34,7 +34,7 @@ namespace RalbeRio.Purchase
             this.partnerNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fullNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.completionColumn = new Jalsanex.Custom.DateColumn();
-            this.cancellationStateColumn = new RalbeRio.Purchase.PurchaseRowStateColumn();
+            this.cancellationStateColumn = new RalbeRio.Purchase.UI.PurchaseRowStateColumn();
             this.purchaseCompletionBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.purchaseCompletionBrowserDataSet = new RalbeRio.Purchase.PurchaseCompletionBrowserDataSet();
             this.timestampColumn = new System.Windows.Forms.DataGridViewImageColumn();
@@ -484,7 +484,7 @@ namespace RalbeRio.Purchase
         private System.Windows.Forms.DataGridViewTextBoxColumn partnerNameColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fullNameColumn;
         private Jalsanex.Custom.DateColumn completionColumn;
-        private RalbeRio.Purchase.PurchaseRowStateColumn cancellationStateColumn;
+        private RalbeRio.Purchase.UI.PurchaseRowStateColumn cancellationStateColumn;
         private System.Windows.Forms.DataGridViewImageColumn timestampColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn completionValueDataGridViewTextBoxColumn;
         private Jalsanex.Custom.IdentityColumn idColumn;

@@ -1,3 +1,5 @@
+using RalbeRio.Partner.UI;
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -56,7 +58,7 @@ namespace RalbeRio.Purchase
 		{
             taxYearTableAdapter.Fill(purchaseCompletionBrowserDataSet.TaxYear);
 
-            dateRangeTypeCComboBox.DataSource = PurchaseCompletionDates.Names;
+            dateRangeTypeCComboBox.DataSource = PurchaseCompletionDates.Instance.Names;
             dateRangeTypeCComboBox.ValueMember = "Id";
             dateRangeTypeCComboBox.DisplayMember = "Name";
 
@@ -129,7 +131,7 @@ namespace RalbeRio.Purchase
 
 			if (recResult == RecResults.Initial && dialog.ShowDialog(this) == DialogResult.OK)
 			{
-				recResult = RecResults.Refresh;
+				recResult = RecResults.Success;
 				Browser.SuspendLayout();
 				Refill();
 				this.PrimaryId = dialog.CompletionId;
@@ -137,7 +139,7 @@ namespace RalbeRio.Purchase
 				Browser.ResumeLayout(false);
 			}
 			ShowRecDetailResult(recResult);
-			return recResult == RecResults.Refresh;
+			return recResult == RecResults.Success;
 		}
 
 		private void SetPrimaryKey()

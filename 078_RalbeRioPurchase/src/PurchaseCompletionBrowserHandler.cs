@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using Jalsanex.Util;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
@@ -82,7 +83,7 @@ namespace RalbeRio.Purchase
         {
             taxYearTableAdapter.Fill(purchaseCompletionBrowserDataSet.TaxYear);
 
-            dateRangeTypeFilterCombo.Properties.DataSource = PurchaseCompletionDates.Names;
+            dateRangeTypeFilterCombo.Properties.DataSource = PurchaseCompletionDates.Instance.Names;
             dateRangeTypeFilterCombo.Properties.ValueMember = PurchaseCompletionDates.ValueMember;
             dateRangeTypeFilterCombo.Properties.DisplayMember = PurchaseCompletionDates.DisplayMember;
 
@@ -366,7 +367,7 @@ namespace RalbeRio.Purchase
         {
             // Each new record opens another insert dialog for as long as the dialog returns Next.
             // Any other result ends the loop.
-            while (InvokeDetailDialog(0) == RecResults.Next)
+            while (InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -384,14 +385,14 @@ namespace RalbeRio.Purchase
         {
             // The loop walks the visible rows from the focused one downward. It stops when a
             // dialog returns Stop or when it passes the last visible row.
-            RecResults result = RecResults.Next;
+            RecResults result = RecResults.Success;
             //Elmentjük az aktuális fókuszpozíciót
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             //Lekérjük a fókuszpozícióhoz tartozó RowHandle-t
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             while (
-                result != RecResults.Stop && //A dialógus ablakból nem végigiterálunk
+                result != RecResults.Cancelled && //A dialógus ablakból nem végigiterálunk
                 rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) //Mindig van azonosítója a RowHandle-nek
             {
                 DataRow focusedRow = mainGridView.GetDataRow(rowHandle);
@@ -475,7 +476,7 @@ namespace RalbeRio.Purchase
                 // dialog result stays None.
                 if (handler.ShowDialog(this) == DialogResult.OK)
                 {
-                    result = RecResults.Next;
+                    result = RecResults.Success;
                 }
             }
 

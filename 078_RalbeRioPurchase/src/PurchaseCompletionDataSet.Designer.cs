@@ -1009,7 +1009,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseCompletionItemRow AddPurchaseCompletionItemRow(int PurchaseCompletionItemId, int PurchaseCompletionFileId, int TaxYearId, string VoucherNum, int UserId, string UserName, global::System.DateTime CompletionDate, decimal Quantity, bool Deleted, int MoveId, int PurchaseOrderItemId, string Inland, string Unrelated, int PurchaseCompletionId, int ProductId, string ProductName, string Measure, string IdentifierIn, decimal UnitPrice, int StockId, int Id, decimal ItemTotal, int AccrualAccountId, string ReferencePartNo, string ClientPartNo, global::System.DateTime Valid, bool CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, decimal Percent, int CollectorId, bool LedgerRelated, string StockRelated, int DefaultCategoryId, int PurchaseOrderFileId, string CurrencyId, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum) {
+            public PurchaseCompletionItemRow AddPurchaseCompletionItemRow(int PurchaseCompletionItemId, int PurchaseCompletionFileId, int TaxYearId, string VoucherNum, int UserId, string UserName, global::System.DateTime CompletionDate, decimal Quantity, bool Deleted, int MoveId, int PurchaseOrderItemId, string Inland, string Unrelated, int PurchaseCompletionId, int ProductId, string ProductName, string Measure, string IdentifierIn, decimal UnitPrice, int StockId, int Id, decimal ItemTotal, int AccrualAccountId, string ReferencePartNo, string ClientPartNo, global::System.DateTime Valid, bool CompletionByAmount, decimal RemainQuantity, decimal RemainAmount, decimal Percent, int CollectorId, bool LedgerRelated, bool StockRelated, int DefaultCategoryId, int PurchaseOrderFileId, string CurrencyId, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum) {
                 PurchaseCompletionItemRow rowPurchaseCompletionItemRow = ((PurchaseCompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseCompletionItemId,
@@ -1199,7 +1199,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCollectorId);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnDefaultCategoryId = new global::System.Data.DataColumn("DefaultCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultCategoryId);
@@ -1777,10 +1777,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseCompletionItem.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseCompletionItem.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseCompletionItem\' is DBNull.", e);
@@ -2643,7 +2643,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseCompletionItemCollectorRow AddPurchaseCompletionItemCollectorRow(int PurchaseCompletionItemId, decimal Amount, int CollectorId, int CategoryId, decimal Percent, bool IsPercent, bool LedgerRelated, string StockRelated, string Field, string Key) {
+            public PurchaseCompletionItemCollectorRow AddPurchaseCompletionItemCollectorRow(int PurchaseCompletionItemId, decimal Amount, int CollectorId, int CategoryId, decimal Percent, bool IsPercent, bool LedgerRelated, bool StockRelated, string Field, string Key) {
                 PurchaseCompletionItemCollectorRow rowPurchaseCompletionItemCollectorRow = ((PurchaseCompletionItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseCompletionItemId,
@@ -2710,7 +2710,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnField = new global::System.Data.DataColumn("Field", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField);
@@ -2885,10 +2885,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseCompletionItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseCompletionItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseCompletionItemCollector\' is DBNull.", e);
@@ -4763,7 +4763,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseCompletionFileRow AddPurchaseCompletionFileRow(int TaxYearId, string LockedUntil, int InventoryIncreaseMode, int CurrentCounter, int FinanceMixedFileId) {
+            public PurchaseCompletionFileRow AddPurchaseCompletionFileRow(int TaxYearId, global::System.DateTime LockedUntil, int InventoryIncreaseMode, int CurrentCounter, int FinanceMixedFileId) {
                 PurchaseCompletionFileRow rowPurchaseCompletionFileRow = ((PurchaseCompletionFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         TaxYearId,
@@ -4801,7 +4801,7 @@ namespace RalbeRio.Purchase {
             private void InitClass() {
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
-                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
                 this.columnInventoryIncreaseMode = new global::System.Data.DataColumn("InventoryIncreaseMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInventoryIncreaseMode);
@@ -4893,10 +4893,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LockedUntil {
+            public global::System.DateTime LockedUntil {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseCompletionFile.LockedUntilColumn]));
+                        return ((global::System.DateTime)(this[this.tablePurchaseCompletionFile.LockedUntilColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'PurchaseCompletionFile\' is DBNull.", e);
@@ -5680,7 +5680,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(string PurchaseAccrual, int PurchasePartNoId, int DefaultPartNoId, int PurchaseInStockMoveBookingTypeId, int AvatarId, int Id, int FinanceMixedId) {
+            public SystemDefaultRow AddSystemDefaultRow(bool PurchaseAccrual, int PurchasePartNoId, int DefaultPartNoId, int PurchaseInStockMoveBookingTypeId, int AvatarId, int Id, int FinanceMixedId) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseAccrual,
@@ -5726,7 +5726,7 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnPurchaseAccrual = new global::System.Data.DataColumn("PurchaseAccrual", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPurchaseAccrual = new global::System.Data.DataColumn("PurchaseAccrual", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseAccrual);
                 this.columnPurchasePartNoId = new global::System.Data.DataColumn("PurchasePartNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchasePartNoId);
@@ -5813,10 +5813,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PurchaseAccrual {
+            public bool PurchaseAccrual {
                 get {
                     try {
-                        return ((string)(this[this.tableSystemDefault.PurchaseAccrualColumn]));
+                        return ((bool)(this[this.tableSystemDefault.PurchaseAccrualColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PurchaseAccrual\' in table \'SystemDefault\' is DBNull.", e);
@@ -10584,7 +10584,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultCategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultCategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10634,7 +10634,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultCategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultCategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10842,7 +10842,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Field", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Field", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Key", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Key", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -10854,7 +10854,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Field", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Field", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Key", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Key", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -11621,7 +11621,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionFile (TaxYearId, LockedUntil, InventoryIncreaseMode, CurrentCounter, FinanceMixedFileId) VALUES (@TaxYearId, @LockedUntil, @InventoryIncreaseMode, @CurrentCounter, @FinanceMixedFileId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIncreaseMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryIncreaseMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -294,7 +294,7 @@ namespace RalbeRio.Purchase
                 // it are added from the order header.
                 if (!avatarCollector.AvatarCollectorDataSet.AvatarCollector.Any(a => a.CollectorId == orderAvatarCollectorRow.CollectorId))
                 {
-                    Link.AvatarCollectorDataSet.AvatarCollectorRow noteAvatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow noteAvatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     noteAvatarCollectorRow.SrcAvatarId = this.AvatarId;
                     noteAvatarCollectorRow.CollectorId = orderAvatarCollectorRow.CollectorId;
                     noteAvatarCollectorRow.Amount = orderAvatarCollectorRow.Amount;

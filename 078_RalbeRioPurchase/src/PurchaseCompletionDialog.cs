@@ -1,3 +1,5 @@
+using RalbeRio.Partner.UI;
+using RalbeRio.Purchase.UI;
 namespace RalbeRio.Purchase
 {
     using System;
@@ -560,7 +562,7 @@ namespace RalbeRio.Purchase
                     continue;
                 }
 
-                RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+                RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                 avatarCollectorRow.SrcAvatarId = this.AvatarId;
                 // The default collector amount is a percentage of the completion value. For
                 // example, 2000 × 15 / 100 = 300. A null CompletionValue gives 0.
@@ -607,7 +609,7 @@ namespace RalbeRio.Purchase
         /// Partners are filtered by the completion date currently entered. With no valid date, the
         /// date filter is cleared.
         /// </summary>
-        private void voucherAddress_GetActionDate(PartnerEdit sender)
+        private void voucherAddress_GetActionDate(RalbeRio.Partner.UI.PartnerEdit sender)
         {
             object o = this.completionDateEdit.Value;
 

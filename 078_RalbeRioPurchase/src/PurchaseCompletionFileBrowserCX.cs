@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.IO;
@@ -261,11 +262,11 @@ namespace RalbeRio.Purchase
                             // and nothing is deleted.
                             if (sourceTimestamp.IsNull)
                             {
-                                result = RecResults.Dead;
+                                result = RecResults.Deleted;
                             }
                             else if (sourceTimestamp.CompareTo(destinationTimestamp) != 0)
                             {
-                                result = RecResults.Modified;
+                                result = RecResults.Changed;
                             }
                             else
                             {

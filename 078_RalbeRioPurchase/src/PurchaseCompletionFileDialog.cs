@@ -1,3 +1,4 @@
+using WelnoLix.UI.Mixed;
 using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
@@ -194,7 +195,7 @@ namespace RalbeRio.Purchase
                     // Reloads first so a file just created in the browser is in the list before it
                     // is selected.
                     financeMixedFileTableAdapter.Fill(purchaseCompletionFileDataSet.FinanceMixedFile, TaxYearId);
-                    financeMixedFileIdCombo.SelectedValue = handler.Id;
+                    financeMixedFileIdCombo.SelectedValue = handler.FinanceMixedFileId;
                 }
             }
         }

@@ -54,7 +54,7 @@ namespace RalbeRio.Purchase
 				ReadOnly = true;
 			}
 			
-			inventoryIncreaseModeCombo.Properties.DataSource = InventoryIncreaseMode.NamesBindingSource;
+			inventoryIncreaseModeCombo.Properties.DataSource = InventoryIncreaseMode.Instance.NamesBindingSource();
 			inventoryIncreaseModeCombo.Properties.DisplayMember = InventoryIncreaseMode.DisplayMember;
 			inventoryIncreaseModeCombo.Properties.ValueMember = InventoryIncreaseMode.ValueMember;
 			inventoryIncreaseModeCombo.Properties.ForceInitialize();
@@ -203,7 +203,7 @@ namespace RalbeRio.Purchase
 				if (browserHandler.ShowDialog() == DialogResult.OK && browserHandler.TaxYearFilter == TaxYearId)
 				{
 					financeMixedFileTableAdapter.Fill(purchaseCompletionFileDataSet.FinanceMixedFile, TaxYearId);
-					financeMixedFileCombo.EditValue = browserHandler.Id;
+					financeMixedFileCombo.EditValue = browserHandler.FinanceMixedFileId;
 				}
 				return;
 			}

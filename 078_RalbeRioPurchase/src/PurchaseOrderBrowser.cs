@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI;
+using RalbeRio.Purchase.UI.Reports;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -143,7 +145,7 @@ namespace RalbeRio.Purchase
             }
 
             //BrowserPruginsi
-            BrowserPluginRegister.Load(base.Browser, base.Connection, null);
+            BrowserPluginRegister.Load(Browser, base.Connection, null);
         }
 
         /// <summary>
@@ -222,7 +224,7 @@ namespace RalbeRio.Purchase
         /// </summary>
         private bool InvokeDetailDialog(int id)
         {
-            RecResults res = RecResults.No;
+            RecResults res = RecResults.Cancelled;
             DialogResult dr = DialogResult.None;
 
             if (PurchaseOrderFileCombo.SelectedValue == null)
@@ -256,7 +258,7 @@ namespace RalbeRio.Purchase
                 // For a new order, only an OK result counts as an insert.
                 if (dr == DialogResult.OK)
                 {
-                    res = RecResults.Ins;
+                    res = RecResults.Success;
                 }
             }
 
@@ -272,7 +274,7 @@ namespace RalbeRio.Purchase
             }
 
             ShowRecDetailResult(res);
-            return (res == RecResults.Ins);
+            return (res == RecResults.Success);
         }
         /// <summary>
         /// Moves the grid to the row whose Id equals mId. Set Id first, and do it after any Refill,
@@ -314,7 +316,7 @@ namespace RalbeRio.Purchase
             // This is read before the transaction, while the row to delete is still current. The
             // Avatar row is deleted along with the order.
             int avatarId = AvatarId;
-            RecResults res = RecResults.No;
+            RecResults res = RecResults.Cancelled;
             try
             {
                 bool isClosed = false;
@@ -364,11 +366,11 @@ namespace RalbeRio.Purchase
                         // Concurrency and deletes nothing.
                         if (dbTimestamp.IsNull)
                         {
-                            res = RecResults.DidNotExist;
+                            res = RecResults.Deleted;
                         }
                         else if (dbTimestamp.CompareTo(gridTimestamp) != 0)
                         {
-                            res = RecResults.Concurrency;
+                            res = RecResults.Changed;
                         }
                         else
                         {
@@ -385,7 +387,7 @@ namespace RalbeRio.Purchase
                             cmd.ExecuteNonQuery();
 
 
-                            res = RecResults.Del;
+                            res = RecResults.Success;
                         }
                         // The commit also runs on the DidNotExist and Concurrency paths, where
                         // nothing was written.
@@ -397,7 +399,7 @@ namespace RalbeRio.Purchase
                     // The failure is rethrown to the outer handlers so the user sees it. res stays
                     // No for the result message.
                     sqlTransaction.Rollback();
-                    res = RecResults.No;
+                    res = RecResults.Cancelled;
                     throw;
                 }
                 finally
@@ -513,7 +515,7 @@ namespace RalbeRio.Purchase
 
             int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
             int id = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;           
-            RalbeRio.Purchase.Reports.OrderLetterPrintDialog orderLetterPrintDialog = new OrderLetterPrintDialog();            
+            RalbeRio.Purchase.UI.Reports.OrderLetterPrintDialog orderLetterPrintDialog = new OrderLetterPrintDialog();            
             orderLetterPrintDialog.AvatarId = avatarId;
             orderLetterPrintDialog.OrderId = id;
             orderLetterPrintDialog.Vouchernum = (string)Browser.CurrentRow.Cells[voucherNumColumn.Index].Value;

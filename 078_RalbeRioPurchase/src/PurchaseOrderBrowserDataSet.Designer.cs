@@ -2042,9 +2042,9 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P14", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatEventDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LPropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
@@ -2066,7 +2066,7 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderBrowserDataSet.PurchaseOrderDataTable dataTable, int CurrentTopCount, int PropertyIdFilter, int TaxYearFilter, int PurchaseOrderFileFilter, int Id, string LVoucherNumFilter, string LPartnerFilter, string LAddresseeNameFilter, global::System.Nullable<global::System.DateTime> FromOrderDateFilter, global::System.Nullable<global::System.DateTime> ToOrderDateFilter, int ProjectIdFilter, int StatusIdFilter, int CollectorIdFilter, string LNameFilter, int P14, string OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LatEventDateFilter, string LastEventDateRelation, string LPropertyFilter) {
+        public virtual int Fill(PurchaseOrderBrowserDataSet.PurchaseOrderDataTable dataTable, int CurrentTopCount, int PropertyIdFilter, int TaxYearFilter, int PurchaseOrderFileFilter, int Id, string LVoucherNumFilter, string LPartnerFilter, string LAddresseeNameFilter, global::System.Nullable<global::System.DateTime> FromOrderDateFilter, global::System.Nullable<global::System.DateTime> ToOrderDateFilter, int ProjectIdFilter, int StatusIdFilter, int CollectorIdFilter, string LNameFilter, int P14, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LatEventDateFilter, int LastEventDateRelation, string LPropertyFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyIdFilter));
@@ -2113,24 +2113,14 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[13].Value = ((string)(LNameFilter));
             }
             this.Adapter.SelectCommand.Parameters[14].Value = ((int)(P14));
-            if ((OnlyOpenTaskOwnerFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(OnlyOpenTaskOwnerFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[15].Value = ((bool)(OnlyOpenTaskOwnerFilter));
             if ((LatEventDateFilter.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[16].Value = ((global::System.DateTime)(LatEventDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            if ((LastEventDateRelation == null)) {
-                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(LastEventDateRelation));
-            }
+            this.Adapter.SelectCommand.Parameters[17].Value = ((int)(LastEventDateRelation));
             if ((LPropertyFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
             }

@@ -3546,7 +3546,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemRow AddPurchaseOrderItemRow(int HookId, global::System.DateTime DueDate, int PurchaseOrderItemId, int ProductId, string Name, decimal Quantity, decimal UnitPrice, int PurchaseOrderId, int AvatarId, string ReferencePartNo, string Measure, decimal PlannedQuantity, int StockId, string Completable, int OrdinalNumber, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, bool IsDefault, int SrcAvatarId, bool IsPercent, int EmployeeId, string Title, string Channel, decimal Value, string ClientPartNo, int AccrualAccountId, string Note, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int EnquiryItemId) {
+            public PurchaseOrderItemRow AddPurchaseOrderItemRow(int HookId, global::System.DateTime DueDate, int PurchaseOrderItemId, int ProductId, string Name, decimal Quantity, decimal UnitPrice, int PurchaseOrderId, int AvatarId, string ReferencePartNo, string Measure, decimal PlannedQuantity, int StockId, bool Completable, int OrdinalNumber, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, bool IsDefault, int SrcAvatarId, bool IsPercent, int EmployeeId, string Title, string Channel, decimal Value, string ClientPartNo, int AccrualAccountId, string Note, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int EnquiryItemId) {
                 PurchaseOrderItemRow rowPurchaseOrderItemRow = ((PurchaseOrderItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         HookId,
@@ -3694,7 +3694,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPlannedQuantity);
                 this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockId);
-                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletable);
                 this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrdinalNumber);
@@ -4035,10 +4035,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Completable {
+            public bool Completable {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItem.CompletableColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderItem.CompletableColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Completable\' in table \'PurchaseOrderItem\' is DBNull.", e);
@@ -5162,7 +5162,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemCollectorRow AddPurchaseOrderItemCollectorRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemCollector_PurchaseOrderItem, int CollectorId, decimal Amount, string StockRelated, decimal Quantity, decimal Percent, int CategoryId, bool LedgerRelated, bool IsDefault, int Id, bool IsPercent, int PropertyId, string Value, int SrcAvatarId) {
+            public PurchaseOrderItemCollectorRow AddPurchaseOrderItemCollectorRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemCollector_PurchaseOrderItem, int CollectorId, decimal Amount, bool StockRelated, decimal Quantity, decimal Percent, int CategoryId, bool LedgerRelated, bool IsDefault, int Id, bool IsPercent, int PropertyId, string Value, int SrcAvatarId) {
                 PurchaseOrderItemCollectorRow rowPurchaseOrderItemCollectorRow = ((PurchaseOrderItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -5232,7 +5232,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCollectorId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
@@ -5364,10 +5364,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseOrderItemCollector\' is DBNull.", e);
@@ -6032,7 +6032,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemPropertyRow AddPurchaseOrderItemPropertyRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemProperty_PurchaseOrderItem, int PropertyId, string Name, string Value, int CompletionItemId, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int ContoUserId, bool NeedEmail, string EmailAddress, decimal UnitPrice, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, bool IsDefault, int SrcAvatarId, string CollectorName, string CategoryName) {
+            public PurchaseOrderItemPropertyRow AddPurchaseOrderItemPropertyRow(PurchaseOrderItemRow parentPurchaseOrderItemByFK_PurchaseOrderItemProperty_PurchaseOrderItem, int PropertyId, string Name, string Value, int CompletionItemId, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int ContoUserId, bool NeedEmail, string EmailAddress, decimal UnitPrice, decimal Quantity, int OrdinalNumber, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId, int Id, int PurchaseOrderId, bool IsDefault, int SrcAvatarId, string CollectorName, string CategoryName) {
                 PurchaseOrderItemPropertyRow rowPurchaseOrderItemPropertyRow = ((PurchaseOrderItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -6153,7 +6153,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -6422,10 +6422,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItemProperty.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderItemProperty.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseOrderItemProperty\' is DBNull.", e);
@@ -7985,7 +7985,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderEmployeeRow AddPurchaseOrderEmployeeRow(int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, bool IsDefault, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, string StockRelated, int PropertyId, string HeadNote, string FootNote, global::System.DateTime DueDate, string Note) {
+            public PurchaseOrderEmployeeRow AddPurchaseOrderEmployeeRow(int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, bool IsDefault, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, bool Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, bool StockRelated, int PropertyId, string HeadNote, string FootNote, global::System.DateTime DueDate, string Note) {
                 PurchaseOrderEmployeeRow rowPurchaseOrderEmployeeRow = ((PurchaseOrderEmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SrcAvatarId,
@@ -8119,7 +8119,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletable);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -8129,7 +8129,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnClientPartNo);
                 this.columnPurchaseOrderItemId = new global::System.Data.DataColumn("PurchaseOrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderItemId);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyId);
@@ -8514,10 +8514,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Completable {
+            public bool Completable {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderEmployee.CompletableColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderEmployee.CompletableColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Completable\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
@@ -8584,10 +8584,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderEmployee.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderEmployee.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseOrderEmployee\' is DBNull.", e);
@@ -9808,7 +9808,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFileRow AddPurchaseOrderFileRow(int CurrentCounter, string LockedUntil, int TaxYearId, string VoucherSign, string Name, int Id) {
+            public PurchaseOrderFileRow AddPurchaseOrderFileRow(int CurrentCounter, global::System.DateTime LockedUntil, int TaxYearId, string VoucherSign, string Name, int Id) {
                 PurchaseOrderFileRow rowPurchaseOrderFileRow = ((PurchaseOrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrentCounter,
@@ -9854,7 +9854,7 @@ namespace RalbeRio.Purchase {
             private void InitClass() {
                 this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounter);
-                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
@@ -9952,10 +9952,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LockedUntil {
+            public global::System.DateTime LockedUntil {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderFile.LockedUntilColumn]));
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrderFile.LockedUntilColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'PurchaseOrderFile\' is DBNull.", e);
@@ -11057,7 +11057,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderTemplateNameRow AddPurchaseOrderTemplateNameRow(bool IsDefault, int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, string Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, string CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId) {
+            public PurchaseOrderTemplateNameRow AddPurchaseOrderTemplateNameRow(bool IsDefault, int SrcAvatarId, decimal Amount, int CollectorId, int CategoryId, bool IsPercent, decimal Percent, bool LedgerRelated, int StockId, int ProductId, string Name, int PurchaseOrderId, int EmployeeId, string Title, string Channel, string Value, decimal UnitPrice, decimal Quantity, int OrdinalNumber, string Measure, bool Completable, int Id, string ReferencePartNo, string ClientPartNo, int PurchaseOrderItemId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderFileId, int CancellationState, bool ExternalMaintained, string VoucherNum, global::System.DateTime OrderDate, decimal OrderValue, int TypeId, int StatusId, string CurrencyId) {
                 PurchaseOrderTemplateNameRow rowPurchaseOrderTemplateNameRow = ((PurchaseOrderTemplateNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         IsDefault,
@@ -11203,7 +11203,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletable);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -11221,7 +11221,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnEmailAddress);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalMaintained);
@@ -11610,10 +11610,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Completable {
+            public bool Completable {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderTemplateName.CompletableColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderTemplateName.CompletableColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Completable\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
@@ -11740,10 +11740,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderTemplateName.CancellationStateColumn]));
+                        return ((int)(this[this.tablePurchaseOrderTemplateName.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'PurchaseOrderTemplateName\' is DBNull.", e);
@@ -13602,7 +13602,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderFileNoteRow AddPurchaseOrderFileNoteRow(string HeadNote, string FootNote, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int PropertyId, string Value, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
+            public PurchaseOrderFileNoteRow AddPurchaseOrderFileNoteRow(string HeadNote, string FootNote, decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int PropertyId, string Value, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
                 PurchaseOrderFileNoteRow rowPurchaseOrderFileNoteRow = ((PurchaseOrderFileNoteRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         HeadNote,
@@ -13672,7 +13672,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -13862,10 +13862,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderFileNote.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderFileNote.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
@@ -17231,6 +17231,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnChannel;
             
+            private global::System.Data.DataColumn columnEnquiryItemId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryItemPropertyDataTable() {
                 this.TableName = "EnquiryItemProperty";
@@ -17361,6 +17363,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnquiryItemIdColumn {
+                get {
+                    return this.columnEnquiryItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -17389,7 +17398,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryItemPropertyRow AddEnquiryItemPropertyRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
+            public EnquiryItemPropertyRow AddEnquiryItemPropertyRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel, int EnquiryItemId) {
                 EnquiryItemPropertyRow rowEnquiryItemPropertyRow = ((EnquiryItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -17406,7 +17415,8 @@ namespace RalbeRio.Purchase {
                         PurchaseOrderId,
                         EmployeeId,
                         Title,
-                        Channel};
+                        Channel,
+                        EnquiryItemId};
                 rowEnquiryItemPropertyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEnquiryItemPropertyRow);
                 return rowEnquiryItemPropertyRow;
@@ -17441,6 +17451,7 @@ namespace RalbeRio.Purchase {
                 this.columnEmployeeId = base.Columns["EmployeeId"];
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
+                this.columnEnquiryItemId = base.Columns["EnquiryItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17455,7 +17466,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -17475,6 +17486,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
+                this.columnEnquiryItemId = new global::System.Data.DataColumn("EnquiryItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnquiryItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17619,10 +17632,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableEnquiryItemProperty.StockRelatedColumn]));
+                        return ((bool)(this[this.tableEnquiryItemProperty.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'EnquiryItemProperty\' is DBNull.", e);
@@ -17765,6 +17778,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableEnquiryItemProperty.ChannelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EnquiryItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiryItemProperty.EnquiryItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EnquiryItemId\' in table \'EnquiryItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryItemProperty.EnquiryItemIdColumn] = value;
                 }
             }
             
@@ -17918,6 +17946,16 @@ namespace RalbeRio.Purchase {
                 this[this.tableEnquiryItemProperty.ChannelColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEnquiryItemIdNull() {
+                return this.IsNull(this.tableEnquiryItemProperty.EnquiryItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEnquiryItemIdNull() {
+                this[this.tableEnquiryItemProperty.EnquiryItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -17986,6 +18024,8 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnTitle;
             
             private global::System.Data.DataColumn columnChannel;
+            
+            private global::System.Data.DataColumn columnEnquiryItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryItemCollectorDataTable() {
@@ -18117,6 +18157,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnquiryItemIdColumn {
+                get {
+                    return this.columnEnquiryItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -18145,7 +18192,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnquiryItemCollectorRow AddEnquiryItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
+            public EnquiryItemCollectorRow AddEnquiryItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel, int EnquiryItemId) {
                 EnquiryItemCollectorRow rowEnquiryItemCollectorRow = ((EnquiryItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -18162,7 +18209,8 @@ namespace RalbeRio.Purchase {
                         PurchaseOrderId,
                         EmployeeId,
                         Title,
-                        Channel};
+                        Channel,
+                        EnquiryItemId};
                 rowEnquiryItemCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEnquiryItemCollectorRow);
                 return rowEnquiryItemCollectorRow;
@@ -18197,6 +18245,7 @@ namespace RalbeRio.Purchase {
                 this.columnEmployeeId = base.Columns["EmployeeId"];
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
+                this.columnEnquiryItemId = base.Columns["EnquiryItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18211,7 +18260,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -18231,6 +18280,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
+                this.columnEnquiryItemId = new global::System.Data.DataColumn("EnquiryItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnquiryItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18375,10 +18426,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableEnquiryItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tableEnquiryItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'EnquiryItemCollector\' is DBNull.", e);
@@ -18521,6 +18572,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableEnquiryItemCollector.ChannelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EnquiryItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiryItemCollector.EnquiryItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EnquiryItemId\' in table \'EnquiryItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryItemCollector.EnquiryItemIdColumn] = value;
                 }
             }
             
@@ -18674,6 +18740,16 @@ namespace RalbeRio.Purchase {
                 this[this.tableEnquiryItemCollector.ChannelColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEnquiryItemIdNull() {
+                return this.IsNull(this.tableEnquiryItemCollector.EnquiryItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEnquiryItemIdNull() {
+                this[this.tableEnquiryItemCollector.EnquiryItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -18742,6 +18818,8 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnTitle;
             
             private global::System.Data.DataColumn columnChannel;
+            
+            private global::System.Data.DataColumn columnProcurementItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementItemCollectorDataTable() {
@@ -18873,6 +18951,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementItemIdColumn {
+                get {
+                    return this.columnProcurementItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -18901,7 +18986,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProcurementItemCollectorRow AddProcurementItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
+            public ProcurementItemCollectorRow AddProcurementItemCollectorRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel, int ProcurementItemId) {
                 ProcurementItemCollectorRow rowProcurementItemCollectorRow = ((ProcurementItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -18918,7 +19003,8 @@ namespace RalbeRio.Purchase {
                         PurchaseOrderId,
                         EmployeeId,
                         Title,
-                        Channel};
+                        Channel,
+                        ProcurementItemId};
                 rowProcurementItemCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProcurementItemCollectorRow);
                 return rowProcurementItemCollectorRow;
@@ -18953,6 +19039,7 @@ namespace RalbeRio.Purchase {
                 this.columnEmployeeId = base.Columns["EmployeeId"];
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
+                this.columnProcurementItemId = base.Columns["ProcurementItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18967,7 +19054,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -18987,6 +19074,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
+                this.columnProcurementItemId = new global::System.Data.DataColumn("ProcurementItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19131,10 +19220,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableProcurementItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tableProcurementItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'ProcurementItemCollector\' is DBNull.", e);
@@ -19277,6 +19366,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableProcurementItemCollector.ChannelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItemCollector.ProcurementItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementItemId\' in table \'ProcurementItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItemCollector.ProcurementItemIdColumn] = value;
                 }
             }
             
@@ -19430,6 +19534,16 @@ namespace RalbeRio.Purchase {
                 this[this.tableProcurementItemCollector.ChannelColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementItemIdNull() {
+                return this.IsNull(this.tableProcurementItemCollector.ProcurementItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementItemIdNull() {
+                this[this.tableProcurementItemCollector.ProcurementItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -19498,6 +19612,8 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnTitle;
             
             private global::System.Data.DataColumn columnChannel;
+            
+            private global::System.Data.DataColumn columnProcurementItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementItemPropertyDataTable() {
@@ -19629,6 +19745,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementItemIdColumn {
+                get {
+                    return this.columnProcurementItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -19657,7 +19780,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProcurementItemPropertyRow AddProcurementItemPropertyRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, string StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel) {
+            public ProcurementItemPropertyRow AddProcurementItemPropertyRow(decimal Amount, int CollectorId, bool LedgerRelated, bool IsPercent, decimal Percent, bool StockRelated, int CategoryId, int PropertyId, string Value, string HeadNote, string FootNote, int PurchaseOrderId, int EmployeeId, string Title, string Channel, int ProcurementItemId) {
                 ProcurementItemPropertyRow rowProcurementItemPropertyRow = ((ProcurementItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -19674,7 +19797,8 @@ namespace RalbeRio.Purchase {
                         PurchaseOrderId,
                         EmployeeId,
                         Title,
-                        Channel};
+                        Channel,
+                        ProcurementItemId};
                 rowProcurementItemPropertyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProcurementItemPropertyRow);
                 return rowProcurementItemPropertyRow;
@@ -19709,6 +19833,7 @@ namespace RalbeRio.Purchase {
                 this.columnEmployeeId = base.Columns["EmployeeId"];
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
+                this.columnProcurementItemId = base.Columns["ProcurementItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19723,7 +19848,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -19743,6 +19868,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
+                this.columnProcurementItemId = new global::System.Data.DataColumn("ProcurementItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19887,10 +20014,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableProcurementItemProperty.StockRelatedColumn]));
+                        return ((bool)(this[this.tableProcurementItemProperty.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'ProcurementItemProperty\' is DBNull.", e);
@@ -20033,6 +20160,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableProcurementItemProperty.ChannelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItemProperty.ProcurementItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementItemId\' in table \'ProcurementItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItemProperty.ProcurementItemIdColumn] = value;
                 }
             }
             
@@ -20184,6 +20326,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChannelNull() {
                 this[this.tableProcurementItemProperty.ChannelColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementItemIdNull() {
+                return this.IsNull(this.tableProcurementItemProperty.ProcurementItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementItemIdNull() {
+                this[this.tableProcurementItemProperty.ProcurementItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -22177,7 +22329,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlannedQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlannedQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22224,7 +22376,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlannedQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlannedQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22465,7 +22617,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22482,7 +22634,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22710,7 +22862,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22746,7 +22898,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23165,11 +23317,11 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23199,11 +23351,11 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23743,7 +23895,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFile (CurrentCounter, LockedUntil, TaxYearId, VoucherSign, Name) VALUES (@CurrentCounter, @LockedUntil, @TaxYearId, @VoucherSign, @Name); SELECT CurrentCounter, LockedUntil, TaxYearId, VoucherSign, Name, Id FROM dbo.PurchaseOrderFile WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23752,7 +23904,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFile SET CurrentCounter = @CurrentCounter, LockedUntil = @LockedUntil, TaxYearId = @TaxYearId, VoucherSign = @VoucherSign, Name = @Name WHERE Id = @Original_Id; SELECT CurrentCounter, LockedUntil, TaxYearId, VoucherSign, Name, Id FROM dbo.PurchaseOrderFile WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24141,7 +24293,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24149,7 +24301,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24181,7 +24333,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Measure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Measure", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -24189,7 +24341,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -26501,6 +26653,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("Title", "Title");
             tableMapping.ColumnMappings.Add("Channel", "Channel");
+            tableMapping.ColumnMappings.Add("EnquiryItemId", "EnquiryItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -26514,7 +26667,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.EnquiryItemProperty WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemProperty WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -26666,6 +26819,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("Title", "Title");
             tableMapping.ColumnMappings.Add("Channel", "Channel");
+            tableMapping.ColumnMappings.Add("EnquiryItemId", "EnquiryItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -26679,7 +26833,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.EnquiryItemCollector WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemCollector WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -26831,6 +26985,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("Title", "Title");
             tableMapping.ColumnMappings.Add("Channel", "Channel");
+            tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -26844,7 +26999,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.ProcurementItemCollector WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE ProcurementId = @ProcurementId AND P1 = @P1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -26991,6 +27146,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("Title", "Title");
             tableMapping.ColumnMappings.Add("Channel", "Channel");
+            tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -27004,7 +27160,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.ProcurementItemProperty WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, Percent, StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE ProcurementId = @ProcurementId AND P1 = @P1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -27155,7 +27311,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DevizaId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DevizaId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -27164,11 +27320,16 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderDataSet.ProductDataTable dataTable, int ProductGroupId, int VatGroupId, int DevizaId, int SalesExchanceType, global::System.Nullable<global::System.DateTime> Today, string LanguageId, int ProductId) {
+        public virtual int Fill(PurchaseOrderDataSet.ProductDataTable dataTable, int ProductGroupId, int VatGroupId, string DevizaId, int SalesExchanceType, global::System.Nullable<global::System.DateTime> Today, string LanguageId, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductGroupId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VatGroupId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DevizaId));
+            if ((DevizaId == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DevizaId));
+            }
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
             if ((Today.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today.Value));

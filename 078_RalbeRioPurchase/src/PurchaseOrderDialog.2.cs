@@ -1,3 +1,5 @@
+using RalbeRio.Link.Task;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.OleDb;

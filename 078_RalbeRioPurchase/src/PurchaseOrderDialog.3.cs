@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 
 using System.Data;
@@ -22,7 +24,6 @@ using Jalsanex.Profile;
 using Jalsanex.Context;
 using RalbeRio.Stock;
 using RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters;
-using RalbeRio.Purchase.PurchaseArriveDataSetTableAdapters;
 
 namespace RalbeRio.Purchase
 {
@@ -122,7 +123,7 @@ namespace RalbeRio.Purchase
 					// importing the same enquiry again does not repeat it here.
 					if( !avatarCollector.AvatarCollectorDataSet.AvatarCollector.Any(q => q.CollectorId == AColl.Id ))
 					{
-						RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+						RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 						// The new collector belongs to this order's avatar, not to the enquiry's
 						// avatar it was read from.
 						Row.SrcAvatarId = AvatarId;
@@ -242,7 +243,7 @@ namespace RalbeRio.Purchase
 			ATCH.FillList();
 			foreach(AvatarCollectorTransferHelper.CollectorItem AColl in ATCH.SourceCollector)
 			{
-				RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+				RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 				Row.SrcAvatarId = AvatarId;
 				Row.CollectorId = AColl.Id;
 				Row.Amount = AColl.Amount;
@@ -429,7 +430,7 @@ namespace RalbeRio.Purchase
 			ATCH.FillList();
 			foreach(AvatarCollectorTransferHelper.CollectorItem AColl in ATCH.SourceCollector)
 			{
-				RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+				RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow Row = avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 				Row.SrcAvatarId = AvatarId;
 				Row.CollectorId = AColl.Id;
 				Row.Amount = AColl.Amount;

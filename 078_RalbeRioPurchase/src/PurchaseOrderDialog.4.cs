@@ -1,3 +1,8 @@
+using RalbeRio.Common.UI;
+using RalbeRio.Product.UI;
+using RalbeRio.Purchase.UI;
+using RalbeRio.Sales;
+using Conto = RalbeRio;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -22,7 +23,7 @@ namespace RalbeRio.Purchase
 
 		private void autoCollectorControl_CopyCommand(object sender, EventArgs e)
 		{
-			foreach (Link.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
+			foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
 				// Only missing (SrcAvatarId, CollectorId) pairs are copied. Existing auto
 				// collector rows keep their own values.

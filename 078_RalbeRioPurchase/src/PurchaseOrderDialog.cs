@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI;
+using RalbeRio.Sales.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,5 @@
+using RalbeRio.Purchase.UI.Reports;
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -170,7 +172,7 @@ namespace RalbeRio.Purchase
         }
         private bool InvokeDetailDialog(int APrimaryId)
         {
-            RecResults Results = RecResults.Failed;
+            RecResults Results = RecResults.Aborted;
             DialogResult dialogResult = DialogResult.None;
 
             if (PurchaseOrderFileCombo.SelectedValue == null)
@@ -208,11 +210,11 @@ namespace RalbeRio.Purchase
                 // Failed and skips the refill.
                 if (dialogResult == DialogResult.OK)
                 {
-                    Results = RecResults.OKNonRefreshCurrent;
+                    Results = RecResults.Success;
                 }
             }
 
-            if (Results != RecResults.Failed)
+            if (Results != RecResults.Aborted)
             {
                 Browser.SuspendLayout();
                 Refill();
@@ -228,7 +230,7 @@ namespace RalbeRio.Purchase
             ShowRecDetailResult(Results);
 
             // True only on a successful save. The multi-insert loop relies on this to stop.
-            return (Results == RecResults.OKNonRefreshCurrent);
+            return (Results == RecResults.Success);
         }
 
         private void SetPrimaryKey()
@@ -264,7 +266,7 @@ namespace RalbeRio.Purchase
                 int deleteIdAvatar = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
                 if (ConfirmRecDelete(deleteMessage))
                 {
-                    RecResults Results = RecResults.Failed;
+                    RecResults Results = RecResults.Aborted;
 
                     try
                     {
@@ -321,7 +323,7 @@ namespace RalbeRio.Purchase
                                 }
                                 else if (TargetTimestamp.CompareTo(SourceTimestamp) != 0)
                                 {
-                                    Results = RecResults.AlreadyUpdated;
+                                    Results = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -335,7 +337,7 @@ namespace RalbeRio.Purchase
                                     sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", deleteIdAvatar));
                                     sqlCommand.ExecuteNonQuery();
 
-                                    Results = RecResults.OKNonRefreshCurrent;
+                                    Results = RecResults.Success;
                                 }
 
                                 // Commit runs on every outcome. On the Deleted and AlreadyUpdated
@@ -346,7 +348,7 @@ namespace RalbeRio.Purchase
                         catch (Exception ex)
                         {
                             transaction.Rollback();
-                            Results = RecResults.Failed;
+                            Results = RecResults.Aborted;
                             throw ex;
                         }
 						finally
@@ -994,6 +996,6 @@ namespace RalbeRio.Purchase
         private IdentityColumn idColumn;
         private IdentityColumn avatarIdColumn;
         private CLabel cLabel3;
-        private Conto.Firm.CollectorEdit collectorFilterEdit;
+        private RalbeRio.Link.UI.Collector.CollectorEdit collectorFilterEdit;
     }
 }

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System.Windows.Forms;
 
 namespace RalbeRio.Purchase

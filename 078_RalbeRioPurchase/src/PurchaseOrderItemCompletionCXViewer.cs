@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
@@ -366,7 +367,7 @@ namespace RalbeRio.Purchase
     /// </summary>
     void browserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
     {
-      RecResults res = RecResults.Rec;
+      RecResults res = RecResults.Initial;
       int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int focusedRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
       while (res != RecResults.Cancelled && focusedRowHandle != GridControl.InvalidRowHandle)
@@ -442,7 +443,7 @@ namespace RalbeRio.Purchase
         // For a new request, an OK dialog result is reported as Rec so that the grid is refilled
         // below.
         if ((purchaseOrderDialogHandler.ShowDialog(this, true) == DialogResult.OK))
-          result = RecResults.Rec;
+          result = RecResults.Initial;
       }
       // Any result other than OK reloads the grid and focuses the request id the handler ends
       // with, which for a new request is the one it created.

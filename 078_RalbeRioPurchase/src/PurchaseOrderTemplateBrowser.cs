@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -128,7 +129,7 @@ namespace RalbeRio.Purchase
 				// Builds the rights key from the PurchaseOrder data space number and the row's
 				// order file id, e.g. file 12 gives "<number>.12". With no row, only the number
 				// and the dot remain.
-				string dataSpaceName = ((int)BaseDataSpace.PurchaseOrder).ToString() + ".";
+				string dataSpaceName = ((int)TableType.PurchaseOrderFile).ToString() + ".";
 				if (Browser.CurrentRow != null)
 				{
 					object val = Browser.CurrentRow.Cells[purchaseOrderFileIdColumn.Index].Value;
@@ -217,7 +218,7 @@ namespace RalbeRio.Purchase
 						cmd.Parameters.Clear();
 						cmd.CommandText = cmdSelect;
 						cmd.Parameters.AddWithValue("@Id", PurchaseOrderId);
-						cmd.Parameters.AddWithValue("@TypeId", (int)PurchaseOrderFilter.Normál);
+						cmd.Parameters.AddWithValue("@TypeId", (int)PurchaseOrderTypes.Value.Template);
 						System.Data.SqlClient.SqlDataReader reader = cmd.ExecuteReader();
 						if (reader.Read())
 						{
@@ -247,12 +248,12 @@ namespace RalbeRio.Purchase
 						if (timestamp.IsNull)
 						{
 							// Ilyen kulcsú rekord nincs.
-							recResult = RecResults.Dependency;
+							recResult = RecResults.Aborted;
 						}
 						else if (timestamp.CompareTo(timestamp2) != 0)
 						{
 							// Menet közben változtak az adatok.
-							recResult = RecResults.DBConcurrency;
+							recResult = RecResults.Changed;
 						}
 						else
 						{
@@ -440,12 +441,8 @@ namespace RalbeRio.Purchase
 
 				switch (recResult)
 				{
-					case RecResults.New:
-						// Új rekord felvitele -> a browserben nincs kijelölt rekord
-						PurchaseOrderId = 0;
-						break;
-
-					case RecResults.Modify:
+					// The dialog edits an existing template here (id above 0), so no result stands for a new record.
+					case RecResults.Success:
 						// Ha rekord módosítás volt akkor megkeressük a kijelölt rekordot.
 						SetPrimaryKey();
 						break;
@@ -453,7 +450,7 @@ namespace RalbeRio.Purchase
 			}
 			ShowRecDetailResult(recResult);
 			// Only a modification counts as success for the caller.
-			return recResult == RecResults.Modify;
+			return recResult == RecResults.Success;
 		}
 
 		/// <summary>Megnyitás parancs kiválasztása</summary>

@@ -1,3 +1,4 @@
+using RalbeRio.Purchase.UI;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -152,7 +153,7 @@ namespace RalbeRio.Purchase
 				}
 
 				// Név szűrés
-				Settings.NameFilterType = (SqlFilter.FilterTypes)nameFilterTypeCombo.FilterType;
+				Settings.NameFilterType = (SqlFilter.Value)nameFilterTypeCombo.FilterType;
 				Settings.NameFilter = nameFilterEdit.Text;
 			}
 		}
@@ -211,7 +212,7 @@ namespace RalbeRio.Purchase
 			}
 
 			// Név szűrés kigyűjtése
-			string nameFilter = SqlFilter.BuildFilter((SqlFilter.FilterTypes)Settings.NameFilterType, Settings.NameFilter);
+			string nameFilter = SqlFilter.BuildFilter((SqlFilter.Value)Settings.NameFilterType, Settings.NameFilter);
 
 			// Adatok frissítése
 			purchaseOrderTemplateTableAdapter.Fill(purchaseOrderTemplateBrowserDataSet.PurchaseOrderTemplate, browserGrid.CurrentTopCount, 0, ContoUser.Id,
@@ -233,7 +234,7 @@ namespace RalbeRio.Purchase
 			}
 
 			// Jogosultság ellenőrzése
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -244,7 +245,7 @@ namespace RalbeRio.Purchase
 			if (!ConfirmRecDelete(recInfo)) return;
 
 			// Eredmény tárolási változó
-			RecResults recResult = RecResults.rrNone;
+			RecResults recResult = RecResults.Initial;
 
 			try
 			{
@@ -302,7 +303,7 @@ namespace RalbeRio.Purchase
 						if (oldTimestamp.IsNull)
 						{
 							// Nincs olyan rekord amit meg kellene változtatni, a rekord nem létezik
-							recResult = RecResults.rrNotFound;
+							recResult = RecResults.Aborted;
 						}
 						else
 						{
@@ -310,7 +311,7 @@ namespace RalbeRio.Purchase
 							if (oldTimestamp.CompareTo(currentTimestamp) != 0)
 							{
 								// Változott az adatbázisban lévő timestamp a memóriabelihez képest
-								recResult = RecResults.rrTimestampError;
+								recResult = RecResults.Changed;
 							}
 							else
 							{
@@ -327,7 +328,7 @@ namespace RalbeRio.Purchase
 								command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								command.ExecuteNonQuery();
 
-								recResult = RecResults.rrOK;
+								recResult = RecResults.Success;
 							}
 						}
 
@@ -338,7 +339,7 @@ namespace RalbeRio.Purchase
 				catch (Exception exception)
 				{
 					transaction.Rollback();
-					recResult = RecResults.rrNone;
+					recResult = RecResults.Initial;
 					throw exception;
 				}
 				finally
@@ -381,7 +382,7 @@ namespace RalbeRio.Purchase
 		protected override void OnRecInsertMultiCommand()
 		{
 			// Opens new-record dialogs one after another until one ends with anything but rrOK.
-			while (InvokeDetailDialog(0) == RecResults.rrOK)
+			while (InvokeDetailDialog(0) == RecResults.Success)
 			{
 			}
 		}
@@ -399,14 +400,14 @@ namespace RalbeRio.Purchase
 		// Rekord megnyitása
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.rrOK;
+			RecResults result = RecResults.Success;
 			// Walks the visible rows from the focused one and opens each, until a dialog is
 			// canceled or the handle becomes Int32.MinValue after the last row.
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
 			// csak akkor megyünk tovább, ha nem mondtak le vagy nincs több rekord
-			while ((result != RecResults.rrCanceled) && (visibleHandle != Int32.MinValue))
+			while ((result != RecResults.Cancelled) && (visibleHandle != Int32.MinValue))
 			{
 				// a soron következő rekord betöltése és szerkesztése, feltéve, hogy van kinyitható rekord
 				DataRow row = mainGridView.GetDataRow(visibleHandle);
@@ -470,7 +471,7 @@ namespace RalbeRio.Purchase
 		// A főtábla rekord felviteli/szerkesztési dialógjának megnyitása
 		private RecResults InvokeDetailDialog(int APrimaryId)
 		{
-			RecResults result = RecResults.rrNone;
+			RecResults result = RecResults.Initial;
 
 			// Ha új rekordot szúrunk be, akkor kell egy kiválasztott megrendelés állomány
 			if ((APrimaryId == 0)
@@ -510,11 +511,11 @@ namespace RalbeRio.Purchase
 				if (dialog.ShowDialog(this, true) == System.Windows.Forms.DialogResult.OK)
 				{
 					// Any other dialog result leaves rrNone, so the list is not refreshed.
-					result = RecResults.rrOK;
+					result = RecResults.Success;
 				}
 			}
 
-			if (result != RecResults.rrNone)
+			if (result != RecResults.Initial)
 			{
 				// Frissítés látszatának felfüggesztése
 				browserGrid.SuspendLayout();
@@ -774,7 +775,7 @@ namespace RalbeRio.Purchase
 			// 
 			// nameFilterTypeCombo
 			// 
-			this.nameFilterTypeCombo.EditValue = Jalsanex.Util.SqlFilter.FilterTypes.Begin;
+			this.nameFilterTypeCombo.EditValue = Jalsanex.Util.SqlFilter.Value.Begins;
 			this.nameFilterTypeCombo.Location = new System.Drawing.Point(4, 60);
 			this.nameFilterTypeCombo.MenuManager = this.browserBarManager;
 			this.nameFilterTypeCombo.Name = "nameFilterTypeCombo";

@@ -16,6 +16,11 @@ namespace RalbeRio.Purchase
         private static bool mLoaded = false;
 
         public static ArrayList PurchaseCompletionPostProcessPlugins { get; private set; } = new ArrayList();
+        public static ArrayList PurchaseOrderPostProcessPlugins { get; private set; } = new ArrayList();
+        public static ArrayList EnquiryPostProcessPlugins { get; private set; } = new ArrayList();
+        public static ArrayList PurchaseOrderImportPlugins { get; private set; } = new ArrayList();
+        public static ArrayList EnquiryImportPlugins { get; private set; } = new ArrayList();
+        public static ArrayList PurchaseCompletionImportPlugins { get; private set; } = new ArrayList();
 
         /// <summary>
         /// Loads the plug-ins on its own connection; false when loading failed (the error is shown only with showError).
@@ -55,6 +60,22 @@ namespace RalbeRio.Purchase
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(PurchaseCompletionPostProcessPluginBase).FullName,
                 "PurchaseCompletion", PurchaseCompletionPostProcessPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(PurchaseOrderPostProcessPluginBase).FullName,
+                "PurchaseOrder", PurchaseOrderPostProcessPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(EnquiryPostProcessPluginBase).FullName,
+                "Enquiry", EnquiryPostProcessPlugins);
+            // Import plug-ins name the dialog that lists them as their destination class.
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(PurchaseOrderImportPluginBase).FullName,
+                "RalbeRio.Purchase.UI.PurchaseOrderDialog", PurchaseOrderImportPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(EnquiryImportPluginBase).FullName,
+                "RalbeRio.Purchase.UI.EnquiryDialog", EnquiryImportPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction,
+                typeof(PurchaseCompletionImportPluginBase).FullName,
+                "RalbeRio.Purchase.UI.PurchaseCompletionDialog", PurchaseCompletionImportPlugins);
 
             mLoaded = true;
         }

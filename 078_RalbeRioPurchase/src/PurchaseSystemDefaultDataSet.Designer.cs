@@ -716,7 +716,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(int id, int PurchasePartNoId, string PurchaseAccrual, int PurchaseInStockMoveBookingTypeId) {
+            public SystemDefaultRow AddSystemDefaultRow(int id, int PurchasePartNoId, bool PurchaseAccrual, int PurchaseInStockMoveBookingTypeId) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id,
@@ -754,7 +754,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnid);
                 this.columnPurchasePartNoId = new global::System.Data.DataColumn("PurchasePartNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchasePartNoId);
-                this.columnPurchaseAccrual = new global::System.Data.DataColumn("PurchaseAccrual", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPurchaseAccrual = new global::System.Data.DataColumn("PurchaseAccrual", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseAccrual);
                 this.columnPurchaseInStockMoveBookingTypeId = new global::System.Data.DataColumn("PurchaseInStockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseInStockMoveBookingTypeId);
@@ -857,10 +857,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PurchaseAccrual {
+            public bool PurchaseAccrual {
                 get {
                     try {
-                        return ((string)(this[this.tableSystemDefault.PurchaseAccrualColumn]));
+                        return ((bool)(this[this.tableSystemDefault.PurchaseAccrualColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PurchaseAccrual\' in table \'SystemDefault\' is DBNull.", e);
@@ -1373,7 +1373,7 @@ namespace RalbeRio.Purchase.PurchaseSystemDefaultDataSetTableAdapters {
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchasePartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchasePartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseAccrual", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseAccrual", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseAccrual", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseAccrual", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseInStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseInStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         

@@ -7,6 +7,7 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Product
 {

@@ -25,6 +25,11 @@ namespace RalbeRio.Data
             /// the stored code was found: 51 is assigned here.
             /// </summary>
             FinancePayable = 51,
+            /// <summary>
+            /// An asset and the mixed voucher booked from its movement (AssetBooking). No source of the stored code
+            /// was found: 52 is assigned here.
+            /// </summary>
+            AssetMovement = 52,
         }
     }
 }

@@ -113,5 +113,24 @@ namespace RalbeRio.Data
         AssignFromFileToEmpty = 51,
 
         Invalid = 52,
+
+        // The policies that the v1 XML importers of part 154 (orders, completions) tell apart.
+        RequireNew = 53,
+
+        FailSilent = 54,
+
+        Guess = 55,
+
+        PGW = 56,
+
+        CompletionPro = 57,
+
+        CompletionEasyStart = 58,
+
+        ReturnEasyStart = 59,
+
+        ReturnPro = 60,
+
+        Simple = 61,
     }
 }

@@ -501,7 +501,7 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow AddInvoiceRow(byte[] timestamp, int Id, int AvatarId, int InvoiceFileId, string VoucherNum, string Name, int ImageFileStoreId, int CancellationState, string ManuallySettled, int CreditingState) {
+            public InvoiceRow AddInvoiceRow(byte[] timestamp, int Id, int AvatarId, int InvoiceFileId, string VoucherNum, string Name, int ImageFileStoreId, int CancellationState, bool ManuallySettled, int CreditingState) {
                 InvoiceRow rowInvoiceRow = ((InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         timestamp,
@@ -569,7 +569,7 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnImageFileStoreId);
                 this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
-                this.columnManuallySettled = new global::System.Data.DataColumn("ManuallySettled", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnManuallySettled = new global::System.Data.DataColumn("ManuallySettled", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnManuallySettled);
                 this.columnCreditingState = new global::System.Data.DataColumn("CreditingState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditingState);
@@ -761,10 +761,10 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ManuallySettled {
+            public bool ManuallySettled {
                 get {
                     try {
-                        return ((string)(this[this.tableInvoice.ManuallySettledColumn]));
+                        return ((bool)(this[this.tableInvoice.ManuallySettledColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ManuallySettled\' in table \'Invoice\' is DBNull.", e);

@@ -385,19 +385,19 @@ namespace RalbeRio.Invoice
                     invoiceFileId, //InvoiceFileId
                     mTypeId, //Type
                     partnerNameFilter, //CustomerName
-                    "%", //City
+                    fromTeljesultDate, //FromFulfilment
+                    toTeljesultDate, //ToFulfilment
                     fromTeljesitesDate, //FromInvoiceDate
                     toTeljesitesDate, //ToInvoiceDate
                     fromErkeltDate, //FromDueDate
                     toErkeltDate, //ToDueDate
-                    fromTeljesultDate, //FromFulfilment
-                    toTeljesultDate, //ToFulfilment
                     fromElszamoltDate, //FromCompletion
                     toElszamoltDate, //ToCompletion
                     RalbeRio.Login.ContoUser.Id, //AccessUserId
                     taxYearId, //TaxYearId
                     paymentId,
-                    overheadsCutTypeId,
+                    overheadsCutTypeId, //OutputFormatFilter
+                    null, //InputFormatFilter
                     electronic,
                     finalizeSortOrder
                     );

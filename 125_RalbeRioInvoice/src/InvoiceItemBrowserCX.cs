@@ -19,6 +19,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Invoice
 {

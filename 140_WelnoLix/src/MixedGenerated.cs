@@ -20,6 +20,8 @@ namespace WelnoLix
             AssetBooking = 15,
             GroupReportByMonth = 16,
             InternalCompaniesByMonth = 17,
+            LedgerClosing = 18,
+            LedgerOpening = 19,
         }
 
         private static ArrayList mItems;

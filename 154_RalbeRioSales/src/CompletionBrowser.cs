@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 namespace RalbeRio.Sales
 {
     #region Using directives
@@ -455,7 +457,7 @@ namespace RalbeRio.Sales
             string title = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(title))
             {
-                RecResults result = RecResults.ResCancelled;
+                RecResults result = RecResults.Cancelled;
                 try
                 {
                     bool ConnectionWasClosed = false;
@@ -613,11 +615,11 @@ namespace RalbeRio.Sales
                             // never deleted from this view.
                             if (sqlBinary.IsNull)
                             {
-                                result = RecResults.ResNotFound;
+                                result = RecResults.Aborted;
                             }
                             else if (sqlBinary.CompareTo(dataSetBinary) != 0)
                             {
-                                result = RecResults.ResWasModified;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -627,7 +629,7 @@ namespace RalbeRio.Sales
                                 execCommand.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
                                 execCommand.ExecuteNonQuery();
 
-                                result = RecResults.ResOk;
+                                result = RecResults.Success;
                             }
                             // The commit also runs on the NotFound and WasModified paths. Nothing
                             // was written on those paths, so it only ends the transaction.
@@ -637,7 +639,7 @@ namespace RalbeRio.Sales
                     catch (Exception ex)
                     {
                         trans.Rollback();
-                        result = RecResults.ResCancelled;
+                        result = RecResults.Cancelled;
                         throw ex;
                     }
                     finally
@@ -734,7 +736,7 @@ namespace RalbeRio.Sales
         /// </summary>
         private bool InvokeDetailDialog(int ActualCompletionId)
         {
-            RecResults result = RecResults.ResCancelled;
+            RecResults result = RecResults.Cancelled;
 
             CompletionDialogHandler CompletionForm = new CompletionDialogHandler();
             CompletionForm.CompletionId = ActualCompletionId;
@@ -755,7 +757,7 @@ namespace RalbeRio.Sales
                 dialogResult = CompletionForm.dialogResult;
                 // Refill only when something may have changed, so cancelling or viewing read-only
                 // keeps the grid as it is.
-                if (result != RecResults.ResCancelled && result != RecResults.ResNotChanged && result != RecResults.ResReadOnly)
+                if (result != RecResults.Cancelled && result != RecResults.Initial && result != RecResults.NoRights)
                 {
                     Browser.SuspendLayout();
                     this.Refill();
@@ -763,17 +765,17 @@ namespace RalbeRio.Sales
                 }
                 switch (result)
                 {
-                    case RecResults.ResNotFound:
+                    case RecResults.Aborted:
                         CompletionId = 0;
                         break;
-                    case RecResults.ResOk:
+                    case RecResults.Success:
                         GotoId(CompletionForm.CompletionId);
                         break;
                 }
             }
 
             this.ShowRecDetailResult(result);
-            return (result == RecResults.ResOk);
+            return (result == RecResults.Success);
         }
 
         /// <summary>

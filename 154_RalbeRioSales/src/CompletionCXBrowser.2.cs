@@ -13,6 +13,8 @@ using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -88,7 +90,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 
 			int completionFileId = 0;
 			System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -144,8 +146,8 @@ namespace RalbeRio.Sales
 			CompletionDialogHandler handler = new CompletionDialogHandler();
 			handler.FinalizeChecked = true;
 			result = handler.InvokeDialog(this, id, completionFileId, timestamp);
-			// The refill position depends on the result: Deleted refills with 0, Saved keeps the
-			// current Id, and Inserted moves to the new id. Cancel and Error leave the grid as it
+			// The refill position depends on the result: Deleted refills with 0, Success keeps the
+			// current Id or moves to the new id. Cancel and Error leave the grid as it
 			// is, but the result is still reported.
 			switch (result)
 			{
@@ -153,12 +155,9 @@ namespace RalbeRio.Sales
 					Refill(0);
 					break;
 
-				case RecResults.Saved:
-					Refill(Id);
-					break;
-
-				case RecResults.Inserted:
-					Refill(handler.CompletionId);
+				case RecResults.Success:
+					// A saved record keeps the current Id; an inserted one moves to the new id.
+					Refill(id > 0 ? Id : handler.CompletionId);
 					break;
 			}
 			ShowRecDetailResult(result);
@@ -213,7 +212,7 @@ namespace RalbeRio.Sales
 		{
 			// Dialogs keep opening while each one inserts a record. Any other result, including a
 			// missing file, ends the loop.
-			while (InvokeDetailDialog(0) == RecResults.Inserted) { }
+			while (InvokeDetailDialog(0) == RecResults.Success) { }
 		}
 
 		protected override void OnRecOpenCommand()
@@ -228,14 +227,14 @@ namespace RalbeRio.Sales
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			// Starting as Inserted only lets the loop run at least once. The walk begins at the
+			// Starting as Success only lets the loop run at least once. The walk begins at the
 			// focused row and moves down through visible rows, focusing each one. It stops on
 			// Cancel or after the last visible row.
-			RecResults results = RecResults.Inserted;
+			RecResults results = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-			while (results != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (results != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(rowHandle);
 				// Rows that are not completion rows are passed over without opening a dialog.
@@ -301,7 +300,7 @@ namespace RalbeRio.Sales
 			string description = GetCurrentRecInfo();
 			if (!ConfirmRecDelete(description)) return;
 
-			RecResults results = RecResults.Error;
+			RecResults results = RecResults.Aborted;
 
 			try
 			{
@@ -341,7 +340,7 @@ namespace RalbeRio.Sales
 				catch (Exception ex)
 				{
 					trans.Rollback();
-					results = RecResults.Error;
+					results = RecResults.Aborted;
 					throw ex;
 				}
 				finally

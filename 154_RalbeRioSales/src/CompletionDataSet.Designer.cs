@@ -2176,7 +2176,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarFileDefaultCollectorDataTable : global::System.Data.TypedTableBase<AvatarFileDefaultCollectorRow> {
             
+            private global::System.Data.DataColumn columnCategoryId;
+            
             private global::System.Data.DataColumn columnCells;
+            
+            private global::System.Data.DataColumn columnCollectorId;
             
             private global::System.Data.DataColumn columnId;
             
@@ -2211,9 +2215,23 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CellsColumn {
                 get {
                     return this.columnCells;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorIdColumn {
+                get {
+                    return this.columnCollectorId;
                 }
             }
             
@@ -2274,10 +2292,12 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarFileDefaultCollectorRow AddAvatarFileDefaultCollectorRow(string Cells, decimal Percent, string PlacementOnVoucher, int SrcAvatarId) {
+            public AvatarFileDefaultCollectorRow AddAvatarFileDefaultCollectorRow(int CategoryId, string Cells, int CollectorId, decimal Percent, string PlacementOnVoucher, int SrcAvatarId) {
                 AvatarFileDefaultCollectorRow rowAvatarFileDefaultCollectorRow = ((AvatarFileDefaultCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CategoryId,
                         Cells,
+                        CollectorId,
                         null,
                         Percent,
                         PlacementOnVoucher,
@@ -2307,7 +2327,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCells = base.Columns["Cells"];
+                this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
@@ -2316,8 +2338,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
                 this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCells);
+                this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -2403,6 +2429,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarFileDefaultCollector.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Cells {
                 get {
                     try {
@@ -2414,6 +2455,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableAvatarFileDefaultCollector.CellsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CollectorId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarFileDefaultCollector.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.CollectorIdColumn] = value;
                 }
             }
             
@@ -2473,6 +2529,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCellsNull() {
                 return this.IsNull(this.tableAvatarFileDefaultCollector.CellsColumn);
             }
@@ -2480,6 +2546,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCellsNull() {
                 this[this.tableAvatarFileDefaultCollector.CellsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableAvatarFileDefaultCollector.CollectorIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2561,6 +2637,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnToAvatarId;
             
+            private global::System.Data.DataColumn columnTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -2621,6 +2699,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2649,14 +2734,15 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRelationRow AddAvatarRelationRow(int AvatarId, int FromAvatarId, int SrcAvatarId, int ToAvatarId) {
+            public AvatarRelationRow AddAvatarRelationRow(int AvatarId, int FromAvatarId, int SrcAvatarId, int ToAvatarId, int TypeId) {
                 AvatarRelationRow rowAvatarRelationRow = ((AvatarRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         FromAvatarId,
                         null,
                         SrcAvatarId,
-                        ToAvatarId};
+                        ToAvatarId,
+                        TypeId};
                 rowAvatarRelationRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRelationRow);
                 return rowAvatarRelationRow;
@@ -2687,6 +2773,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
+                this.columnTypeId = base.Columns["TypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2701,6 +2788,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToAvatarId);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2848,6 +2937,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableAvatarRelation.AvatarIdColumn);
             }
@@ -2885,6 +2989,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetToAvatarIdNull() {
                 this[this.tableAvatarRelation.ToAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableAvatarRelation.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableAvatarRelation.TypeIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3143,6 +3257,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnVehicleType;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarVehicleDataTable() {
                 this.TableName = "AvatarVehicle";
@@ -3182,6 +3298,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleTypeColumn {
+                get {
+                    return this.columnVehicleType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3210,11 +3333,12 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId) {
+            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, int VehicleType) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
-                        null};
+                        null,
+                        VehicleType};
                 rowAvatarVehicleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarVehicleRow);
                 return rowAvatarVehicleRow;
@@ -3242,6 +3366,7 @@ namespace RalbeRio.Sales {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
+                this.columnVehicleType = base.Columns["VehicleType"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3250,6 +3375,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnVehicleType = new global::System.Data.DataColumn("VehicleType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3352,6 +3479,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VehicleType {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.VehicleTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleType\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.VehicleTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableAvatarVehicle.AvatarIdColumn);
             }
@@ -3359,6 +3501,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableAvatarVehicle.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleTypeNull() {
+                return this.IsNull(this.tableAvatarVehicle.VehicleTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleTypeNull() {
+                this[this.tableAvatarVehicle.VehicleTypeColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3400,15 +3552,91 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionDataTable : global::System.Data.TypedTableBase<CompletionRow> {
             
+            private global::System.Data.DataColumn columnAgentPartnerId;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
             
             private global::System.Data.DataColumn columnCancellationState;
             
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnCompletionFileId;
+            
+            private global::System.Data.DataColumn columnConfirmationDate;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnDefaultDiscountPercent;
+            
+            private global::System.Data.DataColumn columnDeliveryMethod;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnExternalMaintained;
+            
+            private global::System.Data.DataColumn columnFinalizedAt;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermId;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnInterestPercent;
+            
+            private global::System.Data.DataColumn columnInvoiceCurrencyId;
+            
+            private global::System.Data.DataColumn columnInvoiceCurrencyRate;
             
             private global::System.Data.DataColumn columnLanguageId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnPaymentId;
+            
+            private global::System.Data.DataColumn columnPriceTypeId;
+            
+            private global::System.Data.DataColumn columnProjectPriceId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnSrcProjectId;
+            
             private global::System.Data.DataColumn columnStateId;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnTransportModeId;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnUnbillable;
             
             private global::System.Data.DataColumn columnVoucherNum;
             
@@ -3439,9 +3667,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerIdColumn {
+                get {
+                    return this.columnAgentPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
                 }
             }
             
@@ -3453,9 +3702,149 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionFileIdColumn {
+                get {
+                    return this.columnCompletionFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConfirmationDateColumn {
+                get {
+                    return this.columnConfirmationDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultDiscountPercentColumn {
+                get {
+                    return this.columnDefaultDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryMethodColumn {
+                get {
+                    return this.columnDeliveryMethod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExternalMaintainedColumn {
+                get {
+                    return this.columnExternalMaintained;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinalizedAtColumn {
+                get {
+                    return this.columnFinalizedAt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermIdColumn {
+                get {
+                    return this.columnInCoTermId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestPercentColumn {
+                get {
+                    return this.columnInterestPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCurrencyIdColumn {
+                get {
+                    return this.columnInvoiceCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCurrencyRateColumn {
+                get {
+                    return this.columnInvoiceCurrencyRate;
                 }
             }
             
@@ -3467,9 +3856,114 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormatColumn {
+                get {
+                    return this.columnOutputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentIdColumn {
+                get {
+                    return this.columnPaymentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeIdColumn {
+                get {
+                    return this.columnPriceTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcProjectIdColumn {
+                get {
+                    return this.columnSrcProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateIdColumn {
                 get {
                     return this.columnStateId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeIdColumn {
+                get {
+                    return this.columnTransportModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnbillableColumn {
+                get {
+                    return this.columnUnbillable;
                 }
             }
             
@@ -3516,14 +4010,52 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionRow AddCompletionRow(int AvatarId, string CancellationState, int LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
+            public CompletionRow AddCompletionRow(int AgentPartnerId, decimal Amount, int AvatarId, int BruttoCalcMode, string CancellationState, global::System.DateTime CompletionDate, int CompletionFileId, global::System.DateTime ConfirmationDate, int CurrencyId, decimal DefaultDiscountPercent, string DeliveryMethod, int EmployeeId, string ExternalMaintained, string FinalizedAt, string FootNote, string HeadNote, int ImageFileStoreId, int InCoTermDocNr, string InCoTermDst, int InCoTermId, string InCoTermSrc, string InputFormat, bool InterestPercent, int InvoiceCurrencyId, decimal InvoiceCurrencyRate, int LanguageId, string Name, int OrdinalNumber, string OutputFormat, int PaymentId, int PriceTypeId, int ProjectPriceId, decimal Rate, string Reference, int SrcProjectId, int StateId, decimal Tax, decimal Total, int TransactionTypeId, int TransportModeId, int TypeId, string Unbillable, string VoucherNum, byte[] timestamp) {
                 CompletionRow rowCompletionRow = ((CompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        AgentPartnerId,
+                        Amount,
                         AvatarId,
+                        BruttoCalcMode,
                         CancellationState,
+                        CompletionDate,
+                        CompletionFileId,
+                        ConfirmationDate,
+                        CurrencyId,
+                        DefaultDiscountPercent,
+                        DeliveryMethod,
+                        EmployeeId,
+                        ExternalMaintained,
+                        FinalizedAt,
+                        FootNote,
+                        HeadNote,
                         null,
+                        ImageFileStoreId,
+                        InCoTermDocNr,
+                        InCoTermDst,
+                        InCoTermId,
+                        InCoTermSrc,
+                        InputFormat,
+                        InterestPercent,
+                        InvoiceCurrencyId,
+                        InvoiceCurrencyRate,
                         LanguageId,
+                        Name,
+                        OrdinalNumber,
+                        OutputFormat,
+                        PaymentId,
+                        PriceTypeId,
+                        ProjectPriceId,
+                        Rate,
+                        Reference,
+                        SrcProjectId,
                         StateId,
+                        Tax,
+                        Total,
+                        TransactionTypeId,
+                        TransportModeId,
+                        TypeId,
+                        Unbillable,
                         VoucherNum,
                         timestamp};
                 rowCompletionRow.ItemArray = columnValuesArray;
@@ -3551,27 +4083,141 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAgentPartnerId = base.Columns["AgentPartnerId"];
+                this.columnAmount = base.Columns["Amount"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
                 this.columnCancellationState = base.Columns["CancellationState"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnCompletionFileId = base.Columns["CompletionFileId"];
+                this.columnConfirmationDate = base.Columns["ConfirmationDate"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnDefaultDiscountPercent = base.Columns["DefaultDiscountPercent"];
+                this.columnDeliveryMethod = base.Columns["DeliveryMethod"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnExternalMaintained = base.Columns["ExternalMaintained"];
+                this.columnFinalizedAt = base.Columns["FinalizedAt"];
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnHeadNote = base.Columns["HeadNote"];
                 this.columnId = base.Columns["Id"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermId = base.Columns["InCoTermId"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnInterestPercent = base.Columns["InterestPercent"];
+                this.columnInvoiceCurrencyId = base.Columns["InvoiceCurrencyId"];
+                this.columnInvoiceCurrencyRate = base.Columns["InvoiceCurrencyRate"];
                 this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnPaymentId = base.Columns["PaymentId"];
+                this.columnPriceTypeId = base.Columns["PriceTypeId"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnSrcProjectId = base.Columns["SrcProjectId"];
                 this.columnStateId = base.Columns["StateId"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnTransportModeId = base.Columns["TransportModeId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnUnbillable = base.Columns["Unbillable"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerId);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
                 this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionFileId);
+                this.columnConfirmationDate = new global::System.Data.DataColumn("ConfirmationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfirmationDate);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnDefaultDiscountPercent = new global::System.Data.DataColumn("DefaultDiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultDiscountPercent);
+                this.columnDeliveryMethod = new global::System.Data.DataColumn("DeliveryMethod", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryMethod);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExternalMaintained);
+                this.columnFinalizedAt = new global::System.Data.DataColumn("FinalizedAt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinalizedAt);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermId);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestPercent);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCurrencyId);
+                this.columnInvoiceCurrencyRate = new global::System.Data.DataColumn("InvoiceCurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCurrencyRate);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentId);
+                this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeId);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcProjectId);
                 this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStateId);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnTransportModeId = new global::System.Data.DataColumn("TransportModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeId);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnUnbillable = new global::System.Data.DataColumn("Unbillable", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnbillable);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
@@ -3654,6 +4300,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -3665,6 +4341,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletion.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BruttoCalcMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.BruttoCalcModeColumn] = value;
                 }
             }
             
@@ -3684,12 +4375,312 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletion.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.CompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionFileId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ConfirmationDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletion.ConfirmationDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ConfirmationDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ConfirmationDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrencyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DefaultDiscountPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.DefaultDiscountPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultDiscountPercent\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.DefaultDiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryMethod {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.DeliveryMethodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryMethod\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.DeliveryMethodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExternalMaintained {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.ExternalMaintainedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExternalMaintained\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ExternalMaintainedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinalizedAt {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.FinalizedAtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinalizedAt\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.FinalizedAtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletion.IdColumn]));
                 }
                 set {
                     this[this.tableCompletion.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InCoTermDocNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InCoTermId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.InCoTermIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InputFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool InterestPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletion.InterestPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InterestPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceCurrencyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.InvoiceCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InvoiceCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InvoiceCurrencyRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.InvoiceCurrencyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyRate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InvoiceCurrencyRateColumn] = value;
                 }
             }
             
@@ -3709,6 +4700,141 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OutputFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.OutputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputFormat\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.OutputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PaymentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.PaymentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PaymentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PriceTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.PriceTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PriceTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.ProjectPriceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectPriceId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.SrcProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.SrcProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StateId {
                 get {
                     try {
@@ -3720,6 +4846,96 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletion.StateIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Total\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransportModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TransportModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransportModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Unbillable {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.UnbillableColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Unbillable\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.UnbillableColumn] = value;
                 }
             }
             
@@ -3754,6 +4970,26 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerIdNull() {
+                return this.IsNull(this.tableCompletion.AgentPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerIdNull() {
+                this[this.tableCompletion.AgentPartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableCompletion.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableCompletion.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableCompletion.AvatarIdColumn);
             }
@@ -3761,6 +4997,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableCompletion.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableCompletion.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableCompletion.BruttoCalcModeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3774,6 +5020,206 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableCompletion.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableCompletion.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionFileIdNull() {
+                return this.IsNull(this.tableCompletion.CompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionFileIdNull() {
+                this[this.tableCompletion.CompletionFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConfirmationDateNull() {
+                return this.IsNull(this.tableCompletion.ConfirmationDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConfirmationDateNull() {
+                this[this.tableCompletion.ConfirmationDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableCompletion.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableCompletion.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultDiscountPercentNull() {
+                return this.IsNull(this.tableCompletion.DefaultDiscountPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultDiscountPercentNull() {
+                this[this.tableCompletion.DefaultDiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryMethodNull() {
+                return this.IsNull(this.tableCompletion.DeliveryMethodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryMethodNull() {
+                this[this.tableCompletion.DeliveryMethodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableCompletion.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableCompletion.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternalMaintainedNull() {
+                return this.IsNull(this.tableCompletion.ExternalMaintainedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExternalMaintainedNull() {
+                this[this.tableCompletion.ExternalMaintainedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinalizedAtNull() {
+                return this.IsNull(this.tableCompletion.FinalizedAtColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinalizedAtNull() {
+                this[this.tableCompletion.FinalizedAtColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableCompletion.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableCompletion.FootNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableCompletion.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableCompletion.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tableCompletion.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tableCompletion.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tableCompletion.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tableCompletion.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tableCompletion.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tableCompletion.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermIdNull() {
+                return this.IsNull(this.tableCompletion.InCoTermIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermIdNull() {
+                this[this.tableCompletion.InCoTermIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tableCompletion.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tableCompletion.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tableCompletion.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tableCompletion.InputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestPercentNull() {
+                return this.IsNull(this.tableCompletion.InterestPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestPercentNull() {
+                this[this.tableCompletion.InterestPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCurrencyIdNull() {
+                return this.IsNull(this.tableCompletion.InvoiceCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCurrencyIdNull() {
+                this[this.tableCompletion.InvoiceCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCurrencyRateNull() {
+                return this.IsNull(this.tableCompletion.InvoiceCurrencyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCurrencyRateNull() {
+                this[this.tableCompletion.InvoiceCurrencyRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLanguageIdNull() {
                 return this.IsNull(this.tableCompletion.LanguageIdColumn);
             }
@@ -3784,6 +5230,96 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletion.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletion.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableCompletion.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableCompletion.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputFormatNull() {
+                return this.IsNull(this.tableCompletion.OutputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputFormatNull() {
+                this[this.tableCompletion.OutputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentIdNull() {
+                return this.IsNull(this.tableCompletion.PaymentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentIdNull() {
+                this[this.tableCompletion.PaymentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeIdNull() {
+                return this.IsNull(this.tableCompletion.PriceTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeIdNull() {
+                this[this.tableCompletion.PriceTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectPriceIdNull() {
+                return this.IsNull(this.tableCompletion.ProjectPriceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectPriceIdNull() {
+                this[this.tableCompletion.ProjectPriceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableCompletion.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableCompletion.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableCompletion.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableCompletion.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcProjectIdNull() {
+                return this.IsNull(this.tableCompletion.SrcProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcProjectIdNull() {
+                this[this.tableCompletion.SrcProjectIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateIdNull() {
                 return this.IsNull(this.tableCompletion.StateIdColumn);
             }
@@ -3791,6 +5327,66 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateIdNull() {
                 this[this.tableCompletion.StateIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableCompletion.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableCompletion.TaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalNull() {
+                return this.IsNull(this.tableCompletion.TotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalNull() {
+                this[this.tableCompletion.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableCompletion.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableCompletion.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeIdNull() {
+                return this.IsNull(this.tableCompletion.TransportModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeIdNull() {
+                this[this.tableCompletion.TransportModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableCompletion.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableCompletion.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnbillableNull() {
+                return this.IsNull(this.tableCompletion.UnbillableColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnbillableNull() {
+                this[this.tableCompletion.UnbillableColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3860,7 +5456,11 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnDefaultStockMoveDocumentTypeId;
             
+            private global::System.Data.DataColumn columnDefaultTransactionTypeId;
+            
             private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnEventLogging;
             
             private global::System.Data.DataColumn columnHandoverStockAllowed;
             
@@ -3871,6 +5471,16 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnInvoiceFileId;
             
             private global::System.Data.DataColumn columnInvoiceGenerationMode;
+            
+            private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnStockMoveInBookingTypeId;
+            
+            private global::System.Data.DataColumn columnStockMoveOutBookingTypeId;
             
             private global::System.Data.DataColumn columnTaxYearId;
             
@@ -3929,9 +5539,23 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get {
+                    return this.columnDefaultTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DivisionIdColumn {
                 get {
                     return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
                 }
             }
             
@@ -3967,6 +5591,41 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn InvoiceGenerationModeColumn {
                 get {
                     return this.columnInvoiceGenerationMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsClosedColumn {
+                get {
+                    return this.columnIsClosed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveInBookingTypeIdColumn {
+                get {
+                    return this.columnStockMoveInBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveOutBookingTypeIdColumn {
+                get {
+                    return this.columnStockMoveOutBookingTypeId;
                 }
             }
             
@@ -4013,19 +5672,26 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionFileRow AddCompletionFileRow(int AvatarId, bool CopyFootNoteDefault, bool CopyHeadNoteDefault, int DefaultStockMoveDocumentTypeId, int DivisionId, bool HandoverStockAllowed, int InventoryReductionMode, int InvoiceFileId, int InvoiceGenerationMode, int TaxYearId, byte[] timestamp) {
+            public CompletionFileRow AddCompletionFileRow(int AvatarId, bool CopyFootNoteDefault, bool CopyHeadNoteDefault, int DefaultStockMoveDocumentTypeId, int DefaultTransactionTypeId, int DivisionId, string EventLogging, bool HandoverStockAllowed, int InventoryReductionMode, int InvoiceFileId, int InvoiceGenerationMode, bool IsClosed, string LockedUntil, string Name, int StockMoveInBookingTypeId, int StockMoveOutBookingTypeId, int TaxYearId, byte[] timestamp) {
                 CompletionFileRow rowCompletionFileRow = ((CompletionFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         CopyFootNoteDefault,
                         CopyHeadNoteDefault,
                         DefaultStockMoveDocumentTypeId,
+                        DefaultTransactionTypeId,
                         DivisionId,
+                        EventLogging,
                         HandoverStockAllowed,
                         null,
                         InventoryReductionMode,
                         InvoiceFileId,
                         InvoiceGenerationMode,
+                        IsClosed,
+                        LockedUntil,
+                        Name,
+                        StockMoveInBookingTypeId,
+                        StockMoveOutBookingTypeId,
                         TaxYearId,
                         timestamp};
                 rowCompletionFileRow.ItemArray = columnValuesArray;
@@ -4057,12 +5723,19 @@ namespace RalbeRio.Sales {
                 this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
                 this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
                 this.columnDefaultStockMoveDocumentTypeId = base.Columns["DefaultStockMoveDocumentTypeId"];
+                this.columnDefaultTransactionTypeId = base.Columns["DefaultTransactionTypeId"];
                 this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnEventLogging = base.Columns["EventLogging"];
                 this.columnHandoverStockAllowed = base.Columns["HandoverStockAllowed"];
                 this.columnId = base.Columns["Id"];
                 this.columnInventoryReductionMode = base.Columns["InventoryReductionMode"];
                 this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
                 this.columnInvoiceGenerationMode = base.Columns["InvoiceGenerationMode"];
+                this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnName = base.Columns["Name"];
+                this.columnStockMoveInBookingTypeId = base.Columns["StockMoveInBookingTypeId"];
+                this.columnStockMoveOutBookingTypeId = base.Columns["StockMoveOutBookingTypeId"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
@@ -4077,8 +5750,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCopyHeadNoteDefault);
                 this.columnDefaultStockMoveDocumentTypeId = new global::System.Data.DataColumn("DefaultStockMoveDocumentTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultStockMoveDocumentTypeId);
+                this.columnDefaultTransactionTypeId = new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTransactionTypeId);
                 this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDivisionId);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
                 this.columnHandoverStockAllowed = new global::System.Data.DataColumn("HandoverStockAllowed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHandoverStockAllowed);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4089,6 +5766,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnInvoiceFileId);
                 this.columnInvoiceGenerationMode = new global::System.Data.DataColumn("InvoiceGenerationMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceGenerationMode);
+                this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsClosed);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnStockMoveInBookingTypeId = new global::System.Data.DataColumn("StockMoveInBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveInBookingTypeId);
+                this.columnStockMoveOutBookingTypeId = new global::System.Data.DataColumn("StockMoveOutBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveOutBookingTypeId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
@@ -4231,6 +5918,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultTransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.DefaultTransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTransactionTypeId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.DefaultTransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DivisionId {
                 get {
                     try {
@@ -4242,6 +5944,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletionFile.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventLogging {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.EventLoggingColumn] = value;
                 }
             }
             
@@ -4316,6 +6033,81 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionFile.IsClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsClosed\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.IsClosedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LockedUntil {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockMoveInBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveInBookingTypeId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockMoveOutBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveOutBookingTypeId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxYearId {
                 get {
                     try {
@@ -4386,6 +6178,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultTransactionTypeIdNull() {
+                return this.IsNull(this.tableCompletionFile.DefaultTransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultTransactionTypeIdNull() {
+                this[this.tableCompletionFile.DefaultTransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDivisionIdNull() {
                 return this.IsNull(this.tableCompletionFile.DivisionIdColumn);
             }
@@ -4393,6 +6195,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDivisionIdNull() {
                 this[this.tableCompletionFile.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableCompletionFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableCompletionFile.EventLoggingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4433,6 +6245,56 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceGenerationModeNull() {
                 this[this.tableCompletionFile.InvoiceGenerationModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsClosedNull() {
+                return this.IsNull(this.tableCompletionFile.IsClosedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsClosedNull() {
+                this[this.tableCompletionFile.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableCompletionFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableCompletionFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveInBookingTypeIdNull() {
+                return this.IsNull(this.tableCompletionFile.StockMoveInBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveInBookingTypeIdNull() {
+                this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveOutBookingTypeIdNull() {
+                return this.IsNull(this.tableCompletionFile.StockMoveOutBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveOutBookingTypeIdNull() {
+                this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4494,6 +6356,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionFileCurrencyDataTable : global::System.Data.TypedTableBase<CompletionFileCurrencyRow> {
             
+            private global::System.Data.DataColumn columnCurrencyId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsDefault;
@@ -4526,6 +6390,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4592,9 +6463,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionFileCurrencyRow AddCompletionFileCurrencyRow(bool IsDefault, decimal RoundItem, decimal RoundTotal, decimal RoundVat) {
+            public CompletionFileCurrencyRow AddCompletionFileCurrencyRow(int CurrencyId, bool IsDefault, decimal RoundItem, decimal RoundTotal, decimal RoundVat) {
                 CompletionFileCurrencyRow rowCompletionFileCurrencyRow = ((CompletionFileCurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CurrencyId,
                         null,
                         IsDefault,
                         RoundItem,
@@ -4625,6 +6497,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnRoundItem = base.Columns["RoundItem"];
@@ -4634,6 +6507,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -4721,6 +6596,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrencyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFileCurrency.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'CompletionFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileCurrency.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionFileCurrency.IdColumn]));
@@ -4788,6 +6678,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableCompletionFileCurrency.RoundVatColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableCompletionFileCurrency.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableCompletionFileCurrency.CurrencyIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4869,7 +6769,13 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionFileNoteDataTable : global::System.Data.TypedTableBase<CompletionFileNoteRow> {
             
+            private global::System.Data.DataColumn columnFootNote;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnLanguageId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileNoteDataTable() {
@@ -4896,9 +6802,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
                 }
             }
             
@@ -4931,6 +6858,19 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionFileNoteRow AddCompletionFileNoteRow(string FootNote, string HeadNote, int LanguageId) {
+                CompletionFileNoteRow rowCompletionFileNoteRow = ((CompletionFileNoteRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        FootNote,
+                        HeadNote,
+                        null,
+                        LanguageId};
+                rowCompletionFileNoteRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompletionFileNoteRow);
+                return rowCompletionFileNoteRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileNoteRow FindById(int Id) {
                 return ((CompletionFileNoteRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -4950,13 +6890,22 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnHeadNote = base.Columns["HeadNote"];
                 this.columnId = base.Columns["Id"];
+                this.columnLanguageId = base.Columns["LanguageId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5034,6 +6983,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFileNote.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'CompletionFileNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileNote.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFileNote.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'CompletionFileNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileNote.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionFileNote.IdColumn]));
@@ -5041,6 +7020,51 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableCompletionFileNote.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LanguageId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFileNote.LanguageIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'CompletionFileNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileNote.LanguageIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableCompletionFileNote.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableCompletionFileNote.FootNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableCompletionFileNote.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableCompletionFileNote.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageIdNull() {
+                return this.IsNull(this.tableCompletionFileNote.LanguageIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageIdNull() {
+                this[this.tableCompletionFileNote.LanguageIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5095,6 +7119,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnBrtMass;
             
             private global::System.Data.DataColumn columnClientPartNo;
+            
+            private global::System.Data.DataColumn columnCompletionId;
             
             private global::System.Data.DataColumn columnDRSType;
             
@@ -5230,6 +7256,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn ClientPartNoColumn {
                 get {
                     return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -5486,7 +7519,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemRow AddCompletionItemRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int DRSType, decimal DiscountPercent, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
+            public CompletionItemRow AddCompletionItemRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int CompletionId, int DRSType, decimal DiscountPercent, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
                 CompletionItemRow rowCompletionItemRow = ((CompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -5496,6 +7529,7 @@ namespace RalbeRio.Sales {
                         BaseUnitPrice,
                         BrtMass,
                         ClientPartNo,
+                        CompletionId,
                         DRSType,
                         DiscountPercent,
                         null,
@@ -5560,6 +7594,7 @@ namespace RalbeRio.Sales {
                 this.columnBaseUnitPrice = base.Columns["BaseUnitPrice"];
                 this.columnBrtMass = base.Columns["BrtMass"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnCompletionId = base.Columns["CompletionId"];
                 this.columnDRSType = base.Columns["DRSType"];
                 this.columnDiscountPercent = base.Columns["DiscountPercent"];
                 this.columnId = base.Columns["Id"];
@@ -5610,6 +7645,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnBrtMass);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDRSType);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -5852,6 +7889,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableCompletionItem.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItem.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.CompletionIdColumn] = value;
                 }
             }
             
@@ -6398,6 +8450,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClientPartNoNull() {
                 this[this.tableCompletionItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItem.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItem.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7314,6 +9376,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemIdentifierDataTable : global::System.Data.TypedTableBase<CompletionItemIdentifierRow> {
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIdentifier;
@@ -7344,6 +9408,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7403,9 +9474,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, decimal Quantity, string Valid) {
+            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(int CompletionItemId, string Identifier, decimal Quantity, string Valid) {
                 CompletionItemIdentifierRow rowCompletionItemIdentifierRow = ((CompletionItemIdentifierRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionItemId,
                         null,
                         Identifier,
                         Quantity,
@@ -7435,6 +9507,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnQuantity = base.Columns["Quantity"];
@@ -7443,6 +9516,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7528,6 +9603,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionItemIdentifier.IdColumn]));
@@ -7580,6 +9670,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableCompletionItemIdentifier.ValidColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7912,6 +10012,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemPropertyDataTable : global::System.Data.TypedTableBase<CompletionItemPropertyRow> {
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPropertyId;
@@ -7940,6 +10042,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7992,9 +10101,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemPropertyRow AddCompletionItemPropertyRow(int PropertyId, string Value) {
+            public CompletionItemPropertyRow AddCompletionItemPropertyRow(int CompletionItemId, int PropertyId, string Value) {
                 CompletionItemPropertyRow rowCompletionItemPropertyRow = ((CompletionItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionItemId,
                         null,
                         PropertyId,
                         Value};
@@ -8023,6 +10133,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
@@ -8030,6 +10141,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -8113,6 +10226,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionItemProperty.IdColumn]));
@@ -8150,6 +10278,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableCompletionItemProperty.ValueColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemProperty.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemProperty.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8426,6 +10564,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnToCompletionId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionLinkCompletionDataTable() {
                 this.TableName = "CompletionLinkCompletion";
@@ -8458,6 +10598,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToCompletionIdColumn {
+                get {
+                    return this.columnToCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -8486,6 +10633,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionLinkCompletionRow AddCompletionLinkCompletionRow(int ToCompletionId) {
+                CompletionLinkCompletionRow rowCompletionLinkCompletionRow = ((CompletionLinkCompletionRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        ToCompletionId};
+                rowCompletionLinkCompletionRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompletionLinkCompletionRow);
+                return rowCompletionLinkCompletionRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionLinkCompletionRow FindById(int Id) {
                 return ((CompletionLinkCompletionRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -8506,12 +10664,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnToCompletionId = base.Columns["ToCompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnToCompletionId = new global::System.Data.DataColumn("ToCompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8598,6 +10759,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToCompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionLinkCompletion.ToCompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToCompletionId\' in table \'CompletionLinkCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionLinkCompletion.ToCompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToCompletionIdNull() {
+                return this.IsNull(this.tableCompletionLinkCompletion.ToCompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToCompletionIdNull() {
+                this[this.tableCompletionLinkCompletion.ToCompletionIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -8637,9 +10823,13 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionTemplateNameDataTable : global::System.Data.TypedTableBase<CompletionTemplateNameRow> {
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsDefault;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionTemplateNameDataTable() {
@@ -8666,6 +10856,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -8676,6 +10873,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -8708,11 +10912,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionTemplateNameRow AddCompletionTemplateNameRow(bool IsDefault) {
+            public CompletionTemplateNameRow AddCompletionTemplateNameRow(int CompletionId, bool IsDefault, string Name) {
                 CompletionTemplateNameRow rowCompletionTemplateNameRow = ((CompletionTemplateNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionId,
                         null,
-                        IsDefault};
+                        IsDefault,
+                        Name};
                 rowCompletionTemplateNameRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCompletionTemplateNameRow);
                 return rowCompletionTemplateNameRow;
@@ -8738,16 +10944,22 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionId = base.Columns["CompletionId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8825,6 +11037,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionTemplateName.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionTemplateName.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionTemplateName.IdColumn]));
@@ -8850,6 +11077,31 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionTemplateName.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionTemplateName.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionTemplateName.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionTemplateName.CompletionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDefaultNull() {
                 return this.IsNull(this.tableCompletionTemplateName.IsDefaultColumn);
             }
@@ -8857,6 +11109,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tableCompletionTemplateName.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionTemplateName.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionTemplateName.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9988,6 +12250,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderItemScheduleCompletionItemDataTable : global::System.Data.TypedTableBase<OrderItemScheduleCompletionItemRow> {
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnOrderItemScheduleId;
@@ -10016,6 +12280,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10068,9 +12339,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderItemScheduleCompletionItemRow AddOrderItemScheduleCompletionItemRow(int OrderItemScheduleId, decimal Quantity) {
+            public OrderItemScheduleCompletionItemRow AddOrderItemScheduleCompletionItemRow(int CompletionItemId, int OrderItemScheduleId, decimal Quantity) {
                 OrderItemScheduleCompletionItemRow rowOrderItemScheduleCompletionItemRow = ((OrderItemScheduleCompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionItemId,
                         null,
                         OrderItemScheduleId,
                         Quantity};
@@ -10099,6 +12371,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
                 this.columnOrderItemScheduleId = base.Columns["OrderItemScheduleId"];
                 this.columnQuantity = base.Columns["Quantity"];
@@ -10106,6 +12379,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnOrderItemScheduleId = new global::System.Data.DataColumn("OrderItemScheduleId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -10189,6 +12464,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'OrderItemScheduleCompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableOrderItemScheduleCompletionItem.IdColumn]));
@@ -10226,6 +12516,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableOrderItemScheduleCompletionItem.QuantityColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10289,6 +12589,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnInterestPercent;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentDataTable() {
                 this.TableName = "Payment";
@@ -10321,6 +12623,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestPercentColumn {
+                get {
+                    return this.columnInterestPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10349,6 +12658,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PaymentRow AddPaymentRow(bool InterestPercent) {
+                PaymentRow rowPaymentRow = ((PaymentRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        InterestPercent};
+                rowPaymentRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPaymentRow);
+                return rowPaymentRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentRow FindById(int Id) {
                 return ((PaymentRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -10369,12 +12689,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnInterestPercent = base.Columns["InterestPercent"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestPercent);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -10461,6 +12784,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool InterestPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePayment.InterestPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Payment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePayment.InterestPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestPercentNull() {
+                return this.IsNull(this.tablePayment.InterestPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestPercentNull() {
+                this[this.tablePayment.InterestPercentColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -10502,6 +12850,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PriceTypeDataTable() {
                 this.TableName = "PriceType";
@@ -10534,6 +12884,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10562,6 +12919,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PriceTypeRow AddPriceTypeRow(bool IsDefault) {
+                PriceTypeRow rowPriceTypeRow = ((PriceTypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        IsDefault};
+                rowPriceTypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPriceTypeRow);
+                return rowPriceTypeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PriceTypeRow FindById(int Id) {
                 return ((PriceTypeRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -10582,12 +12950,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -10674,6 +13045,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePriceType.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PriceType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePriceType.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tablePriceType.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tablePriceType.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -10715,6 +13111,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -10747,6 +13145,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10775,6 +13180,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PropertyRow AddPropertyRow(string Name) {
+                PropertyRow rowPropertyRow = ((PropertyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name};
+                rowPropertyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPropertyRow);
+                return rowPropertyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyRow FindById(int Id) {
                 return ((PropertyRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -10795,12 +13211,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -10887,6 +13306,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -10928,6 +13372,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReportDataTable() {
                 this.TableName = "Report";
@@ -10960,6 +13406,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10988,6 +13441,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ReportRow AddReportRow(string Name) {
+                ReportRow rowReportRow = ((ReportRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name};
+                rowReportRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowReportRow);
+                return rowReportRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReportRow FindById(int Id) {
                 return ((ReportRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -11008,12 +13472,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11100,6 +13567,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableReport.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Report\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReport.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableReport.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableReport.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -11141,6 +13633,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnPrintPickingList;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11171,6 +13665,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -11210,10 +13711,11 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow AddStockRow(bool PrintPickingList) {
+            public StockRow AddStockRow(string Name, bool PrintPickingList) {
                 StockRow rowStockRow = ((StockRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
+                        Name,
                         PrintPickingList};
                 rowStockRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowStockRow);
@@ -11241,6 +13743,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnPrintPickingList = base.Columns["PrintPickingList"];
             }
             
@@ -11248,6 +13751,8 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnPrintPickingList = new global::System.Data.DataColumn("PrintPickingList", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrintPickingList);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -11337,6 +13842,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool PrintPickingList {
                 get {
                     try {
@@ -11349,6 +13869,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableStock.PrintPickingListColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11406,6 +13936,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnInvoiceVoucherCopyEmailChannelId;
             
+            private global::System.Data.DataColumn columnSalesInStockMoveBookingTypeId;
+            
+            private global::System.Data.DataColumn columnSalesOutStockMoveBookingTypeId;
+            
+            private global::System.Data.DataColumn columnSalesPartNoId;
+            
+            private global::System.Data.DataColumn columnStockHandoverOutBookingType;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SystemDefaultDataTable() {
                 this.TableName = "SystemDefault";
@@ -11452,6 +13990,34 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesInStockMoveBookingTypeIdColumn {
+                get {
+                    return this.columnSalesInStockMoveBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesOutStockMoveBookingTypeIdColumn {
+                get {
+                    return this.columnSalesOutStockMoveBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesPartNoIdColumn {
+                get {
+                    return this.columnSalesPartNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockHandoverOutBookingTypeColumn {
+                get {
+                    return this.columnStockHandoverOutBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11480,12 +14046,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(int CostPriceCheckMode, int InvoiceVoucherCopyEmailChannelId) {
+            public SystemDefaultRow AddSystemDefaultRow(int CostPriceCheckMode, int InvoiceVoucherCopyEmailChannelId, int SalesInStockMoveBookingTypeId, int SalesOutStockMoveBookingTypeId, int SalesPartNoId, int StockHandoverOutBookingType) {
                 SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CostPriceCheckMode,
                         null,
-                        InvoiceVoucherCopyEmailChannelId};
+                        InvoiceVoucherCopyEmailChannelId,
+                        SalesInStockMoveBookingTypeId,
+                        SalesOutStockMoveBookingTypeId,
+                        SalesPartNoId,
+                        StockHandoverOutBookingType};
                 rowSystemDefaultRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSystemDefaultRow);
                 return rowSystemDefaultRow;
@@ -11514,6 +14084,10 @@ namespace RalbeRio.Sales {
                 this.columnCostPriceCheckMode = base.Columns["CostPriceCheckMode"];
                 this.columnId = base.Columns["Id"];
                 this.columnInvoiceVoucherCopyEmailChannelId = base.Columns["InvoiceVoucherCopyEmailChannelId"];
+                this.columnSalesInStockMoveBookingTypeId = base.Columns["SalesInStockMoveBookingTypeId"];
+                this.columnSalesOutStockMoveBookingTypeId = base.Columns["SalesOutStockMoveBookingTypeId"];
+                this.columnSalesPartNoId = base.Columns["SalesPartNoId"];
+                this.columnStockHandoverOutBookingType = base.Columns["StockHandoverOutBookingType"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11524,6 +14098,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnInvoiceVoucherCopyEmailChannelId = new global::System.Data.DataColumn("InvoiceVoucherCopyEmailChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceVoucherCopyEmailChannelId);
+                this.columnSalesInStockMoveBookingTypeId = new global::System.Data.DataColumn("SalesInStockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesInStockMoveBookingTypeId);
+                this.columnSalesOutStockMoveBookingTypeId = new global::System.Data.DataColumn("SalesOutStockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesOutStockMoveBookingTypeId);
+                this.columnSalesPartNoId = new global::System.Data.DataColumn("SalesPartNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesPartNoId);
+                this.columnStockHandoverOutBookingType = new global::System.Data.DataColumn("StockHandoverOutBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockHandoverOutBookingType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11641,6 +14223,66 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SalesInStockMoveBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.SalesInStockMoveBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesInStockMoveBookingTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.SalesInStockMoveBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SalesOutStockMoveBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.SalesOutStockMoveBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesOutStockMoveBookingTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.SalesOutStockMoveBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SalesPartNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.SalesPartNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesPartNoId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.SalesPartNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockHandoverOutBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockHandoverOutBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCostPriceCheckModeNull() {
                 return this.IsNull(this.tableSystemDefault.CostPriceCheckModeColumn);
             }
@@ -11658,6 +14300,46 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceVoucherCopyEmailChannelIdNull() {
                 this[this.tableSystemDefault.InvoiceVoucherCopyEmailChannelIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesInStockMoveBookingTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.SalesInStockMoveBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesInStockMoveBookingTypeIdNull() {
+                this[this.tableSystemDefault.SalesInStockMoveBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesOutStockMoveBookingTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.SalesOutStockMoveBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesOutStockMoveBookingTypeIdNull() {
+                this[this.tableSystemDefault.SalesOutStockMoveBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesPartNoIdNull() {
+                return this.IsNull(this.tableSystemDefault.SalesPartNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesPartNoIdNull() {
+                this[this.tableSystemDefault.SalesPartNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockHandoverOutBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockHandoverOutBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockHandoverOutBookingTypeNull() {
+                this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11701,6 +14383,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnShortName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -11733,6 +14419,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortNameColumn {
+                get {
+                    return this.columnShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11761,6 +14461,18 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxRow AddTaxRow(decimal Rate, string ShortName) {
+                TaxRow rowTaxRow = ((TaxRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Rate,
+                        ShortName};
+                rowTaxRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTaxRow);
+                return rowTaxRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxRow FindById(int Id) {
                 return ((TaxRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -11781,12 +14493,18 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnShortName = base.Columns["ShortName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11873,6 +14591,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableTax.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableTax.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableTax.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableTax.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableTax.ShortNameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -11919,6 +14687,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnSalesExchanceType;
             
             private global::System.Data.DataColumn columnYearNum;
             
@@ -11975,6 +14745,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesExchanceTypeColumn {
+                get {
+                    return this.columnSalesExchanceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
@@ -12010,13 +14787,14 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int SalesExchanceType, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
                         CurrencyId,
                         null,
                         IsClosed,
+                        SalesExchanceType,
                         YearNum};
                 rowTaxYearRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxYearRow);
@@ -12047,6 +14825,7 @@ namespace RalbeRio.Sales {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnSalesExchanceType = base.Columns["SalesExchanceType"];
                 this.columnYearNum = base.Columns["YearNum"];
             }
             
@@ -12060,6 +14839,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
+                this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesExchanceType);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -12194,6 +14975,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SalesExchanceType {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.SalesExchanceTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesExchanceType\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.SalesExchanceTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int YearNum {
                 get {
                     try {
@@ -12236,6 +15032,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsClosedNull() {
                 this[this.tableTaxYear.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesExchanceTypeNull() {
+                return this.IsNull(this.tableTaxYear.SalesExchanceTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesExchanceTypeNull() {
+                this[this.tableTaxYear.SalesExchanceTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13750,16 +16556,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [InvoiceCancellationState], [InvoiceTypeId] FROM [AffectedInvoiceItem] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [InvoiceCancellationState], [InvoiceTypeId] FROM [AffectedInvoiceItem] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.AffectedInvoiceItemDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.AffectedInvoiceItemDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -13897,16 +16703,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [PlannedMoveId], [PlannedStockMoveId] FROM [AffectedMove] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [PlannedMoveId], [PlannedStockMoveId] FROM [AffectedMove] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.AffectedMoveDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.AffectedMoveDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14382,7 +17188,9 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarFileDefaultCollector";
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("Cells", "Cells");
+            tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
@@ -14400,14 +17208,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Cells], [Id], [Percent], [PlacementOnVoucher], [SrcAvatarId] FROM [AvatarFileDefaultCollector]";
+            this._commandCollection[0].CommandText = "SELECT [CategoryId], [Cells], [CollectorId], [Id], [Percent], [PlacementOnVoucher], [SrcAvatarId] FROM [AvatarFileDefaultCollector] WHERE [CompletionFileId] = @CompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.AvatarFileDefaultCollectorDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.AvatarFileDefaultCollectorDataTable dataTable, int CompletionFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14533,6 +17343,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -14541,20 +17352,22 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRelation] ([AvatarId], [FromAvatarId], [SrcAvatarId], [ToAvatarId]) VALUES (@AvatarId, @FromAvatarId, @SrcAvatarId, @ToAvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRelation] ([AvatarId], [FromAvatarId], [SrcAvatarId], [ToAvatarId], [TypeId]) VALUES (@AvatarId, @FromAvatarId, @SrcAvatarId, @ToAvatarId, @TypeId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarRelation] SET [AvatarId] = @AvatarId, [FromAvatarId] = @FromAvatarId, [SrcAvatarId] = @SrcAvatarId, [ToAvatarId] = @ToAvatarId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarRelation] SET [AvatarId] = @AvatarId, [FromAvatarId] = @FromAvatarId, [SrcAvatarId] = @SrcAvatarId, [ToAvatarId] = @ToAvatarId, [TypeId] = @TypeId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -14568,14 +17381,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId], [TypeId] FROM [AvatarRelation] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.AvatarRelationDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.AvatarRelationDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14731,14 +17546,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarRelationLookup]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarRelationLookup] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.AvatarRelationLookupDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.AvatarRelationLookupDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14861,6 +17678,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.DataSetTable = "AvatarVehicle";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("VehicleType", "VehicleType");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -14869,14 +17687,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId]) VALUES (@AvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId], [VehicleType]) VALUES (@AvatarId, @VehicleType)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId, [VehicleType] = @VehicleType WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -14890,7 +17710,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [VehicleType] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15041,11 +17861,49 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Completion";
+            tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
+            tableMapping.ColumnMappings.Add("ConfirmationDate", "ConfirmationDate");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("DefaultDiscountPercent", "DefaultDiscountPercent");
+            tableMapping.ColumnMappings.Add("DeliveryMethod", "DeliveryMethod");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("ExternalMaintained", "ExternalMaintained");
+            tableMapping.ColumnMappings.Add("FinalizedAt", "FinalizedAt");
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermId", "InCoTermId");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("InterestPercent", "InterestPercent");
+            tableMapping.ColumnMappings.Add("InvoiceCurrencyId", "InvoiceCurrencyId");
+            tableMapping.ColumnMappings.Add("InvoiceCurrencyRate", "InvoiceCurrencyRate");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("PaymentId", "PaymentId");
+            tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
             tableMapping.ColumnMappings.Add("StateId", "StateId");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("TransportModeId", "TransportModeId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Unbillable", "Unbillable");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
@@ -15056,21 +17914,97 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Completion] ([AvatarId], [CancellationState], [LanguageId], [StateId], [VoucherNum]) VALUES (@AvatarId, @CancellationState, @LanguageId, @StateId, @VoucherNum)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Completion] ([AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [EmployeeId], [ExternalMaintained], [FinalizedAt], [FootNote], [HeadNote], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [InvoiceCurrencyRate], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PriceTypeId], [ProjectPriceId], [Rate], [Reference], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [Unbillable], [VoucherNum]) VALUES (@AgentPartnerId, @Amount, @AvatarId, @BruttoCalcMode, @CancellationState, @CompletionDate, @CompletionFileId, @ConfirmationDate, @CurrencyId, @DefaultDiscountPercent, @DeliveryMethod, @EmployeeId, @ExternalMaintained, @FinalizedAt, @FootNote, @HeadNote, @ImageFileStoreId, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @InterestPercent, @InvoiceCurrencyId, @InvoiceCurrencyRate, @LanguageId, @Name, @OrdinalNumber, @OutputFormat, @PaymentId, @PriceTypeId, @ProjectPriceId, @Rate, @Reference, @SrcProjectId, @StateId, @Tax, @Total, @TransactionTypeId, @TransportModeId, @TypeId, @Unbillable, @VoucherNum)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BruttoCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BruttoCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ConfirmationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ConfirmationDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryMethod", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryMethod", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinalizedAt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinalizedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ImageFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ImageFileStoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDocNr", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDocNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InterestPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InterestPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Unbillable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Unbillable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Completion] SET [AvatarId] = @AvatarId, [CancellationState] = @CancellationState, [LanguageId] = @LanguageId, [StateId] = @StateId, [VoucherNum] = @VoucherNum WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Completion] SET [AgentPartnerId] = @AgentPartnerId, [Amount] = @Amount, [AvatarId] = @AvatarId, [BruttoCalcMode] = @BruttoCalcMode, [CancellationState] = @CancellationState, [CompletionDate] = @CompletionDate, [CompletionFileId] = @CompletionFileId, [ConfirmationDate] = @ConfirmationDate, [CurrencyId] = @CurrencyId, [DefaultDiscountPercent] = @DefaultDiscountPercent, [DeliveryMethod] = @DeliveryMethod, [EmployeeId] = @EmployeeId, [ExternalMaintained] = @ExternalMaintained, [FinalizedAt] = @FinalizedAt, [FootNote] = @FootNote, [HeadNote] = @HeadNote, [ImageFileStoreId] = @ImageFileStoreId, [InCoTermDocNr] = @InCoTermDocNr, [InCoTermDst] = @InCoTermDst, [InCoTermId] = @InCoTermId, [InCoTermSrc] = @InCoTermSrc, [InputFormat] = @InputFormat, [InterestPercent] = @InterestPercent, [InvoiceCurrencyId] = @InvoiceCurrencyId, [InvoiceCurrencyRate] = @InvoiceCurrencyRate, [LanguageId] = @LanguageId, [Name] = @Name, [OrdinalNumber] = @OrdinalNumber, [OutputFormat] = @OutputFormat, [PaymentId] = @PaymentId, [PriceTypeId] = @PriceTypeId, [ProjectPriceId] = @ProjectPriceId, [Rate] = @Rate, [Reference] = @Reference, [SrcProjectId] = @SrcProjectId, [StateId] = @StateId, [Tax] = @Tax, [Total] = @Total, [TransactionTypeId] = @TransactionTypeId, [TransportModeId] = @TransportModeId, [TypeId] = @TypeId, [Unbillable] = @Unbillable, [VoucherNum] = @VoucherNum WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BruttoCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BruttoCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CancellationState", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ConfirmationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ConfirmationDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryMethod", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeliveryMethod", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalMaintained", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalMaintained", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinalizedAt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinalizedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FootNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FootNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HeadNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HeadNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ImageFileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ImageFileStoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDocNr", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDocNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InterestPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InterestPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectPriceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectPriceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Unbillable", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Unbillable", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -15085,16 +18019,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [Id], [LanguageId], [StateId], [VoucherNum], [timestamp] FROM [Completion] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [EmployeeId], [ExternalMaintained], [FinalizedAt], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [InvoiceCurrencyRate], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PriceTypeId], [ProjectPriceId], [Rate], [Reference], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [Unbillable], [VoucherNum], [timestamp] FROM [Completion] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.CompletionDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -15240,12 +18174,19 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CopyFootNoteDefault", "CopyFootNoteDefault");
             tableMapping.ColumnMappings.Add("CopyHeadNoteDefault", "CopyHeadNoteDefault");
             tableMapping.ColumnMappings.Add("DefaultStockMoveDocumentTypeId", "DefaultStockMoveDocumentTypeId");
+            tableMapping.ColumnMappings.Add("DefaultTransactionTypeId", "DefaultTransactionTypeId");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("HandoverStockAllowed", "HandoverStockAllowed");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InventoryReductionMode", "InventoryReductionMode");
             tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
             tableMapping.ColumnMappings.Add("InvoiceGenerationMode", "InvoiceGenerationMode");
+            tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("StockMoveInBookingTypeId", "StockMoveInBookingTypeId");
+            tableMapping.ColumnMappings.Add("StockMoveOutBookingTypeId", "StockMoveOutBookingTypeId");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
@@ -15261,16 +18202,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [FileId] = @FileId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DivisionId], [EventLogging], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [LockedUntil], [Name], [StockMoveInBookingTypeId], [StockMoveOutBookingTypeId], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [CompletionFileId] = @CompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionFileDataTable dataTable, int FileId) {
+        public virtual int Fill(CompletionDataSet.CompletionFileDataTable dataTable, int CompletionFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -15391,6 +18332,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionFileCurrency";
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("RoundItem", "RoundItem");
@@ -15409,16 +18351,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat] FROM [CompletionFileCurrency] WHERE [FileId] = @FileId";
+            this._commandCollection[0].CommandText = "SELECT [CurrencyId], [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat] FROM [CompletionFileCurrency] WHERE [CompletionFileId] = @CompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionFileCurrencyDataTable dataTable, int FileId) {
+        public virtual int Fill(CompletionDataSet.CompletionFileCurrencyDataTable dataTable, int CompletionFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -15539,7 +18481,10 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionFileNote";
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15553,16 +18498,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionFileNote] WHERE [FileId] = @FileId";
+            this._commandCollection[0].CommandText = "SELECT [FootNote], [HeadNote], [Id], [LanguageId] FROM [CompletionFileNote] WHERE [CompletionFileId] = @CompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionFileNoteDataTable dataTable, int FileId) {
+        public virtual int Fill(CompletionDataSet.CompletionFileNoteDataTable dataTable, int CompletionFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -15690,6 +18635,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
             tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             tableMapping.ColumnMappings.Add("DRSType", "DRSType");
             tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
             tableMapping.ColumnMappings.Add("Id", "Id");
@@ -15730,7 +18676,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @CompletionId, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15739,6 +18685,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BrtMass", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DRSType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DRSType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InterestAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InterestAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15772,7 +18719,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [BrtMass] = @BrtMass, [ClientPartNo] = @ClientPartNo, [DRSType] = @DRSType, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [MarginMoveId] = @MarginMoveId, [Measure] = @Measure, [Measured] = @Measured, [MoveId] = @MoveId, [Name] = @Name, [NetMass] = @NetMass, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [PlannedMoveId] = @PlannedMoveId, [PlannedQuantity] = @PlannedQuantity, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [RealQuantity] = @RealQuantity, [ReferenceId] = @ReferenceId, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [BrtMass] = @BrtMass, [ClientPartNo] = @ClientPartNo, [CompletionId] = @CompletionId, [DRSType] = @DRSType, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [MarginMoveId] = @MarginMoveId, [Measure] = @Measure, [Measured] = @Measured, [MoveId] = @MoveId, [Name] = @Name, [NetMass] = @NetMass, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [PlannedMoveId] = @PlannedMoveId, [PlannedQuantity] = @PlannedQuantity, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [RealQuantity] = @RealQuantity, [ReferenceId] = @ReferenceId, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15781,6 +18728,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BrtMass", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DRSType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DRSType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InterestAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InterestAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15825,16 +18773,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionItemDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.CompletionItemDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16031,16 +18979,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionItemCollectorDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.CompletionItemCollectorDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16182,6 +19130,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemIdentifier";
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
@@ -16194,15 +19143,17 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItemIdentifier] ([Identifier], [Quantity], [Valid]) VALUES (@Identifier, @Quantity, @Valid)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItemIdentifier] ([CompletionItemId], [Identifier], [Quantity], [Valid]) VALUES (@CompletionItemId, @Identifier, @Quantity, @Valid)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItemIdentifier] SET [Identifier] = @Identifier, [Quantity] = @Quantity, [Valid] = @Valid WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItemIdentifier] SET [CompletionItemId] = @CompletionItemId, [Identifier] = @Identifier, [Quantity] = @Quantity, [Valid] = @Valid WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Valid", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Valid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16219,16 +19170,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionItemIdentifierDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.CompletionItemIdentifierDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16552,6 +19503,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemProperty";
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
@@ -16563,14 +19515,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItemProperty] ([PropertyId], [Value]) VALUES (@PropertyId, @Value)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItemProperty] ([CompletionItemId], [PropertyId], [Value]) VALUES (@CompletionItemId, @PropertyId, @Value)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItemProperty] SET [PropertyId] = @PropertyId, [Value] = @Value WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItemProperty] SET [CompletionItemId] = @CompletionItemId, [PropertyId] = @PropertyId, [Value] = @Value WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -16586,16 +19540,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionItemPropertyDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.CompletionItemPropertyDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16737,8 +19691,10 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionTemplateName";
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16747,14 +19703,18 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionTemplateName] ([IsDefault]) VALUES (@IsDefault)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionTemplateName] ([CompletionId], [IsDefault], [Name]) VALUES (@CompletionId, @IsDefault, @Name)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionTemplateName] SET [IsDefault] = @IsDefault WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionTemplateName] SET [CompletionId] = @CompletionId, [IsDefault] = @IsDefault, [Name] = @Name WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -16768,14 +19728,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM [CompletionTemplateName]";
+            this._commandCollection[0].CommandText = "SELECT [CompletionId], [Id], [IsDefault], [Name] FROM [CompletionTemplateName] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.CompletionTemplateNameDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.CompletionTemplateNameDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17493,6 +20455,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItemScheduleCompletionItem";
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("OrderItemScheduleId", "OrderItemScheduleId");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
@@ -17504,14 +20467,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderItemScheduleCompletionItem] ([OrderItemScheduleId], [Quantity]) VALUES (@OrderItemScheduleId, @Quantity)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderItemScheduleCompletionItem] ([CompletionItemId], [OrderItemScheduleId], [Quantity]) VALUES (@CompletionItemId, @OrderItemScheduleId, @Quantity)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderItemScheduleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderItemScheduleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderItemScheduleCompletionItem] SET [OrderItemScheduleId] = @OrderItemScheduleId, [Quantity] = @Quantity WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderItemScheduleCompletionItem] SET [CompletionItemId] = @CompletionItemId, [OrderItemScheduleId] = @OrderItemScheduleId, [Quantity] = @Quantity WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderItemScheduleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrderItemScheduleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -17527,16 +20492,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OrderItemScheduleId], [Quantity] FROM [OrderItemScheduleCompletionItem] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [OrderItemScheduleId], [Quantity] FROM [OrderItemScheduleCompletionItem] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.OrderItemScheduleCompletionItemDataTable dataTable, int Id) {
+        public virtual int Fill(CompletionDataSet.OrderItemScheduleCompletionItemDataTable dataTable, int CompletionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17679,6 +20644,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Payment";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("InterestPercent", "InterestPercent");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17692,7 +20658,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Payment]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [InterestPercent] FROM [Payment]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17821,6 +20787,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PriceType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17834,7 +20801,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [PriceType]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM [PriceType]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17963,6 +20930,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17976,7 +20944,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Property]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Property]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18105,6 +21073,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Report";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18118,14 +21087,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Report]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [Param1] = @Param1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.ReportDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.ReportDataTable dataTable, int Param1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18247,6 +21218,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PrintPickingList", "PrintPickingList");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -18261,14 +21233,16 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PrintPickingList] FROM [Stock]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PrintPickingList] FROM [Stock] WHERE [CompletionFileId] = @CompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionDataSet.StockDataTable dataTable) {
+        public virtual int Fill(CompletionDataSet.StockDataTable dataTable, int CompletionFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18392,6 +21366,10 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CostPriceCheckMode", "CostPriceCheckMode");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InvoiceVoucherCopyEmailChannelId", "InvoiceVoucherCopyEmailChannelId");
+            tableMapping.ColumnMappings.Add("SalesInStockMoveBookingTypeId", "SalesInStockMoveBookingTypeId");
+            tableMapping.ColumnMappings.Add("SalesOutStockMoveBookingTypeId", "SalesOutStockMoveBookingTypeId");
+            tableMapping.ColumnMappings.Add("SalesPartNoId", "SalesPartNoId");
+            tableMapping.ColumnMappings.Add("StockHandoverOutBookingType", "StockHandoverOutBookingType");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18405,7 +21383,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CostPriceCheckMode], [Id], [InvoiceVoucherCopyEmailChannelId] FROM [SystemDefault]";
+            this._commandCollection[0].CommandText = "SELECT [CostPriceCheckMode], [Id], [InvoiceVoucherCopyEmailChannelId], [SalesInStockMoveBookingTypeId], [SalesOutStockMoveBookingTypeId], [SalesPartNoId], [StockHandoverOutBookingType] FROM [SystemDefault]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18534,6 +21512,8 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18547,7 +21527,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Tax]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Rate], [ShortName] FROM [Tax]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18679,6 +21659,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("SalesExchanceType", "SalesExchanceType");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -18693,7 +21674,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [TaxYearId] = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [SalesExchanceType], [YearNum] FROM [TaxYear] WHERE [TaxYearId] = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

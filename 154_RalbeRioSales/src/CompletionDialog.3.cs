@@ -14,6 +14,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Invoice;
 using RalbeRio.Login;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

@@ -15,7 +15,6 @@ namespace RalbeRio.Sales
 {
     partial class CompletionDialog : XDialogBase
     {
-        private CompletionDataSet completionDataSet;
 
         #region Data handlers
 

@@ -235,7 +235,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
 		{
-			RecResults returnResult = RecResults.None;
+			RecResults returnResult = RecResults.Initial;
 
 			if (!AldedexUser.HasDetailRight(DataSpaceName))
 			{
@@ -260,14 +260,14 @@ namespace RalbeRio.Sales
 				{
 					if (dlg.TimeStamp.IsNull)
 					{
-						returnResult = RecResults.IsNullInDatabase;
+						returnResult = RecResults.Deleted;
 					}
 					else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
-						returnResult = RecResults.TimestampMismatch;
+						returnResult = RecResults.Changed;
 					}
 				}
-				if (returnResult == RecResults.None)
+				if (returnResult == RecResults.Initial)
 				{
 					DialogResult dlgResult = DialogResult.Cancel;
 					dlgResult = dlg.SafeShowDialog(owner);
@@ -276,7 +276,7 @@ namespace RalbeRio.Sales
 					if (DialogResult.OK == dlgResult)
 					{
 						GetProperties(dlg);
-						returnResult = RecResults.Ok;
+						returnResult = RecResults.Success;
 					}
 				}
 			}
@@ -292,7 +292,7 @@ namespace RalbeRio.Sales
 			if (!AldedexUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 
 			this.CompletionId = 0;
@@ -315,7 +315,7 @@ namespace RalbeRio.Sales
 		{
 			bool StandardPasswordEntryDialog = true;
 
-			RecResults returnResult = RecResults.None;
+			RecResults returnResult = RecResults.Initial;
 			if (StandardPasswordEntryDialog)
 			{
 				this.CompletionId = id;
@@ -332,11 +332,11 @@ namespace RalbeRio.Sales
 					dialogResult = this.ShowDialog(owner);
 					if (dialogResult == DialogResult.OK)
 					{
-						returnResult = RecResults.Ok;
+						returnResult = RecResults.Success;
 					}
 					else if (dialogResult == DialogResult.Abort)
 					{
-						returnResult = RecResults.Abort;
+						returnResult = RecResults.Aborted;
 					}
 				}
 			}
@@ -350,7 +350,7 @@ namespace RalbeRio.Sales
 				if (!AldedexUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
 				{
 					CMessageBox.NoRights(owner);
-					return RecResults.Abort;
+					return RecResults.Aborted;
 				}
 				this.CompletionId = id;
 				this.CompletionFileId = completionFileId;
@@ -360,12 +360,12 @@ namespace RalbeRio.Sales
 				GetDataById();
 				if (TimeStamp.IsNull)
 				{
-					returnResult = RecResults.IsNullInDatabase;
+					returnResult = RecResults.Deleted;
 				}
 				else if (!timeStamp.IsNull &&
 					timeStamp.CompareTo(TimeStamp) != 0)
 				{
-					returnResult = RecResults.TimestampMismatch;
+					returnResult = RecResults.Changed;
 				}
 				else
 				{
@@ -378,7 +378,7 @@ namespace RalbeRio.Sales
 		{
 			// Cancel unless the dialog reports OK or Abort. On OK the id the dialog ended with
 			// replaces CompletionId.
-			RecResults returnResult = RecResults.Cancel;
+			RecResults returnResult = RecResults.Cancelled;
 			using (var dlg = new CompletionCXDialog(CompletionId, CompletionFileId))
 			{
 				System.Windows.Forms.DialogResult dlgResult = dlg.SafeShowDialog(owner);
@@ -387,11 +387,11 @@ namespace RalbeRio.Sales
 				if (dlgResult == DialogResult.OK)
 				{
 					CompletionId = dlg.Id;
-					returnResult = RecResults.Ok;
+					returnResult = RecResults.Success;
 				}
 				else if (dlgResult == DialogResult.Abort)
 				{
-					returnResult = RecResults.Abort;
+					returnResult = RecResults.Aborted;
 				}
 			}
 			return returnResult;

@@ -10,6 +10,8 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using DevExpress.Data.Filtering;
 using Custom = Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -425,7 +427,7 @@ namespace RalbeRio.Sales
                 return;
             }
 
-            RecResults res = RecResults.Undefined;
+            RecResults res = RecResults.Initial;
 
             try
             {
@@ -547,13 +549,13 @@ namespace RalbeRio.Sales
                         if (sqlTimestamp.IsNull)
                         {
                             // No row was read, so sqlTimestamp stayed Null and nothing is deleted.
-                            res = RecResults.IsNotFound;
+                            res = RecResults.Aborted;
                         }
                         else if (sqlTimestamp.CompareTo(origRowVersion) != 0)
                         {
                             // The versions differ, so the record was edited elsewhere and the
                             // delete is skipped.
-                            res = RecResults.IsChanged;
+                            res = RecResults.Changed;
                         }
                         else
                         {
@@ -563,7 +565,7 @@ namespace RalbeRio.Sales
                             cm.CommandText = DeleteQuery;
                             cm.Parameters.Add(new SqlParameter("@CompletionId", CompletionId));
                             cm.ExecuteNonQuery();
-                            res = RecResults.IsOk;
+                            res = RecResults.Success;
                         }
 
                         // Commit runs in all three outcomes; for IsNotFound and IsChanged the
@@ -577,7 +579,7 @@ namespace RalbeRio.Sales
                     // updates together. res goes back to Undefined before the exception reaches
                     // the outer handlers.
                     tn.Rollback();
-                    res = RecResults.Undefined;
+                    res = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -700,7 +702,7 @@ namespace RalbeRio.Sales
         /// <param name="ActualCompletionId"></param>
         private bool InvokeDetailDialog(Int32 ActualCompletionId)
         {
-            RecResults res = RecResults.Undefined;
+            RecResults res = RecResults.Initial;
             bool formIsClosing = false;
 
             CompletionDialogHandler detailDialogHandler = new CompletionDialogHandler();
@@ -729,7 +731,7 @@ namespace RalbeRio.Sales
                 dialogResult = detailDialogHandler.dialogResult;
 
                 // refill from local data set unless the result is undefined
-                if (res != RecResults.Undefined)
+                if (res != RecResults.Initial)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -738,12 +740,12 @@ namespace RalbeRio.Sales
 
                 switch (res)
                 {
-                    case RecResults.IsNotFound:
+                    case RecResults.Aborted:
                         {
                             CompletionId = 0;
                             break;
                         }
-                    case RecResults.IsOk:
+                    case RecResults.Success:
                         {
                             // we must supress the browser update, if SELECT commands is initiated!
                             formIsClosing = true;

@@ -14,6 +14,8 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -76,7 +78,7 @@ namespace RalbeRio.Sales
 			String objectId = GetCurrentRecInfo();
 
 			if (ConfirmRecDelete(objectId)) {
-				RecResults recResult = RecResults.None;
+				RecResults recResult = RecResults.Initial;
 				bool doClose = false;
 				try {
 					const String SELECT_COMMAND =
@@ -163,13 +165,13 @@ namespace RalbeRio.Sales
 							recResult = RecResults.Deleted;
 						} else {
 							if (timestamp.CompareTo(rowTimestamp) != 0) {
-								recResult = RecResults.Matched;
+								recResult = RecResults.Changed;
 							} else {
 								cmd.Parameters.Clear();
 								cmd.CommandText = DELETE_COMMAND;
 								cmd.Parameters.AddWithValue("@CompletionId", Id);
 								cmd.ExecuteNonQuery();
-								recResult = RecResults.Successful;
+								recResult = RecResults.Success;
 							}
 						}
 
@@ -180,7 +182,7 @@ namespace RalbeRio.Sales
 
 				} catch (Exception ex) {
 					transaction.Rollback();
-					recResult = RecResults.None;
+					recResult = RecResults.Initial;
 					throw ex;
 				} finally {
 					waitBox.Stop();

@@ -569,7 +569,7 @@ namespace RalbeRio.Sales
         #region Commands
         private RecResults InvokeDetailDialog(int id)
         {
-            var result = RecResults.RecResultNone;
+            var result = RecResults.Initial;
             var fileId = 0;
             SqlBinary timestamp = SqlBinary.Null;
 
@@ -642,25 +642,18 @@ namespace RalbeRio.Sales
             {
                 // Only these three results refill the grid; any other result leaves it unchanged.
                 // ShowRecDetailResult is called for every result.
-                case RecResults.RecResultAborted:
+                case RecResults.Aborted:
                     // Refresh
 
                     Refill(0);
                     break;
 
-                // Id is read here from the row focused before the refill, so focus returns to that
-                // same row.
-                case RecResults.RecResultSaved:
+                // A saved draft keeps the row focused before the refill; a new one gets focus by
+                // the id the handler reports in CompletionId.
+                case RecResults.Success:
                     // Refresh and position
 
-                    Refill(Id);
-                    break;
-
-                // Focus moves to the draft whose id the handler reports in CompletionId.
-                case RecResults.RecResultNext:
-                    // Refresh and position
-
-                    Refill(handler.CompletionId);
+                    Refill(id > 0 ? Id : handler.CompletionId);
                     break;
             }
 
@@ -702,7 +695,7 @@ namespace RalbeRio.Sales
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.RecResultNext) ;
+            while (InvokeDetailDialog(0) == RecResults.Success) ;
         }
 
         /// <summary>
@@ -726,7 +719,7 @@ namespace RalbeRio.Sales
         protected override void OnRecOpenMultiCommand()
         {
             // Starting as RecResultNext makes the loop run at least once.
-            RecResults result = RecResults.RecResultNext;
+            RecResults result = RecResults.Success;
 
             // Stepping starts at the focused row and follows visible index, so sorting, filtering
             // and grouping set the order. Each dialog refills the grid, so the next row is taken
@@ -740,7 +733,7 @@ namespace RalbeRio.Sales
 
             // The loop ends when a dialog returns RecResultQuit, or when the index passes the last
             // visible row and GetVisibleRowHandle returns int.MinValue.
-            while (result != RecResults.RecResultQuit && rowHandle !=
+            while (result != RecResults.Cancelled && rowHandle !=
                 int.MinValue)
             {
                 var dataRow =

@@ -13,6 +13,7 @@ using RalbeRio.Invoice;
 using RalbeRio.Firm;
 using RalbeRio.Plugin;
 using RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {
@@ -104,7 +105,7 @@ namespace RalbeRio.Sales
 				return false;
 			}
 
-			RecResults mShowRecDetailResult = RecResults.Unknown;
+			RecResults mShowRecDetailResult = RecResults.Initial;
 
 			using (CompletionFileDialog completionFileDetail = new CompletionFileDialog(APrimaryId))
 			{
@@ -134,7 +135,7 @@ namespace RalbeRio.Sales
 						PrimaryId = 0;
 						SetPrimaryKey();
 						this.Browser.ResumeLayout(false);
-						mShowRecDetailResult = RecResults.DataDeleted;
+						mShowRecDetailResult = RecResults.Deleted;
 					}
 					else if (timestamp == null || timestamp.CompareTo(completionFileDetail.TimeStamp) != 0)
 					{
@@ -142,16 +143,16 @@ namespace RalbeRio.Sales
 						this.Browser.SuspendLayout();
 						Refill();
 						this.Browser.ResumeLayout(false);
-						mShowRecDetailResult = RecResults.DataModified;
+						mShowRecDetailResult = RecResults.Changed;
 					}
 				}
 				// The dialog opens only when no conflict was detected.
-				if (mShowRecDetailResult == RecResults.Unknown)
+				if (mShowRecDetailResult == RecResults.Initial)
 				{
 					DialogResult dr = completionFileDetail.SafeShowDialog(this);
 					if (dr == DialogResult.OK)
 					{
-						mShowRecDetailResult = RecResults.DataChanged;
+						mShowRecDetailResult = RecResults.Changed;
 
 						this.Browser.SuspendLayout();
 						Refill();
@@ -166,7 +167,7 @@ namespace RalbeRio.Sales
 
 			// True only on OK. The multi-insert loop keeps opening new dialogs until this is
 			// false.
-			return mShowRecDetailResult == RecResults.DataChanged;
+			return mShowRecDetailResult == RecResults.Changed;
 		}
 		private void SetPrimaryKey()
 		{
@@ -200,7 +201,7 @@ namespace RalbeRio.Sales
 			int avatarId = (int)this.Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
 			if (ConfirmRecDelete(recInfo))
 			{
-				RecResults mRecDeleteResult = RecResults.Unknown;
+				RecResults mRecDeleteResult = RecResults.Initial;
 				try
 				{
 					bool res = false;
@@ -247,11 +248,11 @@ namespace RalbeRio.Sales
 							// Der Datensatz wurde bereits weggelöscht:
 							if (timestamp.IsNull)
 							{
-								mRecDeleteResult = RecResults.DataDeleted;
+								mRecDeleteResult = RecResults.Deleted;
 							}
 							else if (timestamp.CompareTo(mTimestamp) != 0)
 							{// Der Datensatz wurde seit dem öffnen bearbeitet:
-								mRecDeleteResult = RecResults.DataModified;
+								mRecDeleteResult = RecResults.Changed;
 							}
 							else
 							{
@@ -271,7 +272,7 @@ namespace RalbeRio.Sales
 								myCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								myCommand.ExecuteNonQuery();
 
-								mRecDeleteResult = RecResults.DataChanged;
+								mRecDeleteResult = RecResults.Changed;
 							}
 
 							// Commit also runs when nothing was deleted, so that the transaction
@@ -284,7 +285,7 @@ namespace RalbeRio.Sales
 						// Roll back and rethrow; the outer handlers show the message, and the grid
 						// is refreshed below either way.
 						myTransaction.Rollback();
-						mRecDeleteResult = RecResults.Unknown;
+						mRecDeleteResult = RecResults.Initial;
 						throw e0;
 					}
 					finally

@@ -12,6 +12,7 @@ using Jalsanex.Util;
 using Jalsanex.Db;
 using RalbeRio.Firm;
 using CollectorColumn = RalbeRio.Link.UI.Collector.CollectorColumn;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

@@ -794,7 +794,13 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PluginParamDataTable : global::System.Data.TypedTableBase<PluginParamRow> {
             
+            private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnGatherNoId;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnPartNoId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PluginParamDataTable() {
@@ -821,9 +827,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoIdColumn {
+                get {
+                    return this.columnClientNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GatherNoIdColumn {
+                get {
+                    return this.columnGatherNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoIdColumn {
+                get {
+                    return this.columnPartNoId;
                 }
             }
             
@@ -856,6 +883,19 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PluginParamRow AddPluginParamRow(int ClientNoId, int GatherNoId, int PartNoId) {
+                PluginParamRow rowPluginParamRow = ((PluginParamRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ClientNoId,
+                        GatherNoId,
+                        null,
+                        PartNoId};
+                rowPluginParamRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPluginParamRow);
+                return rowPluginParamRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PluginParamRow FindById(int Id) {
                 return ((PluginParamRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -875,13 +915,22 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnGatherNoId = base.Columns["GatherNoId"];
                 this.columnId = base.Columns["Id"];
+                this.columnPartNoId = base.Columns["PartNoId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoId);
+                this.columnGatherNoId = new global::System.Data.DataColumn("GatherNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGatherNoId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartNoId = new global::System.Data.DataColumn("PartNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -959,6 +1008,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ClientNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePluginParam.ClientNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoId\' in table \'PluginParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePluginParam.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int GatherNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePluginParam.GatherNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GatherNoId\' in table \'PluginParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePluginParam.GatherNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tablePluginParam.IdColumn]));
@@ -966,6 +1045,51 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tablePluginParam.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePluginParam.PartNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNoId\' in table \'PluginParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePluginParam.PartNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoIdNull() {
+                return this.IsNull(this.tablePluginParam.ClientNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoIdNull() {
+                this[this.tablePluginParam.ClientNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGatherNoIdNull() {
+                return this.IsNull(this.tablePluginParam.GatherNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGatherNoIdNull() {
+                this[this.tablePluginParam.GatherNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoIdNull() {
+                return this.IsNull(this.tablePluginParam.PartNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoIdNull() {
+                this[this.tablePluginParam.PartNoIdColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 namespace RalbeRio.Sales
 {
 	using System;
@@ -402,7 +404,7 @@ namespace RalbeRio.Sales
 			string RecInfo = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(RecInfo))
 			{
-				RecResults Result = RecResults.None;
+				RecResults Result = RecResults.Initial;
 				try
 				{
 					// Records whether this method opened the connection, so that only then is it
@@ -491,13 +493,13 @@ namespace RalbeRio.Sales
 							// Hogyha nincs ilyen sor az adott dataspace -en belül
 							if (t.IsNull)
 							{
-								Result = RecResults.RecDeleted;
+								Result = RecResults.Deleted;
 							}
 
 							// Ha megváltozott a rekord amit törölni szeretnénk akkor adjon egy hibaüzenetet arról, hogy változott
 							else if (t.CompareTo(rb) != 0)
 							{
-								Result = RecResults.Concurrency;
+								Result = RecResults.Changed;
 							}
 
 							// Ha nem változott akkor hajtsa végre a törlést az adott rekordon
@@ -508,7 +510,7 @@ namespace RalbeRio.Sales
 								deleteCmd.CommandText = deleteStatement;
 								deleteCmd.Parameters.Add(new SqlParameter("@CompletionId", CompletionId));
 								deleteCmd.ExecuteNonQuery();
-								Result = RecResults.RecOk;
+								Result = RecResults.Success;
 							}
 
 							// commit
@@ -520,7 +522,7 @@ namespace RalbeRio.Sales
 						// After the rollback the exception is rethrown. The outer handlers show a
 						// SqlException as a warning and anything else as a save error.
 						Transaction.Rollback();
-						Result = RecResults.None;
+						Result = RecResults.Initial;
 						throw ex;
 					}
 					finally
@@ -615,7 +617,7 @@ namespace RalbeRio.Sales
 		/// <returns>Logikai érték beolvasás befejeződött-e?</returns>
 		private bool InvokeDetailDialog(int ActualCompletionId)
 		{
-			RecResults Result = RecResults.None;
+			RecResults Result = RecResults.Initial;
 			CompletionDialogHandler dialog = new CompletionDialogHandler();
 			dialog.CompletionId = ActualCompletionId;
 			SqlBinary t = SqlBinary.Null;
@@ -635,7 +637,7 @@ namespace RalbeRio.Sales
 				// Copied so the multi-open loop can stop on Abort.
 				dialogResult = dialog.dialogResult;
 				// Ha változás történt
-				if (Result != RecResults.None)
+				if (Result != RecResults.Initial)
 				{
 					Browser.SuspendLayout();
 					
@@ -648,14 +650,14 @@ namespace RalbeRio.Sales
 				}
 				switch (Result)
 				{
-					case RecResults.None:
+					case RecResults.Initial:
 						break;
 					// Delete
-					case RecResults.RecDeleted:
+					case RecResults.Deleted:
 						CompletionId = 0;
 						break;
 					// Sikeres mentés
-					case RecResults.RecOk:
+					case RecResults.Success:
 						GotoId(dialog.CompletionId);
 						break;
 					default:
@@ -665,7 +667,7 @@ namespace RalbeRio.Sales
 			}
 			ShowRecDetailResult(Result);
 			// True only after a successful save, which keeps cyclic insert and open running.
-			return Result == RecResults.RecOk;
+			return Result == RecResults.Success;
 		}
 		#endregion Labels
 

@@ -117,6 +117,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnCancellationState;
             
+            private global::System.Data.DataColumn columnCompletionFileId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnLanguageId;
@@ -162,6 +164,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn CancellationStateColumn {
                 get {
                     return this.columnCancellationState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionFileIdColumn {
+                get {
+                    return this.columnCompletionFileId;
                 }
             }
             
@@ -229,11 +238,12 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionRow AddCompletionRow(int AvatarId, string CancellationState, int LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
+            public CompletionRow AddCompletionRow(int AvatarId, string CancellationState, int CompletionFileId, int LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
                 CompletionRow rowCompletionRow = ((CompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         CancellationState,
+                        CompletionFileId,
                         null,
                         LanguageId,
                         StateId,
@@ -266,6 +276,7 @@ namespace RalbeRio.Sales {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCancellationState = base.Columns["CancellationState"];
+                this.columnCompletionFileId = base.Columns["CompletionFileId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnStateId = base.Columns["StateId"];
@@ -279,6 +290,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
+                this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionFileId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -397,6 +410,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.CompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionFileId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletion.IdColumn]));
@@ -484,6 +512,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCancellationStateNull() {
                 this[this.tableCompletion.CancellationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionFileIdNull() {
+                return this.IsNull(this.tableCompletion.CompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionFileIdNull() {
+                this[this.tableCompletion.CompletionFileIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1693,6 +1731,7 @@ namespace RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "Completion";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
+            tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("StateId", "StateId");
@@ -1711,7 +1750,7 @@ namespace RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [Id], [LanguageId], [StateId], [VoucherNum], [timestamp] FROM [Completion] WHERE [TopRows] = @TopRows AND [ViewOrder] = @ViewOrder AND [PsUserId] = @PsUserId AND [TaxYear_Id] = @TaxYear_Id AND [CompletionFile_Id] = @CompletionFile_Id AND [NameFilter] = @NameFilter";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [CompletionFileId], [Id], [LanguageId], [StateId], [VoucherNum], [timestamp] FROM [Completion] WHERE [TopRows] = @TopRows AND [ViewOrder] = @ViewOrder AND [PsUserId] = @PsUserId AND [TaxYear_Id] = @TaxYear_Id AND [CompletionFile_Id] = @CompletionFile_Id AND [NameFilter] = @NameFilter";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopRows", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ViewOrder", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

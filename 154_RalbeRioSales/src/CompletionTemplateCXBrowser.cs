@@ -8,6 +8,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {
@@ -172,7 +173,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeNewDialog(int actualCompletionId)
 		{
-			RecResults recResults = RecResults.Nothing;
+			RecResults recResults = RecResults.Initial;
 			CompletionDialogHandler detailForm = new CompletionDialogHandler();
 			detailForm.CompletionId = actualCompletionId;
 			detailForm.TemplateMode = true;
@@ -184,7 +185,7 @@ namespace RalbeRio.Sales
 				}
 				recResults = detailForm.ShowDialog(this, timeStampNew);
 				dialogResult = detailForm.dialogResult;
-				if (recResults != RecResults.Nothing) {
+				if (recResults != RecResults.Initial) {
 					this.browserGrid.SuspendLayout();
 					Refill();
 					this.browserGrid.ResumeLayout(false);
@@ -193,7 +194,7 @@ namespace RalbeRio.Sales
 					case RecResults.Deleted:
 						CompletionId = 0;
 						break;
-					case RecResults.New:
+					case RecResults.Success:
 						SetPrimaryKey(this.colId, mCompletionId);
 						break;
 					default:
@@ -209,7 +210,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeDetailDialog()
 		{
-			RecResults recResults = RecResults.Nothing;
+			RecResults recResults = RecResults.Initial;
 			// A new template needs both a tax year and a completion file selected.
 			if ((completionFileFilterComboBox.EditValue != null) && (taxYearFilterComboBox.EditValue != null))
 			{
@@ -222,7 +223,7 @@ namespace RalbeRio.Sales
 				// Only OK counts as an insert; any other result leaves the list untouched.
 				if (dialogResult == DialogResult.OK)
 				{
-					recResults = RecResults.New;
+					recResults = RecResults.Success;
 					this.browserGrid.SuspendLayout();
 					Refill();
 					this.browserGrid.ResumeLayout(false);
@@ -240,7 +241,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeDetailDialog(int actualCompletionId)
 		{
-			RecResults recResults = RecResults.Nothing;
+			RecResults recResults = RecResults.Initial;
 			CompletionDialogHandler detailForm = new CompletionDialogHandler();
 			detailForm.CompletionId = actualCompletionId;
 			detailForm.TemplateMode = true;
@@ -256,7 +257,7 @@ namespace RalbeRio.Sales
 				recResults = detailForm.ShowDialog(this, timeStampNew);
 				dialogResult = detailForm.dialogResult;
 				// The list is reloaded only when the dialog reports a change.
-				if (recResults != RecResults.Nothing) {
+				if (recResults != RecResults.Initial) {
 					this.browserGrid.SuspendLayout();
 					Refill();
 					this.browserGrid.ResumeLayout(false);
@@ -265,7 +266,7 @@ namespace RalbeRio.Sales
 					case RecResults.Deleted:
 						CompletionId = 0;
 						break;
-					case RecResults.New:
+					case RecResults.Success:
 						SetPrimaryKey(this.colId, mCompletionId);
 						break;
 					default:
@@ -307,10 +308,10 @@ namespace RalbeRio.Sales
 		{
 			try
 			{
-				RecResults recResult = RecResults.New ;
+				RecResults recResult = RecResults.Success ;
 				// Repeats until a dialog is not confirmed with OK; with no file or tax year
 				// selected the first call returns Nothing, so the loop ends after one message.
-				while (recResult == RecResults.New)
+				while (recResult == RecResults.Success)
 				{
 					recResult = InvokeDetailDialog();
 				}
@@ -343,13 +344,13 @@ namespace RalbeRio.Sales
 		/// <summary>Javítás sokszori rekord megtekintése dialógus megjelenítése</summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults recResult = RecResults.New;
+			RecResults recResult = RecResults.Success;
 			// Rekord azonosítójának tárolása cseréhez
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
 			// int.MinValue is the grid's invalid row handle, reached past the last visible row;
 			// the walk also stops as soon as a dialog returns Nothing.
-			while (recResult != RecResults.Nothing && visibleRowHandle != int.MinValue)
+			while (recResult != RecResults.Initial && visibleRowHandle != int.MinValue)
 			{
 				DataRow gridRow = this.mainGridView.GetDataRow(visibleRowHandle);
 				if (gridRow is CompletionTemplateBrowserDataSet.CompletionRow)
@@ -387,7 +388,7 @@ namespace RalbeRio.Sales
 			string actRecInfo =  GetCurrentRecInfo();
 			if (ConfirmRecDelete(actRecInfo)) 
 			{
-				RecResults recResult = RecResults.Nothing;
+				RecResults recResult = RecResults.Initial;
 				try
 				{
 					// The connection is closed afterwards only if this method opened it.
@@ -457,7 +458,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 							// Ha a visszaolvasott timestamp nem egyenlő a frissítendő adattal, akkor megváltozott az adat
 							else if (timeStamp.CompareTo(timeStampOld) != 0)
 							{
-								recResult = RecResults.Modified;
+								recResult = RecResults.Changed;
 							}
 							// minden rendben, törölhetünk
 							else
@@ -466,7 +467,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 								cmd.CommandText = refreshTimeStampSql;
 								cmd.Parameters.Add(new SqlParameter("@CompletionId", CompletionId));
 								cmd.ExecuteNonQuery();
-								recResult = RecResults.New;
+								recResult = RecResults.Success;
 							}
 							// The transaction is committed in all three outcomes; for Deleted and
 							// Modified it only covers the read.
@@ -476,7 +477,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 					catch (Exception x)
 					{
 						tran.Rollback();
-						recResult = RecResults.Nothing;
+						recResult = RecResults.Initial;
 						throw x;
 					}
 					finally 

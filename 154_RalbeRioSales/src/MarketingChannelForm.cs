@@ -12,6 +12,7 @@ using RalbeRio.Login;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Custom = Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

@@ -14,6 +14,8 @@ using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Report;
 using RalbeRio.RemotePrint;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -369,7 +371,7 @@ namespace RalbeRio.Sales
 
 			string recInfo = Browser.GetCurrentRecInfo();
 			if ( ConfirmRecDelete(recInfo) ) {
-				RecResults recDelResult = RecResults.Cancel;
+				RecResults recDelResult = RecResults.Cancelled;
 				try {
 					bool doClose = false;
 
@@ -462,7 +464,7 @@ namespace RalbeRio.Sales
 								recDelResult = RecResults.Deleted;
 							}
 							else if ( timestampBin.CompareTo(savedTimestampBin) != 0 ) {
-								recDelResult = RecResults.CheckTimestampFailed;
+								recDelResult = RecResults.Changed;
 							}
 							else {
 								cmd.Parameters.Clear();
@@ -480,7 +482,7 @@ namespace RalbeRio.Sales
 						// The transaction is rolled back, and the exception goes to the outer
 						// handler: SQL errors become a warning, anything else a save error.
 						dbTransaction.Rollback();
-						recDelResult = RecResults.Cancel;
+						recDelResult = RecResults.Cancelled;
 						throw exc2;
 					}
 					finally {
@@ -573,7 +575,7 @@ namespace RalbeRio.Sales
 		/// <param name="ActualVersion"></param>
 		private bool InvokeDetailDialog ( int ActualOfferId, int ActualVersion )
 		{
-			RecResults recDetResult = RecResults.Cancel;
+			RecResults recDetResult = RecResults.Cancelled;
 			//szerkesztésre elmentjük az aktuális timestamp-et
 			OfferDialogHandler dialogHandler = new OfferDialogHandler {
 				OfferId = ActualOfferId,
@@ -592,9 +594,9 @@ namespace RalbeRio.Sales
 				recDetResult = dialogHandler.ShowDialog(this, timestampBin);
 				dialogResult = dialogHandler.dialogResult;
 				// A refill is done only when the dialog actually changed data.
-				if ( recDetResult != RecResults.Cancel
-				&& recDetResult != RecResults.NotModified
-				&& recDetResult != RecResults.UpdateFailed ) {
+				if ( recDetResult != RecResults.Cancelled
+				&& recDetResult != RecResults.Initial
+				&& recDetResult != RecResults.Aborted ) {
 					Browser.SuspendLayout();
 					Refill();
 					Browser.ResumeLayout(false);

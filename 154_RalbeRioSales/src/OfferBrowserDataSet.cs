@@ -12,7 +12,7 @@ namespace RalbeRio.Sales {
     [ToolboxItem(true)]
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRootAttribute("OfferBrowserDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     
     public partial class OfferBrowserDataSet : DataSet {
         

@@ -20,6 +20,7 @@ using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Partner;
 using RalbeRio.Link;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

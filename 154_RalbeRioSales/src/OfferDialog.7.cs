@@ -10,45 +10,6 @@ namespace RalbeRio.Sales
 {
     internal partial class OfferDialog : Jalsanex.Base.XDialogBase
     {
-        private VoucherAddressControl voucherAddress;
-        private System.Windows.Forms.BindingSource offerBindingSource;
-        private OfferDataSet offerDataSet;
-        private System.Windows.Forms.BindingSource offerVersionBindingSource;
-        private System.Windows.Forms.BindingSource offerVersionGroupBindingSource;
-        private System.Windows.Forms.BindingSource offerItemBindingSource;
-        private System.Windows.Forms.BindingSource offerItemPropertyBindingSource;
-        private RalbeRio.Link.UI.Collector.AvatarCollectorControl avatarCollector;
-        private System.Windows.Forms.BindingSource fOfferItemScheduleOfferItemBindingSource;
-        private System.Windows.Forms.BindingSource fOfferItemCollectorOfferItemBindingSource;
-        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
-        private VoucherAddressControl deliveryVoucherAddress;
-
-        private int ClientPartNo;
-
-
-        public int AvatarId
-        {
-            get
-            {
-                return voucherAddress.VoucherAddressRow.SrcAvatarId;
-            }
-        }
-
-        private bool BruttoCalcMode
-        {
-            get
-            {
-                return (mOfferRow.BruttoCalcMode);
-            }
-        }
-
-        /// <summary>
-        /// Both accessors expect their table to hold a row at index 0. An empty table makes Rows[0]
-        /// throw IndexOutOfRangeException.
-        /// </summary>
-        private OfferDataSet.OfferRow mOfferRow { get => (offerDataSet.Offer.Rows[0] as OfferDataSet.OfferRow); }
-        private OfferDataSet.OfferVersionRow mOfferVersionRow { get => (offerDataSet.OfferVersion.Rows[0] as OfferDataSet.OfferVersionRow); }
-
         /// <summary>
         /// Copies offer into the data being edited: header and version terms, groups with their
         /// items, and each item's properties, schedules and collectors. It then replaces the

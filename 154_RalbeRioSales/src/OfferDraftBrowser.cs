@@ -12,6 +12,8 @@ using RalbeRio.Util;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -431,7 +433,7 @@ namespace RalbeRio.Sales
 
                 if (ConfirmRecDelete(CurrentRecordInfo))
                 {
-                    RecResults Result = RecResults.Abort;
+                    RecResults Result = RecResults.Aborted;
                     try
                     {
                         bool ConnectionOpen = false;
@@ -511,13 +513,13 @@ namespace RalbeRio.Sales
                                 if (Timestamp.IsNull)
                                 {
 
-                                    Result = RecResults.NoRec;
+                                    Result = RecResults.Aborted;
                                 }
                                 else
                                     if (Timestamp.CompareTo(TimestampDataset) != 0)
                                     {
 
-                                        Result = RecResults.RecChange;
+                                        Result = RecResults.Changed;
                                     }
                                     else
                                     {
@@ -525,7 +527,7 @@ namespace RalbeRio.Sales
                                         Command.CommandText = DeletCommandText;
                                         Command.Parameters.AddWithValue("@OfferId", OfferId);
                                         Command.ExecuteNonQuery();
-                                        Result = RecResults.RecOK;
+                                        Result = RecResults.Success;
                                     }
                                 // Commits in all three outcomes. Only the matching-timestamp
                                 // branch has written anything.
@@ -539,7 +541,7 @@ namespace RalbeRio.Sales
                             // the refill below still runs.
                             Transaction.Rollback();
 
-                            Result = RecResults.Abort;
+                            Result = RecResults.Aborted;
                             throw ex;
                         }
                         finally
@@ -652,7 +654,7 @@ namespace RalbeRio.Sales
         /// </summary>
         private bool InvokeDetailDialog(int ActualOfferId)
         {
-            RecResults Result = RecResults.Abort; //ez lesz a visszatérési érték
+            RecResults Result = RecResults.Aborted; //ez lesz a visszatérési érték
             OfferDialogHandler DialogHandler = new OfferDialogHandler();
             DialogHandler.OfferId = ActualOfferId;
             DialogHandler.Version = 1;
@@ -672,7 +674,7 @@ namespace RalbeRio.Sales
                 // The multi-open loop reads this to know when to stop.
                 dialogResult = DialogHandler.dialogResult;
                 // Nothing was done on Abort, so no refill is needed.
-                if (Result != RecResults.Abort)
+                if (Result != RecResults.Aborted)
                 {
                     Browser.SuspendLayout();
                         Refill();
@@ -680,10 +682,10 @@ namespace RalbeRio.Sales
                 }
                 switch (Result)
                 {
-                    case RecResults.NoRec:
+                    case RecResults.Aborted:
                         OfferId = 0;
                         break;
-                    case RecResults.RecOK:
+                    case RecResults.Success:
                         GotoId(DialogHandler.OfferId);
                         break;
                     default:
@@ -692,7 +694,7 @@ namespace RalbeRio.Sales
             }
 
             ShowRecDetailResult(Result);
-            return (Result == RecResults.RecOK);
+            return (Result == RecResults.Success);
         }
 
 

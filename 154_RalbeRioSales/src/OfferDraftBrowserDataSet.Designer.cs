@@ -1631,7 +1631,11 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnLanguageId;
             
+            private global::System.Data.DataColumn columnOfferFileId;
+            
             private global::System.Data.DataColumn columnOfferVersionId;
+            
+            private global::System.Data.DataColumn columnVersion;
             
             private global::System.Data.DataColumn columnVoucherNum;
             
@@ -1683,9 +1687,23 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferFileIdColumn {
+                get {
+                    return this.columnOfferFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OfferVersionIdColumn {
                 get {
                     return this.columnOfferVersionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersionColumn {
+                get {
+                    return this.columnVersion;
                 }
             }
             
@@ -1732,13 +1750,15 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferRow AddOfferRow(int AvatarId, int LanguageId, int OfferVersionId, string VoucherNum, byte[] timestamp) {
+            public OfferRow AddOfferRow(int AvatarId, int LanguageId, int OfferFileId, int OfferVersionId, string Version, string VoucherNum, byte[] timestamp) {
                 OfferRow rowOfferRow = ((OfferRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         null,
                         LanguageId,
+                        OfferFileId,
                         OfferVersionId,
+                        Version,
                         VoucherNum,
                         timestamp};
                 rowOfferRow.ItemArray = columnValuesArray;
@@ -1769,7 +1789,9 @@ namespace RalbeRio.Sales {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnOfferFileId = base.Columns["OfferFileId"];
                 this.columnOfferVersionId = base.Columns["OfferVersionId"];
+                this.columnVersion = base.Columns["Version"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
@@ -1782,8 +1804,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
+                this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferFileId);
                 this.columnOfferVersionId = new global::System.Data.DataColumn("OfferVersionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferVersionId);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersion);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
@@ -1906,6 +1932,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OfferFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferFileId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OfferFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OfferVersionId {
                 get {
                     try {
@@ -1917,6 +1958,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOffer.OfferVersionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Version {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.VersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.VersionColumn] = value;
                 }
             }
             
@@ -1971,6 +2027,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferFileIdNull() {
+                return this.IsNull(this.tableOffer.OfferFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferFileIdNull() {
+                this[this.tableOffer.OfferFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOfferVersionIdNull() {
                 return this.IsNull(this.tableOffer.OfferVersionIdColumn);
             }
@@ -1978,6 +2044,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOfferVersionIdNull() {
                 this[this.tableOffer.OfferVersionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVersionNull() {
+                return this.IsNull(this.tableOffer.VersionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVersionNull() {
+                this[this.tableOffer.VersionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8512,14 +8588,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.AttachmentDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.AttachmentDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8658,14 +8736,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.AvatarPropertyDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.AvatarPropertyDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8804,14 +8884,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.AvatarRelationDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.AvatarRelationDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8946,14 +9028,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.EventLogDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.EventLogDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9077,7 +9161,9 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("OfferFileId", "OfferFileId");
             tableMapping.ColumnMappings.Add("OfferVersionId", "OfferVersionId");
+            tableMapping.ColumnMappings.Add("Version", "Version");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
@@ -9093,7 +9179,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferVersionId], [VoucherNum], [timestamp] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [PropertyFilter] = @PropertyFilter AND [Param3] = @Param3 AND [Id] = @Id AND [Param5] = @Param5 AND [Param6] = @Param6 AND [MPartnerNameFilterValue] = @MPartnerNameFilterValue AND [MAddresseeNameFilterValue] = @MAddresseeNameFilterValue AND [MContactFilterValue] = @MContactFilterValue AND [Id10] = @Id10 AND [Param11] = @Param11 AND [Param12] = @Param12 AND [FromDateFilter] = @FromDateFilter AND [DateRangeType] = @DateRangeType AND [ToDateFilter] = @ToDateFilter AND [Param16] = @Param16 AND [MPropertyValue] = @MPropertyValue AND [OnlyOpenTaskOwnerFilter] = @OnlyOpenTaskOwnerFilter AND [LatEventDateFilter] = @LatEventDateFilter AND [LastEventDateRelation] = @LastEventDateRelation";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferFileId], [OfferVersionId], [Version], [VoucherNum], [timestamp] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [PropertyFilter] = @PropertyFilter AND [Param3] = @Param3 AND [Id] = @Id AND [Param5] = @Param5 AND [Param6] = @Param6 AND [MPartnerNameFilterValue] = @MPartnerNameFilterValue AND [MAddresseeNameFilterValue] = @MAddresseeNameFilterValue AND [MContactFilterValue] = @MContactFilterValue AND [Id10] = @Id10 AND [Param11] = @Param11 AND [Param12] = @Param12 AND [FromDateFilter] = @FromDateFilter AND [DateRangeType] = @DateRangeType AND [ToDateFilter] = @ToDateFilter AND [Param16] = @Param16 AND [MPropertyValue] = @MPropertyValue AND [OnlyOpenTaskOwnerFilter] = @OnlyOpenTaskOwnerFilter AND [LatEventDateFilter] = @LatEventDateFilter AND [LastEventDateRelation] = @LastEventDateRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9518,14 +9604,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value] FROM [OfferItem]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value] FROM [OfferItem] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9668,14 +9756,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemCollectorDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemCollectorDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9810,14 +9900,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemNote]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemNoteDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemNoteDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9955,14 +10047,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OfferItemId], [PropertyId], [Value] FROM [OfferItemProperty]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferItemId], [PropertyId], [Value] FROM [OfferItemProperty] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemPropertyDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemPropertyDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10100,14 +10194,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id], [OfferItemId], [Quantity] FROM [OfferItemSchedule]";
+            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id], [OfferItemId], [Quantity] FROM [OfferItemSchedule] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemScheduleDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferItemScheduleDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10261,14 +10357,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [PrepaymentAmount], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total] FROM [OfferVersionGroup]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [PrepaymentAmount], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total] FROM [OfferVersionGroup] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferVersionGroupDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferVersionGroupDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10403,14 +10501,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferVersionGroupNote]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferVersionGroupNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferVersionGroupNoteDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferVersionGroupNoteDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10687,14 +10787,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task]";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.TaskDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.TaskDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10979,14 +11081,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress]";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11125,14 +11229,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel]";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressChannelDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressChannelDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11271,14 +11377,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo]";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressClientNoDataTable dataTable) {
+        public virtual int Fill(OfferDraftBrowserDataSet.VoucherAddressClientNoDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

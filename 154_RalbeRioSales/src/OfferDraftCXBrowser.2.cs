@@ -12,6 +12,8 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -45,7 +47,7 @@ namespace RalbeRio.Sales
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
             Int32 offerFileId = 0;
             Int32 version = 1;
             System.Data.SqlTypes.SqlBinary timestampValue = System.Data.SqlTypes.SqlBinary.Null;
@@ -166,7 +168,7 @@ namespace RalbeRio.Sales
             int position = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(position);
 
-            while (recResult != RecResults.UpdateFailed && rowHandle != Int32.MinValue)
+            while (recResult != RecResults.Aborted && rowHandle != Int32.MinValue)
             {
                 DataRow row = this.mainGridView.GetDataRow(rowHandle);
 
@@ -235,7 +237,7 @@ namespace RalbeRio.Sales
 
             if (base.ConfirmRecDelete(recordInfo))
             {
-                RecResults recResult = RecResults.Unknown;
+                RecResults recResult = RecResults.Initial;
 
                 try
                 {
@@ -334,7 +336,7 @@ namespace RalbeRio.Sales
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        recResult = RecResults.Unknown;
+                        recResult = RecResults.Initial;
                         throw ex;
                     }
                     finally

@@ -9,6 +9,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 	{
@@ -101,7 +102,7 @@ namespace RalbeRio.Sales
 				CMessageBox.NoRights(this);
 				return false;
 				}
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			using (OfferFileDialog dlg = new OfferFileDialog(APrimaryId))
 				{
 				if(TaxYearFilterCombo.SelectedValue != null)
@@ -137,17 +138,17 @@ namespace RalbeRio.Sales
 							Browser.SuspendLayout();
 							Refill();
 							Browser.ResumeLayout(false);
-							recResult = RecResults.Modified;
+							recResult = RecResults.Changed;
 							}
 						}
 
 					}
 
-				if (recResult == RecResults.None)
+				if (recResult == RecResults.Initial)
 					{
 					if (dlg.SafeShowDialog(this) == DialogResult.OK)
 						{
-						recResult = RecResults.Saved;
+						recResult = RecResults.Success;
 						Browser.SuspendLayout();
 						Refill();
 						// SetPrimaryKey uses the field directly, so the saved row is reselected as
@@ -159,7 +160,7 @@ namespace RalbeRio.Sales
 					}
 				}
 			ShowRecDetailResult(recResult);
-			return recResult == RecResults.Saved;
+			return recResult == RecResults.Success;
 			}
 		/// <summary>
 		/// Refills the browser grid
@@ -207,7 +208,7 @@ namespace RalbeRio.Sales
 			int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
 			if (ConfirmRecDelete(recInfo))
 				{
-				RecResults recResult = RecResults.None;
+				RecResults recResult = RecResults.Initial;
 				try
 					{
 					bool openConnection = false;
@@ -254,7 +255,7 @@ namespace RalbeRio.Sales
 								}
 							else if (_timeStamp.CompareTo(_currTimeStamp) != 0)
 								{
-								recResult = RecResults.Modified;
+								recResult = RecResults.Changed;
 								}
 							else
 								{
@@ -265,7 +266,7 @@ namespace RalbeRio.Sales
 								com.CommandText = "DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @AvatarId) AND TypeId = 20\n;DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
 								com.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 								com.ExecuteNonQuery();
-								recResult = RecResults.Saved;
+								recResult = RecResults.Success;
 								}
 							transaction1.Commit();
 							}
@@ -276,7 +277,7 @@ namespace RalbeRio.Sales
 						// The outer handlers show a SqlException as a warning and anything else as
 						// a save error.
 						transaction1.Rollback();
-						recResult = RecResults.None;
+						recResult = RecResults.Initial;
 						throw ex;
 						}
 					finally

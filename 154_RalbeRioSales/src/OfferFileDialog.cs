@@ -10,6 +10,7 @@ using RalbeRio.Login;
 using Jalsanex.Util;
 using Jalsanex.Db;
 using RalbeRio.Sales.OfferFileDataSetTableAdapters;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

@@ -19,6 +19,8 @@ using RalbeRio.Login;
 using RalbeRio.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 
 namespace RalbeRio.Sales
@@ -370,7 +372,7 @@ namespace RalbeRio.Sales
 
             if (base.ConfirmRecDelete(info))
             {
-                RecResults res = RecResults.ErrorMessage;
+                RecResults res = RecResults.Aborted;
 
                 try
                 {
@@ -451,10 +453,10 @@ namespace RalbeRio.Sales
                             // A null timestamp means the SELECT found no row, so the offer was
                             // already removed elsewhere and is reported as not found.
                             if (timestamp.IsNull)
-                                res = RecResults.NotFoundMessage;
+                                res = RecResults.Aborted;
                             else if (timestamp.CompareTo(timestampa) != 0)
                             {
-                                res = RecResults.ConcurrencyErrorMessage;
+                                res = RecResults.Changed;
                             }
                             else
                             {
@@ -478,7 +480,7 @@ namespace RalbeRio.Sales
                     catch (Exception ex)
                     {
                         tran.Rollback();
-                        res = RecResults.ErrorMessage;
+                        res = RecResults.Aborted;
                         throw ex;
                     }
                     finally
@@ -568,7 +570,7 @@ namespace RalbeRio.Sales
         private bool InvokeDetailDialog(int ActualOfferId)
         {
 
-            RecResults res = RecResults.ErrorMessage;
+            RecResults res = RecResults.Aborted;
 
             OfferDialogHandler dialog = new OfferDialogHandler();
             dialog.Version = 1;
@@ -592,7 +594,7 @@ namespace RalbeRio.Sales
                 dialogResult = dialog.dialogResult;
 
                 // The grid is refilled after every result except ErrorMessage.
-                if (res != RecResults.ErrorMessage)
+                if (res != RecResults.Aborted)
                 {
                     Browser.SuspendLayout();
                     Browser.Sort(nameColumn, ListSortDirection.Descending);
@@ -602,7 +604,7 @@ namespace RalbeRio.Sales
                 }
                 switch (res)
                 {
-                    case RecResults.NotFoundMessage:
+                    case RecResults.Aborted:
                         OfferId = 0;
                         break;
                     case RecResults.DeleteCommited:

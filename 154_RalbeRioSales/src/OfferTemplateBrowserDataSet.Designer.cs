@@ -119,6 +119,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnLanguageId;
             
+            private global::System.Data.DataColumn columnOfferFileId;
+            
             private global::System.Data.DataColumn columnOfferVersionId;
             
             private global::System.Data.DataColumn columnVoucherNum;
@@ -167,6 +169,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn LanguageIdColumn {
                 get {
                     return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferFileIdColumn {
+                get {
+                    return this.columnOfferFileId;
                 }
             }
             
@@ -220,12 +229,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferRow AddOfferRow(int AvatarId, int LanguageId, int OfferVersionId, string VoucherNum, byte[] timestamp) {
+            public OfferRow AddOfferRow(int AvatarId, int LanguageId, int OfferFileId, int OfferVersionId, string VoucherNum, byte[] timestamp) {
                 OfferRow rowOfferRow = ((OfferRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         null,
                         LanguageId,
+                        OfferFileId,
                         OfferVersionId,
                         VoucherNum,
                         timestamp};
@@ -257,6 +267,7 @@ namespace RalbeRio.Sales {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnOfferFileId = base.Columns["OfferFileId"];
                 this.columnOfferVersionId = base.Columns["OfferVersionId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
@@ -270,6 +281,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
+                this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferFileId);
                 this.columnOfferVersionId = new global::System.Data.DataColumn("OfferVersionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferVersionId);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
@@ -394,6 +407,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OfferFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferFileId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OfferFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OfferVersionId {
                 get {
                     try {
@@ -456,6 +484,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLanguageIdNull() {
                 this[this.tableOffer.LanguageIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferFileIdNull() {
+                return this.IsNull(this.tableOffer.OfferFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferFileIdNull() {
+                this[this.tableOffer.OfferFileIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1351,6 +1389,7 @@ namespace RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("OfferFileId", "OfferFileId");
             tableMapping.ColumnMappings.Add("OfferVersionId", "OfferVersionId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
@@ -1367,7 +1406,7 @@ namespace RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferVersionId], [VoucherNum], [timestamp] FROM [Offer] WHERE [Take] = @Take AND [Skip] = @Skip AND [Id] = @Id AND [TaxYearId] = @TaxYearId AND [TalkieId] = @TalkieId AND [FilterExpression] = @FilterExpression";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferFileId], [OfferVersionId], [VoucherNum], [timestamp] FROM [Offer] WHERE [Take] = @Take AND [Skip] = @Skip AND [Id] = @Id AND [TaxYearId] = @TaxYearId AND [TalkieId] = @TalkieId AND [FilterExpression] = @FilterExpression";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Take", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Skip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -15,6 +15,7 @@ using Jalsanex.Db;
 using Jalsanex.Base;
 using System.Data.SqlClient;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {
@@ -194,7 +195,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeNewDialog(int actualOfferId)
 		{
-			RecResults res = RecResults.Cancel;
+			RecResults res = RecResults.Cancelled;
 			OfferDialogHandler offerDialogHandler = new OfferDialogHandler();
 			offerDialogHandler.Version = 1;
 			offerDialogHandler.OfferId = actualOfferId;
@@ -217,7 +218,7 @@ namespace RalbeRio.Sales
 				dialogResult = offerDialogHandler.dialogResult;
 				// The grid is reloaded only after a save; on Cancel the current rows and focus are
 				// kept.
-				if (res != RecResults.Cancel)
+				if (res != RecResults.Cancelled)
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -244,7 +245,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeDetailDialog()
 		{
-			RecResults res = RecResults.Cancel;
+			RecResults res = RecResults.Cancelled;
 
 			// Both filters must be set; otherwise only the no-file message is shown.
 			if (this.offerFileFilterComboBox.EditValue != null && this.taxYearFilterComboBox.EditValue != null  )
@@ -278,7 +279,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		private RecResults InvokeDetailDialog(int actualOfferId)
 		{
-			RecResults res = RecResults.Cancel;
+			RecResults res = RecResults.Cancelled;
 			OfferDialogHandler offerDialogHandler = new OfferDialogHandler();
 			offerDialogHandler.Version = 1;
 			offerDialogHandler.OfferId = actualOfferId;
@@ -298,7 +299,7 @@ namespace RalbeRio.Sales
 
 				res = offerDialogHandler.ShowDialog(this, timestamp);
 				dialogResult = offerDialogHandler.dialogResult;
-				if (res != RecResults.Cancel)
+				if (res != RecResults.Cancelled)
 				{
 					browserGrid.SuspendLayout();
 					Refill();
@@ -393,7 +394,7 @@ namespace RalbeRio.Sales
 			RecResults res = RecResults.SaveNew;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
-			while ((res != RecResults.Cancel) && (rowHandle != GridControl.InvalidRowHandle))
+			while ((res != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))
 			{
 				DataRow row = mainGridView.GetDataRow(rowHandle);
 				if (row is OfferTemplateBrowserDataSet.OfferRow)
@@ -433,7 +434,7 @@ namespace RalbeRio.Sales
 				string info = GetCurrentRecInfo();
 				if (ConfirmRecDelete(info))
 				{
-                    RecResults sqlres = RecResults.Cancel;
+                    RecResults sqlres = RecResults.Cancelled;
 
                     try
                     {
@@ -516,7 +517,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
                                 // The database timestamp differs from the one loaded into the
                                 // grid, so the record changed after the last refill and is left
                                 // untouched.
-                                sqlres = RecResults.Concurrency;
+                                sqlres = RecResults.Changed;
                             }
                             else
                             {
@@ -526,7 +527,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 
 
                                 sqlcmd.ExecuteNonQuery();
-                                sqlres = RecResults.Ok;
+                                sqlres = RecResults.Success;
                             }
 
                             // Committed on every outcome; for Deleted and Concurrency nothing was
@@ -540,7 +541,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
                             // SqlExceptions reach the outer handler as warnings; every other
                             // exception is reported as a save error.
                             transaction.Rollback();
-                            sqlres = RecResults.Cancel;
+                            sqlres = RecResults.Cancelled;
                             throw ex;
                         }
                         finally

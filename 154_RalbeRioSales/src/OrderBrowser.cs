@@ -12,6 +12,8 @@ using Jalsanex.Custom;
 using System.Data.SqlClient;
 using WelnoLix;
 using RalbeRio.Partner;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales
 {
@@ -422,7 +424,7 @@ namespace RalbeRio.Sales
                         {
                             var selectedCancellationState = (int)OrderCancellationStateSelectorForm.SelectedCancellationState;
 
-                            RecResults RecResult = RecResults.Fail;
+                            RecResults RecResult = RecResults.Aborted;
 
                             try
                             {
@@ -529,7 +531,7 @@ namespace RalbeRio.Sales
 
                                         if (oldtimestamp.IsNull) // record deleted or not exists any more
                                         {
-                                            RecResult = RecResults.RecNotFound;
+                                            RecResult = RecResults.Aborted;
                                         }
 
                                         else
@@ -541,7 +543,7 @@ namespace RalbeRio.Sales
                                             // so nothing is written and the result is RecChanged.
                                             if (oldtimestamp.CompareTo(newtimestamp) != 0)
                                             {
-                                                RecResult = RecResults.RecChanged;
+                                                RecResult = RecResults.Changed;
                                             }
                                             else
                                             {
@@ -553,7 +555,7 @@ namespace RalbeRio.Sales
                                                 sqlCommand.Parameters.Add(new SqlParameter("@SelectedCancellationState", selectedCancellationState));
                                                 sqlCommand.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
                                                 sqlCommand.ExecuteNonQuery();
-                                                RecResult = RecResults.Ok;
+                                                RecResult = RecResults.Success;
                                             }
                                         }
                                         // Commit also runs in the RecNotFound and RecChanged
@@ -565,7 +567,7 @@ namespace RalbeRio.Sales
                                 catch (Exception ex)
                                 {
                                     dbTransaction.Rollback();
-                                    RecResult = RecResults.Fail;
+                                    RecResult = RecResults.Aborted;
                                     throw (ex);
                                 }
                                 finally
@@ -668,7 +670,7 @@ namespace RalbeRio.Sales
         /// </summary>
         private bool InvokeDetailDialog(int ActualOrderId)
         {
-            RecResults RecResult = RecResults.Fail;
+            RecResults RecResult = RecResults.Aborted;
             OrderDialogHandler orderDialogHandler = new OrderDialogHandler();
             orderDialogHandler.OrderId = ActualOrderId;
 
@@ -685,9 +687,9 @@ namespace RalbeRio.Sales
                 // dialogResult is copied here so Browser_RecOpenMultiCommand can stop its loop on
                 // Abort.
                 dialogResult = orderDialogHandler.dialogResult;
-                if (RecResult != RecResults.Fail &&
-                  RecResult != RecResults.Cancel &&
-                  RecResult != RecResults.NoChange)
+                if (RecResult != RecResults.Aborted &&
+                  RecResult != RecResults.Cancelled &&
+                  RecResult != RecResults.Initial)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -696,17 +698,17 @@ namespace RalbeRio.Sales
 
                 switch (RecResult)
                 {
-                    case RecResults.RecNotFound:
+                    case RecResults.Aborted:
                         OrderId = 0;
                         break;
-                    case RecResults.Ok:
+                    case RecResults.Success:
                         GotoId(orderDialogHandler.OrderId);
                         break;
                 }
 
             }
             ShowRecDetailResult(RecResult);
-            return RecResult == RecResults.Ok;
+            return RecResult == RecResults.Success;
         }
 
         /// <summary>

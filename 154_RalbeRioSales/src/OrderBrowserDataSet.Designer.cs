@@ -1606,6 +1606,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnCancellationState;
+            
             private global::System.Data.DataColumn columnCurrencyId;
             
             private global::System.Data.DataColumn columnId;
@@ -1656,6 +1658,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CancellationStateColumn {
+                get {
+                    return this.columnCancellationState;
                 }
             }
             
@@ -1765,10 +1774,11 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderRow AddOrderRow(int AvatarId, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
+            public OrderRow AddOrderRow(int AvatarId, string CancellationState, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
+                        CancellationState,
                         CurrencyId,
                         null,
                         LanguageId,
@@ -1806,6 +1816,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnCancellationState = base.Columns["CancellationState"];
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLanguageId = base.Columns["LanguageId"];
@@ -1823,6 +1834,8 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancellationState);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1934,6 +1947,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrder.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CancellationState {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.CancellationStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.CancellationStateColumn] = value;
                 }
             }
             
@@ -2108,6 +2136,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCancellationStateNull() {
+                return this.IsNull(this.tableOrder.CancellationStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCancellationStateNull() {
+                this[this.tableOrder.CancellationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tableOrder.CurrencyIdColumn);
             }
@@ -2248,6 +2286,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnCompletionGenerationMode;
+            
             private global::System.Data.DataColumn columnCurrentCounter;
             
             private global::System.Data.DataColumn columnDefaultContractRelated;
@@ -2288,6 +2328,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionGenerationModeColumn {
+                get {
+                    return this.columnCompletionGenerationMode;
                 }
             }
             
@@ -2362,10 +2409,11 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRow AddOrderFileRow(int AvatarId, int CurrentCounter, bool DefaultContractRelated, int DivisionId, int TaxYearId, string VoucherSign) {
+            public OrderFileRow AddOrderFileRow(int AvatarId, int CompletionGenerationMode, int CurrentCounter, bool DefaultContractRelated, int DivisionId, int TaxYearId, string VoucherSign) {
                 OrderFileRow rowOrderFileRow = ((OrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
+                        CompletionGenerationMode,
                         CurrentCounter,
                         DefaultContractRelated,
                         DivisionId,
@@ -2398,6 +2446,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnCompletionGenerationMode = base.Columns["CompletionGenerationMode"];
                 this.columnCurrentCounter = base.Columns["CurrentCounter"];
                 this.columnDefaultContractRelated = base.Columns["DefaultContractRelated"];
                 this.columnDivisionId = base.Columns["DivisionId"];
@@ -2410,6 +2459,8 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnCompletionGenerationMode = new global::System.Data.DataColumn("CompletionGenerationMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionGenerationMode);
                 this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounter);
                 this.columnDefaultContractRelated = new global::System.Data.DataColumn("DefaultContractRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -2514,6 +2565,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionGenerationMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFile.CompletionGenerationModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionGenerationMode\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CompletionGenerationModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CurrentCounter {
                 get {
                     try {
@@ -2606,6 +2672,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableOrderFile.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionGenerationModeNull() {
+                return this.IsNull(this.tableOrderFile.CompletionGenerationModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionGenerationModeNull() {
+                this[this.tableOrderFile.CompletionGenerationModeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5634,6 +5710,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -5666,6 +5744,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5694,6 +5779,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PropertyRow AddPropertyRow(string Name) {
+                PropertyRow rowPropertyRow = ((PropertyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name};
+                rowPropertyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPropertyRow);
+                return rowPropertyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyRow FindById(int Id) {
                 return ((PropertyRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -5714,12 +5810,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5804,6 +5903,31 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableProperty.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -8252,6 +8376,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Order";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
@@ -8276,7 +8401,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [CurrentTopCount] = @CurrentTopCount AND [PrepaymentPaid] = @PrepaymentPaid AND [DirtyFrom] = @DirtyFrom AND [Param4] = @Param4 AND [Id] = @Id AND [TaxYearFilter] = @TaxYearFilter AND [OrderFileFilter] = @OrderFileFilter AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromInt] = @FromInt AND [ToInt] = @ToInt AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [OrderStatus] = @OrderStatus AND [DirtyTo] = @DirtyTo AND [DirtySearchString] = @DirtySearchString AND [PrepaymentNeeded] = @PrepaymentNeeded AND [PrepaymentProvided] = @PrepaymentProvided AND [Param22] = @Param22 AND [Param23] = @Param23 AND [Param24] = @Param24";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [CurrentTopCount] = @CurrentTopCount AND [PrepaymentPaid] = @PrepaymentPaid AND [DirtyFrom] = @DirtyFrom AND [Param4] = @Param4 AND [Id] = @Id AND [TaxYearFilter] = @TaxYearFilter AND [OrderFileFilter] = @OrderFileFilter AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromInt] = @FromInt AND [ToInt] = @ToInt AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [OrderStatus] = @OrderStatus AND [DirtyTo] = @DirtyTo AND [DirtySearchString] = @DirtySearchString AND [PrepaymentNeeded] = @PrepaymentNeeded AND [PrepaymentProvided] = @PrepaymentProvided AND [Param22] = @Param22 AND [Param23] = @Param23 AND [Param24] = @Param24";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentPaid", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8528,6 +8653,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("CompletionGenerationMode", "CompletionGenerationMode");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
@@ -8547,7 +8673,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearFilterId] = @TaxYearFilterId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionGenerationMode], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearFilterId] = @TaxYearFilterId AND [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilterId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9587,6 +9713,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9600,7 +9727,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Property]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Property]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

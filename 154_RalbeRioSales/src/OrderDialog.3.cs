@@ -34,6 +34,7 @@ namespace RalbeRio.Sales
     using RalbeRio.Login;
 using RalbeRio.Common;
 using Jalsanex.Profile;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
     internal partial class OrderDialog : XDialogBase
     {

@@ -18,7 +18,6 @@ using RalbeRio.Stock;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
-using RalbeRio.Stock.StockItemDataSetTableAdapters;
 using CrystalDecisions.CrystalReports.Engine;
 using System.ComponentModel;
 using DevExpress.XtraGrid;

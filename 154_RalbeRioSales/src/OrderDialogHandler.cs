@@ -174,7 +174,7 @@ namespace RalbeRio.Sales
 		
 		public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp)
 		{
-			RecResults recResults = RecResults.ERR;
+			RecResults recResults = RecResults.Aborted;
 
 			if(!ContoUser.HasDetailRight(DataSpaceName))
 			{
@@ -205,7 +205,7 @@ namespace RalbeRio.Sales
 					if (dlg.TimeStamp.IsNull)
 					{ 
 						// Kontrollieren, ob der Satz überhaupt noch existiert
-						recResults = RecResults.NONE;
+						recResults = RecResults.Deleted;
 					}
 					else if (knownTimestamp.CompareTo(dlg.TimeStamp)!=0)
 					{ 
@@ -217,7 +217,7 @@ namespace RalbeRio.Sales
 
 				// ERR is the starting value and means no conflict was found. Only then is the
 				// dialog opened, and a cancelled dialog still returns ERR.
-				if (recResults == RecResults.ERR)
+				if (recResults == RecResults.Aborted)
 				{
 					DialogResult dlgResult = DialogResult.Cancel;
 					dlgResult = dlg.SafeShowDialog(owner);
@@ -225,7 +225,7 @@ namespace RalbeRio.Sales
 					if ( DialogResult.OK == dlgResult )
 					{
 						GetProperties(dlg);
-						recResults = RecResults.Updated;
+						recResults = RecResults.Success;
 					}
 				}
 			}
@@ -243,7 +243,7 @@ namespace RalbeRio.Sales
 			if(!ContoUser.HasDetailRight(Completion.DataSpaceName(orderFileId)))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.Failed;
+				return RecResults.Aborted;
 			} 
 			OrderId = 0;
 			OrderFileId = orderFileId;
@@ -258,7 +258,7 @@ namespace RalbeRio.Sales
 		// Wird im Satz-Editor als Einstiegsmethode verwendet		
 		public RecResults InvokeDialog(IWin32Window owner, int id, int orderFileId, SqlBinary timeStamp)
 		{
-			RecResults recResults = RecResults.ERR;
+			RecResults recResults = RecResults.Aborted;
 
 			OrderId = id;
 			OrderFileId = orderFileId;
@@ -272,11 +272,11 @@ namespace RalbeRio.Sales
 				DialogResult dr = ShowDialog(owner);
 				if (dr == DialogResult.OK )
 				{
-					recResults = RecResults.Updated;
+					recResults = RecResults.Success;
 				}
 				else if (dialogResult == DialogResult.Abort)
 				{
-					recResults = RecResults.Failed;
+					recResults = RecResults.Aborted;
 				}
 			}
 			return recResults;
@@ -284,7 +284,7 @@ namespace RalbeRio.Sales
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults recResults = RecResults.Canceled;
+			RecResults recResults = RecResults.Cancelled;
 			using (OrderCXDialog dlg = new OrderCXDialog(this.OrderId, this.OrderFileId))
 			{
 				DialogResult dlgResult = dlg.SafeShowDialog(owner);
@@ -292,11 +292,11 @@ namespace RalbeRio.Sales
 				if(dlgResult == DialogResult.OK)
 				{
 					OrderId = dlg.Id;
-					recResults = RecResults.Updated;
+					recResults = RecResults.Success;
 				}
 				else if (dlgResult == DialogResult.Abort)
 				{
-					recResults = RecResults.Failed;
+					recResults = RecResults.Aborted;
 				}
 			}
 			return recResults;

@@ -10,6 +10,8 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using Conto = RalbeRio;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 
 namespace RalbeRio.Sales
@@ -373,7 +375,7 @@ namespace RalbeRio.Sales
             {
                 return;
             }
-            RecResults RecResult = RecResults.Abort;
+            RecResults RecResult = RecResults.Aborted;
             try
             {
                 const string QueryString =
@@ -461,11 +463,11 @@ namespace RalbeRio.Sales
                         // Key-Datensatz existiert nicht
                         if (SourceTimestamp.IsNull)
                         {
-                            RecResult = RecResults.RecordNotFound;
+                            RecResult = RecResults.Aborted;
                         }
                         else if (SourceTimestamp.CompareTo(DestinationTimestamp) != 0)
                         {
-                            RecResult = RecResults.RecordNotEqual;
+                            RecResult = RecResults.Changed;
                         }
                         else
                         {
@@ -488,7 +490,7 @@ namespace RalbeRio.Sales
                     // The rollback runs before the exception is rethrown, so nothing partial is
                     // kept. RecResult stays Abort, so the result message reports an abort.
                     Transaction.Rollback();
-                    RecResult = RecResults.Abort;
+                    RecResult = RecResults.Aborted;
                     throw ex;
                 }
                 finally
@@ -585,7 +587,7 @@ namespace RalbeRio.Sales
 
         private bool InvokeDetailDialog(int ActualOrderId)
         {
-            RecResults RecResult = RecResults.Abort;
+            RecResults RecResult = RecResults.Aborted;
             OrderDialogHandler dlg = new OrderDialogHandler();
 
             dlg.OrderId = ActualOrderId;
@@ -605,7 +607,7 @@ namespace RalbeRio.Sales
                 RecResult = dlg.ShowDialog(this, SourceTimestamp);
                 dialogResult = dlg.dialogResult;
                 // The grid is refilled only when the dialog did not end with Abort.
-                if (RecResult != RecResults.Abort)
+                if (RecResult != RecResults.Aborted)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -616,7 +618,7 @@ namespace RalbeRio.Sales
                     case RecResults.Deleted:
                         OrderId = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         GotoId(dlg.OrderId);
                         break;
 
@@ -624,7 +626,7 @@ namespace RalbeRio.Sales
             }
             ShowRecDetailResult(RecResult);
             // Only a saved record counts as success.
-            return (RecResult == RecResults.Saved);
+            return (RecResult == RecResults.Success);
 
         }
 

@@ -28,6 +28,7 @@ using WelnoLix;
 using RalbeRio.Firm;
 using RalbeRio.Link;
 using Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {
@@ -39,7 +40,7 @@ namespace RalbeRio.Sales
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults res = RecResults.DNC;
+            RecResults res = RecResults.Initial;
 
             int orderFileId = 0;
             SqlBinary timeStamp = SqlBinary.Null;
@@ -96,23 +97,23 @@ namespace RalbeRio.Sales
             handler.FinalizeChecked = false;
             res = handler.InvokeDialog(this, id, orderFileId, timeStamp);
 
-            // Inserted resets the position, Modified keeps it, and NewInserted moves to the key
-            // the handler reports. Cancelled and DNC leave the grid as it is.
+            // Deleted resets the position, Changed keeps it, and Success moves to the key
+            // the handler reports. Cancelled and Initial leave the grid as it is.
             switch (res)
             {
-                case RecResults.Inserted:               // reset
+                case RecResults.Deleted:                // reset
                     {
                         Refill(0);
                     }
                     break;
 
-                case RecResults.Modified:               // keep position
+                case RecResults.Changed:                // keep position
                     {
                         Refill(Id);
                     }
                     break;
 
-                case RecResults.NewInserted:            // reset with handling key
+                case RecResults.Success:                // reset with handling key
                     {
                         Refill(handler.OrderId);
                     }
@@ -147,7 +148,7 @@ namespace RalbeRio.Sales
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeDetailDialog(0) == RecResults.NewInserted) ;
+            while (InvokeDetailDialog(0) == RecResults.Success) ;
         }
 
         protected override void OnRecOpenCommand()
@@ -165,7 +166,7 @@ namespace RalbeRio.Sales
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults res = RecResults.NewInserted;
+            RecResults res = RecResults.Success;
             int actIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int actHandle = mainGridView.GetVisibleRowHandle(actIndex);
 
@@ -228,7 +229,7 @@ namespace RalbeRio.Sales
             if (!ConfirmRecDelete(info))
             { return; }
 
-            RecResults res = RecResults.DNC;
+            RecResults res = RecResults.Initial;
 
             try
             {
@@ -302,15 +303,15 @@ namespace RalbeRio.Sales
                         if (r != null)
                         {
                             // This is a concurrency check against the grid copy. If no row is in
-                            // the database, the result is Inserted. If the timestamp differs, it
-                            // is Modified. In both cases nothing is deleted. Only a matching
-                            // timestamp deletes, giving NewInserted. These codes report the delete
-                            // outcome. If the grid row is missing, res stays DNC and the commit
+                            // the database, the result is Deleted. If the timestamp differs, it
+                            // is Changed. In both cases nothing is deleted. Only a matching
+                            // timestamp deletes, giving Success. These codes report the delete
+                            // outcome. If the grid row is missing, res stays Initial and the commit
                             // changes nothing.
                             if (sqlDate.IsNull)
-                                res = RecResults.Inserted;
+                                res = RecResults.Deleted;
                             else if (sqlDate.CompareTo(new SqlBinary(r.timestamp)) != 0)
-                                res = RecResults.Modified;
+                                res = RecResults.Changed;
                             else
                             {
                                 cmd.Parameters.Clear();
@@ -319,7 +320,7 @@ namespace RalbeRio.Sales
                                 cmd.Parameters.Add(new SqlParameter("@OrderId", Id));
                                 cmd.ExecuteNonQuery();
 
-                                res = RecResults.NewInserted;
+                                res = RecResults.Success;
                             }
 
                             r = null;
@@ -333,7 +334,7 @@ namespace RalbeRio.Sales
                     // The whole batch is undone, and the error is rethrown to the outer handlers.
                     // A SqlException shows a warning; anything else shows a save error.
                     transaction.Rollback();
-                    res = RecResults.DNC;
+                    res = RecResults.Initial;
 
                     throw ex;
                 }

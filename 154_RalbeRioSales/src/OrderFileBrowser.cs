@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
 using RalbeRio.Firm;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales {
 	partial class OrderFileBrowser : XBrowserBase {
@@ -74,7 +75,7 @@ namespace RalbeRio.Sales {
 				return false;
 			}
 
-			RecResults result = RecResults.CancelOp;
+			RecResults result = RecResults.Cancelled;
 			using (var voucherDialog = new RalbeRio.Sales.OrderFileDialog(APrimaryId)){
 
 				//Set input values
@@ -98,7 +99,7 @@ namespace RalbeRio.Sales {
 						PrimaryId = 0;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						result = RecResults.NotFound;
+						result = RecResults.Aborted;
 					}else{
 						// A missing cached row or a cached timestamp that differs from the one the
 						// dialog loaded means the record changed since the last fill. The list is
@@ -107,13 +108,13 @@ namespace RalbeRio.Sales {
 							Browser.SuspendLayout();
 							Refill();
 							Browser.ResumeLayout(false);
-							result = RecResults.Stalled;
+							result = RecResults.Aborted;
 						}
 					}
 				}
 				//Show input dialog
-				if (result == RecResults.CancelOp && voucherDialog.SafeShowDialog(this) == DialogResult.OK){
-					result = RecResults.OK;
+				if (result == RecResults.Cancelled && voucherDialog.SafeShowDialog(this) == DialogResult.OK){
+					result = RecResults.Success;
 					Browser.SuspendLayout();
 					Refill();
 					// The new or edited Id must be stored before SetPrimaryKey so that row is
@@ -124,7 +125,7 @@ namespace RalbeRio.Sales {
 				}
 			}//End using
 			ShowRecDetailResult(result);
-			return result == RecResults.OK;
+			return result == RecResults.Success;
 		}
 
 		private void SetPrimaryKey(){
@@ -153,7 +154,7 @@ namespace RalbeRio.Sales {
 			int Id = (int)Browser.CurrentRow.Cells[this.idColumn.Index].Value;
 			int avatarId = (int)Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
 			if (ConfirmRecDelete(mRecordInfo)) {
-				RecResults result = RecResults.CancelOp;
+				RecResults result = RecResults.Cancelled;
 
 				try {
 					//Backup the current connection's state.
@@ -203,10 +204,10 @@ namespace RalbeRio.Sales {
 							// exists, counts as Stalled. In both cases nothing is deleted, but the
 							// transaction still commits.
 							if (SqlTimestamp.IsNull){
-								result = RecResults.NotFound;
+								result = RecResults.Aborted;
 								
 							}else if (SqlTimestamp.CompareTo(OtherTimestamp) != 0){
-								result = RecResults.Stalled;
+								result = RecResults.Aborted;
 
 							}else{
 							
@@ -232,7 +233,7 @@ namespace RalbeRio.Sales {
 						// SqlException is shown as a warning and anything else as a save error.
 						// The result stays CancelOp.
 						transaction.Rollback();
-						result = RecResults.CancelOp;
+						result = RecResults.Cancelled;
 						throw ex;
 
 					}finally{

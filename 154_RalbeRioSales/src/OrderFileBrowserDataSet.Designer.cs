@@ -106,6 +106,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnVoucherSign;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderFileDataTable() {
                 this.TableName = "OrderFile";
@@ -180,6 +182,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -208,7 +217,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRow AddOrderFileRow(int AvatarId, int CurrentCounter, bool DefaultContractRelated, int DivisionId, int TaxYearId, string VoucherSign) {
+            public OrderFileRow AddOrderFileRow(int AvatarId, int CurrentCounter, bool DefaultContractRelated, int DivisionId, int TaxYearId, string VoucherSign, byte[] timestamp) {
                 OrderFileRow rowOrderFileRow = ((OrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -217,7 +226,8 @@ namespace RalbeRio.Sales {
                         DivisionId,
                         null,
                         TaxYearId,
-                        VoucherSign};
+                        VoucherSign,
+                        timestamp};
                 rowOrderFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderFileRow);
                 return rowOrderFileRow;
@@ -250,6 +260,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -268,6 +279,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -276,6 +289,7 @@ namespace RalbeRio.Sales {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -445,6 +459,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableOrderFile.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableOrderFile.AvatarIdColumn);
             }
@@ -502,6 +531,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherSignNull() {
                 this[this.tableOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableOrderFile.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableOrderFile.timestampColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1034,6 +1073,7 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1047,14 +1087,21 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [timestamp] FROM [OrderFile] WHERE [TaxYearIdFilter] = @TaxYearIdFilter";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderFileBrowserDataSet.OrderFileDataTable dataTable) {
+        public virtual int Fill(OrderFileBrowserDataSet.OrderFileDataTable dataTable, string TaxYearIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((TaxYearIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(TaxYearIdFilter));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -1543,15 +1543,45 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnCompletionByAmount;
+            
+            private global::System.Data.DataColumn columnCompletionFileId;
+            
+            private global::System.Data.DataColumn columnCompletionGenerationMode;
+            
+            private global::System.Data.DataColumn columnCopyFootNoteDefault;
+            
+            private global::System.Data.DataColumn columnCopyHeadNoteDefault;
+            
             private global::System.Data.DataColumn columnCurrentCounter;
             
             private global::System.Data.DataColumn columnDefaultContractRelated;
             
+            private global::System.Data.DataColumn columnDefaultTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnDisContinued;
+            
             private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnEventLogging;
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnNullVoucherNum;
+            
+            private global::System.Data.DataColumn columnPrepaymentFileId;
+            
+            private global::System.Data.DataColumn columnReservation;
+            
             private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnVoucherCopyEmailing;
             
             private global::System.Data.DataColumn columnVoucherSign;
             
@@ -1587,6 +1617,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionByAmountColumn {
+                get {
+                    return this.columnCompletionByAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionFileIdColumn {
+                get {
+                    return this.columnCompletionFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionGenerationModeColumn {
+                get {
+                    return this.columnCompletionGenerationMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyFootNoteDefaultColumn {
+                get {
+                    return this.columnCopyFootNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyHeadNoteDefaultColumn {
+                get {
+                    return this.columnCopyHeadNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentCounterColumn {
                 get {
                     return this.columnCurrentCounter;
@@ -1601,9 +1666,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get {
+                    return this.columnDefaultTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisContinuedColumn {
+                get {
+                    return this.columnDisContinued;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DivisionIdColumn {
                 get {
                     return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
                 }
             }
             
@@ -1615,9 +1701,58 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsClosedColumn {
+                get {
+                    return this.columnIsClosed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullVoucherNumColumn {
+                get {
+                    return this.columnNullVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentFileIdColumn {
+                get {
+                    return this.columnPrepaymentFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservationColumn {
+                get {
+                    return this.columnReservation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherCopyEmailingColumn {
+                get {
+                    return this.columnVoucherCopyEmailing;
                 }
             }
             
@@ -1657,15 +1792,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRow AddOrderFileRow(int AvatarId, int CurrentCounter, bool DefaultContractRelated, int DivisionId, int TaxYearId, string VoucherSign) {
+            public OrderFileRow AddOrderFileRow(int AvatarId, decimal CompletionByAmount, int CompletionFileId, int CompletionGenerationMode, bool CopyFootNoteDefault, bool CopyHeadNoteDefault, int CurrentCounter, bool DefaultContractRelated, int DefaultTransactionTypeId, string DisContinued, int DivisionId, string EventLogging, bool IsClosed, string LockedUntil, string Name, string NullVoucherNum, int PrepaymentFileId, string Reservation, int TaxYearId, string VoucherCopyEmailing, string VoucherSign) {
                 OrderFileRow rowOrderFileRow = ((OrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
+                        CompletionByAmount,
+                        CompletionFileId,
+                        CompletionGenerationMode,
+                        CopyFootNoteDefault,
+                        CopyHeadNoteDefault,
                         CurrentCounter,
                         DefaultContractRelated,
+                        DefaultTransactionTypeId,
+                        DisContinued,
                         DivisionId,
+                        EventLogging,
                         null,
+                        IsClosed,
+                        LockedUntil,
+                        Name,
+                        NullVoucherNum,
+                        PrepaymentFileId,
+                        Reservation,
                         TaxYearId,
+                        VoucherCopyEmailing,
                         VoucherSign};
                 rowOrderFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderFileRow);
@@ -1693,11 +1843,26 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnCompletionByAmount = base.Columns["CompletionByAmount"];
+                this.columnCompletionFileId = base.Columns["CompletionFileId"];
+                this.columnCompletionGenerationMode = base.Columns["CompletionGenerationMode"];
+                this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
+                this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
                 this.columnCurrentCounter = base.Columns["CurrentCounter"];
                 this.columnDefaultContractRelated = base.Columns["DefaultContractRelated"];
+                this.columnDefaultTransactionTypeId = base.Columns["DefaultTransactionTypeId"];
+                this.columnDisContinued = base.Columns["DisContinued"];
                 this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnEventLogging = base.Columns["EventLogging"];
                 this.columnId = base.Columns["Id"];
+                this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnName = base.Columns["Name"];
+                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
+                this.columnPrepaymentFileId = base.Columns["PrepaymentFileId"];
+                this.columnReservation = base.Columns["Reservation"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnVoucherCopyEmailing = base.Columns["VoucherCopyEmailing"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
             }
             
@@ -1705,16 +1870,46 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionByAmount);
+                this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionFileId);
+                this.columnCompletionGenerationMode = new global::System.Data.DataColumn("CompletionGenerationMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionGenerationMode);
+                this.columnCopyFootNoteDefault = new global::System.Data.DataColumn("CopyFootNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyFootNoteDefault);
+                this.columnCopyHeadNoteDefault = new global::System.Data.DataColumn("CopyHeadNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyHeadNoteDefault);
                 this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounter);
                 this.columnDefaultContractRelated = new global::System.Data.DataColumn("DefaultContractRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultContractRelated);
+                this.columnDefaultTransactionTypeId = new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTransactionTypeId);
+                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisContinued);
                 this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDivisionId);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsClosed);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullVoucherNum);
+                this.columnPrepaymentFileId = new global::System.Data.DataColumn("PrepaymentFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentFileId);
+                this.columnReservation = new global::System.Data.DataColumn("Reservation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservation);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnVoucherCopyEmailing = new global::System.Data.DataColumn("VoucherCopyEmailing", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherCopyEmailing);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1809,6 +2004,81 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CompletionByAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderFile.CompletionByAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionByAmount\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CompletionByAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFile.CompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionFileId\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionGenerationMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFile.CompletionGenerationModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionGenerationMode\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CompletionGenerationModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyFootNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyFootNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyFootNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyFootNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyHeadNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyHeadNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyHeadNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CurrentCounter {
                 get {
                     try {
@@ -1839,6 +2109,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultTransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFile.DefaultTransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTransactionTypeId\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.DefaultTransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DisContinued {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.DisContinuedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DisContinued\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.DisContinuedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DivisionId {
                 get {
                     try {
@@ -1854,12 +2154,117 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventLogging {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.EventLoggingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableOrderFile.IdColumn]));
                 }
                 set {
                     this[this.tableOrderFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.IsClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsClosed\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.IsClosedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LockedUntil {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.NullVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.NullVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PrepaymentFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFile.PrepaymentFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentFileId\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.PrepaymentFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reservation {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.ReservationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reservation\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.ReservationColumn] = value;
                 }
             }
             
@@ -1875,6 +2280,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherCopyEmailing {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.VoucherCopyEmailingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherCopyEmailing\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.VoucherCopyEmailingColumn] = value;
                 }
             }
             
@@ -1904,6 +2324,56 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionByAmountNull() {
+                return this.IsNull(this.tableOrderFile.CompletionByAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionByAmountNull() {
+                this[this.tableOrderFile.CompletionByAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionFileIdNull() {
+                return this.IsNull(this.tableOrderFile.CompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionFileIdNull() {
+                this[this.tableOrderFile.CompletionFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionGenerationModeNull() {
+                return this.IsNull(this.tableOrderFile.CompletionGenerationModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionGenerationModeNull() {
+                this[this.tableOrderFile.CompletionGenerationModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyFootNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyFootNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyFootNoteDefaultNull() {
+                this[this.tableOrderFile.CopyFootNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyHeadNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyHeadNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyHeadNoteDefaultNull() {
+                this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrentCounterNull() {
                 return this.IsNull(this.tableOrderFile.CurrentCounterColumn);
             }
@@ -1924,6 +2394,26 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultTransactionTypeIdNull() {
+                return this.IsNull(this.tableOrderFile.DefaultTransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultTransactionTypeIdNull() {
+                this[this.tableOrderFile.DefaultTransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisContinuedNull() {
+                return this.IsNull(this.tableOrderFile.DisContinuedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDisContinuedNull() {
+                this[this.tableOrderFile.DisContinuedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDivisionIdNull() {
                 return this.IsNull(this.tableOrderFile.DivisionIdColumn);
             }
@@ -1934,6 +2424,76 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableOrderFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableOrderFile.EventLoggingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsClosedNull() {
+                return this.IsNull(this.tableOrderFile.IsClosedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsClosedNull() {
+                this[this.tableOrderFile.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableOrderFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableOrderFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOrderFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOrderFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullVoucherNumNull() {
+                return this.IsNull(this.tableOrderFile.NullVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullVoucherNumNull() {
+                this[this.tableOrderFile.NullVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentFileIdNull() {
+                return this.IsNull(this.tableOrderFile.PrepaymentFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentFileIdNull() {
+                this[this.tableOrderFile.PrepaymentFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservationNull() {
+                return this.IsNull(this.tableOrderFile.ReservationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservationNull() {
+                this[this.tableOrderFile.ReservationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableOrderFile.TaxYearIdColumn);
             }
@@ -1941,6 +2501,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableOrderFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherCopyEmailingNull() {
+                return this.IsNull(this.tableOrderFile.VoucherCopyEmailingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherCopyEmailingNull() {
+                this[this.tableOrderFile.VoucherCopyEmailingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3014,6 +3584,16 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnIsClosed;
             
+            private global::System.Data.DataColumn columnVoucherDigits;
+            
+            private global::System.Data.DataColumn columnVoucherFormat;
+            
+            private global::System.Data.DataColumn columnVoucherSepFirst;
+            
+            private global::System.Data.DataColumn columnVoucherSepLast;
+            
+            private global::System.Data.DataColumn columnVoucherShortYearNumber;
+            
             private global::System.Data.DataColumn columnYearNum;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3069,6 +3649,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherDigitsColumn {
+                get {
+                    return this.columnVoucherDigits;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherFormatColumn {
+                get {
+                    return this.columnVoucherFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSepFirstColumn {
+                get {
+                    return this.columnVoucherSepFirst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSepLastColumn {
+                get {
+                    return this.columnVoucherSepLast;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherShortYearNumberColumn {
+                get {
+                    return this.columnVoucherShortYearNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
@@ -3104,13 +3719,18 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, string VoucherDigits, string VoucherFormat, string VoucherSepFirst, string VoucherSepLast, int VoucherShortYearNumber, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
                         CurrencyId,
                         null,
                         IsClosed,
+                        VoucherDigits,
+                        VoucherFormat,
+                        VoucherSepFirst,
+                        VoucherSepLast,
+                        VoucherShortYearNumber,
                         YearNum};
                 rowTaxYearRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxYearRow);
@@ -3141,6 +3761,11 @@ namespace RalbeRio.Sales {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnVoucherDigits = base.Columns["VoucherDigits"];
+                this.columnVoucherFormat = base.Columns["VoucherFormat"];
+                this.columnVoucherSepFirst = base.Columns["VoucherSepFirst"];
+                this.columnVoucherSepLast = base.Columns["VoucherSepLast"];
+                this.columnVoucherShortYearNumber = base.Columns["VoucherShortYearNumber"];
                 this.columnYearNum = base.Columns["YearNum"];
             }
             
@@ -3154,6 +3779,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
+                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDigits);
+                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherFormat);
+                this.columnVoucherSepFirst = new global::System.Data.DataColumn("VoucherSepFirst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSepFirst);
+                this.columnVoucherSepLast = new global::System.Data.DataColumn("VoucherSepLast", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSepLast);
+                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherShortYearNumber);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -3288,6 +3923,81 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherDigits {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.VoucherDigitsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherDigits\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.VoucherDigitsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.VoucherFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherFormat\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.VoucherFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSepFirst {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.VoucherSepFirstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSepFirst\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.VoucherSepFirstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSepLast {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.VoucherSepLastColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSepLast\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.VoucherSepLastColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VoucherShortYearNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherShortYearNumber\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.VoucherShortYearNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int YearNum {
                 get {
                     try {
@@ -3330,6 +4040,56 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsClosedNull() {
                 this[this.tableTaxYear.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherDigitsNull() {
+                return this.IsNull(this.tableTaxYear.VoucherDigitsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherDigitsNull() {
+                this[this.tableTaxYear.VoucherDigitsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherFormatNull() {
+                return this.IsNull(this.tableTaxYear.VoucherFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherFormatNull() {
+                this[this.tableTaxYear.VoucherFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSepFirstNull() {
+                return this.IsNull(this.tableTaxYear.VoucherSepFirstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSepFirstNull() {
+                this[this.tableTaxYear.VoucherSepFirstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSepLastNull() {
+                return this.IsNull(this.tableTaxYear.VoucherSepLastColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSepLastNull() {
+                this[this.tableTaxYear.VoucherSepLastColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherShortYearNumberNull() {
+                return this.IsNull(this.tableTaxYear.VoucherShortYearNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherShortYearNumberNull() {
+                this[this.tableTaxYear.VoucherShortYearNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4074,11 +4834,26 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
+            tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
+            tableMapping.ColumnMappings.Add("CompletionGenerationMode", "CompletionGenerationMode");
+            tableMapping.ColumnMappings.Add("CopyFootNoteDefault", "CopyFootNoteDefault");
+            tableMapping.ColumnMappings.Add("CopyHeadNoteDefault", "CopyHeadNoteDefault");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
+            tableMapping.ColumnMappings.Add("DefaultTransactionTypeId", "DefaultTransactionTypeId");
+            tableMapping.ColumnMappings.Add("DisContinued", "DisContinued");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
+            tableMapping.ColumnMappings.Add("PrepaymentFileId", "PrepaymentFileId");
+            tableMapping.ColumnMappings.Add("Reservation", "Reservation");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("VoucherCopyEmailing", "VoucherCopyEmailing");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -4088,23 +4863,53 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderFile] ([AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [TaxYearId], [VoucherSign]) VALUES (@AvatarId, @CurrentCounter, @DefaultContractRelated, @DivisionId, @TaxYearId, @VoucherSign)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderFile] ([AvatarId], [CompletionByAmount], [CompletionFileId], [CompletionGenerationMode], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [PrepaymentFileId], [Reservation], [TaxYearId], [VoucherCopyEmailing], [VoucherSign]) VALUES (@AvatarId, @CompletionByAmount, @CompletionFileId, @CompletionGenerationMode, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultContractRelated, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @EventLogging, @IsClosed, @LockedUntil, @Name, @NullVoucherNum, @PrepaymentFileId, @Reservation, @TaxYearId, @VoucherCopyEmailing, @VoucherSign)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyHeadNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyHeadNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultContractRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultContractRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrepaymentFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderFile] SET [AvatarId] = @AvatarId, [CurrentCounter] = @CurrentCounter, [DefaultContractRelated] = @DefaultContractRelated, [DivisionId] = @DivisionId, [TaxYearId] = @TaxYearId, [VoucherSign] = @VoucherSign WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderFile] SET [AvatarId] = @AvatarId, [CompletionByAmount] = @CompletionByAmount, [CompletionFileId] = @CompletionFileId, [CompletionGenerationMode] = @CompletionGenerationMode, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultContractRelated] = @DefaultContractRelated, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [EventLogging] = @EventLogging, [IsClosed] = @IsClosed, [LockedUntil] = @LockedUntil, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [PrepaymentFileId] = @PrepaymentFileId, [Reservation] = @Reservation, [TaxYearId] = @TaxYearId, [VoucherCopyEmailing] = @VoucherCopyEmailing, [VoucherSign] = @VoucherSign WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyHeadNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyHeadNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultContractRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultContractRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrepaymentFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -4119,7 +4924,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [OrderFileIdColumn] = @OrderFileIdColumn";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionByAmount], [CompletionFileId], [CompletionGenerationMode], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [PrepaymentFileId], [Reservation], [TaxYearId], [VoucherCopyEmailing], [VoucherSign] FROM [OrderFile] WHERE [OrderFileIdColumn] = @OrderFileIdColumn";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4972,6 +5777,11 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("VoucherDigits", "VoucherDigits");
+            tableMapping.ColumnMappings.Add("VoucherFormat", "VoucherFormat");
+            tableMapping.ColumnMappings.Add("VoucherSepFirst", "VoucherSepFirst");
+            tableMapping.ColumnMappings.Add("VoucherSepLast", "VoucherSepLast");
+            tableMapping.ColumnMappings.Add("VoucherShortYearNumber", "VoucherShortYearNumber");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -4986,7 +5796,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [MTaxYearId] = @MTaxYearId";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [VoucherDigits], [VoucherFormat], [VoucherSepFirst], [VoucherSepLast], [VoucherShortYearNumber], [YearNum] FROM [TaxYear] WHERE [MTaxYearId] = @MTaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

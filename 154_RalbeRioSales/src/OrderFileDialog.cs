@@ -12,6 +12,7 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Login;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

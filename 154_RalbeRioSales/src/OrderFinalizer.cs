@@ -13,11 +13,7 @@ using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using RalbeRio.Sales.OrderDataSetTableAdapters;
 using RalbeRio.Sales.Reports;
-using RalbeRio.Sales.ReferReasonDataSetTableAdapters;
-using RalbeRio.Stock.DeliveryUnitDataSetTableAdapters;
 using RalbeRio.Util;
-using RalbeRio.Sales.OrderItemEKAERDataSetTableAdapters;
-using RalbeRio.Data.IntrastatDataSetTableAdapters;
 using RalbeRio.RemotePrint;
 using Jalsanex.Util;
 

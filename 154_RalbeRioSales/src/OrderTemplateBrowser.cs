@@ -11,6 +11,8 @@ using RalbeRio.Plugin;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Sales {
     internal partial class OrderTemplateBrowser : XBrowserBase {
@@ -394,7 +396,7 @@ namespace RalbeRio.Sales {
             string recInfo = Browser.GetCurrentRecInfo();
 
             if (ConfirmRecDelete(recInfo)) {
-                RecResults rc = RecResults.Error;
+                RecResults rc = RecResults.Aborted;
                 try {
                     // Records whether this method opened the connection, so the finally block
                     // closes it only in that case.
@@ -465,10 +467,10 @@ namespace RalbeRio.Sales {
 
                             if (dbTimestamp.IsNull) {
                                 // Rekord nem létezik.
-                                rc = RecResults.DidNotExists;
+                                rc = RecResults.Aborted;
                             } else if (dbTimestamp.CompareTo(dataSetTimestamp) != 0) {
                                 // Rekordot időközben módosították.
-                                rc = RecResults.Concurrency;
+                                rc = RecResults.Changed;
                             } else {
                                 // Rekord törlése.
                                 command.Parameters.Clear();
@@ -486,7 +488,7 @@ namespace RalbeRio.Sales {
                         sqlTran.Rollback();
                         // Any failure is reported as Error. The outer handlers show SqlException
                         // as a warning and other exceptions as a save error.
-                        rc = RecResults.Error;
+                        rc = RecResults.Aborted;
                         throw ex;
                     } finally {
                         waitBox.Stop();
@@ -577,7 +579,7 @@ namespace RalbeRio.Sales {
         /// <param name="ActualOrderId">CustomerOrder azonosító.</param>
         /// <returns>Mehet-e a végigmenetelés.</returns>
         private bool InvokeDetailDialog(int ActualOrderId) {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
             OrderDialogHandler handler = new OrderDialogHandler();
             handler.OrderId = ActualOrderId;
             SqlBinary timestamp = SqlBinary.Null;
@@ -597,7 +599,7 @@ namespace RalbeRio.Sales {
                 dialogResult = handler.dialogResult;
 
                 // Only an Error result skips reloading the list.
-                if (result != RecResults.Error) {
+                if (result != RecResults.Aborted) {
                     Browser.SuspendLayout();
                     Browser.Sort(nameColumn, ListSortDirection.Descending);
                     nameColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Descending;
@@ -606,10 +608,10 @@ namespace RalbeRio.Sales {
                 }
 
                 switch (result) {
-                    case RecResults.DidNotExists:
+                    case RecResults.Aborted:
                         OrderId = 0;
                         break;
-                    case RecResults.Modified:
+                    case RecResults.Changed:
                         GotoId(handler.OrderId);
                         break;
                 }
@@ -618,7 +620,7 @@ namespace RalbeRio.Sales {
             ShowRecDetailResult(result);
 
             // Returns true only for Modified.
-            return (result == RecResults.Modified);
+            return (result == RecResults.Changed);
         }
         #endregion InvokeDetailDialog
 

@@ -14,6 +14,7 @@ using RalbeRio.Login;
 using RalbeRio.Util;
 using RalbeRio.Sales;
 using Jalsanex.Base;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {
@@ -209,11 +210,11 @@ namespace RalbeRio.Sales
 
                 switch (result)
                 {
-                    case RecResults.recNotFound:
+                    case RecResults.Deleted:
                         OrderId = 0;
                         break;
 
-                    case RecResults.recSaveMoreData:
+                    case RecResults.Success:
                         SetPrimaryKey(colId, mOrderId);
                         break;
                 }
@@ -241,9 +242,9 @@ namespace RalbeRio.Sales
                 dialogResult = dialog.ShowDialog(this);
                 if (dialogResult == DialogResult.OK)
                 {
-                    // An OK close maps to recSaveMoreData, so the multi-insert command opens
+                    // An OK close maps to Success, so the multi-insert command opens
                     // another empty dialog.
-                    result = RecResults.recSaveMoreData;
+                    result = RecResults.Success;
 
                     this.browserGrid.SuspendLayout();
                     Refill();
@@ -292,11 +293,11 @@ namespace RalbeRio.Sales
 
                 switch (result)
                 {
-                    case RecResults.recNotFound:
+                    case RecResults.Deleted:
                         OrderId = 0;
                         break;
 
-                    case RecResults.recSaveMoreData:
+                    case RecResults.Success:
                         SetPrimaryKey(colId, mOrderId);
                         break;
                 }
@@ -340,10 +341,10 @@ namespace RalbeRio.Sales
         {
             try
             {
-                RecResults result = RecResults.recSaveMoreData;
+                RecResults result = RecResults.Success;
                 // The loop repeats while the dialog closes with OK. Cancel or a missing filter
                 // returns 0 and stops it.
-                while (result == RecResults.recSaveMoreData)
+                while (result == RecResults.Success)
                 {
                     result = InvokeDetailDialog();
                 }
@@ -382,7 +383,7 @@ namespace RalbeRio.Sales
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.recSaveMoreData;
+            RecResults recResult = RecResults.Success;
 
             // Walks the visible rows from the focused one downward and opens each order row in
             // turn. Focus moves to each row first so OrderId and AvatarId follow it. Rows that are
@@ -434,7 +435,7 @@ namespace RalbeRio.Sales
                     string recInfo = GetCurrentRecInfo();
                     if (ConfirmRecDelete(recInfo))
                     {
-                        RecResults recResult = RecResults.recAnyResult;
+                        RecResults recResult = RecResults.Initial;
 
                         try
                         {
@@ -513,18 +514,18 @@ namespace RalbeRio.Sales
                                     System.Data.SqlTypes.SqlBinary compTimestamp = new System.Data.SqlTypes.SqlBinary(actTimestamp);
 
                                     // A null timestamp means the SELECT found no row, so the order
-                                    // is gone (recNotFound). A different timestamp means the row
-                                    // changed since the grid loaded it (recNeedsLock). Only an
+                                    // is gone (Deleted). A different timestamp means the row
+                                    // changed since the grid loaded it (Changed). Only an
                                     // exact match deletes. The commit below runs in all three
                                     // cases and ends the transaction even when nothing was
                                     // deleted.
                                     if (sqlTimestamp.IsNull)
                                     {
-                                        recResult = RecResults.recNotFound;
+                                        recResult = RecResults.Deleted;
                                     }
                                     else if (sqlTimestamp.CompareTo(compTimestamp) != 0)
                                     {
-                                        recResult = RecResults.recNeedsLock;
+                                        recResult = RecResults.Changed;
                                     }
                                     else
                                     {
@@ -532,7 +533,7 @@ namespace RalbeRio.Sales
                                         sqlCommand.CommandText = sqlDeleteOrder;
                                         sqlCommand.Parameters.Add(new SqlParameter("@OrderId", OrderId));
                                         sqlCommand.ExecuteNonQuery();
-                                        recResult = RecResults.recDeleted;
+                                        recResult = RecResults.Success;
                                     }
 
                                     actTrans.Commit();
@@ -544,7 +545,7 @@ namespace RalbeRio.Sales
                                 // delete. The outer handlers then show SqlException as a warning
                                 // and anything else as a save error.
                                 actTrans.Rollback();
-                                recResult = RecResults.recAnyResult;
+                                recResult = RecResults.Aborted;
                                 throw error;
                             }
                             finally

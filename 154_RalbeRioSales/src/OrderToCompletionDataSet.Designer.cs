@@ -818,9 +818,9 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DeliveryDatesDataTable : global::System.Data.TypedTableBase<DeliveryDatesRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnDeliveryDate;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryDatesDataTable() {
@@ -847,16 +847,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn DeliveryDateColumn {
                 get {
-                    return this.columnId;
+                    return this.columnDeliveryDate;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DeliveryDateColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnDeliveryDate;
+                    return this.columnId;
                 }
             }
             
@@ -892,8 +892,8 @@ namespace RalbeRio.Sales {
             public DeliveryDatesRow AddDeliveryDatesRow(global::System.DateTime DeliveryDate) {
                 DeliveryDatesRow rowDeliveryDatesRow = ((DeliveryDatesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
-                        DeliveryDate};
+                        DeliveryDate,
+                        null};
                 rowDeliveryDatesRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDeliveryDatesRow);
                 return rowDeliveryDatesRow;
@@ -919,16 +919,16 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliveryDate);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1006,16 +1006,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableDeliveryDates.IdColumn]));
-                }
-                set {
-                    this[this.tableDeliveryDates.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DeliveryDate {
                 get {
                     try {
@@ -1027,6 +1017,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableDeliveryDates.DeliveryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableDeliveryDates.IdColumn]));
+                }
+                set {
+                    this[this.tableDeliveryDates.IdColumn] = value;
                 }
             }
             
@@ -1081,6 +1081,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnBruttoCalcMode;
+            
             private global::System.Data.DataColumn columnCurrencyId;
             
             private global::System.Data.DataColumn columnId;
@@ -1131,6 +1133,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
                 }
             }
             
@@ -1240,10 +1249,11 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderRow AddOrderRow(int AvatarId, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
+            public OrderRow AddOrderRow(int AvatarId, int BruttoCalcMode, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
+                        BruttoCalcMode,
                         CurrencyId,
                         null,
                         LanguageId,
@@ -1281,6 +1291,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLanguageId = base.Columns["LanguageId"];
@@ -1298,6 +1309,8 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1409,6 +1422,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrder.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BruttoCalcMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.BruttoCalcModeColumn] = value;
                 }
             }
             
@@ -1580,6 +1608,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableOrder.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableOrder.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableOrder.BruttoCalcModeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2174,7 +2212,13 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnAmount;
             
+            private global::System.Data.DataColumn columnBaseUnitPrice;
+            
+            private global::System.Data.DataColumn columnClientPartNo;
+            
             private global::System.Data.DataColumn columnCompletable;
+            
+            private global::System.Data.DataColumn columnDiscountPercent;
             
             private global::System.Data.DataColumn columnId;
             
@@ -2182,15 +2226,29 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnIsDiscountPercent;
             
+            private global::System.Data.DataColumn columnIsSelected;
+            
             private global::System.Data.DataColumn columnItemNr;
             
             private global::System.Data.DataColumn columnMeasure;
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnOffUnitPrice;
+            
+            private global::System.Data.DataColumn columnOrderItemScheduleId;
+            
+            private global::System.Data.DataColumn columnPlannedQuantity;
+            
+            private global::System.Data.DataColumn columnProductBundleId;
+            
             private global::System.Data.DataColumn columnProductId;
             
             private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
             
             private global::System.Data.DataColumn columnStockId;
             
@@ -2199,6 +2257,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnTaxId;
             
             private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemDataTable() {
@@ -2232,9 +2292,30 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseUnitPriceColumn {
+                get {
+                    return this.columnBaseUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientPartNoColumn {
+                get {
+                    return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletableColumn {
                 get {
                     return this.columnCompletable;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiscountPercentColumn {
+                get {
+                    return this.columnDiscountPercent;
                 }
             }
             
@@ -2260,6 +2341,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSelectedColumn {
+                get {
+                    return this.columnIsSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ItemNrColumn {
                 get {
                     return this.columnItemNr;
@@ -2281,6 +2369,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffUnitPriceColumn {
+                get {
+                    return this.columnOffUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemScheduleIdColumn {
+                get {
+                    return this.columnOrderItemScheduleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedQuantityColumn {
+                get {
+                    return this.columnPlannedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleIdColumn {
+                get {
+                    return this.columnProductBundleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductIdColumn {
                 get {
                     return this.columnProductId;
@@ -2291,6 +2414,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
                 }
             }
             
@@ -2323,6 +2453,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2351,23 +2488,34 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderItemRow AddOrderItemRow(decimal Amount, bool Completable, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, string Measure, string Name, int ProductId, decimal Quantity, int StockId, decimal Tax, int TaxId, decimal Total) {
+            public OrderItemRow AddOrderItemRow(decimal Amount, decimal BaseUnitPrice, string ClientPartNo, bool Completable, decimal DiscountPercent, decimal InterestUnitPrice, bool IsDiscountPercent, bool IsSelected, int ItemNr, string Measure, string Name, string Note, decimal OffUnitPrice, int OrderItemScheduleId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal Quantity, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
                 OrderItemRow rowOrderItemRow = ((OrderItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
+                        BaseUnitPrice,
+                        ClientPartNo,
                         Completable,
+                        DiscountPercent,
                         null,
                         InterestUnitPrice,
                         IsDiscountPercent,
+                        IsSelected,
                         ItemNr,
                         Measure,
                         Name,
+                        Note,
+                        OffUnitPrice,
+                        OrderItemScheduleId,
+                        PlannedQuantity,
+                        ProductBundleId,
                         ProductId,
                         Quantity,
+                        ReferencePartNo,
                         StockId,
                         Tax,
                         TaxId,
-                        Total};
+                        Total,
+                        UnitPrice};
                 rowOrderItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderItemRow);
                 return rowOrderItemRow;
@@ -2394,43 +2542,74 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAmount = base.Columns["Amount"];
+                this.columnBaseUnitPrice = base.Columns["BaseUnitPrice"];
+                this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnCompletable = base.Columns["Completable"];
+                this.columnDiscountPercent = base.Columns["DiscountPercent"];
                 this.columnId = base.Columns["Id"];
                 this.columnInterestUnitPrice = base.Columns["InterestUnitPrice"];
                 this.columnIsDiscountPercent = base.Columns["IsDiscountPercent"];
+                this.columnIsSelected = base.Columns["IsSelected"];
                 this.columnItemNr = base.Columns["ItemNr"];
                 this.columnMeasure = base.Columns["Measure"];
                 this.columnName = base.Columns["Name"];
+                this.columnNote = base.Columns["Note"];
+                this.columnOffUnitPrice = base.Columns["OffUnitPrice"];
+                this.columnOrderItemScheduleId = base.Columns["OrderItemScheduleId"];
+                this.columnPlannedQuantity = base.Columns["PlannedQuantity"];
+                this.columnProductBundleId = base.Columns["ProductBundleId"];
                 this.columnProductId = base.Columns["ProductId"];
                 this.columnQuantity = base.Columns["Quantity"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnTax = base.Columns["Tax"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
+                this.columnBaseUnitPrice = new global::System.Data.DataColumn("BaseUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseUnitPrice);
+                this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientPartNo);
                 this.columnCompletable = new global::System.Data.DataColumn("Completable", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletable);
+                this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscountPercent);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnInterestUnitPrice = new global::System.Data.DataColumn("InterestUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInterestUnitPrice);
                 this.columnIsDiscountPercent = new global::System.Data.DataColumn("IsDiscountPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDiscountPercent);
+                this.columnIsSelected = new global::System.Data.DataColumn("IsSelected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSelected);
                 this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemNr);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnOffUnitPrice = new global::System.Data.DataColumn("OffUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffUnitPrice);
+                this.columnOrderItemScheduleId = new global::System.Data.DataColumn("OrderItemScheduleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemScheduleId);
+                this.columnPlannedQuantity = new global::System.Data.DataColumn("PlannedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedQuantity);
+                this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleId);
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductId);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
                 this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockId);
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -2439,6 +2618,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxId);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2531,6 +2712,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.BaseUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseUnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.BaseUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.ClientPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientPartNo\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Completable {
                 get {
                     try {
@@ -2542,6 +2753,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItem.CompletableColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DiscountPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.DiscountPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DiscountPercent\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.DiscountPercentColumn] = value;
                 }
             }
             
@@ -2582,6 +2808,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItem.IsDiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderItem.IsSelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSelected\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.IsSelectedColumn] = value;
                 }
             }
             
@@ -2631,6 +2872,81 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OffUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffUnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OffUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderItemScheduleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.OrderItemScheduleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderItemScheduleId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OrderItemScheduleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlannedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.PlannedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedQuantity\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.PlannedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductBundleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.ProductBundleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ProductBundleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProductId {
                 get {
                     try {
@@ -2657,6 +2973,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItem.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ReferencePartNoColumn] = value;
                 }
             }
             
@@ -2721,6 +3052,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableOrderItem.AmountColumn);
             }
@@ -2731,6 +3077,26 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.BaseUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseUnitPriceNull() {
+                this[this.tableOrderItem.BaseUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientPartNoNull() {
+                return this.IsNull(this.tableOrderItem.ClientPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientPartNoNull() {
+                this[this.tableOrderItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletableNull() {
                 return this.IsNull(this.tableOrderItem.CompletableColumn);
             }
@@ -2738,6 +3104,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompletableNull() {
                 this[this.tableOrderItem.CompletableColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDiscountPercentNull() {
+                return this.IsNull(this.tableOrderItem.DiscountPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDiscountPercentNull() {
+                this[this.tableOrderItem.DiscountPercentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2758,6 +3134,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDiscountPercentNull() {
                 this[this.tableOrderItem.IsDiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSelectedNull() {
+                return this.IsNull(this.tableOrderItem.IsSelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSelectedNull() {
+                this[this.tableOrderItem.IsSelectedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2791,6 +3177,56 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableOrderItem.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableOrderItem.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.OffUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffUnitPriceNull() {
+                this[this.tableOrderItem.OffUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderItemScheduleIdNull() {
+                return this.IsNull(this.tableOrderItem.OrderItemScheduleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderItemScheduleIdNull() {
+                this[this.tableOrderItem.OrderItemScheduleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedQuantityNull() {
+                return this.IsNull(this.tableOrderItem.PlannedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedQuantityNull() {
+                this[this.tableOrderItem.PlannedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBundleIdNull() {
+                return this.IsNull(this.tableOrderItem.ProductBundleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBundleIdNull() {
+                this[this.tableOrderItem.ProductBundleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIdNull() {
                 return this.IsNull(this.tableOrderItem.ProductIdColumn);
             }
@@ -2808,6 +3244,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableOrderItem.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableOrderItem.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableOrderItem.ReferencePartNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2848,6 +3294,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNull() {
                 this[this.tableOrderItem.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableOrderItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3398,14 +3854,18 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [Id] = @Id AND [OrderFileId] = @OrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.CompletionFileDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.CompletionFileDataTable dataTable, int Id, int OrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(OrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3526,8 +3986,8 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DeliveryDates";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3541,14 +4001,16 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [DeliveryDate] FROM [DeliveryDates]";
+            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id] FROM [DeliveryDates] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.DeliveryDatesDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.DeliveryDatesDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3670,6 +4132,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Order";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
@@ -3694,14 +4157,16 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [BruttoCalcMode], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.OrderDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.OrderDataTable dataTable, int OrderId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OrderId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3842,14 +4307,16 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [OrderFileId] = @OrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.OrderFileDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.OrderFileDataTable dataTable, int OrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3971,19 +4438,30 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItem";
             tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
+            tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("Completable", "Completable");
+            tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InterestUnitPrice", "InterestUnitPrice");
             tableMapping.ColumnMappings.Add("IsDiscountPercent", "IsDiscountPercent");
+            tableMapping.ColumnMappings.Add("IsSelected", "IsSelected");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Measure", "Measure");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("OffUnitPrice", "OffUnitPrice");
+            tableMapping.ColumnMappings.Add("OrderItemScheduleId", "OrderItemScheduleId");
+            tableMapping.ColumnMappings.Add("PlannedQuantity", "PlannedQuantity");
+            tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("Tax", "Tax");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3997,14 +4475,18 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [Completable], [Id], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [ProductId], [Quantity], [StockId], [Tax], [TaxId], [Total] FROM [OrderItem]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [OrderItem] WHERE [Id] = @Id AND [DeliveryDate] = @DeliveryDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.OrderItemDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.OrderItemDataTable dataTable, int Id, global::System.DateTime DeliveryDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(DeliveryDate));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4143,14 +4625,16 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear]";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [OrderFileId] = @OrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderToCompletionDataSet.TaxYearDataTable dataTable) {
+        public virtual int Fill(OrderToCompletionDataSet.TaxYearDataTable dataTable, int OrderFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OrderFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

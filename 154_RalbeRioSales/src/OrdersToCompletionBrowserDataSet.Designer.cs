@@ -572,6 +572,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnDiscountPercent;
             
+            private global::System.Data.DataColumn columnId;
+            
             private global::System.Data.DataColumn columnIsDiscountPercent;
             
             private global::System.Data.DataColumn columnItemNr;
@@ -603,8 +605,6 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnStockId;
             
             private global::System.Data.DataColumn columnUnitPrice;
-            
-            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleDataTable() {
@@ -655,6 +655,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn DiscountPercentColumn {
                 get {
                     return this.columnDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -771,13 +778,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -813,6 +813,7 @@ namespace RalbeRio.Sales {
                         ClientPartNo,
                         DeliveryDate,
                         DiscountPercent,
+                        null,
                         IsDiscountPercent,
                         ItemNr,
                         Measure,
@@ -828,8 +829,7 @@ namespace RalbeRio.Sales {
                         RemainingQuantity,
                         ReservationMoveId,
                         StockId,
-                        UnitPrice,
-                        null};
+                        UnitPrice};
                 rowOrderItemScheduleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderItemScheduleRow);
                 return rowOrderItemScheduleRow;
@@ -859,6 +859,7 @@ namespace RalbeRio.Sales {
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
                 this.columnDiscountPercent = base.Columns["DiscountPercent"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsDiscountPercent = base.Columns["IsDiscountPercent"];
                 this.columnItemNr = base.Columns["ItemNr"];
                 this.columnMeasure = base.Columns["Measure"];
@@ -875,7 +876,6 @@ namespace RalbeRio.Sales {
                 this.columnReservationMoveId = base.Columns["ReservationMoveId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
-                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -888,6 +888,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDeliveryDate);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscountPercent);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsDiscountPercent = new global::System.Data.DataColumn("IsDiscountPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDiscountPercent);
                 this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
@@ -920,8 +922,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnStockId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1055,6 +1055,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItemSchedule.DiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -1295,16 +1305,6 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableOrderItemSchedule.UnitPriceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
-                }
-                set {
-                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -2051,14 +2051,23 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile]";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [Id] = @Id AND [DivisionIdFilter] = @DivisionIdFilter";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable) {
+        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable, int Id, string DivisionIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((DivisionIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(DivisionIdFilter));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2183,6 +2192,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
             tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDiscountPercent", "IsDiscountPercent");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Measure", "Measure");
@@ -2199,7 +2209,6 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
-            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2213,14 +2222,63 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice], [Id] FROM [OrderItemSchedule]";
+            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderFileIdFilter] = @OrderFileIdFilter AND [TransactionTypeIdFilter] = @TransactionTypeIdFilter AND [CurrencyIdFilter] = @CurrencyIdFilter AND [PartnerIdFilter] = @PartnerIdFilter AND [DeliveryDate1] = @DeliveryDate1 AND [DeliveryDate2] = @DeliveryDate2 AND [DepartmentIdFilter] = @DepartmentIdFilter";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderItemScheduleDataTable dataTable) {
+        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderItemScheduleDataTable dataTable, string OrderFileIdFilter, string TransactionTypeIdFilter, string CurrencyIdFilter, string PartnerIdFilter, string DeliveryDate1, string DeliveryDate2, string DepartmentIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((OrderFileIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(OrderFileIdFilter));
+            }
+            if ((TransactionTypeIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(TransactionTypeIdFilter));
+            }
+            if ((CurrencyIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrencyIdFilter));
+            }
+            if ((PartnerIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(PartnerIdFilter));
+            }
+            if ((DeliveryDate1 == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DeliveryDate1));
+            }
+            if ((DeliveryDate2 == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DeliveryDate2));
+            }
+            if ((DepartmentIdFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(DepartmentIdFilter));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -94,6 +94,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductId;
+            
             private global::System.Data.DataColumn columnTaxId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -124,6 +126,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
                 }
             }
             
@@ -163,10 +172,11 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PrepaymentTaxProductRow AddPrepaymentTaxProductRow(int TaxId) {
+            public PrepaymentTaxProductRow AddPrepaymentTaxProductRow(int ProductId, int TaxId) {
                 PrepaymentTaxProductRow rowPrepaymentTaxProductRow = ((PrepaymentTaxProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
+                        ProductId,
                         TaxId};
                 rowPrepaymentTaxProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPrepaymentTaxProductRow);
@@ -194,6 +204,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductId = base.Columns["ProductId"];
                 this.columnTaxId = base.Columns["TaxId"];
             }
             
@@ -201,6 +212,8 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
                 this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -291,6 +304,21 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePrepaymentTaxProduct.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'PrepaymentTaxProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrepaymentTaxProduct.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxId {
                 get {
                     return ((int)(this[this.tablePrepaymentTaxProduct.TaxIdColumn]));
@@ -298,6 +326,16 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tablePrepaymentTaxProduct.TaxIdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tablePrepaymentTaxProduct.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tablePrepaymentTaxProduct.ProductIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -662,6 +700,7 @@ namespace RalbeRio.Sales.PrepaymentTaxProductDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PrepaymentTaxProduct";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -671,13 +710,15 @@ namespace RalbeRio.Sales.PrepaymentTaxProductDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [PrepaymentTaxProduct] ([TaxId]) VALUES (@TaxId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [PrepaymentTaxProduct] ([ProductId], [TaxId]) VALUES (@ProductId, @TaxId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [PrepaymentTaxProduct] SET [TaxId] = @TaxId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [PrepaymentTaxProduct] SET [ProductId] = @ProductId, [TaxId] = @TaxId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -692,7 +733,7 @@ namespace RalbeRio.Sales.PrepaymentTaxProductDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxId] FROM [PrepaymentTaxProduct]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [TaxId] FROM [PrepaymentTaxProduct]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -16,15 +16,15 @@ namespace RalbeRio.Sales {
         
         private ProductCollectorDataTable tableProductCollector;
         
-        private ProductCollectorRowDataTable tableProductCollectorRow;
-        
         private ProductItemDataTable tableProductItem;
-        
-        private ProductItemRowDataTable tableProductItemRow;
         
         private ProductPropertyDataTable tableProductProperty;
         
-        private ProductPropertyRowDataTable tableProductPropertyRow;
+        private lProductCollectorDataTable tablelProductCollector;
+        
+        private lProductPropertyDataTable tablelProductProperty;
+        
+        private productItemDataTable tableproductItem;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductLookupDataSet() {
@@ -54,27 +54,9 @@ namespace RalbeRio.Sales {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ProductCollectorRowDataTable ProductCollectorRow {
-            get {
-                return this.tableProductCollectorRow;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProductItemDataTable ProductItem {
             get {
                 return this.tableProductItem;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ProductItemRowDataTable ProductItemRow {
-            get {
-                return this.tableProductItemRow;
             }
         }
         
@@ -90,9 +72,27 @@ namespace RalbeRio.Sales {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ProductPropertyRowDataTable ProductPropertyRow {
+        public lProductCollectorDataTable lProductCollector {
             get {
-                return this.tableProductPropertyRow;
+                return this.tablelProductCollector;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public lProductPropertyDataTable lProductProperty {
+            get {
+                return this.tablelProductProperty;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public productItemDataTable productItem {
+            get {
+                return this.tableproductItem;
             }
         }
         
@@ -122,22 +122,10 @@ namespace RalbeRio.Sales {
                     this.tableProductCollector.InitVars();
                 }
             }
-            this.tableProductCollectorRow = ((ProductCollectorRowDataTable)(base.Tables["ProductCollectorRow"]));
-            if ((initTable == true)) {
-                if ((this.tableProductCollectorRow != null)) {
-                    this.tableProductCollectorRow.InitVars();
-                }
-            }
             this.tableProductItem = ((ProductItemDataTable)(base.Tables["ProductItem"]));
             if ((initTable == true)) {
                 if ((this.tableProductItem != null)) {
                     this.tableProductItem.InitVars();
-                }
-            }
-            this.tableProductItemRow = ((ProductItemRowDataTable)(base.Tables["ProductItemRow"]));
-            if ((initTable == true)) {
-                if ((this.tableProductItemRow != null)) {
-                    this.tableProductItemRow.InitVars();
                 }
             }
             this.tableProductProperty = ((ProductPropertyDataTable)(base.Tables["ProductProperty"]));
@@ -146,10 +134,22 @@ namespace RalbeRio.Sales {
                     this.tableProductProperty.InitVars();
                 }
             }
-            this.tableProductPropertyRow = ((ProductPropertyRowDataTable)(base.Tables["ProductPropertyRow"]));
+            this.tablelProductCollector = ((lProductCollectorDataTable)(base.Tables["lProductCollector"]));
             if ((initTable == true)) {
-                if ((this.tableProductPropertyRow != null)) {
-                    this.tableProductPropertyRow.InitVars();
+                if ((this.tablelProductCollector != null)) {
+                    this.tablelProductCollector.InitVars();
+                }
+            }
+            this.tablelProductProperty = ((lProductPropertyDataTable)(base.Tables["lProductProperty"]));
+            if ((initTable == true)) {
+                if ((this.tablelProductProperty != null)) {
+                    this.tablelProductProperty.InitVars();
+                }
+            }
+            this.tableproductItem = ((productItemDataTable)(base.Tables["productItem"]));
+            if ((initTable == true)) {
+                if ((this.tableproductItem != null)) {
+                    this.tableproductItem.InitVars();
                 }
             }
         }
@@ -164,31 +164,31 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableEcoTaxComponent);
             this.tableProductCollector = new ProductCollectorDataTable();
             base.Tables.Add(this.tableProductCollector);
-            this.tableProductCollectorRow = new ProductCollectorRowDataTable();
-            base.Tables.Add(this.tableProductCollectorRow);
             this.tableProductItem = new ProductItemDataTable();
             base.Tables.Add(this.tableProductItem);
-            this.tableProductItemRow = new ProductItemRowDataTable();
-            base.Tables.Add(this.tableProductItemRow);
             this.tableProductProperty = new ProductPropertyDataTable();
             base.Tables.Add(this.tableProductProperty);
-            this.tableProductPropertyRow = new ProductPropertyRowDataTable();
-            base.Tables.Add(this.tableProductPropertyRow);
+            this.tablelProductCollector = new lProductCollectorDataTable();
+            base.Tables.Add(this.tablelProductCollector);
+            this.tablelProductProperty = new lProductPropertyDataTable();
+            base.Tables.Add(this.tablelProductProperty);
+            this.tableproductItem = new productItemDataTable();
+            base.Tables.Add(this.tableproductItem);
         }
         
         public delegate void EcoTaxComponentRowChangeEventHandler(object sender, EcoTaxComponentRowChangeEvent e);
         
         public delegate void ProductCollectorRowChangeEventHandler(object sender, ProductCollectorRowChangeEvent e);
         
-        public delegate void ProductCollectorRowRowChangeEventHandler(object sender, ProductCollectorRowRowChangeEvent e);
-        
         public delegate void ProductItemRowChangeEventHandler(object sender, ProductItemRowChangeEvent e);
-        
-        public delegate void ProductItemRowRowChangeEventHandler(object sender, ProductItemRowRowChangeEvent e);
         
         public delegate void ProductPropertyRowChangeEventHandler(object sender, ProductPropertyRowChangeEvent e);
         
-        public delegate void ProductPropertyRowRowChangeEventHandler(object sender, ProductPropertyRowRowChangeEvent e);
+        public delegate void lProductCollectorRowChangeEventHandler(object sender, lProductCollectorRowChangeEvent e);
+        
+        public delegate void lProductPropertyRowChangeEventHandler(object sender, lProductPropertyRowChangeEvent e);
+        
+        public delegate void productItemRowChangeEventHandler(object sender, productItemRowChangeEvent e);
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -197,11 +197,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class EcoTaxComponentDataTable : global::System.Data.TypedTableBase<EcoTaxComponentRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnEcoTaxCategoryId;
             
             private global::System.Data.DataColumn columnFirstCode;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnLastCode;
             
@@ -234,13 +234,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EcoTaxCategoryIdColumn {
                 get {
                     return this.columnEcoTaxCategoryId;
@@ -251,6 +244,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn FirstCodeColumn {
                 get {
                     return this.columnFirstCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -307,9 +307,9 @@ namespace RalbeRio.Sales {
             public EcoTaxComponentRow AddEcoTaxComponentRow(int EcoTaxCategoryId, string FirstCode, string LastCode, string Mass, string Value) {
                 EcoTaxComponentRow rowEcoTaxComponentRow = ((EcoTaxComponentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         EcoTaxCategoryId,
                         FirstCode,
+                        null,
                         LastCode,
                         Mass,
                         Value};
@@ -338,9 +338,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnEcoTaxCategoryId = base.Columns["EcoTaxCategoryId"];
                 this.columnFirstCode = base.Columns["FirstCode"];
+                this.columnId = base.Columns["Id"];
                 this.columnLastCode = base.Columns["LastCode"];
                 this.columnMass = base.Columns["Mass"];
                 this.columnValue = base.Columns["Value"];
@@ -348,12 +348,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnEcoTaxCategoryId = new global::System.Data.DataColumn("EcoTaxCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEcoTaxCategoryId);
                 this.columnFirstCode = new global::System.Data.DataColumn("FirstCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFirstCode);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnLastCode = new global::System.Data.DataColumn("LastCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastCode);
                 this.columnMass = new global::System.Data.DataColumn("Mass", typeof(string), null, global::System.Data.MappingType.Element);
@@ -437,16 +437,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableEcoTaxComponent.IdColumn]));
-                }
-                set {
-                    this[this.tableEcoTaxComponent.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EcoTaxCategoryId {
                 get {
                     try {
@@ -473,6 +463,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableEcoTaxComponent.FirstCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableEcoTaxComponent.IdColumn]));
+                }
+                set {
+                    this[this.tableEcoTaxComponent.IdColumn] = value;
                 }
             }
             
@@ -610,11 +610,11 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductCollectorDataTable : global::System.Data.TypedTableBase<ProductCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCollectorId;
             
             private global::System.Data.DataColumn columnDefaultCategoryId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnLedgerRelated;
             
@@ -651,13 +651,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
@@ -668,6 +661,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn DefaultCategoryIdColumn {
                 get {
                     return this.columnDefaultCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -738,9 +738,9 @@ namespace RalbeRio.Sales {
             public ProductCollectorRow AddProductCollectorRow(int CollectorId, int DefaultCategoryId, bool LedgerRelated, decimal Percent, int PropertyId, bool StockRelated, string Value) {
                 ProductCollectorRow rowProductCollectorRow = ((ProductCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         CollectorId,
                         DefaultCategoryId,
+                        null,
                         LedgerRelated,
                         Percent,
                         PropertyId,
@@ -771,9 +771,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnDefaultCategoryId = base.Columns["DefaultCategoryId"];
+                this.columnId = base.Columns["Id"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnPropertyId = base.Columns["PropertyId"];
@@ -783,12 +783,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
                 this.columnDefaultCategoryId = new global::System.Data.DataColumn("DefaultCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultCategoryId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -876,16 +876,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableProductCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
                     try {
@@ -912,6 +902,16 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableProductCollector.DefaultCategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableProductCollector.IdColumn] = value;
                 }
             }
             
@@ -1097,224 +1097,13 @@ namespace RalbeRio.Sales {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ProductCollectorRowDataTable : global::System.Data.TypedTableBase<ProductCollectorRowRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowDataTable() {
-                this.TableName = "ProductCollectorRow";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductCollectorRowDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowRow this[int index] {
-                get {
-                    return ((ProductCollectorRowRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ProductLookupDataSet.ProductCollectorRowRowChangeEventHandler ProductCollectorRowRowChanging;
-            
-            public event ProductLookupDataSet.ProductCollectorRowRowChangeEventHandler ProductCollectorRowRowChanged;
-            
-            public event ProductLookupDataSet.ProductCollectorRowRowChangeEventHandler ProductCollectorRowRowDeleting;
-            
-            public event ProductLookupDataSet.ProductCollectorRowRowChangeEventHandler ProductCollectorRowRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProductCollectorRowRow(ProductCollectorRowRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowRow FindById(int Id) {
-                return ((ProductCollectorRowRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                ProductCollectorRowDataTable cln = ((ProductCollectorRowDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ProductCollectorRowDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowRow NewProductCollectorRowRow() {
-                return ((ProductCollectorRowRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ProductCollectorRowRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(ProductCollectorRowRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ProductCollectorRowRowChanged != null)) {
-                    this.ProductCollectorRowRowChanged(this, new ProductCollectorRowRowChangeEvent(((ProductCollectorRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ProductCollectorRowRowChanging != null)) {
-                    this.ProductCollectorRowRowChanging(this, new ProductCollectorRowRowChangeEvent(((ProductCollectorRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ProductCollectorRowRowDeleted != null)) {
-                    this.ProductCollectorRowRowDeleted(this, new ProductCollectorRowRowChangeEvent(((ProductCollectorRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ProductCollectorRowRowDeleting != null)) {
-                    this.ProductCollectorRowRowDeleting(this, new ProductCollectorRowRowChangeEvent(((ProductCollectorRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveProductCollectorRowRow(ProductCollectorRowRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ProductCollectorRowRow : global::System.Data.DataRow {
-            
-            private ProductCollectorRowDataTable tableProductCollectorRow;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductCollectorRowRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableProductCollectorRow = ((ProductCollectorRowDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductCollectorRow.IdColumn]));
-                }
-                set {
-                    this[this.tableProductCollectorRow.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProductCollectorRowRowChangeEvent : global::System.EventArgs {
-            
-            private ProductCollectorRowRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowRowChangeEvent(ProductCollectorRowRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductCollectorRowRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductItemDataTable : global::System.Data.TypedTableBase<ProductItemRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnBrtMass;
             
             private global::System.Data.DataColumn columnCN;
+            
+            private global::System.Data.DataColumn columnClientsPartNo;
             
             private global::System.Data.DataColumn columnDRSType;
             
@@ -1330,7 +1119,25 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnEcoTaxMidCode;
             
+            private global::System.Data.DataColumn columnForeignName;
+            
+            private global::System.Data.DataColumn columnForeignNote;
+            
+            private global::System.Data.DataColumn columnForeignSign;
+            
+            private global::System.Data.DataColumn columnId;
+            
             private global::System.Data.DataColumn columnMediated;
+            
+            private global::System.Data.DataColumn columnNetMass;
+            
+            private global::System.Data.DataColumn columnProductDiscountPercent;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnTaxId;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductItemDataTable() {
@@ -1357,9 +1164,9 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn BrtMassColumn {
                 get {
-                    return this.columnId;
+                    return this.columnBrtMass;
                 }
             }
             
@@ -1367,6 +1174,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn CNColumn {
                 get {
                     return this.columnCN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientsPartNoColumn {
+                get {
+                    return this.columnClientsPartNo;
                 }
             }
             
@@ -1420,9 +1234,72 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForeignNameColumn {
+                get {
+                    return this.columnForeignName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForeignNoteColumn {
+                get {
+                    return this.columnForeignNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForeignSignColumn {
+                get {
+                    return this.columnForeignSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MediatedColumn {
                 get {
                     return this.columnMediated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetMassColumn {
+                get {
+                    return this.columnNetMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductDiscountPercentColumn {
+                get {
+                    return this.columnProductDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxIdColumn {
+                get {
+                    return this.columnTaxId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
                 }
             }
             
@@ -1455,11 +1332,12 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRow AddProductItemRow(string CN, int DRSType, decimal DRSValue, string DefaultName, string DefaultNote, string DefaultSign, string EcoTaxContainer, string EcoTaxMidCode, string Mediated) {
+            public ProductItemRow AddProductItemRow(string BrtMass, string CN, string ClientsPartNo, int DRSType, decimal DRSValue, string DefaultName, string DefaultNote, string DefaultSign, string EcoTaxContainer, string EcoTaxMidCode, string ForeignName, string ForeignNote, string ForeignSign, string Mediated, string NetMass, decimal ProductDiscountPercent, string ReferencePartNo, int TaxId, decimal UnitPrice) {
                 ProductItemRow rowProductItemRow = ((ProductItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
+                        BrtMass,
                         CN,
+                        ClientsPartNo,
                         DRSType,
                         DRSValue,
                         DefaultName,
@@ -1467,7 +1345,16 @@ namespace RalbeRio.Sales {
                         DefaultSign,
                         EcoTaxContainer,
                         EcoTaxMidCode,
-                        Mediated};
+                        ForeignName,
+                        ForeignNote,
+                        ForeignSign,
+                        null,
+                        Mediated,
+                        NetMass,
+                        ProductDiscountPercent,
+                        ReferencePartNo,
+                        TaxId,
+                        UnitPrice};
                 rowProductItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductItemRow);
                 return rowProductItemRow;
@@ -1493,8 +1380,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnBrtMass = base.Columns["BrtMass"];
                 this.columnCN = base.Columns["CN"];
+                this.columnClientsPartNo = base.Columns["ClientsPartNo"];
                 this.columnDRSType = base.Columns["DRSType"];
                 this.columnDRSValue = base.Columns["DRSValue"];
                 this.columnDefaultName = base.Columns["DefaultName"];
@@ -1502,15 +1390,26 @@ namespace RalbeRio.Sales {
                 this.columnDefaultSign = base.Columns["DefaultSign"];
                 this.columnEcoTaxContainer = base.Columns["EcoTaxContainer"];
                 this.columnEcoTaxMidCode = base.Columns["EcoTaxMidCode"];
+                this.columnForeignName = base.Columns["ForeignName"];
+                this.columnForeignNote = base.Columns["ForeignNote"];
+                this.columnForeignSign = base.Columns["ForeignSign"];
+                this.columnId = base.Columns["Id"];
                 this.columnMediated = base.Columns["Mediated"];
+                this.columnNetMass = base.Columns["NetMass"];
+                this.columnProductDiscountPercent = base.Columns["ProductDiscountPercent"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrtMass);
                 this.columnCN = new global::System.Data.DataColumn("CN", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCN);
+                this.columnClientsPartNo = new global::System.Data.DataColumn("ClientsPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientsPartNo);
                 this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDRSType);
                 this.columnDRSValue = new global::System.Data.DataColumn("DRSValue", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -1525,8 +1424,26 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnEcoTaxContainer);
                 this.columnEcoTaxMidCode = new global::System.Data.DataColumn("EcoTaxMidCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEcoTaxMidCode);
+                this.columnForeignName = new global::System.Data.DataColumn("ForeignName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForeignName);
+                this.columnForeignNote = new global::System.Data.DataColumn("ForeignNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForeignNote);
+                this.columnForeignSign = new global::System.Data.DataColumn("ForeignSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForeignSign);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnMediated = new global::System.Data.DataColumn("Mediated", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMediated);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetMass);
+                this.columnProductDiscountPercent = new global::System.Data.DataColumn("ProductDiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductDiscountPercent);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1604,12 +1521,17 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string BrtMass {
                 get {
-                    return ((int)(this[this.tableProductItem.IdColumn]));
+                    try {
+                        return ((string)(this[this.tableProductItem.BrtMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'ProductItem\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableProductItem.IdColumn] = value;
+                    this[this.tableProductItem.BrtMassColumn] = value;
                 }
             }
             
@@ -1625,6 +1547,21 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableProductItem.CNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientsPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.ClientsPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientsPartNo\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ClientsPartNoColumn] = value;
                 }
             }
             
@@ -1734,6 +1671,61 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ForeignName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.ForeignNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForeignName\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ForeignNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ForeignNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.ForeignNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForeignNote\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ForeignNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ForeignSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.ForeignSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForeignSign\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ForeignSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductItem.IdColumn]));
+                }
+                set {
+                    this[this.tableProductItem.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mediated {
                 get {
                     try {
@@ -1749,6 +1741,91 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NetMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.NetMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.NetMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ProductDiscountPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductItem.ProductDiscountPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductDiscountPercent\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ProductDiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductItem.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductItem.TaxIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxId\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.TaxIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductItem.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBrtMassNull() {
+                return this.IsNull(this.tableProductItem.BrtMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBrtMassNull() {
+                this[this.tableProductItem.BrtMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCNNull() {
                 return this.IsNull(this.tableProductItem.CNColumn);
             }
@@ -1756,6 +1833,16 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCNNull() {
                 this[this.tableProductItem.CNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientsPartNoNull() {
+                return this.IsNull(this.tableProductItem.ClientsPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientsPartNoNull() {
+                this[this.tableProductItem.ClientsPartNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1829,6 +1916,36 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsForeignNameNull() {
+                return this.IsNull(this.tableProductItem.ForeignNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetForeignNameNull() {
+                this[this.tableProductItem.ForeignNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsForeignNoteNull() {
+                return this.IsNull(this.tableProductItem.ForeignNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetForeignNoteNull() {
+                this[this.tableProductItem.ForeignNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsForeignSignNull() {
+                return this.IsNull(this.tableProductItem.ForeignSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetForeignSignNull() {
+                this[this.tableProductItem.ForeignSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMediatedNull() {
                 return this.IsNull(this.tableProductItem.MediatedColumn);
             }
@@ -1836,6 +1953,56 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMediatedNull() {
                 this[this.tableProductItem.MediatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetMassNull() {
+                return this.IsNull(this.tableProductItem.NetMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNetMassNull() {
+                this[this.tableProductItem.NetMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductDiscountPercentNull() {
+                return this.IsNull(this.tableProductItem.ProductDiscountPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductDiscountPercentNull() {
+                this[this.tableProductItem.ProductDiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableProductItem.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableProductItem.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxIdNull() {
+                return this.IsNull(this.tableProductItem.TaxIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxIdNull() {
+                this[this.tableProductItem.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableProductItem.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableProductItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1857,219 +2024,6 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductItemRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ProductItemRowDataTable : global::System.Data.TypedTableBase<ProductItemRowRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowDataTable() {
-                this.TableName = "ProductItemRow";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductItemRowDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowRow this[int index] {
-                get {
-                    return ((ProductItemRowRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ProductLookupDataSet.ProductItemRowRowChangeEventHandler ProductItemRowRowChanging;
-            
-            public event ProductLookupDataSet.ProductItemRowRowChangeEventHandler ProductItemRowRowChanged;
-            
-            public event ProductLookupDataSet.ProductItemRowRowChangeEventHandler ProductItemRowRowDeleting;
-            
-            public event ProductLookupDataSet.ProductItemRowRowChangeEventHandler ProductItemRowRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProductItemRowRow(ProductItemRowRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowRow FindById(int Id) {
-                return ((ProductItemRowRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                ProductItemRowDataTable cln = ((ProductItemRowDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ProductItemRowDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowRow NewProductItemRowRow() {
-                return ((ProductItemRowRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ProductItemRowRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(ProductItemRowRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ProductItemRowRowChanged != null)) {
-                    this.ProductItemRowRowChanged(this, new ProductItemRowRowChangeEvent(((ProductItemRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ProductItemRowRowChanging != null)) {
-                    this.ProductItemRowRowChanging(this, new ProductItemRowRowChangeEvent(((ProductItemRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ProductItemRowRowDeleted != null)) {
-                    this.ProductItemRowRowDeleted(this, new ProductItemRowRowChangeEvent(((ProductItemRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ProductItemRowRowDeleting != null)) {
-                    this.ProductItemRowRowDeleting(this, new ProductItemRowRowChangeEvent(((ProductItemRowRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveProductItemRowRow(ProductItemRowRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ProductItemRowRow : global::System.Data.DataRow {
-            
-            private ProductItemRowDataTable tableProductItemRow;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductItemRowRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableProductItemRow = ((ProductItemRowDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductItemRow.IdColumn]));
-                }
-                set {
-                    this[this.tableProductItemRow.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProductItemRowRowChangeEvent : global::System.EventArgs {
-            
-            private ProductItemRowRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowRowChangeEvent(ProductItemRowRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRowRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -2387,20 +2341,20 @@ namespace RalbeRio.Sales {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ProductPropertyRowDataTable : global::System.Data.TypedTableBase<ProductPropertyRowRow> {
+        public partial class lProductCollectorDataTable : global::System.Data.TypedTableBase<lProductCollectorRow> {
             
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowDataTable() {
-                this.TableName = "ProductPropertyRow";
+            public lProductCollectorDataTable() {
+                this.TableName = "lProductCollector";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductPropertyRowDataTable(global::System.Data.DataTable table) {
+            internal lProductCollectorDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
                     this.CaseSensitive = table.CaseSensitive;
@@ -2431,41 +2385,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowRow this[int index] {
+            public lProductCollectorRow this[int index] {
                 get {
-                    return ((ProductPropertyRowRow)(this.Rows[index]));
+                    return ((lProductCollectorRow)(this.Rows[index]));
                 }
             }
             
-            public event ProductLookupDataSet.ProductPropertyRowRowChangeEventHandler ProductPropertyRowRowChanging;
+            public event ProductLookupDataSet.lProductCollectorRowChangeEventHandler lProductCollectorRowChanging;
             
-            public event ProductLookupDataSet.ProductPropertyRowRowChangeEventHandler ProductPropertyRowRowChanged;
+            public event ProductLookupDataSet.lProductCollectorRowChangeEventHandler lProductCollectorRowChanged;
             
-            public event ProductLookupDataSet.ProductPropertyRowRowChangeEventHandler ProductPropertyRowRowDeleting;
+            public event ProductLookupDataSet.lProductCollectorRowChangeEventHandler lProductCollectorRowDeleting;
             
-            public event ProductLookupDataSet.ProductPropertyRowRowChangeEventHandler ProductPropertyRowRowDeleted;
+            public event ProductLookupDataSet.lProductCollectorRowChangeEventHandler lProductCollectorRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProductPropertyRowRow(ProductPropertyRowRow row) {
+            public void AddlProductCollectorRow(lProductCollectorRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowRow FindById(int Id) {
-                return ((ProductPropertyRowRow)(this.Rows.Find(new object[] {
+            public lProductCollectorRow FindById(int Id) {
+                return ((lProductCollectorRow)(this.Rows.Find(new object[] {
                             Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
-                ProductPropertyRowDataTable cln = ((ProductPropertyRowDataTable)(base.Clone()));
+                lProductCollectorDataTable cln = ((lProductCollectorDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
-                return new ProductPropertyRowDataTable();
+                return new lProductCollectorDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2488,54 +2442,54 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowRow NewProductPropertyRowRow() {
-                return ((ProductPropertyRowRow)(this.NewRow()));
+            public lProductCollectorRow NewlProductCollectorRow() {
+                return ((lProductCollectorRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ProductPropertyRowRow(builder);
+                return new lProductCollectorRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(ProductPropertyRowRow);
+                return typeof(lProductCollectorRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ProductPropertyRowRowChanged != null)) {
-                    this.ProductPropertyRowRowChanged(this, new ProductPropertyRowRowChangeEvent(((ProductPropertyRowRow)(e.Row)), e.Action));
+                if ((this.lProductCollectorRowChanged != null)) {
+                    this.lProductCollectorRowChanged(this, new lProductCollectorRowChangeEvent(((lProductCollectorRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ProductPropertyRowRowChanging != null)) {
-                    this.ProductPropertyRowRowChanging(this, new ProductPropertyRowRowChangeEvent(((ProductPropertyRowRow)(e.Row)), e.Action));
+                if ((this.lProductCollectorRowChanging != null)) {
+                    this.lProductCollectorRowChanging(this, new lProductCollectorRowChangeEvent(((lProductCollectorRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ProductPropertyRowRowDeleted != null)) {
-                    this.ProductPropertyRowRowDeleted(this, new ProductPropertyRowRowChangeEvent(((ProductPropertyRowRow)(e.Row)), e.Action));
+                if ((this.lProductCollectorRowDeleted != null)) {
+                    this.lProductCollectorRowDeleted(this, new lProductCollectorRowChangeEvent(((lProductCollectorRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ProductPropertyRowRowDeleting != null)) {
-                    this.ProductPropertyRowRowDeleting(this, new ProductPropertyRowRowChangeEvent(((ProductPropertyRowRow)(e.Row)), e.Action));
+                if ((this.lProductCollectorRowDeleting != null)) {
+                    this.lProductCollectorRowDeleting(this, new lProductCollectorRowChangeEvent(((lProductCollectorRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveProductPropertyRowRow(ProductPropertyRowRow row) {
+            public void RemovelProductCollectorRow(lProductCollectorRow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -2543,23 +2497,23 @@ namespace RalbeRio.Sales {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class ProductPropertyRowRow : global::System.Data.DataRow {
+        public partial class lProductCollectorRow : global::System.Data.DataRow {
             
-            private ProductPropertyRowDataTable tableProductPropertyRow;
+            private lProductCollectorDataTable tablelProductCollector;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductPropertyRowRow(global::System.Data.DataRowBuilder rb) : 
+            internal lProductCollectorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableProductPropertyRow = ((ProductPropertyRowDataTable)(this.Table));
+                this.tablelProductCollector = ((lProductCollectorDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
-                    return ((int)(this[this.tableProductPropertyRow.IdColumn]));
+                    return ((int)(this[this.tablelProductCollector.IdColumn]));
                 }
                 set {
-                    this[this.tableProductPropertyRow.IdColumn] = value;
+                    this[this.tablelProductCollector.IdColumn] = value;
                 }
             }
             
@@ -2568,20 +2522,446 @@ namespace RalbeRio.Sales {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        public class ProductPropertyRowRowChangeEvent : global::System.EventArgs {
+        public class lProductCollectorRowChangeEvent : global::System.EventArgs {
             
-            private ProductPropertyRowRow eventRow;
+            private lProductCollectorRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowRowChangeEvent(ProductPropertyRowRow row, global::System.Data.DataRowAction action) {
+            public lProductCollectorRowChangeEvent(lProductCollectorRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPropertyRowRow Row {
+            public lProductCollectorRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class lProductPropertyDataTable : global::System.Data.TypedTableBase<lProductPropertyRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyDataTable() {
+                this.TableName = "lProductProperty";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal lProductPropertyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyRow this[int index] {
+                get {
+                    return ((lProductPropertyRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductLookupDataSet.lProductPropertyRowChangeEventHandler lProductPropertyRowChanging;
+            
+            public event ProductLookupDataSet.lProductPropertyRowChangeEventHandler lProductPropertyRowChanged;
+            
+            public event ProductLookupDataSet.lProductPropertyRowChangeEventHandler lProductPropertyRowDeleting;
+            
+            public event ProductLookupDataSet.lProductPropertyRowChangeEventHandler lProductPropertyRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddlProductPropertyRow(lProductPropertyRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyRow FindById(int Id) {
+                return ((lProductPropertyRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                lProductPropertyDataTable cln = ((lProductPropertyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new lProductPropertyDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyRow NewlProductPropertyRow() {
+                return ((lProductPropertyRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new lProductPropertyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(lProductPropertyRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.lProductPropertyRowChanged != null)) {
+                    this.lProductPropertyRowChanged(this, new lProductPropertyRowChangeEvent(((lProductPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.lProductPropertyRowChanging != null)) {
+                    this.lProductPropertyRowChanging(this, new lProductPropertyRowChangeEvent(((lProductPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.lProductPropertyRowDeleted != null)) {
+                    this.lProductPropertyRowDeleted(this, new lProductPropertyRowChangeEvent(((lProductPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.lProductPropertyRowDeleting != null)) {
+                    this.lProductPropertyRowDeleting(this, new lProductPropertyRowChangeEvent(((lProductPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovelProductPropertyRow(lProductPropertyRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class lProductPropertyRow : global::System.Data.DataRow {
+            
+            private lProductPropertyDataTable tablelProductProperty;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal lProductPropertyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablelProductProperty = ((lProductPropertyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tablelProductProperty.IdColumn]));
+                }
+                set {
+                    this[this.tablelProductProperty.IdColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class lProductPropertyRowChangeEvent : global::System.EventArgs {
+            
+            private lProductPropertyRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyRowChangeEvent(lProductPropertyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public lProductPropertyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class productItemDataTable : global::System.Data.TypedTableBase<productItemRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemDataTable() {
+                this.TableName = "productItem";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal productItemDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemRow this[int index] {
+                get {
+                    return ((productItemRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductLookupDataSet.productItemRowChangeEventHandler productItemRowChanging;
+            
+            public event ProductLookupDataSet.productItemRowChangeEventHandler productItemRowChanged;
+            
+            public event ProductLookupDataSet.productItemRowChangeEventHandler productItemRowDeleting;
+            
+            public event ProductLookupDataSet.productItemRowChangeEventHandler productItemRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddproductItemRow(productItemRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemRow FindById(int Id) {
+                return ((productItemRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                productItemDataTable cln = ((productItemDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new productItemDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemRow NewproductItemRow() {
+                return ((productItemRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new productItemRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(productItemRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.productItemRowChanged != null)) {
+                    this.productItemRowChanged(this, new productItemRowChangeEvent(((productItemRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.productItemRowChanging != null)) {
+                    this.productItemRowChanging(this, new productItemRowChangeEvent(((productItemRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.productItemRowDeleted != null)) {
+                    this.productItemRowDeleted(this, new productItemRowChangeEvent(((productItemRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.productItemRowDeleting != null)) {
+                    this.productItemRowDeleting(this, new productItemRowChangeEvent(((productItemRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveproductItemRow(productItemRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class productItemRow : global::System.Data.DataRow {
+            
+            private productItemDataTable tableproductItem;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal productItemRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableproductItem = ((productItemDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableproductItem.IdColumn]));
+                }
+                set {
+                    this[this.tableproductItem.IdColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class productItemRowChangeEvent : global::System.EventArgs {
+            
+            private productItemRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemRowChangeEvent(productItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productItemRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -2711,9 +3091,9 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EcoTaxComponent";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("EcoTaxCategoryId", "EcoTaxCategoryId");
             tableMapping.ColumnMappings.Add("FirstCode", "FirstCode");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LastCode", "LastCode");
             tableMapping.ColumnMappings.Add("Mass", "Mass");
             tableMapping.ColumnMappings.Add("Value", "Value");
@@ -2730,7 +3110,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [EcoTaxCategoryId], [FirstCode], [LastCode], [Mass], [Value] FROM [EcoTaxComponent] WHERE [ProductId] = @ProductId AND [Date] = @Date";
+            this._commandCollection[0].CommandText = "SELECT [EcoTaxCategoryId], [FirstCode], [Id], [LastCode], [Mass], [Value] FROM [EcoTaxComponent] WHERE [ProductId] = @ProductId AND [Date] = @Date";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2862,9 +3242,9 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("DefaultCategoryId", "DefaultCategoryId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
@@ -2883,7 +3263,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CollectorId], [DefaultCategoryId], [LedgerRelated], [Percent], [PropertyId], [StockRelated], [Value] FROM [ProductCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CollectorId], [DefaultCategoryId], [Id], [LedgerRelated], [Percent], [PropertyId], [StockRelated], [Value] FROM [ProductCollector] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3013,8 +3393,9 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductItem";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
             tableMapping.ColumnMappings.Add("CN", "CN");
+            tableMapping.ColumnMappings.Add("ClientsPartNo", "ClientsPartNo");
             tableMapping.ColumnMappings.Add("DRSType", "DRSType");
             tableMapping.ColumnMappings.Add("DRSValue", "DRSValue");
             tableMapping.ColumnMappings.Add("DefaultName", "DefaultName");
@@ -3022,7 +3403,16 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DefaultSign", "DefaultSign");
             tableMapping.ColumnMappings.Add("EcoTaxContainer", "EcoTaxContainer");
             tableMapping.ColumnMappings.Add("EcoTaxMidCode", "EcoTaxMidCode");
+            tableMapping.ColumnMappings.Add("ForeignName", "ForeignName");
+            tableMapping.ColumnMappings.Add("ForeignNote", "ForeignNote");
+            tableMapping.ColumnMappings.Add("ForeignSign", "ForeignSign");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Mediated", "Mediated");
+            tableMapping.ColumnMappings.Add("NetMass", "NetMass");
+            tableMapping.ColumnMappings.Add("ProductDiscountPercent", "ProductDiscountPercent");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("TaxId", "TaxId");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3036,7 +3426,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CN], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [Mediated] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate9] = @AddDate9";
+            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CN], [ClientsPartNo], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [ForeignName], [ForeignNote], [ForeignSign], [Id], [Mediated], [NetMass], [ProductDiscountPercent], [ReferencePartNo], [TaxId], [UnitPrice] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate9] = @AddDate9";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3213,6 +3603,432 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         public virtual int Fill(ProductLookupDataSet.ProductPropertyDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class lProductCollectorTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public lProductCollectorTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "lProductCollector";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [lProductCollector]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProductLookupDataSet.lProductCollectorDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class lProductPropertyTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public lProductPropertyTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "lProductProperty";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [lProductProperty]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProductLookupDataSet.lProductPropertyDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class productItemTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public productItemTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "productItem";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [productItem]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProductLookupDataSet.productItemDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

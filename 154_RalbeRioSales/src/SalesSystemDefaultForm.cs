@@ -5,6 +5,7 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Base;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Sales
 {

@@ -81,7 +81,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		public static RecResults CancelCompletion(int completionId, SqlBinary origTimeStamp, bool hasCancelRight, bool eventLogging, bool cancelStockMove, SqlConnection connection, SqlTransaction transaction, out string warnings)
 		{
-			RecResults returnVal = RecResults.Invalid;
+			RecResults returnVal = RecResults.Aborted;
 			warnings = null;
 			SqlBinary dbTimestamp = SqlBinary.Null;
 			string voucherNum = null;
@@ -113,7 +113,7 @@ namespace RalbeRio.Sales
 					returnVal = RecResults.Deleted;
 				}
 				else if (dbTimestamp.CompareTo(origTimeStamp) != 0) {
-					returnVal = RecResults.Modified;
+					returnVal = RecResults.Changed;
 				}
 				else {
 					// Invoices linked by relation or by item are checked inside the same
@@ -144,13 +144,13 @@ namespace RalbeRio.Sales
 						}
 					}
 
-					returnVal = RecResults.OK;
+					returnVal = RecResults.Success;
 				}
 			}
 
 			// Reversal runs only after a successful cancel; relations to TypeId 2 moves were
 			// removed above, so this query finds the moves still related to the completion.
-			if (cancelStockMove && returnVal == RecResults.OK)
+			if (cancelStockMove && returnVal == RecResults.Success)
 			{
 				DataTable dataTable = Sql.GetDataTable(@"DECLARE @AvatarId int = (SELECT Completion.AvatarId FROM Completion WHERE Id = @CompletionId);
 								SELECT 

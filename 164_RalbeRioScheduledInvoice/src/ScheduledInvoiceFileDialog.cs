@@ -214,7 +214,7 @@ namespace RalbeRio.ScheduledInvoice
             {
                 // Pending edits in the bound controls are pushed into the row first; otherwise a
                 // field still being edited would not count as a change.
-                BindingSourceHelper.EndEditBinding(this.scheduledInvoiceFileBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.scheduledInvoiceFileBindingSource);
                 return this.scheduledInvoiceFileDataSet.HasChanges();
             }
 

@@ -64,7 +64,7 @@ namespace RalbeRio.ScheduledInvoice
         private System.Windows.Forms.DataGridViewTextBoxColumn productIdColumn;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Panel taxyearPanel;
-        private RalbeRio.Invoice.UI.InvoiceCollector invoiceCollector;
+        private RalbeRio.Invoice.InvoiceCollector invoiceCollector;
         private System.Windows.Forms.BindingSource scheduledInvoiceItemCollectorBindingSource;
         private RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters.ScheduledInvoiceItemCollectorTableAdapter scheduledInvoiceItemCollectorTableAdapter;
         private RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters.DefCurrencyTableAdapter defCurrencyTableAdapter = new RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters.DefCurrencyTableAdapter();
@@ -141,7 +141,7 @@ namespace RalbeRio.ScheduledInvoice
             // defaulted per year.
             if (TaxYearCombo.SelectedValue == null)
             {
-                throw new Base.InvalidValueException(LocalText.DataMustToGive);
+                throw new Jalsanex.Base.InvalidValueException(LocalText.DataMustToGive);
             }
         }
 
@@ -438,7 +438,7 @@ namespace RalbeRio.ScheduledInvoice
             this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.productIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.scheduledInvoiceItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.invoiceCollector = new RalbeRio.Invoice.UI.InvoiceCollector();
+            this.invoiceCollector = new RalbeRio.Invoice.InvoiceCollector();
             this.scheduledInvoiceItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.SepPanel = new System.Windows.Forms.Panel();
             this.MainGroupBox = new System.Windows.Forms.GroupBox();

@@ -26,6 +26,12 @@ namespace Jalsanex.Custom
         {
         }
 
+        /// <summary>
+        /// The column of the browser's data that this filter editor stands for, as the designer sets it.
+        /// </summary>
+        [DefaultValue(null)]
+        public string AssociatedColumn { get; set; }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
     public new RepositoryItemXCLookUpEdit Properties => base.Properties as RepositoryItemXCLookUpEdit;
 

@@ -43,7 +43,7 @@ namespace Jalsanex.RENROFEN
             this.fInvoiceFileTaxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.mainFormDataSet = new Jalsanex.RENROFEN.MainFormDataSet();
-            this.settingsDataSet = new Jalsanex.RENROFEN.SettingsDataSet();
+            this.settingsDataSet = new Jalsanex.Priterix.Import.Library.SettingsDataSet();
             this.workDataSet = new Jalsanex.RENROFEN.WorkDataSet();
             this.cLabel7 = new Jalsanex.Custom.CLabel();
             this.TaxYearCombo = new Jalsanex.Custom.CComboBox();
@@ -493,7 +493,7 @@ namespace Jalsanex.RENROFEN
         }
 
         #endregion
-        private SettingsDataSet settingsDataSet;
+        private Jalsanex.Priterix.Import.Library.SettingsDataSet settingsDataSet;
         private MainFormDataSet mainFormDataSet;
         private System.Windows.Forms.CheckBox ContinousFulfilmentCheckBox;
         private Custom.DateEdit CompletionDateEdit;

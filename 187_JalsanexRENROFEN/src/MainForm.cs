@@ -15,6 +15,10 @@ using RalbeRio.Product.UI;
 using Jalsanex.Db;
 using RalbeRio.Partner;
 using Jalsanex.Profile;
+using Jalsanex.Priterix.Import.Library;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Partner = QuaraTor.Partner.Partner;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace Jalsanex.RENROFEN
 {
@@ -28,7 +32,7 @@ namespace Jalsanex.RENROFEN
         private bool isClosing = false;
         private WaitBox waitBox;
         private ProductLookupDataSet ds = new ProductLookupDataSet();
-        private ProductLookupDataSetTableAdapters.ProductItemTableAdapter pita = new ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
+        private RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter pita = new RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
 
 
         /// <summary>

@@ -26,12 +26,12 @@ namespace RalbeRio.Asset
             get
             {
                 ArrayList items = new ArrayList();
-                items.Add(new Util.CustomComboBoxItem((int)Mode.ByBrutto, LocalText.AmortModeBruttoLinear, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.ByNetto, LocalText.AmortModeNettoLinear, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.ByPower, LocalText.AmortModeByPower, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.BySmallValue, LocalText.AmortModeSmallvalue, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.ByFix, LocalText.AmortModeFix, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.ByTwoYear, LocalText.AmortModeByTwoYear, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.ByBrutto, LocalText.AmortModeBruttoLinear, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.ByNetto, LocalText.AmortModeNettoLinear, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.ByPower, LocalText.AmortModeByPower, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.BySmallValue, LocalText.AmortModeSmallvalue, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.ByFix, LocalText.AmortModeFix, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.ByTwoYear, LocalText.AmortModeByTwoYear, ""));
 
                 return items;
             }
@@ -52,7 +52,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.ValueMember;
+                return Jalsanex.Util.CustomComboBoxItem.ValueMember;
             }
         }
 
@@ -60,7 +60,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.DisplayMember;
+                return Jalsanex.Util.CustomComboBoxItem.DisplayMember;
             }
         }
     }

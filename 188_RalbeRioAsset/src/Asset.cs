@@ -150,9 +150,9 @@ namespace RalbeRio.Asset
                 return (
                             from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                             where am.RowState != DataRowState.Deleted
-                            && (am.MovementEventId == (int)LedgerMovement.Mode.Idle
-                                || am.MovementEventId == (int)LedgerMovement.Mode.InvestRegroupping
-                                || am.MovementEventId == (int)LedgerMovement.Mode.InvestItem)
+                            && (am.MovementEventId == (int)LedgerMovement.Mode.Investment
+                                || am.MovementEventId == (int)LedgerMovement.Mode.InventorySurplus
+                                || am.MovementEventId == (int)LedgerMovement.Mode.ReclassificationFromProduct)
                             select am
                         ).Any();
             }
@@ -225,7 +225,7 @@ namespace RalbeRio.Asset
                 return (
                             from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                             where am.RowState != DataRowState.Deleted
-                            && am.MovementEventId == (int)LedgerMovement.Mode.Scrap
+                            && am.MovementEventId == (int)LedgerMovement.Mode.Scrapping
                             select am
                         ).Any();
             }
@@ -238,7 +238,7 @@ namespace RalbeRio.Asset
                 return (
                             from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                             where am.RowState != DataRowState.Deleted
-                            && am.MovementEventId == (int)LedgerMovement.Mode.SellToProduct
+                            && am.MovementEventId == (int)LedgerMovement.Mode.ReclassificationToProduct
                             select am
                         ).Any();
             }
@@ -251,7 +251,7 @@ namespace RalbeRio.Asset
                 return (
                             from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                             where am.RowState != DataRowState.Deleted
-                            && am.MovementEventId == (int)LedgerMovement.Mode.MoveOut
+                            && am.MovementEventId == (int)LedgerMovement.Mode.Transmission
                             select am
                         ).Any();
             }
@@ -264,7 +264,7 @@ namespace RalbeRio.Asset
                 return (
                         from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                         where am.RowState != DataRowState.Deleted
-                        && am.MovementEventId == (int)LedgerMovement.Mode.OutAgeAmortisation
+                        && am.MovementEventId == (int)LedgerMovement.Mode.InventoryShortage
                         select am
                     ).Any();
             }
@@ -277,7 +277,7 @@ namespace RalbeRio.Asset
                 if (!(
                         from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement
                         where am.RowState != DataRowState.Deleted
-                        && am.MovementEventId == (int)LedgerMovement.Mode.Sell
+                        && am.MovementEventId == (int)LedgerMovement.Mode.Selling
                         select am
                     ).Any())
                 {
@@ -335,7 +335,7 @@ namespace RalbeRio.Asset
                     (
                         from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement.OrderByDescending(x => x.EventDate)
                         where am.RowState != DataRowState.Deleted
-                        && am.MovementEventId == (int)LedgerMovement.Mode.Amortisation
+                        && am.MovementEventId == (int)LedgerMovement.Mode.Amortization
                         select am
                     ).FirstOrDefault();
 
@@ -355,12 +355,12 @@ namespace RalbeRio.Asset
                 // Tax-law depreciation is regular plus extra amortization minus the tax values of
                 // sale movements.
                 return (
-                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && (x.MovementEventId == (int)LedgerMovement.Mode.Amortisation || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
+                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && (x.MovementEventId == (int)LedgerMovement.Mode.Amortization || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
                         select dep.TaxValue
                         ).Sum()
                         -
                         (
-                            from AssetDataSet.AssetMovementRow sales in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.Mode.Sell)
+                            from AssetDataSet.AssetMovementRow sales in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.Mode.Selling)
                             select sales.TaxValue
                         ).Sum();
             }
@@ -371,12 +371,12 @@ namespace RalbeRio.Asset
             get 
             {
                 return (
-                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsAccountValueNull() && (x.MovementEventId == (int)LedgerMovement.Mode.Amortisation || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
+                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsAccountValueNull() && (x.MovementEventId == (int)LedgerMovement.Mode.Amortization || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
                         select dep.AccountValue
                         ).Sum()
                         - 
                         (
-                            from AssetDataSet.AssetMovementRow sales in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsAccountValueNull() && x.MovementEventId == (int)LedgerMovement.Mode.Sell)
+                            from AssetDataSet.AssetMovementRow sales in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsAccountValueNull() && x.MovementEventId == (int)LedgerMovement.Mode.Selling)
                             select sales.AccountValue
                         ).Sum();
             }
@@ -388,7 +388,7 @@ namespace RalbeRio.Asset
             {
                 // Unlike the tax and account sums, user-mode depreciation is not reduced by sales.
                 return (
-                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsUserValueNull() && (x.MovementEventId == (int)LedgerMovement.Mode.Amortisation || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
+                        from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsUserValueNull() && (x.MovementEventId == (int)LedgerMovement.Mode.Amortization || x.MovementEventId == (int)LedgerMovement.Mode.ExtraAmortization))
                         select dep.UserValue
                         ).Sum();
             }
@@ -571,9 +571,9 @@ namespace RalbeRio.Asset
             {
                 return (
                             from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && !x.IsAccountValueNull()
-                                && (x.MovementEventId == (int)LedgerMovement.Mode.Idle 
-                                    || x.MovementEventId == (int)LedgerMovement.Mode.InvestRegroupping 
-                                    || x.MovementEventId == (int)LedgerMovement.Mode.InvestItem))
+                                && (x.MovementEventId == (int)LedgerMovement.Mode.Investment 
+                                    || x.MovementEventId == (int)LedgerMovement.Mode.InventorySurplus 
+                                    || x.MovementEventId == (int)LedgerMovement.Mode.ReclassificationFromProduct))
                             select dep.AccountValue
                         ).Sum();
             }
@@ -585,9 +585,9 @@ namespace RalbeRio.Asset
             {
                 return (
                             from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted 
-                                && (x.MovementEventId == (int)LedgerMovement.Mode.Idle
-                                    || x.MovementEventId == (int)LedgerMovement.Mode.InvestRegroupping
-                                    || x.MovementEventId == (int)LedgerMovement.Mode.InvestItem))
+                                && (x.MovementEventId == (int)LedgerMovement.Mode.Investment
+                                    || x.MovementEventId == (int)LedgerMovement.Mode.InventorySurplus
+                                    || x.MovementEventId == (int)LedgerMovement.Mode.ReclassificationFromProduct))
                             select dep.TaxValue
                         ).Sum();
             }
@@ -600,7 +600,7 @@ namespace RalbeRio.Asset
                 return (
                             from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted 
                                     && !x.IsAccountValueNull()
-                                    && (x.MovementEventId == (int)LedgerMovement.Mode.Activation || x.MovementEventId == (int)LedgerMovement.Mode.ActivationRegroupping))
+                                    && (x.MovementEventId == (int)LedgerMovement.Mode.Activation || x.MovementEventId == (int)LedgerMovement.Mode.Appreciation))
                             select dep.AccountValue
                         ).Sum();
             }
@@ -612,7 +612,7 @@ namespace RalbeRio.Asset
             {
                 return (
                             from AssetDataSet.AssetMovementRow dep in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted
-                                    && (x.MovementEventId == (int)LedgerMovement.Mode.Activation || x.MovementEventId == (int)LedgerMovement.Mode.ActivationRegroupping))
+                                    && (x.MovementEventId == (int)LedgerMovement.Mode.Activation || x.MovementEventId == (int)LedgerMovement.Mode.Appreciation))
                             select dep.TaxValue
                         ).Sum();
             }
@@ -1086,7 +1086,7 @@ namespace RalbeRio.Asset
                     dr.EventDate = amortizationDate;
                 }
 
-                dr.MovementEventId = (int)LedgerMovement.Mode.Amortisation;
+                dr.MovementEventId = (int)LedgerMovement.Mode.Amortization;
                 dr.UserValue = calculator.AmortByUsermode;
                 dr.AccountId = activeLedgerAccount.AmortCostId;
                 dr.Note = LocalText.AssetToAmort + this.AssetRow.Name;
@@ -1105,7 +1105,7 @@ namespace RalbeRio.Asset
                     addrOnly.EventDate = amortizationDate;
                     addrOnly.AccountValue = calculator.AmortByAccountlaw;
                     addrOnly.TaxValue = decimal.Zero;
-                    addrOnly.MovementEventId = (int)LedgerMovement.Mode.Amortisation;
+                    addrOnly.MovementEventId = (int)LedgerMovement.Mode.Amortization;
                     addrOnly.UserValue = calculator.AmortByUsermode;
                     addrOnly.AccountId = activeLedgerAccount.AmortCostId;
                     addrOnly.Note = LocalText.AssetToAmort + this.AssetRow.Name;

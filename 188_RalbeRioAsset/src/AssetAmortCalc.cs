@@ -113,7 +113,7 @@ namespace RalbeRio.Asset
 			abyacc = 0;
 			abyuser = 0;
 
-			Data.TaxYear ty = new Data.TaxYear();
+			Firm.TaxYear ty = new Firm.TaxYear();
 			ty.Load(AEndDate.Date);
 
 			if (!rounding) a = 2;
@@ -212,7 +212,7 @@ namespace RalbeRio.Asset
 			decimal yearPart = dayCount / yearCount;
 			// calculate by tax mode
 			AssetValue assetValue = new AssetValue(AAssetId, workConnection, workTransaction);
-			aValue = assetValue.AssetBrutto;
+			aValue = assetValue.AssetAccountBrutto;
 			assetTaxNetto = assetValue.TaxNetto;
 			assetAccountNetto = assetValue.AccountNetto;
 
@@ -303,7 +303,7 @@ namespace RalbeRio.Asset
 			int modeNo = (int)amortMode;
 			switch (modeNo)
 			{
-				case (int)AmortizationModeCode.SumByPercentLaw:
+				case (int)AmortModes.Mode.ByBrutto:
 					// A key of 100 writes off everything that remains in one step.
 					if (accountKey == 100)
 					{
@@ -316,7 +316,7 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue) * (yearPart * accountKey / 100);
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPercent:
+				case (int)AmortModes.Mode.ByNetto:
 					if (accountKey == 100)
 					{
 						abyacc = aValue - sumAccount;
@@ -329,7 +329,7 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue - sumAccount) * (yearPart * accountKey / 100);
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPower:
+				case (int)AmortModes.Mode.ByPower:
 					if (needPower > 0)
 					{
 						// The share of planned usage consumed in the period. With needPower 1000
@@ -338,14 +338,14 @@ namespace RalbeRio.Asset
 						abyacc = aValue * (power / needPower);
 					}
 					break;
-				case (int)AmortizationModeCode.BookValue:
+				case (int)AmortModes.Mode.BySmallValue:
 					abyacc = aValue - sumAccount;
 					break;
-				case (int)AmortizationModeCode.Nonamort:
+				case (int)AmortModes.Mode.ByFix:
 					// Here needPower is used as a yearly amount and scaled by the year part.
 					abyacc = needPower * yearPart;
 					break;
-				case (int)AmortizationModeCode.Halfpart:
+				case (int)AmortModes.Mode.ByTwoYear:
 					if (this.eventYear != this.endDateYear)
 					{
 						// yearpart halfpart, year part 1.year, where year part is set to 1 day
@@ -423,7 +423,7 @@ namespace RalbeRio.Asset
 			this.endDateYear = AEndDate.Year;
 			int a = 0;
 
-			Data.TaxYear ty = new Data.TaxYear();
+			Firm.TaxYear ty = new Firm.TaxYear();
 			ty.Load(AEndDate.Date);
 
 			if (!rounding) a = 2;
@@ -506,7 +506,7 @@ namespace RalbeRio.Asset
 			decimal yearPart = dayCount / yearCount;
 			// calculate by tax mode
 			AssetValue assetValue = new AssetValue(AAssetId, workConnection, workTransaction);
-			aValue = assetValue.AssetBrutto;
+			aValue = assetValue.AssetAccountBrutto;
 			assetTaxNetto = assetValue.TaxNetto;
 			assetAccountNetto = assetValue.AccountNetto;
 
@@ -582,7 +582,7 @@ namespace RalbeRio.Asset
 			int modeNo = (int)amortMode;
 			switch (modeNo)
 			{
-				case (int)AmortizationModeCode.SumByPercentLaw:
+				case (int)AmortModes.Mode.ByBrutto:
 					if (accountKey == 100)
 					{
 						abyacc = aValue - sumAccount;
@@ -592,7 +592,7 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue) * (yearPart * accountKey / 100);
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPercent:
+				case (int)AmortModes.Mode.ByNetto:
 					if (accountKey == 100)
 					{
 						abyacc = aValue - sumAccount;
@@ -602,19 +602,19 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue - sumAccount) * (yearPart * accountKey / 100);
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPower:
+				case (int)AmortModes.Mode.ByPower:
 					if (needPower > 0)
 					{
 						abyacc = aValue * (power / needPower);
 					}
 					break;
-				case (int)AmortizationModeCode.BookValue:
+				case (int)AmortModes.Mode.BySmallValue:
 					abyacc = aValue - sumAccount;
 					break;
-				case (int)AmortizationModeCode.Nonamort:
+				case (int)AmortModes.Mode.ByFix:
 					abyacc = needPower * yearPart;
 					break;
-				case (int)AmortizationModeCode.Halfpart:
+				case (int)AmortModes.Mode.ByTwoYear:
 					if (this.eventYear != this.endDateYear)
 					{
 						abylaw = aValue / 2;
@@ -656,7 +656,7 @@ namespace RalbeRio.Asset
 			this.endDateYear = AEndDate.Year;
 			int a = 0;
 
-			Data.TaxYear ty = new Data.TaxYear();
+			Firm.TaxYear ty = new Firm.TaxYear();
 			ty.Load(AEndDate.Date);
 
 			if (!rounding) a = 2;
@@ -737,7 +737,7 @@ namespace RalbeRio.Asset
 				// The residual value is prorated to the removed part. A residual of 1000 on a
 				// gross value of 10000, with a part of 2500, gives 250. AssetBrutto must be
 				// non-zero whenever a residual value is stored.
-				remainValue = remainValue * ATotalValue / assetValue.AssetBrutto;
+				remainValue = remainValue * ATotalValue / assetValue.AssetAccountBrutto;
 			}
 			// get amortization mode
 			if (assetAmortCalcDataSet.LedgerMode.Rows.Count > 0)
@@ -799,7 +799,7 @@ namespace RalbeRio.Asset
 			int modeNo = (int)amortMode;
 			switch (modeNo)
 			{
-				case (int)AmortizationModeCode.SumByPercentLaw:
+				case (int)AmortModes.Mode.ByBrutto:
 					// no remainValue
 					if (accountKey == 100)
 					{
@@ -811,14 +811,14 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue) * (yearPart * accountKey / 100);
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPercent:
+				case (int)AmortModes.Mode.ByNetto:
 					// all removed
 					if (accountKey == 100)
 					{
 						abyacc = aValue;
 					}
 					break;
-				case (int)AmortizationModeCode.SumByPower:
+				case (int)AmortModes.Mode.ByPower:
 					if (needPower > 0)
 					{
 						// Unlike the full calculation, the usage share here applies to the part
@@ -826,13 +826,13 @@ namespace RalbeRio.Asset
 						abyacc = (aValue - remainValue) * (power / needPower);
 					}
 					break;
-				case (int)AmortizationModeCode.BookValue:
+				case (int)AmortModes.Mode.BySmallValue:
 					abyacc = aValue;
 					break;
-				case (int)AmortizationModeCode.Nonamort:
+				case (int)AmortModes.Mode.ByFix:
 					abyacc = needPower * yearPart;
 					break;
-				case (int)AmortizationModeCode.Halfpart:
+				case (int)AmortModes.Mode.ByTwoYear:
 					if (eventYear == 0)
 					{
 						abyacc = 0;

@@ -66,7 +66,7 @@ namespace RalbeRio.Asset
         private bool IsActivated()
         {
             return this.mAssetDataSet.AssetMovement.Any(x => x.RowState != DataRowState.Deleted &&
-                                                                x.MovementEventId == (int)AssetMovement.AssetEvent.Activate);
+                                                                x.MovementEventId == (int)LedgerMovement.Mode.Activation);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace RalbeRio.Asset
             AssetDataSet.AssetMovementRow dataRow = this.mAssetDataSet.AssetMovement
                 .OrderBy(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
-                                     x.MovementEventId == (int)AssetMovement.AssetEvent.Activate);
+                                     x.MovementEventId == (int)LedgerMovement.Mode.Activation);
 
             if (dataRow != null)
             {
@@ -92,7 +92,7 @@ namespace RalbeRio.Asset
         private bool IsAmortized()
         {
             return this.mAssetDataSet.AssetMovement.Any(x => x.RowState != DataRowState.Deleted &&
-                                                                x.MovementEventId == (int)AssetMovement.AssetEvent.Depreciate);
+                                                                x.MovementEventId == (int)LedgerMovement.Mode.Amortization);
         }
 
         /// <summary>
@@ -105,12 +105,12 @@ namespace RalbeRio.Asset
             AssetDataSet.AssetMovementRow dateAmorDataRow = this.mAssetDataSet.AssetMovement
                 .OrderByDescending(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
-                                     x.MovementEventId == (int)AssetMovement.AssetEvent.Depreciate);
+                                     x.MovementEventId == (int)LedgerMovement.Mode.Amortization);
 
             AssetDataSet.AssetMovementRow dataBoot = this.mAssetDataSet.AssetMovement
                 .OrderByDescending(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
-                                     x.MovementEventId == (int)AssetMovement.AssetEvent.Boot);
+                                     x.MovementEventId == (int)LedgerMovement.Mode.Boot);
 
             // Elsamortisering (två poster finns, senaste är bokningsdagen)
             if (dateAmorDataRow != null)
@@ -137,23 +137,23 @@ namespace RalbeRio.Asset
         private void GetDepreciationSummary(out decimal taxValue, out decimal accountValue, out decimal userValue)
         {
             taxValue = this.mAssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted &&
-                                                                    (x.MovementEventId == (int)AssetMovement.AssetEvent.Depreciate ||
-                                                                     x.MovementEventId == (int)AssetMovement.AssetEvent.ScrapTax ||
-                                                                      x.MovementEventId == (int)AssetMovement.AssetEvent.DisposeTax))
+                                                                    (x.MovementEventId == (int)LedgerMovement.Mode.Amortization ||
+                                                                     x.MovementEventId == (int)LedgerMovement.Mode.Scrapping ||
+                                                                      x.MovementEventId == (int)LedgerMovement.Mode.Selling))
                 .Sum(x => x.TaxValue);
 
             accountValue = this.mAssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted &&
                                                                         !x.IsAccountValueNull() &&
-                                                                        (x.MovementEventId == (int)AssetMovement.AssetEvent.Depreciate ||
-                                                                         x.MovementEventId == (int)AssetMovement.AssetEvent.ScrapTax ||
-                                                                          x.MovementEventId == (int)AssetMovement.AssetEvent.DisposeTax))
+                                                                        (x.MovementEventId == (int)LedgerMovement.Mode.Amortization ||
+                                                                         x.MovementEventId == (int)LedgerMovement.Mode.Scrapping ||
+                                                                          x.MovementEventId == (int)LedgerMovement.Mode.Selling))
                 .Sum(x => x.AccountValue);
 
             userValue = this.mAssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted &&
                                                                      !x.IsUserValueNull() &&
-                                                                     (x.MovementEventId == (int)AssetMovement.AssetEvent.Depreciate ||
-                                                                      x.MovementEventId == (int)AssetMovement.AssetEvent.ScrapTax ||
-                                                                       x.MovementEventId == (int)AssetMovement.AssetEvent.DisposeTax))
+                                                                     (x.MovementEventId == (int)LedgerMovement.Mode.Amortization ||
+                                                                      x.MovementEventId == (int)LedgerMovement.Mode.Scrapping ||
+                                                                       x.MovementEventId == (int)LedgerMovement.Mode.Selling))
                 .Sum(x => x.UserValue);
         }
 
@@ -330,7 +330,7 @@ namespace RalbeRio.Asset
             }
 
             // Summera aktuell effekt
-            if (amortizationModeId == (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler)
+            if (amortizationModeId == (int)AmortModes.Mode.ByPower)
             {
                 currentPower = SumPowerQuantity(this.mStartDate, endDate);
             }
@@ -394,7 +394,7 @@ namespace RalbeRio.Asset
             // Beräkna avskrivning enligt bokföringslag
             switch (amortizationModeId)
             {
-                case (int)AmortizationModeData.AmortCalcType.Linear:                                                // Linjär
+                case (int)AmortModes.Mode.ByBrutto:                                                // Linjär
                     // A key of 100 writes off everything not already depreciated in the
                     // bookkeeping register, ignoring the residual.
                     if (keyByAccount == 100)
@@ -407,7 +407,7 @@ namespace RalbeRio.Asset
                     }
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.DiminishingBalanceMethod:                              // Avtagande saldo
+                case (int)AmortModes.Mode.ByNetto:                              // Avtagande saldo
                     if (keyByAccount == 100)
                     {
                         this.mAmortByAccountlaw = assetAccountBrutto - accumAccountValue;
@@ -422,7 +422,7 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler:                         // Värmeproducerad från biobrände
+                case (int)AmortModes.Mode.ByPower:                         // Värmeproducerad från biobrände
                     if (amortPower > 0)
                     {
                         // Depreciates in proportion to the power produced in the period against
@@ -433,18 +433,18 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.RealisedBooking:                                       // Vid realisering
+                case (int)AmortModes.Mode.BySmallValue:                                       // Vid realisering
                     this.mAmortByAccountlaw = assetAccountBrutto - accumAccountValue;
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.MadeOfCement:                                          // Cement (rörelsefastigheter)
+                case (int)AmortModes.Mode.ByFix:                                          // Cement (rörelsefastigheter)
                     // Here AmortPower is used as a yearly amount and prorated by the year
                     // fraction, not as a share of gross value.
                     this.mAmortByAccountlaw = amortPower * yearDaysLeft;
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.Undivided:                                             // Odelat
+                case (int)AmortModes.Mode.ByTwoYear:                                             // Odelat
                     // Half the gross value is taken only when the last depreciation fell in an
                     // earlier year than the end date. mEventYear keeps its previous value when the
                     // asset has no depreciation yet.
@@ -636,7 +636,7 @@ namespace RalbeRio.Asset
             }
 
             // Summera aktuell effekt
-            if (amortizationModeId == (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler)
+            if (amortizationModeId == (int)AmortModes.Mode.ByPower)
                 currentPower = SumPowerQuantity(this.mStartDate, endDate);
 
             // Summera avskrivningar
@@ -683,7 +683,7 @@ namespace RalbeRio.Asset
             // Beräkna avskrivning enligt bokföringslag
             switch (amortizationModeId)
             {
-                case (int)AmortizationModeData.AmortCalcType.Linear:                                                // Linjär
+                case (int)AmortModes.Mode.ByBrutto:                                                // Linjär
                     if (keyByAccount == 100)
                     {
                         this.mAmortByAccountlaw = assetAccountBrutto - accumAccountValue;
@@ -694,7 +694,7 @@ namespace RalbeRio.Asset
                     }
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.DiminishingBalanceMethod:                              // Avtagande saldo
+                case (int)AmortModes.Mode.ByNetto:                              // Avtagande saldo
                     if (keyByAccount == 100)
                     {
                         this.mAmortByAccountlaw = assetAccountBrutto - accumAccountValue;
@@ -706,7 +706,7 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler:                         // Värmeproducerad från biobrände
+                case (int)AmortModes.Mode.ByPower:                         // Värmeproducerad från biobrände
                     if (amortPower > 0)
                     {
                         this.mAmortByAccountlaw = (assetAccountBrutto - restValue) * (currentPower / amortPower);
@@ -714,16 +714,16 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.RealisedBooking:                                       // Vid realisering
+                case (int)AmortModes.Mode.BySmallValue:                                       // Vid realisering
                     this.mAmortByAccountlaw = assetAccountBrutto - accumAccountValue;
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.MadeOfCement:                                          // Cement (rörelsefastigheter)
+                case (int)AmortModes.Mode.ByFix:                                          // Cement (rörelsefastigheter)
                     this.mAmortByAccountlaw = amortPower * yearDaysLeft;
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.Undivided:                                             // Odelat
+                case (int)AmortModes.Mode.ByTwoYear:                                             // Odelat
                     if (this.mEventYear != this.mEndDateYear)
                     {
                         this.mAmortByAccountlaw = assetAccountBrutto / 2;
@@ -853,7 +853,7 @@ namespace RalbeRio.Asset
             }
 
             // Summera aktuell effekt
-            if (amortizationModeId == (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler)
+            if (amortizationModeId == (int)AmortModes.Mode.ByPower)
             {
                 currentPower = SumPowerQuantity(this.mStartDate, endDate);
             }
@@ -911,7 +911,7 @@ namespace RalbeRio.Asset
             // Beräkna avskrivning enligt bokföringslag
             switch (amortizationModeId)
             {
-                case (int)AmortizationModeData.AmortCalcType.Linear:                                                // Linjär
+                case (int)AmortModes.Mode.ByBrutto:                                                // Linjär
                     if (keyByAccount == 100)
                     {
                         this.mAmortByAccountlaw = totalValue;
@@ -922,7 +922,7 @@ namespace RalbeRio.Asset
                     }
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.DiminishingBalanceMethod:                              // Avtagande saldo
+                case (int)AmortModes.Mode.ByNetto:                              // Avtagande saldo
                     // With a key below 100, diminishing balance leaves the part's bookkeeping
                     // amount at zero.
                     if (keyByAccount == 100)
@@ -932,7 +932,7 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.FoodProducedFromBiomassBoiler:                         // Värmeproducerad från biobrände
+                case (int)AmortModes.Mode.ByPower:                         // Värmeproducerad från biobrände
                     if (amortPower > 0)
                     {
                         this.mAmortByAccountlaw = (totalValue - restValue) * (currentPower / amortPower);
@@ -940,16 +940,16 @@ namespace RalbeRio.Asset
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.RealisedBooking:                                       // Vid realisering
+                case (int)AmortModes.Mode.BySmallValue:                                       // Vid realisering
                     this.mAmortByAccountlaw = totalValue;
 
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.MadeOfCement:                                          // Cement (rörelsefastigheter)
+                case (int)AmortModes.Mode.ByFix:                                          // Cement (rörelsefastigheter)
                     this.mAmortByAccountlaw = amortPower * yearDaysLeft;
                     break;
 
-                case (int)AmortizationModeData.AmortCalcType.Undivided:                                             // Odelat
+                case (int)AmortModes.Mode.ByTwoYear:                                             // Odelat
                     if (this.mEventYear == 0)
                     {
                         this.mAmortByAccountlaw = decimal.Zero;

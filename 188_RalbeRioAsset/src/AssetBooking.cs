@@ -136,7 +136,7 @@ namespace RalbeRio.Asset
             // value becomes the amount booked.
             if (ATotalAmount == 0)
             {
-                if ((mEventId == (int)AssetMovementEventTypes.Derecognition) || (mEventId == (int)AssetMovementEventTypes.Death))
+                if ((mEventId == (int)LedgerMovement.Mode.Derecognition) || (mEventId == (int)LedgerMovement.Mode.Death))
                 {
                     if (!assetBookingDataSet.AssetMovement[0].IsSellingBruttoValueNull() && (assetBookingDataSet.AssetMovement[0].SellingBruttoValue > 0))
                         ATotalAmount = assetBookingDataSet.AssetMovement[0].SellingBruttoValue;
@@ -157,19 +157,19 @@ namespace RalbeRio.Asset
             // ha az esemény nem olyan, hogy változtatja az értéket, akkor nem foglalkozunk vele
             switch (mEventId)
             {
-                case (int)AssetMovementEventTypes.Renovation: return false;
-                case (int)AssetMovementEventTypes.InventorySurplus: return false;
-                case (int)AssetMovementEventTypes.ReclassificationFromProduct: return false;
-                case (int)AssetMovementEventTypes.ModificationOut: return false;
+                case (int)LedgerMovement.Mode.Renovation: return false;
+                case (int)LedgerMovement.Mode.InventorySurplus: return false;
+                case (int)LedgerMovement.Mode.ReclassificationFromProduct: return false;
+                case (int)LedgerMovement.Mode.ModificationOut: return false;
                 default:
                     // A movement is booked only while SrcAvatarId is null, so it is never booked
                     // twice. Activation, appreciation and depreciation also need a non-zero
                     // movement value. Other event types can still be booked at zero, because their
                     // amount can come from the total or from the gross value.
                     if (((mMovementValue != 0) || 
-						((mEventId != (int)AssetMovementEventTypes.Activating) &&
-						(mEventId != (int)AssetMovementEventTypes.Appreciation) &&
-						(mEventId != (int)AssetMovementEventTypes.Amortization))) && 
+						((mEventId != (int)LedgerMovement.Mode.Activation) &&
+						(mEventId != (int)LedgerMovement.Mode.Appreciation) &&
+						(mEventId != (int)LedgerMovement.Mode.Amortization))) && 
 						(assetBookingDataSet.AssetMovement[0].IsSrcAvatarIdNull())) break;
 
                     return false;
@@ -188,8 +188,8 @@ namespace RalbeRio.Asset
 			var lFinanceMixedTaxYear = new TaxYear(FinanceMixed.FinanceMixedFileRow.TaxYearId);
 
 			FinanceMixed.FinanceMixedRow.CurrencyId = assetBookingDataSet.AssetFile[0].Currency;
-			FinanceMixed.FinanceMixedRow.Generated = (int)FinanceGeneratedTypes.AssetMovement;
-			FinanceMixed.FinanceMixedRow.Kind = (int)AvatarTypes.Event;
+			FinanceMixed.FinanceMixedRow.Generated = (int)FinanceMixed.GeneratedType.Yes;
+			FinanceMixed.FinanceMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
 			FinanceMixed.FinanceMixedRow.Name = Name;
 			FinanceMixed.FinanceMixedRow.CompletionDate = FinanceMixed.FinanceMixedRow.BookingDate = assetBookingDataSet.AssetMovement[0].EventDate;
             // The rate is taken for today's date, not for the event date, from the asset file's
@@ -207,63 +207,63 @@ namespace RalbeRio.Asset
 			// with account 0.
 			switch (mEventId)
 			{
-				case (int)AssetMovementEventTypes.Activating:
+				case (int)LedgerMovement.Mode.Activation:
 						mDebitId = lAssetLedgerAccountRow.ActivatingAccountId;
 						///Ha esetleg a beszámolóból átkerül az eszköz akkor eltérő a könyvelés
 						int FirstEvent = AssetUtil.GetFirstInvestmentEventId(assetBookingDataSet.AssetMovement[0].AssetId, workConnection, workTransaction);
 						// When the asset's first investment event was an inventory surplus or a
 						// reclassification from product, and that account is set, activation is
 						// credited to it instead of the investment account.
-						if (FirstEvent == (int)AssetMovementEventTypes.InventorySurplus && !lAssetLedgerAccountRow.IsInventorySurplusAccountIdNull())
+						if (FirstEvent == (int)LedgerMovement.Mode.InventorySurplus && !lAssetLedgerAccountRow.IsInventorySurplusAccountIdNull())
 							mSideId = lAssetLedgerAccountRow.InventorySurplusAccountId;
-						else if (FirstEvent == (int)AssetMovementEventTypes.ReclassificationFromProduct && !lAssetLedgerAccountRow.IsReclassificationFromProductAccountIdNull())
+						else if (FirstEvent == (int)LedgerMovement.Mode.ReclassificationFromProduct && !lAssetLedgerAccountRow.IsReclassificationFromProductAccountIdNull())
 							mSideId = lAssetLedgerAccountRow.ReclassificationFromProductAccountId;
 						else
 						mSideId = lAssetLedgerAccountRow.InvestAccountId;
 					break;
-				case (int)AssetMovementEventTypes.Appreciation:
+				case (int)LedgerMovement.Mode.Appreciation:
 						mDebitId = lAssetLedgerAccountRow.ActivatingAccountId;
 						mSideId = lAssetLedgerAccountRow.IsAppreciationContraAccountIdNull() ? lAssetLedgerAccountRow.InvestAccountId : lAssetLedgerAccountRow.AppreciationContraAccountId;
 					break;
-				case (int)AssetMovementEventTypes.Amortization_half:
+				case (int)LedgerMovement.Mode.Amortization_half:
 						mDebitId = lAssetLedgerAccountRow.ExtraAccountId;
 						mSideId = lAssetLedgerAccountRow.AmortContraAccountId;
 					break;
-				case (int)AssetMovementEventTypes.Disposal:
+				case (int)LedgerMovement.Mode.Selling:
 						mDebitId = lAssetLedgerAccountRow.IsScrappingAccountIdNull() ? lAssetLedgerAccountRow.SellingAccountId : lAssetLedgerAccountRow.ScrappingAccountId ;
 						mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
 					break;
-                case (int)AssetMovementEventTypes.Shortage:
+                case (int)LedgerMovement.Mode.InventoryShortage:
                         mDebitId = !lAssetLedgerAccountRow.IsShortageAccountIdNull() ? lAssetLedgerAccountRow.ShortageAccountId : lAssetLedgerAccountRow.SellingAccountId;
                         mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
                     break;
 
-				case (int)AssetMovementEventTypes.Amortization:
+				case (int)LedgerMovement.Mode.Amortization:
 						mDebitId = lAssetLedgerAccountRow.AmortCostId;
 						mSideId = lAssetLedgerAccountRow.AmortContraAccountId;
 					break;
 				     
-                case (int)AssetMovementEventTypes.Decommission:
+                case (int)LedgerMovement.Mode.Scrapping:
 							mDebitId= lAssetLedgerAccountRow.SellingAccountId;
 							mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
 					break;
 
-                case (int)AssetMovementEventTypes.Derecognition:
+                case (int)LedgerMovement.Mode.Derecognition:
                         mDebitId = lAssetLedgerAccountRow.IsDerecognitionAccountIdNull() ? lAssetLedgerAccountRow.SellingAccountId : lAssetLedgerAccountRow.DerecognitionAccountId;
                         mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
                     break;
 
-                case (int)AssetMovementEventTypes.Death:
+                case (int)LedgerMovement.Mode.Death:
                         mDebitId = lAssetLedgerAccountRow.IsDeathAccountIdNull() ? lAssetLedgerAccountRow.SellingAccountId : lAssetLedgerAccountRow.DeathAccountId;
                         mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
                     break;
 
-                case (int)AssetMovementEventTypes.Transmission:
+                case (int)LedgerMovement.Mode.Transmission:
                         mDebitId = lAssetLedgerAccountRow.IsTransmissionAccountIdNull() ? lAssetLedgerAccountRow.SellingAccountId : lAssetLedgerAccountRow.TransmissionAccountId;
                         mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
                     break;
 
-                case (int)AssetMovementEventTypes.ReclassificationToProduct:
+                case (int)LedgerMovement.Mode.ReclassificationToProduct:
                         mDebitId = lAssetLedgerAccountRow.IsReclassificationToProductAccountIdNull() ? lAssetLedgerAccountRow.SellingAccountId : lAssetLedgerAccountRow.ReclassificationToProductAccountId;
                         mSideId = lAssetLedgerAccountRow.ActivatingAccountId;
                     break;
@@ -277,7 +277,7 @@ namespace RalbeRio.Asset
             lNewFinanceMixedItemRow.AccountId = mDebitId;
 		    int? SecondaryDebitParallelId = null;
 		    bool IsDecrease = false;
-		    if (mEventId == (int) AssetMovementEventTypes.Amortization)
+		    if (mEventId == (int) LedgerMovement.Mode.Amortization)
 		        IsDecrease = true;
             // A secondary account is set only for depreciation, and only when the tax year allows
             // secondary accounts, the asset has one and this is not a scrapping booking.
@@ -303,13 +303,13 @@ namespace RalbeRio.Asset
             // below uses the same rule, so the two legs always balance.
             switch (mEventId)
 			{
-				case (int)AssetMovementEventTypes.Disposal:
-				case (int)AssetMovementEventTypes.Derecognition:
-				case (int)AssetMovementEventTypes.ReclassificationToProduct:
-				case (int)AssetMovementEventTypes.Transmission:
-				case (int)AssetMovementEventTypes.Decommission:
-				case (int)AssetMovementEventTypes.Shortage:
-                case (int)AssetMovementEventTypes.Death:
+				case (int)LedgerMovement.Mode.Selling:
+				case (int)LedgerMovement.Mode.Derecognition:
+				case (int)LedgerMovement.Mode.ReclassificationToProduct:
+				case (int)LedgerMovement.Mode.Transmission:
+				case (int)LedgerMovement.Mode.Scrapping:
+				case (int)LedgerMovement.Mode.InventoryShortage:
+                case (int)LedgerMovement.Mode.Death:
                     if (ATotalAmount > 0)
 					{
 						lNewFinanceMixedItemRow.Amount = ATotalAmount;
@@ -323,7 +323,7 @@ namespace RalbeRio.Asset
 					lNewFinanceMixedItemRow.Amount = mMovementValue;
 					break;
 			}
-			lNewFinanceMixedItemRow.Side = (int)DebetCodeTypes.Debet;
+			lNewFinanceMixedItemRow.Side = (int)Jalsanex.Util.AccountSide.Debit;
 			lNewFinanceMixedItemRow.Name = Name;
 			lNewFinanceMixedItemRow.Note = Note;
 			FinanceMixed.FinanceMixedDataSet.FinanceMixedItem.AddFinanceMixedItemRow(lNewFinanceMixedItemRow);
@@ -341,13 +341,13 @@ namespace RalbeRio.Asset
 		    }
             switch (mEventId)
 			{
-				case (int)AssetMovementEventTypes.Disposal:
-				case (int)AssetMovementEventTypes.Derecognition:
-				case (int)AssetMovementEventTypes.ReclassificationToProduct:
-				case (int)AssetMovementEventTypes.Transmission:
-				case (int)AssetMovementEventTypes.Decommission:
-				case (int)AssetMovementEventTypes.Shortage:
-                case (int)AssetMovementEventTypes.Death:
+				case (int)LedgerMovement.Mode.Selling:
+				case (int)LedgerMovement.Mode.Derecognition:
+				case (int)LedgerMovement.Mode.ReclassificationToProduct:
+				case (int)LedgerMovement.Mode.Transmission:
+				case (int)LedgerMovement.Mode.Scrapping:
+				case (int)LedgerMovement.Mode.InventoryShortage:
+                case (int)LedgerMovement.Mode.Death:
                     if (ATotalAmount > 0)
 					{
 						lNewFinanceMixedItemRow1.Amount = ATotalAmount;
@@ -361,7 +361,7 @@ namespace RalbeRio.Asset
 					lNewFinanceMixedItemRow1.Amount = mMovementValue;
 					break;
 			}
-			lNewFinanceMixedItemRow1.Side = (int)DebetCodeTypes.Credit;
+			lNewFinanceMixedItemRow1.Side = (int)Jalsanex.Util.AccountSide.Credit;
 			lNewFinanceMixedItemRow1.Name = Name;
 			lNewFinanceMixedItemRow1.Note = Note;
 			FinanceMixed.FinanceMixedDataSet.FinanceMixedItem.AddFinanceMixedItemRow(lNewFinanceMixedItemRow1);
@@ -369,13 +369,13 @@ namespace RalbeRio.Asset
 			int lOppositeFinanceLinkId = 0;
 			switch (mEventId)
 			{
-				case (int)AssetMovementEventTypes.Disposal:
-				case (int)AssetMovementEventTypes.Derecognition:
-				case (int)AssetMovementEventTypes.ReclassificationToProduct:
-				case (int)AssetMovementEventTypes.Transmission:
-				case (int)AssetMovementEventTypes.Decommission:
-				case (int)AssetMovementEventTypes.Shortage:
-                case (int)AssetMovementEventTypes.Death:
+				case (int)LedgerMovement.Mode.Selling:
+				case (int)LedgerMovement.Mode.Derecognition:
+				case (int)LedgerMovement.Mode.ReclassificationToProduct:
+				case (int)LedgerMovement.Mode.Transmission:
+				case (int)LedgerMovement.Mode.Scrapping:
+				case (int)LedgerMovement.Mode.InventoryShortage:
+                case (int)LedgerMovement.Mode.Death:
 					// For outgoing movements an extra debit/credit pair moves accumulated
 					// depreciation. It is debited to the depreciation contra account and credited
 					// back to the disposal account. It is added only when a depreciation amount or
@@ -402,7 +402,7 @@ namespace RalbeRio.Asset
 						{
 							lNewFinanceMixedItemRow2.Amount = AAmortAmount;
 						}
-						lNewFinanceMixedItemRow2.Side = (int)DebetCodeTypes.Debet;
+						lNewFinanceMixedItemRow2.Side = (int)Jalsanex.Util.AccountSide.Debit;
 						lNewFinanceMixedItemRow2.Name = Name;
 						lNewFinanceMixedItemRow2.Note = Note;
 						FinanceMixed.FinanceMixedDataSet.FinanceMixedItem.AddFinanceMixedItemRow(lNewFinanceMixedItemRow2);
@@ -426,7 +426,7 @@ namespace RalbeRio.Asset
 						{
 							lNewFinanceMixedItemRow3.Amount = AAmortAmount;
 						}
-						lNewFinanceMixedItemRow3.Side = (int)DebetCodeTypes.Credit;
+						lNewFinanceMixedItemRow3.Side = (int)Jalsanex.Util.AccountSide.Credit;
 						lNewFinanceMixedItemRow3.Name = Name;
 						lNewFinanceMixedItemRow3.Note = Note;
 						FinanceMixed.FinanceMixedDataSet.FinanceMixedItem.AddFinanceMixedItemRow(lNewFinanceMixedItemRow3);
@@ -445,9 +445,9 @@ namespace RalbeRio.Asset
             // collectors or the movement is depreciation. Usage 0 always takes the asset's cost
             // places. Usage 2 takes them only for depreciation. Every other case takes the
             // collectors stored on the asset's avatar.
-            if (mAllMovementCollectorBooking || (mEventId == (int)AssetMovementEventTypes.Amortization))
+            if (mAllMovementCollectorBooking || (mEventId == (int)LedgerMovement.Mode.Amortization))
             {
-                if ((mAvatarCollectorUsage == 0) || ((mEventId == (int)AssetMovementEventTypes.Amortization) && (mAvatarCollectorUsage == 2)))
+                if ((mAvatarCollectorUsage == 0) || ((mEventId == (int)LedgerMovement.Mode.Amortization) && (mAvatarCollectorUsage == 2)))
                 {
                     // Cost places are read as of the voucher's booking date, which is the
                     // movement's event date.
@@ -538,7 +538,7 @@ namespace RalbeRio.Asset
 			// then booked. Only after that is its AvatarId available to write back to the movement
 			// and to the relation.
 			FinanceMixed.Save();
-			FinanceMixed.FinanlzeIt();
+			FinanceMixed.FinalizeIt();
             
 			FinanceMixed.BookVoucher();
 			
@@ -550,7 +550,7 @@ namespace RalbeRio.Asset
 			AssetBookingDataSet.AvatarRelationRow lNewAvatarRelationRow = (AssetBookingDataSet.AvatarRelationRow)assetBookingDataSet.AvatarRelation.NewRow();
 			lNewAvatarRelationRow.FromAvatarId = assetBookingDataSet.Asset[0].AvatarId;
 			lNewAvatarRelationRow.ToAvatarId = FinanceMixed.FinanceMixedRow.AvatarId;
-			lNewAvatarRelationRow.TypeId = (int)AvatarRelationTypes.Movement;
+			lNewAvatarRelationRow.TypeId = (int)Avatar.AvatarRelationMode.AssetMovement;
 			lNewAvatarRelationRow.Created = DateTime.Today;
 			lNewAvatarRelationRow.IsDefault = false;
 			lNewAvatarRelationRow.Name = LocalText.AssetMovementBookingText;

@@ -21,10 +21,10 @@ namespace RalbeRio.Asset
                 if (mItems == null)
                 {
                     mItems = new ArrayList();
-                    mItems.Add(new Util.CustomComboBoxItem(AssetMovementType.Acquisition, LocalText.AssetMovementTypeName_Acquisition, ""));
-                    mItems.Add(new Util.CustomComboBoxItem(AssetMovementType.ValueGain, LocalText.AssetMovementTypeName_ValueGain, ""));
-                    mItems.Add(new Util.CustomComboBoxItem(AssetMovementType.ValueLoss, LocalText.AssetMovementTypeName_ValueLoss, ""));
-                    mItems.Add(new Util.CustomComboBoxItem(AssetMovementType.Removal, LocalText.AssetMovementTypeName_Removal, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem(AssetMovementType.Acquisition, LocalText.AssetMovementTypeName_Acquisition, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem(AssetMovementType.ValueGain, LocalText.AssetMovementTypeName_ValueGain, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem(AssetMovementType.ValueLoss, LocalText.AssetMovementTypeName_ValueLoss, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem(AssetMovementType.Removal, LocalText.AssetMovementTypeName_Removal, ""));
                 }
 
                 return mItems;
@@ -46,7 +46,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.ValueMember;
+                return Jalsanex.Util.CustomComboBoxItem.ValueMember;
             }
         }
 
@@ -54,7 +54,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.DisplayMember;
+                return Jalsanex.Util.CustomComboBoxItem.DisplayMember;
             }
         }
 

@@ -13,5 +13,6 @@ namespace RalbeRio.Asset {
     /// Base class for a asset entry post-processing plugin.
     /// </summary>
     public abstract class AssetPostProcessPluginBase : PostProcessPluginBase {
+        public abstract bool Process(IWin32Window owner, int assetId, SqlConnection connection, SqlTransaction transaction);
     }
 }

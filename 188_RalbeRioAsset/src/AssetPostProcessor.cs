@@ -1,5 +1,5 @@
 using RalbeRio.Login;
-using RalbeRio.Plugins.Asset;
+using Jalsanex.Util;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using System;

@@ -1,7 +1,7 @@
 using RalbeRio.Data;
 using WelnoLix;
 using RalbeRio.Login;
-using RalbeRio.Plugins.Asset;
+using Jalsanex.Util;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using System;

@@ -13,5 +13,6 @@ namespace RalbeRio.Asset {
     /// Base class for a asset data-set validation plugin.
     /// </summary>
     public abstract class AssetValidatorPluginBase : ValidatorPluginBase {
+        public abstract bool Process(IWin32Window owner, AssetDataSet assetDataSet, SqlConnection connection, SqlTransaction transaction);
     }
 }

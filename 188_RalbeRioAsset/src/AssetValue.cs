@@ -447,7 +447,7 @@ namespace RalbeRio.Asset
                         // tax gross.
                         if (AImport)
                         {
-                            if (lastMovementId == (int)LedgerMovement.Mode.Sold && vLastAssetValue == accountSumAmort - vAccountDebit && vLastAssetSum == taxbruttoValue)
+                            if (lastMovementId == (int)LedgerMovement.Mode.Selling && vLastAssetValue == accountSumAmort - vAccountDebit && vLastAssetSum == taxbruttoValue)
                             {
                                 soldAsset = true;
                                 taxbruttoValue = 0;
@@ -460,7 +460,7 @@ namespace RalbeRio.Asset
                         {
                             // Outside import mode, the selling value is compared with the account
                             // gross instead.
-                            if (lastMovementId == (int)LedgerMovement.Mode.Sold && vLastAssetValue == accountSumAmort - vAccountDebit && vLastAssetSum == accountbruttoValue)
+                            if (lastMovementId == (int)LedgerMovement.Mode.Selling && vLastAssetValue == accountSumAmort - vAccountDebit && vLastAssetSum == accountbruttoValue)
                             {
                                 soldAsset = true;
                                 taxbruttoValue = 0;
@@ -472,10 +472,10 @@ namespace RalbeRio.Asset
                             // Any of these four last events marks the asset as disposed and zeroes
                             // all gross and net values. Scrapped sets scrappedAsset, and the other
                             // three set soldAsset.
-                            if (lastMovementId == (int)LedgerMovement.Mode.Scrapped || lastMovementId == (int)LedgerMovement.Mode.Donation ||
+                            if (lastMovementId == (int)LedgerMovement.Mode.Scrapping || lastMovementId == (int)LedgerMovement.Mode.Donation ||
                                 lastMovementId == (int)LedgerMovement.Mode.ValueAdjustmentPositive || lastMovementId == (int)LedgerMovement.Mode.Rebalance)
                             {
-                                if (lastMovementId == (int)LedgerMovement.Mode.Scrapped)
+                                if (lastMovementId == (int)LedgerMovement.Mode.Scrapping)
                                     scrappedAsset = true;
                                 else
                                     soldAsset = true;

@@ -10,6 +10,7 @@ namespace RalbeRio.Asset
     using RalbeRio.Data;
     using RalbeRio.Login;
     using RalbeRio.Util;
+    using Jalsanex.Util;
 
     #endregion
 

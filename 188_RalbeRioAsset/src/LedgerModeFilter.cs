@@ -19,9 +19,9 @@ namespace RalbeRio.Asset
             get
             {
                 ArrayList items = new ArrayList();
-                items.Add(new Util.CustomComboBoxItem((int)Mode.Common, LocalText.LedgerModeFilter_Common, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.Individual, LocalText.LedgerModeFilter_Individual, ""));
-                items.Add(new Util.CustomComboBoxItem((int)Mode.All, LocalText.LedgerModeFilter_All, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.Common, LocalText.LedgerModeFilter_Common, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.Individual, LocalText.LedgerModeFilter_Individual, ""));
+                items.Add(new Jalsanex.Util.CustomComboBoxItem((int)Mode.All, LocalText.LedgerModeFilter_All, ""));
 
                 return items;
             }
@@ -43,7 +43,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.ValueMember;
+                return Jalsanex.Util.CustomComboBoxItem.ValueMember;
             }
         }
 
@@ -51,7 +51,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.DisplayMember;
+                return Jalsanex.Util.CustomComboBoxItem.DisplayMember;
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using RalbeRio.Firm;
 using Jalsanex.Base;
+using Jalsanex.AssetConverter;
 
 namespace RalbeRio.Asset
 {

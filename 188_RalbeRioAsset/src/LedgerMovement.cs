@@ -31,6 +31,17 @@ namespace RalbeRio.Asset
             Death = 12,
             Derecognition = 13,
             InventoryShortage = 14,
+            // The kinds below are named by callers (Asset, AssetValue, AssetBooking, AssetAmortizationCalculator)
+            // but their stored codes stand nowhere: the next free codes are assigned here.
+            SellItem = 15,
+            SellServiceItem = 16,
+            Donation = 17,
+            Rebalance = 18,
+            ValueAdjustmentPositive = 19,
+            Boot = 20,
+            Renovation = 21,
+            ModificationOut = 22,
+            Amortization_half = 23,
         };
 
         /// <summary>
@@ -52,7 +63,7 @@ namespace RalbeRio.Asset
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
                 // Filtering the shared cached list yields the same item objects, so a change made
                 // to an item through one box shows up in every other box.
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
                                                                             && n.Id != (int)LedgerMovement.Mode.InventorySurplus
                                                                             && n.Id != (int)LedgerMovement.Mode.ReclassificationFromProduct
                                                                             && n.Id != (int)LedgerMovement.Mode.Reception);
@@ -68,21 +79,21 @@ namespace RalbeRio.Asset
                     // The order of the Add calls is the display order in the selection boxes, not
                     // the order of the enum values.
                     mItems = new ArrayList();
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Investment, LocalText.LedgerMovementNameInvest, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.InventorySurplus, LocalText.LedgerMovementNameInventorySurplus, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.ReclassificationFromProduct, LocalText.LedgerMovementNameReclassificationFromProduct, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Reception, LocalText.LedgerMovementNameReception, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Activation, LocalText.LedgerMovementNameActivation, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Appreciation, LocalText.LedgerMovementNameAppreciation, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Amortization, LocalText.LedgerMovementNameAmort, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Selling, LocalText.LedgerMovementNameSelling, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Death, LocalText.LedgerMovementNameDeath, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.ExtraAmortization, LocalText.LedgerMovementNameUnplanned, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Scrapping, LocalText.LedgerMovementNameScrapping, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Transmission, LocalText.LedgerMovementNameTransmission, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.ReclassificationToProduct, LocalText.LedgerMovementNameReclassificationToProduct, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.Derecognition, LocalText.LedgerMovementNameDerecognition, ""));
-                    mItems.Add(new Util.CustomComboBoxItem((int)LedgerMovement.Mode.InventoryShortage, LocalText.LedgerMovementNameInventoryShortage, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Investment, LocalText.LedgerMovementNameInvest, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.InventorySurplus, LocalText.LedgerMovementNameInventorySurplus, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.ReclassificationFromProduct, LocalText.LedgerMovementNameReclassificationFromProduct, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Reception, LocalText.LedgerMovementNameReception, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Activation, LocalText.LedgerMovementNameActivation, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Appreciation, LocalText.LedgerMovementNameAppreciation, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Amortization, LocalText.LedgerMovementNameAmort, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Selling, LocalText.LedgerMovementNameSelling, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Death, LocalText.LedgerMovementNameDeath, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.ExtraAmortization, LocalText.LedgerMovementNameUnplanned, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Scrapping, LocalText.LedgerMovementNameScrapping, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Transmission, LocalText.LedgerMovementNameTransmission, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.ReclassificationToProduct, LocalText.LedgerMovementNameReclassificationToProduct, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.Derecognition, LocalText.LedgerMovementNameDerecognition, ""));
+                    mItems.Add(new Jalsanex.Util.CustomComboBoxItem((int)LedgerMovement.Mode.InventoryShortage, LocalText.LedgerMovementNameInventoryShortage, ""));
                     
                     
                 }
@@ -115,7 +126,7 @@ namespace RalbeRio.Asset
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
                 // Keep these four ids in step with IsInvestmentEventType and with the IN
                 // (0,6,8,11) lists in AssetUtil.
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Investment
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Investment
                                                                             || n.Id == (int)LedgerMovement.Mode.InventorySurplus
                                                                             || n.Id == (int)LedgerMovement.Mode.ReclassificationFromProduct
                                                                             || n.Id == (int)LedgerMovement.Mode.Reception);
@@ -131,7 +142,7 @@ namespace RalbeRio.Asset
             get
             {
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Selling
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Selling
                                                                             || n.Id == (int)LedgerMovement.Mode.Death
                                                                             || n.Id == (int)LedgerMovement.Mode.Derecognition);
                 return bindingSource;
@@ -148,7 +159,7 @@ namespace RalbeRio.Asset
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
                 // The investment kinds plus Activation, which is also the only kind
                 // IsActivationEventType accepts.
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Investment
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id == (int)LedgerMovement.Mode.Investment
                                                                             || n.Id == (int)LedgerMovement.Mode.InventorySurplus
                                                                             || n.Id == (int)LedgerMovement.Mode.ReclassificationFromProduct
                                                                             || n.Id == (int)LedgerMovement.Mode.Reception
@@ -167,7 +178,7 @@ namespace RalbeRio.Asset
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
                 // Unlike LedgerMovementTypeNamesBindingSource, this also leaves out Activation,
                 // Appreciation and Derecognition.
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
                                                                             && n.Id != (int)LedgerMovement.Mode.InventorySurplus
                                                                             && n.Id != (int)LedgerMovement.Mode.ReclassificationFromProduct
                                                                             && n.Id != (int)LedgerMovement.Mode.Reception
@@ -186,7 +197,7 @@ namespace RalbeRio.Asset
             {
                 System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
                 // The same list as ActiveMovementNamesBindingSource, with Death also left out.
-                bindingSource.DataSource = Names.Cast<Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
+                bindingSource.DataSource = Names.Cast<Jalsanex.Util.CustomComboBoxItem>().Where(n => n.Id != (int)LedgerMovement.Mode.Investment
                                                                             && n.Id != (int)LedgerMovement.Mode.InventorySurplus
                                                                             && n.Id != (int)LedgerMovement.Mode.ReclassificationFromProduct
                                                                             && n.Id != (int)LedgerMovement.Mode.Reception
@@ -201,7 +212,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.ValueMember;
+                return Jalsanex.Util.CustomComboBoxItem.ValueMember;
             }
         }
 
@@ -209,7 +220,7 @@ namespace RalbeRio.Asset
         {
             get
             {
-                return Util.CustomComboBoxItem.DisplayMember;
+                return Jalsanex.Util.CustomComboBoxItem.DisplayMember;
             }
         }
         /// <summary>

@@ -33,7 +33,7 @@ namespace RalbeRio.Asset
         private System.Windows.Forms.BindingSource checkLocationPlaceBindingSource;
         private CheckLocationPlaceTableAdapter checkLocationPlaceTableAdapter;
         private System.Windows.Forms.BindingSource assetLocationBindingSource;
-        private AssetEdit AssetEdit;
+        private RalbeRio.Asset.UI.AssetEdit AssetEdit;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -82,7 +82,7 @@ namespace RalbeRio.Asset
             this.SepPanel = new System.Windows.Forms.Panel();
             this.checkLocationPlaceBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.checkLocationPlaceTableAdapter = new RalbeRio.Asset.LocationPlaceDataSetTableAdapters.CheckLocationPlaceTableAdapter();
-            this.AssetEdit = new AssetEdit();
+            this.AssetEdit = new RalbeRio.Asset.UI.AssetEdit();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -14,7 +14,7 @@ namespace RalbeRio.Asset.UI {
     internal partial class AccessoryDialog : XDialogBase {
         private int avatarId;
         private int mAccessoryId;
-        private AccessoryDialogDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new Conto.Asset.AccessoryDialogDataSetTableAdapters.AssetTableAdapter();
+        private AccessoryDialogDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new RalbeRio.Asset.AccessoryDialogDataSetTableAdapters.AssetTableAdapter();
         private string languageid = SystemProfile.GetValueAsString("Data.Language.Default");
 
         public AccessoryDialog()

@@ -16,7 +16,6 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Asset;
 using RalbeRio.Asset.UI;
-using RalbeRio.Util.UI;
 using Jalsanex.Base;
 using Jalsanex.Util;
 using Jalsanex.Custom;
@@ -421,7 +420,7 @@ namespace RalbeRio.Asset.UI
 
             // The date must fall in a tax year that exists and is not closed. Otherwise no entries
             // are generated for any selected asset.
-            var taxYear = new TaxYear();
+            var taxYear = new RalbeRio.Firm.TaxYear();
             taxYear.Load(mAmortizationDate.Value);
             if (!taxYear.IsLoaded)
             {

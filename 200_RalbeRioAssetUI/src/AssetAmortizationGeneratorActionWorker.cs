@@ -13,7 +13,7 @@ namespace RalbeRio.Asset.UI
 
 		public void Perform(AssetAmortizationGeneratorActionDataSet.AssetRow assetRow, DateTime amortizationDate)
 		{
-			var asset = new Conto.Asset.Asset(assetRow.Id, 0, this.Connection, this.Transaction);
+			var asset = new RalbeRio.Asset.Asset(assetRow.Id, 0, this.Connection, this.Transaction);
 			asset.FillLedgerModeTable();
 			// Save and booking run only when an entry was added.
 			if (asset.AddAmortization(amortizationDate))

@@ -191,7 +191,7 @@ namespace RalbeRio.Asset.UI
         }
         private void InvokeDetailDialog()
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
             using (AssetApplicationFrameDialogCX form = new AssetApplicationFrameDialogCX())
             {
                 // The dialog starts on the asset from the filter only when one is chosen;
@@ -202,11 +202,11 @@ namespace RalbeRio.Asset.UI
                 }
 
                 // result is always Cancel at this point, so the dialog is always shown.
-                if (result == RecResults.Cancel)
+                if (result == RecResults.Cancelled)
                 {
                     if (form.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                     {
-                        result = RecResults.Insert;
+                        result = RecResults.Success;
                         ReFill();
                         // After the refill, focus moves to the row of the dialog's asset so the
                         // new entry can be seen.

@@ -69,7 +69,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 
 		int id = Id;
 
-		RecResults recResult = RecResults.Cancel;
+		RecResults recResult = RecResults.Cancelled;
 
 		int avatarId = AvatarId;
 
@@ -95,7 +95,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 				// aborts the whole delete before anything is removed, because the exception leads
 				// to the rollback below.
 				foreach (AssetDataSet.AssetMovementRow amRow in asset.AssetDataSet.AssetMovement.Select("SrcAvatarId IS NOT NULL")) {
-					var ty = new TaxYear();
+					var ty = new RalbeRio.Firm.TaxYear();
 					ty.Load(amRow.EventDate, Connection, tran);
 					if (ty.IsClosed)
 						throw new InvalidValueException("A főkönyvi mozgások között van lezárt adóévhez tartozó, ezért az eszköz nem törölhető!");
@@ -141,11 +141,11 @@ public partial class AssetBrowserCX : CXBrowserBase
 					// in the grid. A missing row means vanished, and a different timestamp means
 					// someone else changed it.
 					if (recTimeStamp.IsNull) {
-						recResult = RecResults.IsVanished;
+						recResult = RecResults.Deleted;
 					}
 					else if (recTimeStamp.CompareTo(initTimeStamp) != 0) {
 						// we have to refresh data, because timestamp changed
-						recResult = RecResults.IsModified;
+						recResult = RecResults.Changed;
 					}
 					else {
 						//töröljük hozzátartozó könyvelési tételeket
@@ -172,7 +172,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 				// show a SqlException as a warning and anything else, including the closed tax
 				// year message, as a save error.
 				tran.Rollback();
-				recResult = RecResults.Cancel;
+				recResult = RecResults.Cancelled;
 				throw ex;
 			}
 			finally {
@@ -388,7 +388,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 
 	private RecResults InvokeDetailDialog(int id)
 	{
-		RecResults recResult = RecResults.Cancel;
+		RecResults recResult = RecResults.Cancelled;
 		int assetFileId = 0;
 		bool singleAsset = false;
 		var timeStamp = SqlBinary.Null;
@@ -479,19 +479,19 @@ public partial class AssetBrowserCX : CXBrowserBase
 					Refill(0);
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
-					recResult = RecResults.IsVanished;
+					recResult = RecResults.Deleted;
 				}
 				else if (initTimeStamp.CompareTo(diaHandlerx.TimeStamp) != 0) {
 					browserGrid.SuspendLayout();
 					Refill(id);
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
-					recResult = RecResults.IsModified;
+					recResult = RecResults.Changed;
 				}
 			}
 
-			if (recResult == RecResults.Cancel && diaHandlerx.ShowDialog(this) == DialogResult.OK) {
-				recResult = RecResults.Modified;
+			if (recResult == RecResults.Cancelled && diaHandlerx.ShowDialog(this) == DialogResult.OK) {
+				recResult = RecResults.Changed;
 
 				browserGrid.SuspendLayout();
 				Refill(diaHandlerx.AssetId);

@@ -634,12 +634,12 @@ namespace RalbeRio.Asset.UI
         #region [ OnRecInsertMultiCommand ]
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults r = RecResults.Insert;
+            RecResults r = RecResults.Success;
 
             // Starting with Insert opens the dialog at least once. The loop continues while the
             // dialog returns Insert, so several assets can be added in a row. Any other result
             // ends it.
-            while (r == RecResults.Insert)
+            while (r == RecResults.Success)
             {
                 r = InvokeDetailDialog(0);
             }
@@ -669,10 +669,10 @@ namespace RalbeRio.Asset.UI
             // Insert is only a non-Cancel start value so the loop runs. The loop walks the visible
             // rows downwards from the focused one. It ends when a dialog returns Cancel or when
             // the next visible index has no row handle (int.MinValue, the grid's invalid handle).
-            RecResults r = RecResults.Insert;
+            RecResults r = RecResults.Success;
             int i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rHandle = mainGridView.GetVisibleRowHandle(i);
-            while (r != RecResults.Cancel && rHandle != int.MinValue)
+            while (r != RecResults.Cancelled && rHandle != int.MinValue)
             {
                 DataRow d = mainGridView.GetDataRow(rHandle);
                 // Group rows and other non-asset rows are skipped without opening a dialog.

@@ -148,7 +148,7 @@ namespace RalbeRio.Asset.UI
 			{
 				aResult = InvokeNewDialog();
 			}
-			while (aResult == RecResults.Ok);
+			while (aResult == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -166,10 +166,10 @@ namespace RalbeRio.Asset.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults aResult = RecResults.NoAction;
+			RecResults aResult = RecResults.Initial;
 			int aRowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int aRowHandle = mainGridView.GetVisibleRowHandle(aRowIndex);
-			while (aResult != RecResults.Canceled && aRowHandle != GridControl.InvalidRowHandle)
+			while (aResult != RecResults.Cancelled && aRowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow aDataRow = mainGridView.GetDataRow(aRowHandle);
 				if (aDataRow is AssetFileBrowserDataSet.AssetFileBrowserRow)
@@ -278,7 +278,7 @@ namespace RalbeRio.Asset.UI
 		/// </summary>
 		private RecResults DeleteFile(int RecId, int RecAvatarId)
 		{
-			RecResults rz = RecResults.NoAction;
+			RecResults rz = RecResults.Initial;
 			try
 			{
 				bool wasClosed = false;
@@ -328,7 +328,7 @@ namespace RalbeRio.Asset.UI
 						}
 						else if (aDbTs.CompareTo(aRecTs) != 0)
 						{
-							rz = RecResults.Modified;
+							rz = RecResults.Changed;
 						}
 						else
 						{
@@ -339,7 +339,7 @@ namespace RalbeRio.Asset.UI
 							aCom.Parameters.AddWithValue("@AvatarId", RecAvatarId);
 							aCom.ExecuteNonQuery();
 
-							rz = RecResults.Ok;
+							rz = RecResults.Success;
 						}
 						sqlTransaction.Commit();
 					}
@@ -347,7 +347,7 @@ namespace RalbeRio.Asset.UI
 				catch (Exception ex)
 				{
 					sqlTransaction.Rollback();
-					rz = RecResults.NoAction;
+					rz = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -443,11 +443,11 @@ namespace RalbeRio.Asset.UI
 
 		private RecResults InvokeNewDialog()
 		{
-			RecResults rz = RecResults.NoAction;
+			RecResults rz = RecResults.Initial;
 
 			AssetFileDialogHandler dialog = new AssetFileDialogHandler();
 			rz = dialog.InvokeDialog(this);
-			if (rz == RecResults.Ok)
+			if (rz == RecResults.Success)
 			{
 				Refill();
 				Id = dialog.Id;
@@ -460,7 +460,7 @@ namespace RalbeRio.Asset.UI
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults rz = RecResults.NoAction;
+			RecResults rz = RecResults.Initial;
 
 			// The grid's timestamp goes to the dialog so it can detect a concurrent change. It
 			// stays Null when the row is not in the table.
@@ -483,13 +483,13 @@ namespace RalbeRio.Asset.UI
 					Id = 0;
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.Modified:
+				case RecResults.Changed:
 					browserGrid.BeginUpdate();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					browserGrid.BeginUpdate();
 					Refill();
 					Id = dialog.Id;

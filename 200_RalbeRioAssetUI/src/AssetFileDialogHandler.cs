@@ -40,7 +40,7 @@ namespace RalbeRio.Asset.UI
                 throw new ArgumentException("id < 1");
             }
 
-            RecResults result = RecResults.Unknown;
+            RecResults result = RecResults.Initial;
 
             Id = id;
             GetDataById(Id);
@@ -50,16 +50,16 @@ namespace RalbeRio.Asset.UI
             // against a null stamp.
             if (TimeStamp.IsNull)
             {
-                result = RecResults.isDeleted;
+                result = RecResults.Deleted;
             }
             else if ((!timeStamp.IsNull) && (timeStamp.CompareTo(TimeStamp) != 0))
             {
-                result = RecResults.isChanged;
+                result = RecResults.Changed;
             }
 
             // The dialog opens only when neither the deleted nor the changed check has set a
             // result.
-            if (result == RecResults.Unknown)
+            if (result == RecResults.Initial)
             {
                 result = InvokeDialog(owner);
             }
@@ -75,14 +75,14 @@ namespace RalbeRio.Asset.UI
         public RecResults InvokeDialog(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort, such as Cancel, stays Abort.
-            RecResults result = RecResults.Abort;
+            RecResults result = RecResults.Aborted;
 
             // The rights check comes before the dialog is built, so a user without the right never
             // triggers its construction.
             if (!ContoUser.HasDetailRight("Asset"))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             AssetFileDialogCX tmpDlg = null;
@@ -97,13 +97,13 @@ namespace RalbeRio.Asset.UI
                             // The dialog may report a different id than it was opened with, so Id
                             // is taken back from it.
                             Id = tmpDlg.AssetFileId;
-                            result = RecResults.OK;
+                            result = RecResults.Success;
                             break;
                         }
 
                     case DialogResult.Abort:
                         {
-                            result = RecResults.Cancel;
+                            result = RecResults.Cancelled;
                             break;
                         }
                 }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Asset.UI
 {
     partial class AssetFundingBrowserCX
@@ -45,7 +46,7 @@ namespace RalbeRio.Asset.UI
         private DevExpress.XtraGrid.Columns.GridColumn colAssetCurrencyId;
         private DevExpress.XtraGrid.Columns.GridColumn colFrameAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colFundingCurrencyId;
-        private Conto.Asset.AssetFundingBrowserDataSetTableAdapters.AssetFundingTableAdapter assetFundingTableAdapter;
+        private RalbeRio.Asset.AssetFundingBrowserDataSetTableAdapters.AssetFundingTableAdapter assetFundingTableAdapter;
         private Custom.RepositoryItemXCLookUpEdit fundTypeLookUpEdit;
         private Custom.RepositoryItemXCLookUpEdit providerTypeIdLookUpEdit;
         private Custom.RepositoryItemXCDecimalEdit amountDecimalEdit;

@@ -110,7 +110,7 @@ namespace RalbeRio.Asset.UI
 				return false;
 			}
 
-			RecResults avResult = RecResults.ResNothing;
+			RecResults avResult = RecResults.Initial;
 			AssetInventoryDialog vDialog = new AssetInventoryDialog(AAssetInventoryId);
 			try
 			{
@@ -137,7 +137,7 @@ namespace RalbeRio.Asset.UI
 						AssetInventoryId = 0;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						avResult = RecResults.ResDeletedError;
+						avResult = RecResults.Deleted;
 					}
 					else if ( vOldTimestamp == null || vOldTimestamp.CompareTo(vDialog.TimeStamp) != 0 )
 					{
@@ -145,7 +145,7 @@ namespace RalbeRio.Asset.UI
 						this.Refill();
 						Browser.ResumeLayout(false);
 
-						avResult = RecResults.ResTimeStampError;
+						avResult = RecResults.Changed;
 					}
 				}
 
@@ -153,7 +153,7 @@ namespace RalbeRio.Asset.UI
 
 				// The dialog opens only when both concurrency checks passed; its result is
 				// reported through ShowRecDetailResult either way.
-				if ( avResult == RecResults.ResNothing && vDialog.SafeShowDialog(this) == DialogResult.OK )
+				if ( avResult == RecResults.Initial && vDialog.SafeShowDialog(this) == DialogResult.OK )
 				{
 					avResult = RecResults.ResNeedRefresh;
 					Browser.SuspendLayout();
@@ -214,7 +214,7 @@ namespace RalbeRio.Asset.UI
 			int vAssetInventoryId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
 			if ( ConfirmRecDelete(info) )
 			{
-				RecResults avDeleteResult = RecResults.ResNothing;
+				RecResults avDeleteResult = RecResults.Initial;
 				try
 				{
 					Boolean vForceClose = false;
@@ -265,11 +265,11 @@ namespace RalbeRio.Asset.UI
 							// timestamp mismatch.
 							if ( vNewTimestamp.IsNull )
 							{
-								avDeleteResult = RecResults.ResDeletedError;
+								avDeleteResult = RecResults.Deleted;
 							}
 							else if ( vNewTimestamp.CompareTo(vOldTimestamp) != 0 )
 							{
-								avDeleteResult = RecResults.ResTimeStampError;
+								avDeleteResult = RecResults.Changed;
 							}
 							else
 							{
@@ -303,7 +303,7 @@ namespace RalbeRio.Asset.UI
 						// without some of its items. The result is reset so no success is
 						// reported, and the exception is passed on to the message handlers below.
 						vTransaction.Rollback();
-						avDeleteResult = RecResults.ResNothing;
+						avDeleteResult = RecResults.Initial;
 						throw ex;
 					}
 					finally

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Asset.UI
 {
     partial class AssetInventoryCheck

@@ -168,7 +168,7 @@ namespace RalbeRio.Asset.UI
 				//A rekord létrehozásának a dátuma alapján megállapítom az adóévet (Kezdő dátumból nem jó)
 				int taxYearId = 0;
 
-				var taxYear = new TaxYear();
+				var taxYear = new RalbeRio.Firm.TaxYear();
                 // The tax year comes from the part's buying date. A missing or closed year aborts
                 // the whole save.
                 taxYear.Load(assetItemsDataSet.AssetItem[0].BuyingDate, conn, trans);

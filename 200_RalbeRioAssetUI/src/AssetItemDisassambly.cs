@@ -103,7 +103,7 @@ namespace RalbeRio.Asset.UI {
       }
 
       //tax year
-      TaxYear taxYear = new TaxYear();
+      RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
       // The tax year is chosen by the movement date; a missing or closed year stops the write-off
       // before anything is written.
       taxYear.Load((DateTime)DateEdit.Value);

@@ -43,7 +43,7 @@ namespace RalbeRio.Asset.UI {
                     // Browser_RecInsertCommand relies on this.
                     dlg.IsNewRec = ATaxYearId == 0;
                     if (dlg.SafeShowDialog(this) == DialogResult.OK) {
-                        result = RecResults.Saved;
+                        result = RecResults.Success;
                         // Layout is suspended during the reload so the grid is not laid out again
                         // for each row.
                         Browser.SuspendLayout();
@@ -53,7 +53,7 @@ namespace RalbeRio.Asset.UI {
                 }
                 // The result is reported even when the dialog is cancelled.
                 ShowRecDetailResult(result);
-                return result == RecResults.Saved;
+                return result == RecResults.Success;
             }
         }
 

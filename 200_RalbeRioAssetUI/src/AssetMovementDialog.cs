@@ -154,7 +154,7 @@ namespace RalbeRio.Asset.UI
                 throw new InvalidValueException(LocalText.DataMustToGive);
             }
 
-            TaxYear taxYear = new TaxYear();
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
             // The tax year is taken from the date on the bound row, which the date edit writes
             // through data binding.
             taxYear.Load(this.assetMovementDataSet.AssetMovement[0].EventDate);
@@ -172,12 +172,12 @@ namespace RalbeRio.Asset.UI
                 throw new InvalidValueException(string.Format("{0}:\n{1}", this.AssetName, LocalText.NoLedgerAccountToCurrentTaxYear));
             }
 
-            if (this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Disposal
-                || this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.DeregistrationExpence
-				|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Scrapping
-				|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.DisposalShortage
-				|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.TransferOut
-				|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationMinus)
+            if (this.mEventId == (int)LedgerMovement.Mode.Selling
+                || this.mEventId == (int)LedgerMovement.Mode.Derecognition
+				|| this.mEventId == (int)LedgerMovement.Mode.Scrapping
+				|| this.mEventId == (int)LedgerMovement.Mode.InventoryShortage
+				|| this.mEventId == (int)LedgerMovement.Mode.Transmission
+				|| this.mEventId == (int)LedgerMovement.Mode.ReclassificationToProduct)
             {
                 // Once an asset is fully amortized, the leaving movements skip both the
                 // depreciation prompt and the check for a zero amount.
@@ -208,7 +208,7 @@ namespace RalbeRio.Asset.UI
 
             // An unplanned depreciation of an activated asset may not go over the current net
             // value for either key.
-            if (this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Unplanned && this.mAssetActivated)
+            if (this.mEventId == (int)LedgerMovement.Mode.ExtraAmortization && this.mAssetActivated)
             {
 				if(accountValue > this.assetMovementDataSet.AssetBrutto[0].NettoAccount 
                     || taxValue > this.assetMovementDataSet.AssetBrutto[0].NettoLaw)
@@ -267,7 +267,7 @@ namespace RalbeRio.Asset.UI
                         // The depreciation row with the highest Id is taken to be the one just
                         // added. Only rows with a positive account value are booked.
                         AssetDataSet.AssetMovementRow amotrAssetMovementRow = this.mAsset.AssetDataSet.AssetMovement
-							.Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.AssetMovementTypeEnum.Depreciation)
+							.Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.Mode.Amortization)
 							.OrderByDescending(x => x.Id).FirstOrDefault();
                         if (amotrAssetMovementRow != null
                             && !(amotrAssetMovementRow.IsAccountValueNull())
@@ -313,14 +313,14 @@ namespace RalbeRio.Asset.UI
 				workDataSet.AssetMovement[0].TaxValue = (decimal)this.TaxValueEdit.Value;
 				switch (this.mEventId)
 				{
-					case (int)LedgerMovement.AssetMovementTypeEnum.Investment:
+					case (int)LedgerMovement.Mode.Investment:
 			            workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.InvestAccountId;
 						// For investment and for the plus movements the account value always
 						// equals the tax value that was entered. The account value edit stays
 						// disabled for these events.
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.TaxValueEdit.Value;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.ReevaluationPlus:
+					case (int)LedgerMovement.Mode.Appreciation:
 			            // Where no optional account is set on the ledger account row, these cases
 			            // fall back to the investment account. The minus cases further down fall
 			            // back to the selling account instead.
@@ -328,7 +328,7 @@ namespace RalbeRio.Asset.UI
 							? ledgerAccountRow.InventorySurplusAccountId : ledgerAccountRow.InvestAccountId;
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.TaxValueEdit.Value;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationPlus:
+					case (int)LedgerMovement.Mode.ReclassificationFromProduct:
 			            workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsReclassificationFromProductAccountIdNull()) 
 							? ledgerAccountRow.ReclassificationFromProductAccountId : ledgerAccountRow.InvestAccountId;
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.TaxValueEdit.Value;
@@ -338,45 +338,45 @@ namespace RalbeRio.Asset.UI
 							? ledgerAccountRow.InventorySurplusAccountId : ledgerAccountRow.InvestAccountId;
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.AccountValueEdit.Value;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.Activation:
+					case (int)LedgerMovement.Mode.Activation:
 						workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.ActivatingAccountId;
 						// Activation books the total investment by account key and ignores
 						// whatever the edit shows.
 						workDataSet.AssetMovement[0].AccountValue = this.mSumInvestByAccount;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.Depreciation:
+					case (int)LedgerMovement.Mode.Amortization:
 						workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.AmortCostId;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.Disposal:
+					case (int)LedgerMovement.Mode.Selling:
 						workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.SellingAccountId;
 						// The disposal cases record the asset's gross value as it stood before
 						// this movement, because the value update runs only after the row is
 						// saved.
 						workDataSet.AssetMovement[0].SellingBruttoValue = this.mAsset.AssetRow.BruttoValue;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.DeregistrationExpence:
+					case (int)LedgerMovement.Mode.Derecognition:
 						workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.DerecognitionAccountId;
 						workDataSet.AssetMovement[0].SellingBruttoValue = this.mAsset.AssetRow.BruttoValue;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.Unplanned:
+					case (int)LedgerMovement.Mode.ExtraAmortization:
 						workDataSet.AssetMovement[0].AccountId = ledgerAccountRow.ExtraAccountId;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.Scrapping:
+					case (int)LedgerMovement.Mode.Scrapping:
 						workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsScrappingAccountIdNull())
 							? ledgerAccountRow.ScrappingAccountId : ledgerAccountRow.SellingAccountId;
 						this.AssetIsScrapped = true;
 						workDataSet.AssetMovement[0].IsDisposed = true;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.DisposalShortage:
+					case (int)LedgerMovement.Mode.InventoryShortage:
 						workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsShortageAccountIdNull())
 							? ledgerAccountRow.ShortageAccountId : ledgerAccountRow.SellingAccountId;
 						workDataSet.AssetMovement[0].IsDisposed = true;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationMinus:
+					case (int)LedgerMovement.Mode.ReclassificationToProduct:
 						workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsReclassificationToProductAccountIdNull())
 							? ledgerAccountRow.ReclassificationToProductAccountId : ledgerAccountRow.SellingAccountId;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.TransferOut:
+					case (int)LedgerMovement.Mode.Transmission:
 						workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsTransmissionAccountIdNull())
 							? ledgerAccountRow.TransmissionAccountId : ledgerAccountRow.SellingAccountId;
 						break;
@@ -389,22 +389,22 @@ namespace RalbeRio.Asset.UI
 
 				// The asset's stored values are recalculated after the movement is saved, so the
 				// booking below reads the updated figures. Scrapping is passed on as a flag.
-				new AssetValueActualization(this.AssetId, (this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Scrapping), conn, trans);
+				new AssetValueActualization(this.AssetId, (this.mEventId == (int)LedgerMovement.Mode.Scrapping), conn, trans);
 
 				// Investment movements are never booked from this dialog, even when they are
 				// related to the ledger.
 				if (workDataSet.AssetMovement[0].LedgerRelated
-					&& this.mEventId != (int)LedgerMovement.AssetMovementTypeEnum.Investment)
+					&& this.mEventId != (int)LedgerMovement.Mode.Investment)
 				{
 					using (AssetBooking book = new AssetBooking())
 					{
 						int movementId = workDataSet.AssetMovement[0].Id;
-						if (this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Scrapping
-							|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationMinus
-							|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.TransferOut
-							|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.DeregistrationExpence
-							|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.DisposalShortage
-							|| this.mEventId == (int)LedgerMovement.AssetMovementTypeEnum.Disposal)
+						if (this.mEventId == (int)LedgerMovement.Mode.Scrapping
+							|| this.mEventId == (int)LedgerMovement.Mode.ReclassificationToProduct
+							|| this.mEventId == (int)LedgerMovement.Mode.Transmission
+							|| this.mEventId == (int)LedgerMovement.Mode.Derecognition
+							|| this.mEventId == (int)LedgerMovement.Mode.InventoryShortage
+							|| this.mEventId == (int)LedgerMovement.Mode.Selling)
 						{
 							// Leaving movements book the whole account gross value as a decrease.
 							// The accumulated depreciation is that gross value minus net, for
@@ -488,9 +488,9 @@ namespace RalbeRio.Asset.UI
 
 			switch (this.mEventId)
             {
-                case (int)LedgerMovement.AssetMovementTypeEnum.Investment:
-				case (int)LedgerMovement.AssetMovementTypeEnum.ReevaluationPlus:
-				case (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationPlus:
+                case (int)LedgerMovement.Mode.Investment:
+				case (int)LedgerMovement.Mode.Appreciation:
+				case (int)LedgerMovement.Mode.ReclassificationFromProduct:
                     this.TaxValueEdit.Enabled = true;
 					qtyEdit.Enabled = true;
                     this.NotBookableMovementCheckBox.Checked = false;
@@ -501,7 +501,7 @@ namespace RalbeRio.Asset.UI
 					qtyEdit.Enabled = true;
                     this.NotBookableMovementCheckBox.Checked = false;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Unplanned:
+                case (int)LedgerMovement.Mode.ExtraAmortization:
 			        this.TaxValueEdit.Enabled = true;
 					this.AccountValueEdit.Enabled = true;
 					this.NotBookableMovementCheckBox.Checked = false;
@@ -512,7 +512,7 @@ namespace RalbeRio.Asset.UI
 			        this.AccountValueEdit.Value = DBNull.Value;
 			        this.UserValueEdit.Value = DBNull.Value;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Depreciation:
+                case (int)LedgerMovement.Mode.Amortization:
                     // Depreciation is normally calculated. The amounts become editable only when
                     // the movement is marked as not bookable.
                     if (this.NotBookableMovementCheckBox.Checked)
@@ -575,10 +575,10 @@ namespace RalbeRio.Asset.UI
 			this.qtyEdit.Value = DBNull.Value;
             switch (this.mEventId)
             {
-                case (int)LedgerMovement.AssetMovementTypeEnum.Investment:
+                case (int)LedgerMovement.Mode.Investment:
                     this.DescriptionEdit.Text = LocalText.AssetToInvest + " " + this.AssetName;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Activation:
+                case (int)LedgerMovement.Mode.Activation:
 					this.DescriptionEdit.Text = LocalText.AssetToActivation + " " + this.AssetName;
                     this.TaxValueEdit.Value = this.mSumInvest;
                     if(this.mShowQuantity)
@@ -587,7 +587,7 @@ namespace RalbeRio.Asset.UI
                     }
 					this.qtyEdit.Value = this.mAsset.InvestmentQuantity();
 					break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Depreciation:
+                case (int)LedgerMovement.Mode.Amortization:
 					this.DescriptionEdit.Text = LocalText.AssetToAmort + " " + this.AssetName;
                     // No calculation is done without a date, or when the amounts are typed by
                     // hand.
@@ -624,7 +624,7 @@ namespace RalbeRio.Asset.UI
                     }
                     this.UserValueEdit.Value = assetAmortizationCalculator.AmortByUsermode;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Disposal:
+                case (int)LedgerMovement.Mode.Selling:
                     // The totals are read again on each selection, so the suggestion reflects
                     // movements saved earlier in this session.
                     this.assetBruttoTableAdapter.Fill(this.assetMovementDataSet.AssetBrutto, this.AssetId);
@@ -636,7 +636,7 @@ namespace RalbeRio.Asset.UI
                     }
 					this.DescriptionEdit.Text = LocalText.AssetToSelling + " " + this.AssetName;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.DeregistrationExpence:
+                case (int)LedgerMovement.Mode.Derecognition:
                     this.assetBruttoTableAdapter.Fill(this.assetMovementDataSet.AssetBrutto, this.AssetId);
                     this.TaxValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortLaw;
                     this.AccountValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortAccount;
@@ -646,22 +646,22 @@ namespace RalbeRio.Asset.UI
                     }
 					this.DescriptionEdit.Text = LocalText.AssetToDeregistration + " " + this.AssetName;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Unplanned:
+                case (int)LedgerMovement.Mode.ExtraAmortization:
 					this.DescriptionEdit.Text = LocalText.AssetToUnplanned + " " + this.AssetName;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.Scrapping:
+                case (int)LedgerMovement.Mode.Scrapping:
                     this.assetBruttoTableAdapter.Fill(this.assetMovementDataSet.AssetBrutto, this.AssetId);
                     this.TaxValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortLaw;
                     this.AccountValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortAccount;
 					this.DescriptionEdit.Text = LocalText.AssetToDisposal + " " + this.AssetName;
                     break;
-				case (int)LedgerMovement.AssetMovementTypeEnum.TransferOut:
+				case (int)LedgerMovement.Mode.Transmission:
 					this.assetBruttoTableAdapter.Fill(this.assetMovementDataSet.AssetBrutto, this.AssetId);
 					this.TaxValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortLaw;
 					this.AccountValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortAccount;
 					this.DescriptionEdit.Text = LocalText.AssetToTransmission + " " + this.AssetName;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.ReclassificationMinus:
+                case (int)LedgerMovement.Mode.ReclassificationToProduct:
 					this.assetBruttoTableAdapter.Fill(this.assetMovementDataSet.AssetBrutto, this.AssetId);
 					this.TaxValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortLaw;
 					this.AccountValueEdit.Value = this.assetMovementDataSet.AssetBrutto[0].SumAmortAccount;
@@ -717,7 +717,7 @@ namespace RalbeRio.Asset.UI
                 return;
             }
 
-            TaxYear taxYear = new TaxYear();
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
             taxYear.Load((DateTime)this.dateEdit.Value);
             if (!taxYear.IsLoaded)
             {

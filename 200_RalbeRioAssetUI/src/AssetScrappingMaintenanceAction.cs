@@ -76,7 +76,7 @@ namespace RalbeRio.Asset.UI
 
             // The tax year is resolved from the chosen date and decides which ledger account row
             // is used.
-            TaxYear Year = new TaxYear();
+            RalbeRio.Firm.TaxYear Year = new RalbeRio.Firm.TaxYear();
             Year.Load((DateTime)DateEdit.Value);
 
             SqlConnection Cn = (SqlConnection)this.Connection;

@@ -31,12 +31,12 @@ namespace RalbeRio.Asset.UI
         Panel FilterPanel;
         Panel SepPanel;
 
-        Label AssetFileComboLabel;
+        System.Windows.Forms.Label AssetFileComboLabel;
 
         ComboBox AssetFileCombo;
-        Label FromDateLabel;
+        System.Windows.Forms.Label FromDateLabel;
         DateEdit ToDate;
-        Label ToDateLabel;
+        System.Windows.Forms.Label ToDateLabel;
         DateEdit FromDate;
         private AssetsDeletingItemizedDataSet assetsDeletingItemizedDataSet;
         private BindingSource assetFileBindingSource;

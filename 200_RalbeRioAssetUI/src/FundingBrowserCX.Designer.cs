@@ -11,7 +11,6 @@ namespace RalbeRio.Asset.UI
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Controls;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;

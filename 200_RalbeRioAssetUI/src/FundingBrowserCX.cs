@@ -165,7 +165,7 @@ namespace RalbeRio.Asset.UI
             FundingDialogHandler hnd = new FundingDialogHandler();
            
             result = hnd.InvokeDialog(this);
-            if (result == RecResults.Inserted)
+            if (result == RecResults.Success)
             {
                 // Requery the data
                 this.browserGrid.SuspendLayout();
@@ -217,7 +217,7 @@ namespace RalbeRio.Asset.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Inserted:
+                case RecResults.Success:
                     // Requery the data
                     this.browserGrid.SuspendLayout();
                     this.Refill();
@@ -313,7 +313,7 @@ namespace RalbeRio.Asset.UI
             // Starts as Inserted only so the loop body runs at least once. The walk stops when a
             // dialog is cancelled or when the next visible index has no row handle
             // (Int32.MinValue).
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
             Int32 lastGridIndx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             Int32 rowHandle = mainGridView.GetVisibleRowHandle(lastGridIndx);
 
@@ -360,7 +360,7 @@ namespace RalbeRio.Asset.UI
             do
             {
                 RecResults result = this.InvokeNewDialog();
-                if (result == RecResults.Inserted) continue;
+                if (result == RecResults.Success) continue;
 
                 break;
             }
@@ -460,7 +460,7 @@ namespace RalbeRio.Asset.UI
                             selectCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             selectCommand.ExecuteNonQuery();
 
-                            result = RecResults.Inserted;
+                            result = RecResults.Success;
                         }
 
                         transaction.Commit();

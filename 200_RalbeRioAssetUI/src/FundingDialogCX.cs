@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 #region Using Directives
 
 using System;

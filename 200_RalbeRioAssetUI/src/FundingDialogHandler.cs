@@ -52,14 +52,14 @@ namespace RalbeRio.Asset.UI
         {
             if (id < 1) throw new ArgumentException("id < 1");
 
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
 
 			Id = id; // Bemenő értékből beállítjuk az osztály belső Id-ját
 			GetDataById(Id);
 
 			if (TimeStamp.IsNull) // Ha return ID alapján nem létező ID
             {
-                res = RecResults.ItemNotFound;				                           //  nem létező rekord esetén
+                res = RecResults.Aborted;				                           //  nem létező rekord esetén
 			}
 			
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) //  ha timestamp nem azonos null és nem egyezik meg
@@ -67,12 +67,12 @@ namespace RalbeRio.Asset.UI
 				res = RecResults.RecNotRefreshed;				                       //  ami az adatbázisban van
 			}
 
-            if (res == RecResults.Cancel && !ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására
+            if (res == RecResults.Cancelled && !ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására
             {
                 CMessageBox.NoRights(owner);
                 res = RecResults.NoRights;
             }
-            if (res == RecResults.Cancel)
+            if (res == RecResults.Cancelled)
             {
                 res = InvokeDialogPrivate(owner);
             }
@@ -83,19 +83,19 @@ namespace RalbeRio.Asset.UI
         {
             if (avatarId < 1) throw new ArgumentException("avatarId < 1");
 
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
 
 			AvatarId = avatarId; // Bemenő értékből beállítjuk az osztály belső AvatarId-ját
 			// Unlike the id-based overload, no existence check follows: if no row has this
 			// AvatarId, Id stays 0 and the dialog opens with 0.
 			GetDataByAvatar(avatarId);
 
-			if (res == RecResults.Cancel && !ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására
+			if (res == RecResults.Cancelled && !ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására
             {
                 CMessageBox.NoRights(owner);
                 res = RecResults.NoRights;
             }
-            if (res == RecResults.Cancel)
+            if (res == RecResults.Cancelled)
             {
                 res = InvokeDialogPrivate(owner);
             }
@@ -104,13 +104,13 @@ namespace RalbeRio.Asset.UI
 
         public RecResults InvokeDialog(IWin32Window owner)
         {
-            RecResults res = RecResults.Cancel;
+            RecResults res = RecResults.Cancelled;
             if (!ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására
             {
                 CMessageBox.NoRights(owner);
                 res = RecResults.NoRights;
             }
-            if (res == RecResults.Cancel)
+            if (res == RecResults.Cancelled)
             {
                 res = InvokeDialogPrivate(owner);
             }
@@ -128,7 +128,7 @@ namespace RalbeRio.Asset.UI
 			{
 				return RecResults.NoRights;
 			}
-            RecResults res = RecResults.New;
+            RecResults res = RecResults.Success;
 
             using (FundingDialogCX dialog = new FundingDialogCX(Id))
             {
@@ -138,7 +138,7 @@ namespace RalbeRio.Asset.UI
                         // eltároljuk a bemenő értékeket
                         AvatarId = dialog.AvatarId;
                         Id = dialog.Id;
-                        res = RecResults.Saved;
+                        res = RecResults.Success;
                         break;
                     case DialogResult.Abort:
                         res = RecResults.NoRights;

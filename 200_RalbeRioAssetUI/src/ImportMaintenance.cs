@@ -21,9 +21,9 @@ namespace RalbeRio.Asset.UI
         private Jalsanex.Custom.TextLabel AssetFileLabel;
         private ImportMaintenanceDataSet importMaintenanceDataSet;
         private System.Windows.Forms.BindingSource assetFileBindingSource;
-        private Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
+        private RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
         private System.Windows.Forms.BindingSource assetsBrowserBindingSource;
-        private Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetsBrowserTableAdapter assetsBrowserTableAdapter;
+        private RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetsBrowserTableAdapter assetsBrowserTableAdapter;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton MaintenanceBtn;
         private System.Windows.Forms.Label DateLlabel;
@@ -35,9 +35,9 @@ namespace RalbeRio.Asset.UI
         private System.Windows.Forms.DataGridViewTextBoxColumn assetFileIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn idColumn;
 
-        private readonly Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetMovementTableAdapter();
-        private readonly Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetTableAdapter();
-        private readonly Conto.Asset.ImportMaintenanceDataSetTableAdapters.LedgerModeItemTableAdapter ledgerModeItemTableAdapter = new Conto.Asset.ImportMaintenanceDataSetTableAdapters.LedgerModeItemTableAdapter();
+        private readonly RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetMovementTableAdapter();
+        private readonly RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetTableAdapter();
+        private readonly RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.LedgerModeItemTableAdapter ledgerModeItemTableAdapter = new RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.LedgerModeItemTableAdapter();
 
         #region Constructors
 
@@ -94,7 +94,7 @@ namespace RalbeRio.Asset.UI
                 return;
             }
             int tyearId = 0;
-            Data.TaxYear tyear = new Data.TaxYear();
+            RalbeRio.Firm.TaxYear tyear = new RalbeRio.Firm.TaxYear();
             // The tax year is taken from the chosen date; booking into a missing or closed year
             // raises an error before any row is touched.
             tyear.Load((DateTime)DateEdit.Value);
@@ -232,8 +232,8 @@ namespace RalbeRio.Asset.UI
             this.AssetFileCombo = new Jalsanex.Custom.CComboBox();
             this.assetFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.AssetFileLabel = new Jalsanex.Custom.TextLabel();
-            this.assetFileTableAdapter = new Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetFileTableAdapter();
-            this.assetsBrowserTableAdapter = new Conto.Asset.ImportMaintenanceDataSetTableAdapters.AssetsBrowserTableAdapter();
+            this.assetFileTableAdapter = new RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetFileTableAdapter();
+            this.assetsBrowserTableAdapter = new RalbeRio.Asset.ImportMaintenanceDataSetTableAdapters.AssetsBrowserTableAdapter();
             this.DateLlabel = new System.Windows.Forms.Label();
             this.DateEdit = new Jalsanex.Custom.DateEdit();
             this.FunctionPanel.SuspendLayout();

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Util;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Query;
@@ -166,9 +165,9 @@ namespace RalbeRio.Asset.UI
             if (!ContoUser.HasDetailRight("Asset"))
             {
                 CMessageBox.NoRights(this, null);
-                return RecResults.rrNoRights;
+                return RecResults.NoRights;
             }
-            RecResults Result = RecResults.rrUnknown;
+            RecResults Result = RecResults.Initial;
             using (LedgerModeDialog F = new LedgerModeDialog(id))
             {
                 if (id > 0)
@@ -189,23 +188,23 @@ namespace RalbeRio.Asset.UI
                     {
                         Refill();
                         ModeId = 0;
-                        Result = RecResults.rrRecDeletedByAnotherUser;
+                        Result = RecResults.Deleted;
                     }
                     else if (TimeStampStandard.CompareTo(F.TimeStamp) != 0)
                     {
                         Refill();
                         SetPrimaryKey(colId, id);
-                        Result = RecResults.rrRecModifiedByAnotherUser;
+                        Result = RecResults.Changed;
                     }
 
                 }
                 // The dialog is shown only when neither conflict check set a result.
-                if (Result == RecResults.rrUnknown)
+                if (Result == RecResults.Initial)
                 {
                     DialogResult DR = F.SafeShowDialog(this);
                     if (DR == DialogResult.OK)
                     {
-                        Result = RecResults.rrRecModified;
+                        Result = RecResults.Changed;
                         Refill();
                         ModeId = F.ModeId;
                         SetPrimaryKey(colId, mModeId);
@@ -213,11 +212,11 @@ namespace RalbeRio.Asset.UI
                     else if (DR == DialogResult.Abort)
                     {
                         // Abort from the dialog is reported as a rights failure.
-                        Result = RecResults.rrNoRights;
+                        Result = RecResults.NoRights;
                     }
                     else
                     {
-                        Result = RecResults.rrCancel;
+                        Result = RecResults.Cancelled;
                     }
                 }
             }
@@ -239,7 +238,7 @@ namespace RalbeRio.Asset.UI
         protected override void OnRecInsertMultiCommand()
         {
             // Dialogs keep opening until one is closed with anything other than OK.
-            while (InvokeDetailDialog(0) == RecResults.rrRecModified) { }
+            while (InvokeDetailDialog(0) == RecResults.Changed) { }
         }
 
         protected override void OnRecOpenCommand()
@@ -278,7 +277,7 @@ namespace RalbeRio.Asset.UI
             {
                 return;
             }
-            RecResults Result = RecResults.rrUnknown;
+            RecResults Result = RecResults.Initial;
             try
             {
                 // The connection is closed afterwards only if this method opened it, so a
@@ -331,11 +330,11 @@ namespace RalbeRio.Asset.UI
                         // the commit only ends the transaction.
                         if (TimeStampResult.IsNull)
                         {
-                            Result = RecResults.rrRecDeletedByAnotherUser;
+                            Result = RecResults.Deleted;
                         }
                         else if (TimeStampResult.CompareTo(TimeStampStandard) != 0)
                         {
-                            Result = RecResults.rrRecModifiedByAnotherUser;
+                            Result = RecResults.Changed;
                         }
                         else
                         {
@@ -349,7 +348,7 @@ namespace RalbeRio.Asset.UI
                             // update change log
                             RalbeRio.Data.ChangeLog.StoreTableDeleteLog(DelRecInfo, 14, ContoUser.Id, Command.Connection, Command.Transaction);
 
-                            Result = RecResults.rrRecModified;
+                            Result = RecResults.Changed;
                         }
                         ST.Commit();
                     }
@@ -359,7 +358,7 @@ namespace RalbeRio.Asset.UI
                     // The transaction is rolled back before the exception reaches the outer
                     // handlers, which report it to the user.
                     ST.Rollback();
-                    Result = RecResults.rrUnknown;
+                    Result = RecResults.Initial;
                     throw error;
                 }
                 finally

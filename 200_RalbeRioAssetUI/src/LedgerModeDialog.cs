@@ -208,7 +208,7 @@ namespace RalbeRio.Asset.UI
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Conto.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
 		//

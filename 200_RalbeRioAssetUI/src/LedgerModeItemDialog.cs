@@ -51,7 +51,7 @@ namespace RalbeRio.Asset.UI {
                 if (ledgerModeDataSet.TaxYear.Rows.Count == 1) {
                     taxYearId = (int)ledgerModeDataSet.TaxYear.Rows[0]["Id"];
                     TaxYearCombo.SelectedValue = taxYearId;
-                    if (new TaxYear(taxYearId).SecondaryAccountAllowed) {
+                    if (new RalbeRio.Firm.TaxYear(taxYearId).SecondaryAccountAllowed) {
                         SecondaryAccountGroupBox.Enabled = true;
                     } else {
                         SecondaryAccountGroupBox.Enabled = false;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using DevExpress.XtraGrid.Columns;
 
 namespace RalbeRio.Asset.UI

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Localization;
 using Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Login;

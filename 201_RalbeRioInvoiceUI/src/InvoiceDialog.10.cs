@@ -7,13 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Jalsanex.Base;
-using RalbeRio.Base.UI.LocalBase;
 using RalbeRio.Common;
 using RalbeRio.Common.UI;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Firm;
-using RalbeRio.Invoice.InvoicePricePolicy;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Product.UI;

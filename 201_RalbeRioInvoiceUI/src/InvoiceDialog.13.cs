@@ -25,7 +25,6 @@ using RalbeRio.Stock;
 using RalbeRio.Login;
 using RalbeRio;
 using Jalsanex.GALREFEN.UI;
-using Jalsanex.RemotePrint.UI;
 using Jalsanex.Util;
 using RalbeRio.Standard.UI;
 
@@ -362,7 +361,7 @@ namespace RalbeRio.Invoice.UI
                     var alreadyImpIds = attachments.AttachmentsDataSet.Attachment
                         .AsEnumerable().Where(row => row.RowState != System.Data.DataRowState.Deleted && !row.IsNull(coll))
                         .Select(row => row.Field<int>(coll)).ToList();
-                    if (attachmentHandler.InvokeDialog(this, avatarId, Guid.Empty, true, alreadyImpIds, null) == RecResults.OK)
+                    if (attachmentHandler.InvokeDialog(this, avatarId, Guid.Empty, true, alreadyImpIds, null) == RecResults.Success)
                     {
                         var importIds = attachmentHandler.SelectedIdentifiers;
                         if (importIds != null && importIds.Count > 0)
@@ -404,7 +403,7 @@ namespace RalbeRio.Invoice.UI
                     var alreadyImpIds = attachments.AttachmentsDataSet.Attachment
                         .AsEnumerable().Where(row => row.RowState != System.Data.DataRowState.Deleted && !row.IsNull(coll))
                         .Select(row => row.Field<int>(coll)).ToList();
-                    if (attachmentHandler.InvokeDialog(this, avatarId, Guid.Empty, true, alreadyImpIds, null) == RecResults.OK)
+                    if (attachmentHandler.InvokeDialog(this, avatarId, Guid.Empty, true, alreadyImpIds, null) == RecResults.Success)
                     {
                         var importIds = attachmentHandler.SelectedIdentifiers;
                         if (importIds != null && importIds.Count > 0)

@@ -11,7 +11,6 @@ using RalbeRio.Data.UI;
 using RalbeRio.EventLog;
 using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
-using RalbeRio.Invoice.UI.Print.XPO;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
 using RalbeRio.Link.UI.Collector;

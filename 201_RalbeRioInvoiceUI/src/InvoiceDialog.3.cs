@@ -7,7 +7,6 @@ using Jalsanex.Base;
 using RalbeRio;
 using RalbeRio.Common.UI;
 using RalbeRio.Data;
-using RalbeRio.Invoice.UI.Plugin;
 using RalbeRio.Login;
 using RalbeRio.Product.UI;
 using RalbeRio.Query;
@@ -19,9 +18,7 @@ using RalbeRio.Firm;
 using Jalsanex.RemotePrint;
 using RalbeRio.Project;
 using RalbeRio.Partner.UI;
-using RalbeRio.Standard.UI.Data;
 using RalbeRio.Project.UI;
-using RalbeRio.Invoice.UI.Settings;
 
 namespace RalbeRio.Invoice.UI
 {

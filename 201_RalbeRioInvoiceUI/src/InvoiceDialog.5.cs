@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 
-using Cobra.Common.Controls;
-using RalbeRio.Avatar;
-using RalbeRio.Avatar.ContactDataModel;
 using RalbeRio.Common.UI;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -17,7 +14,6 @@ using RalbeRio.Link.UI;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Login;
 using RalbeRio.Partner;
-using RalbeRio.Web.WebApp.Shared;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;

@@ -26,6 +26,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using RalbeRio.Common;
 using RalbeRio.Invoice;
 using Jalsanex.Custom;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Invoice.UI
 {

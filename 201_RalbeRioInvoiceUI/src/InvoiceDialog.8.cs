@@ -21,6 +21,7 @@ using RalbeRio.Project.Withholding;
 
 using RalbeRio.Invoice.GALREFEN;
 using Jalsanex.GALREFEN;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Invoice.UI
 {

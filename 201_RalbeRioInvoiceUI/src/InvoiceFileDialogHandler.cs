@@ -1,5 +1,6 @@
 using System;
 using Jalsanex.Base;
+using Db = Jalsanex.Db;
 
 namespace RalbeRio.Invoice.UI
 {
@@ -43,7 +44,7 @@ namespace RalbeRio.Invoice.UI
             if (id < 1)
                 throw new ArgumentException("id < 1");
                                           
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             this.Id = id;
             // Reloads AvatarId, TaxYearId and TimeStamp from the database, so the dialog opens
@@ -56,7 +57,7 @@ namespace RalbeRio.Invoice.UI
             if (this.TimeStamp.IsNull)
             {
                 // rekord nem létezik
-                result = RecResults.Removed;
+                result = RecResults.Deleted;
             }
             else if (timeStamp.IsNull == false && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
@@ -65,7 +66,7 @@ namespace RalbeRio.Invoice.UI
             }
             
             // ha még nem volt hiba
-            if (result == RecResults.None)
+            if (result == RecResults.Initial)
             {
                 // dialógus meghívása
                 result = InvokeDialog(owner);
@@ -77,7 +78,7 @@ namespace RalbeRio.Invoice.UI
         private Jalsanex.Base.RecResults InvokeDialog(System.Windows.Forms.IWin32Window owner)
         {
             // Any dialog result other than OK or Abort ends as Canceled.
-            RecResults result = RecResults.Canceled;
+            RecResults result = RecResults.Cancelled;
 
             // Jogosultság vizsgálat
             if (Login.ContoUser.HasDetailRight("Invoice") == false)
@@ -101,7 +102,7 @@ namespace RalbeRio.Invoice.UI
                         // being 0.
                         this.AvatarId = dlg.AvatarId;
                         this.Id = dlg.InvoiceFileId;
-                        result = RecResults.Saved;
+                        result = RecResults.Success;
                         break;
                     // An Abort from the dialog is reported to the caller as NoRights.
                     case System.Windows.Forms.DialogResult.Abort:

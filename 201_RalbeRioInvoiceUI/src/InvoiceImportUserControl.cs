@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Util;
+using Db = Jalsanex.Db;
 
 namespace RalbeRio.Invoice.UI
 {

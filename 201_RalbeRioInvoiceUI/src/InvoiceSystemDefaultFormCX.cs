@@ -19,7 +19,7 @@ namespace RalbeRio.Invoice.UI
 	/// Dialog for the single invoicing settings row. It loads lookups and the row, saves in one
 	/// transaction with a change log, and honours modify rights.
 	/// </summary>
-	internal class InvoiceSystemDefaultFormCX : Base.CXDialogBase
+	internal class InvoiceSystemDefaultFormCX : Jalsanex.Base.CXDialogBase
     {
         private System.ComponentModel.IContainer components;
 
@@ -136,7 +136,7 @@ namespace RalbeRio.Invoice.UI
                 // The change log must be written before Update. Update accepts each row's changes,
                 // which would lose the original values the log compares against. The log uses the
                 // same connection and transaction, so a failed save leaves no log entry.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(invoiceSystemDefaultDataSet.SystemDefault, (int)TableType.InvoiceSystemDefault, ContoUser.Id, conn, tran);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(invoiceSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, tran);
 
                 systemDefaultTableAdapter.Update(invoiceSystemDefaultDataSet.SystemDefault);
 
@@ -168,7 +168,7 @@ namespace RalbeRio.Invoice.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.InvoiceSystemDefault, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -369,7 +369,7 @@ namespace RalbeRio.Invoice.UI
 
             string errorText = string.Empty;
             string currentVoucherNumber = string.Empty;
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             try
             {
@@ -390,7 +390,7 @@ namespace RalbeRio.Invoice.UI
                     StartFinanceInput(((InvoiceToFinanceActionDataSet.InvoiceRow) row.dr).Id, out errorText);
                 }
 
-                result = RecResults.OK;
+                result = RecResults.Success;
             }
             catch (Exception)
             {
@@ -421,7 +421,7 @@ namespace RalbeRio.Invoice.UI
 
         private bool InvokeDetailDialog(int actualInvoiceId, bool modal = true)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             try
             {
@@ -447,14 +447,14 @@ namespace RalbeRio.Invoice.UI
 
                     result = ih.ShowDialog(this, invoiceTimeStamp, modal);
                     // The list is reloaded after any result except Cancel.
-                    if (result != RecResults.Cancel) Refill();
+                    if (result != RecResults.Cancelled) Refill();
 
                     switch (result)
                     {
                         case RecResults.Delete:
                             Id = 0;
                             break;
-                        case RecResults.OK:
+                        case RecResults.Success:
                             // Refocuses the row whose key mId holds after the reload.
                             SetPrimaryKey(colId, mId);
                             break;
@@ -468,7 +468,7 @@ namespace RalbeRio.Invoice.UI
                 CMessageBox.Warning(this, exc.Message);
             }
 
-            return result == RecResults.OK;
+            return result == RecResults.Success;
         }
         /// <summary>
         /// Sets the primary key of the actual row.

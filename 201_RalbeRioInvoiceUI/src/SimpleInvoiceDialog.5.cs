@@ -13,16 +13,10 @@ using RalbeRio.Link.UI;
 using RalbeRio.Partner.UI;
 using RalbeRio.Project;
 using Jalsanex.Custom;
-using RalbeRio.Inventory.Reports;
 using RalbeRio.Firm;
 using RalbeRio.Data.UI;
-using RalbeRio.Account.Reports;
 using Jalsanex.Util;
-using RalbeRio.Standard.Reports;
-using RalbeRio.Standard.SzamlaForm;
-using RalbeRio.Standard.Reports.DevEx;
 using DevExpress.XtraPrinting;
-using RalbeRio.Product.Reports.DevEx;
 using Jalsanex.GALREFEN;
 using System.Linq;
 

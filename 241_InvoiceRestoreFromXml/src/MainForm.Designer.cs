@@ -161,7 +161,7 @@ namespace Invoice.RestoreFromXml
             // ActionBtn
             // 
             this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Fetch;
+            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
             this.ActionBtn.Location = new System.Drawing.Point(452, 173);
             this.ActionBtn.Name = "ActionBtn";
             this.ActionBtn.Size = new System.Drawing.Size(84, 30);

@@ -13,6 +13,7 @@ using RalbeRio.Frame;
 using RalbeRio.Util;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.reports;
+using RalbeRio.Invoice.Reports;
 
 namespace Invoice.RestoreFromXml
 {
@@ -40,7 +41,7 @@ namespace Invoice.RestoreFromXml
 
             bool login = true;
             bool cancel = false;
-            int loginResult = ContoUser.InitNoLogin;
+            UserLoginResult.Value loginResult = UserLoginResult.Value.UnknownUser;
             
             #region Beleptetes
 
@@ -49,10 +50,10 @@ namespace Invoice.RestoreFromXml
                 loginResult = ContoUser.Login();
             }
 
-            // InitNoLogin means no session could be reused, so the user must log in. On a one-user
+            // UnknownUser means no session could be reused, so the user must log in. On a one-user
             // alias the first pass uses built-in credentials without showing the dialog; every
             // later pass asks the user.
-            if (loginResult == ContoUser.InitNoLogin)
+            if (loginResult == UserLoginResult.Value.UnknownUser)
             {
                 string userName = string.Empty;
                 string password = string.Empty;
@@ -60,7 +61,7 @@ namespace Invoice.RestoreFromXml
                 bool oneuser = false;
                 if (Jalsanex.Profile.AppConfig.CurrentAlias != null)
                 {
-                    oneuser = (bool)Jalsanex.Profile.AppConfig.CurrentAlias[Jalsanex.Profile.AppConfig.Aliases.OneUserColumn];
+                    oneuser = Jalsanex.Profile.AppConfig.CurrentAlias.OneUser;
                 }
 
                 while (true)
@@ -84,18 +85,18 @@ namespace Invoice.RestoreFromXml
                         loginResult = ContoUser.Login(userName, password);
                         switch (loginResult)
                         {
-                            case ContoUser.LoginNoMoreTrials: CMessageBox.Warning(this, "Nincs több próbálkozás"); break;
-                            case ContoUser.LoginUnknownUser: CMessageBox.Warning(this, "Ismeretlen felhasználó"); break;
-                            case ContoUser.LoginDisabledUser: CMessageBox.Warning(this, "Kitiltott felhasználó"); break;
+                            case UserLoginResult.Value.TryCountReached: CMessageBox.Warning(this, "Nincs több próbálkozás"); break;
+                            case UserLoginResult.Value.UnknownUser: CMessageBox.Warning(this, "Ismeretlen felhasználó"); break;
+                            case UserLoginResult.Value.LockedUser: CMessageBox.Warning(this, "Kitiltott felhasználó"); break;
                         }
                     }
                     if (cancel)
                     {
                         break;
                     }
-                    // The loop ends on cancel or on any result up to LoginNoMoreTrials; anything
+                    // The loop ends on cancel or on any result up to TryCountReached; anything
                     // higher shows a dialog again.
-                    if (loginResult <= ContoUser.LoginNoMoreTrials)
+                    if (loginResult <= UserLoginResult.Value.TryCountReached)
                     {
                         break;
                     }
@@ -105,14 +106,14 @@ namespace Invoice.RestoreFromXml
             {
                 switch (loginResult)
                 {
-                    case ContoUser.InitNoMoreTrials: CMessageBox.Warning(this, "Nincs több próbálkozás"); break;
-                    case ContoUser.InitDisabledUser: CMessageBox.Warning(this, "Kitiltott felhasználó"); break;
+                    case UserLoginResult.Value.TryCountReached: CMessageBox.Warning(this, "Nincs több próbálkozás"); break;
+                    case UserLoginResult.Value.LockedUser: CMessageBox.Warning(this, "Kitiltott felhasználó"); break;
                 }
             }
 
             // On failed or cancelled login the form closes with Abort in Tag before the lookup
             // tables are filled.
-            if (cancel || loginResult > ContoUser.LoginSuccessful)
+            if (cancel || loginResult > UserLoginResult.Value.Success)
             {
                 this.Tag = DialogResult.Abort;
                 Close();

@@ -190,7 +190,7 @@ namespace Tests.GALREFEN11
         [Fact]
         public void InvoiceXml_UsesTheDataNamespaceAsDefault()
         {
-            var xml = GALREFENUtil.InvoiceXml(new Invoice());
+            var xml = GALREFENUtil.InvoiceXml(new Jalsanex.GALREFEN11.Invoice());
             Assert.Equal(XName.Get("Invoice", "http://schemas.nav.gov.hu/OSA/1.0/data"), XDocument.Parse(xml).Root.Name);
             Assert.DoesNotContain("xmlns:", xml);
         }

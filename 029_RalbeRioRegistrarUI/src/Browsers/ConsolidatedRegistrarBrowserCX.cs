@@ -22,7 +22,7 @@ using RalbeRio.Query;
 namespace RalbeRio.Registrar.UI.Browsers
 {
 
-    public class ConsolidatedRegistrarBrowserCX : CXBrowserBase
+    public partial class ConsolidatedRegistrarBrowserCX : CXBrowserBase
     {
         /// <summary>
         /// Visszaadja a felvitt iktatás id-t.
@@ -296,7 +296,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             }
 
             int fileStoreId = consolidatedRegistrarBrowserDataSet.Attachment[0].ToFileStoreId;
-            FileStoreUtils.View(this, fileStoreId, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
         }
 
 
@@ -377,7 +377,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             else
                 return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             using (RegistrarDialog dlg = new RegistrarDialog(iktatasFileId)) {
 
 
@@ -400,19 +400,19 @@ namespace RalbeRio.Registrar.UI.Browsers
                     RegistrarId = 0;
                     SetPrimaryKey(colId, mRegistrarId);
                     browserGrid.ResumeLayout(false);
-                    result = RecResults.NotFoundRecord;
+                    result = RecResults.Deleted;
                 }
                 else if (timestamp == null || timestamp != dlg.TimeStamp) {
                     browserGrid.SuspendLayout();
                     Refill();
                     browserGrid.ResumeLayout(false);
-                    result = RecResults.OverLock;
+                    result = RecResults.Aborted;
                 }
 
                 // The dialog opens only when both checks passed; on OK the grid is refilled and
                 // focus moves to the id the dialog returns.
-                if (result == RecResults.None && dlg.SafeShowDialog(this) == DialogResult.OK) {
-                    result = RecResults.RefreshAll;
+                if (result == RecResults.Initial && dlg.SafeShowDialog(this) == DialogResult.OK) {
+                    result = RecResults.Success;
 
                     browserGrid.SuspendLayout();
                     Refill();
@@ -435,7 +435,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         }
 
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
 

@@ -74,7 +74,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             }
         }
 
-        public RegistrarDraftBrowserSettings Settings { get; private set; }
+        public RegistrarInBrowserSettings Settings { get; private set; }
 
         #endregion
 
@@ -89,7 +89,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         /// Settings are only stored here; SafeLoad applies them to the editors after the lookups
         /// are filled.
         /// </summary>
-        public RegistrarDraftBrowserCX(RegistrarDraftBrowserSettings settings)
+        public RegistrarDraftBrowserCX(RegistrarInBrowserSettings settings)
         {
             InitializeComponent();
 
@@ -189,7 +189,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 }
                 else
                 {
-                    Settings.KeywordFilter = (int?)KeywordCombo.EditValue;
+                    Settings.KeywordFilter = (int)KeywordCombo.EditValue;
                 }
 
                 if (CollocationCombo.EditValue == null)
@@ -198,7 +198,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 }
                 else
                 {
-                    Settings.CollocationFilter = (int?)CollocationCombo.EditValue;
+                    Settings.CollocationFilter = (int)CollocationCombo.EditValue;
                 }
 
                 // DC Query szûrés beállítása.
@@ -249,11 +249,11 @@ namespace RalbeRio.Registrar.UI.Browsers
 
         private RecResults InvokeNewDialog(int registrarFileId)
         {
-            RecResults result = RecResults.Close;
+            RecResults result = RecResults.Cancelled;
             RegistrarDialogHandler dialogHandler = new RegistrarDialogHandler();
             // Only a save refreshes the grid and moves the focus to the new record's Id.
             result = dialogHandler.InvokeDialog(this, registrarFileId, true);
-            if (result == RecResults.Save)
+            if (result == RecResults.Success)
             {
                 // DataGrid felfüggesztése
                 browserGrid.SuspendLayout();
@@ -276,7 +276,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.Close;
+            RecResults result = RecResults.Cancelled;
 
             // Ha a rekord megtalálható akkor a timestamp-je alapján vizsgáljuk a zártságot.
             SqlBinary timestamp = SqlBinary.Null;
@@ -292,7 +292,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             result = dialogHandler.InvokeDialog(this, id, timestamp);
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     // After a delete the grid is refilled and Id is set to 0, so no row is
                     // refocused.
                     browserGrid.SuspendLayout();
@@ -304,7 +304,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                     break;
                 // After a lock result mId still holds the value from the last read or write of Id,
                 // and the focus returns to that record.
-                case RecResults.Lock:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
                     // Adatok lekérdezése
                     Refill();
@@ -312,7 +312,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Save:
+                case RecResults.Success:
                     // DataGrid felfüggesztése
                     browserGrid.SuspendLayout();
                     // Adatok lekérdezése
@@ -647,7 +647,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 {
                     result = InvokeNewDialog(currentFileId);
                 }
-                while (result == RecResults.Save);
+                while (result == RecResults.Success);
             }
             else
             {
@@ -663,13 +663,13 @@ namespace RalbeRio.Registrar.UI.Browsers
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int focusedViewRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
             // Stops on Cancel or when the visible index runs past the last visible row, which
             // gives Int32.MinValue as the handle.
-            while (result != RecResults.Cancel && focusedViewRowHandle != Int32.MinValue)
+            while (result != RecResults.Cancelled && focusedViewRowHandle != Int32.MinValue)
             {
                 DataRow currentDataRow = mainGridView.GetDataRow(focusedViewRowHandle);
                 if (currentDataRow is RegistrarDraftBrowserDataSet.RegistrarBrowserRow)
@@ -714,7 +714,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             string recName = GetCurrentRecInfo();
             if (ConfirmRecDelete(recName))
             {
-                RecResults result = RecResults.Close;
+                RecResults result = RecResults.Cancelled;
                 try
                 {
                     bool isConnectionMy = false;
@@ -779,7 +779,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                             else if (dataSetTimestamp == (SqlBinary)null
                                 || timestamp.CompareTo(dataSetTimestamp) != 0)
                             {
-                                result = RecResults.Lock;
+                                result = RecResults.Aborted;
                             }
                             else
                             {
@@ -788,7 +788,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                                 command.CommandText = deleteCommand;
                                 command.Parameters.Add(new SqlParameter("@Id", Id));
                                 command.ExecuteNonQuery();
-                                result = RecResults.Delete;
+                                result = RecResults.Success;
                             }
 
                             // The commit runs whether or not a delete statement was executed.
@@ -800,7 +800,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                         // The exception is passed on to the outer handlers, which show an SQL
                         // warning or a general error message.
                         transaction.Rollback();
-                        result = RecResults.Close;
+                        result = RecResults.Cancelled;
                         throw ex;
                     }
                     finally
@@ -849,7 +849,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 XmlSerializer serializer = new XmlSerializer(Settings.GetType());
                 // The deserialized object replaces Settings, so earlier references to the old
                 // object are no longer updated.
-                Settings = (RegistrarDraftBrowserSettings)serializer.Deserialize(reader);
+                Settings = (RegistrarInBrowserSettings)serializer.Deserialize(reader);
                 reader.Close();
             }
             ApplySettings();

@@ -12,10 +12,7 @@ using Jalsanex.Custom;
 using RalbeRio.Login;
 using Jalsanex.Util;
 using RalbeRio.Partner.UI;
-using RalbeRio.Registrar.UI.Datasets;
-using RalbeRio.Partner.Handlers;
 using RalbeRio.Firm.UI;
-using RalbeRio.Registrar.UI.Datasets.RegistrarTableAdapters;
 
 namespace RalbeRio.Registrar.UI.Browsers
 {
@@ -32,7 +29,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         /// <summary>
         /// Specifies the browser settings
         /// </summary>
-        public RegistrarDraftBrowserSettings Settings { get; private set; }
+        public RegistrarInBrowserSettings Settings { get; private set; }
 
         /// <summary>
         /// The selected draft's id when the dialog result is OK.
@@ -68,7 +65,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             this.KeyFilter = 0;
             this.PartnerFilter = 0;
 
-            this.Settings = new RegistrarDraftBrowserSettings();
+            this.Settings = new RegistrarInBrowserSettings();
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults recResults = RecResults.None;
+            RecResults recResults = RecResults.Initial;
 
             if (!ContoUser.HasDetailRight("Registrar"))
             {
@@ -189,7 +189,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                         SetPrimaryKey();                           //reset Keys
 
                         browserGrid.ResumeLayout(false);
-                        recResults = RecResults.DeletedRec;
+                        recResults = RecResults.Deleted;
                     }
                     else if (((SqlBoolean)((inTimeStamp == (SqlBinary)null)
                         | inTimeStamp.CompareTo(recDetail.TimeStamp) != 0)).IsTrue)
@@ -197,16 +197,16 @@ namespace RalbeRio.Registrar.UI.Browsers
                         browserGrid.SuspendLayout();
                         Refill();                                  //Refill exists data.
                         browserGrid.ResumeLayout(false);
-                        recResults = RecResults.ChangedRec;
+                        recResults = RecResults.Changed;
                     }
                 }
                 // The dialog is shown only when no conflict was found above. A new record (id 0)
                 // skips the checks and always reaches this point.
-                if (recResults == RecResults.None)
+                if (recResults == RecResults.Initial)
                 {
                     if (recDetail.SafeShowDialog(this) == DialogResult.OK)
                     {
-                        recResults = RecResults.Selected;
+                        recResults = RecResults.Success;
                         browserGrid.SuspendLayout();
                         Refill();
                         // The focus key is taken from the dialog, so a newly inserted record is
@@ -251,7 +251,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         protected override void OnRecInsertMultiCommand()
         {
             // Opens new-record dialogs one after another until one is not confirmed with OK.
-            while (InvokeDetailDialog(0) == RecResults.Selected
+            while (InvokeDetailDialog(0) == RecResults.Success
                 );
         }
 
@@ -266,13 +266,13 @@ namespace RalbeRio.Registrar.UI.Browsers
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.Selected;
+            RecResults recResult = RecResults.Success;
             int row = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int hand = mainGridView.GetVisibleRowHandle(row);
             // Walks the visible rows starting at the focused one. It stops when a call returns
             // None (no rights or dialog cancelled) or when the next visible handle is
             // int.MinValue, past the last row. Changed or deleted results do not stop the walk.
-            while ((recResult != RecResults.None)
+            while ((recResult != RecResults.Initial)
                 && (hand != int.MinValue))
             {
                 DataRow dataRow = mainGridView.GetDataRow(hand);
@@ -312,7 +312,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             string recInfo = GetCurrentRecInfo();
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults recResults = RecResults.None;
+                RecResults recResults = RecResults.Initial;
                 try
                 {
                     bool recDeleted = false;
@@ -363,9 +363,9 @@ namespace RalbeRio.Registrar.UI.Browsers
                             // timestamp different from the grid's means it changed since loading.
                             // Only an exact match deletes.
                             if (timestamp.IsNull)
-                                recResults = RecResults.DeletedRec;
+                                recResults = RecResults.Deleted;
                             else if (timestamp.CompareTo(currentTimeStamp) != 0)
-                                recResults = RecResults.ChangedRec;
+                                recResults = RecResults.Changed;
                             else
                             {
                                 cmd.Parameters.Clear();
@@ -377,7 +377,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                                 cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
                                 cmd.ExecuteNonQuery();
 
-                                recResults = RecResults.Selected;
+                                recResults = RecResults.Success;
                             }
                             // Commit also runs on the deleted and changed paths, where nothing was
                             // written.
@@ -387,7 +387,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        recResults = RecResults.None;
+                        recResults = RecResults.Initial;
                         throw ex;
                     }
                     finally

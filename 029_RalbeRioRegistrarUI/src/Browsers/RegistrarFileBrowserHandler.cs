@@ -1,14 +1,12 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
-using Cobra.Common;
+using RalbeRio.Common;
 using RalbeRio.Data;
 using RalbeRio.Invoice;
 using RalbeRio.Partner;
-using RalbeRio.Partner.Util;
 using RalbeRio.Util;
 using RalbeRio.Registrar;
-using RalbeRio.Registrar.Util;
 using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Db;

@@ -63,7 +63,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 		/// The direction is fixed to income. It is used both for the file lookup and for the list
 		/// query.
 		/// </summary>
-		private readonly int mDirection = (int)RegistrarDirectionFlag.Income;
+		private readonly int mDirection = (int)RegistrarDirection.Mode.Incoming;
 		private int defTaxYear = RalbeRio.Data.Globals.CurrentTaxYearId;
 		private bool isDisplayedId = SystemProfile.GetValueAsBool("Registrar.DraftIndentity.Visible");
 		private RegistrarBrowserDataSetTableAdapters.AttachmentTableAdapter attachmentTableAdapter = new RegistrarBrowserDataSetTableAdapters.AttachmentTableAdapter();
@@ -208,7 +208,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			// as 1 or 0.
 			registrarBrowserTableAdapter.Fill(registrarBrowserDataSet.RegistrarBrowser,
 				browserGrid.CurrentTopCount,
-				(int)RegistrarStateFlag.Available,
+				(int)RegistrarEnums.AvatarRelation.Invoice,
 				Settings.RegistrarFilter,
 			  Settings.IdentifierFilter,
 			  this.mDirection,
@@ -234,11 +234,11 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 		private RecResults InvokeNewDialog(int registrarFileId)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			RegistrarDialogHandler dialog = new RegistrarDialogHandler();
 
 			result = dialog.InvokeDialog(this, registrarFileId, true);
-			if (result == RecResults.Accepted) // 需要刷新
+			if (result == RecResults.Success) // 需要刷新
 			{
 				browserGrid.SuspendLayout();
 				Refill();
@@ -255,7 +255,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			SqlBinary timeStamp = SqlBinary.Null;
 			// The row's timestamp goes to the dialog for concurrency checking. If the id is not in
@@ -281,7 +281,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 				browserGrid.ResumeLayout(false);
 				break;
 
-			case RecResults.Modified: // 需要刷新
+			case RecResults.Changed: // 需要刷新
 				browserGrid.SuspendLayout();
 				Refill();
 				// mId still holds the key that the Id getter read when the dialog was opened, so
@@ -290,7 +290,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 				browserGrid.ResumeLayout(false);
 				break;
 
-			case RecResults.Accepted: // 需要刷新
+			case RecResults.Success: // 需要刷新
 				browserGrid.SuspendLayout();
 				Refill();
 				Id = dialog.Id;
@@ -326,7 +326,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			}
 
 			int avatarId = this.AvatarId;
-			int linkTypeId = (int)AvatarRelationType.VoucherIncomeRegister;
+			int linkTypeId = (int)RegistrarEnums.AvatarRelation.Invoice;
 			// Only links of the voucher-income-register type are removed, in either direction.
 			// Other relations of the same avatar are kept.
 			string deleteSql = @"DELETE FROM AvatarRelation
@@ -497,7 +497,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 				do
 				{
 					result = InvokeNewDialog(registrarFileId);
-				} while (result == RecResults.Accepted);
+				} while (result == RecResults.Success);
 			}
 			else
 			{
@@ -512,14 +512,14 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Accepted;
+			RecResults result = RecResults.Success;
 
 			// The loop walks forward through visible rows starting at the focused one and opens
 			// each browser row in turn. It stops when a dialog is cancelled or the last visible
 			// row is passed.
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (result != RecResults.Canceled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(rowHandle);
 				if (row is RegistrarBrowserDataSet.RegistrarBrowserRow)
@@ -562,7 +562,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 			if (ConfirmRecDelete(id))
 			{
-				RecResults result = RecResults.None;
+				RecResults result = RecResults.Initial;
 
 				SqlConnection conn = this.Connection;
 				conn.Open();
@@ -597,7 +597,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 						sqlCmd.Parameters.Clear();
 						sqlCmd.CommandText = updateDeleteSql;
 						sqlCmd.Parameters.AddWithValue("@AvatarId", referAvatarId);
-						sqlCmd.Parameters.AddWithValue("@StateFlag", Task.TaskStateFlag.Value.Canceled.ToInt());
+						sqlCmd.Parameters.AddWithValue("@StateFlag", (int)RalbeRio.Link.TaskStateFlag.Value.Deleted);
 
 						sqlCmd.ExecuteNonQuery();
 					}

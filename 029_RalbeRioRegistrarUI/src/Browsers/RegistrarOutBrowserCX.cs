@@ -252,10 +252,10 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 		private RecResults InvokeNewDialog(int registrarFileId)
 		{
-			RecResults results = RecResults.Failed;
+			RecResults results = RecResults.Aborted;
 			RegistrarDialogHandler dialog = new RegistrarDialogHandler();
 			results = dialog.InvokeDialog(this, registrarFileId, true);
-			if (results == RecResults.Insert)
+			if (results == RecResults.Success)
 			{
 				this.browserGrid.SuspendLayout();
 				this.Refill();
@@ -272,7 +272,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 		//Modify the data of the row .
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults results = RecResults.Failed;
+			RecResults results = RecResults.Aborted;
 
 			SqlBinary timestamp = SqlBinary.Null;
 
@@ -292,7 +292,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 			switch (results)
 			{
-				case RecResults.Update:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// After an update the focused Id is cleared, so the base class does not try to
@@ -301,14 +301,14 @@ namespace RalbeRio.Registrar.UI.Browsers
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Reload:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.SetPrimaryKey(this.colId, this.mId);
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Insert:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.Id = dialog.Id;
@@ -369,7 +369,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			}
 
 			int toFileStoreId = registrarBrowserDataSet.Attachment[0].ToFileStoreId;
-			FileStoreUtils.View(this, toFileStoreId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, toFileStoreId, Connection);
 		}
 
 		#endregion Event implementation
@@ -442,7 +442,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 				int fileid = (int)this.RegistrarFileCombo.EditValue;
 				// The insert dialog reopens after every successful insert and stops on the first
 				// result other than Insert.
-				while (this.InvokeNewDialog(fileid) == RecResults.Insert)
+				while (this.InvokeNewDialog(fileid) == RecResults.Success)
 				{
 				}
 			}
@@ -459,7 +459,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults results = RecResults.Insert;
+			RecResults results = RecResults.Success;
 
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
@@ -467,7 +467,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			// The loop walks forward through the visible rows from the focused one and opens each
 			// record in turn. It stops when a dialog returns Abort or when there is no next
 			// visible row.
-			while (results != RecResults.Abort && rowHandle != int.MinValue)
+			while (results != RecResults.Aborted && rowHandle != int.MinValue)
 			{
 				DataRow row = this.mainGridView.GetDataRow(rowHandle);
 				if (row is RegistrarBrowserDataSet.RegistrarBrowserRow)
@@ -511,7 +511,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 			if (this.ConfirmRecDelete(recInfo))
 			{
-				RecResults results = RecResults.Failed;
+				RecResults results = RecResults.Aborted;
 				// Voiding runs on one connection and one transaction: the record is flagged
 				// ignored, its change log is stored, then payables lose their link to it, its
 				// tasks are set hidden and its avatar relations are dropped. Any failure rolls
@@ -548,7 +548,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 						comm.Parameters.Clear();
 						comm.CommandText = updateSql;
 						comm.Parameters.AddWithValue("@AvatarId", avatarId);
-						comm.Parameters.AddWithValue("@StateFlag", TaskStateFlag.Value.Hidden.ToInt());
+						comm.Parameters.AddWithValue("@StateFlag", (int)RalbeRio.Link.TaskStateFlag.Value.Deleted);
 
 						comm.ExecuteNonQuery();
 					}
@@ -652,7 +652,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			var queryId = dcQueryEdit.EditValue;
 			if (queryId is int queryIdvalue)
 			{
-				DynamicColumnQuery dcq = new DynamicColumnQuery(queryIdvalue, Connection);
+				DynamicColumnQuery dcq = new DynamicColumnQuery(queryIdvalue, Connection, null);
 				dcq.FillByBrowserData(this.registrarBrowserDataSet.RegistrarBrowser, this.mainGridView);
 			}
 			else

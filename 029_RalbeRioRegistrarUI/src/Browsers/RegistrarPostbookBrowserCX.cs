@@ -286,7 +286,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 // dlgResult is still 0 here, so the result depends only on the dialog.
                 if (dlgResult == 0 && dlg.ShowDialog(this) == DialogResult.OK)
 				{
-					dlgResult = RecResults.SAVED;
+					dlgResult = RecResults.Success;
                     this.browserGrid.SuspendLayout();
                     this.Refill();
 					// After this, mPostbookId is read directly, because the getter would replace
@@ -306,7 +306,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                 }
 			}
 			base.ShowRecDetailResult(dlgResult);
-			return dlgResult == RecResults.SAVED;
+			return dlgResult == RecResults.Success;
 
 		}
 
@@ -411,7 +411,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 			if(!base.ConfirmRecDelete(info))
 				return;
 
-			RecResults retval = RecResults.ERROR;
+			RecResults retval = RecResults.Aborted;
 			try
 			{
 				bool openedHere = false;
@@ -472,12 +472,12 @@ namespace RalbeRio.Registrar.UI.Browsers
 						if(vOrgTimestamp.IsNull)
 						{
 							// Record already deleted.
-							retval = RecResults.DELETED;
+							retval = RecResults.Success;
 						}
 						else if(vEditTimestamp.IsNull || vOrgTimestamp.CompareTo(vEditTimestamp) != 0)
 						{
 							// Record was changed by another process.
-							retval = RecResults.CHANGED;
+							retval = RecResults.Changed;
 						}
 						else
 						{
@@ -486,7 +486,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 							cmd.CommandText = deleteCmdText;
 							cmd.Parameters.Add(new SqlParameter("@Id", id));
 							cmd.ExecuteNonQuery();
-							retval = RecResults.OK;
+							retval = RecResults.Success;
 						}
 
 						vTrans.Commit();
@@ -497,7 +497,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 					// Any failure rolls the whole delete back, so items and book are removed
 					// together or not at all.
 					vTrans.Rollback();
-					retval = RecResults.ERROR;
+					retval = RecResults.Aborted;
 					throw trx;
 				}
 				finally

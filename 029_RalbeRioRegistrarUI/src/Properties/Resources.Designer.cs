@@ -110,6 +110,41 @@ namespace RalbeRio.Registrar.UI.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap arranged {
+            get {
+                object obj = ResourceManager.GetObject("arranged", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap income {
+            get {
+                object obj = ResourceManager.GetObject("income", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap outcome {
+            get {
+                object obj = ResourceManager.GetObject("outcome", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap passing_no_passing {
+            get {
+                object obj = ResourceManager.GetObject("passing_no_passing", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap rec_browse {
+            get {
+                object obj = ResourceManager.GetObject("rec_browse", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap normal {
             get {
                 object obj = ResourceManager.GetObject("normal", resourceCulture);

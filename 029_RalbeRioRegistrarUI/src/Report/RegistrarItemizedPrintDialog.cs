@@ -8,7 +8,6 @@ using RalbeRio.Partner.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Invoice.UI;
-using Jalsanex.Util.XtraHelpers;
 using RalbeRio.Registrar.Report;
 using RalbeRio.Query;
 using RalbeRio.Registrar;
@@ -55,7 +54,7 @@ namespace RalbeRio.Registrar.UI.Report
             RegistrarKeywordId = 0;
             NoteFilter = "%";
 
-            mReportType = ReportTypes.Value.RegistrarItemized;
+            mReportType = RalbeRio.Report.ReportTypes.Value.RegistrarReport;
             mFuncSpaceName = "RalbeRio.Registrar.Reports";
         }
         #endregion

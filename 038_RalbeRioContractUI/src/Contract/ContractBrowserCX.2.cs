@@ -348,9 +348,9 @@ namespace RalbeRio.Contract.UI.Contract
         private RecResults InvokeNewDialog(int fileId, int voucherFileId, ContractSide.Value sideValue, bool modal = true)
         {
             var dialog = new ContractDialogHandler();
-            RecResults result = dialog.InvokeDialog(fileId, ContractType.Value.None, voucherFileId, sideValue, this, modal);
+            RecResults result = dialog.InvokeDialog(fileId, ContractType.Value.All, voucherFileId, sideValue, this, modal);
 
-            if (result == RecResults.Saved)
+            if (result == RecResults.Success)
             {
                 this.browserGrid.SuspendLayout();
                 this.Refill();
@@ -390,14 +390,14 @@ namespace RalbeRio.Contract.UI.Contract
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Refill:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey(this.colId, mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.Id = dialog.Id;
@@ -527,11 +527,11 @@ namespace RalbeRio.Contract.UI.Contract
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            var result = RecResults.Saved;
+            var result = RecResults.Success;
 
             var vIdx = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             var rowHandle = this.mainGridView.GetVisibleRowHandle(vIdx);
-            while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 if (this.mainGridView.GetDataRow(rowHandle) is ContractBrowserDataSet.ContractRow row)
                 {
@@ -554,13 +554,13 @@ namespace RalbeRio.Contract.UI.Contract
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
 
             do
             {
                 result = InvokeNewDialog(FileFilter, VoucherFileFilter, SideFilter);
 
-            } while (result == RecResults.Saved);
+            } while (result == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand()

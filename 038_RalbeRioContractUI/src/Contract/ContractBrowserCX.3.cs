@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Jalsanex.Base;
 using RalbeRio.Contract.Browsers;
-using RalbeRio.Contract.UI.Reports;
 using RalbeRio.Link;
 using RalbeRio.Login;
 using RalbeRio.Query.TableExtender;
@@ -487,7 +486,7 @@ namespace RalbeRio.Contract.UI.Contract
             // The fill returns the names of the columns that got values. These are kept so that
             // SetPivotColumnVisibility can hide empty columns when nothing is selected.
             mOccupiedPivotColumns.AddRange(contractBrowserDataSet.FillPropertyValues(Connection,
-                PropertyColumnNaming.AttributeIdInColumnName));
+                PropertyColumnNaming.Default));
 
             // Visibility depends on the filled columns only when the user has selected no
             // properties. With a selection, a refill does not change which columns are shown.
@@ -501,7 +500,7 @@ namespace RalbeRio.Contract.UI.Contract
         private void InsertPivotColumns()
         {
             foreach (PropertyColumn propertyCol in
-                    contractBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.AttributeIdInColumnName))
+                    contractBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.Default))
             {
                 // Columns that already exist are skipped, so calling this again after new
                 // properties appear adds only the missing ones.
@@ -518,17 +517,17 @@ namespace RalbeRio.Contract.UI.Contract
                     };
                     switch (propertyCol.DataType)
                     {
-                        case PropertyDataType.Number:
+                        case (int)PropertyDataType.Value.NumericFormat:
                             // Values are stored with up to 6 decimals but shown with 0. For
                             // example, 12.345678 is kept exactly but displayed as 12.
                             gridColumn.ColumnEdit = new RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
                             gridColumn.MinWidth = 90;
                             break;
-                        case PropertyDataType.Date:
+                        case (int)PropertyDataType.Value.DateFormat:
                             gridColumn.ColumnEdit = new RepositoryItemXCDateEdit();
                             gridColumn.MinWidth = 85;
                             break;
-                        case PropertyDataType.Boolean:
+                        case (int)PropertyDataType.Value.BooleanFormat:
                             gridColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             gridColumn.MinWidth = 30;
                             // Boolean columns are only 30 pixels wide, so the full property name

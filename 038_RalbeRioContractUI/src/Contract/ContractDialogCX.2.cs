@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
@@ -102,13 +103,13 @@ namespace RalbeRio.Contract.UI.Contract
                 {
                     case DialogResult.OK:
                         recurringInvoiceTemplateId = form.Id;
-                        result = IResult.Ok;
+                        result = IResult.Success;
                         break;
                     case DialogResult.Abort:
                         result = IResult.Deleted;
                         break;
                     case DialogResult.Cancel:
-                        result = IResult.Cancel;
+                        result = IResult.Cancelled;
                         break;
                 }
 
@@ -118,7 +119,7 @@ namespace RalbeRio.Contract.UI.Contract
                 }
             }
 
-            if (result == IResult.Ok)
+            if (result == IResult.Success)
             {
                 // Constraints and list-change events are off during the merge, so intermediate
                 // states neither throw nor redraw the grid row by row.

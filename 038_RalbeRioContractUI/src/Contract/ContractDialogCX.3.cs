@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Std;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Custom;
@@ -21,20 +20,13 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraVerticalGrid;
-using VelvoRia.UI.Narrow;
 using RalbeRio.Contract.UI.Properties;
-using RalbeRio.Data.UI.Standard;
-using RalbeRio.DocumentTemplate.UI.Cache;
-using RalbeRio.DocumentTemplate.UI.DocumentDialog;
 using WelnoLix.UI;
-using WelnoLix.UI.Station;
 using RalbeRio.Invoice.UI;
-using RalbeRio.Project.UI.Standard;
 using RalbeRio.ReportX;
 using RalbeRio.RemotePrint.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
-using RalbeRio.Partner.UI.Partner;
 using DevExpress.Utils.Menu;
 
 

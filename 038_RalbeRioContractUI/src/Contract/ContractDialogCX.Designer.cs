@@ -10,7 +10,7 @@ namespace RalbeRio.Contract.UI.Contract
             this.scanDefaultAttachmentButton = new DevExpress.XtraEditors.SimpleButton();
             this.inputFormatCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.contractBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.contractDataSet = new RalbeRio.Contract.UI.Contract.ContractDataSet();
+            this.contractDataSet = new RalbeRio.Contract.ContractDataSet();
             this.toContractModeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.contractLinkContractFromBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.contractLookupDataSet = new RalbeRio.Contract.UI.Contract.ContractLookupDataSet();

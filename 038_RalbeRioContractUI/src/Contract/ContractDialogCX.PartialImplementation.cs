@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Contract.DS;
 using RalbeRio.DocumentTemplate;
 using RalbeRio.DocumentTemplate.UI;
 using WelnoLix;
@@ -18,7 +17,6 @@ using RalbeRio.Partner.UI;
 using RalbeRio.Project.UI;
 using RalbeRio.ReportX;
 using RalbeRio.Util;
-using Jalsanex.Core;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.Skins;
@@ -30,8 +28,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using RalbeRio.Data.UI.QueryMaschine;
-using ColumnInfo = RalbeRio.Invoice.UI.ColumnInfo;
 using WelnoLix.UI;
 
 #endregion

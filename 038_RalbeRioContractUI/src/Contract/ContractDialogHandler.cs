@@ -2,7 +2,7 @@ using Jalsanex.Base;
 using RalbeRio.Contract;
 using RalbeRio.Contract.UI.Contract;
 using RalbeRio.Data;
-using RalbeRio.Data.UI.Avatar;
+using static RalbeRio.Data.UI.Avatar;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using System;
@@ -35,7 +35,7 @@ namespace RalbeRio.Contract.UI.Contract
             if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Contract", TableType.Contract, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.rsCancel;
+                return RecResults.Cancelled;
             }
 
             FileId = fileId;
@@ -55,16 +55,16 @@ namespace RalbeRio.Contract.UI.Contract
             if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Contract", TableType.Contract, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.rsCancel;
+                return RecResults.Cancelled;
             }
 
             SrcAvatarParams = srcAvatarParams;
             FileId = SrcAvatarParams.DefContractFileId;
             // A prefilled contract always starts as a send-side sales invoice, with file ids taken
             // from the source parameters.
-            Type = ContractType.Value.SalesInvoice;
+            Type = ContractType.Value.Contract;
             VoucherFileId = SrcAvatarParams.DefVoucherFileId;
-            Side = ContractSide.Value.Send;
+            Side = ContractSide.Value.Outbound;
             Id = 0;
             TimeStamp = null;
 
@@ -86,14 +86,14 @@ namespace RalbeRio.Contract.UI.Contract
             // deleted before any rights check.
             if (TimeStamp.IsNull)
             {
-                return RecResults.rsDeleted;
+                return RecResults.Deleted;
             }
 
             // A null caller timestamp skips the concurrency check; otherwise any difference from
             // the stored rowversion returns rsModified without opening the editor.
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                return RecResults.rsModified;
+                return RecResults.Changed;
             }
 
             String message;
@@ -102,7 +102,7 @@ namespace RalbeRio.Contract.UI.Contract
             if (ContoUser.HasDetailRight(RalbeRio.Contract.Contract.DataSpaceName(VoucherFileId), out message) == false)
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.rsCancel;
+                return RecResults.Cancelled;
             }
 
             return InvokeDialogPrivate(owner, modal);
@@ -114,7 +114,7 @@ namespace RalbeRio.Contract.UI.Contract
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner, Boolean modal)
         {
-            RecResults recResults = RecResults.rsNone;
+            RecResults recResults = RecResults.Initial;
             ContractDialogCX contractDialogCX = CreateContractDialogCX(owner);
 
             if (modal)
@@ -134,11 +134,11 @@ namespace RalbeRio.Contract.UI.Contract
                             VoucherFileId = contractDialogCX.VoucherFileId;
                             Side = contractDialogCX.Side;
                             AvatarId = contractDialogCX.AvatarId;
-                            recResults = RecResults.rsOk;
+                            recResults = RecResults.Success;
                         }
                         else if (dialogResult == DialogResult.Abort)
                         {
-                            recResults = RecResults.rsCancel;
+                            recResults = RecResults.Cancelled;
                         }
                     }
                 }

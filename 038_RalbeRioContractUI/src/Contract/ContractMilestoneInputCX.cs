@@ -83,9 +83,9 @@ namespace RalbeRio.Contract.UI.Contract
         this.mContractMilestoneRow = currentDataRowView.Row as ContractDataSet.ContractMilestoneRow;
       }
 
-      // Concluso locks name, due date and amount and leaves completion editable; any other state
+      // Concluded locks name, due date and amount and leaves completion editable; any other state
       // does the reverse, so a new milestone never starts completed.
-      if (this.StateValue == ContractState.Value.Concluso)
+      if (this.StateValue == ContractState.Value.Concluded)
       {
         this.nameLayoutItem.Enabled = false;
         this.dueDateLayoutItem.Enabled = false;
@@ -125,12 +125,12 @@ namespace RalbeRio.Contract.UI.Contract
       this.Id = this.mContractMilestoneRow.Id;
     }
 
-    private ContractState.Value StateValue = ContractState.Value.PreVendita;
+    private ContractState.Value StateValue = ContractState.Value.Templ;
 
     private void DueDateEdit_EditValueChanged(object sender, EventArgs e)
     {
-      // In the Concluso state the due date is locked, so the reminder date is left as stored.
-      if (this.StateValue == ContractState.Value.Concluso)
+      // In the Concluded state the due date is locked, so the reminder date is left as stored.
+      if (this.StateValue == ContractState.Value.Concluded)
       { return; }
 
       object value = this.dueDateEdit.EditValue;

@@ -1,3 +1,4 @@
+using InvoiceBuilder = RalbeRio.Invoice.InvoiceBuilder;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -211,7 +212,7 @@ namespace RalbeRio.Contract.UI.Contract
 
             const string CMD_GET_VOUCHER_PRINT_MODE = "SELECT VoucherPrintMode FROM dbo.Partner WHERE Id = {0}";
             int voucherPrintMode = Sql.GetIntId(string.Format(CMD_GET_VOUCHER_PRINT_MODE, invoiceFeed.InvoiceAddress.PartnerId!.Value), null, this.Connection, null);
-            bool electronicReceiver = PartnerUtil.IsPartnerEInvoiceReceiver(invoiceFeed.InvoiceAddress.PartnerId!.Value, DateTime.Today, this.Connection);
+            bool electronicReceiver = PartnerUtil.IsPartnerEInvoiceReceiver(invoiceFeed.InvoiceAddress.PartnerId!.Value, DateTime.Today, this.Connection, null);
             // Remote print needs a licence, must not be excluded for invoices, and the partner
             // must not be an e-invoice receiver. On top of that, the partner's print mode must be
             // 2, or 0 with the system profile mode at 2. For example, partner mode 0 with profile
@@ -239,7 +240,7 @@ namespace RalbeRio.Contract.UI.Contract
                 int partnerId = invoiceFeed.InvoiceAddress.PartnerId!.Value;
                 int departmentId = invoiceFeed.InvoiceAddress.DepartmentId!.Value;
 
-                string email = PartnerUtil.GetDepartmentChannelValue(partnerId, departmentId, RemotePrintUtils.GetEmailChannelId(TableType.Partner, this.Connection), this.Connection);
+                string email = PartnerUtil.GetDepartmentChannelValue(partnerId, departmentId, RemotePrintUtils.GetEmailChannelId(TableType.Partner, this.Connection, null), this.Connection, null);
                 if (!string.IsNullOrWhiteSpace(email))
                 {
                     invoiceFeed.AvatarRemotePrint.Email = email;
@@ -360,7 +361,7 @@ namespace RalbeRio.Contract.UI.Contract
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.contractDataSet = new RalbeRio.Contract.UI.Contract.ContractDataSet();
+            this.contractDataSet = new RalbeRio.Contract.ContractDataSet();
             this.contractLookupDataSet = new RalbeRio.Contract.UI.Contract.ContractLookupDataSet();
             this.contractRecurringInvoiceTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.contractBindingSource = new System.Windows.Forms.BindingSource(this.components);

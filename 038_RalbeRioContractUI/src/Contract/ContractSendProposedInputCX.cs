@@ -157,7 +157,7 @@ namespace RalbeRio.Contract.UI.Contract
 				var transaction = Connection.BeginTransaction();
 				try
 				{
-					var contract = new Conto.Contract.Contract(contractRow.Id, Connection, transaction);
+					var contract = new RalbeRio.Contract.Contract(contractRow.Id, Connection, transaction);
 					var tsMemory = new System.Data.SqlTypes.SqlBinary(contractRow.timestamp);
 					var tsDatabase = new System.Data.SqlTypes.SqlBinary(contract.ContractRow.timestamp);
 					// Optimistic concurrency: the row version loaded in SafeLoad must equal the

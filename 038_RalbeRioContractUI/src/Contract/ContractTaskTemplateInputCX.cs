@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using VelvoRia.UI;
 using RalbeRio.Contract.UI.File;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -395,7 +396,7 @@ namespace RalbeRio.Contract.UI.Contract
 
       InputFormat = manualCheck.Checked ? ContractInputFormat.Value.Manual : ContractInputFormat.Value.Electronic;
 
-      if (this.Type == 0 || this.FileId < 1 || this.VoucherFileId < 1 || this.Side == Data.ContractSide.Value.Unknown)
+      if (this.Type == 0 || this.FileId < 1 || this.VoucherFileId < 1 || this.Side == ContractSide.Value.Unknown)
       {
         CMessageBox.Warning(this, CMessageBox.MsgErrNotNull);
         e.Valid = false;
@@ -462,13 +463,13 @@ namespace RalbeRio.Contract.UI.Contract
 
       switch (this.Type)
       {
-        case ContractType.Value.Frame:
+        case ContractType.Value.Framework:
           this.wizardControl.HeaderImageOptions.SvgImage = GetEmbeddedResourceImage("frame.svg");
           break;
         case ContractType.Value.Project:
           this.wizardControl.HeaderImageOptions.SvgImage = GetEmbeddedResourceImage("project.svg");
           break;
-        case ContractType.Value.Supplement:
+        case ContractType.Value.Supplemental:
           this.wizardControl.HeaderImageOptions.SvgImage = GetEmbeddedResourceImage("supplement.svg");
           break;
         default:
@@ -488,7 +489,7 @@ namespace RalbeRio.Contract.UI.Contract
         switch (this.Type)
         {
           case ContractType.Value.Project:
-          case ContractType.Value.Supplement:
+          case ContractType.Value.Supplemental:
             e.Page = this.linkModePage;
             break;
           default:
@@ -502,7 +503,7 @@ namespace RalbeRio.Contract.UI.Contract
         switch (this.Type)
         {
           case ContractType.Value.Project:
-          case ContractType.Value.Supplement:
+          case ContractType.Value.Supplemental:
             e.Page = this.linkModePage;
             break;
           default:
@@ -516,7 +517,7 @@ namespace RalbeRio.Contract.UI.Contract
     {
       // The amendment, extension and renewal choice applies only to supplements; a project
       // contract always links as a project chain.
-      modeLayoutGroup.Visibility = Type == ContractType.Value.Supplement ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+      modeLayoutGroup.Visibility = Type == ContractType.Value.Supplemental ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
       if (Type == ContractType.Value.Project)
       {
@@ -540,11 +541,11 @@ namespace RalbeRio.Contract.UI.Contract
             switch (this.Type)
             {
               case ContractType.Value.Project:
-                handler.Settings.TypeFilterList.Add(ContractType.Value.Frame);
+                handler.Settings.TypeFilterList.Add(ContractType.Value.Framework);
                 break;
-              case ContractType.Value.Supplement:
-                handler.Settings.TypeFilterList.Add(ContractType.Value.Individual);
-                handler.Settings.TypeFilterList.Add(ContractType.Value.Frame);
+              case ContractType.Value.Supplemental:
+                handler.Settings.TypeFilterList.Add(ContractType.Value.Contract);
+                handler.Settings.TypeFilterList.Add(ContractType.Value.Framework);
                 handler.Settings.TypeFilterList.Add(ContractType.Value.Project);
                 break;
             }
@@ -584,7 +585,7 @@ namespace RalbeRio.Contract.UI.Contract
       if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
         return;
 
-      if (Type == ContractType.Value.Supplement)
+      if (Type == ContractType.Value.Supplemental)
       {
         if (amendmentCheck.Checked)
         {
@@ -648,7 +649,7 @@ namespace RalbeRio.Contract.UI.Contract
         return;
       }
 
-      if (Type == ContractType.Value.Supplement)
+      if (Type == ContractType.Value.Supplemental)
       {
         switch (LinkMode)
         {
@@ -786,7 +787,7 @@ WHERE
 
       switch(Side)
       {
-        case ContractSide.Value.Inbound:
+        case ContractSide.Value.Client:
           if (this.TemplateMandatoryOnInput)
           {
             // The trailing asterisk marks the field as required; it is trimmed first so going back
@@ -865,7 +866,7 @@ WHERE
 
         switch (Side)
         {
-          case ContractSide.Value.Inbound:
+          case ContractSide.Value.Client:
             perpetualLayoutItem.Enabled = true;
             if (row != null)
             {
@@ -944,7 +945,7 @@ WHERE
 
       switch(Side)
       {
-        case ContractSide.Value.Inbound:
+        case ContractSide.Value.Client:
           if (TemplateMandatoryOnInput && this.Contract.ContractRow.IsContractTemplateIdNull())
           {
             CMessageBox.Warning(this, CMessageBox.MsgErrNotNull);
@@ -1030,7 +1031,7 @@ WHERE
 
     private RecResults InvokeVoucherAddressDialog(int id)
     {
-      RecResults result = RecResults.Default;
+      RecResults result = RecResults.Initial;
 
       try
       {
@@ -1053,7 +1054,7 @@ WHERE
           this,
           id,
           avatarId,
-          (int)VoucherAddressType.Value.Organisation,
+          (int)RalbeRio.Util.VoucherAddressTypes.Value.Client,
           dataSet,
           false,
           out int newId,
@@ -1061,7 +1062,7 @@ WHERE
           "Szerződő fél",
           false);
 
-      if (result == RecResults.OK)
+      if (result == RecResults.Success)
       {
         // A dialógusból visszakapott adatokat feltöltjük a source-ba
         this.Contract.ContractDataSet.EnforceConstraints = false;
@@ -1135,7 +1136,7 @@ WHERE
       else if (SrcAvatarToContractMode)
       { 
         // Ha megépült az avatar partner rekord akkor onnan másoljuk
-        Partner.VoucherAddress voucherAddress = new Partner.VoucherAddress(this.SrcAvatarParams.SrcAvatarId, this.SrcAvatarParams.VoucherAddressTypeId, this.Connection);
+        RalbeRio.Sales.VoucherAddress voucherAddress = new RalbeRio.Sales.VoucherAddress(this.SrcAvatarParams.SrcAvatarId, this.SrcAvatarParams.VoucherAddressTypeId, this.Connection, null);
 
         this.Contract.ContractDataSet.EnforceConstraints = false;
         this.voucherAddressBindingSource.RaiseListChangedEvents = false;

@@ -9,8 +9,6 @@ using System.Data.SqlTypes;
 using Jalsanex.Db;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
-using RepositoryItemComboBox = Jalsanex.Custom.RepositoryItemXCComboBox;
-using RepositoryItemCalcEdit = Jalsanex.Custom.RepositoryItemXCCalcEdit;
 using RepositoryItemDateEdit = Jalsanex.Custom.RepositoryItemXCDateEdit;
 using RepositoryItemCheckEdit = Jalsanex.Custom.RepositoryItemXCheckBoxColumn;
 
@@ -138,13 +136,13 @@ namespace RalbeRio.Contract.UI.File
 					this.Id = 0;
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Refreshed:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.SetPrimaryKey(this.colId, this.mId);
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Added:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// The setter puts the new key into mId; SetPrimaryKey then reads mId directly,
@@ -189,7 +187,7 @@ namespace RalbeRio.Contract.UI.File
 			{
 				ret = this.InvokeDetailDialog(0);
 
-			} while (ret == RecResults.Added);
+			} while (ret == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -206,10 +204,10 @@ namespace RalbeRio.Contract.UI.File
 			// Starts as Added so the loop runs at least once. It walks the visible rows from the
 			// focused one downward and stops on Cancel or when the visible index runs past the
 			// last row (handle int.MinValue).
-			RecResults ret = RecResults.Added;
+			RecResults ret = RecResults.Success;
 			int vIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int vRowHandle = this.mainGridView.GetVisibleRowHandle(vIndex);
-			while (ret != RecResults.Cancel && vRowHandle != int.MinValue)
+			while (ret != RecResults.Cancelled && vRowHandle != int.MinValue)
 			{
 				DataRow dr = this.mainGridView.GetDataRow(vRowHandle);
 				if (dr is ContractFileBrowserDataSet.ContractFileRow)
@@ -247,7 +245,7 @@ namespace RalbeRio.Contract.UI.File
 			{
 				return;
 			}
-			RecResults ret = RecResults.Error;
+			RecResults ret = RecResults.Aborted;
 			try
 			{
 				// The overlay needs a window handle. When there is none the handle is null, which
@@ -295,7 +293,7 @@ namespace RalbeRio.Contract.UI.File
 								}
 								else if ((tmptimestamp.CompareTo(timestamp) != 0))
 								{
-									ret = RecResults.Updated;
+									ret = RecResults.Changed;
 								}
 								else
 								{
@@ -304,7 +302,7 @@ namespace RalbeRio.Contract.UI.File
 									cmd.Parameters.AddWithValue("@AvatarId", avatarId);
 									cmd.ExecuteNonQuery();
 									RalbeRio.Data.ChangeLog.StoreTableDeleteLog(primaryInfo, 478, ContoUser.Id, this.Connection, trans);
-									ret = RecResults.Added;
+									ret = RecResults.Success;
 								}
 								trans.Commit();
 							}
@@ -312,7 +310,7 @@ namespace RalbeRio.Contract.UI.File
 						catch (Exception)
 						{
 							trans.Rollback();
-							ret = RecResults.Error;
+							ret = RecResults.Aborted;
 							throw;
 						}
 					}

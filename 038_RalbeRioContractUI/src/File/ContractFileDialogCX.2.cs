@@ -21,7 +21,7 @@ namespace RalbeRio.Contract.UI.File
 		/// <returns>Result.</returns>
 		private RecResults InvokeInvoiceFileInput(int id)
 		{
-			RecResults results = RecResults.None;
+			RecResults results = RecResults.Initial;
 
 			//
 			// Validate browser.
@@ -53,18 +53,18 @@ namespace RalbeRio.Contract.UI.File
 				{
 					case DialogResult.OK:
 						outputId = form.Id;
-						results = RecResults.InsertOpenMulti;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.InsertOpenMultiEnd;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.Cancel;
+						results = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (results == RecResults.InsertOpenMulti)
+			if (results == RecResults.Success)
 			{
 				// Constraints are off and list events are held back during the merge, as in
 				// InvokeApprovalLevelInput.
@@ -118,7 +118,7 @@ namespace RalbeRio.Contract.UI.File
 			do
 			{
 			}
-			while (this.InvokeApprovalLevelInput(0) == RecResults.InsertOpenMulti);
+			while (this.InvokeApprovalLevelInput(0) == RecResults.Success);
 		}
 
 		private void ApprovalLevelBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -132,14 +132,14 @@ namespace RalbeRio.Contract.UI.File
 		private void ApprovalLevelBarManager_RecOpenMultiCommand(object sender, EventArgs e)
 		{
 			// Starting with InsertOpenMulti lets the loop run at least once when a row is focused.
-			RecResults results = RecResults.InsertOpenMulti;
+			RecResults results = RecResults.Success;
 			// The walk uses visible indexes, so it follows the grid's current sort, filter and
 			// grouping, starting at the focused row.
 			int visibleRowIndex = this.approvalLevelMainView.GetVisibleIndex(this.approvalLevelMainView.FocusedRowHandle);
 			int rowHandle = this.approvalLevelMainView.GetVisibleRowHandle(visibleRowIndex);
 			// The loop stops when the form is aborted or after the last visible row. Cancel only
 			// skips to the next row.
-			while (results != RecResults.InsertOpenMultiEnd && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (results != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
                 // Group rows have no data row and are passed over without opening a form.
                 if (this.approvalLevelMainView.GetDataRow(rowHandle) is ContractFileDataSet.ContractApprovalLevelRow row)
@@ -157,7 +157,7 @@ namespace RalbeRio.Contract.UI.File
 
 		private RecResults InvokeApprovalLevelInput(int id)
 		{
-			RecResults results = RecResults.None;
+			RecResults results = RecResults.Initial;
 
 			//
 			// Validate browser.
@@ -193,20 +193,20 @@ namespace RalbeRio.Contract.UI.File
 				{
 					case DialogResult.OK:
 						outputId = form.Id;
-						results = RecResults.InsertOpenMulti;
+						results = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						results = RecResults.InsertOpenMultiEnd;
+						results = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						results = RecResults.Cancel;
+						results = RecResults.Cancelled;
 						break;
 				}
 			}
 
 			// Only OK merges. Abort still returns InsertOpenMultiEnd so the multi-open loop stops,
 			// but its edits in the copy are dropped.
-			if (results == RecResults.InsertOpenMulti)
+			if (results == RecResults.Success)
 			{
 				// Constraints are off during the merge so rows arriving in any order do not fail
 				// one by one. Turning them back on rechecks the whole data set, and a violation
@@ -269,7 +269,7 @@ namespace RalbeRio.Contract.UI.File
             do
             {
             }
-            while (this.InvokeSigningLevelInput(0) == RecResults.InsertOpenMulti);
+            while (this.InvokeSigningLevelInput(0) == RecResults.Success);
         }
 
         /// <summary>
@@ -285,12 +285,12 @@ namespace RalbeRio.Contract.UI.File
 
         private void SigningLevelBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults results = RecResults.InsertOpenMulti;
+            RecResults results = RecResults.Success;
             int visibleRowIndex = this.signingLevelMainView.GetVisibleIndex(this.signingLevelMainView.FocusedRowHandle);
             // The signing level walk follows the same visible-row rules as the approval level
             // multi-open.
             int rowHandle = this.signingLevelMainView.GetVisibleRowHandle(visibleRowIndex);
-            while (results != RecResults.InsertOpenMultiEnd && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (results != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 if (this.signingLevelMainView.GetDataRow(rowHandle) is ContractFileDataSet.ContractSigningLevelRow row)
                 {
@@ -310,7 +310,7 @@ namespace RalbeRio.Contract.UI.File
 		/// <returns>Result.</returns>
 		private RecResults InvokeSigningLevelInput(int id)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             //
             // Validate browser.
@@ -341,18 +341,18 @@ namespace RalbeRio.Contract.UI.File
                 {
                     case DialogResult.OK:
                         outputId = form.Id;
-                        results = RecResults.InsertOpenMulti;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.InsertOpenMultiEnd;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.Cancel;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.InsertOpenMulti)
+            if (results == RecResults.Success)
             {
                 this.contractFileDataSet.EnforceConstraints = false;
                 this.contractFileBindingSource.RaiseListChangedEvents = false;
@@ -419,7 +419,7 @@ namespace RalbeRio.Contract.UI.File
 		/// <returns>Result.</returns>
 		private RecResults InvokeTaskTemplateInput(int id)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             //
             // Validate browser.
@@ -451,18 +451,18 @@ namespace RalbeRio.Contract.UI.File
                 {
                     case DialogResult.OK:
                         outputId = form.Id;
-                        results = RecResults.InsertOpenMulti;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.InsertOpenMultiEnd;
+                        results = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.Cancel;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.InsertOpenMulti)
+            if (results == RecResults.Success)
             {
                 this.contractFileDataSet.EnforceConstraints = false;
                 this.contractFileBindingSource.RaiseListChangedEvents = false;
@@ -543,7 +543,7 @@ namespace RalbeRio.Contract.UI.File
 
                 // The browser is modal, and the lookup table is refilled afterwards so records
                 // added or changed there appear in the combo.
-                Admin.UI.WorkGroupBrowserHandler handler = new VelvoRia.UI.WorkGroupBrowserHandler();
+                VelvoRia.UI.WorkGroupBrowserHandler handler = new VelvoRia.UI.WorkGroupBrowserHandler();
                 handler.Id = workGroupId;
                 handler.ShowDialog(this);
 

@@ -13,8 +13,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 using Jalsanex.Base;
-using RalbeRio.Contract.BusinessRule; 
-using WelnoLix.BusinessRule;
 using RalbeRio.Standard.UI;
 
 
@@ -33,7 +31,7 @@ namespace RalbeRio.Contract.UI.File
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ContractFileDialogCX));
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.contractFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.contractFileDataSet = new RalbeRio.Contract.ContractFileDataSet();
+            this.contractFileDataSet = new RalbeRio.Contract.UI.File.ContractFileDataSet();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.noApprovalProcessCheck = new DevExpress.XtraEditors.CheckEdit();
             this.dueTaskDaysEdit = new Jalsanex.Custom.XCSpinEdit();
@@ -145,8 +143,8 @@ namespace RalbeRio.Contract.UI.File
             this.taskDaysLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.endTaskDaysLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.dueTaskDaysLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.contractFileTableAdapter = new RalbeRio.Contract.ContractFileDataSetTableAdapters.ContractFileTableAdapter();
-            this.contractFileTaskTemplateTableAdapter = new RalbeRio.Contract.ContractFileDataSetTableAdapters.ContractFileTaskTemplateTableAdapter();
+            this.contractFileTableAdapter = new RalbeRio.Contract.UI.File.ContractFileDataSetTableAdapters.ContractFileTableAdapter();
+            this.contractFileTaskTemplateTableAdapter = new RalbeRio.Contract.UI.File.ContractFileDataSetTableAdapters.ContractFileTaskTemplateTableAdapter();
             this.taxYearTableAdapter = new RalbeRio.Contract.UI.File.ContractFileLookupDataSetTableAdapters.TaxYearTableAdapter();
             this.ema = new RalbeRio.Contract.UI.File.ContractFileLookupDataSetTableAdapters.WorkGroupTableAdapter();
             this.voucherFileBarManager = new Jalsanex.Custom.XInputBrowserBarManager(this.components);
@@ -155,7 +153,7 @@ namespace RalbeRio.Contract.UI.File
             this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
-            this.contractVoucherFileTableAdapter = new RalbeRio.Contract.ContractFileDataSetTableAdapters.ContractVoucherFileTableAdapter();
+            this.contractVoucherFileTableAdapter = new RalbeRio.Contract.UI.File.ContractFileDataSetTableAdapters.ContractVoucherFileTableAdapter();
             this.divisionTableAdapter = new RalbeRio.Contract.UI.File.ContractFileLookupDataSetTableAdapters.DivisionTableAdapter();
             this.approvalLevelBarManager = new Jalsanex.Custom.XInputBrowserBarManager(this.components);
             this.approvalLevelToolBar = new DevExpress.XtraBars.Bar();

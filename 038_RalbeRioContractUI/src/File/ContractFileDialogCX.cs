@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using RalbeRio.Contract.UI.Template;
 using RalbeRio.Data;
@@ -319,7 +320,7 @@ namespace RalbeRio.Contract.UI.File
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         /// <summary>
@@ -505,7 +506,7 @@ namespace RalbeRio.Contract.UI.File
         {
             // Keeps opening the input dialog for another record while each one ends with Insert;
             // any other result stops the loop.
-            while (InvokeVoucherFileInput(0) == RecResults.Insert)
+            while (InvokeVoucherFileInput(0) == RecResults.Success)
             {
             }
         }
@@ -526,7 +527,7 @@ namespace RalbeRio.Contract.UI.File
         /// </summary>
         private RecResults InvokeVoucherFileInput(int id)
         {
-            RecResults result = RecResults.Default;
+            RecResults result = RecResults.Initial;
             try
             {
                 // Pending edits are validated and written to the row first, because the dialog
@@ -551,18 +552,18 @@ namespace RalbeRio.Contract.UI.File
                 {
                     case DialogResult.OK:
                         findId = frm.Id;
-                        result = RecResults.Insert;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Multi;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.Insert)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge since merged rows can pass through states
                 // that break keys or relations; turning them back on checks the merged result and

@@ -65,7 +65,7 @@ namespace RalbeRio.Contract.UI.File
       // GetContractFileDataById leaves TimeStamp null when no row matches, so null here means the
       // record was deleted.
       if (TimeStamp.IsNull) {
-				result = RecResults.NotExist;
+				result = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) {
 				result =  RecResults.Changed;
@@ -79,7 +79,7 @@ namespace RalbeRio.Contract.UI.File
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults result = RecResults.Unknown;
+			RecResults result = RecResults.Initial;
 
 			using (var dlg = new ContractFileDialogCX(Id)) {
         DialogResult dlgResult = dlg.SafeShowDialog(owner);

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using RalbeRio.Login;
 using RalbeRio.Data.UI;
-using RalbeRio.Standard.UI.Search;
 using Jalsanex.Custom;
 
 namespace RalbeRio.Contract.UI.File
@@ -20,7 +20,7 @@ namespace RalbeRio.Contract.UI.File
     /// Input dialog for one ContractFileInvoiceFile row linking a contract file to an invoice file
     /// and a completion file for one tax year.
     /// </summary>
-    public class ContractFileInvoiceFileInputCX : Base.CXInputBase
+    public class ContractFileInvoiceFileInputCX : Jalsanex.Base.CXInputBase
     {
         private ContractFileDataSet.ContractFileRow mContractFileRow;
         private ContractFileDataSet.ContractFileInvoiceFileRow mContractFileInvoiceFileRow;

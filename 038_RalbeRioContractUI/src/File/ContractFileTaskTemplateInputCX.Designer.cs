@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 #pragma warning disable 1591
 
 namespace RalbeRio.Contract.UI.File
@@ -639,7 +640,7 @@ namespace RalbeRio.Contract.UI.File
         private DevExpress.XtraLayout.LayoutControlItem taskStateLayoutControlItem;
         private DevExpress.XtraEditors.CheckEdit vituperativeCheckEdit;
         private DevExpress.XtraLayout.LayoutControlItem vituperativeLayoutControlItem;
-        private Admin.UI.XCUserEdit responsibleContoUserUserEdit;
+        private VelvoRia.UI.XCUserEdit responsibleContoUserUserEdit;
         private DevExpress.XtraLayout.LayoutControlItem responsibleContoUserLayoutControlItem;
         private DevExpress.XtraEditors.CheckEdit responsibleEmailNoticeCheck;
         private DevExpress.XtraLayout.LayoutControlItem responsibleEmailNoticeLayoutControlItem;

@@ -152,7 +152,7 @@ namespace RalbeRio.Contract.UI.File
       {
         // Without a selected work group the browser opens with Id 0.
         var id = workGroupCombo.EditValue is int wgId ? wgId : 0;
-        var browserHandler = new Admin.UI.WorkGroupBrowserHandler() { Id = id };
+        var browserHandler = new VelvoRia.UI.WorkGroupBrowserHandler() { Id = id };
         browserHandler.ShowDialog(this);
         try
         {

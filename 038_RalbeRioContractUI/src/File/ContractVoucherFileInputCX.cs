@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Util;

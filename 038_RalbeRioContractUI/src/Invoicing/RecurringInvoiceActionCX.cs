@@ -66,7 +66,7 @@ namespace RalbeRio.Contract.UI.Invoicing
         private RepositoryItemXCDateEdit dateColumnEdit;
         private RepositoryItemXCheckBoxColumn checkBoxColumn;
         private GridColumn colCompletionDate;
-        private RepositoryItemXContractStateColumn stateColumnEdit;
+        private RalbeRio.Contract.UI.Contract.RepositoryItemXContractStateColumn stateColumnEdit;
         private GridColumn colContinousFulFilment;
         private GridColumn colIsContinousFulfilmentPreBilled;
         private SimpleButton prevButton;
@@ -192,7 +192,7 @@ namespace RalbeRio.Contract.UI.Invoicing
         {
             try
             {
-                using (new Db.LocalOpen(Connection))
+                using (new Jalsanex.Db.LocalOpen(Connection))
                 {
                     SqlTransaction transaction = Connection.BeginTransaction();
                     RecurringInvoiceGenerator generator = new RecurringInvoiceGenerator(recurringInvoiceLookUpDataSet, Connection, transaction);
@@ -283,7 +283,7 @@ namespace RalbeRio.Contract.UI.Invoicing
             colContinousFulFilment = new GridColumn();
             colIsContinousFulfilmentPreBilled = new GridColumn();
             colCompletionDate = new GridColumn();
-            stateColumnEdit = new RepositoryItemXContractStateColumn();
+            stateColumnEdit = new RalbeRio.Contract.UI.Contract.RepositoryItemXContractStateColumn();
             browserBarManager = new XBrowserBarManager(components);
             browserBar = new DevExpress.XtraBars.Bar();
             browserBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Contract.UI.Invoicing
 {
     partial class RecurringInvoiceGenerationWizard

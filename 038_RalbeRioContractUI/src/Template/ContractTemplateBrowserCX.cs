@@ -1,5 +1,6 @@
 #region Usings
 
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -208,7 +209,7 @@ namespace RalbeRio.Contract.UI.Template
             var result = id > 0 ? handler.InvokeDialog(this, id, timestamp, modal) : handler.InvokeDialog(this, sourceId, modal);
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Clears the remembered id so a refill does not try to refocus the record just
@@ -217,14 +218,14 @@ namespace RalbeRio.Contract.UI.Template
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Refresh:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.New:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // Focuses the record created by the dialog; handler.Id is read only after the
@@ -272,12 +273,12 @@ namespace RalbeRio.Contract.UI.Template
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.New;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Opens each visible row from the focused one downward in turn; Abort from a dialog
             // stops the loop. Group or other non-data rows are skipped.
-            while (result != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle)
             {
                 ContractTemplateBrowserDataSet.ContractTemplateRow row = mainGridView.GetDataRow(rowHandle) as ContractTemplateBrowserDataSet.ContractTemplateRow;
                 if (row != null)
@@ -308,7 +309,7 @@ namespace RalbeRio.Contract.UI.Template
         protected override void OnRecInsertMultiCommand()
         {
             // Keeps opening insert dialogs for as long as each one creates a record.
-            while (InvokeDetailDialog(0) == RecResults.New)
+            while (InvokeDetailDialog(0) == RecResults.Success)
                 ;
         }
         protected override void OnRecInsertCopyCommand()
@@ -337,7 +338,7 @@ namespace RalbeRio.Contract.UI.Template
                 return;
 
             int avatarId = this.AvatarId;
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -377,9 +378,9 @@ namespace RalbeRio.Contract.UI.Template
                                 }
 
                                 if (newTimestamp.IsNull)
-                                    result = RecResults.Delete;
+                                    result = RecResults.Deleted;
                                 else if (newTimestamp.CompareTo(timestamp) != 0)
-                                    result = RecResults.Refresh;
+                                    result = RecResults.Changed;
                                 else
                                 {
                                     // Delete content
@@ -398,7 +399,7 @@ namespace RalbeRio.Contract.UI.Template
                                     // New is used here as the success value passed to
                                     // ShowRecDeleteResult; Delete and Refresh above mean the
                                     // delete did not happen.
-                                    result = RecResults.New;
+                                    result = RecResults.Success;
                                 }
                                 transaction.Commit();
                             }
@@ -409,7 +410,7 @@ namespace RalbeRio.Contract.UI.Template
                             // show the message; the grid is still refilled afterwards so it
                             // reflects the database.
                             transaction.Rollback();
-                            result = RecResults.None;
+                            result = RecResults.Initial;
                             throw;
                         }
                     }
@@ -838,12 +839,12 @@ namespace RalbeRio.Contract.UI.Template
         private System.Windows.Forms.BindingSource contractTemplateBindingSource;
         private ContractTemplateBrowserDataSet contractTemplateBrowserDataSet;
         private GridColumn colName;
-        private ContractTemplateBrowserDataSetTableAdapters.ContractTemplateTableAdapter contractTemplateTableAdapter;
+        private RalbeRio.Contract.Browsers.ContractTemplateBrowserDataSetTableAdapters.ContractTemplateTableAdapter contractTemplateTableAdapter;
         private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup filterRootLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem categoryFilterLayoutItem;
         private System.Windows.Forms.BindingSource categoryBindingSource;
-        private ContractTemplateBrowserDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Contract.Browsers.ContractTemplateBrowserDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private GridColumn colId;
         private Custom.XCLookUpEdit categoryFilterCombo;
         private GridColumn colAvatarId;  

@@ -31,7 +31,7 @@ namespace RalbeRio.Contract.UI.Template
       if (!ContoUser.HasModifyRight("Contract.Templates", out message))
       {
         CMessageBox.NoRights(owner, message);
-        return RecResults.recNoRight;
+        return RecResults.NoRights;
       }
 
       Id = 0;
@@ -54,7 +54,7 @@ namespace RalbeRio.Contract.UI.Template
       if (!ContoUser.HasDetailRight("Contract.Templates", out message))
       {
         CMessageBox.NoRights(owner, message);
-        return RecResults.recNoRight;
+        return RecResults.NoRights;
       }
 
       Id = id;
@@ -68,11 +68,11 @@ namespace RalbeRio.Contract.UI.Template
 
       if(TimeStamp.IsNull)
       {
-        recResult = RecResults.recDeleted;
+        recResult = RecResults.Deleted;
       }
       else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
       {
-        recResult = RecResults.recReplaced;
+        recResult = RecResults.Changed;
       }
       else
       {
@@ -87,7 +87,7 @@ namespace RalbeRio.Contract.UI.Template
     /// </summary>
     private RecResults InvokeDialogPrivate(IWin32Window owner, Boolean modal)
     {
-      RecResults recResult = RecResults.recCanceled;
+      RecResults recResult = RecResults.Cancelled;
       if (modal)
       {
         using (ContractTemplateDialogCX dialog = new ContractTemplateDialogCX(Id, SourceId))
@@ -96,11 +96,11 @@ namespace RalbeRio.Contract.UI.Template
           if (dialogResult == DialogResult.OK)
           {
             Id = dialog.Id;
-            recResult = RecResults.recChanged;
+            recResult = RecResults.Success;
           }
           else if (dialogResult == DialogResult.Abort)
           {
-            recResult = RecResults.recNoRight;
+            recResult = RecResults.NoRights;
           }
         }
       }

@@ -141,7 +141,7 @@ namespace RalbeRio.Purchase.UI.Completion
 			// Both bounds are truncated to the start of the day, so the stored range is day based.
 			Settings.FromDateFilter = fromDateFilterEdit.EditValue is DateTime fromDate ? (DateTime?)DateUtils.StartOfDay(fromDate) : null;
 			Settings.ToDateFilter = toDateFilterEdit.EditValue is DateTime toDate ? (DateTime?)DateUtils.StartOfDay(toDate) : null;
-			Settings.DateRangeTypeFilterId = dateRangeTypeFilterCombo.EditValue is PurchaseCompletionDates.Value ? (PurchaseCompletionDates.Value)dateRangeTypeFilterCombo.EditValue : 0;
+			Settings.DateRangeTypeFilterId = dateRangeTypeFilterCombo.EditValue is PurchaseCompletionDates.Value ? (int)(PurchaseCompletionDates.Value)dateRangeTypeFilterCombo.EditValue : 0;
 			Settings.VoucherNumFilterType = voucherNumFilterTypeCombo.FilterType;
 			Settings.VoucherNumFilter = voucherNumFilterEdit.Text;
 			Settings.OrderVoucherNumFilterType = orderVoucherNumFilterTypeCombo.FilterType;
@@ -207,13 +207,13 @@ namespace RalbeRio.Purchase.UI.Completion
 
 				// The date bounds apply only to the chosen date kind; the other pair stays null,
 				// so that kind is not filtered.
-				switch (Settings.DateRangeTypeFilterId)
+				switch ((PurchaseCompletionDates.Value)Settings.DateRangeTypeFilterId)
                 {
-					case PurchaseCompletionDates.Value.CompletionDate:
+					case PurchaseCompletionDates.Value.Completion:
 						completionDateFrom = Settings.FromDateFilter;
 						completionDateTo = Settings.ToDateFilter;
 						break;
-					case PurchaseCompletionDates.Value.DispatchedDate:
+					case PurchaseCompletionDates.Value.Order:
 						dispatchedDateFrom = Settings.FromDateFilter;
 						dispatchedDateTo = Settings.ToDateFilter;
 						break;
@@ -317,7 +317,7 @@ namespace RalbeRio.Purchase.UI.Completion
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.Detail)
+			while (InvokeDetailDialog(0) == RecResults.Success)
 			{ }
 		}
 
@@ -337,12 +337,12 @@ namespace RalbeRio.Purchase.UI.Completion
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Detail;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			// Steps through visible rows from the focused one until a dialog returns Close or the
 			// list ends. Rows without a data record are skipped.
-			while (result != RecResults.Close && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				var dataRow = mainGridView.GetDataRow(rowHandle);
 				if (dataRow is PurchaseCompletionBrowserDataSet.PurchaseCompletionRow purchaseCompletionRow)
@@ -405,7 +405,7 @@ namespace RalbeRio.Purchase.UI.Completion
 			{
 				handler.CompletionFileId = (int)purchaseCompletionFileFilterCombo.EditValue;
 				if (handler.ShowDialog(this, modal) == DialogResult.OK)
-					result = RecResults.Detail;
+					result = RecResults.Success;
 			}
 
 			// Only modal dialogs refresh here. The focus moves to the id the handler reports,

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -276,7 +277,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 				return;
 			}
 
-			if (!Conto.Login.ContoUser.HasModifyRight(Purchase.Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
+			if (!Conto.Login.ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this, null);
 				return;
@@ -289,7 +290,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 				return;
 			}
 
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				bool lostConnection = false;
@@ -349,12 +350,12 @@ namespace RalbeRio.Purchase.UI.Enquiry
 						if (currentRecordTimestamp.IsNull)
 						{
 							// rekord nem létezik
-							result = RecResults.Reread;
+							result = RecResults.Success;
 						}
 						else if (currentRecordTimestamp.CompareTo(browserDataTimestamp) != 0)
 						{
 							// rekord új időbéllyeggel létezik, módosult a böngészőbeli adat lekérése óta
-							result = RecResults.Overwritten;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -374,7 +375,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 								+ " WHERE ([Id] = @AvatarId)";
 							cmd.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
 							cmd.ExecuteNonQuery();
-							result = RecResults.Ok;
+							result = RecResults.Success;
 						}
 						trans.Commit();
 					}
@@ -382,7 +383,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 				catch (Exception e)
 				{
 					trans.Rollback();
-					result = RecResults.Error;
+					result = RecResults.Aborted;
 					throw e;
 				}
 				finally
@@ -439,7 +440,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 			// New enquiries are opened one after another until a dialog does not return Ok.
 			do {
 				result = InvokeDetailDialog(0);
-			} while (result == RecResults.Ok);
+			} while (result == RecResults.Success);
 		}
 
 
@@ -474,7 +475,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults r = RecResults.Ok;
+			RecResults r = RecResults.Success;
 			int i = this.mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int j = this.mainGridView.GetVisibleRowHandle(i);
 			// The dialogs go through the visible rows in order, starting at the focused one. The
@@ -541,7 +542,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 		/// <returns>A dialógus visszatérési értéke</returns>
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults rv = RecResults.Error;
+			RecResults rv = RecResults.Aborted;
 			// A new enquiry needs a selected enquiry file, because its id goes to the dialog.
 			// Without one, the method returns Error and does not refresh.
 			if (id == 0 && !(this.enquiryFileFilterCombo.EditValue is int))
@@ -573,13 +574,13 @@ namespace RalbeRio.Purchase.UI.Enquiry
 				DialogResult r = fd.ShowDialog(this, modal);
 				if (r == DialogResult.OK)
 				{
-					rv = RecResults.Ok;
+					rv = RecResults.Success;
 				}
 			}
 
 			// Only modal calls reload the grid and refocus the record. A non-modal dialog is still
 			// open when this point is reached.
-			if (modal && rv != RecResults.Error)
+			if (modal && rv != RecResults.Aborted)
 			{
 				this.browserGrid.SuspendLayout();
 				this.Refill();

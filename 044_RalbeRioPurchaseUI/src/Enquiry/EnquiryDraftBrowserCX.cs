@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -188,7 +189,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         }
         // The hard cast throws when no enquiry file is selected; the rights check is made against
         // the data space of the selected file.
-        bool hasRight = ContoUser.HasModifyRight(Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), Connection, out string warning);
+        bool hasRight = ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), Connection, out string warning);
         if (!hasRight)
         {
             CMessageBox.NoRights(this, warning);
@@ -198,7 +199,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         if (!ConfirmRecDelete(info))
             return;
 
-        RecResults result = RecResults.Cancel;
+        RecResults result = RecResults.Cancelled;
         try
         {
             using (var locConnOpen = new LocalOpen(Connection))
@@ -240,7 +241,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
                         }
                         else if (recordTimeStamp.CompareTo(timeStamp) != 0)    // Record modificato da altro utente
                         {
-                            result = RecResults.ModifiedByOtherUser;
+                            result = RecResults.Changed;
                         }
                         else                        // Operazione di eliminazione record
                         {
@@ -254,7 +255,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
                             command.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                             command.Parameters.AddWithValue("@AvatarId", AvatarId);
                             command.ExecuteNonQuery();
-                            result = RecResults.Refresh;
+                            result = RecResults.Success;
                         }
                         trans.Commit();
                     }
@@ -262,7 +263,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
                 catch (Exception ex)
                 {
                     trans.Rollback();
-                    result = RecResults.Cancel;
+                    result = RecResults.Cancelled;
                     throw ex;
                 }
             }
@@ -299,7 +300,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         // than Refresh.
         do
         {
-        } while (InvokeDetailDialog(0) == RecResults.Refresh);
+        } while (InvokeDetailDialog(0) == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -322,12 +323,12 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
 
     protected override void OnRecOpenMultiCommand()
     {
-        RecResults result = RecResults.Refresh;
+        RecResults result = RecResults.Success;
         int firstRowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
         int currRowHandle = mainGridView.GetVisibleRowHandle(firstRowIndex);
         // Walks the visible rows starting at the focused one, opening each in turn, until a dialog
         // returns RefreshAndStop or no rows remain.
-        while (result != RecResults.RefreshAndStop && currRowHandle != GridControl.InvalidRowHandle)
+        while (result != RecResults.Cancelled && currRowHandle != GridControl.InvalidRowHandle)
         {
             if (mainGridView.GetDataRow(currRowHandle) is EnquiryDraftBrowserDataSet.EnquiryRow enquiryRow)
             {
@@ -377,7 +378,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
     #region private methods
     private RecResults InvokeDetailDialog(int id, bool modal = true)
     {
-        RecResults result = RecResults.Cancel;
+        RecResults result = RecResults.Cancelled;
         // A new enquiry needs an enquiry file to belong to, so insert does nothing while the file
         // combo is empty.
         if (id == 0 && !(enquiryFileFilterCombo.EditValue is int))
@@ -404,12 +405,12 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         {
             enquiryDialogHandler.EnquiryFileId = (int)enquiryFileFilterCombo.EditValue;
             if (enquiryDialogHandler.ShowDialog(this, modal) == System.Windows.Forms.DialogResult.OK)
-                result = RecResults.Refresh;
+                result = RecResults.Success;
         }
 
         // Non-modal dialogs return before the user finishes, so the grid is refilled only after
         // modal ones that did not cancel.
-        if (modal && result != RecResults.Cancel)
+        if (modal && result != RecResults.Cancelled)
         {
             browserGrid.SuspendLayout();
             Refill();
@@ -472,7 +473,7 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         // previously added query columns.
         if (dcQueryEdit.EditValue is int dcQueryId)
         {
-            var dynamicColumnQuery = new DynamicColumnQuery(dcQueryId, Connection);
+            var dynamicColumnQuery = new DynamicColumnQuery(dcQueryId, Connection, null);
             dynamicColumnQuery.FillByBrowserData(enquiryDraftBrowserDataSet.Enquiry, mainGridView);
         }
         else

@@ -19,7 +19,7 @@ namespace RalbeRio.Purchase.UI.Order
         public PurchaseOrderBrowserHandler()
         {
             PrimaryId = 0;
-            OrderStatus = PurchaseOrderStatus.Value.New;
+            OrderStatus = PurchaseOrderStatus.Value.UnCompleted;
             AvatarId = 0;
             Settings = new PurchaseOrderBrowserSettings();
         }

@@ -1,3 +1,7 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using RalbeRio.Link;
+using Avatar = RalbeRio.Data.UI.Avatar;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 #region
 
 using System;
@@ -12,7 +16,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Data.TableValuedParamHelperDataSet;
+using static RalbeRio.Data.TableValuedParamHelperDataSet;
 using RalbeRio.Data.UI;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Login;
@@ -28,7 +32,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Custom;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using PurchaseOrderStatus = RalbeRio.Purchase.UI.PurchaseOrderStatus;
+using PurchaseOrderStatus = RalbeRio.Purchase.PurchaseOrderStatus;
 
 #endregion
 
@@ -40,7 +44,7 @@ namespace RalbeRio.Purchase.UI.Order
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            var result = RecResults.Unknown;
+            var result = RecResults.Initial;
 
             // A new order (id 0) needs a file selected in the filter combo to belong to. Without
             // one nothing opens and Unknown is returned.
@@ -69,12 +73,12 @@ namespace RalbeRio.Purchase.UI.Order
             {
                 dh.PurchaseOrderFileId = (int)purchaseOrderFileFilterCombo.EditValue;
                 if (dh.ShowDialog(this, modal) == DialogResult.OK)
-                    result = RecResults.New;
+                    result = RecResults.Success;
             }
 
             // A non-modal dialog returns before the user finishes, so only modal calls with a
             // known result refill the grid and reselect the edited or newly created order.
-            if (modal && result != RecResults.Unknown)
+            if (modal && result != RecResults.Initial)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -218,7 +222,7 @@ namespace RalbeRio.Purchase.UI.Order
             var rr = Avatar.ShowBrowser(this, (int)RalbeRio.Data.TableType.Contract_AvatarField, out contractAvatarId, out contractVoucherNum, 0);
             // Only a contract actually picked in the browser (result New with an id of 1 or more)
             // continues.
-            if (rr != RecResults.New || contractAvatarId < 1) return;
+            if (rr != RecResults.Success || contractAvatarId < 1) return;
 
             // The parameter dictionary is reused. The check only uses @ToAvatarId and @TypeId, and
             // the unused @FromAvatarId it also carries is harmless.
@@ -293,7 +297,7 @@ namespace RalbeRio.Purchase.UI.Order
                 CMessageBox.Warning(LocalText.OrderCloseError_AlreadyCompleted);
                 return;
             }
-            if (OrderStatus == PurchaseOrderStatus.Value.Uncompleted)
+            if (OrderStatus == PurchaseOrderStatus.Value.UnCompleted)
             {
                 CMessageBox.Warning(LocalText.OrderCloseError_UnCompleted);
                 return;
@@ -303,7 +307,7 @@ namespace RalbeRio.Purchase.UI.Order
                 DialogResult.Yes) return;
 
 
-            var rr = RecResults.Unknown;
+            var rr = RecResults.Initial;
             var errMsg = string.Empty;
 
             // The overlay needs a window handle, so it is null before the handle exists.
@@ -371,7 +375,7 @@ namespace RalbeRio.Purchase.UI.Order
                             tr.Commit();
                             // Deleted and Changed are kept as they are; only the path that ran the
                             // update becomes New.
-                            if (rr == RecResults.Unknown) rr = RecResults.New;
+                            if (rr == RecResults.Initial) rr = RecResults.Success;
                         }
                     }
                     catch (Exception ex)
@@ -379,7 +383,7 @@ namespace RalbeRio.Purchase.UI.Order
                         tr.Rollback();
                         // Any failure rolls back all three statements and becomes Error. Its
                         // message is shown by the default branch of the switch below.
-                        rr = RecResults.Error; errMsg = ex.Message;
+                        rr = RecResults.Aborted; errMsg = ex.Message;
                     }
                 }
 
@@ -413,7 +417,7 @@ namespace RalbeRio.Purchase.UI.Order
                 case RecResults.Changed:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
                     break;
-                case RecResults.New:
+                case RecResults.Success:
                     CMessageBox.Success(this);
                     break;
                 default:
@@ -636,18 +640,18 @@ namespace RalbeRio.Purchase.UI.Order
 
                     switch (proprow.DataType)
                     {
-                        case (int)PropertyDataType.Value.Number:
+                        case (int)PropertyDataType.Value.NumericFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(propDynColumnName, typeof(decimal));
                             // Numbers are stored with 6 decimals but displayed with none.
                             gc.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
                             gc.MinWidth = 90;
                             break;
-                        case (int)PropertyDataType.Value.Date:
+                        case (int)PropertyDataType.Value.DateFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(propDynColumnName, typeof(DateTime));
                             gc.ColumnEdit = new RepositoryItemXCDateEdit();
                             gc.MinWidth = 85;
                             break;
-                        case (int)PropertyDataType.Value.YesNo:
+                        case (int)PropertyDataType.Value.BooleanFormat:
                             purchaseOrderBrowserDataSet.PurchaseOrder.Columns.Add(propDynColumnName, typeof(bool));
                             gc.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             gc.MinWidth = 30;
@@ -674,7 +678,7 @@ namespace RalbeRio.Purchase.UI.Order
             if (obj is int id)
             {
 
-                var dynColList = new DynamicColumnQuery(id, Connection);
+                var dynColList = new DynamicColumnQuery(id, Connection, null);
                 dynColList.FillByBrowserData(purchaseOrderBrowserDataSet.PurchaseOrder, mainGridView);
             }
             else

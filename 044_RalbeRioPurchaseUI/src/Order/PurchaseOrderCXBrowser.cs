@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,12 +12,10 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Link.UI.Collector;
-using RalbeRio.Link.UI.Document;
 using RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters;
 using RalbeRio.Util;
 using RalbeRio.Data.UI;
 using RalbeRio.Partner.UI;
-using RalbeRio.Partner.UI.PostalAddress;
 using RalbeRio.Project.UI;
 using Jalsanex.Util;
 
@@ -527,7 +526,7 @@ namespace RalbeRio.Purchase.UI.Order
 
 			// Rights are checked against the data space of the order file currently chosen in the
 			// filter.
-			if (!ContoUser.HasModifyRight(Procurement.DataSpaceName(this.Settings.PurchaseOrderFileFilter)))
+			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName(this.Settings.PurchaseOrderFileFilter)))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -541,7 +540,7 @@ namespace RalbeRio.Purchase.UI.Order
 
 			// Read before the transaction, while the focused row is still the one being deleted.
 			int avatarId = AvatarId;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new LocalOpen(Connection))
@@ -587,7 +586,7 @@ namespace RalbeRio.Purchase.UI.Order
 
 							if (timestamp.IsNull)
 							{
-								result = RecResults.NonExists;
+								result = RecResults.Deleted;
 							}
 							else
 							{
@@ -623,7 +622,7 @@ namespace RalbeRio.Purchase.UI.Order
 						// reported, and the exception is rethrown to the handlers below, which
 						// show it.
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}
@@ -659,7 +658,7 @@ namespace RalbeRio.Purchase.UI.Order
 		protected override void OnRecInsertMultiCommand()
 		{
 			// Keeps opening new-record dialogs for as long as each one ends by creating a record.
-			while (this.InvokeDetailDialog(0, true) == RecResults.New) { }
+			while (this.InvokeDetailDialog(0, true) == RecResults.Success) { }
 		}
 
 		protected override void OnRecOpenCommand()
@@ -684,12 +683,12 @@ namespace RalbeRio.Purchase.UI.Order
 		{
 			// Starts as New only so the loop is entered. Any result other than Cancel moves on to
 			// the next row.
-			RecResults result = RecResults.New;
+			RecResults result = RecResults.Success;
 			// Walks the visible rows starting at the focused one. int.MinValue is the handle
 			// returned once past the last visible row.
 			int firstVisibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int row = this.mainGridView.GetVisibleRowHandle(firstVisibleIndex);
-			while (result != RecResults.Cancel && row != int.MinValue)
+			while (result != RecResults.Cancelled && row != int.MinValue)
 			{
 				// Non-order rows, such as group rows, are skipped without opening a dialog.
 				if (this.mainGridView.GetDataRow(row) is PurchaseOrderBrowserDataSet.PurchaseOrderRow order)

@@ -4,18 +4,12 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Common;
-using Cobra.Common.UI;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.Partner.UI.Util;
-using RalbeRio.Project.UI.Util;
-using RalbeRio.Purchase.UI.Util;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.Report;
-using RalbeRio.Standard.UI.Util;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
@@ -355,7 +349,7 @@ namespace RalbeRio.Purchase.UI.Order
             // query-driven columns.
             if (selectedValue is int)
             {
-                new DynamicColumnQuery((int)selectedValue, Connection).FillByBrowserData(purchaseOrderDraftBrowserDataSet.PurchaseOrder, mainGridView);
+                new DynamicColumnQuery((int)selectedValue, Connection, null).FillByBrowserData(purchaseOrderDraftBrowserDataSet.PurchaseOrder, mainGridView);
             }
             else
             {

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Purchase.UI.Order
 {
 	using Jalsanex.Base;
@@ -470,7 +471,7 @@ namespace RalbeRio.Purchase.UI.Order
 				return;
 			}
 
-			RecResults choice = RecResults.Error;
+			RecResults choice = RecResults.Aborted;
 			try
 			{
 				bool mustClose = false;
@@ -518,7 +519,7 @@ namespace RalbeRio.Purchase.UI.Order
 						// and nothing is deleted.
 						if (timestampDb.IsNull)
 						{
-							choice = RecResults.RecordNotFound;
+							choice = RecResults.Aborted;
 						}
 						else
 						{
@@ -528,7 +529,7 @@ namespace RalbeRio.Purchase.UI.Order
 							// conflict.
 							if (timestampDb.CompareTo(timestamp) != 0)
 							{
-								choice = RecResults.Conflict;
+								choice = RecResults.Changed;
 							}
 							else
 							{
@@ -546,7 +547,7 @@ namespace RalbeRio.Purchase.UI.Order
 								sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
 								sqlCommand.ExecuteNonQuery();
 
-								choice = RecResults.RecordDeleted;
+								choice = RecResults.Success;
 							}
 						}
 						// The commit also runs for the not-found and conflict outcomes, where
@@ -559,7 +560,7 @@ namespace RalbeRio.Purchase.UI.Order
 					// Rolls back any delete already run, then rethrows so the outer handlers can
 					// show the message; choice stays Error.
 					tran.Rollback();
-					choice = RecResults.Error;
+					choice = RecResults.Aborted;
 					throw ex;
 				}
 				finally
@@ -613,7 +614,7 @@ namespace RalbeRio.Purchase.UI.Order
 			do
 			{
 				result = InvokeDetailDialog(0);
-			} while (result == RecResults.RecordInserted);
+			} while (result == RecResults.Success);
 		}
 
 		/// <summary>
@@ -647,10 +648,10 @@ namespace RalbeRio.Purchase.UI.Order
 		{
 			// Starts from a value other than ShowPrevRecord so the loop runs at least once. It
 			// stops when a dialog returns ShowPrevRecord or no visible rows remain.
-			RecResults toDo = RecResults.RecordInserted;
+			RecResults toDo = RecResults.Success;
 			int selVisibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rowHandle = this.mainGridView.GetVisibleRowHandle(selVisibleIndex);
-			while ((toDo != RecResults.ShowPrevRecord) && (rowHandle != GridControl.InvalidRowHandle))
+			while ((toDo != RecResults.Success) && (rowHandle != GridControl.InvalidRowHandle))
 			{
 				DataRow row = this.mainGridView.GetDataRow(rowHandle);
 				if ((row is PurchaseOrderDraftBrowserDataSet.PurchaseOrderRow))
@@ -709,7 +710,7 @@ namespace RalbeRio.Purchase.UI.Order
 		/// </summary>
 		private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
 		{
-			RecResults result = RecResults.Error;
+			RecResults result = RecResults.Aborted;
 
 			// Inserting a new order needs a purchase order file. Without one selected, the dialog
 			// is not shown and Error is returned.
@@ -747,14 +748,14 @@ namespace RalbeRio.Purchase.UI.Order
 				var dlgResult = dialog.ShowDialog(this, modal);
 				if (dlgResult == DialogResult.OK)
 				{
-					result = RecResults.RecordInserted;
+					result = RecResults.Success;
 				}
 			}
 			if (modal)
 			{
 				// Any result other than Cancel reloads the grid and refocuses the saved order,
 				// including an inserted one whose new Id the dialog reports.
-				if (result != RecResults.Cancel)
+				if (result != RecResults.Cancelled)
 				{
 					this.browserGrid.SuspendLayout();
 					this.Refill();

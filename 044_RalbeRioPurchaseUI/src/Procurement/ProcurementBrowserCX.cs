@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace RalbeRio.Purchase.UI.Procurement
 {
     using System;
@@ -89,7 +90,7 @@ namespace RalbeRio.Purchase.UI.Procurement
             this.InitializeComponent();
             SetConnection();
 
-            procurementTableAdapter.SetRecompile(false);
+            procurementTableAdapter.SetRecompile(0);
 
             this.Settings = settings;
 
@@ -216,7 +217,7 @@ namespace RalbeRio.Purchase.UI.Procurement
                 return;
             }
 
-            RecResults rr = RecResults.rrNone;
+            RecResults rr = RecResults.Initial;
             try
             {
                 bool iscloseConnection = false;
@@ -271,12 +272,12 @@ namespace RalbeRio.Purchase.UI.Procurement
                         // delete is run, and the grid is refilled below so the row disappears.
                         if (tsRead.IsNull)
                         {
-                            rr = RecResults.rrNoRec;
+                            rr = RecResults.Deleted;
                         }
                         else if (tsRead.CompareTo(timestamp) != 0)
                         {
                             // The row has been modified outside of grid. Refill is needed.
-                            rr = RecResults.rrChanged;
+                            rr = RecResults.Changed;
                         }
                         else
                         {
@@ -293,7 +294,7 @@ namespace RalbeRio.Purchase.UI.Procurement
                             cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                             cmd.ExecuteNonQuery();
 
-                            rr = RecResults.rrDeleted;
+                            rr = RecResults.Success;
                         }
 
                         // The commit also runs for rrNoRec and rrChanged. In those cases nothing
@@ -304,7 +305,7 @@ namespace RalbeRio.Purchase.UI.Procurement
                 catch (Exception x)
                 {
                     tr.Rollback();
-                    rr = RecResults.rrNone;
+                    rr = RecResults.Initial;
                     throw x;
                 }
                 finally
@@ -359,7 +360,7 @@ namespace RalbeRio.Purchase.UI.Procurement
             do
             {
             }
-            while (this.InvokeDetailDialog(0) == RecResults.rrInserted);
+            while (this.InvokeDetailDialog(0) == RecResults.Success);
         }
 
         /// <summary>
@@ -391,12 +392,12 @@ namespace RalbeRio.Purchase.UI.Procurement
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults rr = RecResults.rrUpdated;
+            RecResults rr = RecResults.Success;
             // Visible rows are walked from the focused row downward. The walk stops when the
             // handle becomes int.MinValue, past the last row, or when the user closes a dialog.
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (rr != RecResults.rrClosed && rowHandle != int.MinValue)
+            while (rr != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 var row = mainGridView.GetDataRow(rowHandle);
                 // Rows that are not procurement rows, such as group rows, are skipped without
@@ -453,7 +454,7 @@ namespace RalbeRio.Purchase.UI.Procurement
             int id = AvatarId;
             if (id > 0)
             {
-                ChangeLog.ShowRecordChangeLog(id, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(id, this);
             }
         }
 
@@ -463,7 +464,7 @@ namespace RalbeRio.Purchase.UI.Procurement
 
         private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
         {
-            RecResults rr = RecResults.rrNone;
+            RecResults rr = RecResults.Initial;
 
             // A new record needs a procurement file, so nothing happens until one is selected in
             // the filter.
@@ -497,7 +498,7 @@ namespace RalbeRio.Purchase.UI.Procurement
 
             // Only modal dialogs refill here. A non-modal dialog returns before any result is
             // known.
-            if (modal && rr != RecResults.rrNone)
+            if (modal && rr != RecResults.Initial)
             {
                 /* suspend layout of browser grid control */
                 this.browserGrid.SuspendLayout();
@@ -582,7 +583,7 @@ namespace RalbeRio.Purchase.UI.Procurement
         {
             if (dcQueryEdit.EditValue is int id)
             {
-                DynamicColumnQuery dcQuery = new DynamicColumnQuery(id, Connection);
+                DynamicColumnQuery dcQuery = new DynamicColumnQuery(id, Connection, null);
                 // A chosen query adds its columns to the table and the grid view.
                 dcQuery.FillByBrowserData(procurementBrowserDataSet.Procurement, mainGridView);
             }

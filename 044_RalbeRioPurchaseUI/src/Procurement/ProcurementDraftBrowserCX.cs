@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace RalbeRio.Purchase.UI.Procurement
 {
   using System;
@@ -227,7 +228,7 @@ namespace RalbeRio.Purchase.UI.Procurement
       if (!this.ConfirmRecDelete(recInfo))
         return;
 
-      RecResults recResult = RecResults.Undefined;
+      RecResults recResult = RecResults.Initial;
       try
       {
         // The connection is closed again only if this method opened it, so a connection the caller
@@ -278,12 +279,12 @@ namespace RalbeRio.Purchase.UI.Procurement
             if (recordTimestamp.IsNull)
             {
               // need to skip, because database entry no longer exists
-              recResult = RecResults.RecNotExists;
+              recResult = RecResults.Deleted;
             }
             else if (recordTimestamp.CompareTo(compareTimestamp) != 0)
             {
               // need to skip, because database entry has been updated in the meantime
-              recResult = RecResults.RecTimeConflict;
+              recResult = RecResults.Changed;
             }
             else
             {
@@ -300,7 +301,7 @@ namespace RalbeRio.Purchase.UI.Procurement
               cmd.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
               cmd.ExecuteNonQuery();
 
-              recResult = RecResults.RecDeleted;
+              recResult = RecResults.Success;
             }
 
             // Commit also runs when the delete was skipped, which only ends the read-only
@@ -311,7 +312,7 @@ namespace RalbeRio.Purchase.UI.Procurement
         catch (Exception ex)
         {
           transaction.Rollback();
-          recResult = RecResults.Undefined;
+          recResult = RecResults.Initial;
           throw ex;
         }
         finally
@@ -359,7 +360,7 @@ namespace RalbeRio.Purchase.UI.Procurement
       {
         recResult = this.InvokeDetailDialog(0);
 
-      } while (recResult == RecResults.RecInserted);
+      } while (recResult == RecResults.Success);
     }
 
     protected override void OnRecOpenCommand()
@@ -384,13 +385,13 @@ namespace RalbeRio.Purchase.UI.Procurement
 
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults recResult = RecResults.RecUnchanged;
+      RecResults recResult = RecResults.Initial;
 
       // Opening proceeds in visible (sorted and filtered) order, starting at the focused row,
       // until the user cancels or the rows run out. Focus follows each opened row.
       int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
       int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-      while (recResult != RecResults.Cancel && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+      while (recResult != RecResults.Cancelled && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
       {
         DataRow dr = this.mainGridView.GetDataRow(visibleRowHandle);
         if (dr is ProcurementDraftBrowserDataSet.ProcurementRow)
@@ -431,13 +432,13 @@ namespace RalbeRio.Purchase.UI.Procurement
       int avatarId = this.AvatarId;
       if (avatarId > 0)
       {
-        ChangeLog.ShowRecordChangeLog(avatarId, this);
+        RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
       }
     }
 
     private RecResults InvokeDetailDialog(int primaryId, bool modal = true)
     {
-      RecResults rec = RecResults.Undefined;
+      RecResults rec = RecResults.Initial;
       // A new draft needs a target procurement file. With no file selected, Undefined is returned
       // and no dialog opens.
       if ((primaryId == 0) && !(this.procurementFileFilterCombo.EditValue is int))
@@ -467,7 +468,7 @@ namespace RalbeRio.Purchase.UI.Procurement
       // Only modal dialogs refresh here, because a non-modal dialog has not finished yet. After
       // refilling, focus moves to the id the dialog reports, so a newly inserted draft ends up
       // selected.
-      if (modal & (rec != RecResults.Undefined))
+      if (modal & (rec != RecResults.Initial))
       {
         this.browserGrid.SuspendLayout();
 

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 #region
 
 using System;

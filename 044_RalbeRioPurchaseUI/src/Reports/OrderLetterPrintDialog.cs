@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using RalbeRio.Report;

@@ -21,12 +21,12 @@ namespace RalbeRio.Ledger.Reports
 	{
 		private GroupBox ParamGroupBox;
 		private Jalsanex.Custom.DateEdit FromDate;
-		private Label FromDateLabel;
+		private System.Windows.Forms.Label FromDateLabel;
 		private Jalsanex.Custom.DateEdit ToDate;
-		private Label ToDateLabel;
+		private System.Windows.Forms.Label ToDateLabel;
 		private GroupBox FilerGroupBox;
 		private CheckBox StripingCheckBox;
-		private Label TaxYearLabel;
+		private System.Windows.Forms.Label TaxYearLabel;
 		private ComboBox TaxYearCombo;
 		private CheckBox ImageCheckBox;
 		private GroupBox ModeGroupBox;
@@ -37,7 +37,7 @@ namespace RalbeRio.Ledger.Reports
 		private AccountCollectorPrintDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private RalbeRio.Ledger.Reports.AccountCollectorPrintDataSetTableAdapters.LedgerAccountCollectorTableAdapter ledgerAccountCollectorTableAdapter = new RalbeRio.Ledger.Reports.AccountCollectorPrintDataSetTableAdapters.LedgerAccountCollectorTableAdapter();
 		private AccountEdit AccountEdit;
-		private Label AccountLabel;
+		private System.Windows.Forms.Label AccountLabel;
 		private AccountCollectorPrintDataSet accountCollectorPrintDataSet1;
 		private BindingSource currencyBindingSource;
 		private AccountCollectorPrintDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
@@ -63,7 +63,7 @@ namespace RalbeRio.Ledger.Reports
 			//
 			InitializeComponent();
 			SetConnection();
-			mReportType = ReportTypes.Value.LedgerAccountCollector1;
+			mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountCollectorSheet;
 			mFuncSpaceName = "RalbeRio.Ledger";
 
 		}
@@ -298,7 +298,7 @@ namespace RalbeRio.Ledger.Reports
 			this.taxYearTableAdapter = new AccountCollectorPrintDataSetTableAdapters.TaxYearTableAdapter();
 			this.currencyTableAdapter = new AccountCollectorPrintDataSetTableAdapters.CurrencyTableAdapter();
 			this.DevizaGroupBox = new System.Windows.Forms.GroupBox();
-			this.ledgerLayer = new RalbeRio.Ledger.Reports.LedgerLayerRadioGroup();
+			this.ledgerLayer = new RalbeRio.Ledger.LedgerLayerRadioGroup();
 			this.functionPanel.SuspendLayout();
 			this.filterPanel.SuspendLayout();
 			this.buttonsPanel.SuspendLayout();

@@ -19,7 +19,7 @@ namespace RalbeRio.Ledger.Reports {
         private CheckBox StripingCheckBox;
         private GroupBox FilerGroupBox;
         private ComboBox TaxYearCombo;
-        private Label TaxYearLabel;
+        private System.Windows.Forms.Label TaxYearLabel;
 
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
@@ -48,7 +48,7 @@ namespace RalbeRio.Ledger.Reports {
 
             base.SetConnection();
 
-            mReportType  = RalbeRio.Report.ReportTypes.Value.Account_Mirror;
+            mReportType  = RalbeRio.Report.ReportTypes.Value.AccountMirror;
             mFuncSpaceName = "RalbeRio.Ledger";
 
         }
@@ -183,7 +183,7 @@ namespace RalbeRio.Ledger.Reports {
             this.taxYearTableAdapter = new TaxYearTableAdapter();
             this.accountBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.accountTableAdapter = new AccountTableAdapter();
-            this.ledgerLayer = new RalbeRio.Ledger.Reports.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.LedgerLayerRadioGroup();
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();

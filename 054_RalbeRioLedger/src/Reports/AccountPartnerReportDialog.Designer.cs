@@ -2,7 +2,6 @@ using System;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Report.Reports;
-using Jalsanex.Custom.Language;
 using Jalsanex.Profile;
 using DevExpress.XtraGrid;
 
@@ -25,7 +24,7 @@ namespace RalbeRio.Ledger.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = RalbeRio.Report.ReportTypes.Value.AccountPartner;
+            mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountPartnerSheet;
             mFuncSpaceName = "RalbeRio.Ledger";
         }
 
@@ -146,7 +145,7 @@ namespace RalbeRio.Ledger.Reports
 
         private void GetTaxyearDate(int tyid)
         {
-            RalbeRio.Data.TaxYear ty = new RalbeRio.Data.TaxYear(tyid);
+            RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(tyid);
             FromDate.Value = ty.StartDate;
             if (ty.EndDate > DateTime.Today)
             {
@@ -222,7 +221,7 @@ namespace RalbeRio.Ledger.Reports
             this.ItemizedRadioBtn = new System.Windows.Forms.RadioButton();
             this.currencyTableAdapter = new RalbeRio.Ledger.Reports.AccountPartnerPrintDataSetTableAdapters.CurrencyTableAdapter();
             this.DevizaGroupBox = new System.Windows.Forms.GroupBox();
-            this.ledgerLayer = new RalbeRio.Ledger.Reports.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.LedgerLayerRadioGroup();
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
@@ -349,7 +348,6 @@ namespace RalbeRio.Ledger.Reports
             // AccountEdit
             // 
             this.AccountEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.AccountEdit.BypassEditProtection = false;
             resources.ApplyResources(this.AccountEdit, "AccountEdit");
             this.AccountEdit.Name = "AccountEdit";
             // 
@@ -500,9 +498,9 @@ namespace RalbeRio.Ledger.Reports
         #endregion
 
         private System.Windows.Forms.GroupBox ParamGroupBox;
-        private Custom.DateEdit FromDate;
+        private Jalsanex.Custom.DateEdit FromDate;
         private System.Windows.Forms.Label FromDateLabel;
-        private Custom.DateEdit ToDate;
+        private Jalsanex.Custom.DateEdit ToDate;
         private System.Windows.Forms.Label ToDateLabel;
         private System.Windows.Forms.GroupBox FilerGroupBox;
 
@@ -524,7 +522,7 @@ namespace RalbeRio.Ledger.Reports
 
         private System.Windows.Forms.RadioButton filterCurrencyRadioBtn;
         private System.Windows.Forms.RadioButton bookingCurrencyRadioBtn;
-        private Custom.CComboBox CurrencyCombo;
+        private Jalsanex.Custom.CComboBox CurrencyCombo;
         private System.Windows.Forms.GroupBox DevizaGroupBox;
         private LedgerLayerRadioGroup ledgerLayer;
     }

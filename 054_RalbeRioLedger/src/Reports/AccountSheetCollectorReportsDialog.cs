@@ -51,7 +51,7 @@ namespace RalbeRio.Ledger.Reports
 		private AccountSheetCollectorReportsDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter1;
 		private LedgerLayerRadioGroup ledgerLayer;
 		private ComboBox languageCombo;
-		private Label languageLabel;
+		private System.Windows.Forms.Label languageLabel;
 		private System.Windows.Forms.BindingSource languageBindingSource;
 		private AccountSheetCollectorReportsDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
 
@@ -64,7 +64,7 @@ namespace RalbeRio.Ledger.Reports
 			SetConnection();
 
 			ledgerAccountSheetTableAdapter.Connection = Connection;
-			mReportType = ReportTypes.Value.LedgerAccountSheet;
+			mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountSheet;
 			mFuncSpaceName = "RalbeRio.Ledger";
 
 			AccountId = 0;
@@ -349,7 +349,7 @@ namespace RalbeRio.Ledger.Reports
 
 		private void GetTaxyearDate(int tyid)
 		{
-			var ty = new RalbeRio.Data.TaxYear(tyid);
+			var ty = new RalbeRio.Firm.TaxYear(tyid);
 			FromDate.Value = ty.StartDate;
 
 			// For the current year the range ends today, not at the year's end.

@@ -35,7 +35,7 @@ namespace RalbeRio.Ledger.Reports
 		private RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
 		private System.Windows.Forms.RadioButton bookingCurrencyRadioBtn;
 		private System.Windows.Forms.RadioButton filterCurrencyRadioBtn;
-		private RalbeRio.Ledger.Reports.LedgerLayerRadioGroup ledgerLayer;
+		private RalbeRio.Ledger.LedgerLayerRadioGroup ledgerLayer;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.ComboBox languageCombo;
 		private System.Windows.Forms.Label languageLabel;
@@ -48,7 +48,7 @@ namespace RalbeRio.Ledger.Reports
 		private System.Windows.Forms.TabPage tabPage1;
 		private System.Windows.Forms.TabPage tabPage2;
 		private System.Windows.Forms.GroupBox collectorGroupBox;
-		private RalbeRio.Firm.CollectorEdit collectorEdit;
+		private RalbeRio.Link.UI.Collector.CollectorEdit collectorEdit;
 		private RalbeRio.Firm.AccountEdit ToAccountEdit;
 		private RalbeRio.Firm.AccountEdit FromAccountEdit;
 		
@@ -74,7 +74,7 @@ namespace RalbeRio.Ledger.Reports
 			this.InitializeComponent();
 			this.SetConnection();
 			ledgerAccountSheetTableAdapter.Connection = this.Connection;
-			this.mReportType = ReportTypes.Value.LedgerAccountSheetReport;
+			this.mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountSheet;
 			this.mFuncSpaceName = "RalbeRio.Ledger";
 			this.AccountIdFilter = 0;
 		}
@@ -287,7 +287,7 @@ namespace RalbeRio.Ledger.Reports
 		/// </summary>
 		private void GetTaxYearDate(int taxYearId)
 		{
-			TaxYear TaxYear = new TaxYear(taxYearId);
+			RalbeRio.Firm.TaxYear TaxYear = new RalbeRio.Firm.TaxYear(taxYearId);
 			if (!TaxYear.IsLoaded) {
 				return;
 			}
@@ -399,7 +399,7 @@ namespace RalbeRio.Ledger.Reports
 			this.AccountRangeRadioBtn = new System.Windows.Forms.RadioButton();
 			this.label2 = new System.Windows.Forms.Label();
 			this.currencyTableAdapter = new RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters.CurrencyTableAdapter();
-			this.ledgerLayer = new RalbeRio.Ledger.Reports.LedgerLayerRadioGroup();
+			this.ledgerLayer = new RalbeRio.Ledger.LedgerLayerRadioGroup();
 			this.languageTableAdapter = new RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters.LanguageTableAdapter();
 			this.StripingCheckBox = new System.Windows.Forms.CheckBox();
 			this.ImageCheckBox = new System.Windows.Forms.CheckBox();
@@ -408,7 +408,7 @@ namespace RalbeRio.Ledger.Reports
 			this.tabPage1 = new System.Windows.Forms.TabPage();
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.collectorGroupBox = new System.Windows.Forms.GroupBox();
-			this.collectorEdit = new RalbeRio.Firm.CollectorEdit();
+			this.collectorEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
 			this.FromAccountEdit = new RalbeRio.Firm.AccountEdit();
 			this.ToAccountEdit = new RalbeRio.Firm.AccountEdit();
 			this.functionPanel.SuspendLayout();

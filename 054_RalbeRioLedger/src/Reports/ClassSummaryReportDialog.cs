@@ -71,7 +71,7 @@ namespace RalbeRio.Ledger.Reports
 
             base.SetConnection();
 
-            mReportType = RalbeRio.Report.ReportTypes.Value.LedgerSummaryReport;
+            mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountSummary;
             mFuncSpaceName = "RalbeRio.Ledger";
 
 			this.FromDateFilter = null;
@@ -211,7 +211,7 @@ namespace RalbeRio.Ledger.Reports
 
         private void GetTaxyearDate(int tyid)
         {
-            TaxYear ty = new TaxYear(tyid);
+            RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(tyid);
             this.FromDate.Value = ty.StartDate;
             // Caps the end date at today while the tax year is still running.
             if (ty.EndDate > DateTime.Today) this.ToDate.Value = DateTime.Today;

@@ -30,7 +30,7 @@ namespace RalbeRio.Ledger.Reports
 		private System.Windows.Forms.Label TaxYearLabel;
 		private System.Windows.Forms.ComboBox TaxYearCombo;
 		private System.Windows.Forms.CheckBox ImageCheckBox;
-		private RalbeRio.Firm.CollectorEdit CollectorEdit;
+		private RalbeRio.Link.UI.Collector.CollectorEdit CollectorEdit;
 		private CollectorSheetPrintDataSet collectorSheetPrintDataSet;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
 		private RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
@@ -79,7 +79,7 @@ namespace RalbeRio.Ledger.Reports
 		{
 			InitializeComponent();
             this.SetConnection();
-            this.mReportType = RalbeRio.Report.ReportTypes.Value.CollectorSheet;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.LedgerCollectorSheet;
             this.mFuncSpaceName = "RalbeRio.Ledger";
 		}
 		#endregion
@@ -527,7 +527,7 @@ namespace RalbeRio.Ledger.Reports
             this.bookingCurrencyRadioBtn = new System.Windows.Forms.RadioButton();
             this.CurrencyCombo = new Jalsanex.Custom.CComboBox();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource();
-            this.CollectorEdit = new RalbeRio.Firm.CollectorEdit();
+            this.CollectorEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
             this.taxYearTableAdapter = new RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters.TaxYearTableAdapter();
             this.ModeGroupBox = new System.Windows.Forms.GroupBox();
             this.FullExtractRadioBtn = new System.Windows.Forms.RadioButton();
@@ -541,7 +541,7 @@ namespace RalbeRio.Ledger.Reports
             this.categoryTableAdapter = new RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters.CategoryTableAdapter();
             this.currencyTableAdapter = new RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters.CurrencyTableAdapter();
             this.DevizaGroupBox = new System.Windows.Forms.GroupBox();
-            this.ledgerLayer = new RalbeRio.Ledger.Reports.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.LedgerLayerRadioGroup();
             this.collectorAccountTabControl = new System.Windows.Forms.TabControl();
             this.collectorFilterTab = new System.Windows.Forms.TabPage();
             this.accountFilterTab = new System.Windows.Forms.TabPage();

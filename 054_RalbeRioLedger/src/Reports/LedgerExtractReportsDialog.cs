@@ -46,7 +46,7 @@ namespace RalbeRio.Ledger.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.LedgerExtract;
+            mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountExtract;
             mFuncSpaceName = "RalbeRio.Ledger";
         }
 
@@ -367,16 +367,16 @@ namespace RalbeRio.Ledger.Reports
         private GroupBox ParamGroupBox;
         private GroupBox FilerGroupBox;
         private CheckBox StripingCheckBox;
-        private Label TaxYearLabel;
+        private System.Windows.Forms.Label TaxYearLabel;
         private ComboBox TaxYearCombo;
         private LedgerExtractReportDataSet ledgerExtractReportDataSet;
         private BindingSource taxYearBindingSource;
         private LedgerExtractReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private CheckBox ImageCheckBox;
         private CheckBox summarizedCheckBox;
-        private Label FromDateLabel;
+        private System.Windows.Forms.Label FromDateLabel;
         private DateEdit ToDate;
-        private Label ToDateLabel;
+        private System.Windows.Forms.Label ToDateLabel;
         private DateEdit FromDate;
         private BindingSource currencyBindingSource;
         private LedgerExtractReportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
@@ -390,16 +390,16 @@ namespace RalbeRio.Ledger.Reports
         private NumericUpDown summarizedUpDown;
         private LedgerLayerRadioGroup ledgerLayer;
         private CheckBox rangeCheckBox;
-        private Label label1;
+        private System.Windows.Forms.Label label1;
         private ComboBox languageCombo;
-        private Label languageLabel;
+        private System.Windows.Forms.Label languageLabel;
         private BindingSource languageBindingSource;
         private LedgerExtractReportDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
         private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private GroupBox groupBox1;
-        private CollectorEdit collectorEdit;
+        private RalbeRio.Link.UI.Collector.CollectorEdit collectorEdit;
         private AccountEdit FromAccountEdit;
         private AccountEdit ToAccountEdit;
 
@@ -421,15 +421,15 @@ namespace RalbeRio.Ledger.Reports
             this.languageCombo = new ComboBox();
             this.languageBindingSource = new BindingSource();
             this.ledgerExtractReportDataSet = new LedgerExtractReportDataSet();
-            this.languageLabel = new Label();
+            this.languageLabel = new System.Windows.Forms.Label();
             this.FilerGroupBox = new GroupBox();
-            this.FromDateLabel = new Label();
+            this.FromDateLabel = new System.Windows.Forms.Label();
             this.ToDate = new DateEdit();
-            this.ToDateLabel = new Label();
+            this.ToDateLabel = new System.Windows.Forms.Label();
             this.FromDate = new DateEdit();
             this.TaxYearCombo = new ComboBox();
             this.taxYearBindingSource = new BindingSource();
-            this.TaxYearLabel = new Label();
+            this.TaxYearLabel = new System.Windows.Forms.Label();
             this.accountRangeUpDown = new NumericUpDown();
             this.accountRangeCheckBox = new CheckBox();
             this.summarizedCheckBox = new CheckBox();
@@ -439,7 +439,7 @@ namespace RalbeRio.Ledger.Reports
             this.currencyBindingSource = new BindingSource();
             this.taxYearTableAdapter = new LedgerExtractReportDataSetTableAdapters.TaxYearTableAdapter();
             this.currencyTableAdapter = new LedgerExtractReportDataSetTableAdapters.CurrencyTableAdapter();
-            this.label1 = new Label();
+            this.label1 = new System.Windows.Forms.Label();
             this.rangeCheckBox = new CheckBox();
             this.summarizedUpDown = new NumericUpDown();
             this.accountClassRadioBtn = new RadioButton();
@@ -450,7 +450,7 @@ namespace RalbeRio.Ledger.Reports
             this.tabPage1 = new TabPage();
             this.tabPage2 = new TabPage();
             this.groupBox1 = new GroupBox();
-            this.collectorEdit = new CollectorEdit();
+            this.collectorEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
             this.FromAccountEdit = new AccountEdit();
             this.ToAccountEdit = new AccountEdit();
             this.functionPanel.SuspendLayout();

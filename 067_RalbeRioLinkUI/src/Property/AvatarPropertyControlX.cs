@@ -35,8 +35,15 @@ namespace RalbeRio.Link.UI.Property
 			grid.Columns.AddRange(new DataGridViewColumn[] { propertyColumn, valueColumn, reportColumn });
 			grid.DefaultValuesNeeded += Grid_DefaultValuesNeeded;
 			grid.DataError += (s, e) => e.ThrowException = false;
+			grid.CellBeginEdit += Grid_CellBeginEdit;
 			Controls.Add(grid);
 		}
+
+		/// <summary>Answers whether the value of a property (dbo.Property.Id) may not be edited.</summary>
+		public delegate bool IsReadOnlyPropertyDelegate(int propertyId);
+
+		/// <summary>Asked before a value is edited; a handler that answers true keeps the value read-only.</summary>
+		public event IsReadOnlyPropertyDelegate IsReadOnlyProperty;
 
 		/// <summary>The table type (RalbeRio.Data.TableType) whose properties the list offers.</summary>
 		public RalbeRio.Data.TableType TableTypeId { get; set; }
@@ -93,6 +100,15 @@ namespace RalbeRio.Link.UI.Property
 		{
 			grid.EndEdit();
 			bindingSource.EndEdit();
+		}
+
+		private void Grid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+		{
+			if (IsReadOnlyProperty == null || grid.Columns[e.ColumnIndex] != valueColumn)
+				return;
+			object propertyId = grid.Rows[e.RowIndex].Cells[propertyColumn.Index].Value;
+			if (propertyId is int id && IsReadOnlyProperty(id))
+				e.Cancel = true;
 		}
 
 		private void Grid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)

@@ -4974,7 +4974,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderItemCollectorRow AddPurchaseOrderItemCollectorRow(int PurchaseOrderItemId, int CollectorId, string CollectorName, decimal Amount, decimal Percent, bool IsPercent, string StockRelated, bool LedgerRelated, int CategoryId, string CategoryName) {
+            public PurchaseOrderItemCollectorRow AddPurchaseOrderItemCollectorRow(int PurchaseOrderItemId, int CollectorId, string CollectorName, decimal Amount, decimal Percent, bool IsPercent, bool StockRelated, bool LedgerRelated, int CategoryId, string CategoryName) {
                 PurchaseOrderItemCollectorRow rowPurchaseOrderItemCollectorRow = ((PurchaseOrderItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PurchaseOrderItemId,
@@ -5032,7 +5032,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnPercent);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
-                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
@@ -5199,10 +5199,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StockRelated {
+            public bool StockRelated {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrderItemCollector.StockRelatedColumn]));
+                        return ((bool)(this[this.tablePurchaseOrderItemCollector.StockRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'PurchaseOrderItemCollector\' is DBNull.", e);

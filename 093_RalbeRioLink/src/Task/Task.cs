@@ -183,6 +183,35 @@ namespace RalbeRio.Link.Task
         }
 
         /// <summary>
+        /// Fills this new task from the task template stored for the avatar (a registrar file, ...) and
+        /// action (dbo.TaskTemplate); false, and the task unchanged, when there is no such template.
+        /// </summary>
+        public bool LoadTemplate(int avatarId, int actionId)
+        {
+            const string sql =
+                "SELECT TOP 1 Name, Note, ResponsibleContoUserId, ResponsibleWorkGroupId, PlannedDurationValue, PlannedDurationUnit " +
+                "FROM dbo.TaskTemplate WHERE (AvatarId = @AvatarId) AND (ActionId = @ActionId)";
+            using (new LocalOpen(Connection))
+            using (var command = new SqlCommand(sql, Connection, Transaction))
+            {
+                command.Parameters.AddWithValue("@AvatarId", avatarId);
+                command.Parameters.AddWithValue("@ActionId", actionId);
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        return false;
+                    TaskRow.Name = reader.GetString(0);
+                    if (!reader.IsDBNull(1)) TaskRow.Note = reader.GetString(1);
+                    if (!reader.IsDBNull(2)) TaskRow.ResponsibleContoUserId = reader.GetInt32(2);
+                    if (!reader.IsDBNull(3)) TaskRow.ResponsibleWorkGroupId = reader.GetInt32(3);
+                    if (!reader.IsDBNull(4)) TaskRow.PlannedDurationValue = reader.GetInt32(4);
+                    if (!reader.IsDBNull(5)) TaskRow.PlannedDurationUnit = reader.GetInt32(5);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// True when the user is the task's responsible person, one of its operators, or a member of
         /// its responsible or operator work groups.
         /// </summary>

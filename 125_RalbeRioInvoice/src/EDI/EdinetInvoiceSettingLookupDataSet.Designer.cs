@@ -117,6 +117,10 @@ namespace RalbeRio.Invoice.EDI {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDataType;
+            
+            private global::System.Data.DataColumn columnTableTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -152,6 +156,20 @@ namespace RalbeRio.Invoice.EDI {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TableTypeIdColumn {
+                get {
+                    return this.columnTableTypeId;
                 }
             }
             
@@ -216,6 +234,8 @@ namespace RalbeRio.Invoice.EDI {
             internal void InitVars() {
                 this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
+                this.columnDataType = base.Columns["DataType"];
+                this.columnTableTypeId = base.Columns["TableTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,6 +244,10 @@ namespace RalbeRio.Invoice.EDI {
                 base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
+                this.columnTableTypeId = new global::System.Data.DataColumn("TableTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTableTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -331,6 +355,56 @@ namespace RalbeRio.Invoice.EDI {
                 this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TableTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.TableTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TableTypeId\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.TableTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTableTypeIdNull() {
+                return this.IsNull(this.tableProperty.TableTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTableTypeIdNull() {
+                this[this.tableProperty.TableTypeIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -995,6 +1069,8 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceSettingLookupDataSetTableAdapters {
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
+            tableMapping.ColumnMappings.Add("TableTypeId", "TableTypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1008,7 +1084,7 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceSettingLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Name], [Id] FROM Property";
+            this._commandCollection[0].CommandText = "SELECT [Name], [Id], [DataType], [TableTypeId] FROM Property";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -8,6 +8,7 @@ using RalbeRio.EKAER;
 using RalbeRio.Data;
 using Jalsanex.Util;
 using Jalsanex.Db;
+using AddressLookupDataSetTableAdapters = RalbeRio.EKAER.AddressLookupDataSetTableAdapters;
 namespace RalbeRio.Sales.EKAER
 {
     class EKAERManager21 : ConnectedObject

@@ -10,6 +10,7 @@ using Jalsanex.Db;
 using Jalsanex.EKAER;
 using Jalsanex.EKAER.V22;
 using Jalsanex.Util;
+using AddressLookupDataSetTableAdapters = RalbeRio.EKAER.AddressLookupDataSetTableAdapters;
 
 namespace RalbeRio.Sales.EKAER
 {

@@ -3761,6 +3761,8 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnDiscountPercent;
             
+            private global::System.Data.DataColumn columnId;
+            
             private global::System.Data.DataColumn columnIsDiscountPercent;
             
             private global::System.Data.DataColumn columnItemNr;
@@ -3792,8 +3794,6 @@ namespace RalbeRio.Sales.IXROTIX {
             private global::System.Data.DataColumn columnStockId;
             
             private global::System.Data.DataColumn columnUnitPrice;
-            
-            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleDataTable() {
@@ -3844,6 +3844,13 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn DiscountPercentColumn {
                 get {
                     return this.columnDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -3960,13 +3967,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4002,6 +4002,7 @@ namespace RalbeRio.Sales.IXROTIX {
                         ClientPartNo,
                         DeliveryDate,
                         DiscountPercent,
+                        null,
                         IsDiscountPercent,
                         ItemNr,
                         Measure,
@@ -4017,8 +4018,7 @@ namespace RalbeRio.Sales.IXROTIX {
                         RemainingQuantity,
                         ReservationMoveId,
                         StockId,
-                        UnitPrice,
-                        null};
+                        UnitPrice};
                 rowOrderItemScheduleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOrderItemScheduleRow);
                 return rowOrderItemScheduleRow;
@@ -4048,6 +4048,7 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
                 this.columnDiscountPercent = base.Columns["DiscountPercent"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsDiscountPercent = base.Columns["IsDiscountPercent"];
                 this.columnItemNr = base.Columns["ItemNr"];
                 this.columnMeasure = base.Columns["Measure"];
@@ -4064,7 +4065,6 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnReservationMoveId = base.Columns["ReservationMoveId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
-                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4077,6 +4077,8 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnDeliveryDate);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscountPercent);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsDiscountPercent = new global::System.Data.DataColumn("IsDiscountPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDiscountPercent);
                 this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4109,8 +4111,6 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnStockId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4244,6 +4244,16 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
                 set {
                     this[this.tableOrderItemSchedule.DiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -4484,16 +4494,6 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
                 set {
                     this[this.tableOrderItemSchedule.UnitPriceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableOrderItemSchedule.IdColumn]));
-                }
-                set {
-                    this[this.tableOrderItemSchedule.IdColumn] = value;
                 }
             }
             
@@ -6256,6 +6256,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
             tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDiscountPercent", "IsDiscountPercent");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Measure", "Measure");
@@ -6272,7 +6273,6 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
-            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6286,7 +6286,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice], [Id] FROM [OrderItemSchedule] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -672,7 +672,7 @@ namespace RalbeRio.Sales.IXROTIX
 
             // An unparseable date is an error only under STRICT. Any other policy logs a warning
             // and leaves the target column unchanged.
-            if (mImportPolicy == ImportPolicyType.STRICT)
+            if (mImportPolicy == ImportPolicyType.Strict)
             {
                 mLog.MakeErrorLog(mVoucherId, columnName, Convert.ToString(sourceRow[columnName]), LocalText.InvalidDateFormat);
                 HasError = true;
@@ -721,7 +721,7 @@ namespace RalbeRio.Sales.IXROTIX
 
             // A failed lookup is an error only under STRICT. Under any other policy the target id
             // stays empty. Callers that need the id then apply RequireValue.
-            if (mImportPolicy == ImportPolicyType.STRICT)
+            if (mImportPolicy == ImportPolicyType.Strict)
             {
                 mLog.MakeErrorLog(mVoucherId, sourceColumn, Convert.ToString(sourceValue), LocalText.DataNotFound);
                 HasError = true;
@@ -840,7 +840,7 @@ namespace RalbeRio.Sales.IXROTIX
 
             // STRICT and SIMPLE both treat a missing required id as an error. Every other policy
             // logs a warning and drops the row while the import continues.
-            if (mImportPolicy == ImportPolicyType.STRICT || mImportPolicy == ImportPolicyType.SIMPLE)
+            if (mImportPolicy == ImportPolicyType.Strict || mImportPolicy == ImportPolicyType.Simple)
             {
                 mLog.MakeErrorLog(mVoucherId, logFieldName, LocalText.EmptyValue, LocalText.DataNotFound);
                 HasError = true;

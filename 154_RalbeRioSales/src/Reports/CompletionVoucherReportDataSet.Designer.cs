@@ -476,7 +476,11 @@ namespace RalbeRio.Sales.Reports {
             
             private global::System.Data.DataColumn columnCategoryId;
             
+            private global::System.Data.DataColumn columnCategoryName;
+            
             private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnCollectorName;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -532,9 +536,23 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorNameColumn {
+                get {
+                    return this.columnCollectorName;
                 }
             }
             
@@ -595,13 +613,15 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarCollectorRow AddAvatarCollectorRow(decimal Amount, int AvatarId, int CategoryId, int CollectorId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId) {
+            public AvatarCollectorRow AddAvatarCollectorRow(decimal Amount, int AvatarId, int CategoryId, string CategoryName, int CollectorId, string CollectorName, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId) {
                 AvatarCollectorRow rowAvatarCollectorRow = ((AvatarCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
                         AvatarId,
                         CategoryId,
+                        CategoryName,
                         CollectorId,
+                        CollectorName,
                         IsPercent,
                         LedgerRelated,
                         Percent,
@@ -635,7 +655,9 @@ namespace RalbeRio.Sales.Reports {
                 this.columnAmount = base.Columns["Amount"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnCategoryName = base.Columns["CategoryName"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnCollectorName = base.Columns["CollectorName"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
@@ -650,8 +672,12 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorName);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -779,12 +805,42 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
                     return ((int)(this[this.tableAvatarCollector.CollectorIdColumn]));
                 }
                 set {
                     this[this.tableAvatarCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarCollector.CollectorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorName\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarCollector.CollectorNameColumn] = value;
                 }
             }
             
@@ -874,6 +930,26 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableAvatarCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableAvatarCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorNameNull() {
+                return this.IsNull(this.tableAvatarCollector.CollectorNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorNameNull() {
+                this[this.tableAvatarCollector.CollectorNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsPercentNull() {
                 return this.IsNull(this.tableAvatarCollector.IsPercentColumn);
             }
@@ -942,9 +1018,15 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarPropertyDataTable : global::System.Data.TypedTableBase<AvatarPropertyRow> {
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnDataType;
+            
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnAvatarId;
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
             
             private global::System.Data.DataColumn columnPropertyId;
             
@@ -977,6 +1059,20 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -984,9 +1080,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
+            public global::System.Data.DataColumn NameColumn {
                 get {
-                    return this.columnAvatarId;
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
                 }
             }
             
@@ -1040,11 +1143,14 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarPropertyRow AddAvatarPropertyRow(int AvatarId, int PropertyId, int SrcAvatarId, string Value) {
+            public AvatarPropertyRow AddAvatarPropertyRow(int AvatarId, int DataType, string Name, int OrdinalNumber, int PropertyId, int SrcAvatarId, string Value) {
                 AvatarPropertyRow rowAvatarPropertyRow = ((AvatarPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         AvatarId,
+                        DataType,
+                        null,
+                        Name,
+                        OrdinalNumber,
                         PropertyId,
                         SrcAvatarId,
                         Value};
@@ -1073,8 +1179,11 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnDataType = base.Columns["DataType"];
+                this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnValue = base.Columns["Value"];
@@ -1082,10 +1191,16 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1169,16 +1284,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarProperty.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -1190,6 +1295,61 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableAvatarProperty.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarProperty.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarProperty.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.OrdinalNumberColumn] = value;
                 }
             }
             
@@ -1246,6 +1406,36 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableAvatarProperty.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableAvatarProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableAvatarProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableAvatarProperty.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableAvatarProperty.OrdinalNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1317,9 +1507,41 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarVehicleDataTable : global::System.Data.TypedTableBase<AvatarVehicleRow> {
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnEKAERNum;
+            
+            private global::System.Data.DataColumn columnForwarderPartnerName;
+            
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnAvatarId;
+            private global::System.Data.DataColumn columnTrailerCountry;
+            
+            private global::System.Data.DataColumn columnTrailerLadenMass;
+            
+            private global::System.Data.DataColumn columnTrailerPayLoad;
+            
+            private global::System.Data.DataColumn columnTrailerPlateNumber;
+            
+            private global::System.Data.DataColumn columnTrailerUnladenMass;
+            
+            private global::System.Data.DataColumn columnTransferMeasureDate;
+            
+            private global::System.Data.DataColumn columnTransferMeasuredBy;
+            
+            private global::System.Data.DataColumn columnTruckCountry;
+            
+            private global::System.Data.DataColumn columnTruckLadenMass;
+            
+            private global::System.Data.DataColumn columnTruckMeasureDate;
+            
+            private global::System.Data.DataColumn columnTruckPayLoad;
+            
+            private global::System.Data.DataColumn columnTruckPlateNumber;
+            
+            private global::System.Data.DataColumn columnTruckUnladenMass;
+            
+            private global::System.Data.DataColumn columnVehicleMeasuredBy;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarVehicleDataTable() {
@@ -1346,6 +1568,27 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EKAERNumColumn {
+                get {
+                    return this.columnEKAERNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForwarderPartnerNameColumn {
+                get {
+                    return this.columnForwarderPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -1353,9 +1596,100 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
+            public global::System.Data.DataColumn TrailerCountryColumn {
                 get {
-                    return this.columnAvatarId;
+                    return this.columnTrailerCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrailerLadenMassColumn {
+                get {
+                    return this.columnTrailerLadenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrailerPayLoadColumn {
+                get {
+                    return this.columnTrailerPayLoad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrailerPlateNumberColumn {
+                get {
+                    return this.columnTrailerPlateNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrailerUnladenMassColumn {
+                get {
+                    return this.columnTrailerUnladenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferMeasureDateColumn {
+                get {
+                    return this.columnTransferMeasureDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferMeasuredByColumn {
+                get {
+                    return this.columnTransferMeasuredBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckCountryColumn {
+                get {
+                    return this.columnTruckCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckLadenMassColumn {
+                get {
+                    return this.columnTruckLadenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckMeasureDateColumn {
+                get {
+                    return this.columnTruckMeasureDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckPayLoadColumn {
+                get {
+                    return this.columnTruckPayLoad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckPlateNumberColumn {
+                get {
+                    return this.columnTruckPlateNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TruckUnladenMassColumn {
+                get {
+                    return this.columnTruckUnladenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleMeasuredByColumn {
+                get {
+                    return this.columnVehicleMeasuredBy;
                 }
             }
             
@@ -1388,11 +1722,27 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId) {
+            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, int EKAERNum, string ForwarderPartnerName, string TrailerCountry, string TrailerLadenMass, string TrailerPayLoad, int TrailerPlateNumber, string TrailerUnladenMass, global::System.DateTime TransferMeasureDate, string TransferMeasuredBy, string TruckCountry, string TruckLadenMass, global::System.DateTime TruckMeasureDate, string TruckPayLoad, int TruckPlateNumber, string TruckUnladenMass, string VehicleMeasuredBy) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        AvatarId,
+                        EKAERNum,
+                        ForwarderPartnerName,
                         null,
-                        AvatarId};
+                        TrailerCountry,
+                        TrailerLadenMass,
+                        TrailerPayLoad,
+                        TrailerPlateNumber,
+                        TrailerUnladenMass,
+                        TransferMeasureDate,
+                        TransferMeasuredBy,
+                        TruckCountry,
+                        TruckLadenMass,
+                        TruckMeasureDate,
+                        TruckPayLoad,
+                        TruckPlateNumber,
+                        TruckUnladenMass,
+                        VehicleMeasuredBy};
                 rowAvatarVehicleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarVehicleRow);
                 return rowAvatarVehicleRow;
@@ -1418,16 +1768,64 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnEKAERNum = base.Columns["EKAERNum"];
+                this.columnForwarderPartnerName = base.Columns["ForwarderPartnerName"];
+                this.columnId = base.Columns["Id"];
+                this.columnTrailerCountry = base.Columns["TrailerCountry"];
+                this.columnTrailerLadenMass = base.Columns["TrailerLadenMass"];
+                this.columnTrailerPayLoad = base.Columns["TrailerPayLoad"];
+                this.columnTrailerPlateNumber = base.Columns["TrailerPlateNumber"];
+                this.columnTrailerUnladenMass = base.Columns["TrailerUnladenMass"];
+                this.columnTransferMeasureDate = base.Columns["TransferMeasureDate"];
+                this.columnTransferMeasuredBy = base.Columns["TransferMeasuredBy"];
+                this.columnTruckCountry = base.Columns["TruckCountry"];
+                this.columnTruckLadenMass = base.Columns["TruckLadenMass"];
+                this.columnTruckMeasureDate = base.Columns["TruckMeasureDate"];
+                this.columnTruckPayLoad = base.Columns["TruckPayLoad"];
+                this.columnTruckPlateNumber = base.Columns["TruckPlateNumber"];
+                this.columnTruckUnladenMass = base.Columns["TruckUnladenMass"];
+                this.columnVehicleMeasuredBy = base.Columns["VehicleMeasuredBy"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnEKAERNum = new global::System.Data.DataColumn("EKAERNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEKAERNum);
+                this.columnForwarderPartnerName = new global::System.Data.DataColumn("ForwarderPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForwarderPartnerName);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnTrailerCountry = new global::System.Data.DataColumn("TrailerCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrailerCountry);
+                this.columnTrailerLadenMass = new global::System.Data.DataColumn("TrailerLadenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrailerLadenMass);
+                this.columnTrailerPayLoad = new global::System.Data.DataColumn("TrailerPayLoad", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrailerPayLoad);
+                this.columnTrailerPlateNumber = new global::System.Data.DataColumn("TrailerPlateNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrailerPlateNumber);
+                this.columnTrailerUnladenMass = new global::System.Data.DataColumn("TrailerUnladenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrailerUnladenMass);
+                this.columnTransferMeasureDate = new global::System.Data.DataColumn("TransferMeasureDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransferMeasureDate);
+                this.columnTransferMeasuredBy = new global::System.Data.DataColumn("TransferMeasuredBy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransferMeasuredBy);
+                this.columnTruckCountry = new global::System.Data.DataColumn("TruckCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckCountry);
+                this.columnTruckLadenMass = new global::System.Data.DataColumn("TruckLadenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckLadenMass);
+                this.columnTruckMeasureDate = new global::System.Data.DataColumn("TruckMeasureDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckMeasureDate);
+                this.columnTruckPayLoad = new global::System.Data.DataColumn("TruckPayLoad", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckPayLoad);
+                this.columnTruckPlateNumber = new global::System.Data.DataColumn("TruckPlateNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckPlateNumber);
+                this.columnTruckUnladenMass = new global::System.Data.DataColumn("TruckUnladenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTruckUnladenMass);
+                this.columnVehicleMeasuredBy = new global::System.Data.DataColumn("VehicleMeasuredBy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleMeasuredBy);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1505,16 +1903,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarVehicle.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarVehicle.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -1530,6 +1918,256 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EKAERNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.EKAERNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EKAERNum\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.EKAERNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ForwarderPartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.ForwarderPartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForwarderPartnerName\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.ForwarderPartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarVehicle.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarVehicle.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrailerCountry {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TrailerCountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TrailerCountry\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TrailerCountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrailerLadenMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TrailerLadenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TrailerLadenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TrailerLadenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrailerPayLoad {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TrailerPayLoadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TrailerPayLoad\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TrailerPayLoadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TrailerPlateNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.TrailerPlateNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TrailerPlateNumber\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TrailerPlateNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrailerUnladenMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TrailerUnladenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TrailerUnladenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TrailerUnladenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime TransferMeasureDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarVehicle.TransferMeasureDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransferMeasureDate\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TransferMeasureDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransferMeasuredBy {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TransferMeasuredByColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransferMeasuredBy\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TransferMeasuredByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TruckCountry {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TruckCountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckCountry\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckCountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TruckLadenMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TruckLadenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckLadenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckLadenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime TruckMeasureDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarVehicle.TruckMeasureDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckMeasureDate\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckMeasureDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TruckPayLoad {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TruckPayLoadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckPayLoad\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckPayLoadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TruckPlateNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.TruckPlateNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckPlateNumber\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckPlateNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TruckUnladenMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.TruckUnladenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TruckUnladenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.TruckUnladenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VehicleMeasuredBy {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.VehicleMeasuredByColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleMeasuredBy\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.VehicleMeasuredByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableAvatarVehicle.AvatarIdColumn);
             }
@@ -1537,6 +2175,166 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableAvatarVehicle.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEKAERNumNull() {
+                return this.IsNull(this.tableAvatarVehicle.EKAERNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEKAERNumNull() {
+                this[this.tableAvatarVehicle.EKAERNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsForwarderPartnerNameNull() {
+                return this.IsNull(this.tableAvatarVehicle.ForwarderPartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetForwarderPartnerNameNull() {
+                this[this.tableAvatarVehicle.ForwarderPartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrailerCountryNull() {
+                return this.IsNull(this.tableAvatarVehicle.TrailerCountryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrailerCountryNull() {
+                this[this.tableAvatarVehicle.TrailerCountryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrailerLadenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.TrailerLadenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrailerLadenMassNull() {
+                this[this.tableAvatarVehicle.TrailerLadenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrailerPayLoadNull() {
+                return this.IsNull(this.tableAvatarVehicle.TrailerPayLoadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrailerPayLoadNull() {
+                this[this.tableAvatarVehicle.TrailerPayLoadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrailerPlateNumberNull() {
+                return this.IsNull(this.tableAvatarVehicle.TrailerPlateNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrailerPlateNumberNull() {
+                this[this.tableAvatarVehicle.TrailerPlateNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrailerUnladenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.TrailerUnladenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrailerUnladenMassNull() {
+                this[this.tableAvatarVehicle.TrailerUnladenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransferMeasureDateNull() {
+                return this.IsNull(this.tableAvatarVehicle.TransferMeasureDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransferMeasureDateNull() {
+                this[this.tableAvatarVehicle.TransferMeasureDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransferMeasuredByNull() {
+                return this.IsNull(this.tableAvatarVehicle.TransferMeasuredByColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransferMeasuredByNull() {
+                this[this.tableAvatarVehicle.TransferMeasuredByColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckCountryNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckCountryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckCountryNull() {
+                this[this.tableAvatarVehicle.TruckCountryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckLadenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckLadenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckLadenMassNull() {
+                this[this.tableAvatarVehicle.TruckLadenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckMeasureDateNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckMeasureDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckMeasureDateNull() {
+                this[this.tableAvatarVehicle.TruckMeasureDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckPayLoadNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckPayLoadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckPayLoadNull() {
+                this[this.tableAvatarVehicle.TruckPayLoadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckPlateNumberNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckPlateNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckPlateNumberNull() {
+                this[this.tableAvatarVehicle.TruckPlateNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruckUnladenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.TruckUnladenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruckUnladenMassNull() {
+                this[this.tableAvatarVehicle.TruckUnladenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleMeasuredByNull() {
+                return this.IsNull(this.tableAvatarVehicle.VehicleMeasuredByColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleMeasuredByNull() {
+                this[this.tableAvatarVehicle.VehicleMeasuredByColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1578,15 +2376,89 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionDataTable : global::System.Data.TypedTableBase<CompletionRow> {
             
+            private global::System.Data.DataColumn columnAgentPartnerId;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
             
             private global::System.Data.DataColumn columnCancellationState;
             
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnCompletionFileId;
+            
+            private global::System.Data.DataColumn columnConfirmationDate;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnEmployeeName;
+            
+            private global::System.Data.DataColumn columnFinalizedAt;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
+            private global::System.Data.DataColumn columnHasProjectPrice;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermId;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnInterestPercent;
             
             private global::System.Data.DataColumn columnLanguageId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnPaymentId;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnPriceTypeId;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnProjectPriceId;
+            
+            private global::System.Data.DataColumn columnProjectPriceTresholdValueTypeId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnSrcProjectId;
+            
             private global::System.Data.DataColumn columnStateId;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnTransportModeId;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnTypeId;
             
             private global::System.Data.DataColumn columnVoucherNum;
             
@@ -1617,9 +2489,30 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerIdColumn {
+                get {
+                    return this.columnAgentPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
                 }
             }
             
@@ -1631,9 +2524,128 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionFileIdColumn {
+                get {
+                    return this.columnCompletionFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConfirmationDateColumn {
+                get {
+                    return this.columnConfirmationDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeNameColumn {
+                get {
+                    return this.columnEmployeeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinalizedAtColumn {
+                get {
+                    return this.columnFinalizedAt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HasProjectPriceColumn {
+                get {
+                    return this.columnHasProjectPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermIdColumn {
+                get {
+                    return this.columnInCoTermId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestPercentColumn {
+                get {
+                    return this.columnInterestPercent;
                 }
             }
             
@@ -1645,9 +2657,128 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormatColumn {
+                get {
+                    return this.columnOutputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentIdColumn {
+                get {
+                    return this.columnPaymentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeIdColumn {
+                get {
+                    return this.columnPriceTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceIdColumn {
+                get {
+                    return this.columnProjectPriceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectPriceTresholdValueTypeIdColumn {
+                get {
+                    return this.columnProjectPriceTresholdValueTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcProjectIdColumn {
+                get {
+                    return this.columnSrcProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateIdColumn {
                 get {
                     return this.columnStateId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeIdColumn {
+                get {
+                    return this.columnTransportModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
                 }
             }
             
@@ -1694,14 +2825,51 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionRow AddCompletionRow(int AvatarId, string CancellationState, int LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
+            public CompletionRow AddCompletionRow(int AgentPartnerId, decimal Amount, int AvatarId, int BruttoCalcMode, string CancellationState, global::System.DateTime CompletionDate, int CompletionFileId, global::System.DateTime ConfirmationDate, int CurrencyId, int EmployeeId, string EmployeeName, string FinalizedAt, string FootNote, bool HasProjectPrice, string HeadNote, int ImageFileStoreId, int InCoTermDocNr, string InCoTermDst, int InCoTermId, string InCoTermSrc, string InputFormat, bool InterestPercent, int LanguageId, string Name, int OrdinalNumber, string OutputFormat, int PaymentId, string PaymentName, int PriceTypeId, string ProjectName, int ProjectPriceId, int ProjectPriceTresholdValueTypeId, decimal Rate, int SrcProjectId, int StateId, decimal Tax, decimal Total, int TransactionTypeId, int TransportModeId, string TransportModeName, int TypeId, string VoucherNum, byte[] timestamp) {
                 CompletionRow rowCompletionRow = ((CompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        AgentPartnerId,
+                        Amount,
                         AvatarId,
+                        BruttoCalcMode,
                         CancellationState,
+                        CompletionDate,
+                        CompletionFileId,
+                        ConfirmationDate,
+                        CurrencyId,
+                        EmployeeId,
+                        EmployeeName,
+                        FinalizedAt,
+                        FootNote,
+                        HasProjectPrice,
+                        HeadNote,
                         null,
+                        ImageFileStoreId,
+                        InCoTermDocNr,
+                        InCoTermDst,
+                        InCoTermId,
+                        InCoTermSrc,
+                        InputFormat,
+                        InterestPercent,
                         LanguageId,
+                        Name,
+                        OrdinalNumber,
+                        OutputFormat,
+                        PaymentId,
+                        PaymentName,
+                        PriceTypeId,
+                        ProjectName,
+                        ProjectPriceId,
+                        ProjectPriceTresholdValueTypeId,
+                        Rate,
+                        SrcProjectId,
                         StateId,
+                        Tax,
+                        Total,
+                        TransactionTypeId,
+                        TransportModeId,
+                        TransportModeName,
+                        TypeId,
                         VoucherNum,
                         timestamp};
                 rowCompletionRow.ItemArray = columnValuesArray;
@@ -1729,27 +2897,138 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAgentPartnerId = base.Columns["AgentPartnerId"];
+                this.columnAmount = base.Columns["Amount"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
                 this.columnCancellationState = base.Columns["CancellationState"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnCompletionFileId = base.Columns["CompletionFileId"];
+                this.columnConfirmationDate = base.Columns["ConfirmationDate"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnFinalizedAt = base.Columns["FinalizedAt"];
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnHasProjectPrice = base.Columns["HasProjectPrice"];
+                this.columnHeadNote = base.Columns["HeadNote"];
                 this.columnId = base.Columns["Id"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermId = base.Columns["InCoTermId"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnInterestPercent = base.Columns["InterestPercent"];
                 this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnPaymentId = base.Columns["PaymentId"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnPriceTypeId = base.Columns["PriceTypeId"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnProjectPriceId = base.Columns["ProjectPriceId"];
+                this.columnProjectPriceTresholdValueTypeId = base.Columns["ProjectPriceTresholdValueTypeId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnSrcProjectId = base.Columns["SrcProjectId"];
                 this.columnStateId = base.Columns["StateId"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnTransportModeId = base.Columns["TransportModeId"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnTypeId = base.Columns["TypeId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerId);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
                 this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionFileId);
+                this.columnConfirmationDate = new global::System.Data.DataColumn("ConfirmationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfirmationDate);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnFinalizedAt = new global::System.Data.DataColumn("FinalizedAt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinalizedAt);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnHasProjectPrice = new global::System.Data.DataColumn("HasProjectPrice", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHasProjectPrice);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermId);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestPercent);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentId);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeId);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnProjectPriceId = new global::System.Data.DataColumn("ProjectPriceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceId);
+                this.columnProjectPriceTresholdValueTypeId = new global::System.Data.DataColumn("ProjectPriceTresholdValueTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectPriceTresholdValueTypeId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcProjectId);
                 this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStateId);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnTransportModeId = new global::System.Data.DataColumn("TransportModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeId);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
@@ -1832,6 +3111,36 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
                     try {
@@ -1843,6 +3152,21 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletion.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BruttoCalcMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.BruttoCalcModeColumn] = value;
                 }
             }
             
@@ -1862,12 +3186,267 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletion.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.CompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionFileId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ConfirmationDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletion.ConfirmationDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ConfirmationDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ConfirmationDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrencyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmployeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.EmployeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.EmployeeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinalizedAt {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.FinalizedAtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinalizedAt\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.FinalizedAtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool HasProjectPrice {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletion.HasProjectPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HasProjectPrice\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.HasProjectPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletion.IdColumn]));
                 }
                 set {
                     this[this.tableCompletion.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InCoTermDocNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InCoTermId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.InCoTermIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InputFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool InterestPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletion.InterestPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.InterestPercentColumn] = value;
                 }
             }
             
@@ -1887,6 +3466,171 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OutputFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.OutputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputFormat\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.OutputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PaymentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.PaymentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PaymentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.PaymentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PaymentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PriceTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.PriceTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PriceTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.ProjectPriceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectPriceId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ProjectPriceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectPriceTresholdValueTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.ProjectPriceTresholdValueTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectPriceTresholdValueTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ProjectPriceTresholdValueTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.SrcProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.SrcProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StateId {
                 get {
                     try {
@@ -1898,6 +3642,96 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletion.StateIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Total\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransportModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TransportModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransportModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TypeIdColumn] = value;
                 }
             }
             
@@ -1932,6 +3766,26 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerIdNull() {
+                return this.IsNull(this.tableCompletion.AgentPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerIdNull() {
+                this[this.tableCompletion.AgentPartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableCompletion.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableCompletion.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableCompletion.AvatarIdColumn);
             }
@@ -1939,6 +3793,16 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableCompletion.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableCompletion.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableCompletion.BruttoCalcModeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1952,6 +3816,176 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableCompletion.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableCompletion.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionFileIdNull() {
+                return this.IsNull(this.tableCompletion.CompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionFileIdNull() {
+                this[this.tableCompletion.CompletionFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConfirmationDateNull() {
+                return this.IsNull(this.tableCompletion.ConfirmationDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConfirmationDateNull() {
+                this[this.tableCompletion.ConfirmationDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableCompletion.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableCompletion.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableCompletion.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableCompletion.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeNameNull() {
+                return this.IsNull(this.tableCompletion.EmployeeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeNameNull() {
+                this[this.tableCompletion.EmployeeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinalizedAtNull() {
+                return this.IsNull(this.tableCompletion.FinalizedAtColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinalizedAtNull() {
+                this[this.tableCompletion.FinalizedAtColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableCompletion.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableCompletion.FootNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHasProjectPriceNull() {
+                return this.IsNull(this.tableCompletion.HasProjectPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHasProjectPriceNull() {
+                this[this.tableCompletion.HasProjectPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableCompletion.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableCompletion.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tableCompletion.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tableCompletion.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tableCompletion.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tableCompletion.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tableCompletion.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tableCompletion.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermIdNull() {
+                return this.IsNull(this.tableCompletion.InCoTermIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermIdNull() {
+                this[this.tableCompletion.InCoTermIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tableCompletion.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tableCompletion.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tableCompletion.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tableCompletion.InputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestPercentNull() {
+                return this.IsNull(this.tableCompletion.InterestPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestPercentNull() {
+                this[this.tableCompletion.InterestPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLanguageIdNull() {
                 return this.IsNull(this.tableCompletion.LanguageIdColumn);
             }
@@ -1962,6 +3996,116 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletion.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletion.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableCompletion.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableCompletion.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputFormatNull() {
+                return this.IsNull(this.tableCompletion.OutputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputFormatNull() {
+                this[this.tableCompletion.OutputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentIdNull() {
+                return this.IsNull(this.tableCompletion.PaymentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentIdNull() {
+                this[this.tableCompletion.PaymentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentNameNull() {
+                return this.IsNull(this.tableCompletion.PaymentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentNameNull() {
+                this[this.tableCompletion.PaymentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeIdNull() {
+                return this.IsNull(this.tableCompletion.PriceTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeIdNull() {
+                this[this.tableCompletion.PriceTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableCompletion.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableCompletion.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectPriceIdNull() {
+                return this.IsNull(this.tableCompletion.ProjectPriceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectPriceIdNull() {
+                this[this.tableCompletion.ProjectPriceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectPriceTresholdValueTypeIdNull() {
+                return this.IsNull(this.tableCompletion.ProjectPriceTresholdValueTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectPriceTresholdValueTypeIdNull() {
+                this[this.tableCompletion.ProjectPriceTresholdValueTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableCompletion.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableCompletion.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcProjectIdNull() {
+                return this.IsNull(this.tableCompletion.SrcProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcProjectIdNull() {
+                this[this.tableCompletion.SrcProjectIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateIdNull() {
                 return this.IsNull(this.tableCompletion.StateIdColumn);
             }
@@ -1969,6 +4113,66 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateIdNull() {
                 this[this.tableCompletion.StateIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableCompletion.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableCompletion.TaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalNull() {
+                return this.IsNull(this.tableCompletion.TotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalNull() {
+                this[this.tableCompletion.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableCompletion.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableCompletion.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeIdNull() {
+                return this.IsNull(this.tableCompletion.TransportModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeIdNull() {
+                this[this.tableCompletion.TransportModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tableCompletion.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tableCompletion.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableCompletion.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableCompletion.TypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2032,6 +4236,16 @@ namespace RalbeRio.Sales.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnMeasureUnit;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnPoint;
+            
+            private global::System.Data.DataColumn columnPointMeasureUnit;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionADRDataTable() {
                 this.TableName = "CompletionADR";
@@ -2064,6 +4278,41 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureUnitColumn {
+                get {
+                    return this.columnMeasureUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointColumn {
+                get {
+                    return this.columnPoint;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointMeasureUnitColumn {
+                get {
+                    return this.columnPointMeasureUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2092,6 +4341,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionADRRow AddCompletionADRRow(int MeasureUnit, string Name, string Point, int PointMeasureUnit, decimal Quantity) {
+                CompletionADRRow rowCompletionADRRow = ((CompletionADRRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        MeasureUnit,
+                        Name,
+                        Point,
+                        PointMeasureUnit,
+                        Quantity};
+                rowCompletionADRRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompletionADRRow);
+                return rowCompletionADRRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionADRRow FindById(int Id) {
                 return ((CompletionADRRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -2112,12 +4376,27 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnMeasureUnit = base.Columns["MeasureUnit"];
+                this.columnName = base.Columns["Name"];
+                this.columnPoint = base.Columns["Point"];
+                this.columnPointMeasureUnit = base.Columns["PointMeasureUnit"];
+                this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnMeasureUnit = new global::System.Data.DataColumn("MeasureUnit", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureUnit);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPoint = new global::System.Data.DataColumn("Point", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPoint);
+                this.columnPointMeasureUnit = new global::System.Data.DataColumn("PointMeasureUnit", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointMeasureUnit);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2204,6 +4483,131 @@ namespace RalbeRio.Sales.Reports {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MeasureUnit {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionADR.MeasureUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureUnit\' in table \'CompletionADR\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionADR.MeasureUnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionADR.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionADR\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionADR.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Point {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionADR.PointColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Point\' in table \'CompletionADR\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionADR.PointColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PointMeasureUnit {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionADR.PointMeasureUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PointMeasureUnit\' in table \'CompletionADR\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionADR.PointMeasureUnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionADR.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'CompletionADR\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionADR.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureUnitNull() {
+                return this.IsNull(this.tableCompletionADR.MeasureUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureUnitNull() {
+                this[this.tableCompletionADR.MeasureUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionADR.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionADR.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPointNull() {
+                return this.IsNull(this.tableCompletionADR.PointColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPointNull() {
+                this[this.tableCompletionADR.PointColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPointMeasureUnitNull() {
+                return this.IsNull(this.tableCompletionADR.PointMeasureUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPointMeasureUnitNull() {
+                this[this.tableCompletionADR.PointMeasureUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableCompletionADR.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableCompletionADR.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2243,6 +4647,10 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemDataTable : global::System.Data.TypedTableBase<CompletionItemRow> {
             
+            private global::System.Data.DataColumn columnADRTransportCaregory;
+            
+            private global::System.Data.DataColumn columnADRTransportName;
+            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnBaseAmount;
@@ -2257,9 +4665,13 @@ namespace RalbeRio.Sales.Reports {
             
             private global::System.Data.DataColumn columnClientPartNo;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnDRSType;
             
             private global::System.Data.DataColumn columnDiscountPercent;
+            
+            private global::System.Data.DataColumn columnHasProjectPrice;
             
             private global::System.Data.DataColumn columnId;
             
@@ -2274,6 +4686,8 @@ namespace RalbeRio.Sales.Reports {
             private global::System.Data.DataColumn columnIsDiscountPercent;
             
             private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnLocationName;
             
             private global::System.Data.DataColumn columnMarginMoveId;
             
@@ -2301,6 +4715,8 @@ namespace RalbeRio.Sales.Reports {
             
             private global::System.Data.DataColumn columnPlannedQuantity;
             
+            private global::System.Data.DataColumn columnProductBundleDefaultName;
+            
             private global::System.Data.DataColumn columnProductBundleId;
             
             private global::System.Data.DataColumn columnProductId;
@@ -2313,9 +4729,15 @@ namespace RalbeRio.Sales.Reports {
             
             private global::System.Data.DataColumn columnStockId;
             
+            private global::System.Data.DataColumn columnStockName;
+            
             private global::System.Data.DataColumn columnTax;
             
             private global::System.Data.DataColumn columnTaxId;
+            
+            private global::System.Data.DataColumn columnTaxRate;
+            
+            private global::System.Data.DataColumn columnTaxShortName;
             
             private global::System.Data.DataColumn columnTotal;
             
@@ -2343,6 +4765,20 @@ namespace RalbeRio.Sales.Reports {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADRTransportCaregoryColumn {
+                get {
+                    return this.columnADRTransportCaregory;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADRTransportNameColumn {
+                get {
+                    return this.columnADRTransportName;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2395,6 +4831,13 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DRSTypeColumn {
                 get {
                     return this.columnDRSType;
@@ -2405,6 +4848,13 @@ namespace RalbeRio.Sales.Reports {
             public global::System.Data.DataColumn DiscountPercentColumn {
                 get {
                     return this.columnDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HasProjectPriceColumn {
+                get {
+                    return this.columnHasProjectPrice;
                 }
             }
             
@@ -2454,6 +4904,13 @@ namespace RalbeRio.Sales.Reports {
             public global::System.Data.DataColumn ItemNrColumn {
                 get {
                     return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationNameColumn {
+                get {
+                    return this.columnLocationName;
                 }
             }
             
@@ -2549,6 +5006,13 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleDefaultNameColumn {
+                get {
+                    return this.columnProductBundleDefaultName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductBundleIdColumn {
                 get {
                     return this.columnProductBundleId;
@@ -2591,6 +5055,13 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TaxColumn {
                 get {
                     return this.columnTax;
@@ -2601,6 +5072,20 @@ namespace RalbeRio.Sales.Reports {
             public global::System.Data.DataColumn TaxIdColumn {
                 get {
                     return this.columnTaxId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxRateColumn {
+                get {
+                    return this.columnTaxRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxShortNameColumn {
+                get {
+                    return this.columnTaxShortName;
                 }
             }
             
@@ -2647,9 +5132,11 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemRow AddCompletionItemRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int DRSType, decimal DiscountPercent, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
+            public CompletionItemRow AddCompletionItemRow(string ADRTransportCaregory, string ADRTransportName, decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int CompletionId, int DRSType, decimal DiscountPercent, bool HasProjectPrice, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, string LocationName, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, string ProductBundleDefaultName, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, string StockName, decimal Tax, int TaxId, decimal TaxRate, string TaxShortName, decimal Total, decimal UnitPrice) {
                 CompletionItemRow rowCompletionItemRow = ((CompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        ADRTransportCaregory,
+                        ADRTransportName,
                         Amount,
                         BaseAmount,
                         BaseTax,
@@ -2657,8 +5144,10 @@ namespace RalbeRio.Sales.Reports {
                         BaseUnitPrice,
                         BrtMass,
                         ClientPartNo,
+                        CompletionId,
                         DRSType,
                         DiscountPercent,
+                        HasProjectPrice,
                         null,
                         InterestAmount,
                         InterestTax,
@@ -2666,6 +5155,7 @@ namespace RalbeRio.Sales.Reports {
                         InterestUnitPrice,
                         IsDiscountPercent,
                         ItemNr,
+                        LocationName,
                         MarginMoveId,
                         Measure,
                         Measured,
@@ -2679,14 +5169,18 @@ namespace RalbeRio.Sales.Reports {
                         OffUnitPrice,
                         PlannedMoveId,
                         PlannedQuantity,
+                        ProductBundleDefaultName,
                         ProductBundleId,
                         ProductId,
                         RealQuantity,
                         ReferenceId,
                         ReferencePartNo,
                         StockId,
+                        StockName,
                         Tax,
                         TaxId,
+                        TaxRate,
+                        TaxShortName,
                         Total,
                         UnitPrice};
                 rowCompletionItemRow.ItemArray = columnValuesArray;
@@ -2714,6 +5208,8 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnADRTransportCaregory = base.Columns["ADRTransportCaregory"];
+                this.columnADRTransportName = base.Columns["ADRTransportName"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnBaseAmount = base.Columns["BaseAmount"];
                 this.columnBaseTax = base.Columns["BaseTax"];
@@ -2721,8 +5217,10 @@ namespace RalbeRio.Sales.Reports {
                 this.columnBaseUnitPrice = base.Columns["BaseUnitPrice"];
                 this.columnBrtMass = base.Columns["BrtMass"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnCompletionId = base.Columns["CompletionId"];
                 this.columnDRSType = base.Columns["DRSType"];
                 this.columnDiscountPercent = base.Columns["DiscountPercent"];
+                this.columnHasProjectPrice = base.Columns["HasProjectPrice"];
                 this.columnId = base.Columns["Id"];
                 this.columnInterestAmount = base.Columns["InterestAmount"];
                 this.columnInterestTax = base.Columns["InterestTax"];
@@ -2730,6 +5228,7 @@ namespace RalbeRio.Sales.Reports {
                 this.columnInterestUnitPrice = base.Columns["InterestUnitPrice"];
                 this.columnIsDiscountPercent = base.Columns["IsDiscountPercent"];
                 this.columnItemNr = base.Columns["ItemNr"];
+                this.columnLocationName = base.Columns["LocationName"];
                 this.columnMarginMoveId = base.Columns["MarginMoveId"];
                 this.columnMeasure = base.Columns["Measure"];
                 this.columnMeasured = base.Columns["Measured"];
@@ -2743,20 +5242,28 @@ namespace RalbeRio.Sales.Reports {
                 this.columnOffUnitPrice = base.Columns["OffUnitPrice"];
                 this.columnPlannedMoveId = base.Columns["PlannedMoveId"];
                 this.columnPlannedQuantity = base.Columns["PlannedQuantity"];
+                this.columnProductBundleDefaultName = base.Columns["ProductBundleDefaultName"];
                 this.columnProductBundleId = base.Columns["ProductBundleId"];
                 this.columnProductId = base.Columns["ProductId"];
                 this.columnRealQuantity = base.Columns["RealQuantity"];
                 this.columnReferenceId = base.Columns["ReferenceId"];
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnStockId = base.Columns["StockId"];
+                this.columnStockName = base.Columns["StockName"];
                 this.columnTax = base.Columns["Tax"];
                 this.columnTaxId = base.Columns["TaxId"];
+                this.columnTaxRate = base.Columns["TaxRate"];
+                this.columnTaxShortName = base.Columns["TaxShortName"];
                 this.columnTotal = base.Columns["Total"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnADRTransportCaregory = new global::System.Data.DataColumn("ADRTransportCaregory", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADRTransportCaregory);
+                this.columnADRTransportName = new global::System.Data.DataColumn("ADRTransportName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADRTransportName);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnBaseAmount = new global::System.Data.DataColumn("BaseAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -2771,10 +5278,14 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnBrtMass);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDRSType);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscountPercent);
+                this.columnHasProjectPrice = new global::System.Data.DataColumn("HasProjectPrice", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHasProjectPrice);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnInterestAmount = new global::System.Data.DataColumn("InterestAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -2789,6 +5300,8 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnIsDiscountPercent);
                 this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemNr);
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
                 this.columnMarginMoveId = new global::System.Data.DataColumn("MarginMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMarginMoveId);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2815,6 +5328,8 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnPlannedMoveId);
                 this.columnPlannedQuantity = new global::System.Data.DataColumn("PlannedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlannedQuantity);
+                this.columnProductBundleDefaultName = new global::System.Data.DataColumn("ProductBundleDefaultName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleDefaultName);
                 this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductBundleId);
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2827,10 +5342,16 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnReferencePartNo);
                 this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockId);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTax);
                 this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxId);
+                this.columnTaxRate = new global::System.Data.DataColumn("TaxRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxRate);
+                this.columnTaxShortName = new global::System.Data.DataColumn("TaxShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxShortName);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -2909,6 +5430,36 @@ namespace RalbeRio.Sales.Reports {
             internal CompletionItemRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItem = ((CompletionItemDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ADRTransportCaregory {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.ADRTransportCaregoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ADRTransportCaregory\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.ADRTransportCaregoryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ADRTransportName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.ADRTransportNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ADRTransportName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.ADRTransportNameColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3017,6 +5568,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItem.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DRSType {
                 get {
                     try {
@@ -3043,6 +5609,21 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletionItem.DiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool HasProjectPrice {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionItem.HasProjectPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HasProjectPrice\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.HasProjectPriceColumn] = value;
                 }
             }
             
@@ -3143,6 +5724,21 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletionItem.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.LocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocationName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.LocationNameColumn] = value;
                 }
             }
             
@@ -3342,6 +5938,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductBundleDefaultName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.ProductBundleDefaultNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleDefaultName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.ProductBundleDefaultNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProductBundleId {
                 get {
                     try {
@@ -3432,6 +6043,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Tax {
                 get {
                     try {
@@ -3458,6 +6084,36 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletionItem.TaxIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItem.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.TaxRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.TaxShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxShortName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.TaxShortNameColumn] = value;
                 }
             }
             
@@ -3489,6 +6145,26 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableCompletionItem.UnitPriceColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsADRTransportCaregoryNull() {
+                return this.IsNull(this.tableCompletionItem.ADRTransportCaregoryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetADRTransportCaregoryNull() {
+                this[this.tableCompletionItem.ADRTransportCaregoryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsADRTransportNameNull() {
+                return this.IsNull(this.tableCompletionItem.ADRTransportNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetADRTransportNameNull() {
+                this[this.tableCompletionItem.ADRTransportNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3562,6 +6238,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItem.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItem.CompletionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDRSTypeNull() {
                 return this.IsNull(this.tableCompletionItem.DRSTypeColumn);
             }
@@ -3579,6 +6265,16 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscountPercentNull() {
                 this[this.tableCompletionItem.DiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHasProjectPriceNull() {
+                return this.IsNull(this.tableCompletionItem.HasProjectPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHasProjectPriceNull() {
+                this[this.tableCompletionItem.HasProjectPriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3639,6 +6335,16 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemNrNull() {
                 this[this.tableCompletionItem.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocationNameNull() {
+                return this.IsNull(this.tableCompletionItem.LocationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocationNameNull() {
+                this[this.tableCompletionItem.LocationNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3772,6 +6478,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBundleDefaultNameNull() {
+                return this.IsNull(this.tableCompletionItem.ProductBundleDefaultNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBundleDefaultNameNull() {
+                this[this.tableCompletionItem.ProductBundleDefaultNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductBundleIdNull() {
                 return this.IsNull(this.tableCompletionItem.ProductBundleIdColumn);
             }
@@ -3832,6 +6548,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableCompletionItem.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableCompletionItem.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxNull() {
                 return this.IsNull(this.tableCompletionItem.TaxColumn);
             }
@@ -3849,6 +6575,26 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxIdNull() {
                 this[this.tableCompletionItem.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tableCompletionItem.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxRateNull() {
+                this[this.tableCompletionItem.TaxRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxShortNameNull() {
+                return this.IsNull(this.tableCompletionItem.TaxShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxShortNameNull() {
+                this[this.tableCompletionItem.TaxShortNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3910,15 +6656,19 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemCollectorDataTable : global::System.Data.TypedTableBase<CompletionItemCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnCategoryId;
             
+            private global::System.Data.DataColumn columnCategoryName;
+            
             private global::System.Data.DataColumn columnCollectorId;
             
+            private global::System.Data.DataColumn columnCollectorName;
+            
             private global::System.Data.DataColumn columnCompletionItemId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -3955,13 +6705,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
@@ -3976,6 +6719,13 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
@@ -3983,9 +6733,23 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorNameColumn {
+                get {
+                    return this.columnCollectorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletionItemIdColumn {
                 get {
                     return this.columnCompletionItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -4053,14 +6817,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemCollectorRow AddCompletionItemCollectorRow(decimal Amount, int CategoryId, int CollectorId, int CompletionItemId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId, bool StockRelated) {
+            public CompletionItemCollectorRow AddCompletionItemCollectorRow(decimal Amount, int CategoryId, string CategoryName, int CollectorId, string CollectorName, int CompletionItemId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId, bool StockRelated) {
                 CompletionItemCollectorRow rowCompletionItemCollectorRow = ((CompletionItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Amount,
                         CategoryId,
+                        CategoryName,
                         CollectorId,
+                        CollectorName,
                         CompletionItemId,
+                        null,
                         IsPercent,
                         LedgerRelated,
                         Percent,
@@ -4091,11 +6857,13 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnCategoryName = base.Columns["CategoryName"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnCollectorName = base.Columns["CollectorName"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
@@ -4105,16 +6873,20 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorName);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionItemId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -4202,16 +6974,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableCompletionItemCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableCompletionItemCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
                     try {
@@ -4242,6 +7004,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
                     try {
@@ -4257,6 +7034,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemCollector.CollectorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorName\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CollectorNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompletionItemId {
                 get {
                     try {
@@ -4268,6 +7060,16 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableCompletionItemCollector.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCompletionItemCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableCompletionItemCollector.IdColumn] = value;
                 }
             }
             
@@ -4367,6 +7169,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableCompletionItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCollectorIdNull() {
                 return this.IsNull(this.tableCompletionItemCollector.CollectorIdColumn);
             }
@@ -4374,6 +7186,16 @@ namespace RalbeRio.Sales.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorIdNull() {
                 this[this.tableCompletionItemCollector.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorNameNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CollectorNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorNameNull() {
+                this[this.tableCompletionItemCollector.CollectorNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4475,6 +7297,8 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemIdentifierDataTable : global::System.Data.TypedTableBase<CompletionItemIdentifierRow> {
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIdentifier;
@@ -4505,6 +7329,13 @@ namespace RalbeRio.Sales.Reports {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4564,9 +7395,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, decimal Quantity, string Valid) {
+            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(int CompletionItemId, string Identifier, decimal Quantity, string Valid) {
                 CompletionItemIdentifierRow rowCompletionItemIdentifierRow = ((CompletionItemIdentifierRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionItemId,
                         null,
                         Identifier,
                         Quantity,
@@ -4596,6 +7428,7 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnQuantity = base.Columns["Quantity"];
@@ -4604,6 +7437,8 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
@@ -4689,6 +7524,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionItemIdentifier.IdColumn]));
@@ -4741,6 +7591,16 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableCompletionItemIdentifier.ValidColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4812,7 +7672,21 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemPackingDataTable : global::System.Data.TypedTableBase<CompletionItemPackingRow> {
             
+            private global::System.Data.DataColumn columnBrtMass;
+            
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnNetMass;
+            
+            private global::System.Data.DataColumn columnPackMeasure;
+            
+            private global::System.Data.DataColumn columnPackQty;
+            
+            private global::System.Data.DataColumn columnPieceQty;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemPackingDataTable() {
@@ -4839,9 +7713,58 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrtMassColumn {
+                get {
+                    return this.columnBrtMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetMassColumn {
+                get {
+                    return this.columnNetMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackMeasureColumn {
+                get {
+                    return this.columnPackMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackQtyColumn {
+                get {
+                    return this.columnPackQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceQtyColumn {
+                get {
+                    return this.columnPieceQty;
                 }
             }
             
@@ -4874,6 +7797,23 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionItemPackingRow AddCompletionItemPackingRow(string BrtMass, int CompletionItemId, string Measure, string NetMass, string PackMeasure, string PackQty, string PieceQty) {
+                CompletionItemPackingRow rowCompletionItemPackingRow = ((CompletionItemPackingRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        BrtMass,
+                        CompletionItemId,
+                        null,
+                        Measure,
+                        NetMass,
+                        PackMeasure,
+                        PackQty,
+                        PieceQty};
+                rowCompletionItemPackingRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompletionItemPackingRow);
+                return rowCompletionItemPackingRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemPackingRow FindById(int Id) {
                 return ((CompletionItemPackingRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -4893,13 +7833,34 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnBrtMass = base.Columns["BrtMass"];
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnNetMass = base.Columns["NetMass"];
+                this.columnPackMeasure = base.Columns["PackMeasure"];
+                this.columnPackQty = base.Columns["PackQty"];
+                this.columnPieceQty = base.Columns["PieceQty"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrtMass);
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetMass);
+                this.columnPackMeasure = new global::System.Data.DataColumn("PackMeasure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackMeasure);
+                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackQty);
+                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPieceQty);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4977,6 +7938,36 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BrtMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.BrtMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.BrtMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemPacking.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionItemPacking.IdColumn]));
@@ -4984,6 +7975,151 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableCompletionItemPacking.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NetMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.NetMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.NetMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackMeasure {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.PackMeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PackMeasure\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PackMeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackQty {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.PackQtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PackQty\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PackQtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PieceQty {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.PieceQtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PieceQty\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PieceQtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBrtMassNull() {
+                return this.IsNull(this.tableCompletionItemPacking.BrtMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBrtMassNull() {
+                this[this.tableCompletionItemPacking.BrtMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemPacking.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemPacking.CompletionItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tableCompletionItemPacking.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tableCompletionItemPacking.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetMassNull() {
+                return this.IsNull(this.tableCompletionItemPacking.NetMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNetMassNull() {
+                this[this.tableCompletionItemPacking.NetMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackMeasureNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PackMeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackMeasureNull() {
+                this[this.tableCompletionItemPacking.PackMeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackQtyNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PackQtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackQtyNull() {
+                this[this.tableCompletionItemPacking.PackQtyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceQtyNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PieceQtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceQtyNull() {
+                this[this.tableCompletionItemPacking.PieceQtyColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5025,7 +8161,11 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionItemPropertyDataTable : global::System.Data.TypedTableBase<CompletionItemPropertyRow> {
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnPropertyId;
             
@@ -5056,9 +8196,23 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -5105,10 +8259,12 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemPropertyRow AddCompletionItemPropertyRow(int PropertyId, string Value) {
+            public CompletionItemPropertyRow AddCompletionItemPropertyRow(int CompletionItemId, string Name, int PropertyId, string Value) {
                 CompletionItemPropertyRow rowCompletionItemPropertyRow = ((CompletionItemPropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        CompletionItemId,
                         null,
+                        Name,
                         PropertyId,
                         Value};
                 rowCompletionItemPropertyRow.ItemArray = columnValuesArray;
@@ -5136,15 +8292,21 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnPropertyId = new global::System.Data.DataColumn("PropertyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -5226,12 +8388,42 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionItemProperty.IdColumn]));
                 }
                 set {
                     this[this.tableCompletionItemProperty.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.NameColumn] = value;
                 }
             }
             
@@ -5263,6 +8455,26 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableCompletionItemProperty.ValueColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemProperty.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemProperty.CompletionItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionItemProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionItemProperty.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5324,7 +8536,13 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionMassDataTable : global::System.Data.TypedTableBase<CompletionMassRow> {
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnSumBrtMass;
+            
+            private global::System.Data.DataColumn columnSumNetMass;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionMassDataTable() {
@@ -5351,9 +8569,30 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumBrtMassColumn {
+                get {
+                    return this.columnSumBrtMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumNetMassColumn {
+                get {
+                    return this.columnSumNetMass;
                 }
             }
             
@@ -5386,6 +8625,19 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionMassRow AddCompletionMassRow(int CompletionId, string SumBrtMass, string SumNetMass) {
+                CompletionMassRow rowCompletionMassRow = ((CompletionMassRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CompletionId,
+                        null,
+                        SumBrtMass,
+                        SumNetMass};
+                rowCompletionMassRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompletionMassRow);
+                return rowCompletionMassRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionMassRow FindById(int Id) {
                 return ((CompletionMassRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -5405,13 +8657,22 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCompletionId = base.Columns["CompletionId"];
                 this.columnId = base.Columns["Id"];
+                this.columnSumBrtMass = base.Columns["SumBrtMass"];
+                this.columnSumNetMass = base.Columns["SumNetMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnSumBrtMass = new global::System.Data.DataColumn("SumBrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumBrtMass);
+                this.columnSumNetMass = new global::System.Data.DataColumn("SumNetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumNetMass);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5489,6 +8750,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionMass.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionMass\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionMass.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompletionMass.IdColumn]));
@@ -5496,6 +8772,66 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableCompletionMass.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SumBrtMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionMass.SumBrtMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumBrtMass\' in table \'CompletionMass\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionMass.SumBrtMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SumNetMass {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionMass.SumNetMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumNetMass\' in table \'CompletionMass\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionMass.SumNetMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionMass.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionMass.CompletionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumBrtMassNull() {
+                return this.IsNull(this.tableCompletionMass.SumBrtMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumBrtMassNull() {
+                this[this.tableCompletionMass.SumBrtMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumNetMassNull() {
+                return this.IsNull(this.tableCompletionMass.SumNetMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumNetMassNull() {
+                this[this.tableCompletionMass.SumNetMassColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5537,7 +8873,35 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DeliveryVoucherAddressDataTable : global::System.Data.TypedTableBase<DeliveryVoucherAddressRow> {
             
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnContact;
+            
+            private global::System.Data.DataColumn columnContactId;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnCountryName;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnZip;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryVoucherAddressDataTable() {
@@ -5564,9 +8928,107 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryNameColumn {
+                get {
+                    return this.columnCountryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
                 }
             }
             
@@ -5599,6 +9061,30 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
+                DeliveryVoucherAddressRow rowDeliveryVoucherAddressRow = ((DeliveryVoucherAddressRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Address,
+                        City,
+                        Contact,
+                        ContactId,
+                        CountryId,
+                        CountryName,
+                        DepartmentId,
+                        null,
+                        Name,
+                        PartnerId,
+                        Region,
+                        SrcAvatarId,
+                        Street,
+                        TypeId,
+                        Zip};
+                rowDeliveryVoucherAddressRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDeliveryVoucherAddressRow);
+                return rowDeliveryVoucherAddressRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryVoucherAddressRow FindById(int Id) {
                 return ((DeliveryVoucherAddressRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -5618,13 +9104,55 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnCountryName = base.Columns["CountryName"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnZip = base.Columns["Zip"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryName);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5702,6 +9230,111 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CountryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.CountryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryName\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.CountryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DepartmentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.DepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.DepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableDeliveryVoucherAddress.IdColumn]));
@@ -5709,6 +9342,251 @@ namespace RalbeRio.Sales.Reports {
                 set {
                     this[this.tableDeliveryVoucherAddress.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.RegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.RegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryVoucherAddress.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryVoucherAddress.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryVoucherAddress.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.AddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableDeliveryVoucherAddress.AddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableDeliveryVoucherAddress.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.ContactColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableDeliveryVoucherAddress.ContactColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableDeliveryVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableDeliveryVoucherAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryNameNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.CountryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryNameNull() {
+                this[this.tableDeliveryVoucherAddress.CountryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.DepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentIdNull() {
+                this[this.tableDeliveryVoucherAddress.DepartmentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDeliveryVoucherAddress.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tableDeliveryVoucherAddress.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegionNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.RegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegionNull() {
+                this[this.tableDeliveryVoucherAddress.RegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableDeliveryVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.StreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNull() {
+                this[this.tableDeliveryVoucherAddress.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableDeliveryVoucherAddress.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableDeliveryVoucherAddress.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableDeliveryVoucherAddress.ZipColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6176,9 +10054,9 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FirmDataTable : global::System.Data.TypedTableBase<FirmRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCollector;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnRealAddress;
             
@@ -6209,16 +10087,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn CollectorColumn {
                 get {
-                    return this.columnId;
+                    return this.columnCollector;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CollectorColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnCollector;
+                    return this.columnId;
                 }
             }
             
@@ -6268,8 +10146,8 @@ namespace RalbeRio.Sales.Reports {
             public FirmRow AddFirmRow(string Collector, string RealAddress, string ShortName) {
                 FirmRow rowFirmRow = ((FirmRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Collector,
+                        null,
                         RealAddress,
                         ShortName};
                 rowFirmRow.ItemArray = columnValuesArray;
@@ -6297,18 +10175,18 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCollector = base.Columns["Collector"];
+                this.columnId = base.Columns["Id"];
                 this.columnRealAddress = base.Columns["RealAddress"];
                 this.columnShortName = base.Columns["ShortName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCollector = new global::System.Data.DataColumn("Collector", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollector);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnRealAddress = new global::System.Data.DataColumn("RealAddress", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRealAddress);
                 this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -6390,16 +10268,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFirm.IdColumn]));
-                }
-                set {
-                    this[this.tableFirm.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Collector {
                 get {
                     try {
@@ -6411,6 +10279,16 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableFirm.CollectorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableFirm.IdColumn]));
+                }
+                set {
+                    this[this.tableFirm.IdColumn] = value;
                 }
             }
             
@@ -6939,15 +10817,35 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressDataTable : global::System.Data.TypedTableBase<VoucherAddressRow> {
             
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnContact;
+            
+            private global::System.Data.DataColumn columnContactId;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnCountryName;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnPartnerId;
             
+            private global::System.Data.DataColumn columnRegion;
+            
             private global::System.Data.DataColumn columnSrcAvatarId;
             
-            private global::System.Data.DataColumn columnContactId;
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnZip;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
@@ -6974,6 +10872,55 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryNameColumn {
+                get {
+                    return this.columnCountryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -6995,6 +10942,13 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
@@ -7002,9 +10956,23 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ContactIdColumn {
+            public global::System.Data.DataColumn StreetColumn {
                 get {
-                    return this.columnContactId;
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
                 }
             }
             
@@ -7037,14 +11005,24 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Name, int PartnerId, int SrcAvatarId, int ContactId) {
+            public VoucherAddressRow AddVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        Address,
+                        City,
+                        Contact,
+                        ContactId,
+                        CountryId,
+                        CountryName,
+                        DepartmentId,
                         null,
                         Name,
                         PartnerId,
+                        Region,
                         SrcAvatarId,
-                        ContactId};
+                        Street,
+                        TypeId,
+                        Zip};
                 rowVoucherAddressRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVoucherAddressRow);
                 return rowVoucherAddressRow;
@@ -7070,25 +11048,55 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnCountryName = base.Columns["CountryName"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnRegion = base.Columns["Region"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
-                this.columnContactId = base.Columns["ContactId"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnZip = base.Columns["Zip"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryName);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
-                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContactId);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7166,6 +11174,111 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CountryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.CountryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryName\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.CountryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DepartmentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.DepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.DepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableVoucherAddress.IdColumn]));
@@ -7206,6 +11319,21 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.RegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.RegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
                     try {
@@ -7221,18 +11349,118 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ContactId {
+            public string Street {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddress.ContactIdColumn]));
+                        return ((string)(this[this.tableVoucherAddress.StreetColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'VoucherAddress\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'VoucherAddress\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableVoucherAddress.ContactIdColumn] = value;
+                    this[this.tableVoucherAddress.StreetColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableVoucherAddress.AddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableVoucherAddress.AddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableVoucherAddress.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableVoucherAddress.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableVoucherAddress.ContactColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableVoucherAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableVoucherAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryNameNull() {
+                return this.IsNull(this.tableVoucherAddress.CountryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryNameNull() {
+                this[this.tableVoucherAddress.CountryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentIdNull() {
+                return this.IsNull(this.tableVoucherAddress.DepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentIdNull() {
+                this[this.tableVoucherAddress.DepartmentIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7256,6 +11484,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegionNull() {
+                return this.IsNull(this.tableVoucherAddress.RegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegionNull() {
+                this[this.tableVoucherAddress.RegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSrcAvatarIdNull() {
                 return this.IsNull(this.tableVoucherAddress.SrcAvatarIdColumn);
             }
@@ -7266,13 +11504,33 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsContactIdNull() {
-                return this.IsNull(this.tableVoucherAddress.ContactIdColumn);
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableVoucherAddress.StreetColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetContactIdNull() {
-                this[this.tableVoucherAddress.ContactIdColumn] = global::System.Convert.DBNull;
+            public void SetStreetNull() {
+                this[this.tableVoucherAddress.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableVoucherAddress.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableVoucherAddress.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableVoucherAddress.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableVoucherAddress.ZipColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7314,9 +11572,9 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressChannelDataTable : global::System.Data.TypedTableBase<VoucherAddressChannelRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -7349,16 +11607,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ChannelIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnChannelId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ChannelIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnChannelId;
+                    return this.columnId;
                 }
             }
             
@@ -7415,8 +11673,8 @@ namespace RalbeRio.Sales.Reports {
             public VoucherAddressChannelRow AddVoucherAddressChannelRow(int ChannelId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressChannelRow rowVoucherAddressChannelRow = ((VoucherAddressChannelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ChannelId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -7445,8 +11703,8 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnChannelId = base.Columns["ChannelId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -7454,10 +11712,10 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannelId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7541,16 +11799,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressChannel.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChannelId {
                 get {
                     try {
@@ -7562,6 +11810,16 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableVoucherAddressChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressChannel.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.IdColumn] = value;
                 }
             }
             
@@ -7689,9 +11947,9 @@ namespace RalbeRio.Sales.Reports {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressClientNoDataTable : global::System.Data.TypedTableBase<VoucherAddressClientNoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnClientNoId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
             
@@ -7724,16 +11982,16 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ClientNoIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnClientNoId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClientNoIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnClientNoId;
+                    return this.columnId;
                 }
             }
             
@@ -7790,8 +12048,8 @@ namespace RalbeRio.Sales.Reports {
             public VoucherAddressClientNoRow AddVoucherAddressClientNoRow(int ClientNoId, string Name, string Value, int VoucherAddressId) {
                 VoucherAddressClientNoRow rowVoucherAddressClientNoRow = ((VoucherAddressClientNoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         ClientNoId,
+                        null,
                         Name,
                         Value,
                         VoucherAddressId};
@@ -7820,8 +12078,8 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
@@ -7829,10 +12087,10 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnClientNoId = new global::System.Data.DataColumn("ClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientNoId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7916,16 +12174,6 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClientNoId {
                 get {
                     try {
@@ -7937,6 +12185,16 @@ namespace RalbeRio.Sales.Reports {
                 }
                 set {
                     this[this.tableVoucherAddressClientNo.ClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressClientNo.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.IdColumn] = value;
                 }
             }
             
@@ -8176,7 +12434,9 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
@@ -8194,7 +12454,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CollectorId], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8326,8 +12586,11 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Value", "Value");
@@ -8344,7 +12607,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [DataType], [Id], [Name], [OrdinalNumber], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8474,8 +12737,24 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarVehicle";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("EKAERNum", "EKAERNum");
+            tableMapping.ColumnMappings.Add("ForwarderPartnerName", "ForwarderPartnerName");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("TrailerCountry", "TrailerCountry");
+            tableMapping.ColumnMappings.Add("TrailerLadenMass", "TrailerLadenMass");
+            tableMapping.ColumnMappings.Add("TrailerPayLoad", "TrailerPayLoad");
+            tableMapping.ColumnMappings.Add("TrailerPlateNumber", "TrailerPlateNumber");
+            tableMapping.ColumnMappings.Add("TrailerUnladenMass", "TrailerUnladenMass");
+            tableMapping.ColumnMappings.Add("TransferMeasureDate", "TransferMeasureDate");
+            tableMapping.ColumnMappings.Add("TransferMeasuredBy", "TransferMeasuredBy");
+            tableMapping.ColumnMappings.Add("TruckCountry", "TruckCountry");
+            tableMapping.ColumnMappings.Add("TruckLadenMass", "TruckLadenMass");
+            tableMapping.ColumnMappings.Add("TruckMeasureDate", "TruckMeasureDate");
+            tableMapping.ColumnMappings.Add("TruckPayLoad", "TruckPayLoad");
+            tableMapping.ColumnMappings.Add("TruckPlateNumber", "TruckPlateNumber");
+            tableMapping.ColumnMappings.Add("TruckUnladenMass", "TruckUnladenMass");
+            tableMapping.ColumnMappings.Add("VehicleMeasuredBy", "VehicleMeasuredBy");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8489,7 +12768,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId] FROM [AvatarVehicle] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [EKAERNum], [ForwarderPartnerName], [Id], [TrailerCountry], [TrailerLadenMass], [TrailerPayLoad], [TrailerPlateNumber], [TrailerUnladenMass], [TransferMeasureDate], [TransferMeasuredBy], [TruckCountry], [TruckLadenMass], [TruckMeasureDate], [TruckPayLoad], [TruckPlateNumber], [TruckUnladenMass], [VehicleMeasuredBy] FROM [AvatarVehicle] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8619,11 +12898,48 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Completion";
+            tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
+            tableMapping.ColumnMappings.Add("ConfirmationDate", "ConfirmationDate");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
+            tableMapping.ColumnMappings.Add("FinalizedAt", "FinalizedAt");
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("HasProjectPrice", "HasProjectPrice");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermId", "InCoTermId");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("InterestPercent", "InterestPercent");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("PaymentId", "PaymentId");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("ProjectPriceId", "ProjectPriceId");
+            tableMapping.ColumnMappings.Add("ProjectPriceTresholdValueTypeId", "ProjectPriceTresholdValueTypeId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
             tableMapping.ColumnMappings.Add("StateId", "StateId");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("TransportModeId", "TransportModeId");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
@@ -8639,7 +12955,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [Id], [LanguageId], [StateId], [VoucherNum], [timestamp] FROM [Completion] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [EmployeeId], [EmployeeName], [FinalizedAt], [FootNote], [HasProjectPrice], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PaymentName], [PriceTypeId], [ProjectName], [ProjectPriceId], [ProjectPriceTresholdValueTypeId], [Rate], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TransportModeName], [TypeId], [VoucherNum], [timestamp] FROM [Completion] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8770,6 +13086,11 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionADR";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("MeasureUnit", "MeasureUnit");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Point", "Point");
+            tableMapping.ColumnMappings.Add("PointMeasureUnit", "PointMeasureUnit");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8783,7 +13104,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionADR] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MeasureUnit], [Name], [Point], [PointMeasureUnit], [Quantity] FROM [CompletionADR] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8913,6 +13234,8 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItem";
+            tableMapping.ColumnMappings.Add("ADRTransportCaregory", "ADRTransportCaregory");
+            tableMapping.ColumnMappings.Add("ADRTransportName", "ADRTransportName");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
             tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
@@ -8920,8 +13243,10 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
             tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             tableMapping.ColumnMappings.Add("DRSType", "DRSType");
             tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
+            tableMapping.ColumnMappings.Add("HasProjectPrice", "HasProjectPrice");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InterestAmount", "InterestAmount");
             tableMapping.ColumnMappings.Add("InterestTax", "InterestTax");
@@ -8929,6 +13254,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InterestUnitPrice", "InterestUnitPrice");
             tableMapping.ColumnMappings.Add("IsDiscountPercent", "IsDiscountPercent");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("LocationName", "LocationName");
             tableMapping.ColumnMappings.Add("MarginMoveId", "MarginMoveId");
             tableMapping.ColumnMappings.Add("Measure", "Measure");
             tableMapping.ColumnMappings.Add("Measured", "Measured");
@@ -8942,14 +13268,18 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OffUnitPrice", "OffUnitPrice");
             tableMapping.ColumnMappings.Add("PlannedMoveId", "PlannedMoveId");
             tableMapping.ColumnMappings.Add("PlannedQuantity", "PlannedQuantity");
+            tableMapping.ColumnMappings.Add("ProductBundleDefaultName", "ProductBundleDefaultName");
             tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             tableMapping.ColumnMappings.Add("RealQuantity", "RealQuantity");
             tableMapping.ColumnMappings.Add("ReferenceId", "ReferenceId");
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
             tableMapping.ColumnMappings.Add("Tax", "Tax");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
+            tableMapping.ColumnMappings.Add("TaxRate", "TaxRate");
+            tableMapping.ColumnMappings.Add("TaxShortName", "TaxShortName");
             tableMapping.ColumnMappings.Add("Total", "Total");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             this._adapter.TableMappings.Add(tableMapping);
@@ -8965,7 +13295,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ADRTransportCaregory], [ADRTransportName], [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [HasProjectPrice], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [LocationName], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleDefaultName], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [StockName], [Tax], [TaxId], [TaxRate], [TaxShortName], [Total], [UnitPrice] FROM [CompletionItem] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9097,11 +13427,13 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
@@ -9120,7 +13452,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Amount], [CategoryId], [CollectorId], [CompletionItemId], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9252,6 +13584,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemIdentifier";
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
@@ -9269,7 +13602,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9399,7 +13732,14 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemPacking";
+            tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("NetMass", "NetMass");
+            tableMapping.ColumnMappings.Add("PackMeasure", "PackMeasure");
+            tableMapping.ColumnMappings.Add("PackQty", "PackQty");
+            tableMapping.ColumnMappings.Add("PieceQty", "PieceQty");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9413,7 +13753,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionItemPacking] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CompletionItemId], [Id], [Measure], [NetMass], [PackMeasure], [PackQty], [PieceQty] FROM [CompletionItemPacking] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9543,7 +13883,9 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemProperty";
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
@@ -9559,7 +13901,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Name], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9689,7 +14031,10 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionMass";
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("SumBrtMass", "SumBrtMass");
+            tableMapping.ColumnMappings.Add("SumNetMass", "SumNetMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9703,7 +14048,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionMass] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionId], [Id], [SumBrtMass], [SumNetMass] FROM [CompletionMass] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9833,7 +14178,21 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DeliveryVoucherAddress";
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("CountryName", "CountryName");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9847,7 +14206,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [DeliveryVoucherAddress] WHERE [MVoucherId] = @MVoucherId AND [InvoicePartnerBranch] = @InvoicePartnerBranch";
+            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [DeliveryVoucherAddress] WHERE [MVoucherId] = @MVoucherId AND [InvoicePartnerBranch] = @InvoicePartnerBranch";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerBranch", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10272,8 +14631,8 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Firm";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Collector", "Collector");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("RealAddress", "RealAddress");
             tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             this._adapter.TableMappings.Add(tableMapping);
@@ -10289,7 +14648,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Collector], [RealAddress], [ShortName] FROM [Firm] WHERE [DivisionId] = @DivisionId";
+            this._commandCollection[0].CommandText = "SELECT [Collector], [Id], [RealAddress], [ShortName] FROM [Firm] WHERE [DivisionId] = @DivisionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10707,11 +15066,21 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("CountryName", "CountryName");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Region", "Region");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
-            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10725,7 +15094,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PartnerId], [SrcAvatarId], [ContactId] FROM [VoucherAddress] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [VoucherAddress] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10855,8 +15224,8 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -10873,7 +15242,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChannelId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11003,8 +15372,8 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
@@ -11021,7 +15390,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ClientNoId], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -438,27 +438,27 @@ namespace RalbeRio.ScheduledInvoice.Report
         #endregion
 
 		private GroupBox contractGroupBox;
-		private Label ScheduledInvoiceLabel;
+		private System.Windows.Forms.Label ScheduledInvoiceLabel;
         private TextEdit scheduledInvoiceIdEdit;
         private ContractReportDialogDataSet contractReportDialogDataSet1;
-		private Label ClientIdentifierLabel;
+		private System.Windows.Forms.Label ClientIdentifierLabel;
         private ComboBox ClientIdentifierCombo;
         private BindingSource clientNoBindingSource;
         private ContractReportDialogDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
         private ComboBox TaxYearCombo;
-		private Label TaxYearLabel;
+		private System.Windows.Forms.Label TaxYearLabel;
         private BindingSource taxYearBindingSource;
         private ContractReportDialogDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private CLabel ContractTypeLabel;
 		private GroupBox dateGroupBox;
-		private Label dateLabel;
-		private Label cityLabel;
+		private System.Windows.Forms.Label dateLabel;
+		private System.Windows.Forms.Label cityLabel;
 		private DateEdit DateEdit;
 		private TextEdit CityTextEdit;
 		private GroupBox fontGroupBox;
-		private Label sizeLabel;
+		private System.Windows.Forms.Label sizeLabel;
 		private ComboBox fontComboBox;
-		private Label fontLabel;
+		private System.Windows.Forms.Label fontLabel;
 		private ComboBox sizeComboBox;
 		private TextEdit contractTypeTextEdit;
     }

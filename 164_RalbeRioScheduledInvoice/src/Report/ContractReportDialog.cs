@@ -45,7 +45,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 		{
 			InitializeComponent();
 			SetConnection();
-			mReportType = ReportTypes.Value.PartnerDataSheet;
+			mReportType = RalbeRio.Report.ReportTypes.Value.ScheduleInvoiceContract;
 			mFuncSpaceName = "RalbeRio.ScheduledInvoice.Reports";
 			DefaultFontType = this.Font.Name;
 			DefaultFontSize = this.Font.Size;

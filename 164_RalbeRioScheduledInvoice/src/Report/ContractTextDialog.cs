@@ -81,7 +81,7 @@ namespace RalbeRio.ScheduledInvoice.Report
                 this.SaveParam();
             }
             
-            BindingSourceHelper.EndEditBinding(this.paramBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.paramBindingSource);
             
             // Either dataset can hold changes: the parameter rows just written, or the stored
             // settings row.
@@ -214,7 +214,7 @@ namespace RalbeRio.ScheduledInvoice.Report
             this.ShowArrowToTabPage();
             // Toolbars are switched on after loading; the designer leaves them off on two of the
             // editors.
-            this.titleRichTextEdit.ShowToolbar = this.bodyRichTextEdit.ShowToolbar =this.subsriberRichTextEdit.ShowToolbar = true;
+            this.titleRichTextEdit.ShowEditingButtons = this.bodyRichTextEdit.ShowEditingButtons =this.subsriberRichTextEdit.ShowEditingButtons = true;
         }
 
         #region Designer stuffs
@@ -484,7 +484,7 @@ namespace RalbeRio.ScheduledInvoice.Report
             this.titleRichTextEdit.RichTextBox.TabIndex = ((int)(resources.GetObject("titleRichTextEdit.RichTextBox.TabIndex")));
             this.titleRichTextEdit.RtfText = "{\\rtf1\\ansi\\ansicpg1250\\deff0\\deflang1038{\\fonttbl{\\f0\\fnil\\fcharset238 Microso" +
     "ft Sans Serif;}}\r\n\\viewkind4\\uc1\\pard\\f0\\fs17\\par\r\n}\r\n";
-            this.titleRichTextEdit.ShowToolbar = false;
+            this.titleRichTextEdit.ShowEditingButtons = false;
             // 
             // titleRichTextEdit.Toolbar
             // 
@@ -573,7 +573,7 @@ namespace RalbeRio.ScheduledInvoice.Report
             this.subsriberRichTextEdit.RichTextBox.TabIndex = ((int)(resources.GetObject("subsriberRichTextEdit.RichTextBox.TabIndex")));
             this.subsriberRichTextEdit.RtfText = "{\\rtf1\\ansi\\ansicpg1250\\deff0\\deflang1038{\\fonttbl{\\f0\\fnil\\fcharset238 Microso" +
     "ft Sans Serif;}}\r\n\\viewkind4\\uc1\\pard\\f0\\fs17\\par\r\n}\r\n";
-            this.subsriberRichTextEdit.ShowToolbar = false;
+            this.subsriberRichTextEdit.ShowEditingButtons = false;
             // 
             // subsriberRichTextEdit.Toolbar
             // 
@@ -714,7 +714,7 @@ namespace RalbeRio.ScheduledInvoice.Report
             this.ShowArrowToTabPage();
             // The toolbar visibility is set again on every tab switch, so all three editors keep
             // showing it.
-            this.titleRichTextEdit.ShowToolbar = this.bodyRichTextEdit.ShowToolbar = this.subsriberRichTextEdit.ShowToolbar = true;
+            this.titleRichTextEdit.ShowEditingButtons = this.bodyRichTextEdit.ShowEditingButtons = this.subsriberRichTextEdit.ShowEditingButtons = true;
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 
             // Report type and function namespace are set for the base class, which uses them to
             // pick and load the report.
-            mReportType = ReportTypes.Value.DataSheet;
+            mReportType = RalbeRio.Report.ReportTypes.Value.ScheduleInvoiceDataSheet;
             mFuncSpaceName = @"RalbeRio.ScheduledInvoice.Reports";
         }
 
@@ -100,12 +100,12 @@ namespace RalbeRio.ScheduledInvoice.Report
             string ratetypetext = string.Empty;
             switch (ratetypeid)
             {
-                // Correspondent rates show the buy label too, so both types print the same text.
-                case ((int)ExchangeTypes.Value.Buy): ratetypetext = LocalText.ExchangeType_Buy; break;
-                case ((int)ExchangeTypes.Value.Correspondent): ratetypetext = LocalText.ExchangeType_Buy; break;
-                case ((int)ExchangeTypes.Value.Mid): ratetypetext = LocalText.ExchangeType_Middle; break;
-                case ((int)ExchangeTypes.Value.National_Bank): ratetypetext = LocalText.ExchangeType_NationalBank; break;
-                case ((int)ExchangeTypes.Value.Sell): ratetypetext = LocalText.ExchangeType_Sell; break;
+                // Commercial rates show the buy label too, so both types print the same text.
+                case ((int)Jalsanex.Util.ExchangeTypes.Value.Buy): ratetypetext = LocalText.ExchangeType_Buy; break;
+                case ((int)Jalsanex.Util.ExchangeTypes.Value.Commercial): ratetypetext = LocalText.ExchangeType_Buy; break;
+                case ((int)Jalsanex.Util.ExchangeTypes.Value.Middle): ratetypetext = LocalText.ExchangeType_Middle; break;
+                case ((int)Jalsanex.Util.ExchangeTypes.Value.NationalBank): ratetypetext = LocalText.ExchangeType_NationalBank; break;
+                case ((int)Jalsanex.Util.ExchangeTypes.Value.Sell): ratetypetext = LocalText.ExchangeType_Sell; break;
             }
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_ratetype", ratetypetext);
 

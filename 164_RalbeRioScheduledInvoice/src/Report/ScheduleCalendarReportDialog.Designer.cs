@@ -323,10 +323,10 @@ namespace RalbeRio.ScheduledInvoice.Report
 
 		private System.Windows.Forms.GroupBox FilterGroupBox;
 		private System.Windows.Forms.GroupBox ParamGroupBox;
-		private Custom.CComboBox ScheduledInvoiceFileCombo;
+		private Jalsanex.Custom.CComboBox ScheduledInvoiceFileCombo;
 		private Partner.UI.PartnerEdit PartnerEdit;
-		private Custom.DateEdit DateEdit;
-		private Custom.TextLabel DateLabel;
+		private Jalsanex.Custom.DateEdit DateEdit;
+		private Jalsanex.Custom.TextLabel DateLabel;
 		private System.Windows.Forms.Label FileLabel;
 		private System.Windows.Forms.Label PartnerLabel;
 		private System.Windows.Forms.CheckBox ImageCheckBox;

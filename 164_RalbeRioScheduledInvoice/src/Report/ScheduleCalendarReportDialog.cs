@@ -19,7 +19,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 		private ScheduleCalendarReportDataSetTableAdapters.ScheduledInvoicingTableAdapter
 			scheduledInvoicingTableAdapter = new ScheduleCalendarReportDataSetTableAdapters.ScheduledInvoicingTableAdapter();
 
-		String userLanguage = Profile.ClientProfile.LanguageId;
+		String userLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
 		String defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 		Int32 defTaxyear = Globals.CurrentTaxYearId;
 		string defCurrency = SystemProfile.GetValueAsString("Data.Currency.Default");
@@ -30,7 +30,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 		{
 			InitializeComponent();
 			SetConnection();
-			mReportType = ReportTypes.Value.ScheduleReports;
+			mReportType = RalbeRio.Report.ReportTypes.Value.ScheduleCalendar;
 
 			mFuncSpaceName = "RalbeRio.ScheduledInvoice.Reports";
 		}

@@ -116,7 +116,7 @@ namespace RalbeRio.Asset.UI.Reports
         /// </summary>
         private int GetTaxyearDate(int tyid)
         {
-            TaxYear taxYear = new TaxYear(tyid);
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(tyid);
             if (taxYear.EndDate > DateTime.Today)
             {
                 ToDate.Value = DateTime.Today;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -20,19 +21,19 @@ namespace RalbeRio.Asset.UI.Reports
 		private System.Windows.Forms.GroupBox ParamGroupBox;
 		private System.Windows.Forms.CheckBox ImageCheckBox;
 		private System.Windows.Forms.CheckBox StripingCheckBox;
-		private Label FromDateLabel;
+		private System.Windows.Forms.Label FromDateLabel;
 		private Custom.DateEdit FromDate;
 		private Custom.DateEdit ToDate;
-		private Label ToDateLabel;
+		private System.Windows.Forms.Label ToDateLabel;
 		private Custom.CComboBox TaxYearCombo;
-		private Label TaxYearLabel;
+		private System.Windows.Forms.Label TaxYearLabel;
 		private AmortDiffReportDataSet amortDiffReportDataSet;
 		private BindingSource taxYearBindingSource;
 		private TaxYearTableAdapter taxYearTableAdapter;
 		private AmortDiffTableAdapter amortDiffTableAdapter =
 			new AmortDiffTableAdapter();
 		private CheckBox AllAssetCheckBox;
-		private Label AssetFileLabel;
+		private System.Windows.Forms.Label AssetFileLabel;
 		private Custom.CComboBox AssetFileCombo;
 		private BindingSource assetFileBindingSource;
 		private AssetFileTableAdapter assetFileTableAdapter;
@@ -180,7 +181,7 @@ namespace RalbeRio.Asset.UI.Reports
         /// <param name="tyid">forgalmi év id</param>
 		private int GetTaxyearDate(int tyid)
 		{
-		    TaxYear t = new TaxYear(tyid);
+		    RalbeRio.Firm.TaxYear t = new RalbeRio.Firm.TaxYear(tyid);
 
             FromDate.Value = t.StartDate;
             // A year that ends in the future is capped at today, e.g. a year ending on 31 December

@@ -15,8 +15,8 @@ namespace RalbeRio.Asset.UI.Reports
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 
-        private Asset.Reports.AssetInventoryOperatorDataSet assetInventoryOperatorDataSet = new Asset.Reports.AssetInventoryOperatorDataSet();
-        private Asset.Reports.AssetInventoryOperatorDataSetTableAdapters.OperatorInventoryTableAdapter OperatorInventoryTableAdapter = new Asset.Reports.AssetInventoryOperatorDataSetTableAdapters.OperatorInventoryTableAdapter();
+        private RalbeRio.Asset.Reports.AssetInventoryOperatorDataSet assetInventoryOperatorDataSet = new RalbeRio.Asset.Reports.AssetInventoryOperatorDataSet();
+        private RalbeRio.Asset.Reports.AssetInventoryOperatorDataSetTableAdapters.OperatorInventoryTableAdapter OperatorInventoryTableAdapter = new RalbeRio.Asset.Reports.AssetInventoryOperatorDataSetTableAdapters.OperatorInventoryTableAdapter();
         private string firmName = string.Empty;
         public int LocationId { get; set; }
         private int tyId = Globals.CurrentTaxYearId;

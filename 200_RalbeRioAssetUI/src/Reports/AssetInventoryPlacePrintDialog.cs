@@ -15,8 +15,8 @@ namespace RalbeRio.Asset.UI.Reports
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
 
-        private Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryLocationTableAdapter inventoryLocationTableAdapter = new Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryLocationTableAdapter();
-        private Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryAsseccoriesTableAdapter inventoryAsseccoriesTableAdapter = new Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryAsseccoriesTableAdapter();
+        private RalbeRio.Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryLocationTableAdapter inventoryLocationTableAdapter = new RalbeRio.Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryLocationTableAdapter();
+        private RalbeRio.Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryAsseccoriesTableAdapter inventoryAsseccoriesTableAdapter = new RalbeRio.Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters.InventoryAsseccoriesTableAdapter();
         private string firmName = string.Empty;
         public int LocationId { get; set; }
         private int tyId = Globals.CurrentTaxYearId;

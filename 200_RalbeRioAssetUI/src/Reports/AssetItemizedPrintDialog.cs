@@ -14,7 +14,7 @@ namespace RalbeRio.Asset.UI.Reports
     {
         private string userLanguage = ClientProfile.LanguageId;
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
-        private AssetItemizedDataSetTableAdapters.AssetItemizedTableAdapter assetItemizedTableAdapter = new AssetItemizedDataSetTableAdapters.AssetItemizedTableAdapter();
+        private RalbeRio.Asset.Reports.AssetItemizedDataSetTableAdapters.AssetItemizedTableAdapter assetItemizedTableAdapter = new RalbeRio.Asset.Reports.AssetItemizedDataSetTableAdapters.AssetItemizedTableAdapter();
 
         string firmName = string.Empty;
 

@@ -24,7 +24,7 @@ namespace RalbeRio.Asset.UI.Reports
         private CheckBox ImageCheckBox;
         private CheckBox StripingCheckBox;
         private CheckBox AllFileCheckBox;
-        private Label AssetFileComboLabel;
+        private System.Windows.Forms.Label AssetFileComboLabel;
         private ComboBox AssetFileCombo;
         private AssetListDataSet assetListDataSet;
         private BindingSource assetFileBindingSource;

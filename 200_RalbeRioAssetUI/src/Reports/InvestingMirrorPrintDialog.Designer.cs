@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
@@ -442,7 +441,7 @@ namespace RalbeRio.Asset.UI.Reports
         }
 
         private System.Windows.Forms.BindingSource assetFileBindingSource;
-        private Asset.Reports.InvestingMirrorDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
+        private RalbeRio.Asset.Reports.InvestingMirrorDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
         private System.Windows.Forms.GroupBox OrderGroupBox;
         private System.Windows.Forms.RadioButton ByReferenceRadioBtn;
         private System.Windows.Forms.RadioButton ByNameRadioBtn;

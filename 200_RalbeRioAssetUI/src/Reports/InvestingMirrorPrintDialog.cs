@@ -300,7 +300,7 @@ namespace RalbeRio.Asset.UI.Reports
         private InvestingMirrorDataSet investingMirrorDataSet = new InvestingMirrorDataSet();
         private InvestingMirrorTableAdapter investingMirrorTableAdapter = new InvestingMirrorTableAdapter();
         private string firmName = String.Empty;
-        private TaxYear ty = new TaxYear();        
+        private RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear();        
     }
 
 

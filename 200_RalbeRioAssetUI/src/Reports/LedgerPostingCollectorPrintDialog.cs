@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using RalbeRio.Asset.Reports;
 using RalbeRio.Data;
 using RalbeRio.Report;
@@ -25,12 +26,12 @@ namespace RalbeRio.Asset.UI.Reports
         private GroupBox ParamGroupBox;
         private CheckBox ImageCheckBox;
         private CheckBox StripingCheckBox;
-        private Label FromDateLabel;
+        private System.Windows.Forms.Label FromDateLabel;
         private Custom.DateEdit FromDate;
         private Custom.DateEdit ToDate;
-        private Label ToDateLabel;
+        private System.Windows.Forms.Label ToDateLabel;
         private Custom.CComboBox TaxYearCombo;
-        private Label TaxYearLabel;
+        private System.Windows.Forms.Label TaxYearLabel;
         private LedgerPostingCollectorPrintDialogDataSet ledgerPostingCollectorPrintDialogDataSet;
         private BindingSource taxYearBindingSource;
         private RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
@@ -125,7 +126,7 @@ namespace RalbeRio.Asset.UI.Reports
         /// </summary>
         private int GetTaxyearDate(int tyid)
         {   
-            TaxYear ty = new TaxYear(tyid);
+            RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(tyid);
             FromDate.Value = ty.StartDate;
             if (ty.EndDate > System.DateTime.Today)
             {
@@ -184,10 +185,10 @@ namespace RalbeRio.Asset.UI.Reports
             TaxYearCombo = new Custom.CComboBox();
             taxYearBindingSource = new BindingSource(components);
             ledgerPostingCollectorPrintDialogDataSet = new LedgerPostingCollectorPrintDialogDataSet();
-            TaxYearLabel = new Label();
+            TaxYearLabel = new System.Windows.Forms.Label();
             ToDate = new Custom.DateEdit();
-            ToDateLabel = new Label();
-            FromDateLabel = new Label();
+            ToDateLabel = new System.Windows.Forms.Label();
+            FromDateLabel = new System.Windows.Forms.Label();
             FromDate = new Custom.DateEdit();
             taxYearTableAdapter = new RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAdapters.TaxYearTableAdapter();
             showInventoryNrCheckBox = new CheckBox();

@@ -13,7 +13,7 @@ namespace RalbeRio.Asset.UI.Reports
 		#region User-defined declarations
 		private string userLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
 		private string defLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
-        private RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingTableAdapter ledgerPostingTableAdapter = new Conto.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingTableAdapter();
+        private RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingTableAdapter ledgerPostingTableAdapter = new RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingTableAdapter();
         private RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingCollectorTableAdapter ledgerPostingCollectorTableAdapter = new RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.LedgerPostingCollectorTableAdapter();
         private string firmName = string.Empty;
         private int tyId = RalbeRio.Data.Globals.CurrentTaxYearId;
@@ -374,12 +374,12 @@ namespace RalbeRio.Asset.UI.Reports
 
 		#endregion
 
-        Label FromDateLabel;
+        System.Windows.Forms.Label FromDateLabel;
         Jalsanex.Custom.DateEdit FromDate;
         Jalsanex.Custom.DateEdit ToDate;
-        Label ToDateLabel;
+        System.Windows.Forms.Label ToDateLabel;
         Jalsanex.Custom.CComboBox TaxYearCombo;
-        Label TaxYearLabel;
+        System.Windows.Forms.Label TaxYearLabel;
         RalbeRio.Asset.Reports.LedgerPostingExtractDataSet ledgerPostingExtractDataSet;
         BindingSource taxYearBindingSource;
         RalbeRio.Asset.Reports.LedgerPostingExtractDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;

@@ -329,13 +329,13 @@ namespace RalbeRio.Asset.UI.Reports
             this.taxYearBindingSource = new BindingSource(this.components);
 
             this.ledgerPostingReportDataSet = new RalbeRio.Asset.Reports.LedgerPostingReportDataSet();
-            this.TaxYearLabel = new Label();
+            this.TaxYearLabel = new System.Windows.Forms.Label();
             this.MovementCombo = new Jalsanex.Custom.CComboBox();
             this.ToDate = new Jalsanex.Custom.DateEdit();
-            this.ToDateLabel = new Label();
+            this.ToDateLabel = new System.Windows.Forms.Label();
             this.MovementCheckBox = new CheckBox();
-            this.FromDateLabel = new Label();
-            this.MovementComboLabel = new Label();
+            this.FromDateLabel = new System.Windows.Forms.Label();
+            this.MovementComboLabel = new System.Windows.Forms.Label();
             this.FromDate = new Jalsanex.Custom.DateEdit();
             this.ParamGroupBox = new GroupBox();           
             this.ImageCheckBox = new CheckBox();

@@ -144,7 +144,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.InvoiceAATKOD, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.AATKOD, this);
         }
 
         protected override void OnRecRefreshCommand()
@@ -168,7 +168,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
 
         private RecResults InvokeDetailDialog(int id)
         {
-            return RecResults.Cancel;
+            return RecResults.Cancelled;
         }
 
         protected override void OnRecInsertCommand()
@@ -186,7 +186,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
             {
                 result = InvokeDetailDialog(0);
             }
-            while (result == RecResults.Ok);
+            while (result == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -197,14 +197,14 @@ namespace RalbeRio.Invoice.UI.AATKOD
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             int routeFieldVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int dataRowHandle = mainGridView.GetVisibleRowHandle(routeFieldVisibleIndex); 
 
             // The walk starts at the focused row and moves down the visible rows. It stops when a
             // dialog returns Cancel or there are no rows left. Visible rows without a data row
             // behind them are skipped.
-            while (result != RecResults.Cancel && dataRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && dataRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 if (mainGridView.GetDataRow(dataRowHandle) is RalbeRio.Invoice.AATKOD.AATKODBrowserDataSet.AATKODRow row)
                 {
@@ -235,7 +235,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 using (var waitScreen = IsHandleCreated ? SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayTextPainter(WaitBox.WaitMsgDelete)) : null)
@@ -261,7 +261,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
                                 currentDbBinary = new SqlBinary(ret);
                             }
 
-                            AATKODBrowserDataSet.AATKODRow rowAATKOD = aATKODBrowserDataSet.AATKOD.FindById(id);
+                            RalbeRio.Invoice.AATKOD.AATKODBrowserDataSet.AATKODRow rowAATKOD = aATKODBrowserDataSet.AATKOD.FindById(id);
 
                             if (rowAATKOD != null)
                             {
@@ -275,9 +275,9 @@ namespace RalbeRio.Invoice.UI.AATKOD
                             // currentGridBinary stays Null, and SqlBinary.CompareTo ranks Null
                             // below any value, so the result is Modified.
                             if (currentDbBinary.IsNull)
-                                result = RecResults.Missing;
+                                result = RecResults.Deleted;
                             else if (currentDbBinary.CompareTo(currentGridBinary) != 0)
-                                result = RecResults.Modified;
+                                result = RecResults.Changed;
                             else
                             {
                                 // The delete runs in the same transaction as the timestamp read,
@@ -287,8 +287,8 @@ namespace RalbeRio.Invoice.UI.AATKOD
                                 sqlCommand.CommandText = "DELETE FROM dbo.AATKOD WHERE (Id = @Id)";
                                 sqlCommand.Parameters.AddWithValue("@Id", id);
                                 sqlCommand.ExecuteNonQuery();
-                                RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.InvoiceAATKOD, ContoUser.Id, Connection, sqlTransaction);
-                                result = RecResults.Ok;
+                                RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.AATKOD, ContoUser.Id, Connection, sqlTransaction);
+                                result = RecResults.Success;
                             }
                             sqlTransaction.Commit();
                         }
@@ -299,7 +299,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
 			            // reports nothing as done. The exception is rethrown and shown by the
 			            // outer handlers.
 			            sqlTransaction.Rollback();
-			            result = RecResults.None;
+			            result = RecResults.Initial;
 			            throw;
 		            }
                 }
@@ -412,7 +412,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
                                 sqlCommand.ExecuteNonQuery();
                             }
 
-                            RalbeRio.Data.ChangeLog.StoreTableChangeLog(listItemDataTable, (int)TableType.InvoiceAATKOD, ContoUser.Id, Connection, sqlTransaction);
+                            RalbeRio.Data.ChangeLog.StoreTableChangeLog(listItemDataTable, (int)TableType.AATKOD, ContoUser.Id, Connection, sqlTransaction);
 
                             sqlTransaction.Commit();
                         }

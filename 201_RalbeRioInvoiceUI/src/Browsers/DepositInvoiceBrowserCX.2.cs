@@ -26,6 +26,8 @@ using System.Xml.Serialization;
 using System.IO;
 using IntKeyTableTypeDataTable = RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable;
 using RalbeRio.Query.TableExtender;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {
@@ -173,7 +175,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 		/// <param name="id">The id.</param>
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults dialogResult = RecResults.Failure;
+			RecResults dialogResult = RecResults.Aborted;
 
 			int invoiceFileId = 0;
 			SqlBinary timestamp = SqlBinary.Null;
@@ -205,19 +207,15 @@ namespace RalbeRio.Invoice.UI.Browsers
 			handler.InvoiceId = id;
 			handler.InvoiceFileId = invoiceFileId;
 			dialogResult = handler.ShowDialog(this, timestamp, modal);
-			// Insert refills from the start, Update keeps the current row, and InsertMulti
-			// positions on the id the handler holds after the dialog. Other results trigger no
-			// refill.
+			// A read-changed record refills from the start, a saved one keeps the current row.
+			// Other results trigger no refill.
 			switch (dialogResult)
 			{
-				case RecResults.Insert:
+				case RecResults.Success:
 					Refill(0);
 					break;
-				case RecResults.Update:
+				case RecResults.Changed:
 					Refill(Id);
-					break;
-				case RecResults.InsertMulti:
-					Refill(handler.InvoiceId);
 					break;
 			}
 			ShowRecDetailResult(dialogResult);
@@ -276,9 +274,9 @@ namespace RalbeRio.Invoice.UI.Browsers
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			// The insert dialog is reopened for as long as it returns InsertMulti; any other
+			// The insert dialog is reopened for as long as it returns Changed (saved); any other
 			// result ends the loop.
-			do { } while (InvokeDetailDialog(0) == RecResults.InsertMulti);
+			do { } while (InvokeDetailDialog(0) == RecResults.Changed);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -297,10 +295,10 @@ namespace RalbeRio.Invoice.UI.Browsers
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults dialogResult = RecResults.InsertMulti;
+			RecResults dialogResult = RecResults.Initial;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (dialogResult != RecResults.Cancel && visibleRowHandle != Int32.MinValue)
+			while (dialogResult != RecResults.Cancelled && visibleRowHandle != Int32.MinValue)
 			{
 				DataRow row = mainGridView.GetDataRow(visibleRowHandle);
 				if (row is DepositInvoiceBrowserDataSet.InvoiceRow)
@@ -378,7 +376,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.DepositInvoice, this);
+			ChangeLog.ShowTableChangeLog(TableType.Invoice, this);
 		}
 
 		#endregion
@@ -778,7 +776,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 					newGridCol.Visible = false;
 					switch (listRow.DataType)
 					{
-						case (int)PropertyInfo.PropertyDataType.NumDecim:
+						case (int)PropertyDataType.Value.NumericFormat:
 							this.depositInvoiceBrowserDataSet.Invoice.Columns.Add(pivotColumnName, typeof(decimal));
 							RepositoryItemXCDecimalEdit decimalEdit = new RepositoryItemXCDecimalEdit();
 							decimalEdit.Decimals = 0;
@@ -787,13 +785,13 @@ namespace RalbeRio.Invoice.UI.Browsers
 							newGridCol.ColumnEdit = decimalEdit;
 							newGridCol.MinWidth = 90;
 							break;
-						case (int)PropertyInfo.PropertyDataType.Date:
+						case (int)PropertyDataType.Value.DateFormat:
 							this.depositInvoiceBrowserDataSet.Invoice.Columns.Add(pivotColumnName, typeof(DateTime));
 							RepositoryItemXCDateEdit dateEdit = new RepositoryItemXCDateEdit();
 							newGridCol.ColumnEdit = dateEdit;
 							newGridCol.MinWidth = 85;
 							break;
-						case (int)PropertyInfo.PropertyDataType.Boolean:
+						case (int)PropertyDataType.Value.BooleanFormat:
 							this.depositInvoiceBrowserDataSet.Invoice.Columns.Add(pivotColumnName, typeof(bool));
 							RepositoryItemXCheckBoxColumn checkEdit = new RepositoryItemXCheckBoxColumn();
 							newGridCol.ColumnEdit = checkEdit;

@@ -95,11 +95,11 @@ namespace RalbeRio.Invoice.UI.Browsers
                     }
 
                     // Optimistic concurrency check. If the row changed in the database since the
-                    // browser loaded it, nothing is written and CommitFailed is reported. If the
+                    // browser loaded it, nothing is written and Changed is reported. If the
                     // row no longer returns a timestamp, the check passes.
                     if (!nowTimestamp.IsNull && nowTimestamp.CompareTo(oldTimestamp) != 0)
                     {
-                        recResult = RecResults.CommitFailed;
+                        recResult = RecResults.Changed;
                     }
                     else
                     {
@@ -121,7 +121,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                             ChangeLog.StoreRecordChangeLog(note, dr.AvatarId, ContoUser.Id, cn, st);
 
                             st.Commit();
-                            recResult = RecResults.Modified;
+                            recResult = RecResults.Success;
                         }
                     }
                     dr = null;

@@ -24,8 +24,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using Jalsanex.Custom.Columns;
-using RalbeRio.Partner.PartnerForm.ViewTables;
 using RalbeRio.Data;
 using RalbeRio.Query.TableExtender;
 using WelnoLix;
@@ -517,27 +515,27 @@ namespace RalbeRio.Invoice.UI.Browsers
                 // Only the From/To pair that matches DateRangeType is set, and the other three
                 // pairs stay null. If DateRangeType matches none of the four cases, all eight
                 // bounds stay null and no date bound is sent.
-                switch (Settings.DateRangeType)
+                switch ((InvoiceDates.Value)Settings.DateRangeType)
                 {
-                    case InvoiceDates.Value.VoucherDate:
+                    case InvoiceDates.Value.Voucher:
                         if (Settings.FromDateFilter.HasValue)
                             voucherDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             voucherDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.InvoiceDate:
+                    case InvoiceDates.Value.Due:
                         if (Settings.FromDateFilter.HasValue)
                             invoiceDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             invoiceDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.DueDate:
+                    case InvoiceDates.Value.Fulfilment:
                         if (Settings.FromDateFilter.HasValue)
                             dueDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             dueDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.FulfilmentDate:
+                    case InvoiceDates.Value.Completion:
                         if (Settings.FromDateFilter.HasValue)
                             fulfilmentDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)

@@ -149,6 +149,10 @@ namespace RalbeRio.Invoice.UI.Browsers
         [DefaultValue(null)]
         public int? ToOrdinalNumberFilter;
 
+        /// <summary> The saved column layout chosen in the browser's dynamic column query. </summary>
+        [DefaultValue(null)]
+        public int? ColumnQueryFilter;
+
         [DefaultValue(false)]
         public bool UncreditedFilter;
 

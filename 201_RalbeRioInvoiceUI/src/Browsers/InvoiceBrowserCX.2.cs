@@ -1,3 +1,4 @@
+using InvoiceGALREFENViewerHandler = RalbeRio.Invoice.UI.GALREFEN.InvoiceGALREFENViewerHandler;
 namespace RalbeRio.Invoice.UI.Browsers
 {
     using System;
@@ -610,7 +611,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             {
                 // The viewer uses the test-mode setting, and the row is refilled only when the
                 // viewer returns OK.
-                if (new InvoiceGALREFENViewerHandler().InvokeDialog(this, Id, mGALREFENSettingsLoader.Settings.TestMode) == RecResults.OK)
+                if (new InvoiceGALREFENViewerHandler().InvokeDialog(this, Id, mGALREFENSettingsLoader.Settings.TestMode) == RecResults.Success)
                 {
                     Refill(Id);
                 }

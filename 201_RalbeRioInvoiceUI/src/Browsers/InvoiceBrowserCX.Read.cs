@@ -1,10 +1,8 @@
 using System.Data;
 using Jalsanex.Base;
-using Jalsanex.Base.Exceptions;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RalbeRio.EventLog;
 using RalbeRio.Invoice;
-using RalbeRio.Data.UI.Models;
 using RalbeRio.Link;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.GALREFEN;
@@ -15,8 +13,6 @@ using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;
-using Jalsanex.Base.Binding;
-using Jalsanex.Base.Extensions;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {

@@ -112,7 +112,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                     regenerMessage = RecResults.LockModified;
                 }
                 else if (!sourceTimestamp.IsNull && sourceTimestamp.CompareTo(destTimestamp) != 0) {
-                    regenerMessage = RecResults.ModifiedFromOutside;        // ha változott a betöltés óta
+                    regenerMessage = RecResults.Changed;        // ha változott a betöltés óta
                 }
                 else {
                     waitBox.Line = LocalText.Invoice_ProcessFinalize;
@@ -138,7 +138,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 // Any exception, including a failure inside the printer, rolls back and reports
                 // FinalizeFailed with the exception text.
                 transaction.Rollback();
-                regenerMessage = RecResults.FinalizeFailed;
+                regenerMessage = RecResults.FinalizationFailed;
                 exMessage = ex.Message;
             }
             finally {
@@ -151,8 +151,8 @@ namespace RalbeRio.Invoice.UI.Browsers
             // change or a failure refills and keeps the current record.
             switch (regenerMessage) {
                 case RecResults.LockModified: Refill(0); break;
-                case RecResults.ModifiedFromOutside:
-                case RecResults.FinalizeFailed:
+                case RecResults.Changed:
+                case RecResults.FinalizationFailed:
                     Refill(this.mId);
                     break;
                 case RecResults.RePrintSucceeded:

@@ -10,11 +10,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 using Jalsanex.Base;
-using Cobra.Common;
-using Cobra.Common.UI;
 using Jalsanex.Custom;
-using Cobra.Invoice.UI;
-using Cobra.Invoice.UI.Browsers;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 
@@ -23,11 +19,11 @@ using RalbeRio.Invoice;
 using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Query;
-using RalbeRio.Query.UI;
 using RalbeRio.Report;
 using RalbeRio.Util;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Data;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {
@@ -102,25 +98,25 @@ namespace RalbeRio.Invoice.UI.Browsers
                 // includes invoices from any time on the 10th.
                 switch ((InvoiceDates.Value)(Settings.DateRangeType))
                 {
-                    case InvoiceDates.Value.InvoiceDate:
+                    case InvoiceDates.Value.Voucher:
                         if (Settings.FromDateFilter.HasValue)
                             invoiceDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             invoiceDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.DoneDate:
+                    case InvoiceDates.Value.Due:
                         if (Settings.FromDateFilter.HasValue)
                             invoiceDoneDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             invoiceDoneDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.InsertedDate:
+                    case InvoiceDates.Value.Fulfilment:
                         if (Settings.FromDateFilter.HasValue)
                             invoiceInsertedDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
                             invoiceInsertedDateTo = Settings.ToDateFilter.Value.EndOfDay();
                         break;
-                    case InvoiceDates.Value.EventDate:
+                    case InvoiceDates.Value.Completion:
                         if (Settings.FromDateFilter.HasValue)
                             eventDateFrom = Settings.FromDateFilter.Value;
                         if (Settings.ToDateFilter.HasValue)
@@ -269,7 +265,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 
         RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults Result = RecResults.NotExecuted;
+            RecResults Result = RecResults.Initial;
             int invoiceFileId = 0;
             SqlBinary invoiceTimestamp = SqlBinary.Null;
             // Kiválasztott számla => Id > 0
@@ -325,18 +321,14 @@ namespace RalbeRio.Invoice.UI.Browsers
             Result = InvoiceDialog.InvokeDialog(this, id, invoiceFileId, invoiceTimestamp, modal);
 
             // After inserting, the grid reloads with no focus target; after modifying, it
-            // refocuses the same id. A New result refills only in modal mode, focusing the id the
-            // dialog set.
+            // refocuses the same id.
             switch (Result)
             {
-                case RecResults.Inserted:
+                case RecResults.Success:
                     Refill(0);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     Refill(id);
-                    break;
-                case RecResults.New:
-                    if (modal) Refill(InvoiceDialog.InvoiceId);
                     break;
                 default:
                     break;
@@ -396,7 +388,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             do
             {
 
-            } while (InvokeDetailDialog(0) == RecResults.New);
+            } while (InvokeDetailDialog(0) == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -416,10 +408,10 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.New;
+            RecResults result = RecResults.Success;
             int currVisIdx = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int actRowHandle = mainGridView.GetVisibleRowHandle(currVisIdx);
-            while (result != RecResults.Canceled && actRowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && actRowHandle != GridControl.InvalidRowHandle)
             {
 
                 DataRow actDataRow = mainGridView.GetDataRow(actRowHandle);
@@ -464,7 +456,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             string info = GetCurrentRecInfo();
             if (ConfirmRecDelete(info))
             {
-                RecResults result = RecResults.NotExecuted;
+                RecResults result = RecResults.Initial;
 
                 try
                 {
@@ -551,11 +543,11 @@ namespace RalbeRio.Invoice.UI.Browsers
                             // so the record counts as already gone and nothing is deleted.
                             if (tsRead.IsNull)
                             {
-                                result = RecResults.NotExist;
+                                result = RecResults.Deleted;
                             }
                             else if (tsRead.CompareTo(tmpTimestamp) != 0)
                             {
-                                result = RecResults.UnsuitableVersion;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -565,7 +557,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                                 command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                 command.ExecuteNonQuery();
 
-                                result = RecResults.Deleted;
+                                result = RecResults.Success;
                             }
                         }
 
@@ -576,7 +568,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                     {
                         tranz.Rollback();
 
-                        result = RecResults.NotExecuted;
+                        result = RecResults.Aborted;
                         throw ex;
                     }
                     finally

@@ -18,13 +18,10 @@ using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Custom;
-using Jalsanex.Custom.Window;
 using RalbeRio.Util;
 using RalbeRio.Link;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Data;
-using RalbeRio.EventLog.UI;
-using RalbeRio.Report.UI;
 using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
 using RalbeRio.Partner.UI;
@@ -35,10 +32,9 @@ using Jalsanex.GALREFEN;
 using Jalsanex.Profile;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.GALREFEN;
-using RalbeRio.GALREFEN.UI.Properties;
 using RalbeRio.Project;
-using RalbeRio.Invoice.UI.Common;
 using RalbeRio.Invoice.GALREFEN;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 
 #endregion
 
@@ -170,7 +166,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             string printDeviceName = string.Empty;
             int copies = 1;
             int reportId = 0;
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             string message = string.Empty;
             int invoiceId = 0;
             int remotePrintAvatarId = 0;
@@ -225,11 +221,11 @@ namespace RalbeRio.Invoice.UI.Browsers
                 // as deleted by someone else.
                 if (latestVersion.IsNull)
                 {
-                    result = RecResults.DeletedByOtherUser;
+                    result = RecResults.Deleted;
                 }
                 else if (!firstLoadedVersion.IsNull && firstLoadedVersion.CompareTo(latestVersion) != 0)
                 {
-                    result = RecResults.ChangedByOtherUser;
+                    result = RecResults.Changed;
                 }
                 else
                 {
@@ -253,7 +249,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 // Each later step runs in its own transaction after the first commit. A failure in
                 // finance or printing therefore does not undo the finalisation that was already
                 // stored.
-                if (result == RecResults.None)
+                if (result == RecResults.Initial)
                 {
 					// This expects the invoice data set to hold at least one InvoiceFile row.
 					// Receivables are generated only when that file has a finance receivable file
@@ -283,8 +279,8 @@ namespace RalbeRio.Invoice.UI.Browsers
                     }
                     transaction.Commit();
 
-                    // OkMayClose is set only after the print transaction has committed.
-                    result = RecResults.OkMayClose;
+                    // Success is set only after the print transaction has committed.
+                    result = RecResults.Success;
                     invoiceId = invoice.InvoiceRow.Id;
                     if (invoice.InvoiceRow.RemotePrint)
                     {
@@ -295,13 +291,13 @@ namespace RalbeRio.Invoice.UI.Browsers
             }
             catch(Exception ex)
             {
-                // A rollback happens only if the failure came before OkMayClose was set. Otherwise
+                // A rollback happens only if the failure came before Success was set. Otherwise
                 // the result stays successful and the exception text is just appended to the
                 // message.
-                if (result != RecResults.OkMayClose)
+                if (result != RecResults.Success)
                 {
                     transaction.Rollback();
-                    result = RecResults.Fail;
+                    result = RecResults.Aborted;
                 }
 
                 message += Environment.NewLine + ex.Message;
@@ -321,12 +317,12 @@ namespace RalbeRio.Invoice.UI.Browsers
             {
                 try
                 {
-                    InvoiceGALREFENManager manager = new InvoiceGALREFENManager();
+                    RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager manager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
                     manager.LoadGALREFENSettings();
                     string serviceMessage;
                     // The invoice is processed only when the service is reported as available.
                     // Otherwise a warning appears, but only if error notification is enabled.
-                    if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.InvoiceMOSZ, manager.GALREFENSettings.TestMode, out serviceMessage))
+                    if (NAVService.Instance.IsStateOkay(NAVServiceType.Value.SendInvoiceXml, manager.GALREFENSettings.TestMode, out serviceMessage))
                     {
                         GALREFENJalsanexStatus.Value status = manager.ProcessInvoice(invoiceId);
                         bool errorNotification = SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification");
@@ -384,17 +380,15 @@ namespace RalbeRio.Invoice.UI.Browsers
             // selection.
             switch (result)
             {
-                case RecResults.DeletedByOtherUser:
+                case RecResults.Deleted:
                     Refill(0);
                     break;
-				case RecResults.ChangedByOtherUser:
-				case RecResults.Fail:
+				case RecResults.Changed:
+				case RecResults.Aborted:
                     Refill(mId);
                     break;
-                case RecResults.OkMayClose:
+                case RecResults.Success:
                     Refill(0);
-                    break;
-                case RecResults.Error:
                     break;
             }
 
@@ -514,17 +508,17 @@ namespace RalbeRio.Invoice.UI.Browsers
 
                     switch (c.DataType)
                     {
-                        case (int)PropertyType.Number:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
                             col.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
                             ((Jalsanex.Custom.RepositoryItemXCDecimalEdit)col.ColumnEdit).Decimals = 0;
 							((Jalsanex.Custom.RepositoryItemXCDecimalEdit)col.ColumnEdit).StoredDecimals = 6;
                             col.MinWidth = 90;
                             break;
-                        case (int)PropertyType.Date:
+                        case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
                             col.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
                             col.MinWidth = 85;
                             break;
-                        case (int)PropertyType.CheckBox :
+                        case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
                             col.ColumnEdit = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
                             col.MinWidth = 30;
                             col.ToolTip = c.DisplayName;

@@ -19,7 +19,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using TaskButtonsHelper = RalbeRio.Common.UI.TaskButtonsHelper;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {

@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Query.TableExtender;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {
@@ -177,14 +178,14 @@ namespace RalbeRio.Invoice.UI.Browsers
 
         protected override void OnRecOpenMultiCommand()
         {
-            // Starts as rec_storenext so the loop runs at least once. It walks the visible rows
+            // Starts as Success so the loop runs at least once. It walks the visible rows
             // from the focused one onward and stops when the dialog is cancelled or the row handle
             // becomes int.MinValue after the last visible row.
-            RecResults openRes = RecResults.rec_storenext;
+            RecResults openRes = RecResults.Success;
             int vRow = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(vRow);
 
-            while ((openRes != RecResults.rec_cancel && rowHandle != int.MinValue))
+            while ((openRes != RecResults.Cancelled && rowHandle != int.MinValue))
             {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is InvoiceFileBrowserDataSet.InvoiceFileRow)
@@ -219,7 +220,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 
             // Keeps opening the new-book dialog as long as the user chooses to insert the next
             // one.
-            while (InvokeNewDialog(TaxYearFilter) == RecResults.rec_insertnext)
+            while (InvokeNewDialog(TaxYearFilter) == RecResults.Success)
             {
             }
         }
@@ -377,10 +378,10 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId";
 
         private RecResults InvokeNewDialog(int taxYearId)
         {
-            RecResults rr = RecResults.rec_ok;
+            RecResults rr = RecResults.Initial;
             InvoiceFileDialogHandler cont = new InvoiceFileDialogHandler();
             rr = cont.InvokeDialog(this, taxYearId);
-            if (rr == RecResults.rec_insertnext)
+            if (rr == RecResults.Success)
             {
                 Refill();
                 Id = cont.Id;
@@ -392,7 +393,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId";
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults rr = RecResults.rec_ok;
+            RecResults rr = RecResults.Initial;
             // When the book is not in the loaded table, the dialog receives a null timestamp.
             SqlBinary timeStamp = SqlBinary.Null;
             InvoiceFileBrowserDataSet.InvoiceFileRow row = invoiceFileBrowserDataSet.InvoiceFile.FindById(id);
@@ -406,20 +407,20 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId";
             rr = detailForm.InvokeDialog(this, id, timeStamp);
             switch (rr)
             {
-                case RecResults.rec_recdeleted:
+                case RecResults.Deleted:
                     browserGrid.BeginUpdate();
                     Refill();
                     // The deleted record can no longer be focused, so the stored id is reset to 0.
                     Id = 0;
                     browserGrid.EndUpdate();
                     break;
-                case RecResults.rec_mustrefill:
+                case RecResults.Changed:
                     browserGrid.BeginUpdate();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.EndUpdate();
                     break;
-                case RecResults.rec_storenext:
+                case RecResults.Success:
                     browserGrid.BeginUpdate();
                     Refill();
                     Id = detailForm.Id;
@@ -441,7 +442,7 @@ DELETE FROM dbo.Avatar WHERE Avatar.Id = @AvatarId";
             if (edValue is int)
             {
                 queryId = (int)edValue;
-                DynamicColumnQuery query = new DynamicColumnQuery(queryId, Connection);
+                DynamicColumnQuery query = new DynamicColumnQuery(queryId, Connection, null);
                 query.FillByBrowserData(invoiceFileBrowserDataSet.InvoiceFile, mainGridView);
                 return;
             }

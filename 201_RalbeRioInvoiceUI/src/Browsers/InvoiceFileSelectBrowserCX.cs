@@ -1,5 +1,6 @@
 using Jalsanex.Base;
 using System;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {

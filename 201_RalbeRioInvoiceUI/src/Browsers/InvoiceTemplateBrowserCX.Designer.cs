@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Invoice.UI.Browsers
 {
     using System;

@@ -268,7 +268,7 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// <param name="modal">if set to <c>true</c> [modal].</param>
         private RecResults InvokeNewDialog(int actualInvoiceId, bool modal = true)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             InvoiceDialogHandler dialogHandler = new InvoiceDialogHandler();
             dialogHandler.InvoiceId = actualInvoiceId;            
             dialogHandler.TemplateMode = true;
@@ -287,9 +287,9 @@ namespace RalbeRio.Invoice.UI.Browsers
                 result = dialogHandler.ShowDialog(this, timestamp, modal);
 
                 this.dialogResult = dialogHandler.dialogResult;
-                // RecResults.None means the dialog produced no change, so the grid is refilled
+                // RecResults.Initial means the dialog produced no change, so the grid is refilled
                 // only for other results.
-                if (result != RecResults.None)
+                if (result != RecResults.Initial)
                 {
                     this.browserGrid.SuspendLayout();
                     this.Refill();
@@ -298,12 +298,12 @@ namespace RalbeRio.Invoice.UI.Browsers
 
                 switch (result)
                 {
-                    case RecResults.Discarded:
+                    case RecResults.Deleted:
                         // The discarded record no longer exists, so the stored id is reset to keep
                         // it from being used to restore focus.
                         this.InvoiceId = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         // mInvoiceId is read straight from the field, not through InvoiceId, so
                         // focus goes back to the id set before the refill and not to whatever row
                         // has focus after it.
@@ -324,7 +324,7 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// </summary>        
         private RecResults InvokeDetailDialog()
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             // A new template needs both filters set, because it is created in the selected invoice
             // file. When either one is missing, a no-file message is shown and the result stays
             // None.
@@ -340,7 +340,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 this.dialogResult = dialogHandler.ShowDialog(this, true);
                 if (this.dialogResult == DialogResult.OK)
                 {
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.browserGrid.ResumeLayout(false);
@@ -365,7 +365,7 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// <returns>RecResult</returns>
         private RecResults InvokeDetailDialog(int actualInvoiceId, bool modal = true)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             InvoiceDialogHandler dialogHandler = new InvoiceDialogHandler();
             dialogHandler.InvoiceId = actualInvoiceId;
             dialogHandler.TemplateMode = true;
@@ -382,7 +382,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 result = dialogHandler.ShowDialog(this, timestamp, modal);
 
                 this.dialogResult = dialogHandler.dialogResult;
-                if (result != RecResults.None)
+                if (result != RecResults.Initial)
                 {
                     this.browserGrid.SuspendLayout();
                     this.Refill();
@@ -391,10 +391,10 @@ namespace RalbeRio.Invoice.UI.Browsers
 
                 switch (result)
                 {
-                    case RecResults.Discarded:
+                    case RecResults.Deleted:
                         this.InvoiceId = 0;
                         break;
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         this.SetPrimaryKey(this.colInvoiceId, this.mInvoiceId);
                         break;
                     default:
@@ -430,10 +430,10 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
             // New-template dialogs open one after another for as long as each one is saved.
             // Cancelling, or having no invoice file selected, ends the loop.
-            while (result == RecResults.Saved)
+            while (result == RecResults.Success)
             {
                 result = this.InvokeDetailDialog();
             }
@@ -451,13 +451,13 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
             // The walk starts at the focused row and goes down through the visible rows, in the
             // grid's current sort and filter order. It stops when a dialog returns None or when
             // GetVisibleRowHandle returns int.MinValue past the last row.
             int count = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(count);
-            while (result != RecResults.None && rowHandle != int.MinValue)
+            while (result != RecResults.Initial && rowHandle != int.MinValue)
             {
                 DataRow row = this.mainGridView.GetDataRow(rowHandle);
                 if (row is InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow)
@@ -552,7 +552,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                             // check if deleted in database                        
                             if (actualTimestamp.IsNull)
                             {
-                                result = RecResults.Discarded;
+                                result = RecResults.Deleted;
                             }
                             else
                                 
@@ -560,7 +560,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                             // check if changed in database
                             if (actualTimestamp.CompareTo(oldtimestamp) != 0)
                             {
-                                result = RecResults.DBConflict;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -570,7 +570,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                                 cmd.CommandText = InvoiceUtil.TemplateDeleteStatement;                                
                                 cmd.Parameters.AddWithValue("@InvoiceId", actualInvoiceId);
                                 cmd.ExecuteNonQuery();
-                                result = RecResults.Saved;
+                                result = RecResults.Success;
                             }
 
                             // Commit is reached on the Discarded and DBConflict paths as well.
@@ -581,7 +581,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                     catch
                     {
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Cobra.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

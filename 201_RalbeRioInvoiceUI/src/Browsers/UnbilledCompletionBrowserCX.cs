@@ -20,6 +20,9 @@ using Jalsanex.Db;
 using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
 using RalbeRio.Query.TableExtender;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Avatar = RalbeRio.Data.UI.Avatar;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {

@@ -67,7 +67,7 @@ namespace RalbeRio.Invoice.UI.Browsers
            CopyNote = dlg.CopyNote;
            CopyItemNote = dlg.CopyItemNote;
            CopyAttachments = dlg.CopyAttachments;
-           foreach (var pair in dlg.SelectedIdentifiers)
+           foreach (KeyValuePair<int, int> pair in dlg.SelectedIdentifiers)
            {
              // SelectionList is never cleared here, so a second confirmed dialog on the same
              // handler adds to earlier entries and throws if a key was already selected.

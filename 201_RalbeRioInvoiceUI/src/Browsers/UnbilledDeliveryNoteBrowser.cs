@@ -16,6 +16,8 @@ using RalbeRio.Login;
 using System;
 using RalbeRio.Util;
 using RalbeRio.Data;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {
@@ -499,7 +501,7 @@ namespace RalbeRio.Invoice.UI.Browsers
     // Ezt hívjuk meg a Részletezés gombra való kattintásnál
     private bool InvokeDetailDialog(int AId)
     {
-      RecResults lRecResult = RecResults.Done;
+      RecResults lRecResult = RecResults.Success;
       // The timestamp goes to the dialog as a concurrency token. It stays Null when the row is not
       // found in the local table.
       SqlBinary lSqlbinary = SqlBinary.Null;
@@ -533,7 +535,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             this.Browser.ResumeLayout(false);
             break;
           }
-        case RecResults.Done:
+        case RecResults.Success:
           {
             // Aktuális rekord itt már cserélődött, a secondary find visszaadta a true-t
             this.Browser.SuspendLayout(); // Felesleges frissítések mellőzése
@@ -562,7 +564,7 @@ namespace RalbeRio.Invoice.UI.Browsers
       ShowRecDetailResult(lRecResult);
 
       // Az eljárás visszatérési értékének kiszámítása
-      return (lRecResult == RecResults.New) ? true : false;
+      return (lRecResult == RecResults.Success) ? true : false;
     }
 		#endregion Kiadási tétel részletezése
 		#endregion Dialógusok hívása

@@ -1,17 +1,14 @@
+using IntKeyTableTypeDataTable = RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using Jalsanex.Common;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Query.TableExtender;
 using Jalsanex.Custom;
-using RalbeRio.Custom;
 using RalbeRio.Data;
-using RalbeRio.Data.TableValuedParamHelperDataSet;
 
 
 namespace RalbeRio.Invoice.UI.Browsers

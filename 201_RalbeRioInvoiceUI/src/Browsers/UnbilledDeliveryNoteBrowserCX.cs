@@ -30,6 +30,9 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Avatar = RalbeRio.Data.UI.Avatar;
 
 namespace RalbeRio.Invoice.UI.Browsers
 {
@@ -567,7 +570,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 if (deliveryPartnerFilterControl.PartnerFilterMode)
                 {
                     Settings.DeliveryPartnerId = deliveryPartnerFilterControl.PartnerFilter;
-                    Settings.DeliveryPartnerNameFilterType = SqlFilter.Value.Null;
+                    Settings.DeliveryPartnerNameFilterType = SqlFilter.Value.Exact;
                     Settings.DeliveryPartnerNameFilter = null;
                 }
                 else
@@ -579,7 +582,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 if (invoicePartnerFilterControl.PartnerFilterMode)
                 {
                     Settings.InvoicePartnerId = invoicePartnerFilterControl.PartnerFilter;
-                    Settings.InvoicePartnerNameFilterType = SqlFilter.Value.Null;
+                    Settings.InvoicePartnerNameFilterType = SqlFilter.Value.Exact;
                     Settings.InvoicePartnerNameFilter = null;
                 }
                 else

@@ -76,7 +76,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 
                     // SelectionList is never cleared here, so entries from an earlier OK remain,
                     // and a key already present makes Add throw.
-                    foreach (var kv in f.SelectedIdentifiers)
+                    foreach (KeyValuePair<int, int> kv in f.SelectedIdentifiers)
                     {
                         SelectionList.Add(kv.Key, kv.Value);
                     }

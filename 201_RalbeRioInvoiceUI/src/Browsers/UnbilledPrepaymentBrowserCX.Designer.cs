@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
 namespace RalbeRio.Invoice.UI.Browsers
 {
   partial class UnbilledPrepaymentBrowserCX

@@ -23,6 +23,9 @@ using Jalsanex.GALREFEN;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
+using Globals = RalbeRio.Data.Globals;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Invoice.UI.BulkOperations
 {
@@ -229,7 +232,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 				{
 					switch ((InvoiceDates.Value)dateRangeTypeCComboBox.SelectedValue)
 					{
-						case InvoiceDates.Value.BookingPeriod:
+						case InvoiceDates.Value.Completion:
 							if (!DBNull.Value.Equals(fromDateDateEdit.Value))
 							{
 								bookingDateFrom = (DateTime)fromDateDateEdit.Value;
@@ -239,7 +242,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 								bookingDateTo = ((DateTime)toDateDateEdit.Value).EndOfDay();
 							}
 							break;
-						case InvoiceDates.Value.InvoiceDatePeriod:
+						case InvoiceDates.Value.Voucher:
 							if (!DBNull.Value.Equals(fromDateDateEdit.Value))
 							{
 								invoiceDateFrom = (DateTime)fromDateDateEdit.Value;
@@ -249,7 +252,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 								invoiceDateTo = ((DateTime)toDateDateEdit.Value).EndOfDay();
 							}
 							break;
-						case InvoiceDates.Value.DueDatePeriod:
+						case InvoiceDates.Value.Due:
 							if (!DBNull.Value.Equals(fromDateDateEdit.Value))
 							{
 								dueDateFrom = (DateTime)fromDateDateEdit.Value;
@@ -259,7 +262,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 								dueDateTo = ((DateTime)toDateDateEdit.Value).EndOfDay();
 							}
 							break;
-						case InvoiceDates.Value.FulfilmentPeriod:
+						case InvoiceDates.Value.Fulfilment:
 							if (!DBNull.Value.Equals(fromDateDateEdit.Value))
 							{
 								fulfDateFrom = (DateTime)fromDateDateEdit.Value;
@@ -285,8 +288,8 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
 				invoiceTableAdapter.Fill(this.invoiceFinalizationBrowserDataSet.Invoice, mClientNoId, invoiceFileId,
 				                         mTypeId, partnerName,
-				                         invoiceDateFrom, invoiceDateTo, bookingDateFrom, bookingDateTo, fulfDateFrom, fulfDateTo, dueDateFrom,
-				                         dueDateTo, ContoUser.Id, taxYearId, paymentId, 0, 0, electronic, sortOrder);
+				                         InvoiceDate_From: invoiceDateFrom, InvoiceDate_To: invoiceDateTo, CompletionDate_From: bookingDateFrom, CompletionDate_To: bookingDateTo, FulfilmentDate_From: fulfDateFrom, FulfilmentDate_To: fulfDateTo, DueDate_From: dueDateFrom,
+				                         DueDate_To: dueDateTo, ContoUser: ContoUser.Id, TaxYearFilter: taxYearId, PaymentIdFilter: paymentId, OutputFormatFilter: 0, InputFormatFilter: 0, ElectronicImvoiceFilter: electronic, FinalizationSortOrder: sortOrder);
 
 
 				// The profile setting picks the date shown for drafts: 1 uses the current booking
@@ -386,7 +389,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
 		private bool InvokeDetailDialog(int actualInvoiceId, bool modal = true)
 		{
-			var lResult = RecResults.Cancel;
+			var lResult = RecResults.Cancelled;
 			try
 			{
 				using (InvoiceDialogHandler formDlg = new InvoiceDialogHandler())
@@ -408,7 +411,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 					}
 
 					lResult = formDlg.ShowDialog(this, timestamp, modal);
-					if (lResult != RecResults.Cancel)
+					if (lResult != RecResults.Cancelled)
 					{
 						Browser.SuspendLayout();
 						Refill();
@@ -417,10 +420,10 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
 					switch (lResult)
 					{
-						case RecResults.Delete:
+						case RecResults.Deleted:
 							InvoiceId = 0;
 							break;
-						case RecResults.Save:
+						case RecResults.Success:
 							GotoInvoiceId(formDlg.InvoiceId);
 							break;
 					}
@@ -431,7 +434,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			{
 				CMessageBox.Warning(this, error.Message);
 			}
-			return lResult == RecResults.Save;
+			return lResult == RecResults.Success;
 		}
 
 		#endregion
@@ -484,7 +487,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			string desc = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(desc))
 			{
-				RecResults lResult = RecResults.Cancel;
+				RecResults lResult = RecResults.Cancelled;
 				try
 				{
 					bool currentOpenSate = false;
@@ -563,11 +566,11 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 							// cached one means it was changed since loading.
 							if (invoiceTimestamp.IsNull)
 							{
-								lResult = RecResults.Delete;
+								lResult = RecResults.Deleted;
 							}
 							else if (invoiceTimestamp.CompareTo(invoiceTimestampDT) != 0)
 							{
-								lResult = RecResults.DbLocked;
+								lResult = RecResults.Changed;
 							}
 							else
 							{
@@ -577,7 +580,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 								loc_InvoiceSelectCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 
 								loc_InvoiceSelectCommand.ExecuteNonQuery();
-								lResult = RecResults.Save;
+								lResult = RecResults.Success;
 							}
 							loc_Transaction.Commit();
 						}
@@ -587,7 +590,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 						// Any failure rolls back all statements for this invoice and is rethrown
 						// to the outer handlers.
 						loc_Transaction.Rollback();
-						lResult = RecResults.Cancel;
+						lResult = RecResults.Cancelled;
 						throw InernalEx;
 					}
 					finally
@@ -706,7 +709,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			InvoiceFinalizationBrowserDataSet.InvoiceRow ir = this.invoiceFinalizationBrowserDataSet.Invoice.FindById(invoiceId);
 			if (ir == null)
 			{
-				error_text = RecResults.RecordNotFound.ToString();
+				error_text = RecResults.Deleted.ToString();
 				throw new Exception();
 			}
 
@@ -732,7 +735,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 				// reported as deleted rather than locked.
 				if (invoiceTimestamp.IsNull)
 				{
-					error_text = RecResults.Delete.ToString();
+					error_text = RecResults.Deleted.ToString();
 					throw new Exception();
 				}
 				// This is an optimistic concurrency check. The rowversion cached in the grid must
@@ -740,7 +743,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 				// comparison.
 				if (!invTimestampDT.IsNull && invTimestampDT.CompareTo(invoiceTimestamp) != 0)
 				{
-					error_text = RecResults.DbLocked.ToString();
+					error_text = RecResults.Changed.ToString();
 					throw new Exception();
 				}
 
@@ -838,13 +841,13 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			if ((savedInvoiceId > 0) && !(SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode"))
 					&& (mVaNeNaV))
 			{
-				var imm = new InvoiceGALREFENManager();
+				var imm = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
 				imm.LoadGALREFENSettings();
 
 				var res = imm.ProcessInvoice(savedInvoiceId);
 				// A reporting error sets the flag only when error notification is switched on in
 				// the profile. Otherwise it is ignored here.
-				if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && (res == GALREFENCobraStatus.Value.Error))
+				if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && (res == RalbeRio.Invoice.GALREFEN.GALREFENJalsanexStatus.Value.GALREFENSendProcessError))
 				{
 					MOSZRerror = true;
 				}
@@ -1114,7 +1117,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
 			var error_text = string.Empty;
 			var invoices_text = string.Empty;
-			var rec_res = RecResults.Cancel;
+			var rec_res = RecResults.Cancelled;
 
 			mPrinterName = string.Empty;
 			mPrintCopies = 1;
@@ -1146,12 +1149,12 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
 				if (!(SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode")))
 				{
-					var imm = new InvoiceGALREFENManager();
+					var imm = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
 					imm.LoadGALREFENSettings();
 					// The state check is made once for the whole batch. StartFinalization reads
 					// mVaNeNaV, so it must be set before the loop. In service mode it keeps its
 					// value from an earlier run, which starts as false.
-					mVaNeNaV = NAVService.Instance.IsStateOkay(NAVServiceType.Value.TokenExchange, imm.GALREFENSettings.TestMode, out mVaNeNaVMessage);
+					mVaNeNaV = NAVService.Instance.IsStateOkay(NAVServiceType.Value.SendInvoiceXml, imm.GALREFENSettings.TestMode, out mVaNeNaVMessage);
 				}
 
 				foreach (var row in dataRowsSelected)
@@ -1174,7 +1177,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 					}
 				}
 
-				rec_res = RecResults.Save;
+				rec_res = RecResults.Success;
 
 				if (mInvoiceExportEnabled && (exportPdf| exportXml))
 				{
@@ -1184,7 +1187,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			}
 			catch (Exception)
 			{
-				rec_res = RecResults.Error;
+				rec_res = RecResults.Aborted;
 				// Only the failing invoice is described, and it is appended after the error
 				// message.
 				error_text = error_text + Environment.NewLine + invoices_text;
@@ -1234,7 +1237,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 		{
 			int numberOfRecords = 50;
 			// Ticks the first N rows in grid order and unticks the rest. The default is 50.
-			if (CInputBox.Show(this, "Sorok kijelölése", "Kijelölendő sorok száma:", ref numberOfRecords) == DialogResult.OK)
+			if (CInputBox.Show(this, "Sorok kijelölése", "Kijelölendő sorok száma:", ref numberOfRecords, null) == DialogResult.OK)
 			{
 
 				int select = 0;

@@ -27,6 +27,7 @@ using System.Data.SqlTypes;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 
 #endregion
 
@@ -143,7 +144,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             }
 
             // Every invoice query is filtered by the default client number id.
-            mClientNoId = (int)InvoiceUtil.GetDefaultClientNoId(Connection);
+            mClientNoId = (int)InvoiceUtil.GetDefaultClientNoId(Connection, null);
 
             mainGridView.OptionsSelection.MultiSelect = true;
 
@@ -243,7 +244,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
             switch ((InvoiceDates.Value)Settings.DateRangeType)
             {
-                case InvoiceDates.Value.InvoiceDate:
+                case InvoiceDates.Value.Voucher:
                     if (Settings.FromDateFilter.HasValue)
                     {
                         InvoiceDate_From = Settings.FromDateFilter.Value;
@@ -257,7 +258,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                     }
                     break;
 
-                case InvoiceDates.Value.CompletionDate:
+                case InvoiceDates.Value.Completion:
                     if (Settings.FromDateFilter.HasValue)
                     {
                         CompletionDate_From = Settings.FromDateFilter.Value;
@@ -269,7 +270,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                     }
                     break;
 
-                case InvoiceDates.Value.FulfilmentDate:
+                case InvoiceDates.Value.Fulfilment:
                     if (Settings.FromDateFilter.HasValue)
                     {
                         FulfilmentDate_From = Settings.FromDateFilter.Value;
@@ -281,7 +282,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                     }
                     break;
 
-                case InvoiceDates.Value.DueDate:
+                case InvoiceDates.Value.Due:
                     if (Settings.FromDateFilter.HasValue)
                     {
                         DueDate_From = Settings.FromDateFilter.Value;
@@ -370,7 +371,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
         /// </summary>
         private bool InvokeDetailDialog(int actualInvoiceId, bool modal = true)
         {
-            var result = RecResults.None;
+            var result = RecResults.Initial;
             try
             {
                 using (InvoiceDialogHandler dialog = new InvoiceDialogHandler())
@@ -388,17 +389,17 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                         }
                     }
                     result = dialog.ShowDialog(this, timestamp, modal);
-                    if (result != RecResults.None)
+                    if (result != RecResults.Initial)
                     {
                         Refill(actualInvoiceId);
                     }
                     switch (result)
                     {
-                        case RecResults.DeleteSucceed:
+                        case RecResults.Deleted:
                             // elem törölve, nincs mit kijelölni
                             this.InvoiceId = 0;
                             break;
-                        case RecResults.SaveSucceed:
+                        case RecResults.Success:
                             // elem mentve, kijelöljük
                             SetPrimaryKey(actualInvoiceId);
                             break;
@@ -409,7 +410,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             {
                 CMessageBox.Warning(this, e.Message);
             }
-            return result == RecResults.SaveSucceed;
+            return result == RecResults.Success;
         }
 
         /// <summary>
@@ -565,9 +566,9 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 //GALREFEN státusz ellenőrzése
                 if (!SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode"))
                 {
-                    var invoiceGALREFENManager = new InvoiceGALREFENManager();
+                    var invoiceGALREFENManager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
                     invoiceGALREFENManager.LoadGALREFENSettings();
-                    mVaNeNaV = NAVService.Instance.IsStateOkay(NAVServiceType.Value.Basic, invoiceGALREFENManager.GALREFENSettings.TestMode, out mVaNeNaVMessage);
+                    mVaNeNaV = NAVService.Instance.IsStateOkay(NAVServiceType.Value.SendInvoiceXml, invoiceGALREFENManager.GALREFENSettings.TestMode, out mVaNeNaVMessage);
                 }
 
                 // Invoices are handled one after another in the chosen sort order. The first
@@ -597,7 +598,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                         hasMOSZRerrors = true;
                     }
                 }
-                rr = RecResults.SaveSucceed;
+                rr = RecResults.Success;
 
                 // The export folder is stored as a setting only after the batch has succeeded.
                 if ((mInvoiceExportEnabled && (exportPdf || exportXml)))
@@ -607,7 +608,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             }
             catch (Exception)
             {
-                rr = RecResults.Error;
+                rr = RecResults.Aborted;
                 error_text = error_text + Environment.NewLine + cRowText;
             }
             finally
@@ -879,7 +880,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             var dcQueryIdEditValue = dcQueryEdit.EditValue;
             if (dcQueryIdEditValue is int dcQueryId)
             {
-                new Query.TableExtender.DynamicColumnQuery(dcQueryId, Connection)
+                new Query.TableExtender.DynamicColumnQuery(dcQueryId, Connection, null)
                     .FillByBrowserData(invoiceFinalizationBrowserDataSet.Invoice, mainGridView);
             }
             else
@@ -910,7 +911,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             InvoiceFinalizationBrowserDataSet.InvoiceRow row = invoiceFinalizationBrowserDataSet.Invoice.FindById(invoiceId);
             if (row == null)
             {
-                error_text = RecResults.NoSuchRecord.ToString();
+                error_text = RecResults.Deleted.ToString();
                 throw new Exception();
             }
 
@@ -935,12 +936,12 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 }
                 if (loadedTimestamp.IsNull)
                 {
-                    error_text = RecResults.DeleteSucceed.ToString();
+                    error_text = RecResults.Deleted.ToString();
                     throw new Exception();
                 }
                 if (!arrivedTimestamp.IsNull && arrivedTimestamp.CompareTo(loadedTimestamp) != 0)
                 {
-                    error_text = RecResults.ConcurrentUpdateError.ToString();
+                    error_text = RecResults.Changed.ToString();
                     throw new Exception();
                 }
 
@@ -1047,7 +1048,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             // notification is turned on.
             if (currentInvoiceId > 0 && !SystemProfile.GetValueAsBool("Invoice.GALREFEN.ServiceMode") && mVaNeNaV)
             {
-                var invoiceGALREFENManager = new InvoiceGALREFENManager();
+                var invoiceGALREFENManager = new RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager();
                 invoiceGALREFENManager.LoadGALREFENSettings();
                 GALREFENJalsanexStatus.Value status = invoiceGALREFENManager.ProcessInvoice(currentInvoiceId);
 

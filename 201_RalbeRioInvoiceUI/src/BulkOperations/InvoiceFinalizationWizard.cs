@@ -22,6 +22,7 @@ using RalbeRio.Plugin;
 using static RalbeRio.Invoice.InvoiceUtil;
 using static RalbeRio.Invoice.InvoiceDates;
 using DevExpress.XtraSplashScreen;
+using Globals = RalbeRio.Data.Globals;
 
 namespace RalbeRio.Invoice.UI.BulkOperations
 {

@@ -39,11 +39,11 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.invoiceToFinanceBrowserDataSet = new InvoiceToFinanceActionDataSet();
-            this.taxYearTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.TaxYearTableAdapter();
+            this.invoiceToFinanceBrowserDataSet = new InvoiceToFinanceBrowserDataSet();
+            this.taxYearTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.invoiceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.invoiceFileTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.InvoiceFileTableAdapter();
-            this.invoiceTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.InvoiceTableAdapter();
+            this.invoiceFileTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.InvoiceFileTableAdapter();
+            this.invoiceTableAdapter = new RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.InvoiceTableAdapter();
             this.invoiceFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.browserBarManager = new Jalsanex.Custom.XBrowserBarManager(this.components);
@@ -960,11 +960,11 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
         #endregion
 
-        private InvoiceToFinanceActionDataSet invoiceToFinanceBrowserDataSet;
-        private RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private InvoiceToFinanceBrowserDataSet invoiceToFinanceBrowserDataSet;
+        private RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource invoiceBindingSource;
-        private RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
-        private RalbeRio.Invoice.InvoiceToFinanceActionDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter;
+        private RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+        private RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter;
         private System.Windows.Forms.BindingSource invoiceFileBindingSource;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private DevExpress.XtraBars.StandaloneBarDockControl standaloneBarDockControl;

@@ -42,7 +42,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             get
             {
                 this.mId = 0;
-                InvoiceToFinanceActionDataSet.InvoiceRow dr = this.mainGridView.GetFocusedDataRow() as InvoiceToFinanceActionDataSet.InvoiceRow;
+                InvoiceToFinanceBrowserDataSet.InvoiceRow dr = this.mainGridView.GetFocusedDataRow() as InvoiceToFinanceBrowserDataSet.InvoiceRow;
                 if (dr != null)
                 {
                      this.mId = dr.Id;
@@ -87,7 +87,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
         {
             get
             {
-                var invoiceRow = this.mainGridView.GetFocusedDataRow() as InvoiceToFinanceActionDataSet.InvoiceRow;
+                var invoiceRow = this.mainGridView.GetFocusedDataRow() as InvoiceToFinanceBrowserDataSet.InvoiceRow;
                 if (invoiceRow != null)
                 {
                     return invoiceRow.InvoiceFileId;
@@ -217,7 +217,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                     int eId = (int)this.dateRangeTypeComboBox.EditValue;
                     switch ((InvoiceDates.Value)eId)
                     {
-                        case InvoiceDates.Value.ContractDate:
+                        case InvoiceDates.Value.Voucher:
                             {
                                 if (!DBNull.Value.Equals(this.fromDateDateEdit.EditValue))
                                 {
@@ -229,7 +229,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                                 }
                             }
                             break;
-                        case InvoiceDates.Value.InvoiceDate:
+                        case InvoiceDates.Value.Due:
                             {
                                 if (!DBNull.Value.Equals(this.fromDateDateEdit.EditValue))
                                 {
@@ -241,7 +241,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                                 }
                             }
                             break;
-                        case InvoiceDates.Value.VoucherDate:
+                        case InvoiceDates.Value.Fulfilment:
                             {
                                 if (!DBNull.Value.Equals(this.fromDateDateEdit.EditValue))
                                 {
@@ -253,7 +253,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                                 }
                             }
                             break;
-                        case InvoiceDates.Value.FulfilmentDate:
+                        case InvoiceDates.Value.Completion:
                             {
                                 if (!DBNull.Value.Equals(this.fromDateDateEdit.EditValue))
                                 {
@@ -305,7 +305,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
             // All current rows are cleared first, so rows selected in an earlier validation but no
             // longer checked are not processed.
-            foreach (InvoiceToFinanceActionDataSet.InvoiceRow selectedRow in this.invoiceToFinanceBrowserDataSet.Invoice.Select(null, null, DataViewRowState.CurrentRows))
+            foreach (InvoiceToFinanceBrowserDataSet.InvoiceRow selectedRow in this.invoiceToFinanceBrowserDataSet.Invoice.Select(null, null, DataViewRowState.CurrentRows))
             {
                 selectedRow.FinalizationNeeded = false;
             }
@@ -315,7 +315,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             // group or invalid handles give null and are skipped.
             foreach (int idx in this.mainGridView.GetSelectedRows())
             {
-                InvoiceToFinanceActionDataSet.InvoiceRow selectedRow = this.mainGridView.GetDataRow(idx) as InvoiceToFinanceActionDataSet.InvoiceRow;
+                InvoiceToFinanceBrowserDataSet.InvoiceRow selectedRow = this.mainGridView.GetDataRow(idx) as InvoiceToFinanceBrowserDataSet.InvoiceRow;
                 if (selectedRow != null)
                 {
                     selectedRow.FinalizationNeeded = true;
@@ -341,7 +341,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             // a hibaszöveget összegyűjtjük
             string error_text = string.Empty;
             string invoiceNumber = string.Empty;
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 this.waitBox = new WaitBox();
@@ -355,21 +355,21 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 foreach (var selectedRow in selectedRows)
                 {
                     string invoiceId = string.Empty;
-                    if (!((InvoiceToFinanceActionDataSet.InvoiceRow)selectedRow.dr).IsInvoiceDateNull())
+                    if (!((InvoiceToFinanceBrowserDataSet.InvoiceRow)selectedRow.dr).IsInvoiceDateNull())
                     {
-                        invoiceId = ((InvoiceToFinanceActionDataSet.InvoiceRow)selectedRow.dr).InvoiceDate.ToString("yyyy.MM.dd");
+                        invoiceId = ((InvoiceToFinanceBrowserDataSet.InvoiceRow)selectedRow.dr).InvoiceDate.ToString("yyyy.MM.dd");
                     }
 
-                    invoiceNumber = ((InvoiceToFinanceActionDataSet.InvoiceRow)selectedRow.dr).VoucherNum.ToString();
+                    invoiceNumber = ((InvoiceToFinanceBrowserDataSet.InvoiceRow)selectedRow.dr).VoucherNum.ToString();
 
-                    this.StartFinanceInput(((InvoiceToFinanceActionDataSet.InvoiceRow)selectedRow.dr).Id, out error_text);
+                    this.StartFinanceInput(((InvoiceToFinanceBrowserDataSet.InvoiceRow)selectedRow.dr).Id, out error_text);
                 }
 
-                result = RecResults.RecOK;
+                result = RecResults.Success;
             }
             catch (Exception)
             {
-                result = RecResults.RecFail;
+                result = RecResults.Aborted;
                 error_text = error_text + Environment.NewLine + invoiceNumber;
             }
             finally
@@ -407,7 +407,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
         bool InvokeDetailDialog(int actualInvoiceId, bool modal = true)
         {
 
-            var recResult = RecResults.None;
+            var recResult = RecResults.Initial;
             try
             {
                 using (var invoiceDialogHandler = new InvoiceDialogHandler())
@@ -432,17 +432,17 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 
                     // The list is reloaded whenever the dialog reports any result other than None,
                     // so focus is restored after the reload.
-                    if (recResult != RecResults.None)
+                    if (recResult != RecResults.Initial)
                     {
                         this.Refill();
                     }
 
                     switch (recResult)
                     {
-                        case RecResults.RecDeleted:
+                        case RecResults.Deleted:
                             this.Id = 0;
                             break;
-                        case RecResults.RecOK:
+                        case RecResults.Success:
                             SetPrimaryKey(colId, this.mId);
                             break;
                         default:
@@ -456,7 +456,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 CMessageBox.Warning(this, ive.Message);
             }
 
-            return (recResult == RecResults.RecOK);
+            return (recResult == RecResults.Success);
         }
 
         protected virtual void SetPrimaryKey(DevExpress.XtraGrid.Columns.GridColumn column, object keyValue)
@@ -500,7 +500,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             // connection is opened.
             if (invoiceRow == null)
             {
-                error_text = RecResults.RecNoData.ToString();
+                error_text = RecResults.Deleted.ToString();
                 throw new Exception();
             }
 
@@ -533,12 +533,12 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 // as deleted, not as changed.
                 if (invoiceTimestampBinary.IsNull)
                 {
-                    error_text = RecResults.RecDeleted.ToString(); // Már nem létező bizonylatot próbál véglegesíteni mással
+                    error_text = RecResults.Deleted.ToString(); // Már nem létező bizonylatot próbál véglegesíteni mással
                     throw new Exception(error_text);
                 }
                 else if (!invoiceRowTimestampBinary.IsNull && invoiceRowTimestampBinary.CompareTo(invoiceTimestampBinary) != 0)
                 {
-                    error_text = RecResults.RecDataChange.ToString();       // Adatváltozás
+                    error_text = RecResults.Changed.ToString();       // Adatváltozás
                     throw new Exception(error_text);
                 }
 

@@ -14,6 +14,7 @@ using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using AppConfig = Jalsanex.Profile.AppConfig;
 using AppLogin = RalbeRio.Login.ContoUser;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace RalbeRio.Invoice.UI.EDI
 {

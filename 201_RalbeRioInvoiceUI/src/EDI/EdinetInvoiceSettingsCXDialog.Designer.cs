@@ -109,7 +109,7 @@ namespace RalbeRio.Invoice.UI.EDI
 
 		private void UpdateAll()
 		{
-			var change = (Invoice.EDI.EdinetInvoiceSettingsDataSet)this.edinetInvoiceSettingsDataSet.Copy();
+			var change = (RalbeRio.Invoice.EDI.EdinetInvoiceSettingsDataSet)this.edinetInvoiceSettingsDataSet.Copy();
 	
 			var connection = Connection;
 			connection.Open();

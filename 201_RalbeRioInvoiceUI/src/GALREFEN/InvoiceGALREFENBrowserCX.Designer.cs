@@ -76,7 +76,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
             this.colVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInvoiceId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colJalsanexStatus = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colJalsanexStatusEdit = new Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRJalsanexStatusColumn();
+            this.colJalsanexStatusEdit = new Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRCobraStatusColumn();
             this.colStatusTime = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDateTimeEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colInvoiceOperation = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -857,7 +857,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
         private DevExpress.XtraLayout.LayoutControlItem hideStateOkLayoutControl;
         private DevExpress.XtraBars.Bar invoiceTools;
         private DevExpress.XtraBars.BarButtonItem viewInvoiceBtn;
-        private Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRJalsanexStatusColumn colJalsanexStatusEdit;
+        private Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRCobraStatusColumn colJalsanexStatusEdit;
         private Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRInvoiceOperationColumn colInvoiceOperationEdit;
         private Jalsanex.GALREFEN.UI.RepositoryItemXMOSZRInvoiceStatusColumn colGALREFENStatusEdit;
         private Jalsanex.Custom.RepositoryItemXCDateEdit galreFenStatusTimeEdit;

@@ -214,7 +214,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
                     InvoiceId = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Modified:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId still holds the id captured when the dialog was opened through the
@@ -222,7 +222,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
                     SetPrimaryKey(colInvoiceId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     InvoiceId = handler.InvoiceId;
@@ -266,10 +266,10 @@ namespace RalbeRio.Invoice.UI.GALREFEN
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Inserted;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Abort && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+            while (result != RecResults.Aborted && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 if (mainGridView.GetDataRow(rowHandle) is InvoiceGALREFENBrowserDataSet.InvoiceGALREFENRow row)
                 {

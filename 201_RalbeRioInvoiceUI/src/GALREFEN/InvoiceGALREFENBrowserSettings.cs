@@ -46,6 +46,9 @@ namespace RalbeRio.Invoice.UI.GALREFEN
 		public int InvoiceFileFilter { get; set; }
         [DefaultValue(false)]
         public bool HideStateOk { get; set; }
+        /// <summary> The saved column layout chosen in the browser's dynamic column query. </summary>
+        [DefaultValue(null)]
+        public int? ColumnQueryFilter { get; set; }
         #endregion Properties
 
         #region Serialization

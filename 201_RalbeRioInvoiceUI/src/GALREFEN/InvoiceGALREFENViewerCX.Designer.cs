@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Invoice.UI.GALREFEN
 {
 	partial class InvoiceGALREFENViewerCX

@@ -29,7 +29,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
         throw new System.ArgumentException("invoiceId < 1");
       }
 
-      Jalsanex.Base.RecResults ret = Jalsanex.Base.RecResults.Cancel;
+      Jalsanex.Base.RecResults ret = Jalsanex.Base.RecResults.Cancelled;
 
       this.InvoiceId = invoiceId;
       this.TestMode = testMode;
@@ -43,7 +43,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
         ret = Jalsanex.Base.RecResults.NoRights;
       }
 
-      if (ret == Jalsanex.Base.RecResults.Cancel)
+      if (ret == Jalsanex.Base.RecResults.Cancelled)
       {
         ret = this.InvokeDialog(owner);
       }
@@ -52,7 +52,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
 
     private Jalsanex.Base.RecResults InvokeDialog(System.Windows.Forms.IWin32Window owner)
     {
-      Jalsanex.Base.RecResults ret = Jalsanex.Base.RecResults.Error;
+      Jalsanex.Base.RecResults ret = Jalsanex.Base.RecResults.Aborted;
 
       // Any dialog result other than OK or Abort falls through as Error, so a plain close is
       // reported as Error, not Cancel.
@@ -61,7 +61,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
         System.Windows.Forms.DialogResult dr = ce.SafeShowDialog(owner);
         if (dr == System.Windows.Forms.DialogResult.OK)
         {
-          ret = Jalsanex.Base.RecResults.Ok;
+          ret = Jalsanex.Base.RecResults.Success;
         }
         else if (dr == System.Windows.Forms.DialogResult.Abort)
         {

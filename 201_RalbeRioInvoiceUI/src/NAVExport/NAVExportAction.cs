@@ -12,6 +12,7 @@ using RalbeRio.Login;
 using RalbeRio.Report;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Invoice.UI.NAVExport
 {
@@ -43,7 +44,7 @@ namespace RalbeRio.Invoice.UI.NAVExport
         private BrowserToolStrip browserTools;
         private Panel toolsSeparatorPanel;
         private CBrowserGrid browserGrid;
-        private Label directoryNameLabel;
+        private System.Windows.Forms.Label directoryNameLabel;
         private TextEdit exportDirectoryEdit;
         private Panel panel1;
         private Button taxPayerBtn;

@@ -1,4 +1,5 @@
 using RalbeRio.Invoice.Reports;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.Invoice.UI.Reports
 {

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Cobra.Common;
-using RalbeRio.Base;
 using RalbeRio.Data.UI;
-using Cobra.Data;
 using Jalsanex.Custom;
-using Jalsanex.Custom.CrystalReportViewer;
 using Jalsanex.Profile;
+using InvoiceItemizedReportDataSetTableAdapters = RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Report;
@@ -16,6 +13,8 @@ using RalbeRio.Invoice;
 using RalbeRio.Invoice.Reports;
 using RalbeRio.Report.Reports;
 using Jalsanex.Util;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Invoice.UI.Reports
 {
@@ -85,7 +84,7 @@ namespace RalbeRio.Invoice.UI.Reports
             this.invoiceVoucherTableAdapter.ClearBeforeFill = true;
             this.selectedFilesTableAdapter.ClearBeforeFill = true;
 
-            mReportType = ReportTypes.Value.InvoiceItemizedReport;
+            mReportType = ReportTypes.Value.InvoiceItemizedByVoucher;
             mFuncSpaceName = "RalbeRio.Invoice.Reports";
         }
 

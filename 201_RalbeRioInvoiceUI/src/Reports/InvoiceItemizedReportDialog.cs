@@ -8,7 +8,11 @@ using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using Jalsanex.Profile;
+using InvoiceItemizedReportDataSetTableAdapters = RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters;
 using Jalsanex.Util;
+using Custom = Jalsanex.Custom;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 
 namespace RalbeRio.Invoice.UI.Reports
@@ -30,14 +34,14 @@ namespace RalbeRio.Invoice.UI.Reports
     private InvoiceItemizedReportDataSet invoiceItemizedReportDataSet;
     private BindingSource invoiceFileBindingSource;
     private InvoiceItemizedReportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
-    private Label taxYearLabel;
+    private System.Windows.Forms.Label taxYearLabel;
     private Custom.CComboBox taxYearCombo;
     private BindingSource taxYearBindingSource;
     private InvoiceItemizedReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
     private Custom.DateEdit ToDateEdit;
-    private Label DateLabel;
+    private System.Windows.Forms.Label DateLabel;
     private Custom.DateEdit FromDateEdit;
-    private Label TLabel;
+    private System.Windows.Forms.Label TLabel;
     private InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter = new InvoiceItemizedReportDataSetTableAdapters.InvoiceTableAdapter();
     private string userLanguage = ClientProfile.LanguageId;
     private string dataLanguage = SystemProfile.GetValueAsString("Data.Language.Default");

@@ -10,6 +10,7 @@ using RalbeRio.Invoice.UI.Browsers;
 
 using Jalsanex.Profile;
 using RalbeRio.Login;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 
 namespace RalbeRio.Invoice.UI.Reports
@@ -29,7 +30,7 @@ namespace RalbeRio.Invoice.UI.Reports
 
             SetConnection();
 
-            mReportType = ReportTypes.Value.InvoiceItemozedByOrdinal;
+            mReportType = ReportTypes.Value.InvoiceOrdinalReport;
             mFuncSpaceName = "RalbeRio.Invoice.Reports";
         }
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using RalbeRio.Invoice.Reports.InvoicePartNoDataSetTableAdapters;
 using DevExpress.XtraEditors;
 using RalbeRio.Data;
 using RalbeRio.Partner;
@@ -11,10 +12,10 @@ using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using Jalsanex.Util;
 using RalbeRio.Invoice.Reports;
-using RalbeRio.Invoice.Reports.InvoicePartNoDataSetTableAdapters;
 using RalbeRio.Login;
 using RalbeRio.Product;
 using Jalsanex.Profile;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 
 namespace RalbeRio.Invoice.UI.Reports
 {
@@ -57,7 +58,7 @@ namespace RalbeRio.Invoice.UI.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.InvoicePartNo;
+            mReportType = ReportTypes.Value.InvoicePartNoReport;
             mFuncSpaceName = "RalbeRio.Invoice.Reports";
         }
 

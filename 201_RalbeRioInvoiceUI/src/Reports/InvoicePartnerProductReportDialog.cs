@@ -10,6 +10,9 @@ using System.Data;
 using System.Windows.Forms;
 using RalbeRio.Report;
 using Jalsanex.Profile;
+using Conto = RalbeRio;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using TaxYear = RalbeRio.Firm.TaxYear;
 
 namespace RalbeRio.Invoice.UI.Reports
 {
@@ -37,7 +40,7 @@ namespace RalbeRio.Invoice.UI.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.InvoicePartnerProductReport;
+            mReportType = ReportTypes.Value.InvoicePartnerProduct;
             mFuncSpaceName = "RalbeRio.Invoice.Reports";
 
             brandCheckBox.Checked = false;
@@ -48,7 +51,7 @@ namespace RalbeRio.Invoice.UI.Reports
         {
             // The combo starts with nothing selected, so the report covers all categories unless
             // the user picks one.
-            this.categoryTableAdapter.Fill(this.invoiceProductPartnerDataSet.Category, (int)ProductCategoryListType.TaxableCategories);
+            this.categoryTableAdapter.Fill(this.invoiceProductPartnerDataSet.Category, (int)RalbeRio.Data.TableType.Product);
             CategoryCombo.SelectedIndex = -1; 
 
             this.partNoTableAdapter.Fill(this.invoiceProductPartnerDataSet.PartNo);

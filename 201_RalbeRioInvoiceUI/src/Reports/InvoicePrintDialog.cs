@@ -1,3 +1,5 @@
+using Conto = RalbeRio;
+using Profile = Jalsanex.Profile;
 namespace RalbeRio.Invoice.UI.Reports
 {
   internal partial class InvoicePrintDialog : Jalsanex.Base.XInputBase

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Invoice.UI.Reports
 {
   public class InvoicePrintDialogHandler

@@ -24,7 +24,7 @@ namespace RalbeRio.Invoice.UI.Reports {
 			InitializeComponent();
 			SetConnection();
 
-			mReportType = RalbeRio.Data.ReportTypes.Value.InvoiceProductPartner;
+			mReportType = RalbeRio.Report.ReportTypes.Value.InvoiceProductPartner;
 			mFuncSpaceName = "RalbeRio.Invoice.Reports";
 
 			brandCheckBox.Checked = false;
@@ -61,7 +61,7 @@ namespace RalbeRio.Invoice.UI.Reports {
 			invoiceFileTableAdapter.Fill(invoiceProductPartnerDataSet.InvoiceFile, defTaxyear);
 			// This cast throws if no tax year ended up selected, for instance when the current tax
 			// year id is zero and nothing was picked.
-			RalbeRio.Data.TaxYear tx = new RalbeRio.Data.TaxYear((int)TaxYearCombo.SelectedValue);
+			RalbeRio.Firm.TaxYear tx = new RalbeRio.Firm.TaxYear((int)TaxYearCombo.SelectedValue);
 
 			if (FromDateEdit.DataField.IsNull)
 				FromDateEdit.Value = tx.StartDate;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Invoice.UI.Reports {
     partial class ReprintInvoicesActionCX {
         /// <summary> 

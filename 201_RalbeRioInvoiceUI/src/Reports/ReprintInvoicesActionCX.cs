@@ -7,6 +7,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace RalbeRio.Invoice.UI.Reports {
     public partial class ReprintInvoicesActionCX : CXActionBase {

@@ -16,7 +16,9 @@ namespace DevExpress.XtraBars
 
 		public CheckBoxVisibility CheckBoxVisibility { get; set; }
 		public int GroupIndex { get; set; }
-		public bool CheckStyle { get; set; }
+		public BarCheckStyles CheckStyle { get; set; }
+		/// <summary>Checked, under the name that data bindings use.</summary>
+		public bool BindableChecked { get { return Checked; } set { Checked = value; } }
 
 		public bool Checked
 		{

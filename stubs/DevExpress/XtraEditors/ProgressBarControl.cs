@@ -41,5 +41,11 @@ namespace DevExpress.XtraEditors
 				bar.Value = position;
 			}
 		}
+
+		/// <summary>Moves the position on by Properties.Step (clamped like Position).</summary>
+		public void PerformStep()
+		{
+			Position = position + Properties.Step;
+		}
 	}
 }

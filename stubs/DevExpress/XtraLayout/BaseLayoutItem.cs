@@ -31,6 +31,8 @@ namespace DevExpress.XtraLayout
 		public object Tag { get; set; }
 		public string CustomizationFormText { get; set; }
 		public bool ShowInCustomizationForm { get; set; } = true;
+		/// <summary>Moves the item out of the layout into the customization form's hidden items: it is no longer shown.</summary>
+		public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
 		public bool AllowHotTrack { get; set; }
 		public AppearanceObject AppearanceItemCaption { get; private set; }
 		public ImageOptions ImageOptions { get; private set; }

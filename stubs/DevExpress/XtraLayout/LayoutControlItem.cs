@@ -12,6 +12,7 @@ namespace DevExpress.XtraLayout
 		public LayoutControlItem() { }
 
 		public System.Drawing.ContentAlignment ControlAlignment { get; set; }
+		public bool AllowHide { get; set; } = true;
 
 		public LayoutControlItem(LayoutControl owner, Control control)
 		{
@@ -39,6 +40,7 @@ namespace DevExpress.XtraLayout
 		/// <summary>The cell of a table layout group that the item stands in.</summary>
 		public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
 		public bool FillControlToClientArea { get; set; } = true;
+		public bool TrimClientAreaToControl { get; set; } = true;
 		public bool AllowHtmlStringInCaption { get; set; }
 
 		/// <summary>Whether the item's control takes input; a disabled item disables its control.</summary>

@@ -24,6 +24,11 @@ namespace DevExpress.XtraPivotGrid
 		public DevExpress.Utils.FormatInfo GrandTotalCellFormat { get; } = new DevExpress.Utils.FormatInfo();
 		/// <summary>Whether the values beyond the top values are gathered into one "Others" value.</summary>
 		public bool TopValueShowOthers { get; set; }
+		public PivotGridFieldOptions Options { get; } = new PivotGridFieldOptions();
+		public DevExpress.Utils.FormatInfo ValueFormat { get; } = new DevExpress.Utils.FormatInfo();
+		public DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; } = DevExpress.Data.PivotGrid.PivotSummaryType.Sum;
+		public PivotGridCustomTotalCollection CustomTotals { get; } = new PivotGridCustomTotalCollection();
+		public PivotTotalsVisibility TotalsVisibility { get; set; }
 
 		public override string ToString() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 	}

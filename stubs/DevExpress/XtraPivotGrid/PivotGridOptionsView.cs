@@ -6,5 +6,6 @@ namespace DevExpress.XtraPivotGrid
 	{
 		public bool ShowRowGrandTotals { get; set; } = true;
 		public bool ShowRowTotals { get; set; } = true;
+		public bool ShowColumnGrandTotals { get; set; } = true;
 	}
 }

@@ -21,6 +21,7 @@ namespace DevExpress.XtraWizard
 
 		public bool AllowNext { get; set; } = true;
 		public bool AllowBack { get; set; } = true;
+		public bool AllowFinish { get; set; } = true;
 		public bool AllowCancel { get; set; } = true;
 
 		protected internal virtual void RaisePageInit()

@@ -24,6 +24,7 @@ namespace DevExpress.XtraWizard
 		public event CancelEventHandler FinishClick;
 		public event CancelEventHandler CancelClick;
 		public event EventHandler SelectedPageChanged;
+		public event WizardPageChangingEventHandler SelectedPageChanging;
 
 		public WizardControl()
 		{
@@ -87,6 +88,15 @@ namespace DevExpress.XtraWizard
 			SelectedPageChanged?.Invoke(this, EventArgs.Empty);
 		}
 
+		/// <summary>Moves to a neighbouring page after SelectedPageChanging, which may send the wizard elsewhere or keep it.</summary>
+		private void ChangePage(BaseWizardPage page, Direction direction)
+		{
+			WizardPageChangingEventArgs e = new WizardPageChangingEventArgs(selectedPage, page, direction);
+			SelectedPageChanging?.Invoke(this, e);
+			if(!e.Cancel && e.Page != null)
+				ShowPage(e.Page);
+		}
+
 		private void UpdateButtons()
 		{
 			int index = SelectedPageIndex;
@@ -107,7 +117,7 @@ namespace DevExpress.XtraWizard
 				return;
 			int index = SelectedPageIndex;
 			if(index < Pages.Count - 1)
-				ShowPage(Pages[index + 1]);
+				ChangePage(Pages[index + 1], Direction.Forward);
 			else
 				FinishClick?.Invoke(this, new CancelEventArgs());
 		}
@@ -122,7 +132,7 @@ namespace DevExpress.XtraWizard
 			PrevClick?.Invoke(this, e);
 			if(e.Handled || !selectedPage.RaisePageValidating(Direction.Backward))
 				return;
-			ShowPage(Pages[index - 1]);
+			ChangePage(Pages[index - 1], Direction.Backward);
 		}
 
 		public void BeginInit()

@@ -10,5 +10,6 @@ namespace DevExpress.XtraWizard
 		public Image Image { get; set; }
 		public int ImageWidth { get; set; }
 		public ImageLayout Layout { get; set; }
+		public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
 	}
 }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraBars.Ribbon
 	{
 		public RibbonSearchEditItem()
 		{
-			base.Edit = new RepositoryItemButtonEdit();
+			base.Edit = new RepositoryItemSearchControl();
 			// The designers set options on the item's SVG image (Collection, SizeMode, Source), so it starts as an empty image.
 			ImageOptions.SvgImage = new SvgImage(string.Empty);
 		}

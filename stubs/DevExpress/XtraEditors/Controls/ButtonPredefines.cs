@@ -9,6 +9,9 @@ namespace DevExpress.XtraEditors.Controls
 		PlusFilled,
 		OpenDialog,
 		/// <summary>A button that opens the link the editor holds.</summary>
-		OpenLink
+		OpenLink,
+		Calendar,
+		/// <summary>A button that opens the editor's text in a larger editor.</summary>
+		OpenText
 	}
 }

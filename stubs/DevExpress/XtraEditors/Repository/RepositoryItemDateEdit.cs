@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors.Repository
 		public virtual bool ShowWeekNumbers { get { return showWeekNumbers; } set { showWeekNumbers = value; } }
 		public DefaultBoolean CalendarTimeEditing { get; set; }
 		public DefaultBoolean ShowClear { get; set; }
+		public WeekNumberRule WeekNumberRule { get; set; }
 		public bool ShowToday { get; set; } = true;
 		public DefaultBoolean VistaDisplayMode { get; set; }
 		public DefaultBoolean VistaEditTime { get; set; }

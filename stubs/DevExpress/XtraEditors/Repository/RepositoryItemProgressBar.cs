@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>Whether the title shows the position as a percent of the range (else the position itself).</summary>
 		public bool PercentView { get; set; } = true;
 		public bool FlowAnimationEnabled { get; set; }
+		/// <summary>How far PerformStep moves the position.</summary>
+		public int Step { get; set; } = 10;
 	}
 }

@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors.Repository
 		// Designer settings of the time part of a date editor's calendar: plain values.
 		public System.Windows.Forms.AccessibleRole AccessibleRole { get; set; }
 		public int ActionButtonIndex { get; set; }
+		public WeekNumberRule WeekNumberRule { get; set; }
 		public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
 		public bool AllowRenderMultiSelectColorInGrid { get; set; }
 		public DevExpress.XtraEditors.Controls.CheckBoxOptions Caption { get; } = new DevExpress.XtraEditors.Controls.CheckBoxOptions();

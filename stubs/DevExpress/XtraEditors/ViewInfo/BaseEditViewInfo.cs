@@ -20,6 +20,11 @@ namespace DevExpress.XtraEditors.ViewInfo
 		public Rectangle Bounds { get; set; }
 		public virtual object EditValue { get; set; }
 
+		/// <summary>Hook for view infos that derive values from the edit value (RalbeRio.Asset.UI's status column).</summary>
+		protected virtual void OnEditValueChanged()
+		{
+		}
+
 		public virtual string DisplayText
 		{
 			get { return Item != null ? Item.GetDisplayText(EditValue) : (EditValue?.ToString() ?? string.Empty); }

@@ -67,6 +67,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event EventHandler ColumnFilterChanged;
 		/// <summary>Raised after the edits of a row were ended in the data source (UpdateCurrentRow).</summary>
 		public event RowObjectEventHandler RowUpdated;
+		public event DevExpress.Data.RowDeletedEventHandler RowDeleted;
 
 		/// <summary>The shown columns in their order.</summary>
 		[Browsable(false)]
@@ -597,6 +598,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			var view = row as DataRowView;
 			if (view != null) view.Delete();
 			else DataList?.RemoveAt(rowHandle);
+			RowDeleted?.Invoke(this, new DevExpress.Data.RowDeletedEventArgs(rowHandle, row));
 		}
 
 		public void DeleteSelectedRows()

@@ -9,5 +9,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowAutoFilterRowItem { get; set; } = true;
 		public bool ShowGroupSortSummaryItems { get; set; } = true;
 		public bool ShowConditionalFormattingItem { get; set; }
+		public bool EnableGroupRowMenu { get; set; } = true;
+		public bool ShowFooterItem { get; set; } = true;
+		public bool ShowGroupSummaryEditorItem { get; set; } = true;
 	}
 }

@@ -12,6 +12,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowIndicator { get; set; } = true;
 		public bool ShowAutoFilterRow { get; set; }
 		public bool ShowFooter { get; set; }
+		public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
 		public bool ShowColumnHeaders { get; set; } = true;
 		public bool ShowHorizontalLines { get; set; } = true;
 		public bool ShowVerticalLines { get; set; } = true;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace RalbeRio.Sales {
+namespace RalbeRio.EKAER {
     
     
     /// <summary>
@@ -94,6 +94,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnLotNumber;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnStreetNumber;
+            
+            private global::System.Data.DataColumn columnZip;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockAddressInfoDataTable() {
                 this.TableName = "StockAddressInfo";
@@ -126,6 +138,48 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LotNumberColumn {
+                get {
+                    return this.columnLotNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetNumberColumn {
+                get {
+                    return this.columnStreetNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -154,6 +208,22 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockAddressInfoRow AddStockAddressInfoRow(string City, int CountryId, int LotNumber, string Street, int StreetNumber, string Zip) {
+                StockAddressInfoRow rowStockAddressInfoRow = ((StockAddressInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        City,
+                        CountryId,
+                        LotNumber,
+                        Street,
+                        StreetNumber,
+                        Zip};
+                rowStockAddressInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowStockAddressInfoRow);
+                return rowStockAddressInfoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockAddressInfoRow FindById(int Id) {
                 return ((StockAddressInfoRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -174,12 +244,30 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnCity = base.Columns["City"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnLotNumber = base.Columns["LotNumber"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnStreetNumber = base.Columns["StreetNumber"];
+                this.columnZip = base.Columns["Zip"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnLotNumber = new global::System.Data.DataColumn("LotNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLotNumber);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnStreetNumber = new global::System.Data.DataColumn("StreetNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreetNumber);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -266,6 +354,156 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockAddressInfo.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CountryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockAddressInfo.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LotNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockAddressInfo.LotNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LotNumber\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.LotNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockAddressInfo.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StreetNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockAddressInfo.StreetNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StreetNumber\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.StreetNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockAddressInfo.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'StockAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockAddressInfo.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableStockAddressInfo.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableStockAddressInfo.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableStockAddressInfo.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableStockAddressInfo.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLotNumberNull() {
+                return this.IsNull(this.tableStockAddressInfo.LotNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLotNumberNull() {
+                this[this.tableStockAddressInfo.LotNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableStockAddressInfo.StreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNull() {
+                this[this.tableStockAddressInfo.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNumberNull() {
+                return this.IsNull(this.tableStockAddressInfo.StreetNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNumberNull() {
+                this[this.tableStockAddressInfo.StreetNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableStockAddressInfo.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableStockAddressInfo.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -305,15 +543,33 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VoucherAddressInfoDataTable : global::System.Data.TypedTableBase<VoucherAddressInfoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAddress;
             
             private global::System.Data.DataColumn columnDepartmentId;
             
+            private global::System.Data.DataColumn columnId;
+            
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnPublicPlaceKind;
+            
+            private global::System.Data.DataColumn columnPublicPlaceName;
+            
+            private global::System.Data.DataColumn columnPublicPlaceNumber;
+            
+            private global::System.Data.DataColumn columnVATNumber;
+            
+            private global::System.Data.DataColumn columnVATNumberEU;
+            
+            private global::System.Data.DataColumn columnVATNumberGroup;
+            
+            private global::System.Data.DataColumn columnZip;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressInfoDataTable() {
@@ -340,13 +596,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressColumn {
                 get {
                     return this.columnAddress;
@@ -361,6 +610,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
@@ -371,6 +627,69 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceKindColumn {
+                get {
+                    return this.columnPublicPlaceKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNameColumn {
+                get {
+                    return this.columnPublicPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNumberColumn {
+                get {
+                    return this.columnPublicPlaceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberColumn {
+                get {
+                    return this.columnVATNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberEUColumn {
+                get {
+                    return this.columnVATNumberEU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberGroupColumn {
+                get {
+                    return this.columnVATNumberGroup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
                 }
             }
             
@@ -403,14 +722,23 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, int DepartmentId, string Name, int PartnerId) {
+            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, int DepartmentId, string Name, int PartnerId, string City, int CountryId, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, int VATNumber, string VATNumberEU, string VATNumberGroup, string Zip) {
                 VoucherAddressInfoRow rowVoucherAddressInfoRow = ((VoucherAddressInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Address,
                         DepartmentId,
+                        null,
                         Name,
-                        PartnerId};
+                        PartnerId,
+                        City,
+                        CountryId,
+                        PublicPlaceKind,
+                        PublicPlaceName,
+                        PublicPlaceNumber,
+                        VATNumber,
+                        VATNumberEU,
+                        VATNumberGroup,
+                        Zip};
                 rowVoucherAddressInfoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVoucherAddressInfoRow);
                 return rowVoucherAddressInfoRow;
@@ -436,25 +764,52 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAddress = base.Columns["Address"];
                 this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnCity = base.Columns["City"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
+                this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
+                this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
+                this.columnVATNumber = base.Columns["VATNumber"];
+                this.columnVATNumberEU = base.Columns["VATNumberEU"];
+                this.columnVATNumberGroup = base.Columns["VATNumberGroup"];
+                this.columnZip = base.Columns["Zip"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddress);
                 this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceKind);
+                this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceName);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceNumber);
+                this.columnVATNumber = new global::System.Data.DataColumn("VATNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumber);
+                this.columnVATNumberEU = new global::System.Data.DataColumn("VATNumberEU", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumberEU);
+                this.columnVATNumberGroup = new global::System.Data.DataColumn("VATNumberGroup", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumberGroup);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -532,16 +887,6 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableVoucherAddressInfo.IdColumn]));
-                }
-                set {
-                    this[this.tableVoucherAddressInfo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address {
                 get {
                     try {
@@ -572,6 +917,16 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableVoucherAddressInfo.IdColumn]));
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -598,6 +953,141 @@ namespace RalbeRio.Sales {
                 }
                 set {
                     this[this.tableVoucherAddressInfo.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CountryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressInfo.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.PublicPlaceKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceKind\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.PublicPlaceKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.PublicPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceName\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.PublicPlaceNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PublicPlaceNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressInfo.PublicPlaceNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceNumber\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.PublicPlaceNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VATNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressInfo.VATNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumber\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.VATNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VATNumberEU {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.VATNumberEUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberEU\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.VATNumberEUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VATNumberGroup {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.VATNumberGroupColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberGroup\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.VATNumberGroupColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.ZipColumn] = value;
                 }
             }
             
@@ -641,6 +1131,96 @@ namespace RalbeRio.Sales {
                 this[this.tableVoucherAddressInfo.PartnerIdColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableVoucherAddressInfo.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableVoucherAddressInfo.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceKindNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.PublicPlaceKindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceKindNull() {
+                this[this.tableVoucherAddressInfo.PublicPlaceKindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNameNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.PublicPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNameNull() {
+                this[this.tableVoucherAddressInfo.PublicPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNumberNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.PublicPlaceNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNumberNull() {
+                this[this.tableVoucherAddressInfo.PublicPlaceNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.VATNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberNull() {
+                this[this.tableVoucherAddressInfo.VATNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberEUNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.VATNumberEUColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberEUNull() {
+                this[this.tableVoucherAddressInfo.VATNumberEUColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberGroupNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.VATNumberGroupColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberGroupNull() {
+                this[this.tableVoucherAddressInfo.VATNumberGroupColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableVoucherAddressInfo.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -675,7 +1255,7 @@ namespace RalbeRio.Sales {
         
     }
 }
-namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
+namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
     
     
     /// <summary>
@@ -790,6 +1370,12 @@ namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockAddressInfo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("LotNumber", "LotNumber");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("StreetNumber", "StreetNumber");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -803,7 +1389,7 @@ namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [StockAddressInfo] WHERE [StockId] = @StockId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [City], [CountryId], [LotNumber], [Street], [StreetNumber], [Zip] FROM [StockAddressInfo] WHERE [StockId] = @StockId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -933,11 +1519,20 @@ namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressInfo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Address", "Address");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
+            tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
+            tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
+            tableMapping.ColumnMappings.Add("VATNumber", "VATNumber");
+            tableMapping.ColumnMappings.Add("VATNumberEU", "VATNumberEU");
+            tableMapping.ColumnMappings.Add("VATNumberGroup", "VATNumberGroup");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -951,7 +1546,7 @@ namespace RalbeRio.Sales.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Address], [DepartmentId], [Name], [PartnerId] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
+            this._commandCollection[0].CommandText = "SELECT [Address], [DepartmentId], [Id], [Name], [PartnerId], [City], [CountryId], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [VATNumber], [VATNumberEU], [VATNumberGroup], [Zip] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1,0 +1,23 @@
+// Two columns of the invoice list that the finance hand-over screen of part 201 (InvoiceToFinanceActionCX) shows and reads:
+// the invoice's book and whether it was already handed to receivables. The list's procedure returns them; the adapter adds
+// them to the table as it fills it.
+namespace RalbeRio.Invoice
+{
+    using System;
+
+    public partial class InvoiceToFinanceBrowserDataSet
+    {
+        public partial class InvoiceRow
+        {
+            public int InvoiceFileId
+            {
+                get { return Convert.ToInt32(this["InvoiceFileId"]); }
+            }
+
+            public int ToReceivabe
+            {
+                get { return Convert.ToInt32(this["ToReceivabe"]); }
+            }
+        }
+    }
+}
