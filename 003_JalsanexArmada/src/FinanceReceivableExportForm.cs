@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using System.Windows.Forms;
 using Jalsanex.Util;
+using RalbeRio.Firm;
 
 namespace Jalsanex.Armada
 {
@@ -331,7 +332,7 @@ namespace Jalsanex.Armada
                     // with a single tab.
                     switch (taxYear.VoucherFormat)
                     {
-                        case VoucherNumber.Formats.EvesBizBetuSorsz:
+                        case VoucherNumber.Formats.YSN:
                             {
                                 string sorsz = r.bizonylat.ToString().Split('-')[0];
                                 string szam = r.bizonylat.ToString().Split('-')[1].Split('/')[0];

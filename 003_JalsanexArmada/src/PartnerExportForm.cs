@@ -8,6 +8,7 @@ using Jalsanex.Base;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Armada
 {
@@ -253,7 +254,7 @@ namespace Jalsanex.Armada
 				// An empty path stops the export before any file is opened.
 				if (ExportFileEdit.Value.ToString() == string.Empty)
 				{
-					CMessageBox.Warning(LocalText.MsgErrNotNull, "Export fájl");
+					CMessageBox.Warning(CMessageBox.MsgErrNotNull, "Export fájl");
 					return;
 				}
 

@@ -16,9 +16,7 @@ using RalbeRio.Login.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
 using Jalsanex.UNAS.Import;
-using DevExpress.BonusSkins;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -146,11 +144,11 @@ public class MainFrame : FrameBase
 
         if (string.IsNullOrEmpty(Globals.CurrentTaxYearName))
         {
-            AddStatusBarYear("-", resizeCaption: false);
+            AddStatusBarYear("-");
         }
         else
         {
-            AddStatusBarYear(Globals.CurrentTaxYearName, resizeCaption: false);
+            AddStatusBarYear(Globals.CurrentTaxYearName);
         }
 
         AddStatusBarDate();

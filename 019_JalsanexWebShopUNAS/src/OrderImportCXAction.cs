@@ -240,7 +240,7 @@ namespace Jalsanex.WebShop.UNAS
             // The tooltip states that 0 means no limit. The value is passed unchanged as LimitNum.
             mUNASImportSettings.MaxOrderDownloadCount = (maxOrderDownloadCountEdit.EditValue is int) ? (int)maxOrderDownloadCountEdit.EditValue : 0;
 
-            var serializedSettings = StringWriterWithEncoding.SerializeToXmlString(mUNASImportSettings, null);
+            var serializedSettings = Jalsanex.Util.StringWriterWithEncoding.SerializeToXmlString(mUNASImportSettings, null);
 
 			// An empty serialization deletes the stored settings instead of saving an empty value.
 			if (string.IsNullOrEmpty(serializedSettings))
@@ -405,7 +405,7 @@ namespace Jalsanex.WebShop.UNAS
 
 				UNASgetOrderParams getOrderParams = new UNASgetOrderParams()
 				{
-					InvoiceStatus = UNASOrderInvoiceStatus.NotInvoiced,
+					InvoiceStatus = UNASOrderInvoiceStatus.Billable,
 					InvoiceAutoSet = true,
 					LimitNum = mUNASImportSettings.MaxOrderDownloadCount
 				};
@@ -438,13 +438,13 @@ namespace Jalsanex.WebShop.UNAS
 
 				try
 				{
-					ContoPluginParam.SaveXml(StringWriterWithEncoding.SerializeToXmlString(getOrderResponse, null), UNASgetOrderResponse.GUID, Connection);
+					ContoPluginParam.SaveXml(Jalsanex.Util.StringWriterWithEncoding.SerializeToXmlString(getOrderResponse, null), UNASgetOrderResponse.GUID, Connection);
 				}
 				catch
 				{
 					// Fallback when the database save throws: the orders go to the XML file in the
 					// application data folder, which LoadSavedOrders reads before the database.
-					StringWriterWithEncoding.SerializeToXmlFile(getOrderResponse, mEmergencyScenarioFileName, null, true, false);
+					Jalsanex.Util.StringWriterWithEncoding.SerializeToXmlFile(getOrderResponse, mEmergencyScenarioFileName, null, true, false);
 				}
 				finally
 				{
@@ -486,7 +486,7 @@ namespace Jalsanex.WebShop.UNAS
 			using (var localOpen = new LocalOpen(Connection))
 			{
 				// Ha ezek rosszak, akkor sok értelme nincs folytatni...
-				var invoiceFile = new InvoiceFile(mUNASImportSettings.InvoiceFileId, 0, Connection);
+				var invoiceFile = new InvoiceFile(mUNASImportSettings.InvoiceFileId, 0, Connection, null);
 				var orderImport = new UNASOrderImport(mUNASImportSettings, invoiceFile);
 			
 				int count = getOrderResponse.Orders.Count;

@@ -68,9 +68,9 @@ namespace Jalsanex.WebShop.UNAS {
             ((System.Windows.Forms.Control)this.dataGrid).Dock = System.Windows.Forms.DockStyle.Fill;
             ((System.Windows.Forms.Control)this.dataGrid).Location = new System.Drawing.Point(0, 0);
             ((DevExpress.XtraGrid.GridControl)this.dataGrid).MainView = ((DevExpress.XtraGrid.Views.Base.BaseView)(this.mainGridView));
-            ((DevExpress.XtraEditors.Container.EditorContainer)this.dataGrid).MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.settingsMenuManager;
+            ((DevExpress.XtraGrid.GridControl)this.dataGrid).MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.settingsMenuManager;
             ((System.Windows.Forms.Control)this.dataGrid).Name = "dataGrid";
-            ((DevExpress.XtraEditors.Container.EditorContainer)this.dataGrid).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            ((DevExpress.XtraGrid.GridControl)this.dataGrid).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.colContoIdRepositoryItem))});
             ((System.Windows.Forms.Control)this.dataGrid).Size = new System.Drawing.Size(392, 176);
             ((System.Windows.Forms.Control)this.dataGrid).TabIndex = 0;

@@ -156,8 +156,6 @@ namespace Jalsanex.WebShop.UNAS
             this.colContoIdRepositoryItem.DataSource = this.taxBindingSource;
             this.colContoIdRepositoryItem.DisplayMember = "Name";
             this.colContoIdRepositoryItem.Name = "colContoIdRepositoryItem";
-            this.colContoIdRepositoryItem.ReturnUpdatedRow = true;
-            this.colContoIdRepositoryItem.UseWaintCursor = false;
             this.colContoIdRepositoryItem.ValueMember = "Id";
             // taxBindingSource
             this.taxBindingSource.DataMember = "Tax";

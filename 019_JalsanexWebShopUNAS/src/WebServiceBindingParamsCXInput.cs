@@ -31,7 +31,7 @@ namespace Jalsanex.WebShop.UNAS
         /// <see cref="CXFormDataPanelBase.SafeLoad"/>
         protected override void SafeLoad()
         {
-            openTimeoutEdit.EditValue = BindingParams.CloseTimeout;
+            openTimeoutEdit.EditValue = BindingParams.OpenTimeout;
             closeTimeoutEdit.EditValue = BindingParams.CloseTimeout;
             sendTimeoutEdit.EditValue = BindingParams.SendTimeout;
             receiveTimeoutEdit.EditValue = BindingParams.ReceiveTimeout;
@@ -65,7 +65,7 @@ namespace Jalsanex.WebShop.UNAS
                 throw new NoNullAllowedException(receiveTimeoutLayoutItem.Text);
             }
 
-            BindingParams.CloseTimeout = (int)openTimeoutEdit.EditValue;
+            BindingParams.OpenTimeout = (int)openTimeoutEdit.EditValue;
             BindingParams.CloseTimeout = (int)closeTimeoutEdit.EditValue;
             // These casts cannot fail, because each value was checked to be an int above.
             BindingParams.SendTimeout = (int)sendTimeoutEdit.EditValue;

@@ -10,6 +10,7 @@ namespace RalbeRio.Registrar.UI
     using Jalsanex.Base;
     using RalbeRio.Login;
     using RalbeRio.Link;
+    using RalbeRio.Link.Task;
     using RalbeRio.Link.UI.Task;
     using RalbeRio.Data.UI;
     using RalbeRio.Util;

@@ -395,51 +395,58 @@ namespace RalbeRio.Purchase.UI
       result = DialogHandler.InvokeDialog(this, AProductId, timestamp, true);
       switch (result)
       {
-        case RecResults.Success:  // ürünü ekle 
-          productMinQuantityDataGrid.SuspendLayout();
-          if (OnlyBrowseData)
-          {
-            // Refill already applies the saved edits again, so the second RefreshUserModifiedData
-            // in the branches below runs the same step once more.
-            Refill();
-            ProductId = 0;
-            StockId = 0;
-          };
-          productMinQuantityDataGrid.ResumeLayout(false);
-          break;
-        case RecResults.Success:  // Normal düzenleme
-          productMinQuantityDataGrid.SuspendLayout();
-          if (OnlyBrowseData)
-          {
-            Refill();
-            // SetPrimaryKey reads the fields mProductId and mStockId, which hold whatever the last
-            // read of ProductId and StockId left in them.
-            SetPrimaryKey();
+        case RecResults.Success:
+          // The product dialog reports every save as Success: a new product (no id given) is the
+          // "add" branch, a save under another id is "add by copying", the rest is a normal edit.
+          if (AProductId == 0)
+          {  // ürünü ekle
+            productMinQuantityDataGrid.SuspendLayout();
+            if (OnlyBrowseData)
+            {
+              // Refill already applies the saved edits again, so the second RefreshUserModifiedData
+              // in the branches below runs the same step once more.
+              Refill();
+              ProductId = 0;
+              StockId = 0;
+            };
+            productMinQuantityDataGrid.ResumeLayout(false);
+          }
+          else if (DialogHandler.ProductId != AProductId)
+          {  // Ürünü Kopyalarak Ekle
+            productMinQuantityDataGrid.SuspendLayout();
+            if (OnlyBrowseData)
+            {
+              Refill();
+              // The copied product's id is stored as the key to select after the reload.
+              ProductId = DialogHandler.ProductId;
+              SetPrimaryKey();
+            }
+            else
+            {
+              Refill();
+              RefreshUserModifiedData();
+              SetPrimaryKey();
+            }
+            productMinQuantityDataGrid.ResumeLayout(false);
           }
           else
-          {
-            Refill();
-            RefreshUserModifiedData();
-            SetPrimaryKey();
+          {  // Normal düzenleme
+            productMinQuantityDataGrid.SuspendLayout();
+            if (OnlyBrowseData)
+            {
+              Refill();
+              // SetPrimaryKey reads the fields mProductId and mStockId, which hold whatever the last
+              // read of ProductId and StockId left in them.
+              SetPrimaryKey();
+            }
+            else
+            {
+              Refill();
+              RefreshUserModifiedData();
+              SetPrimaryKey();
+            }
+            productMinQuantityDataGrid.ResumeLayout(false);
           }
-          productMinQuantityDataGrid.ResumeLayout(false);
-          break;
-        case RecResults.Success:    // Ürünü Kopyalarak Ekle
-          productMinQuantityDataGrid.SuspendLayout();
-          if (OnlyBrowseData)
-          {
-            Refill();
-            // The copied product's id is stored as the key to select after the reload.
-            ProductId = DialogHandler.ProductId;
-            SetPrimaryKey();
-          }
-          else
-          {
-            Refill();
-            RefreshUserModifiedData();
-            SetPrimaryKey();
-          }
-          productMinQuantityDataGrid.ResumeLayout(false);
           break;
       }
 

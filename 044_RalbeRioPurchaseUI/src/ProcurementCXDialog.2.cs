@@ -421,10 +421,11 @@ namespace RalbeRio.Purchase.UI
 			int cId = collectorId;
 
 			// A missing EstimatedValue is passed to the dialog as 0.
-			using (Conto.Link.UI.Collector.AvatarCollectorCXInput ipv = new Conto.Link.UI.Collector.AvatarCollectorCXInput(
+			// 078's input edits the data set's "AvatarCollector" table keyed by SrcAvatarId.
+			using (RalbeRio.Purchase.AvatarCollectorCXInput ipv = new RalbeRio.Purchase.AvatarCollectorCXInput(
 					   AvatarId, collectorId,
 						mProcurementRow.IsEstimatedValueNull() ? 0m : mProcurementRow.EstimatedValue,
-						changedData, null, "AvatarCollector", "SrcAvatarId", null))
+						changedData, null))
 			{
 				ipv.ReadOnly = ReadOnly;
 				System.Windows.Forms.DialogResult dres = ipv.SafeShowDialog(this);

@@ -834,7 +834,7 @@ namespace RalbeRio.Purchase.UI
 
 		private void procurementToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ProcurementBrowserHandler procurementBrowserHandler = new ProcurementBrowserHandler();
+			Procurement.ProcurementBrowserHandler procurementBrowserHandler = new Procurement.ProcurementBrowserHandler();
 
 			if (procurementBrowserHandler.ShowDialog() == DialogResult.OK)
 			{

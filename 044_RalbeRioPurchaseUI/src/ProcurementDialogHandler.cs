@@ -21,6 +21,8 @@ namespace RalbeRio.Purchase.UI
 
     public int ProcurementFileId { get; set; }
 
+    public DialogResult dialogResult { get; set; }
+
     public bool TemplateMode { get; set; }
 
     public bool FinalizeChecked { get; set; }
@@ -153,7 +155,7 @@ namespace RalbeRio.Purchase.UI
             }
           }
           
-          var dialogResult = frm.SafeShowDialog(owner);
+          this.dialogResult = frm.SafeShowDialog(owner);
           if(dialogResult == DialogResult.OK)
           {
             this.ProcurementId = frm.ProcurementId;

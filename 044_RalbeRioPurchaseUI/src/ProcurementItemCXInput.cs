@@ -509,6 +509,7 @@ namespace RalbeRio.Purchase.UI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.toolTipController = new DevExpress.Utils.ToolTipController(this.components);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProcurementItemCXInput));
             this.mainLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.productNameEdit = new Jalsanex.Custom.XCTextEdit();
@@ -1566,6 +1567,7 @@ namespace RalbeRio.Purchase.UI
         private XInputBrowserBarManager itemPropertyBrowserBarManager;
         private DevExpress.XtraBars.Bar itemPropertyBar;
         private System.Windows.Forms.BindingSource procurementItemBindingSource;
+        private DevExpress.Utils.ToolTipController toolTipController;
         private ProcurementDialogDataSet procurementDialogDataSet;
         private RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters.ProcurementItemTableAdapter procurementItemTableAdapter;
         private Jalsanex.Custom.XCDecimalEdit allowedQuantityEdit;

@@ -263,7 +263,7 @@ namespace RalbeRio.Purchase.UI
             if ((object)item == (object)propertyLayoutItem)
             {
                 var tempId = propertyCombo.EditValue is int ? (int)propertyCombo.EditValue : 0;
-                var browserHandler = new PropertyBrowserHandler(Link.PropertyType.Value.Item) { Id = tempId };
+                var browserHandler = new PropertyBrowserHandler(Link.PropertyType.Value.Voucher) { Id = tempId };
                 if (browserHandler.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
                     // If the browser is cancelled, the previously selected id is kept and set
@@ -326,7 +326,8 @@ namespace RalbeRio.Purchase.UI
                 TaxYearId = procurementDialogDataSet.TaxYear.Count > 0 ? procurementDialogDataSet.TaxYear[0].Id : 0,
             };
 
-            var browserHandler = new PropertyLookupBrowserHandler(propertyItemSqlFilter, propertyItemSqlFilterArgs)
+            var browserHandler = new PropertyLookupBrowserHandler(propertyItemSqlFilter.Replace("@PartnerId", propertyItemSqlFilterArgs.PartnerId.ToString()).Replace("@DepartmentId", propertyItemSqlFilterArgs.DepartmentId.ToString())
+                .Replace("@TaxYearId", propertyItemSqlFilterArgs.TaxYearId.ToString()).Replace("@FileId", propertyItemSqlFilterArgs.FileId.ToString()))
             {
                 Id = valueLookUpEdit.EditValue,
             };
@@ -628,7 +629,7 @@ namespace RalbeRio.Purchase.UI
             this.valueBoolLayoutItem,
             this.valueLookUpLayoutItem});
             this.mainLayoutGroup.Name = "Root";
-            this.mainLayoutGroup.Size = resources.GetSize("mainLayoutGroup.Size");
+            resources.ApplyResources(this.mainLayoutGroup, "mainLayoutGroup");
             this.mainLayoutGroup.TextVisible = false;
             // 
             // propertyLayoutItem

@@ -646,18 +646,18 @@ namespace RalbeRio.Purchase.UI
 					column.Visible = false;
 					switch (p.DataType)
 					{
-						case JProperty.CommonDataType.Number:
+						case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							this.purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(fieldName, typeof(decimal));
 							// Values are shown with 0 decimals but stored with 6.
 							column.ColumnEdit = new RepositoryItemXCDecimalEdit() { Decimals = 0, StoredDecimals = 6 };
 							column.MinWidth = 90;
 							break;
-						case JProperty.CommonDataType.Date:
+						case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							this.purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(fieldName, typeof(DateTime));
 							column.ColumnEdit = new RepositoryItemXCDateEdit();
 							column.MinWidth = 85;
 							break;
-						case JProperty.CommonDataType.Bit:
+						case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							this.purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(fieldName, typeof(bool));
 							column.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							column.MinWidth = 30;

@@ -43,7 +43,7 @@ namespace RalbeRio.Purchase.UI
                 throw new InvalidValueException(LocalText.DevizaMustToGive);
             }
 
-            if (PurchaseCompletionFileRow.InventoryIncreaseMode != RalbeRio.Purchase.InventoryIncreaseMode.Off)
+            if (PurchaseCompletionFileRow.InventoryIncreaseMode != (int)RalbeRio.Purchase.InventoryIncreaseMode.Value.None)
             {
                 new IdentificationValidator().Validating(this.purchaseCompletionDataSet, this.Connection, null);
             }
@@ -330,11 +330,11 @@ WHERE
                         if (relRow.TypeId == 14)
                         {
                             AvatarPropertyTransferHelper propertyTransferHelper = new AvatarPropertyTransferHelper(avatarId, 142, this.Connection, tran);
-                            propertyTransferHelper.FillList(overwriteSrcAvatarValue: false);
+                            propertyTransferHelper.FillList(false);
 
                             if (propertyTransferHelper.InitialProperties.Count > 0)
                             {
-                                propertyTransferHelper.Transfer(relRow.ToAvatarId, overwriteSrcAvatarValue: false);
+                                propertyTransferHelper.Transfer(relRow.ToAvatarId, false);
 
                                 string logText = @"Added AvatarProperty rows:" + Environment.NewLine;
 

@@ -399,7 +399,7 @@ namespace RalbeRio.Purchase.UI
 
                         RalbeRio.DataCollection.DataCollectionUtil.SetCollectionState(selectedId,
                                                                                          RalbeRio.DataCollection.DataCollectionState.
-                                                                                             Value.Input, Connection, null);
+                                                                                             Value.Transferred, Connection, null);
                     }
                     catch (Exception exc)
                     {

@@ -478,7 +478,7 @@ namespace RalbeRio.Purchase.UI
 			avatarProperty.BeforeBrowse += avatarProperty_BeforeBrowse;
 			// BeforeBrowse is subscribed before the properties load, so property lookups are
 			// filtered by the voucher's partner, department, tax year and file.
-			avatarProperty.LoadAvatarProperty(AvatarId, 227, 2, recursive: false, base.Connection);
+			avatarProperty.LoadAvatarProperty(AvatarId, 227, 2, false, base.Connection);
 			accrualAccountEdit.TaxYearId = PurchaseCompletionFileRow.TaxYearId;
 			accrualAccountEdit.Enabled = mPurchaseAccrual;
 			// A new voucher opened from the order browser is filled from the order; if cloning
@@ -523,7 +523,7 @@ namespace RalbeRio.Purchase.UI
 					purchaseCompletionImportPluginBase = null;
 				}
 			}
-			UpdateItemInputMode(showItemTotal: false);
+			UpdateItemInputMode(itemTotalInput: false);
 		}
 
 		private void avatarProperty_BeforeBrowse(object sender, CustomAvatarPropertyItemSqlFilterEventArgs e)

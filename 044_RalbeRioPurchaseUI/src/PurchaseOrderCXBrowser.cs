@@ -503,7 +503,7 @@ namespace RalbeRio.Purchase.UI
                 // For an existing order, the grid timestamp goes to the dialog. It stays null if
                 // the row is no longer in the loaded table.
                 lResult = lDialog.ShowDialog(this, lTimestamp, modal);
-                bool lOK = lDialog.dialogResult;
+                bool lOK = lDialog.dialogResult == System.Windows.Forms.DialogResult.OK;
             }
             else
             {
@@ -842,7 +842,7 @@ INSERT INTO RecordChangeLog (ContoUserId, TypeId, SrcAvatarId, Created, Note) VA
                 Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable lPropertyKeyTable = new Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
                 foreach (PurchaseOrderBrowserDataSet.PropertyRow row in purchaseOrderBrowserDataSet.Property.Rows)
                 {
-                    if (row.TypeId == (int)PropertyType.Value.Extra && lPropertyKeyTable.FindById1(row.Id) == null)
+                    if (row.TypeId == (int)PropertyType.Value.Voucher && lPropertyKeyTable.FindById1(row.Id) == null)
                         lPropertyKeyTable.AddIntKeyTableTypeRow(row.Id);
                 }
                 // With no extra properties, the dynamic column list would be empty, so the query

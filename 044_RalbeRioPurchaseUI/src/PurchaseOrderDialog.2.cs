@@ -54,7 +54,9 @@ namespace RalbeRio.Purchase.UI
                 // Előfordulhat, hogy hosszú időbe telik majd a végrehajtása
                 PurchaseOrderDataSet purchaseOrderDataSetCopy = (PurchaseOrderDataSet)this.purchaseOrderDataSet.Copy();
                 VoucherAddressDataSet partnerDataSetCopy = (VoucherAddressDataSet)this.voucherAddress.VoucherAddressDataSet.Copy();
-                AvatarPropertyDataSet avatarPropertyDataSetCopy = (AvatarPropertyDataSet)this.avatarProperty.AvatarPropertyDataSet.Copy();
+                // The control holds Firm's typed set; the plugin reads Link's, which has the same tables.
+                AvatarPropertyDataSet avatarPropertyDataSetCopy = new AvatarPropertyDataSet();
+                avatarPropertyDataSetCopy.Merge(this.avatarProperty.AvatarPropertyDataSet);
 
                 // The copy gets the current order values and collector items first, so the plugin
                 // sees the same totals the dialog shows.

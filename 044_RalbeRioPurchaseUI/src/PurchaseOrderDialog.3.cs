@@ -161,12 +161,12 @@ WHERE
 									taskRow.ResponsibleContoUserId = approver.ContoUserId;
 
 									taskRow.Vituperative = true;
-									taskRow.VituperativeResult = VituperativeResult.Value.Undefined.ToInt();
+									taskRow.VituperativeResult = VituperativeResult.Value.Initial.ToInt();
 
 									taskRow.Name = mApprobationByValue.ApprobationByValueDataSet.Settings[0].TaskName;
 									taskRow.PlannedStartDate = System.DateTime.Now;
 									taskRow.TaskStateId = mApprobationByValue.ApprobationByValueDataSet.Settings[0].TaskStateId;
-									taskRow.TaskStateFlag = TaskStateFlag.Value.Active.ToInt();
+									taskRow.TaskStateFlag = TaskStateFlag.Value.Initial.ToInt();
 									taskRow.Note = mApprobationByValue.SettingsRow.TaskNote + Environment.NewLine + infoHTML;
 									taskChanges.Task.AddTaskRow(taskRow);
 									// The new task is handed to the tasks browser and is written
@@ -221,7 +221,7 @@ WHERE
 							PurchaseOrderDataSet.TaxYearRow taxYearRow = changes.TaxYear[0];
 							voucher.Format = (VoucherNumber.Formats)taxYearRow.VoucherFormat;
 							voucher.Digits = taxYearRow.VoucherDigits;
-							voucher.ShortYearNumber = (int)taxYearRow.VoucherShortYearNumber;
+							voucher.ShortYearNumber = taxYearRow.VoucherShortYearNumber;
 							voucher.SeparatorFirst = taxYearRow.VoucherSepFirst;
 							voucher.SeparatorLast = taxYearRow.VoucherSepLast;
 							voucher.Year = taxYearRow.YearNum;

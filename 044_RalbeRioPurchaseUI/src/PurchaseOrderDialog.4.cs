@@ -318,7 +318,7 @@ namespace RalbeRio.Purchase.UI
 
 		private void ProcurementToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
-			var procurementBrowserHandler = new ProcurementBrowserHandler();
+			var procurementBrowserHandler = new Procurement.ProcurementBrowserHandler();
 
 			if (procurementBrowserHandler.ShowDialog(this) == DialogResult.OK)
 			{

@@ -130,7 +130,7 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private void ImportPurchaseOrderData(int APurchaseOrderId)
         {
-            PurchaseOrder srcPurchaseOrder = new PurchaseOrder(APurchaseOrderId, null, false, this.Connection);
+            PurchaseOrder srcPurchaseOrder = new PurchaseOrder(APurchaseOrderId, null, false, this.Connection, null);
             // Called before the source's AvatarCollector table is read further down.
             srcPurchaseOrder.LoadAvatarCollector();
             // Change notifications stay off during the bulk copy so bound controls are not
@@ -412,7 +412,7 @@ namespace RalbeRio.Purchase.UI
             //AvatarCollector
 			foreach (PurchaseOrderDataSet.AvatarCollectorRow srcAvatarCollectorRow in srcPurchaseOrder.PurchaseOrderDataSet.AvatarCollector)
             {
-                RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow =
+                RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow =
 					avatarCollector.AvatarCollectorDataSet.AvatarCollector.FindBySrcAvatarIdCollectorId(avatarCollector.FromAvatarId, srcAvatarCollectorRow.CollectorId);
                
                 // Collectors are keyed by source avatar and collector id. One that already exists
@@ -420,7 +420,7 @@ namespace RalbeRio.Purchase.UI
                 // never overwrites its amount or percent.
                 if (avatarCollectorRow == null)
                 {
-                    RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow dstAvatarCollectorRow =
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow dstAvatarCollectorRow =
 					avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 					dstAvatarCollectorRow.SrcAvatarId = avatarCollector.FromAvatarId;
                     dstAvatarCollectorRow.Amount = srcAvatarCollectorRow.Amount;
@@ -441,7 +441,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             //AvatarProperty
-            RalbeRio.Link.AvatarProperty SrcAvatarProperty = new RalbeRio.Link.AvatarProperty(srcPurchaseOrder.PurchaseOrderRow.AvatarId, 224, this.Connection);
+            RalbeRio.Link.AvatarProperty SrcAvatarProperty = new RalbeRio.Link.AvatarProperty(srcPurchaseOrder.PurchaseOrderRow.AvatarId, this.Connection, null);
                 // Source avatar properties are appended to this order's; existing ones are neither
                 // removed nor checked for duplicates.
                 if (SrcAvatarProperty.AvatarPropertyDataSet.AvatarProperty.Rows.Count > 0)

@@ -433,9 +433,14 @@ namespace RalbeRio.Purchase.UI
             // Preview runs only when a report is selected; ReportId 0 or less does nothing.
             if (reportPanel.ReportId > 0)
             {
+                // The shared controls hold Firm's typed sets; the preview (078) reads Link's, which have the same tables.
+                var previewPropertyDataSet = new RalbeRio.Link.AvatarPropertyDataSet();
+                previewPropertyDataSet.Merge(avatarProperty.AvatarPropertyDataSet);
+                var previewCollectorDataSet = new RalbeRio.Link.AvatarCollectorDataSet();
+                previewCollectorDataSet.Merge(avatarCollector.AvatarCollectorDataSet);
                 PurchaseOrderVoucherPreview vp =
                 new PurchaseOrderVoucherPreview(purchaseOrderDataSet, voucherAddress.VoucherAddressDataSet, deliveryVoucherAddress.VoucherAddressDataSet,
-                    avatarProperty.AvatarPropertyDataSet, avatarCollector.AvatarCollectorDataSet, reportPanel.ReportId, Connection);
+                    previewPropertyDataSet, previewCollectorDataSet, reportPanel.ReportId, Connection);
                 vp.Perform();
             }
 		}

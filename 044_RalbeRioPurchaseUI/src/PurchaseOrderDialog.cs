@@ -400,14 +400,14 @@ namespace RalbeRio.Purchase.UI
                 newPurchaseOrderRow.OrderValue = decimal.Zero;
                 if (IsTemplate)
                 {
-                    newPurchaseOrderRow.TypeId = (int) PurchaseOrderType.Template;
+                    newPurchaseOrderRow.TypeId = (int) PurchaseOrderTypes.Value.Template;
                 }
                 else
                 {
-                    newPurchaseOrderRow.TypeId = (int)PurchaseOrderType.Draft;
+                    newPurchaseOrderRow.TypeId = (int)PurchaseOrderTypes.Value.Draft;
                 }
 
-                newPurchaseOrderRow.StatusId = (int) PurchaseOrderState.Default;
+                newPurchaseOrderRow.StatusId = (int) PurchaseOrderStatus.Value.UnCompleted;
                 newPurchaseOrderRow.CurrencyId = Data.SystemProfile.GetValueAsString("Data.Currency.Default");
                 purchaseOrderDataSet.PurchaseOrder.AddPurchaseOrderRow(newPurchaseOrderRow);
                 // Read after AddPurchaseOrderRow, so the row id the table assigns, not the zero
@@ -448,7 +448,7 @@ namespace RalbeRio.Purchase.UI
             avatarCollector.LoadAvatarCollector(AvatarId, Connection);
             autoCollectorControl.LoadAutoCollector(AvatarId, Connection);
             avatarProperty.BeforeBrowse += avatarProperty_BeforeBrowse;
-            avatarProperty.LoadAvatarProperty(AvatarId, 224, (int)PropertyId.PurchaseOrderComment, false, Connection);
+            avatarProperty.LoadAvatarProperty(AvatarId, 224, (int)RalbeRio.Link.PropertyType.Value.Voucher, false, Connection);
 
             // PurchaseOrderRow is non-null here for both paths: loaded by the constructor for an
             // existing id, or added just above for a new one.
@@ -461,7 +461,7 @@ namespace RalbeRio.Purchase.UI
                 expectedPayementGroup.SelectedIndex = 1;
             }
 
-            if (PurchaseOrderRow.TypeId == (int)PurchaseOrderType.Order)
+            if (PurchaseOrderRow.TypeId == (int)PurchaseOrderTypes.Value.Finalized)
             {
                 // A finalised order cannot be turned back into a draft, so the finalize box is
                 // checked and its group disabled.
@@ -524,7 +524,7 @@ namespace RalbeRio.Purchase.UI
             deliveryVoucherAddress.ForbiddenModeFilter = 1;
             deliveryVoucherAddress.GetActionDate += voucherAddress_GetActionDate;
             LoadAvatarFileDefaultCollector();
-            reportTableAdapter.Fill(purchaseOrderDataSet.Report, (int)ReportTypes.PurchaseOrder);
+            reportTableAdapter.Fill(purchaseOrderDataSet.Report, (int)ReportTypes.Value.PurchaseOrderLetter);
             // Printers are listed only for a saved order, with the null printer preselected so
             // nothing prints unless one is picked.
             if (!IsNewRec)

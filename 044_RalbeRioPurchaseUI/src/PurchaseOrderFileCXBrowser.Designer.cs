@@ -155,7 +155,7 @@ namespace RalbeRio.Purchase.UI
             this.browserGrid.PageSettings.Landscape = true;
             this.browserGrid.PageSettings.Margins.Left = 40;
             this.browserGrid.PageSettings.Margins.Top = 60;
-            this.browserGrid.PageSettings.Orientation = DevExpress.XtraPrinting.PageOrientation.Landscape;
+            this.browserGrid.PageSettings.Landscape = true;
             this.browserGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.lockedUntilEdit});
             // 
@@ -309,7 +309,7 @@ namespace RalbeRio.Purchase.UI
             this.layoutControl1.Controls.Add(this.taxYearFilterCombo);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(-988, 384, 460, 402);
-            this.layoutControl1.OptionsItemText.TextAlignMode = DevExpress.XtraLayout.TextAlignMode.UseParentOptions;
+            this.layoutControl1.OptionsItemText.TextAlignMode = DevExpress.XtraLayout.TextAlignMode.AlignInLayoutControl;
             this.layoutControl1.Root = this.filterLayoutControl;
             // 
             // taxYearFilterCombo

@@ -45,8 +45,8 @@ namespace RalbeRio.Purchase.UI
             if (!ContoUser.HasModifyRight("Purchase"))
                 ReadOnly = true;
 
-            // Only booking types for purchase messages are offered in the stock-move combo.
-            this.stockMoveBookingTypeTableAdapter.Fill(this.purchaseSystemDefaultDataSet.StockMoveBookingType, (int)StockMoveMessageType.Purchase);
+            // Only booking types for purchase messages (StockMoveBookingType.Purchase = 1) are offered in the stock-move combo.
+            this.stockMoveBookingTypeTableAdapter.Fill(this.purchaseSystemDefaultDataSet.StockMoveBookingType, 1);
             this.partNoTableAdapter.Fill(this.purchaseSystemDefaultDataSet.PartNo);
             this.systemDefaultTableAdapter.Fill(this.purchaseSystemDefaultDataSet.SystemDefault);
 

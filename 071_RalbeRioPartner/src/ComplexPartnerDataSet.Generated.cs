@@ -5986,6 +5986,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnCashAccounting;
             
+            private global::System.Data.DataColumn columnDefaultCurrencyId;
+            
             private global::System.Data.DataColumn columnDelayCostLump;
             
             private global::System.Data.DataColumn columnEDIManagerId;
@@ -6064,6 +6066,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn CashAccountingColumn {
                 get {
                     return this.columnCashAccounting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultCurrencyIdColumn {
+                get {
+                    return this.columnDefaultCurrencyId;
                 }
             }
             
@@ -6276,6 +6285,7 @@ namespace RalbeRio.Partner {
                 this.columnAnonymized = base.Columns["Anonymized"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCashAccounting = base.Columns["CashAccounting"];
+                this.columnDefaultCurrencyId = base.Columns["DefaultCurrencyId"];
                 this.columnDelayCostLump = base.Columns["DelayCostLump"];
                 this.columnEDIManagerId = base.Columns["EDIManagerId"];
                 this.columnEUVatRegistrated = base.Columns["EUVatRegistrated"];
@@ -6304,6 +6314,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCashAccounting);
+                this.columnDefaultCurrencyId = new global::System.Data.DataColumn("DefaultCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultCurrencyId);
                 this.columnDelayCostLump = new global::System.Data.DataColumn("DelayCostLump", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDelayCostLump);
                 this.columnEDIManagerId = new global::System.Data.DataColumn("EDIManagerId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -6763,6 +6775,31 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCashAccountingNull() {
                 this[this.tablePartner.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartner.DefaultCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultCurrencyId\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.DefaultCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultCurrencyIdNull() {
+                return this.IsNull(this.tablePartner.DefaultCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultCurrencyIdNull() {
+                this[this.tablePartner.DefaultCurrencyIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16939,6 +16976,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Anonymized", "Anonymized");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CashAccounting", "CashAccounting");
+            tableMapping.ColumnMappings.Add("DefaultCurrencyId", "DefaultCurrencyId");
             tableMapping.ColumnMappings.Add("DelayCostLump", "DelayCostLump");
             tableMapping.ColumnMappings.Add("EDIManagerId", "EDIManagerId");
             tableMapping.ColumnMappings.Add("EUVatRegistrated", "EUVatRegistrated");
@@ -16965,11 +17003,12 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @CreditCategoryId, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DefaultCurrencyId, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @CreditCategoryId, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashAccounting", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashAccounting", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultCurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DelayCostLump", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DelayCostLump", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EDIManagerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EDIManagerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16989,11 +17028,12 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, CreditCategoryId = @CreditCategoryId, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DefaultCurrencyId = @DefaultCurrencyId, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, CreditCategoryId = @CreditCategoryId, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashAccounting", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashAccounting", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultCurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultCurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DelayCostLump", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DelayCostLump", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EDIManagerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EDIManagerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUVatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUVatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17024,7 +17064,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

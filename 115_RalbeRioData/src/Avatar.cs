@@ -30,6 +30,11 @@ namespace RalbeRio.Data
             /// was found: 52 is assigned here.
             /// </summary>
             AssetMovement = 52,
+            /// <summary>
+            /// A purchase order and the contract it is linked to (PurchaseOrderCXBrowser's link to contract).
+            /// No source of the stored code was found: 53 is assigned here.
+            /// </summary>
+            ContractPurchaseOrder = 53,
         }
     }
 }

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 using RalbeRio.Sales;
 
 using DevExpress.XtraGrid.Columns;
-using Cobra.DRAVARIOFinalization;
+using Jalsanex.DRAVARIO.Finalization;
 
 
 
@@ -22,7 +22,6 @@ using RalbeRio.Util;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
 

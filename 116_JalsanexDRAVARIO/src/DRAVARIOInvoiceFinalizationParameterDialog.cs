@@ -554,11 +554,11 @@ namespace Jalsanex.DRAVARIO
         private BindingSource settingsBindingSource;
         private DRAVARIOInvoiceFinalizationSettingsDataSet dravaRioInvoiceFinalizationSettingsDataSet;
         private BindingSource clientNoBindingSource;
-        private DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
+        private Finalization.DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
         private BindingSource registrarPostTypeBindingSource;
-        private DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.RegistrarPostTypeTableAdapter registrarPostTypeTableAdapter;
+        private Finalization.DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.RegistrarPostTypeTableAdapter registrarPostTypeTableAdapter;
         private BindingSource registrarPostbookFileBindingSource;
-        private DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.RegistrarPostbookFileTableAdapter registrarPostbookFileTableAdapter;
+        private Finalization.DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.RegistrarPostbookFileTableAdapter registrarPostbookFileTableAdapter;
         private XCLabelControl xcLabelControl3;
         private XCLabelControl xcLabelControl2;
         private XCLabelControl xcLabelControl1;
@@ -573,7 +573,7 @@ namespace Jalsanex.DRAVARIO
         private XCLabelControl xcLabelControl5;
         private XCLookUpEdit customerCodeClientNoCombo;
         private BindingSource propertyBindingSource;
-        private DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private Finalization.DRAVARIOInvoiceFinalizationSettingsDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private BindingSource propertyBindingSource1;
     }
 }

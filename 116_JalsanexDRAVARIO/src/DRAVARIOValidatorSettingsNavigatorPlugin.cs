@@ -34,7 +34,7 @@ namespace Jalsanex.DRAVARIO
 
 		public override NavigatorPlugin.PluggableMenu Menu
 		{
-			get { return NavigatorPlugin.PluggableMenu.Maintenance; }
+			get { return NavigatorPlugin.PluggableMenu.Settings; }
 		}
 
 		public override string Path

@@ -9,7 +9,7 @@ namespace Jalsanex.DRAVARIO
         /// A new Guid is built on every read, but from a fixed string, so the value never changes.
         /// </summary>
         public override Guid Guid { get { return new Guid("34C42295-A828-450E-A345-6C24183883D1"); } } 
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.ToolsMenu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Settings; } }
         /// <summary>
         /// Places the entry under invoice finalization in the tools menu.
         /// </summary>

@@ -40,7 +40,7 @@ namespace Jalsanex.DRAVARIO{
 
         public override NavigatorPlugin.PluggableMenu Menu{
             get{
-                return(NavigatorPlugin.PluggableMenu.Tools);
+                return(NavigatorPlugin.PluggableMenu.Main);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Jalsanex.DRAVARIO{
             base(pluginGuid) { }
 
         public override void ExecuteCommand() {
-            new InvoiceFinalizationBrowser(true).SafeShowDialog();
+            new RalbeRio.Invoice.InvoiceFinalizationBrowser(true).SafeShowDialog();
         }
     }
 }

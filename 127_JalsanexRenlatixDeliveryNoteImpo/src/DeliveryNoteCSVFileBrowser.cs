@@ -249,11 +249,11 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
                                         // client number from the single settings row that SafeLoad
                                         // requires. With no match, DRANENEXPartnerId stays unset and
                                         // the partner filter can never show this note.
-                                        int? partnerId = PartnerUtil.GetPartnerIdByClientNo(this.settingsDataSet.Config[0].LPSystemClientNo, headRow.CustomerNr, base.Connection);
+                                        int? partnerId = PartnerUtil.GetPartnerIdByClientNo(this.settingsDataSet.Config[0].LPSystemClientNo, headRow.CustomerNr, base.Connection, null);
                                         if (partnerId.HasValue)
                                         {
                                             headRow.DRANENEXPartnerId = partnerId.Value;
-                                            headRow.PartnerName = PartnerUtil.GetPartnerNameByPartnerId(headRow.DRANENEXPartnerId, base.Connection);
+                                            headRow.PartnerName = PartnerUtil.GetPartnerNameByPartnerId(headRow.DRANENEXPartnerId, base.Connection, null);
                                         }
                                     }
 
@@ -352,7 +352,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
                                     {
                                         additionalItemRow.ProductCode = lineStringArray[1].ToString();
                                                                                
-                                        int? productId = ProductUtil.GetProductIdByPartNoValue(additionalItemRow.ProductCode, base.Connection);
+                                        int? productId = ProductUtil.GetProductIdByPartNoValue(additionalItemRow.ProductCode, base.Connection, null);
                                         if (productId.HasValue)
                                         {
                                             additionalItemRow.ProductId = productId.Value;       
@@ -367,7 +367,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
                                         // code found no product, so the code takes precedence.
                                         if (additionalItemRow.IsProductIdNull())
                                         {
-                                            int? productId = ProductUtil.GetProductIdByPartNoValue(additionalItemRow.Article, base.Connection);
+                                            int? productId = ProductUtil.GetProductIdByPartNoValue(additionalItemRow.Article, base.Connection, null);
                                             if (productId.HasValue)
                                             {
                                                 additionalItemRow.ProductId = productId.Value;

@@ -28,7 +28,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport {
 
     public override string DestinationClass {
       get {
-        return "RalbeRio.Invoice.UI.InvoiceDialog";
+        return "RalbeRio.Invoice.InvoiceDialog";
       }
     }
 
@@ -176,7 +176,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport {
       InvoiceDataSet.InvoiceItemRow curInvoiceItemRow = (InvoiceDataSet.InvoiceItemRow)invoiceDataSet.InvoiceItem.NewRow();
 
       curPLDataSet = new ProductLookupDataSet();
-      ProductLookupDataSetTableAdapters.ProductItemTableAdapter curProductLookupTA = new ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
+      RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter curProductLookupTA = new RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
       curProductLookupTA.ClearBeforeFill = true;
       curProductLookupTA.Connection = ConnectionManager.GetSqlConnection();
 

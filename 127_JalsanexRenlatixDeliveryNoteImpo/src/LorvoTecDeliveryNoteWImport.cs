@@ -34,7 +34,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
         {
             get
             {
-                return "RalbeRio.Invoice.UI.InvoiceDialog";
+                return "RalbeRio.Invoice.InvoiceDialog";
             }
         }
 
@@ -197,7 +197,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
 
             ProductLookupDataSet curPLDataSet = new ProductLookupDataSet();
 
-            ProductLookupDataSetTableAdapters.ProductItemTableAdapter curProductLookupTA = new ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
+            RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter curProductLookupTA = new RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
             curProductLookupTA.ClearBeforeFill = true;
             curProductLookupTA.Connection = ConnectionManager.GetSqlConnection();
 

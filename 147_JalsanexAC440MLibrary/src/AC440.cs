@@ -405,7 +405,8 @@ namespace Jalsanex.AC440M.Library
 			// instead. Normal receipts keep the values as sent.
 			switch (cashRegister.ReceiptTy)
 			{
-				case ReceiptType.Value.Storno:
+				case ReceiptType.Value.Annul:
+				case ReceiptType.Value.Refund:
 					switch (e.tr_type)
 					{
 						case 1:
@@ -423,7 +424,7 @@ namespace Jalsanex.AC440M.Library
 					voucherItem.Quantity *= -1;
 					break;
 
-				case ReceiptType.Value.Normal:
+				case ReceiptType.Value.Receipt:
 					break;
 			}
 			
@@ -591,7 +592,7 @@ namespace Jalsanex.AC440M.Library
 		{
 			ECRVoucher ecrVoucher = new ECRVoucher(ecrVoucherId);
 
-			RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear();
+			RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
 			// No loaded tax year for the receipt date means no invoice is made, and this is silent
 			// to the caller.
 			taxYear.Load(ecrVoucher.mEcrVoucherRow.Date, Connection);

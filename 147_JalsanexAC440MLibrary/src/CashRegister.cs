@@ -50,7 +50,7 @@ namespace Jalsanex.AC440M.Library
 
                             break;
                         }
-                    case ReceiptType.Value.Sales:
+                    case ReceiptType.Value.Receipt:
                     // Any value not listed, including Sales, falls through to the plain
                     // day/receipt format; only Unknown gives "Unknown".
                     default:
@@ -185,7 +185,7 @@ namespace Jalsanex.AC440M.Library
             this.ClerkNum = Convert.ToInt32(clerkNum);
             this.ReceiptDt = DateTime.MinValue;
             this.ReceiptNum = receiptNum;
-            this.ReceiptTy = ReceiptType.Value.Sales;
+            this.ReceiptTy = ReceiptType.Value.Receipt;
             this.ECRVoucherItemList.Clear();
         }
         

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
@@ -86,7 +87,12 @@ namespace Jalsanex.AC440M.Library
         /// <summary>
         /// Settings GUID
         /// </summary>
-        private readonly Guid settingsGUID = new Guid("0968CD50-D226-4C22-A3E5-7FC904ACF4E7");
+        private readonly Guid settingsGUID = SettingsGuid;
+
+        /// <summary>
+        /// The key of the settings blob, which SettingsDialog writes.
+        /// </summary>
+        internal static readonly Guid SettingsGuid = new Guid("0968CD50-D226-4C22-A3E5-7FC904ACF4E7");
 
         /// <summary>
         /// These defaults hold when the settings row is missing or Load is never called.

@@ -599,7 +599,7 @@ namespace Jalsanex.AC440M.Library
         private Custom.CLabel districtLabel;
         private ECRPartnerDataSetTableAdapters.PublicPlaceKindTableAdapter publicPlaceKindTableAdapter;
         private System.Windows.Forms.GroupBox partnerFindGroup;
-        private Conto.Partner.UI.PartnerEdit partnerFindEdit;
+        private RalbeRio.Partner.UI.PartnerEdit partnerFindEdit;
         private Custom.CButton addressPartnerAddButton;
         private Custom.CButton addressPartnerClearButton;
         private Custom.CLabel partnerFindLabel;

@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using RalbeRio.Stock;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using Jalsanex.Db;
 
 namespace Jalsanex.AC440M.Library

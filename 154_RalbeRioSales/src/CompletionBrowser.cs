@@ -308,7 +308,7 @@ namespace RalbeRio.Sales
         #region Form events
 
         /// <summary>
-        /// Errors recognised by Locals.IsGridAutoFillError are swallowed; every other
+        /// Errors recognised by SalesUtils.IsGridAutoFillError are swallowed; every other
         /// InvalidOperationException is rethrown.
         /// </summary>
         private void Browser_RecInsertCommand(object sender, EventArgs e)
@@ -319,7 +319,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }
@@ -339,7 +339,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }
@@ -354,7 +354,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }

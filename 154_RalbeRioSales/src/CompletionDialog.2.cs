@@ -19,6 +19,7 @@ using RalbeRio.Firm;
 using CompletionItem = RalbeRio.Sales.CompletionDataSet.CompletionItemRow;
 using CompletionItemProperty = RalbeRio.Sales.CompletionDataSet.CompletionItemPropertyRow;
 using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
+using RalbeRio.Sales.UI;
 
 namespace RalbeRio.Sales
 {
@@ -100,7 +101,7 @@ namespace RalbeRio.Sales
                 // The hex string of today's ticks is the same for every voucher created on the
                 // same day.
                 completionRow.VoucherNum = DateTime.Today.Ticks.ToString("x");
-                completionRow.CompletionDate = Globals.CurrentBookingDate.NativeValue;
+                completionRow.CompletionDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 
                 CompletionDataSet.CompletionFileCurrencyRow defaultCompletionFileCurrency =
                     completionDataSet.CompletionFileCurrency.Where(x => x.IsDefault).FirstOrDefault();
@@ -543,7 +544,7 @@ namespace RalbeRio.Sales
             {
                 // Pending edits on the voucher are committed before copying; if committing fails,
                 // the import stops without notice.
-                Developer.EndEditBinding(completionBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionBindingSource);
             }
             catch
             {

@@ -505,15 +505,15 @@ namespace RalbeRio.Sales
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(completionBindingSource);
-            Developer.EndEditBinding(completionItemBindingSource);
-            Developer.EndEditBinding(completionItemIdentifierBindingSource);
-            Developer.EndEditBinding(completionItemCollectorBindingSource);
-            Developer.EndEditBinding(fCompletionItemPropertyCompletionItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionItemIdentifierBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionItemCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fCompletionItemPropertyCompletionItemBindingSource);
 
             if (IsTemplate)
             {
-                Developer.EndEditBinding(completionTemplateNameBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionTemplateNameBindingSource);
             }
 
             //check dataset:

@@ -10,6 +10,7 @@ using Jalsanex.Custom;
 using System.Data.Common;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Views.Grid;
+using RalbeRio.Common.UI;
 
 namespace RalbeRio.Sales
 {
@@ -927,7 +928,7 @@ namespace RalbeRio.Sales
                 row.ItemNr = lastItemNr++;
             }
             // Pending edits on the item binding are ended after renumbering.
-            Developer.EndEditBinding(completionItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionItemBindingSource);
         }
 
     }

@@ -16,6 +16,8 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using ProductBundle = RalbeRio.Product.ProductBundle.ProductBundle;
+using RalbeRio.Product.ProductBundle;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Sales
 {
@@ -304,7 +306,7 @@ namespace RalbeRio.Sales
                     {
                         // When no completion date is entered, the current booking date is used.
                         // When the completion has no currency, HUF is used.
-                        DateTime dt = Globals.CurrentBookingDate.NativeValue.Date;
+                        DateTime dt = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue.Date;
                         if (completionDateEdit.Value is DateTime)
                             dt = (DateTime)completionDateEdit.Value;
 
@@ -503,7 +505,7 @@ namespace RalbeRio.Sales
                 try
                 {
                     // A pending edit that cannot be committed cancels the copy without a message.
-                    Developer.EndEditBinding(completionItemBindingSource);
+                    Jalsanex.Custom.BindingSourceHelper.EndEditBinding(completionItemBindingSource);
                 }
                 catch
                 {

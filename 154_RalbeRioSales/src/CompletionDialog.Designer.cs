@@ -57,7 +57,7 @@ namespace RalbeRio.Sales {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle296 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle297 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle298 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.voucherAddress = new RalbeRio.Sales.VoucherAddressControl();
+            this.voucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.propertyTab = new System.Windows.Forms.TabPage();
             this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.miscTabPage = new System.Windows.Forms.TabPage();
@@ -125,7 +125,7 @@ namespace RalbeRio.Sales {
             this.invoiceLinkInvoiceTab = new System.Windows.Forms.TabPage();
             this.referenceEdit = new Jalsanex.Custom.TextEdit();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.deliveryVoucherAddress = new RalbeRio.Sales.VoucherAddressControl();
+            this.deliveryVoucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.completionItemCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.completionItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.languageIdCComboBox = new Jalsanex.Custom.CComboBox();

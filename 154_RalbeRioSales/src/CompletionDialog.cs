@@ -29,6 +29,7 @@ using EmployeeEdit = RalbeRio.Firm.UI.EmployeeEdit;
 using AvatarCollectorControl = RalbeRio.Link.UI.Collector.AvatarCollectorControl;
 using AvatarTasks = RalbeRio.Link.UI.Task.AvatarTasks;
 using AvatarPropertyControl = RalbeRio.Link.UI.Property.AvatarPropertyControl;
+using RalbeRio.Sales.UI;
 
 namespace RalbeRio.Sales
 {

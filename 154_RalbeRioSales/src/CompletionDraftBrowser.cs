@@ -269,9 +269,9 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException x)
             {
-                // Only InvalidOperationExceptions recognised by Locals.IsGridAutoFillError are
+                // Only InvalidOperationExceptions recognised by SalesUtils.IsGridAutoFillError are
                 // ignored; any other is rethrown.
-                if (!Locals.IsGridAutoFillError(x.Message))
+                if (!SalesUtils.IsGridAutoFillError(x.Message))
                 {
                     throw x;
                 }
@@ -298,7 +298,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException x)
             {
-                if (!Locals.IsGridAutoFillError(x.Message))
+                if (!SalesUtils.IsGridAutoFillError(x.Message))
                 {
                     throw x;
                 }
@@ -313,7 +313,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException x)
             {
-                if (!Locals.IsGridAutoFillError(x.Message))
+                if (!SalesUtils.IsGridAutoFillError(x.Message))
                 {
                     throw x;
                 }

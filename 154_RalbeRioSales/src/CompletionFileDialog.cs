@@ -375,10 +375,10 @@ namespace RalbeRio.Sales
 		{
 			// Pending edits in bound controls are ended first so they reach the dataset before it
 			// is asked for changes.
-			Developer.EndEditBinding(this.completionFileBindingSource);
-			Developer.EndEditBinding(this.completionFileNoteBindingSource);
-			Developer.EndEditBinding(this.completionFileCurrencyBindingSource);
-			Developer.EndEditBinding(this.avatarFileDefaultCollectorBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.completionFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.completionFileNoteBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.completionFileCurrencyBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.avatarFileDefaultCollectorBindingSource);
 			return this.completionFileDataSet.HasChanges();
 		}
 		#endregion Override Method

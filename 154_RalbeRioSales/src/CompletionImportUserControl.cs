@@ -95,10 +95,10 @@ namespace RalbeRio.Sales
         {
             // Pending edits are ended first so that values still being edited reach the data set
             // before it is written.
-            Developer.EndEditBinding(clientNoBindingSource);
-            Developer.EndEditBinding(partNoBindingSource);
-            Developer.EndEditBinding(gatherNoBindingSource);
-            Developer.EndEditBinding(taxTypeCovertBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(clientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(gatherNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(taxTypeCovertBindingSource);
 
             // The parameters live in a single row, and only the first row is read or updated.
             if (completionImportUserControlDataSet.PluginParam.Rows.Count > 0)

@@ -254,7 +254,7 @@ namespace RalbeRio.Sales
 			{
 				// Only the grid auto-fill error is swallowed. Every other
 				// InvalidOperationException propagates.
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 					throw ex;
 			}
 		}
@@ -272,7 +272,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException ex)
 			{
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 					throw ex;
 			}
 		}
@@ -288,7 +288,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException ex)
 			{
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 					throw ex;
 			}
 		}

@@ -296,7 +296,7 @@ namespace RalbeRio.Sales
 			{
 				// Only grid auto-fill errors are swallowed; every other InvalidOperationException
 				// propagates.
-				if (!Locals.IsGridAutoFillError(x.Message))
+				if (!SalesUtils.IsGridAutoFillError(x.Message))
 				{
 					throw x;
 				}
@@ -318,7 +318,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException x)
 			{
-				if (!Locals.IsGridAutoFillError(x.Message))
+				if (!SalesUtils.IsGridAutoFillError(x.Message))
 				{
 					throw x;
 				}
@@ -334,7 +334,7 @@ namespace RalbeRio.Sales
 			} 
 			catch (InvalidOperationException x)
 			{
-				if (!Locals.IsGridAutoFillError(x.Message))
+				if (!SalesUtils.IsGridAutoFillError(x.Message))
 				{
 					throw x;
 				}

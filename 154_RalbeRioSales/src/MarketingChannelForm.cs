@@ -140,7 +140,7 @@ namespace RalbeRio.Sales
       {
 			// The open cell edit is ended first so HasChanges sees it. Id becomes 0 when no row is
 			// current or its Id cell holds no int.
-			Developer.EndEditBinding( marketingChannelBindingSource );
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding( marketingChannelBindingSource );
 			Id = 0;
 			if ( Grid.CurrentRow != null )
 			{

@@ -261,7 +261,7 @@ namespace RalbeRio.Sales
 			catch ( System.InvalidOperationException exc ) {
 				// Grid auto-fill InvalidOperationExceptions are ignored. Any other exception is
 				// rethrown.
-				if ( !Locals.IsGridAutoFillError(exc.Message) )
+				if ( !SalesUtils.IsGridAutoFillError(exc.Message) )
 					throw exc;
 			}
 		}
@@ -275,7 +275,7 @@ namespace RalbeRio.Sales
 					;
 			}
 			catch ( System.InvalidOperationException exc ) {
-				if ( !Locals.IsGridAutoFillError(exc.Message) )
+				if ( !SalesUtils.IsGridAutoFillError(exc.Message) )
 					throw exc;
 			}
 		}
@@ -286,7 +286,7 @@ namespace RalbeRio.Sales
 				InvokeDetailDialog(OfferId, Version);
 			}
 			catch ( System.InvalidOperationException exc ) {
-				if ( !Locals.IsGridAutoFillError(exc.Message) )
+				if ( !SalesUtils.IsGridAutoFillError(exc.Message) )
 					throw exc;
 			}
 		}

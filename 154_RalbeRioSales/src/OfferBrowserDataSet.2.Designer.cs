@@ -7347,14 +7347,109 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [AgentPartnerName], [Amount], [AvatarId], [CancellationState], [Contact], [CurrencyId], [DeliveryAddressName], [DueDate], [EmployeeName], [ExternalMaintained], [Id], [InCoTermDocNr], [InCoTermDst], [InCoTermName], [InCoTermSrc], [InputFormat], [IssueDate], [LanguageId], [LastEventLogDate], [Name], [OfferFileName], [OfferVersionId], [OpenTaskCnt], [OutputFormat], [PaymentName], [PriceTypeName], [ProjectName], [PropertyValue], [RemotePrint], [RemotePrintState], [SrcProjectId], [StatusId], [Tax], [Total], [TransportModeName], [Version], [VersionDate], [VoucherNum], [timestamp], [OfferFileId] FROM [Offer]";
+            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [AgentPartnerName], [Amount], [AvatarId], [CancellationState], [Contact], [CurrencyId], [DeliveryAddressName], [DueDate], [EmployeeName], [ExternalMaintained], [Id], [InCoTermDocNr], [InCoTermDst], [InCoTermName], [InCoTermSrc], [InputFormat], [IssueDate], [LanguageId], [LastEventLogDate], [Name], [OfferFileName], [OfferVersionId], [OpenTaskCnt], [OutputFormat], [PaymentName], [PriceTypeName], [ProjectName], [PropertyValue], [RemotePrint], [RemotePrintState], [SrcProjectId], [StatusId], [Tax], [Total], [TransportModeName], [Version], [VersionDate], [VoucherNum], [timestamp], [OfferFileId] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [Param2] = @Param2 AND [Records] = @Records AND [Id] = @Id AND [TaxYearId] = @TaxYearId AND [OfferFileId] = @OfferFileId AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromOrdinal] = @FromOrdinal AND [ToOrdinal] = @ToOrdinal AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [StatusId] = @StatusId AND [AvatarIds] = @AvatarIds AND [Param18] = @Param18 AND [Param19] = @Param19 AND [Cancelled] = @Cancelled";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Records", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddresseeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Contact", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinal", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinal", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param18", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param19", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cancelled", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable) {
+        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, string Param2, string Records, int Id, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string Contact, string VoucherNum, string FromOrdinal, string ToOrdinal, global::System.DateTime FromDate, int DateRangeType, global::System.DateTime ToDate, int StatusId, string AvatarIds, bool Param18, string Param19, string Cancelled) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            if ((Param2 == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Param2));
+            }
+            if ((Records == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Records));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(OfferFileId));
+            if ((PartnerName == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerName));
+            }
+            if ((AddresseeName == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(AddresseeName));
+            }
+            if ((Contact == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(Contact));
+            }
+            if ((VoucherNum == null)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(VoucherNum));
+            }
+            if ((FromOrdinal == null)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(FromOrdinal));
+            }
+            if ((ToOrdinal == null)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(ToOrdinal));
+            }
+            this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DateRangeType));
+            this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToDate));
+            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(StatusId));
+            if ((AvatarIds == null)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(AvatarIds));
+            }
+            this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(Param18));
+            if ((Param19 == null)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(Param19));
+            }
+            if ((Cancelled == null)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(Cancelled));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7492,14 +7587,18 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile]";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferBrowserDataSet.OfferFileDataTable dataTable) {
+        public virtual int Fill(OfferBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -17,6 +17,7 @@ using Jalsanex.Util;
 using RalbeRio.Standard;
 using RalbeRio.Plugin;
 using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
+using RalbeRio.Sales.UI;
 
 namespace RalbeRio.Sales
 {
@@ -114,7 +115,7 @@ namespace RalbeRio.Sales
                 offerVersionRow.OfferId = mOfferRow.Id;
                 offerVersionRow.Version = Version;
                 offerVersionRow.StatusId = (int)OfferDataSet.OfferVersionStatusDB.New;
-                offerVersionRow.VersionDate = Globals.CurrentBookingDate.NativeValue;
+                offerVersionRow.VersionDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 
                 var priceTypeRow = offerDataSet.PriceType.FirstOrDefault(x => x.IsDefault);
                 if (priceTypeRow != null)
@@ -125,7 +126,7 @@ namespace RalbeRio.Sales
                 offerDataSet.OfferVersion.Rows.Add(offerVersionRow);
                 // The group row below takes its parent id from mOfferVersionRow, so the version
                 // row is added and its binding edit is ended first.
-                Developer.EndEditBinding(offerVersionBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionBindingSource);
                 OfferDataSet.OfferVersionGroupRow offerVersionGroupRow = offerDataSet.OfferVersionGroup.NewOfferVersionGroupRow();
                 offerVersionGroupRow.OfferVersionId = mOfferVersionRow.Id;
                 offerVersionGroupRow.IsDefault = true;
@@ -137,7 +138,7 @@ namespace RalbeRio.Sales
                 }
                 offerDataSet.OfferVersionGroup.Rows.Add(offerVersionGroupRow);
 
-                Developer.EndEditBinding(offerVersionGroupBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionGroupBindingSource);
 
                 // A new offer has no avatar relations yet, so both relation lists are filtered to
                 // show nothing.
@@ -171,7 +172,7 @@ namespace RalbeRio.Sales
                             offerVersionGroupRow.CurrencyId = offerDataSet.OfferFileCurrency.FirstOrDefault(x => x.IsDefault).CurrencyId;
                         }
                         offerDataSet.OfferVersionGroup.Rows.Add(offerVersionGroupRow);
-                        Developer.EndEditBinding(offerVersionGroupBindingSource);
+                        Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionGroupBindingSource);
                     }
                 }
                 else
@@ -182,9 +183,9 @@ namespace RalbeRio.Sales
                     offerVersionRow.OfferId = mOfferRow.Id;
                     offerVersionRow.Version = Version;
                     offerVersionRow.StatusId = (int)OfferDataSet.OfferVersionStatusDB.New;
-                    offerVersionRow.VersionDate = Globals.CurrentBookingDate.NativeValue;
+                    offerVersionRow.VersionDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                     offerDataSet.OfferVersion.Rows.Add(offerVersionRow);
-                    Developer.EndEditBinding(offerVersionBindingSource);
+                    Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionBindingSource);
                     OfferDataSet.OfferVersionGroupRow offerVersionGroupRow = offerDataSet.OfferVersionGroup.NewOfferVersionGroupRow();
                     offerVersionGroupRow.OfferVersionId = mOfferVersionRow.Id;
                     offerVersionGroupRow.IsDefault = true;
@@ -193,7 +194,7 @@ namespace RalbeRio.Sales
                         offerVersionGroupRow.CurrencyId = offerDataSet.OfferFileCurrency.FirstOrDefault(x => x.IsDefault).CurrencyId;
                     }
                     offerDataSet.OfferVersionGroup.Rows.Add(offerVersionGroupRow);
-                    Developer.EndEditBinding(offerVersionGroupBindingSource);
+                    Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionGroupBindingSource);
                 }
 
                 // Both collectors get the same total rounded to 2 decimals, for example 1234.5678
@@ -532,7 +533,7 @@ namespace RalbeRio.Sales
             // import is silently abandoned.
             try
             {
-                Developer.EndEditBinding(offerBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerBindingSource);
             }
             catch
             {

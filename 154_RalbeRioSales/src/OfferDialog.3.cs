@@ -21,6 +21,7 @@ using RalbeRio.Report;
 using RalbeRio.Partner;
 using RalbeRio.Link;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Sales
 {
@@ -559,18 +560,18 @@ namespace RalbeRio.Sales
         protected override bool HasChanges()
         {
             // Ending pending edits on bindingsources
-            Developer.EndEditBinding(offerBindingSource);
-            Developer.EndEditBinding(offerVersionBindingSource);
-            Developer.EndEditBinding(offerVersionGroupBindingSource);
-            Developer.EndEditBinding(offerItemBindingSource);
-            Developer.EndEditBinding(offerItemPropertyBindingSource);
-            Developer.EndEditBinding(fOfferItemCollectorOfferItemBindingSource);
-            Developer.EndEditBinding(fOfferItemScheduleOfferItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerVersionGroupBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerItemPropertyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fOfferItemCollectorOfferItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fOfferItemScheduleOfferItemBindingSource);
 
             // The template name binding is ended only for templates.
             if (IsTemplate)
             {
-                Developer.EndEditBinding(offerTemplateNameBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerTemplateNameBindingSource);
             }
 
             bool lResult = false;

@@ -17,6 +17,7 @@ using RalbeRio.Report;
 using RalbeRio.Plugin;
 using RalbeRio.Sales.OfferDataSetTableAdapters;
 using RalbeRio.Sales.ProductLookupDataSetTableAdapters;
+using RalbeRio.Common.UI;
 
 namespace RalbeRio.Sales
 {
@@ -89,7 +90,7 @@ namespace RalbeRio.Sales
 				if (this.versionDateEdit.Value is DateTime)
 					CurrentDate = (DateTime)this.versionDateEdit.Value;
 				else
-					CurrentDate = Globals.CurrentBookingDate.NativeValue;
+					CurrentDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 
 				ProductItemTableAdapter.Fill(ProductLookupDataSet.ProductItem,
                     PartnerId, PriceTypeId, CurrencyId, this.mTaxYearRow.SalesExchanceType, 

@@ -60,7 +60,7 @@ namespace RalbeRio.Sales
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle62 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle63 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle64 = new System.Windows.Forms.DataGridViewCellStyle();
-			this.voucherAddress = new global::RalbeRio.Sales.VoucherAddressControl();
+			this.voucherAddress = new global::RalbeRio.Sales.UI.VoucherAddressControl();
 			this.previousTab = new System.Windows.Forms.TabPage();
 			this.previousBrowser = new global::Jalsanex.Custom.CBrowserGrid();
 			this.prevVersionColumn = new global::Jalsanex.Custom.TextColumn();
@@ -136,7 +136,7 @@ namespace RalbeRio.Sales
 			this.toAvatarRelationToAvatarIdColumn = new global::Jalsanex.Custom.TextColumn();
 			this.toAvatarRelationBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.inputBrowserToolStrip2 = new global::Jalsanex.Custom.InputBrowserToolStrip();
-			this.deliveryVoucherAddress = new global::RalbeRio.Sales.VoucherAddressControl();
+			this.deliveryVoucherAddress = new global::RalbeRio.Sales.UI.VoucherAddressControl();
 			this.cLabel5 = new global::Jalsanex.Custom.CLabel();
 			this.orderDateLabel = new global::Jalsanex.Custom.CLabel();
 			this.dueDateLabel = new global::Jalsanex.Custom.CLabel();

@@ -14,6 +14,7 @@ using RalbeRio.Report;
 using RalbeRio.Stock;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using RalbeRio.Sales.UI;
 
 namespace RalbeRio.Sales
 {

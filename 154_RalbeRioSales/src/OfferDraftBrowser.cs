@@ -286,7 +286,7 @@ namespace RalbeRio.Sales
             {
                 //ha az adatok összerendezése során dobtunk InvalidOperationException-t, értékében Locals csatornajellel,
                 //akkor azt lenyeljük, különben átdobjuk
-                if (!Locals.IsGridAutoFillError(iex.Message))
+                if (!SalesUtils.IsGridAutoFillError(iex.Message))
                 {
                     throw iex;
                 }
@@ -308,7 +308,7 @@ namespace RalbeRio.Sales
             {
                 //ha az adatok összerendezése során dobtunk InvalidOperationException-t, értékében Locals csatornajellel,
                 //akkor azt lenyeljük, különben átdobjuk
-                if (!Locals.IsGridAutoFillError(iex.Message))
+                if (!SalesUtils.IsGridAutoFillError(iex.Message))
                 {
                     throw iex;
                 }
@@ -325,7 +325,7 @@ namespace RalbeRio.Sales
             {
                 //ha az adatok összerendezése során dobtunk InvalidOperationException-t, értékében Locals csatornajellel,
                 //akkor azt lenyeljük, különben átdobjuk
-                if (!Locals.IsGridAutoFillError(iex.Message))
+                if (!SalesUtils.IsGridAutoFillError(iex.Message))
                 {
                     throw iex;
                 }

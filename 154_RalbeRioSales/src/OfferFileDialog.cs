@@ -321,8 +321,8 @@ namespace RalbeRio.Sales
         {
             // Pending edits in the bound controls are pushed into the rows first, so they count as
             // changes.
-            Developer.EndEditBinding(offerFileBindingSource);
-            Developer.EndEditBinding(offerFileNoteBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(offerFileNoteBindingSource);
             return offerFileDataSet.HasChanges();
         }
 

@@ -246,7 +246,7 @@ namespace RalbeRio.Sales
             {
                 // Grid auto-fill errors are swallowed. Any other InvalidOperationException is
                 // passed on.
-                if (!Locals.IsGridAutoFillError(ex.Message)) throw ex;
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) throw ex;
             }
         }
 
@@ -268,7 +268,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message)) throw ex;
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) throw ex;
 
             }
         }
@@ -282,7 +282,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message)) throw ex;
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) throw ex;
             }
         }
 

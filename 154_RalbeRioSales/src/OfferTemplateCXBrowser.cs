@@ -331,7 +331,7 @@ namespace RalbeRio.Sales
 		}
 
 		/// <summary>
-		/// InvalidOperationExceptions recognised by Locals.IsGridAutoFillError are swallowed; all
+		/// InvalidOperationExceptions recognised by SalesUtils.IsGridAutoFillError are swallowed; all
 		/// others propagate.
 		/// </summary>
 		protected override void OnRecInsertCommand()
@@ -342,7 +342,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException ex)
 			{
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 				{
 					throw ex;
 				}
@@ -362,7 +362,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException ex)
 			{
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 				{
 					throw ex;
 				}
@@ -377,7 +377,7 @@ namespace RalbeRio.Sales
 			}
 			catch (InvalidOperationException ex)
 			{
-				if (!Locals.IsGridAutoFillError(ex.Message))
+				if (!SalesUtils.IsGridAutoFillError(ex.Message))
 				{
 					throw ex;
 				}

@@ -276,7 +276,7 @@ namespace RalbeRio.Sales
 	    }
 
 	    /// <summary>
-	    /// Only InvalidOperationExceptions that Locals.IsGridAutoFillError recognises are ignored.
+	    /// Only InvalidOperationExceptions that SalesUtils.IsGridAutoFillError recognises are ignored.
 	    /// Any other one is thrown on.
 	    /// </summary>
 	    private void Browser_RecInsertCommand(object sender, EventArgs e)
@@ -287,7 +287,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                     throw ex;
             }
         }
@@ -300,7 +300,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                     throw ex;
             }
         }
@@ -313,7 +313,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException ex)
             {
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                     throw ex;
             }
         }

@@ -24,6 +24,7 @@ using RalbeRio.Link;
 using WelnoLix;
 using Jalsanex.Custom;
 using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
+using RalbeRio.Sales.UI;
 
 namespace RalbeRio.Sales
 {
@@ -82,7 +83,7 @@ namespace RalbeRio.Sales
                 // Only the date part goes into this value, so all new orders started on the same
                 // day get the same string.
                 orderHead.VoucherNum = DateTime.Today.Ticks.ToString("x");
-                orderHead.OrderDate = Globals.CurrentBookingDate.NativeValue;
+                orderHead.OrderDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
 
                 orderHead.CurrencyId = orderDataSet.OrderFileCurrency.FirstOrDefault(x => x.IsDefault).CurrencyId;
 
@@ -467,7 +468,7 @@ namespace RalbeRio.Sales
             {
                 // Pending edits on the order head are committed before copying; if that throws,
                 // the import is abandoned without a message.
-                Developer.EndEditBinding(this.orderBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.orderBindingSource);
             }
             catch
             {

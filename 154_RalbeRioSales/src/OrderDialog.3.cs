@@ -35,6 +35,7 @@ namespace RalbeRio.Sales
 using RalbeRio.Common;
 using Jalsanex.Profile;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using RalbeRio.Product.UI;
 
     internal partial class OrderDialog : XDialogBase
     {
@@ -604,15 +605,15 @@ using ChangeLog = RalbeRio.Data.UI.ChangeLog;
         /// </summary>
         protected override Boolean HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(orderBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(orderItemBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(orderItemScheduleBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(orderItemPropertyBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(orderItemCollectorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderItemScheduleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderItemPropertyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderItemCollectorBindingSource);
 
             // The template-name binding exists only for templates.
             if (IsTemplate)
-                Jalsanex.Util.Developer.EndEditBinding(orderTemplateNameBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(orderTemplateNameBindingSource);
 
             Boolean hasChanges = false;
             // A draft with finalize checked counts as changed even without data edits, so saving

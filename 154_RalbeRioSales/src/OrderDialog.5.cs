@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using CrystalDecisions.Shared;
 using ProductBundle = RalbeRio.Product.ProductBundle.ProductBundle;
+using RalbeRio.Product.ProductBundle;
 
 namespace RalbeRio.Sales
 {

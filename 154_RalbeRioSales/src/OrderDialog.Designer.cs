@@ -57,7 +57,7 @@ namespace RalbeRio.Sales {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle38 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle39 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle40 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.voucherAddress = new RalbeRio.Sales.VoucherAddressControl();
+            this.voucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.propertyTab = new System.Windows.Forms.TabPage();
             this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.miscTab = new System.Windows.Forms.TabPage();
@@ -124,7 +124,7 @@ namespace RalbeRio.Sales {
             this.toAvatarRelationToAvatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.toAvatarRelationBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.inputBrowserToolStrip2 = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.deliveryVoucherAddress = new RalbeRio.Sales.VoucherAddressControl();
+            this.deliveryVoucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.itemTab = new System.Windows.Forms.TabPage();
             this.itemSplit = new System.Windows.Forms.SplitContainer();

@@ -24,6 +24,7 @@ using AutoCollectorControl = RalbeRio.Firm.UI.AutoCollectorControl;
 using PartnerEdit = RalbeRio.Partner.UI.PartnerEdit;
 using AvatarTasks = RalbeRio.Link.UI.Task.AvatarTasks;
 using AvatarPropertyControl = RalbeRio.Link.UI.Property.AvatarPropertyControl;
+using RalbeRio.Sales.UI;
 
 
 namespace RalbeRio.Sales

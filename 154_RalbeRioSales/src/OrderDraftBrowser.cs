@@ -210,7 +210,7 @@ namespace RalbeRio.Sales
             catch (InvalidOperationException ex)
             {
                 // Abfangen der Fehler bei MiniView
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }
@@ -233,7 +233,7 @@ namespace RalbeRio.Sales
             catch (InvalidOperationException ex)
             {
                 // Abfangen der Fehler bei MiniView
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }
@@ -252,7 +252,7 @@ namespace RalbeRio.Sales
             catch (InvalidOperationException ex)
             {
                 // Abfangen der Fehler bei MiniView
-                if (!Locals.IsGridAutoFillError(ex.Message))
+                if (!SalesUtils.IsGridAutoFillError(ex.Message))
                 {
                     throw ex;
                 }

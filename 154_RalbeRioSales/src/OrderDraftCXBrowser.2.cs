@@ -192,19 +192,19 @@ namespace RalbeRio.Sales
         protected override void OnFileViewCommand()
         {
             // A record without a default file store gets a warning, and nothing is opened.
-            int? fsId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
+            int? fsId = RalbeRio.Link.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
             if (!fsId.HasValue)
             { CMessageBox.Warning(LocalText.VoucherNotFound); return; }
-            FileStoreUtils.View(this, fsId.Value, Connection);
+            RalbeRio.Link.FileStoreUtils.View(this, fsId.Value, Connection);
         }
 
         protected override void OnFileSaveCommand()
         {
-            int? fsId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
+            int? fsId = RalbeRio.Link.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
             if (!fsId.HasValue)
             { CMessageBox.Warning(LocalText.VoucherNotFound); return; }
 
-            FileStoreUtils.Save(this, fsId.Value, Connection);
+            RalbeRio.Link.FileStoreUtils.Save(this, fsId.Value, Connection);
         }
 
         protected override void OnRecDeleteCommand()

@@ -323,9 +323,9 @@ namespace RalbeRio.Sales
 		{
 			// Pending edits in bound controls are pushed into the rows first; otherwise a value
 			// still being typed would not count as a change.
-			Developer.EndEditBinding(this.orderFileBindingSource);
-			Developer.EndEditBinding(this.orderFileNoteBindingSource);
-			Developer.EndEditBinding(this.orderFileCurrencyBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.orderFileBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.orderFileNoteBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.orderFileCurrencyBindingSource);
 			return this.orderFileDataSet.HasChanges();
 		}
 

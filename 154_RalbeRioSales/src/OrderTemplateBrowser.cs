@@ -237,7 +237,7 @@ namespace RalbeRio.Sales {
             } catch (InvalidOperationException ex) {
                 // Grid auto-fill errors are swallowed; any other InvalidOperationException is
                 // rethrown.
-                if (!Locals.IsGridAutoFillError(ex.Message)) {
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) {
                     throw ex;
                 }
             }
@@ -255,7 +255,7 @@ namespace RalbeRio.Sales {
                 // Keeps opening new-record dialogs for as long as each one is closed with OK.
                 while (InvokeDetailDialog()) { }
             } catch (InvalidOperationException ex) {
-                if (!Locals.IsGridAutoFillError(ex.Message)) {
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) {
                     throw ex;
                 }
             }
@@ -272,7 +272,7 @@ namespace RalbeRio.Sales {
             try {
                 InvokeDetailDialog(OrderId);
             } catch (InvalidOperationException ex) {
-                if (!Locals.IsGridAutoFillError(ex.Message)) {
+                if (!SalesUtils.IsGridAutoFillError(ex.Message)) {
                     throw ex;
                 }
             }

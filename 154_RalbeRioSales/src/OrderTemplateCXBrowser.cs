@@ -326,7 +326,7 @@ namespace RalbeRio.Sales
             {
                 // InvalidOperationExceptions that Locals recognises as grid auto-fill errors are
                 // ignored. All others are rethrown.
-                if (Locals.IsGridAutoFillError(error.Message))
+                if (SalesUtils.IsGridAutoFillError(error.Message))
                 {
                 }
                 else
@@ -351,7 +351,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException error)
             {
-                if (Locals.IsGridAutoFillError(error.Message))
+                if (SalesUtils.IsGridAutoFillError(error.Message))
                 {
                 }
                 else
@@ -370,7 +370,7 @@ namespace RalbeRio.Sales
             }
             catch (InvalidOperationException error)
             {
-                if (Locals.IsGridAutoFillError(error.Message))
+                if (SalesUtils.IsGridAutoFillError(error.Message))
                 {
                 }
                 else

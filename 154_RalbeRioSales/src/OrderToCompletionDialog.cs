@@ -10,6 +10,7 @@ using RalbeRio.Login;
 using RalbeRio.Product;
 using Jalsanex.Custom;
 using Jalsanex.Base;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Sales
 {

@@ -91,7 +91,7 @@ namespace RalbeRio.Sales
         protected override bool HasChanges()
         {
             // The edit still open in the grid is ended first, so it counts as a change.
-            Developer.EndEditBinding(prepaymentTaxProductBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(prepaymentTaxProductBindingSource);
 
             return prepaymentTaxProductDataSet.HasChanges();
         }

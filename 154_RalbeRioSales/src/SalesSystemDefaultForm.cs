@@ -68,7 +68,7 @@ namespace RalbeRio.Sales
         {
             // Push a combo selection still being edited into the row first; otherwise HasChanges
             // would miss it.
-            Developer.EndEditBinding(systemDefaultBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(systemDefaultBindingSource);
             return this.salesSystemDefaultDataSet.HasChanges();
         }
 

@@ -730,9 +730,9 @@ namespace RalbeRio.Sales
             if (mReadOnly)
                 return false;
 
-            Developer.EndEditBinding(this.voucherAddressBindingSource);
-            Developer.EndEditBinding(this.voucherAddressChannelBindingSource);
-            Developer.EndEditBinding(this.voucherAddressClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.voucherAddressBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.voucherAddressChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.voucherAddressClientNoBindingSource);
 
             return this.voucherAddressDataSet.HasChanges();
         }

@@ -44,7 +44,7 @@ namespace Jalsanex.AC440M.Tray
             if (AppConfig.AliasConfig.Aliases.Count == 0)
             {
                 AliasDialogHandler h = new AliasDialogHandler();
-                if (h.InvokeDialog(this, false, false, false, true, true, true, false) == RecResults.OK)
+                if (h.InvokeDialog(this, false, false, false, true, true, true, false) == RecResults.Success)
                 {
                     // Bejegyzés létrehozva, akkor azt megnyitjuk.
                     AppConfig.CurrentAlias = AppConfig.AliasConfig.Aliases[0];
@@ -70,13 +70,13 @@ namespace Jalsanex.AC440M.Tray
             switch (AppConfig.CurrentAlias.Authentication)
             {
                 case 0:
-                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Application;
+                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
                     break;
                 case 1:
-                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Integrated;
+                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Windows;
                     break;
                 case 2:
-                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Mixed;
+                    ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                     break;
             }
 

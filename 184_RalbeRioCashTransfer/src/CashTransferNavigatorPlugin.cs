@@ -1,7 +1,6 @@
 using System;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.UI;
 using RalbeRio.Report;
 using RalbeRio.Plugin;
 using Jalsanex.Profile;
@@ -60,7 +59,7 @@ namespace RalbeRio.CashTransfer
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.Tools;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
         public override string Path

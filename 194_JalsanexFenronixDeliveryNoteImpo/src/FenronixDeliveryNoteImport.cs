@@ -82,7 +82,7 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                     }
                     if (browser.SafeShowDialog() == DialogResult.OK)
                     {
-                        RalbeRio.Invoice.Invoice invoice = new RalbeRio.Invoice.Invoice(invoiceDataSet);
+                        RalbeRio.Invoice.Invoice invoice = new RalbeRio.Invoice.Invoice(invoiceDataSet, ConnectionManager.GetSqlConnection(), null);
                         if (browser.SelectedIdentifiers.Count > 0)
                         {
                             foreach (FenronixXmlBrowserDataSet.DeliveryNoteRow deliveryNoteRow in browser.SelectedIdentifiers)
@@ -149,7 +149,7 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                                     decimal? unitPriceOverride = mSettingsDataSet.Config[0].ProductPriceLookUp && (artRow.IsUnitPriceNull()
                                         || artRow.UnitPrice == decimal.Zero) ? null : (artRow.IsUnitPriceNull() ? decimal.Zero : artRow.UnitPrice) as decimal?;
 
-                                    int invoiceItemId = invoice.AddInvoiceItem(artRow.DRANENEXProductId, artRow.Quantity, unitPriceOverride);
+                                    int invoiceItemId = invoice.AddInvoiceItem(artRow.DRANENEXProductId, artRow.Quantity, unitPriceOverride, null);
                                     // A zero id means no line was created; such an article adds no
                                     // freight and does not count towards archiving its file.
                                     if (invoiceItemId != 0)
@@ -328,7 +328,7 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
         /// </summary>
         private void AddInvoiceItemWithSourceNote(RalbeRio.Invoice.Invoice invoice, int productId, decimal quantity, string sourceNote)
         {
-            int invoiceItemId = invoice.AddInvoiceItem(productId, quantity);
+            int invoiceItemId = invoice.AddInvoiceItem(productId, quantity, null, null);
             if (invoiceItemId == 0)
             {
                 throw new InvalidValueException(string.Format(CultureInfo.CurrentCulture, "A {0} azonosítójú termékkel nem sikerült számlatételt létrehozni.", productId));
@@ -502,7 +502,7 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                 // type 1.
                 if (transactionTypeId > 0)
                 {
-                    int? accountId = InvoiceUtil.GetProductAccountId(invoiceFileRow.TaxYearId, productItemRow.Id, transactionTypeId, 0, connection);
+                    int? accountId = InvoiceUtil.GetProductAccountId(invoiceFileRow.TaxYearId, productItemRow.Id, transactionTypeId, 0, connection, null);
                     if (accountId.HasValue)
                     {
                         insertedRow.AccountId = accountId.Value;

@@ -549,7 +549,7 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
         private Custom.RepositoryItemXCDecimalEdit deliveryNoteQuantityDecimalEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colProductName;
         private Custom.XCLabelControl xcLabelControl1;
-        private Conto.Partner.UI.XCPartnerEdit partnerFilterEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerFilterEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colVehicleLicenseNumber;
     }
 }

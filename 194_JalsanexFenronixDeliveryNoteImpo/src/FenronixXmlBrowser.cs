@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalsanex.Base;
-using RalbeRio.InvoiceBase.ContoData;
+
 using RalbeRio.Partner;
 
 namespace Jalsanex.Fenronix.DeliveryNoteImport
@@ -127,11 +127,11 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                             // A customer code is only meaningful together with the configured
                             // Fenronix client number. When the code is unknown, DRANENEXPartnerId and
                             // PartnerName stay null.
-                            int? partnerId = PartnerUtil.GetPartnerIdByClientNo(mSettingsDataSet.Config[0].FenronixClientNo, deliveryNoteRow.CustomerNo, Connection);
+                            int? partnerId = PartnerUtil.GetPartnerIdByClientNo(mSettingsDataSet.Config[0].FenronixClientNo, deliveryNoteRow.CustomerNo, Connection, null);
                             if (partnerId != null)
                             {
                                 deliveryNoteRow.DRANENEXPartnerId = partnerId.Value;
-                                deliveryNoteRow.PartnerName = PartnerUtil.GetPartnerNameByPartnerId(deliveryNoteRow.DRANENEXPartnerId, Connection);
+                                deliveryNoteRow.PartnerName = PartnerUtil.GetPartnerNameByPartnerId(deliveryNoteRow.DRANENEXPartnerId, Connection, null);
                             }
                         }
                         

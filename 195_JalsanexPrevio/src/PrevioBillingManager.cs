@@ -105,7 +105,7 @@ namespace Jalsanex.Previo
             var invFileRows = mSettingsDataSet.InvoiceFile.Where(x => x.HotelId == mHotelId);
             if (invFileRows.Count() > 1)
             {
-                TaxYear tyRow = new TaxYear();
+                RalbeRio.Firm.TaxYear tyRow = new RalbeRio.Firm.TaxYear();
                 tyRow.Load(documentRow.DateTax, Connection);
                 if (!tyRow.IsLoaded)
                 {
@@ -149,7 +149,7 @@ namespace Jalsanex.Previo
                 // committed only at the end, so an exception on the way skips the commit.
                 SqlTransaction transaction = Connection.BeginTransaction();
                 var invoiceRow = new Invoice(invoiceFileId, false, Connection, transaction);
-                invoiceRow.InvoiceRow.InputFormat = (int)InvoiceUtil.InvoiceInputFormat.PrevioConnector;
+                invoiceRow.InvoiceRow.InputFormat = (int)InvoiceUtil.InvoiceInputFormat.Previo;
                 // A null currency leaves the invoice's own default. Codes not listed, such as 4,
                 // 11 or 13, fall back to HUF.
                 if (!documentRow.IsCurrencyIdNull())
@@ -285,7 +285,7 @@ namespace Jalsanex.Previo
                     }
                     if (!customerRow.IsAddressNull())
                     {
-                        newPartnerRow.SeatDepartmentRow.RealAddress = customerRow.Address;
+                        newPartnerRow.SeatDepartmentRow.RealStreet = customerRow.Address;
                     }
                     newPartnerRow.Save();
                     partnerId = newPartnerRow.PartnerRow.Id;

@@ -282,7 +282,7 @@ namespace Jalsanex.Previo
                             // A positive id means an invoice exists to open.
                             if (invoiceId > 0)
                             {
-                                var invoiceDialogHandler = new InvoiceDialogHandler()
+                                var invoiceDialogHandler = new RalbeRio.Invoice.InvoiceDialogHandler()
                                 {
                                     InvoiceId = invoiceId,
                                 };

@@ -115,11 +115,11 @@ namespace Jalsanex.Previo
 
 		private RecResults InvokeHotelInput(string id)
 		{
-			var result = RecResults.recNone;
+			var result = RecResults.Initial;
 
 			try
 			{
-				// If validation fails, a warning is shown and recNone is returned without opening
+				// If validation fails, a warning is shown and Initial is returned without opening
 				// the hotel dialog.
 				Validate();
 
@@ -148,18 +148,18 @@ namespace Jalsanex.Previo
 				{
 					case DialogResult.OK:
 						rowId = dialog.Id;
-						result = RecResults.recOK;
+						result = RecResults.Success;
 						break;
 					case DialogResult.Abort:
-						result = RecResults.recInsert;
+						result = RecResults.Aborted;
 						break;
 					case DialogResult.Cancel:
-						result = RecResults.recCancel;
+						result = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (result == RecResults.recOK)
+			if (result == RecResults.Success)
 			{
 				previoSettingsDataSet.EnforceConstraints = false;
 

@@ -24,6 +24,30 @@ namespace RalbeRio.Ecr
             /// Stock receipt for a receipt taken back in part.
             /// </summary>
             VirmanUlazPovratParcijalno = 1002,
+            /// <summary>
+            /// No receipt open on the register (AC440M).
+            /// </summary>
+            Unknown = 0,
+            /// <summary>
+            /// Annulment of a receipt (storno type 'S'; voucher number "S/...") (AC440M).
+            /// </summary>
+            Annul = 'S',
+            /// <summary>
+            /// Refund of a receipt (storno type 'R'; voucher number "V/...") (AC440M).
+            /// </summary>
+            Refund = 'V',
+            /// <summary>
+            /// Waste receipt (voucher number "V/...") (AC440M).
+            /// </summary>
+            Waste = 'W',
+            /// <summary>
+            /// Returned goods (AC440M).
+            /// </summary>
+            ReturnedGoods = 1003,
+            /// <summary>
+            /// Exchange of goods (AC440M).
+            /// </summary>
+            Exchange = 1004,
         }
 
         public static ReceiptType Instance => mInstance ?? (mInstance = new ReceiptType());
@@ -33,6 +57,11 @@ namespace RalbeRio.Ecr
             Names.Add(new EnumComboItem(Value.Receipt, "Receipt"));
             Names.Add(new EnumComboItem(Value.VirmanUlazPovratUkupno, "Return of goods (whole receipt)"));
             Names.Add(new EnumComboItem(Value.VirmanUlazPovratParcijalno, "Return of goods (part of a receipt)"));
+            Names.Add(new EnumComboItem(Value.Annul, "Annulment"));
+            Names.Add(new EnumComboItem(Value.Refund, "Refund"));
+            Names.Add(new EnumComboItem(Value.Waste, "Waste"));
+            Names.Add(new EnumComboItem(Value.ReturnedGoods, "Returned goods"));
+            Names.Add(new EnumComboItem(Value.Exchange, "Exchange"));
         }
 
         private static ReceiptType mInstance;

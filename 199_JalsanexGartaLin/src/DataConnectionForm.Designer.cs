@@ -75,7 +75,7 @@ namespace Jalsanex.GartaLin
             this.ActionBtn.Appearance.Options.UseTextOptions = true;
             this.ActionBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             this.ActionBtn.TabIndex = 7;
             // 
             // FunctionSeparatorPanel

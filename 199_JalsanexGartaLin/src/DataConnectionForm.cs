@@ -71,7 +71,7 @@ namespace Jalsanex.GartaLin
                 {
                     timeOut = Convert.ToInt32(this.TimeOutEdit.Value.ToString());
                 }
-                connection.ConnectionString = ConnectionManager.BuildConnectionString(addLock, this.ServerEdit.DataField.Value.ToString(), this.CatalogEdit.DataField.Value.ToString(), timeOut, ConnectionManager.AuthenticationMode.SqalmeRex, null, null);
+                connection.ConnectionString = ConnectionManager.BuildConnectionString(addLock, this.ServerEdit.DataField.Value.ToString(), this.CatalogEdit.DataField.Value.ToString(), timeOut, ConnectionManager.AuthenticationMode.BuiltInUser, null, null);
                 connection.Open();
                 connection.Close();
             }
@@ -131,7 +131,7 @@ namespace Jalsanex.GartaLin
                     {
                         timeOut = Convert.ToInt32(this.TimeOutEdit.Value.ToString());
                     }
-                    connection.ConnectionString = ConnectionManager.BuildConnectionString(false, this.ServerEdit.DataField.Value.ToString(), this.CatalogEdit.DataField.Value.ToString(), timeOut, ConnectionManager.AuthenticationMode.SqalmeRex, null, null);
+                    connection.ConnectionString = ConnectionManager.BuildConnectionString(false, this.ServerEdit.DataField.Value.ToString(), this.CatalogEdit.DataField.Value.ToString(), timeOut, ConnectionManager.AuthenticationMode.BuiltInUser, null, null);
                     connection.Open();
                     connection.Close();
                     success = true;

@@ -44,7 +44,7 @@ namespace Jalsanex.GartaLin
             System.Globalization.NumberStyles.AllowCurrencySymbol;
         System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.InvariantCulture;
         ProductLookupDataSet ds = new ProductLookupDataSet();
-        ProductLookupDataSetTableAdapters.ProductItemTableAdapter pita = new ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
+        RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter pita = new RalbeRio.Invoice.ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
 
         public MainForm()
         {
@@ -200,9 +200,9 @@ namespace Jalsanex.GartaLin
         {
             // Pending grid and binding edits are committed first so that they are included in what
             // is written.
-            BindingSourceHelper.EndEditBinding(this.pluginParamBindingSource);
-            BindingSourceHelper.EndEditBinding(this.vATAssociationBindingSource);
-            BindingSourceHelper.EndEditBinding(this.paymentAssotiationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.pluginParamBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.vATAssociationBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.paymentAssotiationBindingSource);
 
             MainFormSaveDataSet.PluginParamRow pluginParamRow = (MainFormSaveDataSet.PluginParamRow)this.mainFormSaveDataSet.PluginParam.Rows[0];
 

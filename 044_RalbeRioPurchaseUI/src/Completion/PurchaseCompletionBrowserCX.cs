@@ -473,7 +473,7 @@ namespace RalbeRio.Purchase.UI.Completion
 			// dialog edits Settings.ShownPropertyList directly.
 			if ((e.Button.Tag as string) == "ShowInput")
 			{
-				var dlg = new PropertyBrowserHandler(TableType.Purchase, false)
+				var dlg = new PropertyBrowserHandler(TableType.PurchaseComletion, false)
 				{
 					MultiSelect = true,
 					SelectedProperties = Settings.ShownPropertyList
@@ -660,17 +660,17 @@ namespace RalbeRio.Purchase.UI.Completion
 
 					switch (dp.DataType)
 					{
-						case (int)PropertyAccess.DataType.SINGLE_NUMERIC:
+						case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(newColName, typeof(decimal));
 							newCol.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
 							newCol.MinWidth = 90;
 							break;
-						case (int)PropertyAccess.DataType.DATE:
+						case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(newColName, typeof(DateTime));
 							newCol.ColumnEdit = new RepositoryItemXCDateEdit();
 							newCol.MinWidth = 85;
 							break;
-						case (int)PropertyAccess.DataType.BOOL:
+						case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns.Add(newColName, typeof(bool));
 							newCol.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 							newCol.MinWidth = 30;

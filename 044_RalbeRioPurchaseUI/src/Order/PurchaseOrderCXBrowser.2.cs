@@ -203,11 +203,11 @@ namespace RalbeRio.Purchase.UI.Order
             var parameters = new Dictionary<string, object>
             {
                 {"@FromAvatarId", avatarId},
-                {"@TypeId", (int) AvatarRelationType.Value.Contract_PurchaseOrder}
+                {"@TypeId", (int) RalbeRio.Data.Avatar.AvatarRelationMode.ContractPurchaseOrder}
             };
 
             // An order may be linked to at most one contract, so any existing
-            // Contract_PurchaseOrder relation from this avatar stops the action.
+            // ContractPurchaseOrder relation from this avatar stops the action.
             var contractId1 = Sql.GetIntId(
                 "SELECT ToAvatarId FROM dbo.AvatarRelation WHERE FromAvatarId = @FromAvatarId AND TypeId = @TypeId", parameters,
                 Connection);
@@ -219,7 +219,7 @@ namespace RalbeRio.Purchase.UI.Order
 
             int contractAvatarId;
             string contractVoucherNum;
-            var rr = Avatar.ShowBrowser(this, (int)RalbeRio.Data.TableType.Contract_AvatarField, out contractAvatarId, out contractVoucherNum, 0);
+            var rr = Avatar.ShowBrowser(this, (int)RalbeRio.Data.TableType.Contract, out contractAvatarId, out contractVoucherNum, 0);
             // Only a contract actually picked in the browser (result New with an id of 1 or more)
             // continues.
             if (rr != RecResults.Success || contractAvatarId < 1) return;
@@ -439,7 +439,7 @@ namespace RalbeRio.Purchase.UI.Order
             // empties it, which makes visibility fall back to columns that hold data.
             if (e.Button.Tag is string buttonTag && buttonTag == "ShowInput")
             {
-                var handler = new PropertyBrowserHandler(RalbeRio.Data.TableType.Purchaseorder_Avatarfield, false)
+                var handler = new PropertyBrowserHandler(RalbeRio.Data.TableType.PurchaseOrder, false)
                 {
                     MultiSelect = true,
                     SelectedProperties = Settings.ShownPropertyList

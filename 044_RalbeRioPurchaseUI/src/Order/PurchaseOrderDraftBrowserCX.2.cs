@@ -92,7 +92,7 @@ namespace RalbeRio.Purchase.UI.Order
             {
                 // The dialog edits Settings.ShownPropertyList in place through SelectedProperties,
                 // so the names are re-read from Settings afterwards.
-                new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.Purchase, false)
+                new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.PurchaseOrder, false)
                 {
                     MultiSelect = true,
                     SelectedProperties = Settings.ShownPropertyList

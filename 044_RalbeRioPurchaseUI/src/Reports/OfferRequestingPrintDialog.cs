@@ -68,7 +68,7 @@ namespace RalbeRio.Purchase.UI.Reports
       InitializeComponent();
       SetConnection();
       AvatarId = 0;
-      mReportType = Conto.Data.ReportTypes.Value.EnquiryOfferLetter;
+      mReportType = RalbeRio.Report.ReportTypes.Value.PurchaseOfferLetter;
       mFuncSpaceName = "RalbeRio.Purchase.Reports";
     }
 

@@ -66,7 +66,7 @@ namespace RalbeRio.Purchase.UI.Reports
 			OrderId = 0;
 			Vouchernum = String.Empty;
 
-			mReportType = ReportTypes.Value.PurOrderLetter;
+			mReportType = ReportTypes.Value.PurchaseOrderLetter;
 			mFuncSpaceName = "RalbeRio.Purchase.Reports";
 		}
 		

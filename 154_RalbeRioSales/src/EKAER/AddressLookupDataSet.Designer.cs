@@ -92,11 +92,11 @@ namespace RalbeRio.EKAER {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StockAddressInfoDataTable : global::System.Data.TypedTableBase<StockAddressInfoRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnCity;
             
             private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnLotNumber;
             
@@ -131,13 +131,6 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
@@ -148,6 +141,13 @@ namespace RalbeRio.EKAER {
             public global::System.Data.DataColumn CountryIdColumn {
                 get {
                     return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -211,9 +211,9 @@ namespace RalbeRio.EKAER {
             public StockAddressInfoRow AddStockAddressInfoRow(string City, int CountryId, int LotNumber, string Street, int StreetNumber, string Zip) {
                 StockAddressInfoRow rowStockAddressInfoRow = ((StockAddressInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         City,
                         CountryId,
+                        null,
                         LotNumber,
                         Street,
                         StreetNumber,
@@ -243,9 +243,9 @@ namespace RalbeRio.EKAER {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnCity = base.Columns["City"];
                 this.columnCountryId = base.Columns["CountryId"];
+                this.columnId = base.Columns["Id"];
                 this.columnLotNumber = base.Columns["LotNumber"];
                 this.columnStreet = base.Columns["Street"];
                 this.columnStreetNumber = base.Columns["StreetNumber"];
@@ -254,12 +254,12 @@ namespace RalbeRio.EKAER {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCity);
                 this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnLotNumber = new global::System.Data.DataColumn("LotNumber", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLotNumber);
                 this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
@@ -345,16 +345,6 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableStockAddressInfo.IdColumn]));
-                }
-                set {
-                    this[this.tableStockAddressInfo.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -381,6 +371,16 @@ namespace RalbeRio.EKAER {
                 }
                 set {
                     this[this.tableStockAddressInfo.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableStockAddressInfo.IdColumn]));
+                }
+                set {
+                    this[this.tableStockAddressInfo.IdColumn] = value;
                 }
             }
             
@@ -545,6 +545,10 @@ namespace RalbeRio.EKAER {
             
             private global::System.Data.DataColumn columnAddress;
             
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
             private global::System.Data.DataColumn columnDepartmentId;
             
             private global::System.Data.DataColumn columnId;
@@ -552,10 +556,6 @@ namespace RalbeRio.EKAER {
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnPartnerId;
-            
-            private global::System.Data.DataColumn columnCity;
-            
-            private global::System.Data.DataColumn columnCountryId;
             
             private global::System.Data.DataColumn columnPublicPlaceKind;
             
@@ -603,6 +603,20 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentIdColumn {
                 get {
                     return this.columnDepartmentId;
@@ -627,20 +641,6 @@ namespace RalbeRio.EKAER {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CityColumn {
-                get {
-                    return this.columnCity;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CountryIdColumn {
-                get {
-                    return this.columnCountryId;
                 }
             }
             
@@ -722,16 +722,16 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, int DepartmentId, string Name, int PartnerId, string City, int CountryId, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, int VATNumber, string VATNumberEU, string VATNumberGroup, string Zip) {
+            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, string City, int CountryId, int DepartmentId, string Name, int PartnerId, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, int VATNumber, string VATNumberEU, string VATNumberGroup, string Zip) {
                 VoucherAddressInfoRow rowVoucherAddressInfoRow = ((VoucherAddressInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
+                        City,
+                        CountryId,
                         DepartmentId,
                         null,
                         Name,
                         PartnerId,
-                        City,
-                        CountryId,
                         PublicPlaceKind,
                         PublicPlaceName,
                         PublicPlaceNumber,
@@ -765,12 +765,12 @@ namespace RalbeRio.EKAER {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnCountryId = base.Columns["CountryId"];
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnPartnerId = base.Columns["PartnerId"];
-                this.columnCity = base.Columns["City"];
-                this.columnCountryId = base.Columns["CountryId"];
                 this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
                 this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
                 this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
@@ -784,6 +784,10 @@ namespace RalbeRio.EKAER {
             private void InitClass() {
                 this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddress);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
                 this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -792,10 +796,6 @@ namespace RalbeRio.EKAER {
                 base.Columns.Add(this.columnName);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
-                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCity);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCountryId);
                 this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceKind);
                 this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -902,6 +902,36 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressInfo.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CountryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressInfo.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddressInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressInfo.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DepartmentId {
                 get {
                     try {
@@ -953,36 +983,6 @@ namespace RalbeRio.EKAER {
                 }
                 set {
                     this[this.tableVoucherAddressInfo.PartnerIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string City {
-                get {
-                    try {
-                        return ((string)(this[this.tableVoucherAddressInfo.CityColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'VoucherAddressInfo\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVoucherAddressInfo.CityColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
-                get {
-                    try {
-                        return ((int)(this[this.tableVoucherAddressInfo.CountryIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddressInfo\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVoucherAddressInfo.CountryIdColumn] = value;
                 }
             }
             
@@ -1102,6 +1102,26 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableVoucherAddressInfo.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableVoucherAddressInfo.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableVoucherAddressInfo.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentIdNull() {
                 return this.IsNull(this.tableVoucherAddressInfo.DepartmentIdColumn);
             }
@@ -1129,26 +1149,6 @@ namespace RalbeRio.EKAER {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerIdNull() {
                 this[this.tableVoucherAddressInfo.PartnerIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCityNull() {
-                return this.IsNull(this.tableVoucherAddressInfo.CityColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCityNull() {
-                this[this.tableVoucherAddressInfo.CityColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCountryIdNull() {
-                return this.IsNull(this.tableVoucherAddressInfo.CountryIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCountryIdNull() {
-                this[this.tableVoucherAddressInfo.CountryIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1369,9 +1369,9 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockAddressInfo";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("City", "City");
             tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LotNumber", "LotNumber");
             tableMapping.ColumnMappings.Add("Street", "Street");
             tableMapping.ColumnMappings.Add("StreetNumber", "StreetNumber");
@@ -1389,7 +1389,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [City], [CountryId], [LotNumber], [Street], [StreetNumber], [Zip] FROM [StockAddressInfo] WHERE [StockId] = @StockId";
+            this._commandCollection[0].CommandText = "SELECT [City], [CountryId], [Id], [LotNumber], [Street], [StreetNumber], [Zip] FROM [StockAddressInfo] WHERE [StockId] = @StockId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1520,12 +1520,12 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressInfo";
             tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
-            tableMapping.ColumnMappings.Add("City", "City");
-            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
             tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
             tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
             tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
@@ -1546,7 +1546,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [DepartmentId], [Id], [Name], [PartnerId], [City], [CountryId], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [VATNumber], [VATNumberEU], [VATNumberGroup], [Zip] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
+            this._commandCollection[0].CommandText = "SELECT [Address], [City], [CountryId], [DepartmentId], [Id], [Name], [PartnerId], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [VATNumber], [VATNumberEU], [VATNumberGroup], [Zip] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

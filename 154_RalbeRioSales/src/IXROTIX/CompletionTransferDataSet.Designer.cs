@@ -838,11 +838,11 @@ namespace RalbeRio.Sales.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionAddressDataTable : global::System.Data.TypedTableBase<CompletionAddressRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnBuilding;
             
             private global::System.Data.DataColumn columnDoorNumber;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPublicPlaceKind;
             
@@ -879,13 +879,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BuildingColumn {
                 get {
                     return this.columnBuilding;
@@ -896,6 +889,13 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn DoorNumberColumn {
                 get {
                     return this.columnDoorNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -966,9 +966,9 @@ namespace RalbeRio.Sales.IXROTIX {
             public CompletionAddressRow AddCompletionAddressRow(string Building, int DoorNumber, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, string StairWay, string Storey) {
                 CompletionAddressRow rowCompletionAddressRow = ((CompletionAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Building,
                         DoorNumber,
+                        null,
                         PublicPlaceKind,
                         PublicPlaceName,
                         PublicPlaceNumber,
@@ -999,9 +999,9 @@ namespace RalbeRio.Sales.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnBuilding = base.Columns["Building"];
                 this.columnDoorNumber = base.Columns["DoorNumber"];
+                this.columnId = base.Columns["Id"];
                 this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
                 this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
                 this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
@@ -1011,12 +1011,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBuilding);
                 this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceKind);
                 this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1104,16 +1104,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableCompletionAddress.IdColumn]));
-                }
-                set {
-                    this[this.tableCompletionAddress.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Building {
                 get {
                     try {
@@ -1140,6 +1130,16 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
                 set {
                     this[this.tableCompletionAddress.DoorNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCompletionAddress.IdColumn]));
+                }
+                set {
+                    this[this.tableCompletionAddress.IdColumn] = value;
                 }
             }
             
@@ -1753,13 +1753,13 @@ namespace RalbeRio.Sales.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionCollectorDataTable : global::System.Data.TypedTableBase<CompletionCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnCategoryName;
             
             private global::System.Data.DataColumn columnCollectorGatherNo;
+            
+            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsPercent;
             
@@ -1792,13 +1792,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
@@ -1816,6 +1809,13 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn CollectorGatherNoColumn {
                 get {
                     return this.columnCollectorGatherNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -1872,10 +1872,10 @@ namespace RalbeRio.Sales.IXROTIX {
             public CompletionCollectorRow AddCompletionCollectorRow(decimal Amount, string CategoryName, string CollectorGatherNo, bool IsPercent, bool LedgerRelated, decimal Percent) {
                 CompletionCollectorRow rowCompletionCollectorRow = ((CompletionCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
                         Amount,
                         CategoryName,
                         CollectorGatherNo,
+                        null,
                         IsPercent,
                         LedgerRelated,
                         Percent};
@@ -1904,10 +1904,10 @@ namespace RalbeRio.Sales.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryName = base.Columns["CategoryName"];
                 this.columnCollectorGatherNo = base.Columns["CollectorGatherNo"];
+                this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
@@ -1915,14 +1915,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryName);
                 this.columnCollectorGatherNo = new global::System.Data.DataColumn("CollectorGatherNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorGatherNo);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -2006,16 +2006,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableCompletionCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableCompletionCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
                     try {
@@ -2057,6 +2047,16 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
                 set {
                     this[this.tableCompletionCollector.CollectorGatherNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCompletionCollector.IdColumn]));
+                }
+                set {
+                    this[this.tableCompletionCollector.IdColumn] = value;
                 }
             }
             
@@ -4088,6 +4088,10 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnCategoryId;
             
+            private global::System.Data.DataColumn columnCategoryName;
+            
+            private global::System.Data.DataColumn columnCollectorGatherNo;
+            
             private global::System.Data.DataColumn columnCollectorId;
             
             private global::System.Data.DataColumn columnCompletionItemId;
@@ -4096,6 +4100,8 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnIsPercent;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
             private global::System.Data.DataColumn columnLedgerRelated;
             
             private global::System.Data.DataColumn columnPercent;
@@ -4103,12 +4109,6 @@ namespace RalbeRio.Sales.IXROTIX {
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnStockRelated;
-            
-            private global::System.Data.DataColumn columnCategoryName;
-            
-            private global::System.Data.DataColumn columnCollectorGatherNo;
-            
-            private global::System.Data.DataColumn columnItemNr;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemCollectorDataTable() {
@@ -4149,6 +4149,20 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorGatherNoColumn {
+                get {
+                    return this.columnCollectorGatherNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
@@ -4173,6 +4187,13 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IsPercentColumn {
                 get {
                     return this.columnIsPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
                 }
             }
             
@@ -4205,27 +4226,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CategoryNameColumn {
-                get {
-                    return this.columnCategoryName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CollectorGatherNoColumn {
-                get {
-                    return this.columnCollectorGatherNo;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ItemNrColumn {
-                get {
-                    return this.columnItemNr;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4254,22 +4254,22 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemCollectorRow AddCompletionItemCollectorRow(decimal Amount, int CategoryId, int CollectorId, int CompletionItemId, bool IsPercent, bool LedgerRelated, decimal Percent, int SrcAvatarId, bool StockRelated, string CategoryName, string CollectorGatherNo, int ItemNr) {
+            public CompletionItemCollectorRow AddCompletionItemCollectorRow(decimal Amount, int CategoryId, string CategoryName, string CollectorGatherNo, int CollectorId, int CompletionItemId, bool IsPercent, int ItemNr, bool LedgerRelated, decimal Percent, int SrcAvatarId, bool StockRelated) {
                 CompletionItemCollectorRow rowCompletionItemCollectorRow = ((CompletionItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
                         CategoryId,
+                        CategoryName,
+                        CollectorGatherNo,
                         CollectorId,
                         CompletionItemId,
                         null,
                         IsPercent,
+                        ItemNr,
                         LedgerRelated,
                         Percent,
                         SrcAvatarId,
-                        StockRelated,
-                        CategoryName,
-                        CollectorGatherNo,
-                        ItemNr};
+                        StockRelated};
                 rowCompletionItemCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCompletionItemCollectorRow);
                 return rowCompletionItemCollectorRow;
@@ -4297,17 +4297,17 @@ namespace RalbeRio.Sales.IXROTIX {
             internal void InitVars() {
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnCollectorGatherNo = base.Columns["CollectorGatherNo"];
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
                 this.columnIsPercent = base.Columns["IsPercent"];
+                this.columnItemNr = base.Columns["ItemNr"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnStockRelated = base.Columns["StockRelated"];
-                this.columnCategoryName = base.Columns["CategoryName"];
-                this.columnCollectorGatherNo = base.Columns["CollectorGatherNo"];
-                this.columnItemNr = base.Columns["ItemNr"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4316,6 +4316,10 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnAmount);
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
+                this.columnCollectorGatherNo = new global::System.Data.DataColumn("CollectorGatherNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorGatherNo);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4324,6 +4328,8 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnId);
                 this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsPercent);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -4332,12 +4338,6 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
-                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCategoryName);
-                this.columnCollectorGatherNo = new global::System.Data.DataColumn("CollectorGatherNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCollectorGatherNo);
-                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItemNr);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4445,6 +4445,36 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorGatherNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemCollector.CollectorGatherNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorGatherNo\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CollectorGatherNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
                     try {
@@ -4496,6 +4526,21 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
                 set {
                     this[this.tableCompletionItemCollector.IsPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemCollector.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.ItemNrColumn] = value;
                 }
             }
             
@@ -4560,51 +4605,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CategoryName {
-                get {
-                    try {
-                        return ((string)(this[this.tableCompletionItemCollector.CategoryNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'CompletionItemCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCompletionItemCollector.CategoryNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CollectorGatherNo {
-                get {
-                    try {
-                        return ((string)(this[this.tableCompletionItemCollector.CollectorGatherNoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorGatherNo\' in table \'CompletionItemCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCompletionItemCollector.CollectorGatherNoColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ItemNr {
-                get {
-                    try {
-                        return ((int)(this[this.tableCompletionItemCollector.ItemNrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCompletionItemCollector.ItemNrColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableCompletionItemCollector.AmountColumn);
             }
@@ -4622,6 +4622,26 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryIdNull() {
                 this[this.tableCompletionItemCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableCompletionItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorGatherNoNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CollectorGatherNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorGatherNoNull() {
+                this[this.tableCompletionItemCollector.CollectorGatherNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4652,6 +4672,16 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsPercentNull() {
                 this[this.tableCompletionItemCollector.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableCompletionItemCollector.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableCompletionItemCollector.ItemNrColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4692,36 +4722,6 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStockRelatedNull() {
                 this[this.tableCompletionItemCollector.StockRelatedColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCategoryNameNull() {
-                return this.IsNull(this.tableCompletionItemCollector.CategoryNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCategoryNameNull() {
-                this[this.tableCompletionItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCollectorGatherNoNull() {
-                return this.IsNull(this.tableCompletionItemCollector.CollectorGatherNoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCollectorGatherNoNull() {
-                this[this.tableCompletionItemCollector.CollectorGatherNoColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsItemNrNull() {
-                return this.IsNull(this.tableCompletionItemCollector.ItemNrColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetItemNrNull() {
-                this[this.tableCompletionItemCollector.ItemNrColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4767,11 +4767,11 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnIdentifier;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
             private global::System.Data.DataColumn columnQuantity;
             
             private global::System.Data.DataColumn columnValid;
-            
-            private global::System.Data.DataColumn columnItemNr;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemIdentifierDataTable() {
@@ -4812,6 +4812,13 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
@@ -4822,13 +4829,6 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn ValidColumn {
                 get {
                     return this.columnValid;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ItemNrColumn {
-                get {
-                    return this.columnItemNr;
                 }
             }
             
@@ -4861,14 +4861,14 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, decimal Quantity, string Valid, int ItemNr) {
+            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, int ItemNr, decimal Quantity, string Valid) {
                 CompletionItemIdentifierRow rowCompletionItemIdentifierRow = ((CompletionItemIdentifierRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         Identifier,
+                        ItemNr,
                         Quantity,
-                        Valid,
-                        ItemNr};
+                        Valid};
                 rowCompletionItemIdentifierRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCompletionItemIdentifierRow);
                 return rowCompletionItemIdentifierRow;
@@ -4896,9 +4896,9 @@ namespace RalbeRio.Sales.IXROTIX {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnIdentifier = base.Columns["Identifier"];
+                this.columnItemNr = base.Columns["ItemNr"];
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnValid = base.Columns["Valid"];
-                this.columnItemNr = base.Columns["ItemNr"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4907,12 +4907,12 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnId);
                 this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIdentifier);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
-                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItemNr);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5015,6 +5015,21 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Quantity {
                 get {
                     try {
@@ -5045,21 +5060,6 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ItemNr {
-                get {
-                    try {
-                        return ((int)(this[this.tableCompletionItemIdentifier.ItemNrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemIdentifier\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCompletionItemIdentifier.ItemNrColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdentifierNull() {
                 return this.IsNull(this.tableCompletionItemIdentifier.IdentifierColumn);
             }
@@ -5067,6 +5067,16 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIdentifierNull() {
                 this[this.tableCompletionItemIdentifier.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableCompletionItemIdentifier.ItemNrColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5087,16 +5097,6 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidNull() {
                 this[this.tableCompletionItemIdentifier.ValidColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsItemNrNull() {
-                return this.IsNull(this.tableCompletionItemIdentifier.ItemNrColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetItemNrNull() {
-                this[this.tableCompletionItemIdentifier.ItemNrColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7405,9 +7405,9 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionAddress";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Building", "Building");
             tableMapping.ColumnMappings.Add("DoorNumber", "DoorNumber");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
             tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
             tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
@@ -7426,7 +7426,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Building], [DoorNumber], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [StairWay], [Storey] FROM [CompletionAddress] WHERE [ClientNoId] = @ClientNoId AND [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT [Building], [DoorNumber], [Id], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [StairWay], [Storey] FROM [CompletionAddress] WHERE [ClientNoId] = @ClientNoId AND [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7846,10 +7846,10 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             tableMapping.ColumnMappings.Add("CollectorGatherNo", "CollectorGatherNo");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
@@ -7866,7 +7866,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Amount], [CategoryName], [CollectorGatherNo], [IsPercent], [LedgerRelated], [Percent] FROM [CompletionCollector] WHERE [GatherNoId] = @GatherNoId AND [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryName], [CollectorGatherNo], [Id], [IsPercent], [LedgerRelated], [Percent] FROM [CompletionCollector] WHERE [GatherNoId] = @GatherNoId AND [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8328,17 +8328,17 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.DataSetTable = "CompletionItemCollector";
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
+            tableMapping.ColumnMappings.Add("CollectorGatherNo", "CollectorGatherNo");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
-            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
-            tableMapping.ColumnMappings.Add("CollectorGatherNo", "CollectorGatherNo");
-            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8352,7 +8352,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated], [CategoryName], [CollectorGatherNo], [ItemNr] FROM [CompletionItemCollector] WHERE [CompletionId] = @CompletionId AND [GatherNoId] = @GatherNoId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorGatherNo], [CollectorId], [CompletionItemId], [Id], [IsPercent], [ItemNr], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [CompletionId] = @CompletionId AND [GatherNoId] = @GatherNoId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8486,9 +8486,9 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.DataSetTable = "CompletionItemIdentifier";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
-            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8502,7 +8502,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [Quantity], [Valid], [ItemNr] FROM [CompletionItemIdentifier] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [ItemNr], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

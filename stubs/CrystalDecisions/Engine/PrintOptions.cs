@@ -5,5 +5,17 @@ namespace CrystalDecisions.CrystalReports.Engine
 	{
 		public bool DissociatePageSizeAndPrinterPaperSize { get; set; }
 		public string PrinterName { get; set; }
+
+		private CrystalDecisions.Shared.PageMargins mPageMargins;
+
+		public CrystalDecisions.Shared.PageMargins PageMargins
+		{
+			get { return mPageMargins; }
+		}
+
+		public void ApplyPageMargins(CrystalDecisions.Shared.PageMargins margins)
+		{
+			mPageMargins = margins;
+		}
 	}
 }

@@ -78,6 +78,21 @@ namespace DevExpress.Utils
 			if (control != null) allowHtmlTexts[control] = allowHtmlText;
 		}
 
+		/// <summary>The control's tooltip title (the same setting as SetTitle).</summary>
+		public void SetToolTipTitle(Control control, string title)
+		{
+			SetTitle(control, title);
+		}
+
+		/// <summary>
+		/// Shadow, location, position and kind of a control's tooltip: the WinForms ToolTip draws its own
+		/// shadow and shows beside the cursor, so these drawing settings have nothing to act on.
+		/// </summary>
+		public void SetShowShadow(Control control, bool showShadow) { }
+		public void SetToolTipLocation(Control control, ToolTipLocation location) { }
+		public void SetToolTipPosition(Control control, System.Drawing.Point position) { }
+		public void SetToolTipType(Control control, ToolTipType toolTipType) { }
+
 		private void OnPopup(object sender, PopupEventArgs e)
 		{
 			string title;

@@ -89,6 +89,8 @@ namespace DevExpress.XtraBars
 		public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
 		public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
 		public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
+		public int LargeImageIndex { get { return ImageOptions.LargeImageIndex; } set { ImageOptions.LargeImageIndex = value; } }
+		public int SmallImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
 
 		/// <summary>Whether the item is shown at run time.</summary>
 		public bool IsVisible

@@ -15,6 +15,13 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
 
+		/// <summary>Raised for a lookup column whose field the data source does not hold (the Properties' event).</summary>
+		public event DevExpress.XtraEditors.Controls.GetNotInListValueEventHandler GetNotInListValue
+		{
+			add { Properties.GetNotInListValue += value; }
+			remove { Properties.GetNotInListValue -= value; }
+		}
+
 		protected override IList<string> GetItemTexts()
 		{
 			var adapter = Properties.DataAdapter;

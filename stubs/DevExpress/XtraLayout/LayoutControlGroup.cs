@@ -74,6 +74,10 @@ namespace DevExpress.XtraLayout
 		public LayoutType DefaultLayoutType { get; set; }
 		public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
 		public bool ExpandButtonVisible { get; set; }
+		/// <summary>Where the expand button stands in the header, before or after the caption.</summary>
+		public GroupElementLocation ExpandButtonLocation { get; set; }
+		/// <summary>How the expand button is drawn (normal or inverted arrow).</summary>
+		public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }
 		/// <summary>Whether the user may rearrange the group's items when customizing the layout.</summary>
 		public bool AllowCustomizeChildren { get; set; } = true;
 		public LayoutMode LayoutMode { get; set; }

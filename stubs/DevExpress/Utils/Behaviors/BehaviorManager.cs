@@ -16,5 +16,11 @@ namespace DevExpress.Utils.Behaviors
 		public void BeginInit() { }
 
 		public void EndInit() { }
+
+		public void SetBehaviors(System.Windows.Forms.Control control, Behavior[] behaviors)
+		{
+			foreach (Behavior behavior in behaviors)
+				behavior.Attach(control);
+		}
 	}
 }

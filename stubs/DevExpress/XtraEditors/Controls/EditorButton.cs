@@ -89,6 +89,13 @@ namespace DevExpress.XtraEditors.Controls
 		/// <summary>The order a localizable designer writes for a captioned button: caption, kind.</summary>
 		public EditorButton(string caption, ButtonPredefines kind) : this(kind, caption) { }
 
+		/// <summary>A caption button (kind Glyph) with the given image options, as a localizable designer writes it.</summary>
+		public EditorButton(string caption, ImageOptions imageOptions)
+			: this(ButtonPredefines.Glyph, caption)
+		{
+			if (imageOptions != null) ImageOptions.Assign(imageOptions);
+		}
+
 		public EditorButton(ButtonPredefines kind, ImageOptions imageOptions)
 			: this(kind)
 		{

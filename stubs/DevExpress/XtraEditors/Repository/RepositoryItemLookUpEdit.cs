@@ -39,6 +39,26 @@ namespace DevExpress.XtraEditors.Repository
 		public AppearanceObject AppearanceDropDownHeaderHighlight { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceDropDownHighlight { get; } = new AppearanceObject();
 
+		/// <summary>The buttons' image options as a localizable designer stores them; setting it gives each button, by index, its image options.</summary>
+		public SerializableEditorButtonImageOptionsCollection SerializableEditorButtonImageOptionsCollection
+		{
+			get
+			{
+				var list = new SerializableEditorButtonImageOptionsCollection();
+				foreach (DevExpress.XtraEditors.Controls.EditorButton b in Buttons) list.Add(b.ImageOptions);
+				return list;
+			}
+			set
+			{
+				if (value == null) return;
+				for (int i = 0; i < value.Count && i < Buttons.Count; i++)
+					if (value[i] != null) Buttons[i].ImageOptions.Assign(value[i]);
+			}
+		}
+
+		/// <summary>The target of the designer's ApplyResources for the lookup's localizable settings.</summary>
+		public SerializableLookUpEditInfoCollection SerializableLookUpEditInfoCollection { get; } = new SerializableLookUpEditInfoCollection();
+
 		/// <summary>Raised for a lookup column whose field the data source does not hold.</summary>
 		public event GetNotInListValueEventHandler GetNotInListValue;
 

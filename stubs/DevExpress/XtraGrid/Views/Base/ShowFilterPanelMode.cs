@@ -16,6 +16,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The filter panel shows, and a filter edited in it is applied at once.</summary>
 		ApplyFilterChangedImmediately = 8,
 		/// <summary>The filter panel shows with the filtered columns' appearance.</summary>
-		ColumnAppearance = 9
+		ColumnAppearance = 9,
+		/// <summary>The filter panel always shows, with the search editor in it.</summary>
+		ShowAlwaysSearchEditor = 10
 	}
 }

@@ -51,6 +51,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		}
 
 		public GridOptionsView OptionsView { get; private set; }
+		/// <summary>The image options of the search panel's Find button.</summary>
+		public DevExpress.Utils.ImageOptions SearchPanelFindButton { get; } = new DevExpress.Utils.ImageOptions();
 		public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } private set { base.OptionsBehavior = value; } }
 		public new GridOptionsSelection OptionsSelection { get { return (GridOptionsSelection)base.OptionsSelection; } private set { base.OptionsSelection = value; } }
 		public GridOptionsPrint OptionsPrint { get; private set; }
