@@ -34,9 +34,9 @@ namespace RalbeRio.Purchase.UI
         /// </summary>
         private bool CloneOrderToCompletion(int OrderId, PurchaseOrderStatus.Value OrderStatus)
         {
-            // A temporary order can be completed only after the user confirms. The default answer
+            // A semi-completed order can be completed only after the user confirms. The default answer
             // is No.
-            if (OrderStatus == PurchaseOrderStatus.Value.TemporaryOrder)
+            if (OrderStatus == PurchaseOrderStatus.Value.SemiCompleted)
             {
                 Jalsanex.Base.CMessageBox.Warning(this, LocalText.StatusOfOrder + PurchaseOrderStatus.Instance.Name(OrderStatus));
                 if (Jalsanex.Base.CMessageBox.Show(this, LocalText.CanBeContinued, LocalText.CompletionOfOrder, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)

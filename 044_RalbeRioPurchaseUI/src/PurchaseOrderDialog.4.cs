@@ -127,7 +127,7 @@ namespace RalbeRio.Purchase.UI
 			{
 				// Loads the enquiry partner's address, which later supplier price lookups read the
 				// partner from.
-				voucherAddress.FillAddressData(browserform.PartnerId, browserform.DepartmentId, true);
+				voucherAddress.FillAddressData(browserform.PartnerId, browserform.DepartmentId);
 
 				enquiryPartnerItemTableAdapter.Fill(enquiryToPurchaseBrowserDataSet.EnquiryItem, browserform.EnquiryId, (string)devizaCombo.SelectedValue, browserform.PartnerId);
 				enquiryItemPropertyTableAdapter.Fill(purchaseOrderDataSet.EnquiryItemProperty, browserform.EnquiryId, (string)devizaCombo.SelectedValue);
@@ -482,8 +482,8 @@ namespace RalbeRio.Purchase.UI
 			// The order date must not be null, or the cast throws. It is printed in the current
 			// culture's short date format.
 			var result = $"{LocalText.PurchaseOrderDate}{((DateTime)poDataSet.PurchaseOrder.Rows[0][poDataSet.PurchaseOrder.OrderDateColumn]):d}";
-			// The voucher number is shown only for enquiry orders.
-			if (poDataSet.PurchaseOrder[0].TypeId == (int)PurchaseOrder.OrderType.EnquiryOrder)
+			// The voucher number is shown only for finalized orders (TypeId 1).
+			if (poDataSet.PurchaseOrder[0].TypeId == 1)
 				result += $"{LocalText.VoucherNum}{poDataSet.PurchaseOrder[0].VoucherNum}";
 			// OrderValue is printed as stored, without rounding or formatting.
 			result += Environment.NewLine + LocalText.PurchaseOrderValue + poDataSet.PurchaseOrder[0].OrderValue + " "

@@ -711,7 +711,7 @@ namespace RalbeRio.Purchase.UI
                 // different partner aborts the whole selection before any line is added.
                 if (voucherAddress.VoucherAddressRow.IsPartnerIdNull() || Count == 0)
                 {
-                    voucherAddress.FillAddressData(handler.SelectedRows[0].PartnerId, 1, false);
+                    voucherAddress.FillAddressData(handler.SelectedRows[0].PartnerId, 1);
                 }
                 else
                     if (voucherAddress.VoucherAddressRow.PartnerId != handler.SelectedRows[0].PartnerId)

@@ -28,7 +28,7 @@ namespace RalbeRio.FinancePayableRegister.UI
         public void Show(IWin32Window owner = null)
         {
             // The form is not disposed here because a modeless window outlives this call.
-            CXBaseForm form = new FinancePayableRegisterBrowserCX();
+            CXBaseForm form = new FinancePayableRegisterCXBrowser();
             form.AutoFill = AutoFill;
             form.SafeShow(owner);
         }
@@ -42,7 +42,7 @@ namespace RalbeRio.FinancePayableRegister.UI
         {
             var result = DialogResult.Cancel;
 
-            using (FinancePayableRegisterBrowserCX frm = new FinancePayableRegisterBrowserCX())
+            using (FinancePayableRegisterCXBrowser frm = new FinancePayableRegisterCXBrowser())
             {
                 // Id is passed in before showing, so a preset value reaches the browser.
                 frm.Id = Id;

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -95,11 +97,8 @@ namespace RalbeRio.FinancePayableRegister.UI
                     FinancePayableRegisterDataSet.FinancePayableRegisterVoucherFileRow financePayableRegisterVoucherFileRow = financePayableRegisterDataSet.FinancePayableRegisterVoucherFile[0];
                     if (financePayableRegisterVoucherFileRow != null)
                     {
-                        TaxYearTableAdapter.Fill(financePayableRegisterDataSet.TaxYear, financePayableRegisterVoucherFileRow.TaxYearId);
-                        if (financePayableRegisterDataSet.TaxYear.Count > 0)
-                        {
-                            taxYear = financePayableRegisterDataSet.TaxYear[0];
-                        }
+                        TaxYearTableAdapter.Fill(financePayableRegisterDataSet.TaxYear);
+                        taxYear = financePayableRegisterDataSet.TaxYear.FindById(financePayableRegisterVoucherFileRow.TaxYearId);
                     }
                 }
 
@@ -205,7 +204,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 financePayableRegisterStateRow.FromDate = DateTime.Now;
                 // The first recorded state of every new entry; SafeShow enables the header,
                 // address and register groups only while this state is current.
-                financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.AddSampleButNoDescription;
+                financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.Registration;
 
                 financePayableRegisterDataSet.FinancePayableRegisterState.AddFinancePayableRegisterStateRow(financePayableRegisterStateRow);
                 
@@ -229,7 +228,7 @@ namespace RalbeRio.FinancePayableRegister.UI
 
                 // Templates are attached for the next state; the cascade below treats an empty
                 // template table as permission to advance automatically.
-                AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.AddDescriptionButNoSample);
+                AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.Checking);
             }
             else
             {
@@ -296,10 +295,10 @@ namespace RalbeRio.FinancePayableRegister.UI
                     financePayableRegisterStateRow.ContoUserId = ContoUser.Id;
                     financePayableRegisterStateRow.FinancePayableRegisterId = FinancePayableRegisterRow.Id;
                     financePayableRegisterStateRow.FromDate = _dateTime;
-                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.AddDescriptionButNoSample;
+                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.Checking;
 
                     financePayableRegisterDataSet.FinancePayableRegisterState.AddFinancePayableRegisterStateRow(financePayableRegisterStateRow);
-                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.AddDescription);
+                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.ProfessionalApproval);
                 }
 
                 if (financePayableRegisterDataSet.FinancePayableRegisterTaskTemplate.Count == 0)
@@ -309,10 +308,10 @@ namespace RalbeRio.FinancePayableRegister.UI
                     financePayableRegisterStateRow.ContoUserId = ContoUser.Id;
                     financePayableRegisterStateRow.FinancePayableRegisterId = FinancePayableRegisterRow.Id;
                     financePayableRegisterStateRow.FromDate = _dateTime;
-                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.AddDescription;
+                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.ProfessionalApproval;
 
                     financePayableRegisterDataSet.FinancePayableRegisterState.AddFinancePayableRegisterStateRow(financePayableRegisterStateRow);
-                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.AddCheckingById);
+                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.UnderApproval);
                 }
 
                 if (financePayableRegisterDataSet.FinancePayableRegisterTaskTemplate.Count == 0)
@@ -322,10 +321,10 @@ namespace RalbeRio.FinancePayableRegister.UI
                     financePayableRegisterStateRow.ContoUserId = ContoUser.Id;
                     financePayableRegisterStateRow.FinancePayableRegisterId = FinancePayableRegisterRow.Id;
                     financePayableRegisterStateRow.FromDate = _dateTime;
-                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.AddCheckingById;
+                    financePayableRegisterStateRow.StateId = (int)FinancePayableRegisterState.Value.UnderApproval;
 
                     financePayableRegisterDataSet.FinancePayableRegisterState.AddFinancePayableRegisterStateRow(financePayableRegisterStateRow);
-                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.AddCheckingByIdAsPdf);
+                    AddFinancePayableRegisterTaskTemplates(FinancePayableRegisterState.Value.UnderFinancialRegistering);
                 }
             }
             else
@@ -408,13 +407,13 @@ namespace RalbeRio.FinancePayableRegister.UI
         {
             // Header, address and register data are editable only by the filing group, and only
             // while the entry is in its first state.
-            voucherAddressGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.AddSampleButNoDescription);
-            voucherHeaderDataGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.AddSampleButNoDescription);
-            registerGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.AddSampleButNoDescription);
+            voucherAddressGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.Registration);
+            voucherHeaderDataGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.Registration);
+            registerGroupControl.Enabled = mIsRegistratorUser && (ActualState == (int)FinancePayableRegisterState.Value.Registration);
             autoCollectorGroupControl.Enabled = mIsControllerUser;
             // Attachments are locked while the entry is in regional finance processing or in
             // booking.
-            attachmentGroupTabPage.Enabled = (ActualState != (int)FinancePayableRegisterState.Value.FinanceRegionalProcess) && (ActualState != (int)FinancePayableRegisterState.Value.BookingProcess);
+            attachmentGroupTabPage.Enabled = (ActualState != (int)FinancePayableRegisterState.Value.UnderAccountAssignment) && (ActualState != (int)FinancePayableRegisterState.Value.PreBooking);
             noteGroupControl.Enabled = mIsRegistratorUser || mIsControllerUser;
         }
 
@@ -545,7 +544,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             }
 
             // Eltesszük arra az esetre ha a felhasználó kézileg nyúlkálna a fájl combo-hoz!
-            financePayableFileLookUpEdit.Enabled = mIsRegistratorUser || ActualState == (int)FinancePayableRegisterState.Value.AddSampleButNoDescription || mIsBookingUser; 
+            financePayableFileLookUpEdit.Enabled = mIsRegistratorUser || ActualState == (int)FinancePayableRegisterState.Value.Registration || mIsBookingUser; 
 
             // For payable types one to four, the file picker is forced to the payable's own file
             // and locked, whatever the role checks above allowed.

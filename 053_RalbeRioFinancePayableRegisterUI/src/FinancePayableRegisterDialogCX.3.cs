@@ -1,3 +1,4 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 #pragma warning disable IDE1006
 using System;
 using System.Data;
@@ -535,8 +536,8 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
             FinancePayableRegisterDataSet tempFinancePayableRegisterDataSet =
                 (FinancePayableRegisterDataSet)financePayableRegisterDataSet.Copy();
 
-            using (FinancePayableRegisterTaskTemplateInputCX financePayableRegisterTaskTemplateInputCX =
-                new FinancePayableRegisterTaskTemplateInputCX(id, tempFinancePayableRegisterDataSet))
+            using (FinancePayableRegisterTaskTemplateInput financePayableRegisterTaskTemplateInputCX =
+                new FinancePayableRegisterTaskTemplateInput(id, tempFinancePayableRegisterDataSet))
             {
                 if (financePayableRegisterTaskTemplateInputCX.SafeShowDialog() == DialogResult.OK)
                 {
@@ -727,7 +728,7 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
 
         private void FinancePayableRegisterCXDialog_Shown(object sender, EventArgs e)
         {
-            stateTextEdit.Text = FinancePayableRegisterState.Instance.Name(this.ActualState);
+            stateTextEdit.Text = FinancePayableRegisterState.Name(this.ActualState);
 
             FolderName = FinancePayableRegisterFileRow.Name;
         }
@@ -787,7 +788,7 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
         private void rateDecimalEdit_EditLookup(object sender, EventArgs e)
         {
             // Expects a voucher file row at index 0; without one this throws.
-            RalbeRio.Data.TaxYear taxYear = new TaxYear(financePayableRegisterDataSet.FinancePayableRegisterVoucherFileFinancePayableFile[0].TaxYearId);
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(financePayableRegisterDataSet.FinancePayableRegisterVoucherFileFinancePayableFile[0].TaxYearId);
 
             CurrencyExchangeBrowserHandler currExcBrow = new CurrencyExchangeBrowserHandler();
             currExcBrow.CurrencyExchangeKey.Valid = GetRateDate();

@@ -129,7 +129,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             // Attachments of the earlier invoice are read by its avatar and added to this entry;
             // the last argument passed as false marks them as not new files.
             AttachmentsDataSet attDs = new AttachmentsDataSet();
-            new AttachmentsDataSetTableAdapters.AttachmentTableAdapter() { Connection = this.Connection }.Fill(attDs.Attachment, prevInvoice.FinancePayableRegisterRow.AvatarId, String.Empty);
+            new RalbeRio.Link.AttachmentsDataSetTableAdapters.AttachmentTableAdapter().Fill(attDs.Attachment, prevInvoice.FinancePayableRegisterRow.AvatarId, String.Empty);
             foreach (AttachmentsDataSet.AttachmentRow att in attDs.Attachment)
             {
                 attachments.AddAttachment(att.ToFileStoreId, att.IsDefault, att.IsGenerated, att.Name, att.FileExtension, att.RemotePrint, false);
@@ -162,7 +162,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             ContoUser.EnqueueRecentVoucher(AvatarId, String.Format("Registrar.FinancePayableRegister-{0}", AvatarId), RecentVoucherActivityText(), null, () =>
             {
                 FinancePayableRegisterDialogHandler handler = new FinancePayableRegisterDialogHandler();
-                handler.InvokeDialog(null, Id, FinancePayableRegisterRow.FinancePayableRegisterVoucherFileId, null);
+                handler.InvokeDialog(null, Id, FinancePayableRegisterRow.FinancePayableRegisterVoucherFileId, System.Data.SqlTypes.SqlBinary.Null);
             });
         }
 
@@ -233,7 +233,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 newRow.Amount = 0m;
                 // Value is read without a null check, so an unknown collector makes this line
                 // throw and stops the loop part way, leaving earlier rows already applied.
-                newRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection).Value;
+                newRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(row.CollectorId, this.Connection, null).Value;
 
                 // A new row is added only after all its fields are set, so the table never holds a
                 // half-filled row.

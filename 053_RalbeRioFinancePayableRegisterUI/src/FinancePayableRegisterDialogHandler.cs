@@ -25,23 +25,23 @@ namespace RalbeRio.FinancePayableRegister.UI
 
 
         /// <summary>
-        /// Runs the checks in a fixed order and stops at the first failure, returning Blocked after
+        /// Runs the checks in a fixed order and stops at the first failure, returning NoRights after
         /// its message has been shown. The demo limit of 10 applies only when the licence function
         /// is inactive.
         /// </summary>
         private RecResults CheckRights(int voucherFileId, IWin32Window owner)
         {
             // Check Rights
-            if (!LicenseReader.IsFunctionActive("RalbeRio.FinancepayableRegister") && LicenseReader.VoucherDemoLimitReached("RalbeRio.FinancepayableRegister", TableType.LedgerRecord, 10))
+            if (!LicenseReader.IsFunctionActive("RalbeRio.FinancepayableRegister") && LicenseReader.VoucherDemoLimitReached("RalbeRio.FinancepayableRegister", TableType.FinancePayableRegister, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.Blocked;
+                return RecResults.NoRights;
             }
             string message;
             if (!ContoUser.HasModifyRight(FinancePayableRegister.DataSpaceName(voucherFileId), out message))
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.Blocked;
+                return RecResults.NoRights;
             }
 
             // Filing workgroup member ?
@@ -54,7 +54,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 {
                     CMessageBox.NoRights(owner);
                     CMessageBox.Warning(owner, LocalText.NotMemberOfFilingWorkGroup);
-                    return RecResults.Blocked;
+                    return RecResults.NoRights;
                 }
             }
             using (var connection = ConnectionManager.GetSqlConnection())
@@ -63,22 +63,22 @@ namespace RalbeRio.FinancePayableRegister.UI
                 if (FinancePayableRegisterUtil.IsVoucherFileClosed(voucherFileId, connection, null))
                 {
                     ContoMessageBox.FileClosed(owner);
-                    return RecResults.Blocked;
+                    return RecResults.NoRights;
                 }
-                return RecResults.OK;
+                return RecResults.Success;
             }
         }
 
 
 
         /// <summary>
-        /// New-entry path. State is reset only after all checks pass, so a Blocked result leaves
+        /// New-entry path. State is reset only after all checks pass, so a NoRights result leaves
         /// the previous Id and TimeStamp untouched.
         /// </summary>
         public RecResults InvokeDialog(int voucherFileId, IWin32Window owner)
         {
             var result = CheckRights(voucherFileId, owner);
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 Id = 0;
                 VoucherFileId = voucherFileId;
@@ -95,7 +95,7 @@ namespace RalbeRio.FinancePayableRegister.UI
         public RecResults InvokeDialog(IWin32Window owner, int voucherFileId, int divisionId, FinancePayableDigest financePayableDigest)
         {
             var result = CheckRights(voucherFileId, owner);
-            if (result == RecResults.OK)
+            if (result == RecResults.Success)
             {
                 Id = 0;
                 VoucherFileId = voucherFileId;
@@ -111,11 +111,11 @@ namespace RalbeRio.FinancePayableRegister.UI
                         // Reloads the saved row so that TimeStamp, FinancePayableId and, if still
                         // unset, VoucherFileId reflect what was actually stored.
                         GetDataById();
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (formResult == DialogResult.Abort)
                     {
-                        result = RecResults.Blocked;
+                        result = RecResults.NoRights;
                     }
                 }
             }
@@ -140,12 +140,12 @@ namespace RalbeRio.FinancePayableRegister.UI
 
                 string message;
                 // Viewing or editing needs the detail right, not the modify right. The check runs
-                // after loading, so a user without the right gets Blocked even for a deleted
+                // after loading, so a user without the right gets NoRights even for a deleted
                 // record.
                 if (!ContoUser.HasDetailRight(FinancePayableRegister.DataSpaceName(VoucherFileId), out message))
                 {
                     CMessageBox.NoRights(owner, message);
-                    return RecResults.Blocked;
+                    return RecResults.NoRights;
                 }
 
                 if (TimeStamp.IsNull)
@@ -165,9 +165,9 @@ namespace RalbeRio.FinancePayableRegister.UI
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Stays NoReaction when the dialog closes with anything other than OK or Abort, e.g.
+            // Stays Initial when the dialog closes with anything other than OK or Abort, e.g.
             // Cancel.
-            RecResults result = RecResults.NoReaction;
+            RecResults result = RecResults.Initial;
             using (var form = new FinancePayableRegisterDialogCX(Id, VoucherFileId))
             {
                 var formResult = form.SafeShowDialog(owner);
@@ -176,11 +176,11 @@ namespace RalbeRio.FinancePayableRegister.UI
                     // after OK save FinancePayableRegister.ID
                     Id = form.Id;
                     GetDataById();
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                 }
                 else if (formResult == DialogResult.Abort)
                 {
-                    result = RecResults.Blocked;
+                    result = RecResults.NoRights;
                 }
             }
             return result;

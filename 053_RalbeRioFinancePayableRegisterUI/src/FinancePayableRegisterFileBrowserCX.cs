@@ -1,11 +1,11 @@
 namespace RalbeRio.FinancePayableRegister.UI
 {
     using System;
-    using Base;
-    using Custom;
+    using Jalsanex.Base;
+    using Jalsanex.Custom;
     using DevExpress.XtraEditors;
     using RalbeRio.FinancePayableRegister;
-    using Db;
+    using Jalsanex.Db;
     using System.Windows.Forms;
     using DevExpress.XtraVerticalGrid;
     using DevExpress.XtraGrid.Views.Base;
@@ -53,7 +53,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             get
             {
                 this.mId = 0;
-                FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow;
+                FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow;
                 if (row != null)
                 {
                     this.mId = row.Id;
@@ -72,10 +72,10 @@ namespace RalbeRio.FinancePayableRegister.UI
             get
             {
                 int avatarId = 0;
-                FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow;
+                FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow;
                 if (row != null)
                 {
-                    avatarId = row.IsAvatarIdNull() ? 0 : row.AvatarId;
+                    avatarId = row.AvatarId;
                 }
                 return avatarId;
             }
@@ -89,7 +89,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             get
             {
                 string name = string.Empty;
-                FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow;
+                FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow row = this.mainGridView.GetFocusedDataRow() as FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow;
                 if (row != null)
                 {
                     name = row.Name;
@@ -165,7 +165,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             // Stays null when the focused row is missing from the table, which the dialog receives
             // as having no stored row version.
             SqlBinary transaction = SqlBinary.Null;
-            FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow row = 
+            FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow row = 
                  this.financePayableRegisterFileCXBrowserDataSet.FinancePayableRegister.FindById(this.Id);
             if (row != null)
             {
@@ -176,14 +176,14 @@ namespace RalbeRio.FinancePayableRegister.UI
             RecResults result = dialog.InvokeDialog(this, id, transaction);
             switch (result)
             {
-                case RecResults.recDeleted:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The deleted row is gone, so no key is left to refocus.
                     this.Id = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.recModified:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // mId still holds the focused key set by the Id read above, so the edited row
@@ -191,7 +191,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                     this.SetPrimaryKey();
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.recInserted:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // Focus the newly created row by the key the dialog reports.
@@ -235,8 +235,8 @@ namespace RalbeRio.FinancePayableRegister.UI
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults result = RecResults.recInserted;
-            while (result == RecResults.recInserted)
+            RecResults result = RecResults.Success;
+            while (result == RecResults.Success)
             {
                 result = this.InvokeDetailDialog(0);
             }
@@ -257,13 +257,13 @@ namespace RalbeRio.FinancePayableRegister.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recResult = RecResults.recInserted;
+            RecResults recResult = RecResults.Success;
             int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int handle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (recResult != RecResults.recCancel && handle != GridControl.InvalidRowHandle)
+            while (recResult != RecResults.Cancelled && handle != GridControl.InvalidRowHandle)
             {
-                FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow r = 
-                    this.mainGridView.GetDataRow(handle) as FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow;
+                FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow r = 
+                    this.mainGridView.GetDataRow(handle) as FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow;
                 if (r != null)
                 {
                     int id = r.Id;
@@ -299,7 +299,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             {
                 return;
             }
-            RecResults result = RecResults.recNo;
+            RecResults result = RecResults.Cancelled;
             try
             {
 
@@ -342,7 +342,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                             SqlBinary avatarTimestamp2 = SqlBinary.Null;
                             // Version held by the grid since the last fill, to compare with the
                             // stored one.
-                            FinancePayableRegisterFileBrowserDataSet.FinancePayableRegisterRow row =
+                            FinancePayableRegisterFileCXBrowserDataSet.FinancePayableRegisterRow row =
                                 this.financePayableRegisterFileCXBrowserDataSet.FinancePayableRegister.FindById(id);
                             if (row != null)
                             {
@@ -354,11 +354,11 @@ namespace RalbeRio.FinancePayableRegister.UI
                             // The row is already missing in the database.
                             if (timestamp.IsNull)
                             {
-                                result = RecResults.recDeleted; //not there, assume deleted
+                                result = RecResults.Deleted; //not there, assume deleted
                             }
                             else if (timestamp.CompareTo(avatarTimestamp2) != 0)
                             {
-                                result = RecResults.recModified;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -368,7 +368,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                                 cmd.CommandText = deleteAvatar;
                                 cmd.Parameters.Add(new SqlParameter("@Id", id));
                                 cmd.ExecuteNonQuery();
-                                result = RecResults.recInserted;
+                                result = RecResults.Success;
                             }
                             transaction.Commit();
                         }
@@ -376,7 +376,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                     catch (Exception ex)
                     {
                         transaction.Rollback();
-                        result = RecResults.recNo;
+                        result = RecResults.Cancelled;
          
                         throw ex;
                     }

@@ -32,9 +32,9 @@ namespace RalbeRio.FinancePayableRegister.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancePayableRegisterFileBrowserCX));
-            this.financePayableRegisterFileCXBrowserDataSet = new FinancePayableRegisterFileBrowserDataSet();
+            this.financePayableRegisterFileCXBrowserDataSet = new FinancePayableRegisterFileCXBrowserDataSet();
             this.financePayableRegisterBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financePayableRegisterTableAdapter = new RalbeRio.FinancePayableRegister.FinancePayableRegisterFileBrowserDataSetTableAdapters.FinancePayableRegisterTableAdapter();
+            this.financePayableRegisterTableAdapter = new RalbeRio.FinancePayableRegister.FinancePayableRegisterFileCXBrowserDataSetTableAdapters.FinancePayableRegisterTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFilingWorkGroup = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -264,9 +264,9 @@ namespace RalbeRio.FinancePayableRegister.UI
         }
         #endregion
 
-        private FinancePayableRegisterFileBrowserDataSet financePayableRegisterFileCXBrowserDataSet;
+        private FinancePayableRegisterFileCXBrowserDataSet financePayableRegisterFileCXBrowserDataSet;
         private System.Windows.Forms.BindingSource financePayableRegisterBindingSource;
-        private FinancePayableRegisterFileBrowserDataSetTableAdapters.FinancePayableRegisterTableAdapter financePayableRegisterTableAdapter;
+        private FinancePayableRegisterFileCXBrowserDataSetTableAdapters.FinancePayableRegisterTableAdapter financePayableRegisterTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colAvatarId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;

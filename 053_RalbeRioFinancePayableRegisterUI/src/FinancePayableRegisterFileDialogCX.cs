@@ -53,7 +53,7 @@ namespace RalbeRio.FinancePayableRegister.UI {
         /// user without modify rights gets the dialog read-only but still sees all the data.
         /// </summary>
         protected override void SafeLoad() {
-            if (!Conto.Login.ContoUser.HasModifyRight("FinancePayableRegister")) {
+            if (!RalbeRio.Login.ContoUser.HasModifyRight("FinancePayableRegister")) {
                 ReadOnly = true;
             }
             actionIdXCLookUpEdit.DataSource = FinancePayableRegisterAction.Names;
@@ -221,7 +221,7 @@ namespace RalbeRio.FinancePayableRegister.UI {
         /// </summary>
         protected override void OnFormChangeLog() {
             if (!(this.financePayableRegisterFileDataSet.FinancePayableRegisterFile[0].IsAvatarIdNull())) {
-                Conto.Data.UI.ChangeLog.ShowRecordChangeLog(this.financePayableRegisterFileDataSet.FinancePayableRegisterFile[0].AvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.financePayableRegisterFileDataSet.FinancePayableRegisterFile[0].AvatarId, this);
             }
 
         }

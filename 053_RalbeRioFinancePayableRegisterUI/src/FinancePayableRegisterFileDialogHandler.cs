@@ -87,7 +87,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             // An empty TimeStamp after the lookup means no row with this Id was found, so the
             // dialog is not opened and the caller gets Cancel.
             if (TimeStamp.IsNull)
-                results = RecResults.Cancel;
+                results = RecResults.Cancelled;
             else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0)
                 results = RecResults.Changed;
             else
@@ -98,9 +98,9 @@ namespace RalbeRio.FinancePayableRegister.UI
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Error is returned when the dialog closes with any result other than OK or Abort, for
+            // Aborted is returned when the dialog closes with any result other than OK or Abort, for
             // example Cancel.
-            RecResults results = RecResults.Error;
+            RecResults results = RecResults.Aborted;
             using (FinancePayableRegisterFileDialogCX dialog = new FinancePayableRegisterFileDialogCX(Id))
             {
                 var dialogResult = dialog.SafeShowDialog(owner);
@@ -109,7 +109,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                     // The dialog may assign a new Id when a new record is saved, so the handler
                     // takes it back from the dialog.
                     Id = dialog.Id;
-                    results = RecResults.OK;
+                    results = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {

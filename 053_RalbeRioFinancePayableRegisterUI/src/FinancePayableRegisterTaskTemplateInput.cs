@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.Utils.Menu;
 using System;
 using System.ComponentModel;
@@ -43,7 +44,7 @@ namespace RalbeRio.FinancePayableRegister.UI
       InitializeComponent();
       SetConnection();
 
-      actionIdLookUpEdit.Properties.DataSource = FinancePayableRegisterAction.CheckingNamesBindingSource;
+      actionIdLookUpEdit.Properties.DataSource = FinancePayableRegisterAction.NamesBindingSource;
       actionIdLookUpEdit.Properties.ValueMember = FinancePayableRegisterAction.ValueMember;
       actionIdLookUpEdit.Properties.DisplayMember = FinancePayableRegisterAction.DisplayMember;
 
@@ -115,10 +116,10 @@ namespace RalbeRio.FinancePayableRegister.UI
     #region Windows Form Designer generated code
 
     private System.ComponentModel.IContainer components;
-    private Custom.XCLookUpEdit actionIdLookUpEdit;
+    private Jalsanex.Custom.XCLookUpEdit actionIdLookUpEdit;
     private System.Windows.Forms.BindingSource financePayableRegisterTaskTemplateBindingSource;
     private FinancePayableRegisterDataSet financePayableRegisterDataSet;
-    private Custom.XCLabelControl xcLabelControl1;
+    private Jalsanex.Custom.XCLabelControl xcLabelControl1;
     private DevExpress.XtraEditors.MemoEdit noteEdit;
     private XCLabelControl xcLabelControl3;
     private XCTextEdit nameEdit;
@@ -145,7 +146,7 @@ namespace RalbeRio.FinancePayableRegister.UI
       this.components = new System.ComponentModel.Container();
       this.actionIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
       this.financePayableRegisterTaskTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.financePayableRegisterDataSet = new RalbeRio.FinancePayableRegister.UI.FinancePayableRegisterDataSet();
+      this.financePayableRegisterDataSet = new RalbeRio.FinancePayableRegister.FinancePayableRegisterDataSet();
       this.taskStateBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.xcLabelControl1 = new Jalsanex.Custom.XCLabelControl();
       this.noteEdit = new DevExpress.XtraEditors.MemoEdit();

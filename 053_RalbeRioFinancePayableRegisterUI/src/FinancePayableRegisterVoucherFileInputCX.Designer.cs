@@ -427,7 +427,7 @@ namespace RalbeRio.FinancePayableRegister.UI
 
         #endregion
 
-        private Custom.XCTextEdit voucherSignEdit;
+        private Jalsanex.Custom.XCTextEdit voucherSignEdit;
         private FinancePayableRegisterFileDataSet financePayableRegisterFileDataSet;
         private System.Windows.Forms.BindingSource financePayableRegisterVoucherFileBindingSource;
         private FinancePayableRegisterFileDataSetTableAdapters.FinancePayableRegisterVoucherFileTableAdapter financePayableRegisterVoucherFileTableAdapter;
@@ -436,24 +436,24 @@ namespace RalbeRio.FinancePayableRegister.UI
         private DevExpress.XtraLayout.LayoutControlGroup rootLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem voucherSignLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private Custom.XCLookUpEdit taxYearLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit taxYearLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutItem;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private FinancePayableRegisterFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private DevExpress.XtraEditors.CheckEdit isClosedCheckEdit;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private Custom.XCIntegerEdit initialCounterEdit;
-        private Custom.XCIntegerEdit currentCounterEdit;
+        private Jalsanex.Custom.XCIntegerEdit initialCounterEdit;
+        private Jalsanex.Custom.XCIntegerEdit currentCounterEdit;
         private DevExpress.XtraLayout.LayoutControlItem initialCounterLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem currentCounterLayoutItem;
-        private Custom.XDataGrid financePayableFileXDataGrid;
+        private Jalsanex.Custom.XDataGrid financePayableFileXDataGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView financePayableFileGridView;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private System.Windows.Forms.BindingSource financePayableRegisterVoucherFileFinancePayableFileBindingSource;
         private FinancePayableRegisterFileDataSetTableAdapters.FinancePayableRegisterVoucherFileFinancePayableFileTableAdapter financePayableRegisterVoucherFileFinancePayableFileTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colFinancePayableFileId;
-        private Custom.RepositoryItemXCLookUpEdit financePayableFileXCLookUpEdit;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit financePayableFileXCLookUpEdit;
         private System.Windows.Forms.BindingSource financePayableFileBindingSource;
         private FinancePayableRegisterFileDataSetTableAdapters.FinancePayableFileTableAdapter financePayableFileTableAdapter;
     }

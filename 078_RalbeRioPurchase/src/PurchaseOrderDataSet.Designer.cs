@@ -10253,7 +10253,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow AddStockRow(decimal Quantity, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, int PurchaseOrderItemId, bool IsDefault, int Id, string Name) {
+            public StockRow AddStockRow(decimal Quantity, int CollectorId, decimal Percent, int CategoryId, bool LedgerRelated, decimal Amount, int PurchaseOrderItemId, int IsDefault, int Id, string Name) {
                 StockRow rowStockRow = ((StockRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Quantity,
@@ -10319,7 +10319,7 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAmount);
                 this.columnPurchaseOrderItemId = new global::System.Data.DataColumn("PurchaseOrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderItemId);
-                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -10503,10 +10503,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefault {
+            public int IsDefault {
                 get {
                     try {
-                        return ((bool)(this[this.tableStock.IsDefaultColumn]));
+                        return ((int)(this[this.tableStock.IsDefaultColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'Stock\' is DBNull.", e);

@@ -1,3 +1,4 @@
+using RalbeRio.FinancePayableRegister.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -287,7 +288,7 @@ namespace RalbeRio.FinancePayableRegister
     /// <param name="id">A kiválasztott FinancePayableRegister rekord azonosítója, vagy 0 bevitel esetén.</param>
     private RecResults InvokeDetailDialog(int id)
     {
-      RecResults results = RecResults.Cancel;
+      RecResults results = RecResults.Initial;
 
       int financePayableRegisterVoucherFileId = 0;
       SqlBinary voucherFileTimestamp = SqlBinary.Null;
@@ -323,20 +324,20 @@ namespace RalbeRio.FinancePayableRegister
 
       switch (results)
       {
-        case RecResults.Insert: // Ha rögzítés történt, akkor frissíti a nézetet
+        case RecResults.Deleted: // the entry is gone: refresh without a position
           browserGrid.SuspendLayout();
           Refill();
           // After a single insert the focus is not restored to a specific record.
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Update: // Frissíti a nézetet, és visszaállítja a poziciót
+        case RecResults.Success: // saved: refresh and restore the position
           browserGrid.SuspendLayout();
           Refill();
           SetPrimaryKey();
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.InsertMulti: // Ismételt beszúrás esetén visszaállítja a poziciót
+        case RecResults.Changed: // changed by another user: refresh and focus the entry
           browserGrid.SuspendLayout();
           Refill();
           // After a repeated insert the newly created record is focused.
@@ -390,7 +391,7 @@ namespace RalbeRio.FinancePayableRegister
       // result.
       do
       {
-      } while (InvokeDetailDialog(0) == RecResults.InsertMulti);
+      } while (InvokeDetailDialog(0) == RecResults.Changed);
     }
 
     /// <summary>
@@ -410,10 +411,10 @@ namespace RalbeRio.FinancePayableRegister
       // Starts as InsertMulti only so the loop runs. It walks visible rows from the focused one
       // downward, not only the checked rows. It stops when a dialog returns Cancel or
       // GetVisibleRowHandle returns Int32.MinValue past the last row.
-      RecResults results = RecResults.InsertMulti;
+      RecResults results = RecResults.Changed;
       int selIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rHandle = mainGridView.GetVisibleRowHandle(selIndex);
-      while (results != RecResults.Cancel && rHandle != Int32.MinValue)
+      while (results != RecResults.Initial && rHandle != Int32.MinValue)
       {
         DataRow dataRow = mainGridView.GetDataRow(rHandle);
         // Rows that are not data rows are passed over.
@@ -447,7 +448,7 @@ namespace RalbeRio.FinancePayableRegister
         CMessageBox.Warning(ContoMessageBox.WarningNoVoucher);
         return;
       }
-      Data.FileStoreUtils.View(this, imgStoreId, this.Connection);
+      RalbeRio.Data.UI.FileStoreUtils.View(this, imgStoreId, this.Connection);
     }
 
     /// <summary>
@@ -466,7 +467,7 @@ namespace RalbeRio.FinancePayableRegister
         CMessageBox.Warning(ContoMessageBox.WarningNoVoucher);
         return;
       }
-      Data.FileStoreUtils.Save(this, imgStoreId, this.Connection);
+      RalbeRio.Data.UI.FileStoreUtils.Save(this, imgStoreId, this.Connection);
     }
 
     /// <summary>
@@ -522,7 +523,7 @@ namespace RalbeRio.FinancePayableRegister
 						WHERE 
 							fp.Id = @FinancePayableId AND fp.TypeId IN (5, 6);";
 
-      RecResults results = RecResults.Cancel;
+      RecResults results = RecResults.Initial;
       try
       {
         bool closeConnection = false;
@@ -568,8 +569,8 @@ namespace RalbeRio.FinancePayableRegister
             // A missing database row gives NotExists, and a differing timestamp gives Concurrency.
             // In both cases nothing is changed and the empty transaction is still committed. If
             // the row is not in the local table, ts2 stays null and never compares equal.
-            if (ts1.IsNull) results = RecResults.NotExists;
-            else if (ts1.CompareTo(ts2) != 0) results = RecResults.Concurrency;
+            if (ts1.IsNull) results = RecResults.Deleted;
+            else if (ts1.CompareTo(ts2) != 0) results = RecResults.Changed;
             else
             {
               command.Parameters.Clear();
@@ -579,7 +580,7 @@ namespace RalbeRio.FinancePayableRegister
               // nothing moves focus in between.
               command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
               command.ExecuteNonQuery();
-              results = RecResults.Delete;
+              results = RecResults.Success;
             }
             transaction.Commit();
           }
@@ -589,7 +590,7 @@ namespace RalbeRio.FinancePayableRegister
           // Rolls back and rethrows. The outer handlers show SqlException as a warning and
           // anything else as a save error.
           transaction.Rollback();
-          results = RecResults.Cancel;
+          results = RecResults.Initial;
           throw ex;
         }
         finally
@@ -621,7 +622,7 @@ namespace RalbeRio.FinancePayableRegister
     protected override void OnFormChangeLog()
     {
       // The change log is shown for the focused record's avatar.
-      Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
 

@@ -15,6 +15,7 @@ using RalbeRio.Data;
 using WelnoLix.TaxDeclaration;
 using RalbeRio.Login;
 using Jalsanex.NAV.EVAT.V20;
+using ReturnDecisionType = Jalsanex.NAV.EVAT.ReturnDecisionType;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
@@ -122,7 +123,7 @@ namespace RalbeRio.NAV.EVAT.UI
 
 		private PartnerNameType.Value PartnerNameType
 		{
-			get { return partnerNameCombo.EditValue is PartnerNameType.Value lValue ? lValue : WelnoLix.TaxDeclaration.PartnerNameType.Value.FullName; }
+			get { return partnerNameCombo.EditValue is PartnerNameType.Value lValue ? lValue : WelnoLix.TaxDeclaration.PartnerNameType.Value.Stored; }
 		}
 
 		#endregion
@@ -238,7 +239,7 @@ namespace RalbeRio.NAV.EVAT.UI
 
 		private ReturnDecisionType.Value ReturnDecision
 		{
-			get { return returnDecisionCombo.EditValue is ReturnDecisionType.Value lValue ? lValue : ReturnDecisionType.Value.Transfer; }
+			get { return returnDecisionCombo.EditValue is ReturnDecisionType.Value lValue ? lValue : ReturnDecisionType.Value.TaxAccountTransfer; }
 		}
 
 		private int? ReturnBankAccountId
@@ -285,7 +286,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				bool lIsRefundable = lSummary?.IsRefundable ?? false;
 				// Refund inputs apply only when the summary shows a refundable amount and the user
 				// chose refund.
-				bool lRefundInputVisible = lIsRefundable && ReturnDecision == ReturnDecisionType.Value.Refund;
+				bool lRefundInputVisible = lIsRefundable && ReturnDecision == ReturnDecisionType.Value.FullReturn;
 
 				sumAccountedTaxEdit.EditValue = lSummary?.SumAccountedTax;
 				sumPayableTaxEdit.EditValue = lSummary?.SumPayableTax;
@@ -463,16 +464,16 @@ namespace RalbeRio.NAV.EVAT.UI
 				// Settings are saved as soon as the dialog is confirmed, before the Online check,
 				// so the choice persists even when that mode stops here.
 				ContoPluginParam.SaveXml(Jalsanex.Util.StringWriterWithEncoding.SerializeToXmlString(lSettings), TaxDeclarationExportSettings.GUID, Connection);
-				if (lSettings.ExportMode == TaxDeclarationExportMode.Value.Online)
+				if (lSettings.ExportMode == TaxDeclarationExportMode.Value.Service)
 				{
-					CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Online));
+					CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Service));
 					return;
 				}
 			}
 
 			int lScheduleId = Settings.Schedule;
 			PartnerNameType.Value lPartnerNameType = PartnerNameType;
-			EVATGroupDeclarationValue lDeclaration = null;
+			EVATGroupMemberDeclaration lDeclaration = null;
 			EVATDeclarationRunResult lResult = null;
 			using (WaitOverlay lOverlay = new WaitOverlay(this, LocalText.MsgInfEVATPreparing))
 			{
@@ -496,7 +497,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				{
 					using (WaitOverlay lOverlay = new WaitOverlay(this, WaitBox.WaitMsgSave, false))
 					{
-						new EVATGroupMemberDeclarationImporter().Perform(lDeclaration);
+						new EVATGroupMemberDeclarationImporter().Perform(lDeclaration, null);
 					}
 					lMessage = string.Format(CultureInfo.CurrentCulture, LocalText.MsgInfEVATGroupOwnHandoverDone, lDeclaration.Value.Items.Count);
 				}
@@ -542,6 +543,15 @@ namespace RalbeRio.NAV.EVAT.UI
 
 			SetResultText(lMessage, lResult);
 			CMessageBox.Info(this, resultMemoEdit.Text);
+		}
+
+		/// <summary>
+		/// Builds this member's handover package on the overlay's worker; the employee is the current user's.
+		/// </summary>
+		private bool PrepareGroupHandover(int scheduleId, PartnerNameType.Value partnerNameType, ref EVATGroupMemberDeclaration declaration, ref EVATDeclarationRunResult result)
+		{
+			result = new EVATDeclarationSender().PrepareGroupHandover(scheduleId, partnerNameType, null, null, out declaration);
+			return false;
 		}
 
 		/// <summary>

@@ -47,19 +47,19 @@ namespace RalbeRio.NAV.EVAT.UI
 				this.SetResultText(LocalText.MsgWarEVATAborted, this.mSubmitResult);
 				int num1 = (int)CMessageBox.Info((IWin32Window)this, LocalText.MsgWarEVATAborted);
 			}
-			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.DECLARATIONACCEPTED)
+			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.Submitted)
 			{
 				this.SetResultText(LocalText.MsgInfEVATSubmitted, this.mSubmitResult);
 				int num2 = (int)CMessageBox.Info((IWin32Window)this, LocalText.MsgInfEVATSubmitted);
 			}
-			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.RESPONSERECEIVED)
+			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.ProcessingFinished)
 			{
 				// The message box repeats the memo text just set, so it shows the same wording as
 				// the result pane.
 				this.SetResultText(autoSubmit ? LocalText.MsgInfEVATAwaitingSubmission : LocalText.MsgInfEVATUploaded, this.mSubmitResult);
 				int num3 = (int)CMessageBox.Info((IWin32Window)this, this.resultMemoEdit.Text);
 			}
-			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.ERROR)
+			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.Aborted)
 			{
 				this.SetResultText(this.mSubmitResult.Message, this.mSubmitResult);
 				int num4 = (int)CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATNotResumable, this.mSubmitResult.Message);
@@ -85,7 +85,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				return;
 			try
 			{
-				new EVATDeclarationStore(this.Connection).UpdateResult(this.mSubmitResult.UploadId.Value, this.resultMemoEdit.Text);
+				new EVATDeclarationStore(this.Connection, null).UpdateResult(this.mSubmitResult.UploadId.Value, this.resultMemoEdit.Text);
 			}
 			catch (Exception ex)
 			{
@@ -163,8 +163,8 @@ namespace RalbeRio.NAV.EVAT.UI
 
 		private EVATDeclarationDiagnostics FillOwn()
 		{
-			new EVATDeclarationSource(this.Connection).Fill(this.evatDeclarationActionDataSet, this.Settings.Schedule);
-			EVATSettingsLoader evatSettingsLoader = new EVATSettingsLoader(this.Connection);
+			new EVATDeclarationSource(this.Connection, null).Fill(this.evatDeclarationActionDataSet, this.Settings.Schedule);
+			EVATSettingsLoader evatSettingsLoader = new EVATSettingsLoader(this.Connection, null);
 			evatSettingsLoader.Load();
 			EVATDeclarationDiagnostics diagnostics;
 			this.mValue = new EVATDeclarationValueBuilder().Build(this.evatDeclarationActionDataSet, evatSettingsLoader.Settings.TaxNumber, out diagnostics);
@@ -174,12 +174,12 @@ namespace RalbeRio.NAV.EVAT.UI
 		private EVATDeclarationDiagnostics FillGroup()
 		{
 			EVATDeclarationActionDataSet evatDeclarationActionDataSet = this.evatDeclarationActionDataSet;
-			new EVATDeclarationSource(this.Connection).FillSchedule(evatDeclarationActionDataSet, this.Settings.Schedule);
-			EVATSettingsLoader evatSettingsLoader = new EVATSettingsLoader(this.Connection);
+			new EVATDeclarationSource(this.Connection, null).FillSchedule(evatDeclarationActionDataSet, this.Settings.Schedule);
+			EVATSettingsLoader evatSettingsLoader = new EVATSettingsLoader(this.Connection, null);
 			evatSettingsLoader.Load();
 			EVATDeclarationDiagnostics diagnostics = new EVATDeclarationDiagnostics();
 			this.mValue = new EVATDeclarationValueBuilder().BuildHeader(evatDeclarationActionDataSet, evatSettingsLoader.Settings.TaxNumber);
-			GroupTaxEVATDeclarationStore declarationStore = new GroupTaxEVATDeclarationStore(this.Connection);
+			GroupTaxEVATDeclarationStore declarationStore = new GroupTaxEVATDeclarationStore(this.Connection, null);
 			List<EVATGroupMemberDeclaration> members = declarationStore.Load(this.Settings.Schedule);
 			string ownVatRegNo = this.OwnVATRegNo;
 			foreach (EVATGroupMemberDeclaration declaration in members)
@@ -191,7 +191,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// Modification warnings go into the same diagnostics as the merge, so ShowRefillResult
 			// lists them together.
 			EVATGroupModificationCheck.AddWarnings(this.DeclarationMethod, this.NavCorrection,
-				new EVATDeclarationStore(this.Connection).GetLastSubmitted(this.Settings.Schedule),
+				new EVATDeclarationStore(this.Connection, null).GetLastSubmitted(this.Settings.Schedule),
 				(IEnumerable<EVATGroupMemberDeclaration>)members, diagnostics);
 			foreach (KeyValuePair<string, string> keyValuePair in missingMembers)
 				evatDeclarationActionDataSet.EVATGroupMissingMember.AddEVATGroupMissingMemberRow(keyValuePair.Value, keyValuePair.Key);
@@ -203,7 +203,7 @@ namespace RalbeRio.NAV.EVAT.UI
 		{
 			EVATDeclarationDiagnostics diagnostics = new EVATDeclarationDiagnostics();
 			EVATGroupMemberDeclaration memberById =
-				new GroupTaxEVATDeclarationStore(this.Connection).LoadById(this.mPackageId);
+				new GroupTaxEVATDeclarationStore(this.Connection, null).LoadById(this.mPackageId);
 			// A missing package only warns. The empty diagnostics still flow through MarkErrors
 			// and ShowRefillResult, so the grids are left empty.
 			if (memberById == null)
@@ -256,7 +256,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				// Problems are skipped when they are non-blocking, are MISSING_TAX_CODE (already
 				// shown as a column error above), belong to the reverse-charge sheets (marked by
 				// MarkSheetErrors), or carry no source avatar (they have no row to attach to).
-				if (problem.Severity != EVATProblemSeverity.Blocking || problem.Code == "MISSING_TAX_CODE" ||
+				if (problem.Severity != EVATProblemSeverity.Error || problem.Code == "MISSING_TAX_CODE" ||
 				    EVATDeclarationActionCX.IsSheetProblem(problem) || problem.SrcAvatarId == 0) continue;
 				if (!dictionary.TryGetValue(new ValueTuple<int, string>(problem.SrcAvatarId, problem.VoucherNum),
 					out var analyticsLineRowList)) continue;
@@ -284,7 +284,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				new Dictionary<ValueTuple<int, string>, string>();
 			foreach (EVATDeclarationProblem problem in diagnostics.Problems)
 			{
-				if (problem.Severity != EVATProblemSeverity.Blocking ||
+				if (problem.Severity != EVATProblemSeverity.Error ||
 				    !EVATDeclarationActionCX.IsSheetProblem(problem))
 					continue;
 				// A null voucher number becomes an empty string here, and sheet rows with a null
@@ -343,13 +343,13 @@ namespace RalbeRio.NAV.EVAT.UI
 			// Only the first tab with errors is selected, in the order outgoing, incoming, sheet
 			// 07, sheet 08. In group mode, missing members later override this choice.
 			if (num1 > 0)
-				this.documentsTabbedGroup.SelectedTabPage = (LayoutGroup)this.outgoingLayoutGroup;
+				this.documentsTabbedGroup.SelectedTabPage = this.outgoingLayoutGroup;
 			else if (num2 > 0)
-				this.documentsTabbedGroup.SelectedTabPage = (LayoutGroup)this.incomingLayoutGroup;
+				this.documentsTabbedGroup.SelectedTabPage = this.incomingLayoutGroup;
 			else if (num3 > 0)
-				this.documentsTabbedGroup.SelectedTabPage = (LayoutGroup)this.sheet07LayoutGroup;
+				this.documentsTabbedGroup.SelectedTabPage = this.sheet07LayoutGroup;
 			else if (num4 > 0)
-				this.documentsTabbedGroup.SelectedTabPage = (LayoutGroup)this.sheet08LayoutGroup;
+				this.documentsTabbedGroup.SelectedTabPage = this.sheet08LayoutGroup;
 			if (this.Mode != EVATDeclarationActionMode.Group)
 				return;
 			// The missing-member tab is shown only in group mode and only when at least one member
@@ -361,7 +361,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				return;
 			string text = string.Format((IFormatProvider)CultureInfo.CurrentCulture,
 				LocalText.MsgWarEVATGroupMissingMembers, (object)this.mMissingMemberCount);
-			this.documentsTabbedGroup.SelectedTabPage = (LayoutGroup)this.noDeclarationLayoutGroup;
+			this.documentsTabbedGroup.SelectedTabPage = this.noDeclarationLayoutGroup;
 			int num6 = (int)CMessageBox.Warning((IWin32Window)this, text);
 		}
 
@@ -399,7 +399,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			string cn = ((GridView)sender).GetListSourceRowCellValue(e.ListSourceRowIndex, "CN") as string;
 			UnitOfMeasureType unit = default(UnitOfMeasureType);
 			CustomsTariffNumberType tariffNumber = default(CustomsTariffNumberType);
-			e.Value = EVATCustomsTariffMapper.TryMap(cn, ref tariffNumber, ref unit) ? (object)unit.ToString() : null;
+			e.Value = EVATCustomsTariffMapper.TryMap(cn, out tariffNumber, out unit) ? (object)unit.ToString() : null;
 		}
 
 		private void OpenFocusedVoucher(GridView view)
@@ -463,31 +463,31 @@ namespace RalbeRio.NAV.EVAT.UI
 						string.Format("Value is not member of enum TableTypeId ({0})", (object)tableTypeId));
 				switch ((TableType)tableTypeId)
 				{
-					case TableType.Cash:
+					case TableType.FinanceCash:
 						new FinanceCashDialogHandler()
 						{
 							AvatarId = avatarId
 						}.ShowDialog((IWin32Window)this);
 						break;
-					case TableType.Bank:
-						new FinanceBankDialogHandler().InvokeDialogByAvatar((IWin32Window)this, avatarId);
+					case TableType.FinanceBank:
+						new FinanceBankDialogHandler().InvokeDialogByAvatar((IWin32Window)this, avatarId, null);
 						break;
-					case TableType.Receivable:
+					case TableType.FinanceReceivable:
 						new FinanceReceivableDialogHandler()
 						{
 							AvatarId = avatarId
 						}.ShowDialog((IWin32Window)this, true);
 						break;
-					case TableType.Payable:
+					case TableType.FinancePayable:
 						new FinancePayableDialogHandler()
 						{
 							AvatarId = avatarId
 						}.ShowDialog((IWin32Window)this, true);
 						break;
-					case TableType.Mixed:
+					case TableType.FinanceMixed:
 						new FinanceMixedDialogHandler().InvokeDialog((IWin32Window)this, avatarId);
 						break;
-					case TableType.DebtSettlement:
+					case TableType.FinanceLiability:
 						new FinanceLiabilityDialogHandler()
 						{
 							AvatarId = avatarId

@@ -40,12 +40,12 @@ namespace RalbeRio.NAV.EVAT.UI
 		{
 			// A blank or non-method value falls back to Base, so every check below treats an empty
 			// combo as a plain filing.
-			get => methodCombo.EditValue is DeclarationMethodType value ? value : DeclarationMethodType.Base;
+			get => methodCombo.EditValue is DeclarationMethodType value ? value : DeclarationMethodType.BASE;
 		}
 
 		bool NavCorrection => navCorrectionCheck.Checked;
 
-		bool IsMethodModifying => DeclarationMethod != DeclarationMethodType.Base;
+		bool IsMethodModifying => DeclarationMethod != DeclarationMethodType.BASE;
 
 		bool IsModifying => IsMethodModifying || NavCorrection;
 
@@ -53,18 +53,18 @@ namespace RalbeRio.NAV.EVAT.UI
 		/// Modification inputs apply only in group mode, or in default mode for a company that is
 		/// not a group member; view mode never qualifies.
 		/// </summary>
-		bool IsModificationApplicable => (Mode == EVATDeclarationActionMode.GroupMode) ||
-			(Mode == EVATDeclarationActionMode.DefaultMode && !HasGroupMembership);
+		bool IsModificationApplicable => (Mode == EVATDeclarationActionMode.Group) ||
+			(Mode == EVATDeclarationActionMode.Normal && !HasGroupMembership);
 
 		void InitializeModificationInputs()
 		{
 			// Base is preselected, so a newly opened screen starts as an ordinary declaration.
 			FillLookUp(methodCombo, new ChoiceItem[]
 			{
-				new ChoiceItem(DeclarationMethodType.Base, LocalText.NameEVATMethodBase),
-				new ChoiceItem(DeclarationMethodType.SelfCheck, LocalText.NameEVATMethodSelfCheck),
-				new ChoiceItem(DeclarationMethodType.Correction, LocalText.NameEVATMethodCorrection)
-			}, DeclarationMethodType.Base);
+				new ChoiceItem(DeclarationMethodType.BASE, LocalText.NameEVATMethodBase),
+				new ChoiceItem(DeclarationMethodType.SELF_CHECK, LocalText.NameEVATMethodSelfCheck),
+				new ChoiceItem(DeclarationMethodType.CORRECTION, LocalText.NameEVATMethodCorrection)
+			}, DeclarationMethodType.BASE);
 
 			FillLookUp(allowanceReasonCombo, new ChoiceItem[]
 			{
@@ -125,15 +125,15 @@ namespace RalbeRio.NAV.EVAT.UI
 			// When modification no longer applies, the inputs are reset so no hidden self-check or
 			// correction choice stays set.
 			if (!IsModificationApplicable) {
-				if (DeclarationMethod != DeclarationMethodType.Base) {
-					methodCombo.EditValue = DeclarationMethodType.Base;
+				if (DeclarationMethod != DeclarationMethodType.BASE) {
+					methodCombo.EditValue = DeclarationMethodType.BASE;
 				}
 				if (navCorrectionCheck.Checked) {
 					navCorrectionCheck.Checked = false;
 				}
 			}
 
-			bool allowanceInputVisible = (DeclarationMethod == DeclarationMethodType.SelfCheck);
+			bool allowanceInputVisible = (DeclarationMethod == DeclarationMethodType.SELF_CHECK);
 
 			UpdateModificationVisibility();
 
@@ -149,7 +149,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// The context is reloaded from the store on each change and only when a schedule is
 			// chosen; otherwise it is cleared, which also blanks the info text.
 			mModificationContext = (IsMethodModifying && Settings != null && Settings.Schedule > 0)
-				? new EVATDeclarationStore(Connection).GetModificationContext(Settings.Schedule)
+				? new EVATDeclarationStore(Connection, null).GetModificationContext(Settings.Schedule)
 				: null;
 			modificationInfoLabel.Text = GetModificationInfoText();
 			modificationInfoLabel.ToolTip = modificationInfoLabel.Text;
@@ -170,7 +170,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				context.LastSubmitted.SumAccountedTax.ToString("N0", CultureInfo.CurrentCulture),
 				context.BaseSubmitted.DeclarationProcessingId,
 				context.NextModificationIndex,
-				DeclarationMethod == DeclarationMethodType.SelfCheck && context.HasSubmittedSelfCheck
+				DeclarationMethod == DeclarationMethodType.SELF_CHECK && context.HasSubmittedSelfCheck
 					? LocalText.MsgInfEVATRepeatedSelfCheck : string.Empty);
 		}
 
@@ -179,7 +179,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// Outside the applicable modes the header is forced back to a base filing so stale
 			// values are never submitted.
 			if (!IsModificationApplicable) {
-				header.DeclarationMethod = DeclarationMethodType.Base;
+				header.DeclarationMethod = DeclarationMethodType.BASE;
 				header.NavCorrection = false;
 				header.BarCodeReference = null;
 				return;
@@ -199,7 +199,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				? (int?)modificationIndexEdit.Value : null;
 			// Allowance figures belong only to self-check; a correction stops after the reference
 			// data.
-			if (DeclarationMethod != DeclarationMethodType.SelfCheck) {
+			if (DeclarationMethod != DeclarationMethodType.SELF_CHECK) {
 				return;
 			}
 
@@ -238,8 +238,8 @@ namespace RalbeRio.NAV.EVAT.UI
 		{
 			// Only an active, applicable self-check or correction needs a stored context to
 			// modify.
-			if (Mode == EVATDeclarationActionMode.ViewMode || !IsModificationApplicable
-				|| DeclarationMethod == DeclarationMethodType.Base) {
+			if (Mode == EVATDeclarationActionMode.View || !IsModificationApplicable
+				|| DeclarationMethod == DeclarationMethodType.BASE) {
 				return;
 			}
 			if (mModificationContext == null || !mModificationContext.CanModify) {

@@ -266,7 +266,7 @@ namespace RalbeRio.NAV.EVAT.UI
         /// Called with only settings, this opens a single-company declaration for a new package.
         /// The packageId of 0 leaves mPackageId unset.
         /// </summary>
-        public EVATDeclarationActionCX(EVATDeclarationScheduleSettings settings, EVATDeclarationActionMode mode = EVATDeclarationActionMode.Declaration, int packageId = 0)
+        public EVATDeclarationActionCX(EVATDeclarationScheduleSettings settings, EVATDeclarationActionMode mode = EVATDeclarationActionMode.Normal, int packageId = 0)
         {
             this.InitializeComponent();
             this.SetConnection();
@@ -351,7 +351,7 @@ namespace RalbeRio.NAV.EVAT.UI
             this.noDeclarationLayoutGroup.Visibility = LayoutVisibility.Never;
             // Group and View modes show rows from several members. The member-name column is made
             // visible and placed at index 1, right after the first column, on all four sheets.
-            if (this.Mode != EVATDeclarationActionMode.Declaration)
+            if (this.Mode != EVATDeclarationActionMode.Normal)
             {
                 foreach (GridColumn column in new[] { this.colOutgoingMemberName, this.colIncomingMemberName, this.colSheet07MemberName, this.colSheet08MemberName })
                 {

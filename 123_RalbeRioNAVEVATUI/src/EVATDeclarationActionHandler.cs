@@ -44,7 +44,7 @@ namespace RalbeRio.NAV.EVAT.UI
 
 			// The declaration screen opens only if the schedule input is saved; any other result
 			// leaves quietly.
-			if (EVATDeclarationScheduleInputCX.ShowInputModal(owner, Settings) != RecResults.Save) {
+			if (EVATDeclarationScheduleInputCX.ShowInputModal(owner, Settings) != RecResults.Success) {
 				return;
 			}
 
@@ -60,7 +60,7 @@ namespace RalbeRio.NAV.EVAT.UI
 		{
 			// Mode stays GroupMode on this handler after the call, so later Show calls also run in
 			// group mode.
-			Mode = EVATDeclarationActionMode.GroupMode;
+			Mode = EVATDeclarationActionMode.Group;
 			Show(owner);
 		}
 
@@ -76,7 +76,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				return result;
 			}
 
-			if (EVATDeclarationScheduleInputCX.ShowInputModal(owner, Settings) != RecResults.Save) {
+			if (EVATDeclarationScheduleInputCX.ShowInputModal(owner, Settings) != RecResults.Success) {
 				return result;
 			}
 
@@ -103,7 +103,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				return DialogResult.Cancel;
 			}
 
-			using (var form = new EVATDeclarationActionCX(settings, EVATDeclarationActionMode.ViewMode,
+			using (var form = new EVATDeclarationActionCX(settings, EVATDeclarationActionMode.View,
 				groupTaxEVATDeclarationId)) {
 				return form.SafeShowDialog(owner);
 			}
@@ -113,7 +113,7 @@ namespace RalbeRio.NAV.EVAT.UI
 		bool CanStart(IWin32Window owner)
 		{
 			// Group filing and single filing are gated by different function rights.
-			if (!ContoUser.GetFuncRight(Mode == EVATDeclarationActionMode.GroupMode
+			if (!ContoUser.GetFuncRight(Mode == EVATDeclarationActionMode.Group
 				? "Finance.GroupTax.Declaration" : "NAV.EVAT.Declaration", out var right)) {
 				CMessageBox.NoRights(owner, right);
 				return false;
@@ -121,7 +121,7 @@ namespace RalbeRio.NAV.EVAT.UI
 
 			// Must run before the tax year check and before the schedule input, which read this
 			// flag.
-			Settings.RepresentativeOnly = Mode == EVATDeclarationActionMode.GroupMode;
+			Settings.RepresentativeOnly = Mode == EVATDeclarationActionMode.Group;
 			if (Settings.RepresentativeOnly && !HasRepresentativeTaxYear()) {
 				CMessageBox.Warning(owner, LocalText.MsgWarEVATGroupNoRepresentativeTaxYear);
 				return false;

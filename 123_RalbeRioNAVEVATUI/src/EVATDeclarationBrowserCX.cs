@@ -211,17 +211,17 @@ namespace RalbeRio.NAV.EVAT.UI
                 resultMessage = LocalText.MsgWarEVATAborted;
                 CMessageBox.Info(this, LocalText.MsgWarEVATAborted);
             }
-            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.Finished)
+            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.Submitted)
             {
                 resultMessage = LocalText.MsgInfEVATSubmitted;
                 CMessageBox.Info(this, LocalText.MsgInfEVATSubmitted);
             }
-            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.ReadyToSubmit)
+            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.ProcessingFinished)
             {
                 resultMessage = LocalText.MsgInfEVATAwaitingSubmission;
                 CMessageBox.Info(this, LocalText.MsgInfEVATAwaitingSubmission);
             }
-            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.Error)
+            else if (mRunResult.State?.Stage == SubmitDeclarationStage.Value.Aborted)
             {
                 resultMessage = mRunResult.Message;
                 CMessageBox.Warning(this, LocalText.MsgWarEVATNotResumable, mRunResult.Message);

@@ -1,6 +1,7 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Db;
+using Custom = Jalsanex.Custom;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -23,20 +24,20 @@ namespace RalbeRio.NAV.EVAT.UI
         /// </summary>
         public static RecResults ShowInputModal(IWin32Window owner, EVATDeclarationScheduleSettings settings)
         {
-            var result = RecResults.Void;
+            var result = RecResults.Initial;
 
             using (var form = new EVATDeclarationScheduleInputCX(settings))
             {
                 switch (form.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        result = RecResults.New;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.ErrInSave;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Canceled;
+                        result = RecResults.Cancelled;
                         break;
                     default:
                         break;
@@ -134,7 +135,7 @@ namespace RalbeRio.NAV.EVAT.UI
                 @"SELECT Id FROM dbo.TaxYear WHERE (GroupTaxMembership = @Membership)",
                 new System.Collections.Generic.Dictionary<string, object>
                 {
-                    { "@Membership", (int)GroupTaxMembership.Representative }
+                    { "@Membership", (int)RalbeRio.Firm.GroupTaxMembership.Representative }
                 },
                 Connection,
                 null,
@@ -391,7 +392,7 @@ namespace RalbeRio.NAV.EVAT.UI
             // 
             // OkBtn
             // 
-            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             // 
             // FunctionSeparatorPanel
             // 
@@ -451,7 +452,7 @@ namespace RalbeRio.NAV.EVAT.UI
             // 
             // evatDeclarationScheduleSettingsBindingSource
             // 
-            this.evatDeclarationScheduleSettingsBindingSource.DataSource = typeof(RalbeRio.NAV.EVAT.UI.EVATDeclarationScheduleSettings);
+            this.evatDeclarationScheduleSettingsBindingSource.DataSource = typeof(RalbeRio.NAV.EVAT.EVATDeclarationScheduleSettings);
             // 
             // taxYearBindingSource
             // 

@@ -64,7 +64,7 @@ internal class EVATGroupHandoverDialogCX : CXDialogBase
 	/// An empty or non-mode edit value falls back to Folder, so UpdateState and validation always
 	/// see a concrete mode.
 	/// </summary>
-	private TaxDeclarationExportMode.Value Mode => ((modeCombo.EditValue is TaxDeclarationExportMode.Value mode) ? mode : TaxDeclarationExportMode.Value.Folder);
+	private TaxDeclarationExportMode.Value Mode => ((modeCombo.EditValue is TaxDeclarationExportMode.Value mode) ? mode : TaxDeclarationExportMode.Value.File);
 
 	protected override void SafeLoad()
 	{
@@ -72,7 +72,7 @@ internal class EVATGroupHandoverDialogCX : CXDialogBase
 		// accepted; a stored Unknown mode opens as Folder.
 		mWorkSettings = new TaxDeclarationExportSettings
 		{
-			ExportMode = ((mSettings.ExportMode == TaxDeclarationExportMode.Value.Unknown) ? TaxDeclarationExportMode.Value.Folder : mSettings.ExportMode),
+			ExportMode = ((mSettings.ExportMode == TaxDeclarationExportMode.Value.None) ? TaxDeclarationExportMode.Value.File : mSettings.ExportMode),
 			Folder = mSettings.Folder,
 			Alias = ((mSettings.Alias != null) ? ((DbAlias)mSettings.Alias.Clone()) : new DbAlias())
 		};
@@ -103,7 +103,7 @@ internal class EVATGroupHandoverDialogCX : CXDialogBase
 	private void UpdateState()
 	{
 		TaxDeclarationExportMode.Value mode = Mode;
-		bool isFolder = mode == TaxDeclarationExportMode.Value.Folder;
+		bool isFolder = mode == TaxDeclarationExportMode.Value.File;
 		bool isAlias = mode == TaxDeclarationExportMode.Value.Alias;
 		folderLayoutItem.Visibility = (isFolder ? LayoutVisibility.Always : LayoutVisibility.Never);
 		aliasButtonLayoutItem.Visibility = (isAlias ? LayoutVisibility.Always : LayoutVisibility.Never);
@@ -156,7 +156,7 @@ internal class EVATGroupHandoverDialogCX : CXDialogBase
 		bool isValid = true;
 		switch (mWorkSettings.ExportMode)
 		{
-			case TaxDeclarationExportMode.Value.Folder:
+			case TaxDeclarationExportMode.Value.File:
 				// Folder mode needs a non-blank path to an existing directory; any mode other than
 				// Folder or Alias passes.
 				isValid = !string.IsNullOrWhiteSpace(mWorkSettings.Folder) && System.IO.Directory.Exists(mWorkSettings.Folder);

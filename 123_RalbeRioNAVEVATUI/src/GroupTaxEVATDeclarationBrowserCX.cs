@@ -8,12 +8,10 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.NAV.EVAT.Model;
 using RalbeRio.Partner;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.NAV.EVAT;
-using Jalsanex.NAV.EVAT.GeneralLedger;
 using Jalsanex.Util;
 using DevExpress.Data;
 using DevExpress.XtraBars;
@@ -305,7 +303,7 @@ namespace RalbeRio.NAV.EVAT.UI
 				return;
 			}
 
-			RecResults result = RecResults.Undefined;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -419,7 +417,7 @@ namespace RalbeRio.NAV.EVAT.UI
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.FinanceTaxDeclaration, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.FinanceTaxDeclaration, this);
 		}
 
 		protected override void PerformApplyFormSetting(string value)

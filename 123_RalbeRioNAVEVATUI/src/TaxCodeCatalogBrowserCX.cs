@@ -208,7 +208,7 @@ namespace RalbeRio.NAV.EVAT.UI {
         loader.Load();
 
         var taxCodeManager = new TaxCodeManager(
-          TaxCodeManager.EVATMode.Externalized,
+          8,
           loader.Settings
         );
 

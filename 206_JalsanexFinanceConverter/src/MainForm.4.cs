@@ -112,7 +112,7 @@ namespace Jalsanex.FinanceConverter {
                     financeMixed.Save();
                     // Each voucher is saved and finalized one by one inside the shared
                     // transaction.
-                    financeMixed.FinanlzeIt();
+                    financeMixed.FinalizeIt();
                     bizFieldRow = null;
                     financeMixed = null;
                     financeMixedItem = null;

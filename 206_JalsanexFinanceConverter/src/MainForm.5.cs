@@ -1,6 +1,5 @@
 using Jalsanex.Base;
 using WelnoLix.Cash;
-using WelnoLix.Cash.UI;
 using WelnoLix.Payable;
 using WelnoLix.Receivable;
 using WelnoLix.UI;

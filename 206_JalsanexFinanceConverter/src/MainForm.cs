@@ -2,6 +2,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.UI.Mixed;
 using RalbeRio.Firm.UI;
+using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Partner.UI;
 using RalbeRio.Link.UI.Collector;

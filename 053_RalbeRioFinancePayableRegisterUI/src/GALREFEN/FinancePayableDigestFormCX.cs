@@ -1,3 +1,6 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using FinancePayableDigest = RalbeRio.FinancePayableRegister.GALREFEN.FinancePayableDigest;
+using FinanceInvoiceDigestSettings = RalbeRio.FinancePayableRegister.GALREFEN.FinanceInvoiceDigestSettings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -538,7 +541,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 		{
 			Validate();
 			UpdateSettings();
-			RecResults _RecResults = RecResults.Cancel;
+			RecResults _RecResults = RecResults.Cancelled;
 
 			// Walking by visible index follows the grid's current sort and filter order, not the
 			// order of the underlying list.
@@ -546,7 +549,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 			int _VisibleRowHandle = digestMainView.GetVisibleRowHandle(_VisibleIndex); // visibleIndexból RowHandle		
 
 			// A sorokat egymás után nyitjuk meg, amíg a felhasználó be nem zárja az összeset, vagy el nem fogynak a látható sorok
-			while (_RecResults != RecResults.CloseAll && _VisibleRowHandle != Int32.MinValue) // ha nincs több látható sor, a RowHandle int.MinValue
+			while (_RecResults != RecResults.Aborted && _VisibleRowHandle != Int32.MinValue) // ha nincs több látható sor, a RowHandle int.MinValue
 			{
 				FinancePayableDigest _FinancePayableDigest = digestMainView.GetRow(_VisibleRowHandle) as FinancePayableDigest;
 				if (_FinancePayableDigest != null)
@@ -611,17 +614,17 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 			else
 			{
 				// Creating a new register entry needs both a file and a tax year. Returning
-				// CloseAll also stops the multi-open loop.
+				// Aborted also stops the multi-open loop.
 				if (DigestSettings.FileId.GetValueOrDefault() < 1)
 				{
 					ContoMessageBox.NoFile(this);
-					return RecResults.CloseAll;
+					return RecResults.Aborted;
 				}
 
 				if (DigestSettings.VoucherFileId.GetValueOrDefault() < 1)
 				{
 					ContoMessageBox.NoTaxYear(this);
-					return RecResults.CloseAll;
+					return RecResults.Aborted;
 				}
 
 				using (new WaitOverlay(this, null))
@@ -638,9 +641,9 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 				}
 			}
 
-			// Only the "resume" results mean the record may have changed, and only then is the row
+			// Only a successful dialog means the record may have changed, and only then is the row
 			// matched again.
-			if (_Result == RecResults.AddResume || _Result == RecResults.ModifyResume || _Result == RecResults.CloseAndAddResume || _Result == RecResults.CloseAndModifyResume)
+			if (_Result == RecResults.Success)
 			{
 				FillFinancePayableDigest(financePayableDigest);
 			}
@@ -657,7 +660,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 			// when this lookup finds nothing.
 			financePayableDigest.FinancePayableRegisterId = 0;
 			financePayableDigest.FinancePayableRegisterTimestamp = null;
-			financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.New;
+			financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 			financePayableDigest.FinancePayableId = 0;
 			financePayableDigest.FinanceCashId = 0;
 			financePayableDigest.VATRegNo = null;
@@ -761,7 +764,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 			FinanceGALREFENImportDataSet.FinanceCashRow _FinanceCashRow = null;
 			// The state starts as Ok and can only be downgraded. Each later check runs only while
 			// the state is still Ok, so the first mismatch found is the one reported.
-			FinanceInvoiceDigestState.Value _InvoiceDigestState = FinanceInvoiceDigestState.Value.Ok;
+			FinanceInvoiceDigestState.Value _InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 			switch (financeGALREFENImportDataSet.FinancePayable.Count)
 			{
 				// Payable matches win over cash matches. Cash rows are considered only when the
@@ -770,7 +773,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 					switch (financeGALREFENImportDataSet.FinanceCash.Count)
 					{
 						case 0:
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.New;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 							break;
 						case 1:
 							_FinanceCashRow = financeGALREFENImportDataSet.FinanceCash[0];
@@ -781,45 +784,45 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 							{
 								if (_FinanceCashRow.VoucherTypeId != 0)
 								{
-									_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+									_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 								}// if
 							}
 							else if (_InvoiceDigest.InvoiceOperation == GALREFENInvoiceOperation.Value.Storno)   // sztornó számla
 							{
 								if (_FinanceCashRow.VoucherTypeId != 2)
 								{
-									_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+									_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 								}// if								
 							}
 							else if (_InvoiceDigest.InvoiceOperation == GALREFENInvoiceOperation.Value.Modify)   // helyesbítő számla
 							{
 								if (_FinanceCashRow.VoucherTypeId != 1)
 								{
-									_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+									_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 								} // if
 							} // if	
 
-							if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Ok)  //Ha még mindig OK, akkor...
+							if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)  //Ha még mindig OK, akkor...
 							{						
 								// Currencies are compared without regard to case, so "huf" matches
 								// "HUF".
 								if (!_FinanceCashRow.CurrencyId.Equals(_InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
 								{
-									_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceCurrency;
+									_InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
 								} // if
 
-								if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Ok)
+								if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 								{ // Összegek vizsgálata
 									// Amounts are rounded to the row's CompareDecimals before
 									// comparing, and a missing amount from the service counts as
 									// zero. The net amount is checked first, then the VAT.
 									if (!Developer.RoundEquals(_FinanceCashRow.NetAmount, _InvoiceDigest.InvoiceNetAmount ?? Decimal.Zero, _FinanceCashRow.CompareDecimals))
 									{
-										_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceAmounts;
+										_InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 									}
 									else if (!Developer.RoundEquals(_FinanceCashRow.IsTaxNull() ? Decimal.Zero : _FinanceCashRow.Tax, _InvoiceDigest.InvoiceVatAmount ?? Decimal.Zero, _FinanceCashRow.CompareDecimals))
 									{
-										_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceAmounts;
+										_InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 									} // if -else if
 								} // if								
 							} // if
@@ -827,7 +830,7 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 						// Several candidate records are ambiguous. None of them is linked, and the
 						// row is flagged for checking.
 						default:
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.DoubledCheck;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
 							break;
 					} // switch
 					break;
@@ -838,45 +841,45 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 					{
 						if (_FinancePayableRow.VoucherTypeId != 0)
 						{
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						}// if
 					}
 					else if (_InvoiceDigest.InvoiceOperation == GALREFENInvoiceOperation.Value.Storno)   // sztornó számla
 					{
 						if (_FinancePayableRow.VoucherTypeId != 2)
 						{
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						}// if								
 					}
 					else if (_InvoiceDigest.InvoiceOperation == GALREFENInvoiceOperation.Value.Modify)   // helyesbítő számla
 					{
 						if (_FinancePayableRow.VoucherTypeId != 1)
 						{
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.NotChecked;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						} // if
 					} // if
-					if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Ok)  //Ha még mindig OK, akkor...
+					if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)  //Ha még mindig OK, akkor...
 					{
 						if (!_FinancePayableRow.CurrencyId.Equals(_InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
 						{
-							_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceCurrency;
+							_InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
 						} // if
 
-						if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Ok)
+						if (_InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 						{ // Összegek vizsgálata
 							if (!Developer.RoundEquals(_FinancePayableRow.IsAmountNull() ? Decimal.Zero : _FinancePayableRow.Amount, _InvoiceDigest.InvoiceNetAmount ?? Decimal.Zero, _FinancePayableRow.CompareDecimals))
 							{
-								_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceAmounts;
+								_InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 							}
 							else if (!Developer.RoundEquals(_FinancePayableRow.IsTaxNull() ? Decimal.Zero : _FinancePayableRow.Tax, _InvoiceDigest.InvoiceVatAmount ?? Decimal.Zero, _FinancePayableRow.CompareDecimals))
 							{
-								_InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferentInvoiceAmounts;
+								_InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 							} // if -else if
 						} // if
 					} // if
 					break;
 				default:
-					_InvoiceDigestState = FinanceInvoiceDigestState.Value.DoubledCheck;
+					_InvoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
 					break;
 			} // switch
 

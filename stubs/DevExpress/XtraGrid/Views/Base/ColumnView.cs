@@ -60,6 +60,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event CellValueChangedEventHandler CellValueChanged;
 		public event CellValueChangedEventHandler CellValueChanging;
 		public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+		public event CustomColumnDataEventHandler CustomUnboundColumnData;
 		public event CancelEventHandler ShowingEditor;
 		public event EventHandler ShownEditor;
 		public event EventHandler HiddenEditor;
@@ -461,6 +462,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public object GetRowCellValue(int rowHandle, GridColumn column)
 		{
+			if (column != null && column.UnboundType != DevExpress.Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
+			{
+				var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), null, true);
+				CustomUnboundColumnData(this, e);
+				return e.Value;
+			}
 			return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
 		}
 
