@@ -13714,6 +13714,8 @@ namespace RalbeRio.Stock {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StockDataTable : global::System.Data.TypedTableBase<StockRow> {
             
+            private global::System.Data.DataColumn columnPrintPickingList;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnCountryId;
@@ -13756,6 +13758,13 @@ namespace RalbeRio.Stock {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrintPickingListColumn {
+                get {
+                    return this.columnPrintPickingList;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13895,6 +13904,7 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnPrintPickingList = base.Columns["PrintPickingList"];
                 this.columnId = base.Columns["Id"];
                 this.columnCountryId = base.Columns["CountryId"];
                 this.columnZip = base.Columns["Zip"];
@@ -13909,6 +13919,8 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnPrintPickingList = new global::System.Data.DataColumn("PrintPickingList", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintPickingList);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
@@ -14239,6 +14251,31 @@ namespace RalbeRio.Stock {
                 this[this.tableStock.CountryNameColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PrintPickingList {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStock.PrintPickingListColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrintPickingList\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.PrintPickingListColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrintPickingListNull() {
+                return this.IsNull(this.tableStock.PrintPickingListColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrintPickingListNull() {
+                this[this.tableStock.PrintPickingListColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -23550,6 +23587,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Address", "Address");
             tableMapping.ColumnMappings.Add("CountryName", "CountryName");
+            tableMapping.ColumnMappings.Add("PrintPickingList", "PrintPickingList");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -23563,7 +23601,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Zip], [City], [Street], [StreetNumber], [LotNumber], [Name], [Address], [CountryName] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Zip], [City], [Street], [StreetNumber], [LotNumber], [Name], [Address], [CountryName], [PrintPickingList] FROM dbo.Stock";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -22,7 +22,10 @@ namespace RalbeRio.Stock
             Finalized = 1,
             Planned = 2,
             Draft = 3,
-            Template = 4
+            Template = 4,
+            /// <summary>The move a completion books between its stocks (RalbeRio.Sales CompletionStockHandler);
+            /// no stored code was found: 5 is the next free number.</summary>
+            InternalMove = 5
         };
 
         private static StockMoveTypes mInstance;

@@ -8,6 +8,7 @@ using System.Resources;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Purchase.UI.Completion;
+using RalbeRio.Sales.UI.Completion;
 using RalbeRio.Data;
 using RalbeRio.EventLog;
 using RalbeRio.Report;

@@ -929,7 +929,7 @@ namespace RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -956,7 +956,7 @@ namespace RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1084,7 +1084,7 @@ namespace RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1111,7 +1111,7 @@ namespace RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

@@ -223,6 +223,8 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnParallelBooking;
             
+            private global::System.Data.DataColumn columnParentTaxYearId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -290,6 +292,13 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentTaxYearIdColumn {
+                get {
+                    return this.columnParentTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -318,21 +327,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int Id, string Name, int YearNum, global::System.DateTime StartDate, global::System.DateTime EndDate, bool ParallelBooking) {
-                TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name,
-                        YearNum,
-                        StartDate,
-                        EndDate,
-                        ParallelBooking};
-                rowTaxYearRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowTaxYearRow);
-                return rowTaxYearRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearRow FindById(int Id) {
                 return ((TaxYearRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -358,6 +352,7 @@ namespace RalbeRio.Ledger {
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
                 this.columnParallelBooking = base.Columns["ParallelBooking"];
+                this.columnParentTaxYearId = base.Columns["ParentTaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -374,12 +369,15 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnEndDate);
                 this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnParallelBooking);
+                this.columnParentTaxYearId = new global::System.Data.DataColumn("ParentTaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnName.AllowDBNull = false;
-                this.columnParallelBooking.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -432,156 +430,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveTaxYearRow(TaxYearRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TaxYearRow : global::System.Data.DataRow {
-            
-            private TaxYearDataTable tableTaxYear;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableTaxYear.IdColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    return ((string)(this[this.tableTaxYear.NameColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int YearNum {
-                get {
-                    try {
-                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.YearNumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime StartDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.StartDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime EndDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.EndDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool ParallelBooking {
-                get {
-                    return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.ParallelBookingColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYearNumNull() {
-                return this.IsNull(this.tableTaxYear.YearNumColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYearNumNull() {
-                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStartDateNull() {
-                return this.IsNull(this.tableTaxYear.StartDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStartDateNull() {
-                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEndDateNull() {
-                return this.IsNull(this.tableTaxYear.EndDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEndDateNull() {
-                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TaxYearRowChangeEvent : global::System.EventArgs {
-            
-            private TaxYearRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -672,18 +520,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow AddFinanceMixedFileRow(int Id, string Name, int TaxYearId) {
-                FinanceMixedFileRow rowFinanceMixedFileRow = ((FinanceMixedFileRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name,
-                        TaxYearId};
-                rowFinanceMixedFileRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowFinanceMixedFileRow);
-                return rowFinanceMixedFileRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedFileRow FindById(int Id) {
                 return ((FinanceMixedFileRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -718,9 +554,11 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnTaxYearId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -773,96 +611,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFinanceMixedFileRow(FinanceMixedFileRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class FinanceMixedFileRow : global::System.Data.DataRow {
-            
-            private FinanceMixedFileDataTable tableFinanceMixedFile;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FinanceMixedFileRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableFinanceMixedFile = ((FinanceMixedFileDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFinanceMixedFile.IdColumn]));
-                }
-                set {
-                    this[this.tableFinanceMixedFile.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableFinanceMixedFile.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFinanceMixedFile.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    return ((int)(this[this.tableFinanceMixedFile.TaxYearIdColumn]));
-                }
-                set {
-                    this[this.tableFinanceMixedFile.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableFinanceMixedFile.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class FinanceMixedFileRowChangeEvent : global::System.EventArgs {
-            
-            private FinanceMixedFileRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRowChangeEvent(FinanceMixedFileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -980,21 +728,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingRow AddLedgerClosingRow(int TaxYearId, int FinanceMixedFileId, string DefaultAccountGroupFilter, string ParallelAccountGroupFilter, byte[] timestamp) {
-                LedgerClosingRow rowLedgerClosingRow = ((LedgerClosingRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        TaxYearId,
-                        FinanceMixedFileId,
-                        DefaultAccountGroupFilter,
-                        ParallelAccountGroupFilter,
-                        timestamp};
-                rowLedgerClosingRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerClosingRow);
-                return rowLedgerClosingRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerClosingRow FindById(int Id) {
                 return ((LedgerClosingRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1042,10 +775,7 @@ namespace RalbeRio.Ledger {
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnFinanceMixedFileId.AllowDBNull = false;
-                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1098,181 +828,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveLedgerClosingRow(LedgerClosingRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class LedgerClosingRow : global::System.Data.DataRow {
-            
-            private LedgerClosingDataTable tableLedgerClosing;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LedgerClosingRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableLedgerClosing = ((LedgerClosingDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableLedgerClosing.IdColumn]));
-                }
-                set {
-                    this[this.tableLedgerClosing.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    try {
-                        return ((int)(this[this.tableLedgerClosing.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'LedgerClosing\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerClosing.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FinanceMixedFileId {
-                get {
-                    return ((int)(this[this.tableLedgerClosing.FinanceMixedFileIdColumn]));
-                }
-                set {
-                    this[this.tableLedgerClosing.FinanceMixedFileIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DefaultAccountGroupFilter {
-                get {
-                    try {
-                        return ((string)(this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultAccountGroupFilter\' in table \'LedgerClosing\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ParallelAccountGroupFilter {
-                get {
-                    try {
-                        return ((string)(this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountGroupFilter\' in table \'LedgerClosing\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte[] timestamp {
-                get {
-                    try {
-                        return ((byte[])(this[this.tableLedgerClosing.timestampColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'LedgerClosing\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerClosing.timestampColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tableLedgerClosing.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tableLedgerClosing.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefaultAccountGroupFilterNull() {
-                return this.IsNull(this.tableLedgerClosing.DefaultAccountGroupFilterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDefaultAccountGroupFilterNull() {
-                this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsParallelAccountGroupFilterNull() {
-                return this.IsNull(this.tableLedgerClosing.ParallelAccountGroupFilterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetParallelAccountGroupFilterNull() {
-                this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IstimestampNull() {
-                return this.IsNull(this.tableLedgerClosing.timestampColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SettimestampNull() {
-                this[this.tableLedgerClosing.timestampColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemRow[] GetLedgerClosingItemRows() {
-                if ((this.Table.ChildRelations["fLedgerClosingItemLedgerClosing"] == null)) {
-                    return new LedgerClosingItemRow[0];
-                }
-                else {
-                    return ((LedgerClosingItemRow[])(base.GetChildRows(this.Table.ChildRelations["fLedgerClosingItemLedgerClosing"])));
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerClosingRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerClosingRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingRowChangeEvent(LedgerClosingRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -1435,29 +990,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemRow AddLedgerClosingItemRow(LedgerClosingRow parentLedgerClosingByfLedgerClosingItemLedgerClosing, int LayerId, int Step, string BookingName, global::System.DateTime BookingDate, int FinanceMixedId, int DebitAccountId, int CreditAccountId, string DebitAccountCode, string CreditAccountCode) {
-                LedgerClosingItemRow rowLedgerClosingItemRow = ((LedgerClosingItemRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        LayerId,
-                        Step,
-                        BookingName,
-                        BookingDate,
-                        FinanceMixedId,
-                        DebitAccountId,
-                        CreditAccountId,
-                        DebitAccountCode,
-                        CreditAccountCode};
-                if ((parentLedgerClosingByfLedgerClosingItemLedgerClosing != null)) {
-                    columnValuesArray[1] = parentLedgerClosingByfLedgerClosingItemLedgerClosing[0];
-                }
-                rowLedgerClosingItemRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerClosingItemRow);
-                return rowLedgerClosingItemRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerClosingItemRow FindById(int Id) {
                 return ((LedgerClosingItemRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1520,12 +1052,7 @@ namespace RalbeRio.Ledger {
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnLedgerClosingId.AllowDBNull = false;
-                this.columnLayerId.AllowDBNull = false;
-                this.columnStep.AllowDBNull = false;
-                this.columnBookingDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1579,6 +1106,1031 @@ namespace RalbeRio.Ledger {
             public void RemoveLedgerClosingItemRow(LedgerClosingItemRow row) {
                 this.Rows.Remove(row);
             }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class LedgerClosingItemAccountDataTable : global::System.Data.TypedTableBase<LedgerClosingItemAccountRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnLedgerClosingItemId;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnPrevAccountId;
+            
+            private global::System.Data.DataColumn columnAccountId;
+            
+            private global::System.Data.DataColumn columnSide;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnPrevAccountCode;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountDataTable() {
+                this.TableName = "LedgerClosingItemAccount";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LedgerClosingItemAccountDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerClosingItemIdColumn {
+                get {
+                    return this.columnLedgerClosingItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountIdColumn {
+                get {
+                    return this.columnPrevAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountCodeColumn {
+                get {
+                    return this.columnPrevAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountCodeColumn {
+                get {
+                    return this.columnAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountRow this[int index] {
+                get {
+                    return ((LedgerClosingItemAccountRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowChanging;
+            
+            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowChanged;
+            
+            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowDeleting;
+            
+            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddLedgerClosingItemAccountRow(LedgerClosingItemAccountRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountRow FindById(int Id) {
+                return ((LedgerClosingItemAccountRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LedgerClosingItemAccountDataTable cln = ((LedgerClosingItemAccountDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new LedgerClosingItemAccountDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnLedgerClosingItemId = base.Columns["LedgerClosingItemId"];
+                this.columnSelected = base.Columns["Selected"];
+                this.columnPrevAccountId = base.Columns["PrevAccountId"];
+                this.columnAccountId = base.Columns["AccountId"];
+                this.columnSide = base.Columns["Side"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnLedgerClosingItemId = new global::System.Data.DataColumn("LedgerClosingItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerClosingItemId);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountId);
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountCode);
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountRow NewLedgerClosingItemAccountRow() {
+                return ((LedgerClosingItemAccountRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LedgerClosingItemAccountRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LedgerClosingItemAccountRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LedgerClosingItemAccountRowChanged != null)) {
+                    this.LedgerClosingItemAccountRowChanged(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.LedgerClosingItemAccountRowChanging != null)) {
+                    this.LedgerClosingItemAccountRowChanging(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LedgerClosingItemAccountRowDeleted != null)) {
+                    this.LedgerClosingItemAccountRowDeleted(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.LedgerClosingItemAccountRowDeleting != null)) {
+                    this.LedgerClosingItemAccountRowDeleting(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveLedgerClosingItemAccountRow(LedgerClosingItemAccountRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DefaultExtractDataTable : global::System.Data.TypedTableBase<DefaultExtractRow> {
+            
+            private global::System.Data.DataColumn columnAccountId;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractDataTable() {
+                this.TableName = "DefaultExtract";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DefaultExtractDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountCodeColumn {
+                get {
+                    return this.columnAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow this[int index] {
+                get {
+                    return ((DefaultExtractRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanging;
+            
+            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanged;
+            
+            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleting;
+            
+            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDefaultExtractRow(DefaultExtractRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow FindByAccountId(int AccountId) {
+                return ((DefaultExtractRow)(this.Rows.Find(new object[] {
+                            AccountId})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DefaultExtractDataTable cln = ((DefaultExtractDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DefaultExtractDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAccountId = base.Columns["AccountId"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnSelected = base.Columns["Selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAccountId}, true));
+                this.columnAccountId.AutoIncrement = true;
+                this.columnAccountId.AutoIncrementSeed = -1;
+                this.columnAccountId.AutoIncrementStep = -1;
+                this.columnAccountId.AllowDBNull = false;
+                this.columnAccountId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow NewDefaultExtractRow() {
+                return ((DefaultExtractRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DefaultExtractRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DefaultExtractRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DefaultExtractRowChanged != null)) {
+                    this.DefaultExtractRowChanged(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DefaultExtractRowChanging != null)) {
+                    this.DefaultExtractRowChanging(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DefaultExtractRowDeleted != null)) {
+                    this.DefaultExtractRowDeleted(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DefaultExtractRowDeleting != null)) {
+                    this.DefaultExtractRowDeleting(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDefaultExtractRow(DefaultExtractRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ParallelExtractDataTable : global::System.Data.TypedTableBase<ParallelExtractRow> {
+            
+            private global::System.Data.DataColumn columnAccountId;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractDataTable() {
+                this.TableName = "ParallelExtract";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ParallelExtractDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountCodeColumn {
+                get {
+                    return this.columnAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow this[int index] {
+                get {
+                    return ((ParallelExtractRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanging;
+            
+            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanged;
+            
+            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleting;
+            
+            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddParallelExtractRow(ParallelExtractRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow FindByAccountId(int AccountId) {
+                return ((ParallelExtractRow)(this.Rows.Find(new object[] {
+                            AccountId})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ParallelExtractDataTable cln = ((ParallelExtractDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ParallelExtractDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAccountId = base.Columns["AccountId"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnSelected = base.Columns["Selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAccountId}, true));
+                this.columnAccountId.AutoIncrement = true;
+                this.columnAccountId.AutoIncrementSeed = -1;
+                this.columnAccountId.AutoIncrementStep = -1;
+                this.columnAccountId.AllowDBNull = false;
+                this.columnAccountId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow NewParallelExtractRow() {
+                return ((ParallelExtractRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ParallelExtractRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ParallelExtractRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ParallelExtractRowChanged != null)) {
+                    this.ParallelExtractRowChanged(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ParallelExtractRowChanging != null)) {
+                    this.ParallelExtractRowChanging(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ParallelExtractRowDeleted != null)) {
+                    this.ParallelExtractRowDeleted(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ParallelExtractRowDeleting != null)) {
+                    this.ParallelExtractRowDeleting(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveParallelExtractRow(ParallelExtractRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TaxYearRow : global::System.Data.DataRow {
+            
+            private TaxYearDataTable tableTaxYear;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableTaxYear.IdColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableTaxYear.NameColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ParentTaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.ParentTaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParentTaxYearId\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParentTaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableTaxYear.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableTaxYear.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableTaxYear.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParentTaxYearIdNull() {
+                return this.IsNull(this.tableTaxYear.ParentTaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParentTaxYearIdNull() {
+                this[this.tableTaxYear.ParentTaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class FinanceMixedFileRow : global::System.Data.DataRow {
+            
+            private FinanceMixedFileDataTable tableFinanceMixedFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FinanceMixedFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFinanceMixedFile = ((FinanceMixedFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableFinanceMixedFile.IdColumn]));
+                }
+                set {
+                    this[this.tableFinanceMixedFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    return ((int)(this[this.tableFinanceMixedFile.TaxYearIdColumn]));
+                }
+                set {
+                    this[this.tableFinanceMixedFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceMixedFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class LedgerClosingRow : global::System.Data.DataRow {
+            
+            private LedgerClosingDataTable tableLedgerClosing;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LedgerClosingRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLedgerClosing = ((LedgerClosingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableLedgerClosing.IdColumn]));
+                }
+                set {
+                    this[this.tableLedgerClosing.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerClosing.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'LedgerClosing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerClosing.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FinanceMixedFileId {
+                get {
+                    return ((int)(this[this.tableLedgerClosing.FinanceMixedFileIdColumn]));
+                }
+                set {
+                    this[this.tableLedgerClosing.FinanceMixedFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultAccountGroupFilter {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultAccountGroupFilter\' in table \'LedgerClosing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ParallelAccountGroupFilter {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountGroupFilter\' in table \'LedgerClosing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableLedgerClosing.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'LedgerClosing\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerClosing.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableLedgerClosing.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableLedgerClosing.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultAccountGroupFilterNull() {
+                return this.IsNull(this.tableLedgerClosing.DefaultAccountGroupFilterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultAccountGroupFilterNull() {
+                this[this.tableLedgerClosing.DefaultAccountGroupFilterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountGroupFilterNull() {
+                return this.IsNull(this.tableLedgerClosing.ParallelAccountGroupFilterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountGroupFilterNull() {
+                this[this.tableLedgerClosing.ParallelAccountGroupFilterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableLedgerClosing.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableLedgerClosing.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemRow[] GetLedgerClosingItemRows() {
+                if ((this.Table.ChildRelations["fLedgerClosingItemLedgerClosing"] == null)) {
+                    return new LedgerClosingItemRow[0];
+                }
+                else {
+                    return ((LedgerClosingItemRow[])(base.GetChildRows(this.Table.ChildRelations["fLedgerClosingItemLedgerClosing"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1817,327 +2369,6 @@ namespace RalbeRio.Ledger {
         }
         
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerClosingItemRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerClosingItemRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemRowChangeEvent(LedgerClosingItemRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class LedgerClosingItemAccountDataTable : global::System.Data.TypedTableBase<LedgerClosingItemAccountRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            private global::System.Data.DataColumn columnLedgerClosingItemId;
-            
-            private global::System.Data.DataColumn columnSelected;
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnAccountId;
-            
-            private global::System.Data.DataColumn columnSide;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnAccountCode;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountDataTable() {
-                this.TableName = "LedgerClosingItemAccount";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LedgerClosingItemAccountDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LedgerClosingItemIdColumn {
-                get {
-                    return this.columnLedgerClosingItemId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SelectedColumn {
-                get {
-                    return this.columnSelected;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AccountIdColumn {
-                get {
-                    return this.columnAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SideColumn {
-                get {
-                    return this.columnSide;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AccountCodeColumn {
-                get {
-                    return this.columnAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRow this[int index] {
-                get {
-                    return ((LedgerClosingItemAccountRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowChanging;
-            
-            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowChanged;
-            
-            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowDeleting;
-            
-            public event LedgerClosingDataSet.LedgerClosingItemAccountRowChangeEventHandler LedgerClosingItemAccountRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddLedgerClosingItemAccountRow(LedgerClosingItemAccountRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRow AddLedgerClosingItemAccountRow(LedgerClosingItemRow parentLedgerClosingItemByfLedgerClosingItemAccountLedgerClosingItem, bool Selected, int PrevAccountId, int AccountId, int Side, decimal Debit, decimal Credit, string PrevAccountCode, string AccountCode) {
-                LedgerClosingItemAccountRow rowLedgerClosingItemAccountRow = ((LedgerClosingItemAccountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        Selected,
-                        PrevAccountId,
-                        AccountId,
-                        Side,
-                        Debit,
-                        Credit,
-                        PrevAccountCode,
-                        AccountCode};
-                if ((parentLedgerClosingItemByfLedgerClosingItemAccountLedgerClosingItem != null)) {
-                    columnValuesArray[1] = parentLedgerClosingItemByfLedgerClosingItemAccountLedgerClosingItem[0];
-                }
-                rowLedgerClosingItemAccountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerClosingItemAccountRow);
-                return rowLedgerClosingItemAccountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRow FindById(int Id) {
-                return ((LedgerClosingItemAccountRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                LedgerClosingItemAccountDataTable cln = ((LedgerClosingItemAccountDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new LedgerClosingItemAccountDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnLedgerClosingItemId = base.Columns["LedgerClosingItemId"];
-                this.columnSelected = base.Columns["Selected"];
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnAccountId = base.Columns["AccountId"];
-                this.columnSide = base.Columns["Side"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnAccountCode = base.Columns["AccountCode"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnLedgerClosingItemId = new global::System.Data.DataColumn("LedgerClosingItemId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLedgerClosingItemId);
-                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSelected);
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAccountId);
-                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSide);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAccountCode);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
-                this.columnLedgerClosingItemId.AllowDBNull = false;
-                this.columnSelected.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRow NewLedgerClosingItemAccountRow() {
-                return ((LedgerClosingItemAccountRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new LedgerClosingItemAccountRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(LedgerClosingItemAccountRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.LedgerClosingItemAccountRowChanged != null)) {
-                    this.LedgerClosingItemAccountRowChanged(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.LedgerClosingItemAccountRowChanging != null)) {
-                    this.LedgerClosingItemAccountRowChanging(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.LedgerClosingItemAccountRowDeleted != null)) {
-                    this.LedgerClosingItemAccountRowDeleted(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.LedgerClosingItemAccountRowDeleting != null)) {
-                    this.LedgerClosingItemAccountRowDeleting(this, new LedgerClosingItemAccountRowChangeEvent(((LedgerClosingItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveLedgerClosingItemAccountRow(LedgerClosingItemAccountRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class LedgerClosingItemAccountRow : global::System.Data.DataRow {
@@ -2353,239 +2584,6 @@ namespace RalbeRio.Ledger {
         }
         
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerClosingItemAccountRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerClosingItemAccountRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRowChangeEvent(LedgerClosingItemAccountRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerClosingItemAccountRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class DefaultExtractDataTable : global::System.Data.TypedTableBase<DefaultExtractRow> {
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractDataTable() {
-                this.TableName = "DefaultExtract";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DefaultExtractDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow this[int index] {
-                get {
-                    return ((DefaultExtractRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanging;
-            
-            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanged;
-            
-            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleting;
-            
-            public event LedgerClosingDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddDefaultExtractRow(DefaultExtractRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow AddDefaultExtractRow(int PrevAccountId, string PrevAccountCode, decimal Debit, decimal Credit) {
-                DefaultExtractRow rowDefaultExtractRow = ((DefaultExtractRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        PrevAccountId,
-                        PrevAccountCode,
-                        Debit,
-                        Credit};
-                rowDefaultExtractRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowDefaultExtractRow);
-                return rowDefaultExtractRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow FindByPrevAccountId(int PrevAccountId) {
-                return ((DefaultExtractRow)(this.Rows.Find(new object[] {
-                            PrevAccountId})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                DefaultExtractDataTable cln = ((DefaultExtractDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new DefaultExtractDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPrevAccountId}, true));
-                this.columnPrevAccountId.AllowDBNull = false;
-                this.columnPrevAccountId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow NewDefaultExtractRow() {
-                return ((DefaultExtractRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new DefaultExtractRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(DefaultExtractRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.DefaultExtractRowChanged != null)) {
-                    this.DefaultExtractRowChanged(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.DefaultExtractRowChanging != null)) {
-                    this.DefaultExtractRowChanging(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.DefaultExtractRowDeleted != null)) {
-                    this.DefaultExtractRowDeleted(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.DefaultExtractRowDeleting != null)) {
-                    this.DefaultExtractRowDeleting(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveDefaultExtractRow(DefaultExtractRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DefaultExtractRow : global::System.Data.DataRow {
@@ -2599,27 +2597,27 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PrevAccountId {
+            public int AccountId {
                 get {
-                    return ((int)(this[this.tableDefaultExtract.PrevAccountIdColumn]));
+                    return ((int)(this[this.tableDefaultExtract.AccountIdColumn]));
                 }
                 set {
-                    this[this.tableDefaultExtract.PrevAccountIdColumn] = value;
+                    this[this.tableDefaultExtract.AccountIdColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PrevAccountCode {
+            public string AccountCode {
                 get {
                     try {
-                        return ((string)(this[this.tableDefaultExtract.PrevAccountCodeColumn]));
+                        return ((string)(this[this.tableDefaultExtract.AccountCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PrevAccountCode\' in table \'DefaultExtract\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountCode\' in table \'DefaultExtract\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableDefaultExtract.PrevAccountCodeColumn] = value;
+                    this[this.tableDefaultExtract.AccountCodeColumn] = value;
                 }
             }
             
@@ -2654,13 +2652,23 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPrevAccountCodeNull() {
-                return this.IsNull(this.tableDefaultExtract.PrevAccountCodeColumn);
+            public bool Selected {
+                get {
+                    return ((bool)(this[this.tableDefaultExtract.SelectedColumn]));
+                }
+                set {
+                    this[this.tableDefaultExtract.SelectedColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPrevAccountCodeNull() {
-                this[this.tableDefaultExtract.PrevAccountCodeColumn] = global::System.Convert.DBNull;
+            public bool IsAccountCodeNull() {
+                return this.IsNull(this.tableDefaultExtract.AccountCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountCodeNull() {
+                this[this.tableDefaultExtract.AccountCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2686,239 +2694,6 @@ namespace RalbeRio.Ledger {
         }
         
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class DefaultExtractRowChangeEvent : global::System.EventArgs {
-            
-            private DefaultExtractRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRowChangeEvent(DefaultExtractRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ParallelExtractDataTable : global::System.Data.TypedTableBase<ParallelExtractRow> {
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractDataTable() {
-                this.TableName = "ParallelExtract";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ParallelExtractDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow this[int index] {
-                get {
-                    return ((ParallelExtractRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanging;
-            
-            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanged;
-            
-            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleting;
-            
-            public event LedgerClosingDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddParallelExtractRow(ParallelExtractRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow AddParallelExtractRow(int PrevAccountId, string PrevAccountCode, decimal Debit, decimal Credit) {
-                ParallelExtractRow rowParallelExtractRow = ((ParallelExtractRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        PrevAccountId,
-                        PrevAccountCode,
-                        Debit,
-                        Credit};
-                rowParallelExtractRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowParallelExtractRow);
-                return rowParallelExtractRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow FindByPrevAccountId(int PrevAccountId) {
-                return ((ParallelExtractRow)(this.Rows.Find(new object[] {
-                            PrevAccountId})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                ParallelExtractDataTable cln = ((ParallelExtractDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ParallelExtractDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPrevAccountId}, true));
-                this.columnPrevAccountId.AllowDBNull = false;
-                this.columnPrevAccountId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow NewParallelExtractRow() {
-                return ((ParallelExtractRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ParallelExtractRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(ParallelExtractRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ParallelExtractRowChanged != null)) {
-                    this.ParallelExtractRowChanged(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ParallelExtractRowChanging != null)) {
-                    this.ParallelExtractRowChanging(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ParallelExtractRowDeleted != null)) {
-                    this.ParallelExtractRowDeleted(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ParallelExtractRowDeleting != null)) {
-                    this.ParallelExtractRowDeleting(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveParallelExtractRow(ParallelExtractRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class ParallelExtractRow : global::System.Data.DataRow {
@@ -2932,27 +2707,27 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PrevAccountId {
+            public int AccountId {
                 get {
-                    return ((int)(this[this.tableParallelExtract.PrevAccountIdColumn]));
+                    return ((int)(this[this.tableParallelExtract.AccountIdColumn]));
                 }
                 set {
-                    this[this.tableParallelExtract.PrevAccountIdColumn] = value;
+                    this[this.tableParallelExtract.AccountIdColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PrevAccountCode {
+            public string AccountCode {
                 get {
                     try {
-                        return ((string)(this[this.tableParallelExtract.PrevAccountCodeColumn]));
+                        return ((string)(this[this.tableParallelExtract.AccountCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PrevAccountCode\' in table \'ParallelExtract\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountCode\' in table \'ParallelExtract\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableParallelExtract.PrevAccountCodeColumn] = value;
+                    this[this.tableParallelExtract.AccountCodeColumn] = value;
                 }
             }
             
@@ -2987,13 +2762,23 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPrevAccountCodeNull() {
-                return this.IsNull(this.tableParallelExtract.PrevAccountCodeColumn);
+            public bool Selected {
+                get {
+                    return ((bool)(this[this.tableParallelExtract.SelectedColumn]));
+                }
+                set {
+                    this[this.tableParallelExtract.SelectedColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPrevAccountCodeNull() {
-                this[this.tableParallelExtract.PrevAccountCodeColumn] = global::System.Convert.DBNull;
+            public bool IsAccountCodeNull() {
+                return this.IsNull(this.tableParallelExtract.AccountCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountCodeNull() {
+                this[this.tableParallelExtract.AccountCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3016,6 +2801,186 @@ namespace RalbeRio.Ledger {
                 this[this.tableParallelExtract.CreditColumn] = global::System.Convert.DBNull;
             }
             
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TaxYearRowChangeEvent : global::System.EventArgs {
+            
+            private TaxYearRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class FinanceMixedFileRowChangeEvent : global::System.EventArgs {
+            
+            private FinanceMixedFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FinanceMixedFileRowChangeEvent(FinanceMixedFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FinanceMixedFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerClosingRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerClosingRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingRowChangeEvent(LedgerClosingRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerClosingItemRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerClosingItemRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemRowChangeEvent(LedgerClosingItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerClosingItemAccountRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerClosingItemAccountRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountRowChangeEvent(LedgerClosingItemAccountRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerClosingItemAccountRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class DefaultExtractRowChangeEvent : global::System.EventArgs {
+            
+            private DefaultExtractRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRowChangeEvent(DefaultExtractRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -3087,7 +3052,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3114,7 +3079,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3170,6 +3135,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
             tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
+            tableMapping.ColumnMappings.Add("ParentTaxYearId", "ParentTaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3180,17 +3146,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear WHERE Id = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking, ParentTaxYearId FROM dbo.TaxYear WHERE Id = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear WHERE Id = @TaxYearId";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.TaxYearDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.TaxYearDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3201,11 +3172,11 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.TaxYearDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.TaxYearDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.TaxYearDataTable dataTable = new LedgerClosingDataSet.TaxYearDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.TaxYearDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.TaxYearDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -3246,7 +3217,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3273,7 +3244,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3336,7 +3307,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceMixedFile WHERE TaxYearId = @TaxYearId ORDER BY Name";
@@ -3344,37 +3315,25 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerClosing h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceMixedFile WHERE TaxYearId = @TaxYearId ORDER BY Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.FinanceMixedFileDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.FinanceMixedFileDataTable dataTable = new LedgerClosingDataSet.FinanceMixedFileDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerClosing h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerClosing h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByLedgerClosingId(LedgerClosingDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -3385,10 +3344,32 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual LedgerClosingDataSet.FinanceMixedFileDataTable GetDataByLedgerClosingId(int TaxYearId) {
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable GetData(int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.FinanceMixedFileDataTable dataTable = new LedgerClosingDataSet.FinanceMixedFileDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByLedgerClosingId(global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable GetDataByLedgerClosingId(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.FinanceMixedFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -3429,7 +3410,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3456,7 +3437,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3515,26 +3496,29 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerClosing WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerClosing] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerClosing (TaxYearId, FinanceMixedFileId, DefaultAccountGroupFilter, ParallelAccountGroupFilter) VALUES (@TaxYearId, @FinanceMixedFileId, @DefaultAccountGroupFilter, @ParallelAccountGroupFilter); SELECT Id, TaxYearId, FinanceMixedFileId, DefaultAccountGroupFilter, ParallelAccountGroupFilter, timestamp FROM dbo.LedgerClosing WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerClosing] ([TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp]) VALUES (@TaxYearId, @FinanceMixedFileId, @DefaultAccountGroupFilter, @ParallelAccountGroupFilter, @timestamp);\r\nSELECT [Id], [TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp] FROM [LedgerClosing] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerClosing SET TaxYearId = @TaxYearId, FinanceMixedFileId = @FinanceMixedFileId, DefaultAccountGroupFilter = @DefaultAccountGroupFilter, ParallelAccountGroupFilter = @ParallelAccountGroupFilter WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerClosing] SET [TaxYearId] = @TaxYearId, [FinanceMixedFileId] = @FinanceMixedFileId, [DefaultAccountGroupFilter] = @DefaultAccountGroupFilter, [ParallelAccountGroupFilter] = @ParallelAccountGroupFilter, [timestamp] = @timestamp WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp] FROM [LedgerClosing] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3544,17 +3528,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.TaxYearId, x.FinanceMixedFileId, x.DefaultAccountGroupFilter, x.ParallelAccountGroupFilter, x.timestamp FROM dbo.LedgerClosing x WHERE x.TaxYearId = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.TaxYearId, x.FinanceMixedFileId, x.DefaultAccountGroupFilter, x.ParallelAccountGroupFilter, x.timestamp FROM dbo.LedgerClosing x WHERE x.TaxYearId = @TaxYearId";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.LedgerClosingDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3565,22 +3554,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.LedgerClosingDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.LedgerClosingDataTable dataTable = new LedgerClosingDataSet.LedgerClosingDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet.LedgerClosingDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerClosing");
         }
         
@@ -3631,7 +3620,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3658,7 +3647,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3722,34 +3711,39 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerClosingItem WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerClosingItem] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerClosingItem (LedgerClosingId, LayerId, Step, BookingName, BookingDate, FinanceMixedId, DebitAccountId, CreditAccountId) VALUES (@LedgerClosingId, @LayerId, @Step, @BookingName, @BookingDate, @FinanceMixedId, @DebitAccountId, @CreditAccountId); SELECT Id, LedgerClosingId, LayerId, Step, BookingName, BookingDate, FinanceMixedId, DebitAccountId, CreditAccountId FROM dbo.LedgerClosingItem WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerClosingItem] ([LedgerClosingId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [DebitAccountId], [CreditAccountId], [DebitAccountCode], [CreditAccountCode]) VALUES (@LedgerClosingId, @LayerId, @Step, @BookingName, @BookingDate, @FinanceMixedId, @DebitAccountId, @CreditAccountId, @DebitAccountCode, @CreditAccountCode);\r\nSELECT [Id], [LedgerClosingId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [DebitAccountId], [CreditAccountId], [DebitAccountCode], [CreditAccountCode] FROM [LedgerClosingItem] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerClosingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerClosingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LayerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Step", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Step", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerClosingItem SET LedgerClosingId = @LedgerClosingId, LayerId = @LayerId, Step = @Step, BookingName = @BookingName, BookingDate = @BookingDate, FinanceMixedId = @FinanceMixedId, DebitAccountId = @DebitAccountId, CreditAccountId = @CreditAccountId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerClosingItem] SET [LedgerClosingId] = @LedgerClosingId, [LayerId] = @LayerId, [Step] = @Step, [BookingName] = @BookingName, [BookingDate] = @BookingDate, [FinanceMixedId] = @FinanceMixedId, [DebitAccountId] = @DebitAccountId, [CreditAccountId] = @CreditAccountId, [DebitAccountCode] = @DebitAccountCode, [CreditAccountCode] = @CreditAccountCode WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [LedgerClosingId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [DebitAccountId], [CreditAccountId], [DebitAccountCode], [CreditAccountCode] FROM [LedgerClosingItem] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerClosingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerClosingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LayerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Step", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Step", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebitAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebitAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreditAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreditAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3759,17 +3753,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.LedgerClosingId, x.LayerId, x.Step, x.BookingName, x.BookingDate, x.FinanceMixedId, x.DebitAccountId, x.CreditAccountId, (SELECT Code FROM dbo.Account WHERE Id = x.DebitAccountId) AS DebitAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.CreditAccountId) AS CreditAccountCode FROM dbo.LedgerClosingItem x WHERE x.LedgerClosingId IN (SELECT Id FROM dbo.LedgerClosing WHERE TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.LedgerClosingId, x.LayerId, x.Step, x.BookingName, x.BookingDate, x.FinanceMixedId, x.DebitAccountId, x.CreditAccountId, (SELECT Code FROM dbo.Account WHERE Id = x.DebitAccountId) AS DebitAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.CreditAccountId) AS CreditAccountCode FROM dbo.LedgerClosingItem x WHERE x.LedgerClosingId IN (SELECT Id FROM dbo.LedgerClosing WHERE TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.LedgerClosingItemDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3780,22 +3779,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.LedgerClosingItemDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.LedgerClosingItemDataTable dataTable = new LedgerClosingDataSet.LedgerClosingItemDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet.LedgerClosingItemDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerClosingItem");
         }
         
@@ -3846,7 +3845,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3873,7 +3872,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3936,32 +3935,37 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerClosingItemAccount WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerClosingItemAccount] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerClosingItemAccount (LedgerClosingItemId, Selected, PrevAccountId, AccountId, Side, Debit, Credit) VALUES (@LedgerClosingItemId, @Selected, @PrevAccountId, @AccountId, @Side, @Debit, @Credit); SELECT Id, LedgerClosingItemId, Selected, PrevAccountId, AccountId, Side, Debit, Credit FROM dbo.LedgerClosingItemAccount WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerClosingItemAccount] ([LedgerClosingItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode]) VALUES (@LedgerClosingItemId, @Selected, @PrevAccountId, @AccountId, @Side, @Debit, @Credit, @PrevAccountCode, @AccountCode);\r\nSELECT [Id], [LedgerClosingItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode] FROM [LedgerClosingItemAccount] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerClosingItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerClosingItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Selected", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerClosingItemAccount SET LedgerClosingItemId = @LedgerClosingItemId, Selected = @Selected, PrevAccountId = @PrevAccountId, AccountId = @AccountId, Side = @Side, Debit = @Debit, Credit = @Credit WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerClosingItemAccount] SET [LedgerClosingItemId] = @LedgerClosingItemId, [Selected] = @Selected, [PrevAccountId] = @PrevAccountId, [AccountId] = @AccountId, [Side] = @Side, [Debit] = @Debit, [Credit] = @Credit, [PrevAccountCode] = @PrevAccountCode, [AccountCode] = @AccountCode WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [LedgerClosingItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode] FROM [LedgerClosingItemAccount] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerClosingItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerClosingItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Selected", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3971,17 +3975,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.LedgerClosingItemId, x.Selected, x.PrevAccountId, x.AccountId, x.Side, x.Debit, x.Credit, (SELECT Code FROM dbo.Account WHERE Id = x.PrevAccountId) AS PrevAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerClosingItemAccount x WHERE x.LedgerClosingItemId IN (SELECT i.Id FROM dbo.LedgerClosingItem i INNER JOIN dbo.LedgerClosing h ON h.Id = i.LedgerClosingId WHERE h.TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.LedgerClosingItemId, x.Selected, x.PrevAccountId, x.AccountId, x.Side, x.Debit, x.Credit, (SELECT Code FROM dbo.Account WHERE Id = x.PrevAccountId) AS PrevAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerClosingItemAccount x WHERE x.LedgerClosingItemId IN (SELECT i.Id FROM dbo.LedgerClosingItem i INNER JOIN dbo.LedgerClosing h ON h.Id = i.LedgerClosingId WHERE h.TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3992,22 +4001,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.LedgerClosingItemAccountDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemAccountDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable = new LedgerClosingDataSet.LedgerClosingItemAccountDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemAccountDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet.LedgerClosingItemAccountDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerClosingDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerClosingDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerClosingItemAccount");
         }
         
@@ -4058,7 +4067,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4085,7 +4094,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4135,10 +4144,11 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DefaultExtract";
-            tableMapping.ColumnMappings.Add("PrevAccountId", "PrevAccountId");
-            tableMapping.ColumnMappings.Add("PrevAccountCode", "PrevAccountCode");
+            tableMapping.ColumnMappings.Add("AccountId", "AccountId");
+            tableMapping.ColumnMappings.Add("AccountCode", "AccountCode");
             tableMapping.ColumnMappings.Add("Debit", "Debit");
             tableMapping.ColumnMappings.Add("Credit", "Credit");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4149,17 +4159,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[0].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.DefaultExtractDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.DefaultExtractDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -4170,11 +4185,11 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.DefaultExtractDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.DefaultExtractDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.DefaultExtractDataTable dataTable = new LedgerClosingDataSet.DefaultExtractDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.DefaultExtractDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.DefaultExtractDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -4215,7 +4230,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4242,7 +4257,7 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4292,10 +4307,11 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ParallelExtract";
-            tableMapping.ColumnMappings.Add("PrevAccountId", "PrevAccountId");
-            tableMapping.ColumnMappings.Add("PrevAccountCode", "PrevAccountCode");
+            tableMapping.ColumnMappings.Add("AccountId", "AccountId");
+            tableMapping.ColumnMappings.Add("AccountCode", "AccountCode");
             tableMapping.ColumnMappings.Add("Debit", "Debit");
             tableMapping.ColumnMappings.Add("Credit", "Credit");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4306,17 +4322,22 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[0].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerClosingDataSet.ParallelExtractDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerClosingDataSet.ParallelExtractDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -4327,11 +4348,11 @@ namespace RalbeRio.Ledger.LedgerClosingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerClosingDataSet.ParallelExtractDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerClosingDataSet.ParallelExtractDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerClosingDataSet.ParallelExtractDataTable dataTable = new LedgerClosingDataSet.ParallelExtractDataTable();
+            global::RalbeRio.Ledger.LedgerClosingDataSet.ParallelExtractDataTable dataTable = new global::RalbeRio.Ledger.LedgerClosingDataSet.ParallelExtractDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }

@@ -223,6 +223,8 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnParallelBooking;
             
+            private global::System.Data.DataColumn columnParentTaxYearId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -290,6 +292,13 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentTaxYearIdColumn {
+                get {
+                    return this.columnParentTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -318,21 +327,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int Id, string Name, int YearNum, global::System.DateTime StartDate, global::System.DateTime EndDate, bool ParallelBooking) {
-                TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name,
-                        YearNum,
-                        StartDate,
-                        EndDate,
-                        ParallelBooking};
-                rowTaxYearRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowTaxYearRow);
-                return rowTaxYearRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearRow FindById(int Id) {
                 return ((TaxYearRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -358,6 +352,7 @@ namespace RalbeRio.Ledger {
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
                 this.columnParallelBooking = base.Columns["ParallelBooking"];
+                this.columnParentTaxYearId = base.Columns["ParentTaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -374,12 +369,15 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnEndDate);
                 this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnParallelBooking);
+                this.columnParentTaxYearId = new global::System.Data.DataColumn("ParentTaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnName.AllowDBNull = false;
-                this.columnParallelBooking.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -432,156 +430,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveTaxYearRow(TaxYearRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TaxYearRow : global::System.Data.DataRow {
-            
-            private TaxYearDataTable tableTaxYear;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableTaxYear.IdColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    return ((string)(this[this.tableTaxYear.NameColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int YearNum {
-                get {
-                    try {
-                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.YearNumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime StartDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.StartDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime EndDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.EndDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool ParallelBooking {
-                get {
-                    return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.ParallelBookingColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYearNumNull() {
-                return this.IsNull(this.tableTaxYear.YearNumColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYearNumNull() {
-                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStartDateNull() {
-                return this.IsNull(this.tableTaxYear.StartDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStartDateNull() {
-                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEndDateNull() {
-                return this.IsNull(this.tableTaxYear.EndDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEndDateNull() {
-                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TaxYearRowChangeEvent : global::System.EventArgs {
-            
-            private TaxYearRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -672,18 +520,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow AddFinanceMixedFileRow(int Id, string Name, int TaxYearId) {
-                FinanceMixedFileRow rowFinanceMixedFileRow = ((FinanceMixedFileRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name,
-                        TaxYearId};
-                rowFinanceMixedFileRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowFinanceMixedFileRow);
-                return rowFinanceMixedFileRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedFileRow FindById(int Id) {
                 return ((FinanceMixedFileRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -718,9 +554,11 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnTaxYearId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -773,96 +611,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFinanceMixedFileRow(FinanceMixedFileRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class FinanceMixedFileRow : global::System.Data.DataRow {
-            
-            private FinanceMixedFileDataTable tableFinanceMixedFile;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FinanceMixedFileRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableFinanceMixedFile = ((FinanceMixedFileDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFinanceMixedFile.IdColumn]));
-                }
-                set {
-                    this[this.tableFinanceMixedFile.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableFinanceMixedFile.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFinanceMixedFile.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    return ((int)(this[this.tableFinanceMixedFile.TaxYearIdColumn]));
-                }
-                set {
-                    this[this.tableFinanceMixedFile.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableFinanceMixedFile.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class FinanceMixedFileRowChangeEvent : global::System.EventArgs {
-            
-            private FinanceMixedFileRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRowChangeEvent(FinanceMixedFileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -980,21 +728,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningRow AddLedgerOpeningRow(int TaxYearId, int FinanceMixedFileId, string DefaultAccountGroupFilter, string ParallelAccountGroupFilter, byte[] timestamp) {
-                LedgerOpeningRow rowLedgerOpeningRow = ((LedgerOpeningRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        TaxYearId,
-                        FinanceMixedFileId,
-                        DefaultAccountGroupFilter,
-                        ParallelAccountGroupFilter,
-                        timestamp};
-                rowLedgerOpeningRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerOpeningRow);
-                return rowLedgerOpeningRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerOpeningRow FindById(int Id) {
                 return ((LedgerOpeningRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1042,10 +775,7 @@ namespace RalbeRio.Ledger {
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnFinanceMixedFileId.AllowDBNull = false;
-                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1098,181 +828,6 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveLedgerOpeningRow(LedgerOpeningRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class LedgerOpeningRow : global::System.Data.DataRow {
-            
-            private LedgerOpeningDataTable tableLedgerOpening;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LedgerOpeningRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableLedgerOpening = ((LedgerOpeningDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableLedgerOpening.IdColumn]));
-                }
-                set {
-                    this[this.tableLedgerOpening.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    try {
-                        return ((int)(this[this.tableLedgerOpening.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'LedgerOpening\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerOpening.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FinanceMixedFileId {
-                get {
-                    return ((int)(this[this.tableLedgerOpening.FinanceMixedFileIdColumn]));
-                }
-                set {
-                    this[this.tableLedgerOpening.FinanceMixedFileIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DefaultAccountGroupFilter {
-                get {
-                    try {
-                        return ((string)(this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultAccountGroupFilter\' in table \'LedgerOpening\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ParallelAccountGroupFilter {
-                get {
-                    try {
-                        return ((string)(this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountGroupFilter\' in table \'LedgerOpening\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte[] timestamp {
-                get {
-                    try {
-                        return ((byte[])(this[this.tableLedgerOpening.timestampColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'LedgerOpening\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLedgerOpening.timestampColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tableLedgerOpening.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tableLedgerOpening.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDefaultAccountGroupFilterNull() {
-                return this.IsNull(this.tableLedgerOpening.DefaultAccountGroupFilterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDefaultAccountGroupFilterNull() {
-                this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsParallelAccountGroupFilterNull() {
-                return this.IsNull(this.tableLedgerOpening.ParallelAccountGroupFilterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetParallelAccountGroupFilterNull() {
-                this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IstimestampNull() {
-                return this.IsNull(this.tableLedgerOpening.timestampColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SettimestampNull() {
-                this[this.tableLedgerOpening.timestampColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemRow[] GetLedgerOpeningItemRows() {
-                if ((this.Table.ChildRelations["fLedgerOpeningItemLedgerOpening"] == null)) {
-                    return new LedgerOpeningItemRow[0];
-                }
-                else {
-                    return ((LedgerOpeningItemRow[])(base.GetChildRows(this.Table.ChildRelations["fLedgerOpeningItemLedgerOpening"])));
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerOpeningRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerOpeningRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningRowChangeEvent(LedgerOpeningRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -1426,28 +981,6 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemRow AddLedgerOpeningItemRow(LedgerOpeningRow parentLedgerOpeningByfLedgerOpeningItemLedgerOpening, int LayerId, int Step, string BookingName, global::System.DateTime BookingDate, int FinanceMixedId, int AccountId, int Side, string AccountCode) {
-                LedgerOpeningItemRow rowLedgerOpeningItemRow = ((LedgerOpeningItemRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        LayerId,
-                        Step,
-                        BookingName,
-                        BookingDate,
-                        FinanceMixedId,
-                        AccountId,
-                        Side,
-                        AccountCode};
-                if ((parentLedgerOpeningByfLedgerOpeningItemLedgerOpening != null)) {
-                    columnValuesArray[1] = parentLedgerOpeningByfLedgerOpeningItemLedgerOpening[0];
-                }
-                rowLedgerOpeningItemRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerOpeningItemRow);
-                return rowLedgerOpeningItemRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerOpeningItemRow FindById(int Id) {
                 return ((LedgerOpeningItemRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1507,13 +1040,7 @@ namespace RalbeRio.Ledger {
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnLedgerOpeningId.AllowDBNull = false;
-                this.columnLayerId.AllowDBNull = false;
-                this.columnStep.AllowDBNull = false;
-                this.columnBookingDate.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1567,6 +1094,1031 @@ namespace RalbeRio.Ledger {
             public void RemoveLedgerOpeningItemRow(LedgerOpeningItemRow row) {
                 this.Rows.Remove(row);
             }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class LedgerOpeningItemAccountDataTable : global::System.Data.TypedTableBase<LedgerOpeningItemAccountRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnLedgerOpeningItemId;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnPrevAccountId;
+            
+            private global::System.Data.DataColumn columnAccountId;
+            
+            private global::System.Data.DataColumn columnSide;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnPrevAccountCode;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountDataTable() {
+                this.TableName = "LedgerOpeningItemAccount";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LedgerOpeningItemAccountDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerOpeningItemIdColumn {
+                get {
+                    return this.columnLedgerOpeningItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountIdColumn {
+                get {
+                    return this.columnPrevAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountCodeColumn {
+                get {
+                    return this.columnPrevAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountCodeColumn {
+                get {
+                    return this.columnAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountRow this[int index] {
+                get {
+                    return ((LedgerOpeningItemAccountRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowChanging;
+            
+            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowChanged;
+            
+            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowDeleting;
+            
+            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddLedgerOpeningItemAccountRow(LedgerOpeningItemAccountRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountRow FindById(int Id) {
+                return ((LedgerOpeningItemAccountRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LedgerOpeningItemAccountDataTable cln = ((LedgerOpeningItemAccountDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new LedgerOpeningItemAccountDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnLedgerOpeningItemId = base.Columns["LedgerOpeningItemId"];
+                this.columnSelected = base.Columns["Selected"];
+                this.columnPrevAccountId = base.Columns["PrevAccountId"];
+                this.columnAccountId = base.Columns["AccountId"];
+                this.columnSide = base.Columns["Side"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnLedgerOpeningItemId = new global::System.Data.DataColumn("LedgerOpeningItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerOpeningItemId);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountId);
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountCode);
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountRow NewLedgerOpeningItemAccountRow() {
+                return ((LedgerOpeningItemAccountRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LedgerOpeningItemAccountRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LedgerOpeningItemAccountRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LedgerOpeningItemAccountRowChanged != null)) {
+                    this.LedgerOpeningItemAccountRowChanged(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.LedgerOpeningItemAccountRowChanging != null)) {
+                    this.LedgerOpeningItemAccountRowChanging(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LedgerOpeningItemAccountRowDeleted != null)) {
+                    this.LedgerOpeningItemAccountRowDeleted(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.LedgerOpeningItemAccountRowDeleting != null)) {
+                    this.LedgerOpeningItemAccountRowDeleting(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveLedgerOpeningItemAccountRow(LedgerOpeningItemAccountRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DefaultExtractDataTable : global::System.Data.TypedTableBase<DefaultExtractRow> {
+            
+            private global::System.Data.DataColumn columnPrevAccountId;
+            
+            private global::System.Data.DataColumn columnPrevAccountCode;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractDataTable() {
+                this.TableName = "DefaultExtract";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DefaultExtractDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountIdColumn {
+                get {
+                    return this.columnPrevAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountCodeColumn {
+                get {
+                    return this.columnPrevAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow this[int index] {
+                get {
+                    return ((DefaultExtractRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanging;
+            
+            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanged;
+            
+            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleting;
+            
+            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDefaultExtractRow(DefaultExtractRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow FindByPrevAccountId(int PrevAccountId) {
+                return ((DefaultExtractRow)(this.Rows.Find(new object[] {
+                            PrevAccountId})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DefaultExtractDataTable cln = ((DefaultExtractDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DefaultExtractDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPrevAccountId = base.Columns["PrevAccountId"];
+                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnSelected = base.Columns["Selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountId);
+                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountCode);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPrevAccountId}, true));
+                this.columnPrevAccountId.AutoIncrement = true;
+                this.columnPrevAccountId.AutoIncrementSeed = -1;
+                this.columnPrevAccountId.AutoIncrementStep = -1;
+                this.columnPrevAccountId.AllowDBNull = false;
+                this.columnPrevAccountId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow NewDefaultExtractRow() {
+                return ((DefaultExtractRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DefaultExtractRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DefaultExtractRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DefaultExtractRowChanged != null)) {
+                    this.DefaultExtractRowChanged(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DefaultExtractRowChanging != null)) {
+                    this.DefaultExtractRowChanging(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DefaultExtractRowDeleted != null)) {
+                    this.DefaultExtractRowDeleted(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DefaultExtractRowDeleting != null)) {
+                    this.DefaultExtractRowDeleting(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDefaultExtractRow(DefaultExtractRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ParallelExtractDataTable : global::System.Data.TypedTableBase<ParallelExtractRow> {
+            
+            private global::System.Data.DataColumn columnPrevAccountId;
+            
+            private global::System.Data.DataColumn columnPrevAccountCode;
+            
+            private global::System.Data.DataColumn columnDebit;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractDataTable() {
+                this.TableName = "ParallelExtract";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ParallelExtractDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountIdColumn {
+                get {
+                    return this.columnPrevAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevAccountCodeColumn {
+                get {
+                    return this.columnPrevAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitColumn {
+                get {
+                    return this.columnDebit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditColumn {
+                get {
+                    return this.columnCredit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow this[int index] {
+                get {
+                    return ((ParallelExtractRow)(this.Rows[index]));
+                }
+            }
+            
+            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanging;
+            
+            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanged;
+            
+            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleting;
+            
+            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddParallelExtractRow(ParallelExtractRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow FindByPrevAccountId(int PrevAccountId) {
+                return ((ParallelExtractRow)(this.Rows.Find(new object[] {
+                            PrevAccountId})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ParallelExtractDataTable cln = ((ParallelExtractDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ParallelExtractDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPrevAccountId = base.Columns["PrevAccountId"];
+                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
+                this.columnDebit = base.Columns["Debit"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnSelected = base.Columns["Selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountId);
+                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevAccountCode);
+                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebit);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPrevAccountId}, true));
+                this.columnPrevAccountId.AutoIncrement = true;
+                this.columnPrevAccountId.AutoIncrementSeed = -1;
+                this.columnPrevAccountId.AutoIncrementStep = -1;
+                this.columnPrevAccountId.AllowDBNull = false;
+                this.columnPrevAccountId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParallelExtractRow NewParallelExtractRow() {
+                return ((ParallelExtractRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ParallelExtractRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ParallelExtractRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ParallelExtractRowChanged != null)) {
+                    this.ParallelExtractRowChanged(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ParallelExtractRowChanging != null)) {
+                    this.ParallelExtractRowChanging(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ParallelExtractRowDeleted != null)) {
+                    this.ParallelExtractRowDeleted(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ParallelExtractRowDeleting != null)) {
+                    this.ParallelExtractRowDeleting(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveParallelExtractRow(ParallelExtractRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TaxYearRow : global::System.Data.DataRow {
+            
+            private TaxYearDataTable tableTaxYear;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableTaxYear.IdColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableTaxYear.NameColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ParentTaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.ParentTaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParentTaxYearId\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParentTaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableTaxYear.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableTaxYear.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableTaxYear.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParentTaxYearIdNull() {
+                return this.IsNull(this.tableTaxYear.ParentTaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParentTaxYearIdNull() {
+                this[this.tableTaxYear.ParentTaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class FinanceMixedFileRow : global::System.Data.DataRow {
+            
+            private FinanceMixedFileDataTable tableFinanceMixedFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FinanceMixedFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFinanceMixedFile = ((FinanceMixedFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableFinanceMixedFile.IdColumn]));
+                }
+                set {
+                    this[this.tableFinanceMixedFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    return ((int)(this[this.tableFinanceMixedFile.TaxYearIdColumn]));
+                }
+                set {
+                    this[this.tableFinanceMixedFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceMixedFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class LedgerOpeningRow : global::System.Data.DataRow {
+            
+            private LedgerOpeningDataTable tableLedgerOpening;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LedgerOpeningRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLedgerOpening = ((LedgerOpeningDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableLedgerOpening.IdColumn]));
+                }
+                set {
+                    this[this.tableLedgerOpening.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerOpening.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'LedgerOpening\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerOpening.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FinanceMixedFileId {
+                get {
+                    return ((int)(this[this.tableLedgerOpening.FinanceMixedFileIdColumn]));
+                }
+                set {
+                    this[this.tableLedgerOpening.FinanceMixedFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultAccountGroupFilter {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultAccountGroupFilter\' in table \'LedgerOpening\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ParallelAccountGroupFilter {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountGroupFilter\' in table \'LedgerOpening\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableLedgerOpening.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'LedgerOpening\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerOpening.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableLedgerOpening.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableLedgerOpening.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultAccountGroupFilterNull() {
+                return this.IsNull(this.tableLedgerOpening.DefaultAccountGroupFilterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultAccountGroupFilterNull() {
+                this[this.tableLedgerOpening.DefaultAccountGroupFilterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountGroupFilterNull() {
+                return this.IsNull(this.tableLedgerOpening.ParallelAccountGroupFilterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountGroupFilterNull() {
+                this[this.tableLedgerOpening.ParallelAccountGroupFilterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableLedgerOpening.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableLedgerOpening.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemRow[] GetLedgerOpeningItemRows() {
+                if ((this.Table.ChildRelations["fLedgerOpeningItemLedgerOpening"] == null)) {
+                    return new LedgerOpeningItemRow[0];
+                }
+                else {
+                    return ((LedgerOpeningItemRow[])(base.GetChildRows(this.Table.ChildRelations["fLedgerOpeningItemLedgerOpening"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1762,327 +2314,6 @@ namespace RalbeRio.Ledger {
                 }
             }
             
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerOpeningItemRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerOpeningItemRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemRowChangeEvent(LedgerOpeningItemRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class LedgerOpeningItemAccountDataTable : global::System.Data.TypedTableBase<LedgerOpeningItemAccountRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            private global::System.Data.DataColumn columnLedgerOpeningItemId;
-            
-            private global::System.Data.DataColumn columnSelected;
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnAccountId;
-            
-            private global::System.Data.DataColumn columnSide;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnAccountCode;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountDataTable() {
-                this.TableName = "LedgerOpeningItemAccount";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LedgerOpeningItemAccountDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LedgerOpeningItemIdColumn {
-                get {
-                    return this.columnLedgerOpeningItemId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SelectedColumn {
-                get {
-                    return this.columnSelected;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AccountIdColumn {
-                get {
-                    return this.columnAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SideColumn {
-                get {
-                    return this.columnSide;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AccountCodeColumn {
-                get {
-                    return this.columnAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRow this[int index] {
-                get {
-                    return ((LedgerOpeningItemAccountRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowChanging;
-            
-            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowChanged;
-            
-            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowDeleting;
-            
-            public event LedgerOpeningDataSet.LedgerOpeningItemAccountRowChangeEventHandler LedgerOpeningItemAccountRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddLedgerOpeningItemAccountRow(LedgerOpeningItemAccountRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRow AddLedgerOpeningItemAccountRow(LedgerOpeningItemRow parentLedgerOpeningItemByfLedgerOpeningItemAccountLedgerOpeningItem, bool Selected, int PrevAccountId, int AccountId, int Side, decimal Debit, decimal Credit, string PrevAccountCode, string AccountCode) {
-                LedgerOpeningItemAccountRow rowLedgerOpeningItemAccountRow = ((LedgerOpeningItemAccountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        Selected,
-                        PrevAccountId,
-                        AccountId,
-                        Side,
-                        Debit,
-                        Credit,
-                        PrevAccountCode,
-                        AccountCode};
-                if ((parentLedgerOpeningItemByfLedgerOpeningItemAccountLedgerOpeningItem != null)) {
-                    columnValuesArray[1] = parentLedgerOpeningItemByfLedgerOpeningItemAccountLedgerOpeningItem[0];
-                }
-                rowLedgerOpeningItemAccountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerOpeningItemAccountRow);
-                return rowLedgerOpeningItemAccountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRow FindById(int Id) {
-                return ((LedgerOpeningItemAccountRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                LedgerOpeningItemAccountDataTable cln = ((LedgerOpeningItemAccountDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new LedgerOpeningItemAccountDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnLedgerOpeningItemId = base.Columns["LedgerOpeningItemId"];
-                this.columnSelected = base.Columns["Selected"];
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnAccountId = base.Columns["AccountId"];
-                this.columnSide = base.Columns["Side"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnAccountCode = base.Columns["AccountCode"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnLedgerOpeningItemId = new global::System.Data.DataColumn("LedgerOpeningItemId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLedgerOpeningItemId);
-                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSelected);
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAccountId);
-                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSide);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAccountCode);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
-                this.columnLedgerOpeningItemId.AllowDBNull = false;
-                this.columnSelected.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRow NewLedgerOpeningItemAccountRow() {
-                return ((LedgerOpeningItemAccountRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new LedgerOpeningItemAccountRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(LedgerOpeningItemAccountRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.LedgerOpeningItemAccountRowChanged != null)) {
-                    this.LedgerOpeningItemAccountRowChanged(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.LedgerOpeningItemAccountRowChanging != null)) {
-                    this.LedgerOpeningItemAccountRowChanging(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.LedgerOpeningItemAccountRowDeleted != null)) {
-                    this.LedgerOpeningItemAccountRowDeleted(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.LedgerOpeningItemAccountRowDeleting != null)) {
-                    this.LedgerOpeningItemAccountRowDeleting(this, new LedgerOpeningItemAccountRowChangeEvent(((LedgerOpeningItemAccountRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveLedgerOpeningItemAccountRow(LedgerOpeningItemAccountRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -2301,239 +2532,6 @@ namespace RalbeRio.Ledger {
         }
         
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LedgerOpeningItemAccountRowChangeEvent : global::System.EventArgs {
-            
-            private LedgerOpeningItemAccountRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRowChangeEvent(LedgerOpeningItemAccountRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerOpeningItemAccountRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class DefaultExtractDataTable : global::System.Data.TypedTableBase<DefaultExtractRow> {
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractDataTable() {
-                this.TableName = "DefaultExtract";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DefaultExtractDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow this[int index] {
-                get {
-                    return ((DefaultExtractRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanging;
-            
-            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowChanged;
-            
-            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleting;
-            
-            public event LedgerOpeningDataSet.DefaultExtractRowChangeEventHandler DefaultExtractRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddDefaultExtractRow(DefaultExtractRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow AddDefaultExtractRow(int PrevAccountId, string PrevAccountCode, decimal Debit, decimal Credit) {
-                DefaultExtractRow rowDefaultExtractRow = ((DefaultExtractRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        PrevAccountId,
-                        PrevAccountCode,
-                        Debit,
-                        Credit};
-                rowDefaultExtractRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowDefaultExtractRow);
-                return rowDefaultExtractRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow FindByPrevAccountId(int PrevAccountId) {
-                return ((DefaultExtractRow)(this.Rows.Find(new object[] {
-                            PrevAccountId})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                DefaultExtractDataTable cln = ((DefaultExtractDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new DefaultExtractDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPrevAccountId}, true));
-                this.columnPrevAccountId.AllowDBNull = false;
-                this.columnPrevAccountId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow NewDefaultExtractRow() {
-                return ((DefaultExtractRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new DefaultExtractRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(DefaultExtractRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.DefaultExtractRowChanged != null)) {
-                    this.DefaultExtractRowChanged(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.DefaultExtractRowChanging != null)) {
-                    this.DefaultExtractRowChanging(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.DefaultExtractRowDeleted != null)) {
-                    this.DefaultExtractRowDeleted(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.DefaultExtractRowDeleting != null)) {
-                    this.DefaultExtractRowDeleting(this, new DefaultExtractRowChangeEvent(((DefaultExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveDefaultExtractRow(DefaultExtractRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DefaultExtractRow : global::System.Data.DataRow {
@@ -2602,6 +2600,16 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    return ((bool)(this[this.tableDefaultExtract.SelectedColumn]));
+                }
+                set {
+                    this[this.tableDefaultExtract.SelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrevAccountCodeNull() {
                 return this.IsNull(this.tableDefaultExtract.PrevAccountCodeColumn);
             }
@@ -2631,239 +2639,6 @@ namespace RalbeRio.Ledger {
                 this[this.tableDefaultExtract.CreditColumn] = global::System.Convert.DBNull;
             }
             
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class DefaultExtractRowChangeEvent : global::System.EventArgs {
-            
-            private DefaultExtractRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRowChangeEvent(DefaultExtractRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DefaultExtractRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ParallelExtractDataTable : global::System.Data.TypedTableBase<ParallelExtractRow> {
-            
-            private global::System.Data.DataColumn columnPrevAccountId;
-            
-            private global::System.Data.DataColumn columnPrevAccountCode;
-            
-            private global::System.Data.DataColumn columnDebit;
-            
-            private global::System.Data.DataColumn columnCredit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractDataTable() {
-                this.TableName = "ParallelExtract";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ParallelExtractDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountIdColumn {
-                get {
-                    return this.columnPrevAccountId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PrevAccountCodeColumn {
-                get {
-                    return this.columnPrevAccountCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DebitColumn {
-                get {
-                    return this.columnDebit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditColumn {
-                get {
-                    return this.columnCredit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow this[int index] {
-                get {
-                    return ((ParallelExtractRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanging;
-            
-            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowChanged;
-            
-            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleting;
-            
-            public event LedgerOpeningDataSet.ParallelExtractRowChangeEventHandler ParallelExtractRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddParallelExtractRow(ParallelExtractRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow AddParallelExtractRow(int PrevAccountId, string PrevAccountCode, decimal Debit, decimal Credit) {
-                ParallelExtractRow rowParallelExtractRow = ((ParallelExtractRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        PrevAccountId,
-                        PrevAccountCode,
-                        Debit,
-                        Credit};
-                rowParallelExtractRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowParallelExtractRow);
-                return rowParallelExtractRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow FindByPrevAccountId(int PrevAccountId) {
-                return ((ParallelExtractRow)(this.Rows.Find(new object[] {
-                            PrevAccountId})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                ParallelExtractDataTable cln = ((ParallelExtractDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ParallelExtractDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnPrevAccountId = base.Columns["PrevAccountId"];
-                this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
-                this.columnDebit = base.Columns["Debit"];
-                this.columnCredit = base.Columns["Credit"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnPrevAccountId = new global::System.Data.DataColumn("PrevAccountId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountId);
-                this.columnPrevAccountCode = new global::System.Data.DataColumn("PrevAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPrevAccountCode);
-                this.columnDebit = new global::System.Data.DataColumn("Debit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDebit);
-                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCredit);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPrevAccountId}, true));
-                this.columnPrevAccountId.AllowDBNull = false;
-                this.columnPrevAccountId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParallelExtractRow NewParallelExtractRow() {
-                return ((ParallelExtractRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ParallelExtractRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(ParallelExtractRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ParallelExtractRowChanged != null)) {
-                    this.ParallelExtractRowChanged(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ParallelExtractRowChanging != null)) {
-                    this.ParallelExtractRowChanging(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ParallelExtractRowDeleted != null)) {
-                    this.ParallelExtractRowDeleted(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ParallelExtractRowDeleting != null)) {
-                    this.ParallelExtractRowDeleting(this, new ParallelExtractRowChangeEvent(((ParallelExtractRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveParallelExtractRow(ParallelExtractRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -2935,6 +2710,16 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    return ((bool)(this[this.tableParallelExtract.SelectedColumn]));
+                }
+                set {
+                    this[this.tableParallelExtract.SelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrevAccountCodeNull() {
                 return this.IsNull(this.tableParallelExtract.PrevAccountCodeColumn);
             }
@@ -2964,6 +2749,186 @@ namespace RalbeRio.Ledger {
                 this[this.tableParallelExtract.CreditColumn] = global::System.Convert.DBNull;
             }
             
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TaxYearRowChangeEvent : global::System.EventArgs {
+            
+            private TaxYearRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class FinanceMixedFileRowChangeEvent : global::System.EventArgs {
+            
+            private FinanceMixedFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FinanceMixedFileRowChangeEvent(FinanceMixedFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FinanceMixedFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerOpeningRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerOpeningRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningRowChangeEvent(LedgerOpeningRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerOpeningItemRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerOpeningItemRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemRowChangeEvent(LedgerOpeningItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LedgerOpeningItemAccountRowChangeEvent : global::System.EventArgs {
+            
+            private LedgerOpeningItemAccountRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountRowChangeEvent(LedgerOpeningItemAccountRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerOpeningItemAccountRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class DefaultExtractRowChangeEvent : global::System.EventArgs {
+            
+            private DefaultExtractRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRowChangeEvent(DefaultExtractRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DefaultExtractRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -3035,7 +3000,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3062,7 +3027,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3118,6 +3083,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
             tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
+            tableMapping.ColumnMappings.Add("ParentTaxYearId", "ParentTaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3128,17 +3094,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear WHERE Id = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking, ParentTaxYearId FROM dbo.TaxYear WHERE Id = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name, YearNum, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear WHERE Id = @TaxYearId";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.TaxYearDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.TaxYearDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3149,11 +3120,11 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.TaxYearDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.TaxYearDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.TaxYearDataTable dataTable = new LedgerOpeningDataSet.TaxYearDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.TaxYearDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.TaxYearDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -3194,7 +3165,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3221,7 +3192,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3284,7 +3255,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceMixedFile WHERE TaxYearId = @TaxYearId ORDER BY Name";
@@ -3292,37 +3263,25 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerOpening h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceMixedFile WHERE TaxYearId = @TaxYearId ORDER BY Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.FinanceMixedFileDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable = new LedgerOpeningDataSet.FinanceMixedFileDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerOpening h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT f.Id, f.Name, f.TaxYearId FROM dbo.FinanceMixedFile f INNER JOIN dbo.LedgerOpening h ON h.FinanceMixedFileId = f.Id WHERE h.TaxYearId = @TaxYearId";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByLedgerOpeningId(LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -3333,10 +3292,32 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual LedgerOpeningDataSet.FinanceMixedFileDataTable GetDataByLedgerOpeningId(int TaxYearId) {
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable GetData(int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable = new LedgerOpeningDataSet.FinanceMixedFileDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByLedgerOpeningId(global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable GetDataByLedgerOpeningId(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.FinanceMixedFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -3377,7 +3358,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3404,7 +3385,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3463,26 +3444,29 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerOpening WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerOpening] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerOpening (TaxYearId, FinanceMixedFileId, DefaultAccountGroupFilter, ParallelAccountGroupFilter) VALUES (@TaxYearId, @FinanceMixedFileId, @DefaultAccountGroupFilter, @ParallelAccountGroupFilter); SELECT Id, TaxYearId, FinanceMixedFileId, DefaultAccountGroupFilter, ParallelAccountGroupFilter, timestamp FROM dbo.LedgerOpening WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerOpening] ([TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp]) VALUES (@TaxYearId, @FinanceMixedFileId, @DefaultAccountGroupFilter, @ParallelAccountGroupFilter, @timestamp);\r\nSELECT [Id], [TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp] FROM [LedgerOpening] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerOpening SET TaxYearId = @TaxYearId, FinanceMixedFileId = @FinanceMixedFileId, DefaultAccountGroupFilter = @DefaultAccountGroupFilter, ParallelAccountGroupFilter = @ParallelAccountGroupFilter WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerOpening] SET [TaxYearId] = @TaxYearId, [FinanceMixedFileId] = @FinanceMixedFileId, [DefaultAccountGroupFilter] = @DefaultAccountGroupFilter, [ParallelAccountGroupFilter] = @ParallelAccountGroupFilter, [timestamp] = @timestamp WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [TaxYearId], [FinanceMixedFileId], [DefaultAccountGroupFilter], [ParallelAccountGroupFilter], [timestamp] FROM [LedgerOpening] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParallelAccountGroupFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ParallelAccountGroupFilter", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3492,17 +3476,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.TaxYearId, x.FinanceMixedFileId, x.DefaultAccountGroupFilter, x.ParallelAccountGroupFilter, x.timestamp FROM dbo.LedgerOpening x WHERE x.TaxYearId = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.TaxYearId, x.FinanceMixedFileId, x.DefaultAccountGroupFilter, x.ParallelAccountGroupFilter, x.timestamp FROM dbo.LedgerOpening x WHERE x.TaxYearId = @TaxYearId";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.LedgerOpeningDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3513,22 +3502,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.LedgerOpeningDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.LedgerOpeningDataTable dataTable = new LedgerOpeningDataSet.LedgerOpeningDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet.LedgerOpeningDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerOpening");
         }
         
@@ -3579,7 +3568,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3606,7 +3595,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3669,34 +3658,37 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerOpeningItem WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerOpeningItem] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerOpeningItem (LedgerOpeningId, LayerId, Step, BookingName, BookingDate, FinanceMixedId, AccountId, Side) VALUES (@LedgerOpeningId, @LayerId, @Step, @BookingName, @BookingDate, @FinanceMixedId, @AccountId, @Side); SELECT Id, LedgerOpeningId, LayerId, Step, BookingName, BookingDate, FinanceMixedId, AccountId, Side FROM dbo.LedgerOpeningItem WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerOpeningItem] ([LedgerOpeningId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [AccountId], [Side], [AccountCode]) VALUES (@LedgerOpeningId, @LayerId, @Step, @BookingName, @BookingDate, @FinanceMixedId, @AccountId, @Side, @AccountCode);\r\nSELECT [Id], [LedgerOpeningId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [AccountId], [Side], [AccountCode] FROM [LedgerOpeningItem] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerOpeningId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerOpeningId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LayerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Step", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Step", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerOpeningItem SET LedgerOpeningId = @LedgerOpeningId, LayerId = @LayerId, Step = @Step, BookingName = @BookingName, BookingDate = @BookingDate, FinanceMixedId = @FinanceMixedId, AccountId = @AccountId, Side = @Side WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerOpeningItem] SET [LedgerOpeningId] = @LedgerOpeningId, [LayerId] = @LayerId, [Step] = @Step, [BookingName] = @BookingName, [BookingDate] = @BookingDate, [FinanceMixedId] = @FinanceMixedId, [AccountId] = @AccountId, [Side] = @Side, [AccountCode] = @AccountCode WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [LedgerOpeningId], [LayerId], [Step], [BookingName], [BookingDate], [FinanceMixedId], [AccountId], [Side], [AccountCode] FROM [LedgerOpeningItem] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerOpeningId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerOpeningId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LayerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Step", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Step", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingName", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3706,17 +3698,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.LedgerOpeningId, x.LayerId, x.Step, x.BookingName, x.BookingDate, x.FinanceMixedId, x.AccountId, x.Side, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerOpeningItem x WHERE x.LedgerOpeningId IN (SELECT Id FROM dbo.LedgerOpening WHERE TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.LedgerOpeningId, x.LayerId, x.Step, x.BookingName, x.BookingDate, x.FinanceMixedId, x.AccountId, x.Side, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerOpeningItem x WHERE x.LedgerOpeningId IN (SELECT Id FROM dbo.LedgerOpening WHERE TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3727,22 +3724,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.LedgerOpeningItemDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable = new LedgerOpeningDataSet.LedgerOpeningItemDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerOpeningItem");
         }
         
@@ -3793,7 +3790,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3820,7 +3817,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3883,32 +3880,37 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.LedgerOpeningItemAccount WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [LedgerOpeningItemAccount] WHERE [Id] = @Original_Id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.LedgerOpeningItemAccount (LedgerOpeningItemId, Selected, PrevAccountId, AccountId, Side, Debit, Credit) VALUES (@LedgerOpeningItemId, @Selected, @PrevAccountId, @AccountId, @Side, @Debit, @Credit); SELECT Id, LedgerOpeningItemId, Selected, PrevAccountId, AccountId, Side, Debit, Credit FROM dbo.LedgerOpeningItemAccount WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [LedgerOpeningItemAccount] ([LedgerOpeningItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode]) VALUES (@LedgerOpeningItemId, @Selected, @PrevAccountId, @AccountId, @Side, @Debit, @Credit, @PrevAccountCode, @AccountCode);\r\nSELECT [Id], [LedgerOpeningItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode] FROM [LedgerOpeningItemAccount] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerOpeningItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerOpeningItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Selected", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.LedgerOpeningItemAccount SET LedgerOpeningItemId = @LedgerOpeningItemId, Selected = @Selected, PrevAccountId = @PrevAccountId, AccountId = @AccountId, Side = @Side, Debit = @Debit, Credit = @Credit WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [LedgerOpeningItemAccount] SET [LedgerOpeningItemId] = @LedgerOpeningItemId, [Selected] = @Selected, [PrevAccountId] = @PrevAccountId, [AccountId] = @AccountId, [Side] = @Side, [Debit] = @Debit, [Credit] = @Credit, [PrevAccountCode] = @PrevAccountCode, [AccountCode] = @AccountCode WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [LedgerOpeningItemId], [Selected], [PrevAccountId], [AccountId], [Side], [Debit], [Credit], [PrevAccountCode], [AccountCode] FROM [LedgerOpeningItemAccount] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerOpeningItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerOpeningItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Selected", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Debit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Debit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Credit", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Credit", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrevAccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrevAccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountCode", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3918,17 +3920,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT x.Id, x.LedgerOpeningItemId, x.Selected, x.PrevAccountId, x.AccountId, x.Side, x.Debit, x.Credit, (SELECT Code FROM dbo.Account WHERE Id = x.PrevAccountId) AS PrevAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerOpeningItemAccount x WHERE x.LedgerOpeningItemId IN (SELECT i.Id FROM dbo.LedgerOpeningItem i INNER JOIN dbo.LedgerOpening h ON h.Id = i.LedgerOpeningId WHERE h.TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.LedgerOpeningItemId, x.Selected, x.PrevAccountId, x.AccountId, x.Side, x.Debit, x.Credit, (SELECT Code FROM dbo.Account WHERE Id = x.PrevAccountId) AS PrevAccountCode, (SELECT Code FROM dbo.Account WHERE Id = x.AccountId) AS AccountCode FROM dbo.LedgerOpeningItemAccount x WHERE x.LedgerOpeningItemId IN (SELECT i.Id FROM dbo.LedgerOpeningItem i INNER JOIN dbo.LedgerOpening h ON h.Id = i.LedgerOpeningId WHERE h.TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -3939,22 +3946,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable = new LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet.LedgerOpeningItemAccountDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(LedgerOpeningDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Ledger.LedgerOpeningDataSet dataSet) {
             return this.Adapter.Update(dataSet, "LedgerOpeningItemAccount");
         }
         
@@ -4005,7 +4012,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4032,7 +4039,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4086,6 +4093,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PrevAccountCode", "PrevAccountCode");
             tableMapping.ColumnMappings.Add("Debit", "Debit");
             tableMapping.ColumnMappings.Add("Credit", "Credit");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4096,17 +4104,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 1 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.DefaultExtractDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.DefaultExtractDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -4117,11 +4130,11 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.DefaultExtractDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.DefaultExtractDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.DefaultExtractDataTable dataTable = new LedgerOpeningDataSet.DefaultExtractDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.DefaultExtractDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.DefaultExtractDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -4162,7 +4175,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4189,7 +4202,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4243,6 +4256,7 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PrevAccountCode", "PrevAccountCode");
             tableMapping.ColumnMappings.Add("Debit", "Debit");
             tableMapping.ColumnMappings.Add("Credit", "Credit");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4253,17 +4267,22 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[0].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT a.Id AS PrevAccountId, a.Code AS PrevAccountCode, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS Debit, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS Credit, CAST(0 AS bit) AS Selected FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = (SELECT TOP 1 p.Id FROM dbo.TaxYear p INNER JOIN dbo.TaxYear t ON t.Id = @TaxYearId WHERE p.EndDate < t.StartDate ORDER BY p.EndDate DESC) AND a.LayerId = 2 AND l.IsActive = 1 GROUP BY a.Id, a.Code HAVING SUM(li.Side * li.Amount) <> 0 ORDER BY a.Code";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerOpeningDataSet.ParallelExtractDataTable dataTable, int TaxYearId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.LedgerOpeningDataSet.ParallelExtractDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
@@ -4274,11 +4293,11 @@ namespace RalbeRio.Ledger.LedgerOpeningDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerOpeningDataSet.ParallelExtractDataTable GetData(int TaxYearId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.LedgerOpeningDataSet.ParallelExtractDataTable GetData(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            LedgerOpeningDataSet.ParallelExtractDataTable dataTable = new LedgerOpeningDataSet.ParallelExtractDataTable();
+            global::RalbeRio.Ledger.LedgerOpeningDataSet.ParallelExtractDataTable dataTable = new global::RalbeRio.Ledger.LedgerOpeningDataSet.ParallelExtractDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }

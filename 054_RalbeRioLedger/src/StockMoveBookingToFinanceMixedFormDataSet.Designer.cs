@@ -968,7 +968,7 @@ namespace RalbeRio.Ledger.StockMoveBookingToFinanceMixedFormDataSetTableAdapters
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -995,7 +995,7 @@ namespace RalbeRio.Ledger.StockMoveBookingToFinanceMixedFormDataSetTableAdapters
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1123,7 +1123,7 @@ namespace RalbeRio.Ledger.StockMoveBookingToFinanceMixedFormDataSetTableAdapters
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1150,7 +1150,7 @@ namespace RalbeRio.Ledger.StockMoveBookingToFinanceMixedFormDataSetTableAdapters
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

@@ -168,6 +168,16 @@ namespace RalbeRio.Partner
         }
 
         /// <summary>
+        /// The handover stock of the partner's department (the stock a completion moves goods to when
+        /// the completion file allows handover); null when the department has none set.
+        /// </summary>
+        public static int? GetHandoverStockId(int partnerId, int departmentId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT HandoverStockId FROM dbo.Department WHERE (Id = @DepartmentId) AND (PartnerId = @PartnerId)",
+                connection, transaction, new SqlParameter("@DepartmentId", departmentId), new SqlParameter("@PartnerId", partnerId)) as int?;
+        }
+
+        /// <summary>
         /// The value (e.g. an e-mail address) of the partner department's contact channel; null when
         /// the department has none of that channel.
         /// </summary>
@@ -185,6 +195,75 @@ namespace RalbeRio.Partner
         {
             return Scalar("SELECT TOP (1) [Value] FROM dbo.PartnerClientNo WHERE (ClientNoId = @ClientNoId) AND (PartnerId = @PartnerId)",
                 connection, transaction, new SqlParameter("@ClientNoId", clientNoId), new SqlParameter("@PartnerId", partnerId)) as string;
+        }
+
+        /// <summary>
+        /// The partner's credit limit valid on the date (the PartnerCreditLimit row with the latest ValidFrom not after it
+        /// and no ValidUntil before it): its currency and value, and the value again as creditLimitInCurrency when that
+        /// currency is the system's default currency (0 otherwise, for the caller to convert). False when the partner has
+        /// no limit on that date.
+        /// </summary>
+        public static bool GetPartnerCreditLimit(SqlConnection connection, SqlTransaction transaction, int partnerId, DateTime date,
+            out string currencyId, out decimal creditLimit, out decimal creditLimitInCurrency)
+        {
+            currencyId = null;
+            creditLimit = decimal.Zero;
+            creditLimitInCurrency = decimal.Zero;
+            using (new LocalOpen(connection))
+            using (var command = new SqlCommand("SELECT TOP (1) CurrencyId, [Value] FROM dbo.PartnerCreditLimit WHERE (PartnerId = @PartnerId)"
+                + " AND (ValidFrom <= @Date) AND (ValidUntil IS NULL OR ValidUntil >= @Date) ORDER BY ValidFrom DESC", connection, transaction))
+            {
+                command.Parameters.AddWithValue("@PartnerId", partnerId);
+                command.Parameters.AddWithValue("@Date", date.Date);
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    if (!reader.Read() || reader.IsDBNull(1))
+                        return false;
+                    currencyId = reader.IsDBNull(0) ? null : reader.GetString(0);
+                    creditLimit = reader.GetDecimal(1);
+                }
+            }
+            if (currencyId == RalbeRio.Data.SystemProfile.GetValueAsString("Data.Currency.Default"))
+                creditLimitInCurrency = creditLimit;
+            return true;
+        }
+
+        /// <summary>
+        /// The partner's open receivables up to the date, in the default currency (remaining amount at its current rate).
+        /// </summary>
+        public static decimal GetUnpaidReceivablesTotal(int partnerId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT SUM(RemainAmount * ISNULL(CurrentRate, 1)) FROM dbo.FinanceReceivable WHERE (PartnerId = @PartnerId)"
+                + " AND (VoucherDate <= @Date) AND (RemainAmount <> 0)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date)) as decimal? ?? decimal.Zero;
+        }
+
+        /// <summary>
+        /// The default-currency total (items' BaseTotal) of the partner's (client address) finalized, not cancelled,
+        /// billable completions that no invoice is linked to yet (AvatarRelation CompletionToInvoice), leaving out the
+        /// completion with the given id (0: none).
+        /// </summary>
+        public static decimal GetUnbilledCompletionsTotal(int partnerId, int completionId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT SUM(ci.BaseTotal) FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id"
+                + " INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId AND va.TypeId = 1"
+                + " WHERE (va.PartnerId = @PartnerId) AND (c.Id <> @CompletionId) AND (c.TypeId = 1) AND (c.CancellationState = 0)"
+                + " AND (ISNULL(c.Unbillable, 0) = 0) AND NOT EXISTS (SELECT 1 FROM dbo.AvatarRelation ar WHERE ar.FromAvatarId = c.AvatarId AND ar.TypeId = 18)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@CompletionId", completionId)) as decimal? ?? decimal.Zero;
+        }
+
+        /// <summary>
+        /// The default-currency total (items' BaseTotal) of the partner's (client address) finalized orders dated up to the
+        /// date that are neither completed nor cancelled, leaving out the order with the given id.
+        /// </summary>
+        public static decimal GetUncompletedOrdersTotal(int partnerId, int orderId, DateTime date, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT SUM(oi.BaseTotal) FROM dbo.[Order] o INNER JOIN dbo.OrderItem oi ON oi.OrderId = o.Id"
+                + " INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId AND va.TypeId = 1"
+                + " WHERE (va.PartnerId = @PartnerId) AND (o.Id <> @OrderId) AND (o.TypeId = 1) AND (o.StatusId <> 2) AND (o.CancellationState = 0)"
+                + " AND (o.OrderDate <= @Date)",
+                connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@OrderId", orderId),
+                new SqlParameter("@Date", date.Date)) as decimal? ?? decimal.Zero;
         }
 
         private static object Scalar(string sql, SqlConnection connection, SqlTransaction transaction, params SqlParameter[] parameters)

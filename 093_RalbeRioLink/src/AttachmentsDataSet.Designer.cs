@@ -139,6 +139,8 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columnIsObsolete;
             
+            private global::System.Data.DataColumn columnIsVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttachmentDataTable() {
                 this.TableName = "Attachment";
@@ -255,6 +257,13 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsVoucherColumn {
+                get {
+                    return this.columnIsVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -338,6 +347,7 @@ namespace RalbeRio.Link {
                 this.columnOriginalDate = base.Columns["OriginalDate"];
                 this.columnGlobalRowId = base.Columns["GlobalRowId"];
                 this.columnIsObsolete = base.Columns["IsObsolete"];
+                this.columnIsVoucher = base.Columns["IsVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -368,6 +378,8 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnGlobalRowId);
                 this.columnIsObsolete = new global::System.Data.DataColumn("IsObsolete", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsObsolete);
+                this.columnIsVoucher = new global::System.Data.DataColumn("IsVoucher", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFromAvatarId,
                                 this.columnToFileStoreId}, true));
@@ -601,6 +613,46 @@ namespace RalbeRio.Link {
                 set {
                     this[this.tableAttachment.IsObsoleteColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucher {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsVoucher\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAttachment.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileExtensionNull() {
+                return this.IsNull(this.tableAttachment.FileExtensionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsObsoleteNull() {
+                return this.IsNull(this.tableAttachment.IsObsoleteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsVoucherNull() {
+                return this.IsNull(this.tableAttachment.IsVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsVoucherNull() {
+                this[this.tableAttachment.IsVoucherColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1893,6 +1945,7 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OriginalDate", "OriginalDate");
             tableMapping.ColumnMappings.Add("GlobalRowId", "GlobalRowId");
             tableMapping.ColumnMappings.Add("IsObsolete", "IsObsolete");
+            tableMapping.ColumnMappings.Add("IsVoucher", "IsVoucher");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1936,12 +1989,12 @@ namespace RalbeRio.Link.AttachmentsDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE (Attachment.FromAvatarId = @FromAvatarId) ORDER BY FileStore.Name";
+            this._commandCollection[0].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete, FileStore.IsVoucher FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE (Attachment.FromAvatarId = @FromAvatarId) ORDER BY FileStore.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE ((Attachment.FromAvatarId = @FromAvatarId) OR (Attachment.FromAvatarId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@RelatedAvatarIds, ',') WHERE value <> ''))) ORDER BY FileStore.Name";
+            this._commandCollection[1].CommandText = "SELECT Attachment.FromAvatarId, Attachment.ToFileStoreId, Attachment.IsDefault, Attachment.IsGenerated, Attachment.RemotePrint, Attachment.Notify, FileStore.Name, FileStore.FileExtension, FileStore.IsSigned, FileStore.CreateDate, FileStore.OriginalDate, Attachment.GlobalRowId, FileStore.IsObsolate AS IsObsolete, FileStore.IsVoucher FROM dbo.Attachment INNER JOIN dbo.FileStore ON FileStore.Id = Attachment.ToFileStoreId WHERE ((Attachment.FromAvatarId = @FromAvatarId) OR (Attachment.FromAvatarId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@RelatedAvatarIds, ',') WHERE value <> ''))) ORDER BY FileStore.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RelatedAvatarIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -107,7 +107,12 @@ namespace RalbeRio.Link
 			/// <summary>
 			/// Product model number property
 			/// </summary>
-			ProductModelNumber = 5
+			ProductModelNumber = 5,
+
+			/// <summary>
+			/// Text property (the texts that a contract template asks for)
+			/// </summary>
+			Text = 6
 		}
 
 		private PropertyType()

@@ -35,6 +35,45 @@ namespace RalbeRio.Data
             /// No source of the stored code was found: 53 is assigned here.
             /// </summary>
             ContractPurchaseOrder = 53,
+            /// <summary>
+            /// An order and the stock move that holds its reservation (RalbeRio.Sales ReservationMaker,
+            /// ReservationResolver). No source of the stored code was found: 54 is assigned here.
+            /// </summary>
+            OrderReservation = 54,
+            /// <summary>
+            /// An order and the prepayment request made from it (RalbeRio.Sales PrepaymentGenerator). No source
+            /// of the stored code was found: 55 is assigned here.
+            /// </summary>
+            PrepaymentName = 55,
+            /// <summary>
+            /// A completion and the invoice made from it (RalbeRio.Sales CompletionInvoiceHandler); 18 as
+            /// RalbeRio.Sales SalesUtils' SQL reads it.
+            /// </summary>
+            CompletionToInvoice = 18,
+            /// <summary>
+            /// An invoice and the completion made from it; 19 as RalbeRio.Sales SalesUtils' SQL reads it.
+            /// </summary>
+            InvoiceToCompletion = 19,
+            /// <summary>
+            /// A completion and the stock move booked from it (RalbeRio.Sales CompletionStockHandler). No
+            /// source of the stored code was found: 56 is assigned here.
+            /// </summary>
+            CompletionToStock = 56,
+            /// <summary>
+            /// A credit invoice and the completion it credits (RalbeRio.Sales CompletionDialog's copy check).
+            /// No source of the stored code was found: 57 is assigned here.
+            /// </summary>
+            CreditToCompletion = 57,
+            /// <summary>
+            /// An order and the completion made from it (RalbeRio.Sales OrderCompletionHandler, 180's CompletionDialog
+            /// order import). No source of the stored code was found: 58 is assigned here.
+            /// </summary>
+            OrderToCompletion = 58,
+            /// <summary>
+            /// A worksheet and the invoice made from it (RalbeRio.Worksheet WorksheetInvoicing). No source of
+            /// the stored code was found: 59 is assigned here.
+            /// </summary>
+            WorksheetToInvoice = 59,
         }
     }
 }

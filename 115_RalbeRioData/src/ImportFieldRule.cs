@@ -22,6 +22,49 @@ namespace RalbeRio.Data
             Required = required;
         }
 
+        private readonly Func<TSource, bool> mIsProvided;
+
+        private readonly Action<TSource, TTarget> mApply;
+
+        private readonly Func<TTarget, string> mApplyDefault;
+
+        private readonly string mDefaultSource;
+
+        /// <summary>
+        /// A rule that copies a typed value: isProvided tells whether the source holds it, apply copies it;
+        /// when it is missing, applyDefault sets the target's default and returns its logged text, which is
+        /// logged as a default taken from defaultSource (a missing required value is an error instead).
+        /// </summary>
+        public ImportFieldRule(string fieldName, Func<TSource, bool> isProvided, Action<TSource, TTarget> apply,
+            Func<TTarget, string> applyDefault, string defaultSource, bool required)
+        {
+            FieldName = fieldName;
+            mIsProvided = isProvided;
+            mApply = apply;
+            mApplyDefault = applyDefault;
+            mDefaultSource = defaultSource;
+            Required = required;
+        }
+
+        private ImportFieldOutcome ApplyTyped(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
+        {
+            if (mIsProvided(source))
+            {
+                mApply(source, target);
+                return ImportFieldOutcome.Provided;
+            }
+            if (Required)
+            {
+                log.MakeErrorLog(voucherIdentity, FieldName, null, "kotelezo mezo, de nincs kitoltve");
+                return ImportFieldOutcome.Missing;
+            }
+            if (mApplyDefault != null)
+            {
+                log.MakeDefaultLog(voucherIdentity, FieldName, mApplyDefault(target), mDefaultSource);
+            }
+            return ImportFieldOutcome.Defaulted;
+        }
+
         /// <summary>
         /// The field's name in the log ("StockMove.MoveDate").
         /// </summary>
@@ -48,6 +91,8 @@ namespace RalbeRio.Data
         /// </summary>
         public ImportFieldOutcome ApplyWithOutcome(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
         {
+            if (mIsProvided != null)
+                return ApplyTyped(source, target, voucherIdentity, log);
             string value = mRead(source);
             if (string.IsNullOrEmpty(value))
             {
@@ -64,6 +109,11 @@ namespace RalbeRio.Data
 
         public void Apply(TSource source, TTarget target, string voucherIdentity, StructuredImportLog log)
         {
+            if (mIsProvided != null)
+            {
+                ApplyTyped(source, target, voucherIdentity, log);
+                return;
+            }
             string value = mRead(source);
             if (string.IsNullOrEmpty(value))
             {

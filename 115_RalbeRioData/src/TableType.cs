@@ -611,6 +611,13 @@ namespace RalbeRio.Data
         TaxCode = 564,
         EVATDeclaration = 565,
         GroupTaxEVATDeclaration = 566,
-        PushNotification = 567
+        PushNotification = 567,
+        /// <summary>
+        /// The rows of the offer, order and completion views (RalbeRio.Sales SalesUtils.GetSalesFileId).
+        /// No source of the stored codes was found: 568-570 are assigned here.
+        /// </summary>
+        OfferView = 568,
+        OrderView = 569,
+        CompletionView = 570
     }
 }

@@ -90,6 +90,25 @@ namespace RalbeRio.DocumentTemplate
         }
 
         /// <summary>
+        /// Writes the lookup's display name of the source row's value (for example a transaction type's name for its
+        /// id); a null value is written as an empty string.
+        /// </summary>
+        protected DocumentMergerDataSet.MetaDataRow AddOrUpdateMetadataRow(DocumentMergerDataSet.MetaDataDataTable metaData, Guid dataSourceGuid, Guid? dataSourceGuid2, string name, DataRow sourceRow, DataColumn sourceColumn, Jalsanex.Util.EnumDataSource enumDataSource, int dataSourceIndex = -1)
+        {
+            object value = sourceRow == null ? null : sourceRow[sourceColumn];
+            return AddOrUpdateMetadataRow(metaData, dataSourceGuid, dataSourceGuid2, name, value == null || value == DBNull.Value ? string.Empty : enumDataSource.Name(value), dataSourceIndex);
+        }
+
+        /// <summary>
+        /// Writes binary data (an image such as a signature) as Base64 text, the form a text field can carry; null is
+        /// written as an empty string.
+        /// </summary>
+        protected DocumentMergerDataSet.MetaDataRow AddOrUpdateMetadataRow(DocumentMergerDataSet.MetaDataDataTable metaData, Guid dataSourceGuid, Guid? dataSourceGuid2, string name, byte[] value, int dataSourceIndex = -1)
+        {
+            return AddOrUpdateMetadataRow(metaData, dataSourceGuid, dataSourceGuid2, name, value == null ? string.Empty : Convert.ToBase64String(value), dataSourceIndex);
+        }
+
+        /// <summary>
         /// Finds the field's row by its guid, second guid and index, adding it when missing, and sets
         /// its name and value; a new row is marked with this manager's group.
         /// </summary>

@@ -22,7 +22,13 @@ namespace Jalsanex.EKAER
             Active = 2,
             Finalized = 3,
             Inactive = 4,
-            Deleted = 5
+            Deleted = 5,
+            /// <summary>Trade card states that RalbeRio.Sales Completion lets a finalized completion be saved in;
+            /// no stored codes were found: 6 to 9 are the next free numbers.</summary>
+            NotNew = 6,
+            Planned = 7,
+            StartNewChange = 8,
+            StartModify = 9
         }
 
         #region Original

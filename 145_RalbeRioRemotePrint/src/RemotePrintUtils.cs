@@ -21,6 +21,14 @@ namespace RalbeRio.RemotePrint
 			RemotePrint = 2
 		}
 
+		/// <summary>The address rows of a worksheet (VoucherAddress.TypeId): the invoice address is 0 and the
+		/// workplace address 1, as RalbeRio.Worksheet.Worksheet keeps them.</summary>
+		public static class PartnerType
+		{
+			public const int Invoice = 0;
+			public const int Workplace = 1;
+		}
+
 		static bool? mIsRemotePrintLicensed = null;
 
 		public static bool IsRemotePrintLicensed

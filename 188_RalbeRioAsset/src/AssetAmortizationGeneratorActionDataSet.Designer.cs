@@ -136,6 +136,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAssetFileId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetDataTable() {
                 this.TableName = "Asset";
@@ -166,6 +170,20 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetFileIdColumn {
+                get {
+                    return this.columnAssetFileId;
+                }
+            }
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -225,11 +243,17 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAssetFileId = base.Columns["AssetFileId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAssetFileId = new global::System.Data.DataColumn("AssetFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetFileId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -302,6 +326,56 @@ namespace RalbeRio.Asset {
             internal AssetRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAsset = ((AssetDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AssetFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetFileId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetFileIdNull() {
+                return this.IsNull(this.tableAsset.AssetFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetFileIdNull() {
+                this[this.tableAsset.AssetFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAsset.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAsset.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1119,6 +1193,8 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Asset";
+            tableMapping.ColumnMappings.Add("AssetFileId", "AssetFileId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1144,7 +1220,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM Asset WHERE Property = @Property AND AssetFileId = @AssetFileId AND VoucherNumFilterAdv = @VoucherNumFilterAdv AND InventoryNrFilterAdv = @InventoryNrFilterAdv AND TypeFilterAdv = @TypeFilterAdv AND SerialNrFilterAdv = @SerialNrFilterAdv AND NameFilterAdv = @NameFilterAdv AND PropertyValueFilterAdv = @PropertyValueFilterAdv AND AssetGroupId = @AssetGroupId AND LedgerModeId = @LedgerModeId AND AmortMode = @AmortMode AND Value = @Value AND Id = @Id";
@@ -1162,6 +1238,23 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT a.Id, a.AvatarId, a.AssetFileId, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.AssetType, a.AssetGroupId, a.LedgerModeId, a.AmortModeId, a.BuyingDate FROM Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilterAdv AND ISNULL(a.InventoryNr, '') LIKE @InventoryNrFilterAdv AND ISNULL(a.AssetType, '') LIKE @TypeFilterAdv AND ISNULL(a.SerialNr, '') LIKE @SerialNrFilterAdv AND ISNULL(a.Name, '') LIKE @NameFilterAdv AND (@Property = 0 OR EXISTS (SELECT 1 FROM AvatarProperty ap WHERE ap.AvatarId = a.AvatarId AND ap.PropertyId = @Property AND ap.Value LIKE @PropertyValueFilterAdv)) AND (@AssetGroupId = 0 OR a.AssetGroupId = @AssetGroupId) AND (@LedgerModeId = 0 OR a.LedgerModeId = @LedgerModeId) AND (@AmortMode = -1 OR a.AmortModeId = @AmortMode) AND a.BuyingDate <= @AmortizationDate";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Property", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortizationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1231,6 +1324,60 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             return this.Adapter.Update(dataRows);
         }
         
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(AssetAmortizationGeneratorActionDataSet.AssetDataTable dataTable, int Property, int AssetFileId, string VoucherNumFilterAdv, string InventoryNrFilterAdv, string TypeFilterAdv, string SerialNrFilterAdv, string NameFilterAdv, string PropertyValueFilterAdv, int AssetGroupId, int LedgerModeId, int AmortMode, global::System.DateTime AmortizationDate, int UserId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Property));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
+            if ((VoucherNumFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(VoucherNumFilterAdv));
+            }
+            if ((InventoryNrFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(InventoryNrFilterAdv));
+            }
+            if ((TypeFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(TypeFilterAdv));
+            }
+            if ((SerialNrFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(SerialNrFilterAdv));
+            }
+            if ((NameFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(NameFilterAdv));
+            }
+            if ((PropertyValueFilterAdv == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(PropertyValueFilterAdv));
+            }
+            this.Adapter.SelectCommand.Parameters[8].Value = ((int)(AssetGroupId));
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(LedgerModeId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AmortMode));
+            this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(AmortizationDate));
+            this.Adapter.SelectCommand.Parameters[12].Value = ((int)(UserId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
     
     /// <summary>

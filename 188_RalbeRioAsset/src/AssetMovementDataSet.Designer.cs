@@ -253,7 +253,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetMovementRow AddAssetMovementRow(int Id, int MovementEventId, global::System.DateTime EventDate, decimal TaxValue, decimal AccountValue, string LedgerRelated, int AccountId, decimal SellingBruttoValue, bool IsDisposed, int AssetMovementTypeId, int AssetId, string Voucher) {
+            public AssetMovementRow AddAssetMovementRow(int Id, int MovementEventId, global::System.DateTime EventDate, decimal TaxValue, decimal AccountValue, bool LedgerRelated, int AccountId, decimal SellingBruttoValue, bool IsDisposed, int AssetMovementTypeId, int AssetId, string Voucher) {
                 AssetMovementRow rowAssetMovementRow = ((AssetMovementRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -319,7 +319,7 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnTaxValue);
                 this.columnAccountValue = new global::System.Data.DataColumn("AccountValue", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountValue);
-                this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
                 this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountId);
@@ -476,10 +476,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LedgerRelated {
+            public bool LedgerRelated {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetMovement.LedgerRelatedColumn]));
+                        return ((bool)(this[this.tableAssetMovement.LedgerRelatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'AssetMovement\' is DBNull.", e);
@@ -836,7 +836,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetBruttoRow AddAssetBruttoRow(int Id, int NettoAccount, string NettoLaw, decimal SumAmortLaw, int SumAmortAccount, decimal SumAmortUser) {
+            public AssetBruttoRow AddAssetBruttoRow(int Id, int NettoAccount, decimal NettoLaw, decimal SumAmortLaw, int SumAmortAccount, decimal SumAmortUser) {
                 AssetBruttoRow rowAssetBruttoRow = ((AssetBruttoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -884,7 +884,7 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columnNettoAccount = new global::System.Data.DataColumn("NettoAccount", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNettoAccount);
-                this.columnNettoLaw = new global::System.Data.DataColumn("NettoLaw", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNettoLaw = new global::System.Data.DataColumn("NettoLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNettoLaw);
                 this.columnSumAmortLaw = new global::System.Data.DataColumn("SumAmortLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumAmortLaw);
@@ -990,10 +990,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NettoLaw {
+            public decimal NettoLaw {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetBrutto.NettoLawColumn]));
+                        return ((decimal)(this[this.tableAssetBrutto.NettoLawColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NettoLaw\' in table \'AssetBrutto\' is DBNull.", e);
@@ -1273,7 +1273,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingBruttoValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingBruttoValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDisposed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDisposed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1288,7 +1288,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingBruttoValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingBruttoValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDisposed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDisposed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1483,7 +1483,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO AssetBrutto (NettoAccount, NettoLaw, SumAmortLaw, SumAmortAccount, SumAmortUser) VALUES (@NettoAccount, @NettoLaw, @SumAmortLaw, @SumAmortAccount, @SumAmortUser)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1492,7 +1492,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandText = "UPDATE AssetBrutto SET NettoAccount = @NettoAccount, NettoLaw = @NettoLaw, SumAmortLaw = @SumAmortLaw, SumAmortAccount = @SumAmortAccount, SumAmortUser = @SumAmortUser WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -349,7 +349,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetFileRow AddAssetFileRow(int Id, string CurrentCounter, string VoucherNumbering, string VoucherSign) {
+            public AssetFileRow AddAssetFileRow(int Id, int CurrentCounter, bool VoucherNumbering, string VoucherSign) {
                 AssetFileRow rowAssetFileRow = ((AssetFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -391,9 +391,9 @@ namespace RalbeRio.Asset {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounter);
-                this.columnVoucherNumbering = new global::System.Data.DataColumn("VoucherNumbering", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherNumbering = new global::System.Data.DataColumn("VoucherNumbering", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNumbering);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
@@ -480,10 +480,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CurrentCounter {
+            public int CurrentCounter {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetFile.CurrentCounterColumn]));
+                        return ((int)(this[this.tableAssetFile.CurrentCounterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'AssetFile\' is DBNull.", e);
@@ -495,10 +495,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherNumbering {
+            public bool VoucherNumbering {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetFile.VoucherNumberingColumn]));
+                        return ((bool)(this[this.tableAssetFile.VoucherNumberingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherNumbering\' in table \'AssetFile\' is DBNull.", e);
@@ -3327,7 +3327,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetRow AddAssetRow(int Id, int VoucherNum, int AvatarId, int LedgerModeId, int AmortModeId, int AssetFileId, int GroupId, decimal BruttoValue, decimal AccountBrutto, decimal NettoValue, decimal AccountNetto, decimal BuyingPrice, global::System.DateTime BuyingDate, bool IsAmorted, bool IsDisposed, bool IsGrouped, string Name, string Description, global::System.DateTime AmortedDate) {
+            public AssetRow AddAssetRow(int Id, string VoucherNum, int AvatarId, int LedgerModeId, int AmortModeId, int AssetFileId, int GroupId, decimal BruttoValue, decimal AccountBrutto, decimal NettoValue, decimal AccountNetto, decimal BuyingPrice, global::System.DateTime BuyingDate, bool IsAmorted, bool IsDisposed, bool IsGrouped, string Name, string Description, global::System.DateTime AmortedDate) {
                 AssetRow rowAssetRow = ((AssetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -3399,7 +3399,7 @@ namespace RalbeRio.Asset {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
@@ -3518,10 +3518,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int VoucherNum {
+            public string VoucherNum {
                 get {
                     try {
-                        return ((int)(this[this.tableAsset.VoucherNumColumn]));
+                        return ((string)(this[this.tableAsset.VoucherNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Asset\' is DBNull.", e);
@@ -4077,7 +4077,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetLastVoucherRow AddAssetLastVoucherRow(int Id, int VoucherNum) {
+            public AssetLastVoucherRow AddAssetLastVoucherRow(int Id, string VoucherNum) {
                 AssetLastVoucherRow rowAssetLastVoucherRow = ((AssetLastVoucherRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -4115,7 +4115,7 @@ namespace RalbeRio.Asset {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -4200,10 +4200,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int VoucherNum {
+            public string VoucherNum {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetLastVoucher.VoucherNumColumn]));
+                        return ((string)(this[this.tableAssetLastVoucher.VoucherNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetLastVoucher\' is DBNull.", e);
@@ -5043,15 +5043,15 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFile (CurrentCounter, VoucherNumbering, VoucherSign) VALUES (@CurrentCounter, @VoucherNumbering, @VoucherSign)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE AssetFile SET CurrentCounter = @CurrentCounter, VoucherNumbering = @VoucherNumbering, VoucherSign = @VoucherSign WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -6138,7 +6138,7 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO Asset (VoucherNum, AvatarId, LedgerModeId, AmortModeId, AssetFileId, GroupId, BruttoValue, AccountBrutto, NettoValue, AccountNetto, BuyingPrice, BuyingDate, IsAmorted, IsDisposed, IsGrouped, Name, Description, AmortedDate) VALUES (@VoucherNum, @AvatarId, @LedgerModeId, @AmortModeId, @AssetFileId, @GroupId, @BruttoValue, @AccountBrutto, @NettoValue, @AccountNetto, @BuyingPrice, @BuyingDate, @IsAmorted, @IsDisposed, @IsGrouped, @Name, @Description, @AmortedDate)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6160,7 +6160,7 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE Asset SET VoucherNum = @VoucherNum, AvatarId = @AvatarId, LedgerModeId = @LedgerModeId, AmortModeId = @AmortModeId, AssetFileId = @AssetFileId, GroupId = @GroupId, BruttoValue = @BruttoValue, AccountBrutto = @AccountBrutto, NettoValue = @NettoValue, AccountNetto = @AccountNetto, BuyingPrice = @BuyingPrice, BuyingDate = @BuyingDate, IsAmorted = @IsAmorted, IsDisposed = @IsDisposed, IsGrouped = @IsGrouped, Name = @Name, Description = @Description, AmortedDate = @AmortedDate WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6361,12 +6361,12 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO AssetLastVoucher (VoucherNum) VALUES (@VoucherNum)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE AssetLastVoucher SET VoucherNum = @VoucherNum WHERE Id = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -6377,12 +6377,17 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, VoucherNum FROM AssetLastVoucher WHERE Value = @Value";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT TOP 1 Id, VoucherNum FROM Asset WHERE (VoucherNum LIKE @VoucherNum) ORDER BY VoucherNum DESC";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6428,6 +6433,23 @@ namespace RalbeRio.Asset.AssetSimpleDialogDataSetTableAdapters {
             return this.Adapter.Update(dataRows);
         }
         
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(AssetSimpleDialogDataSet.AssetLastVoucherDataTable dataTable, string VoucherNum) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((VoucherNum == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(VoucherNum));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
     
     /// <summary>

@@ -563,7 +563,43 @@ namespace RalbeRio.Asset.AssetSpareFrameDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class TableAdapterManager : global::System.ComponentModel.Component {
         
+        private UpdateOrderOption _updateOrder;
+        
+        private AssetSpareFrameTableAdapter _assetSpareFrameTableAdapter;
+        
+        private bool _backupDataSetBeforeUpdate;
+        
         private global::System.Data.IDbConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public UpdateOrderOption UpdateOrder {
+            get {
+                return this._updateOrder;
+            }
+            set {
+                this._updateOrder = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AssetSpareFrameTableAdapter AssetSpareFrameTableAdapter {
+            get {
+                return this._assetSpareFrameTableAdapter;
+            }
+            set {
+                this._assetSpareFrameTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool BackupDataSetBeforeUpdate {
+            get {
+                return this._backupDataSetBeforeUpdate;
+            }
+            set {
+                this._backupDataSetBeforeUpdate = value;
+            }
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
@@ -574,6 +610,16 @@ namespace RalbeRio.Asset.AssetSpareFrameDataSetTableAdapters {
             set {
                 this._connection = value;
             }
+        }
+        
+        /// <summary>
+        ///Update Order Option
+        ///</summary>
+        public enum UpdateOrderOption {
+            
+            InsertUpdateDelete = 0,
+            
+            UpdateInsertDelete = 1,
         }
     }
 }

@@ -115,6 +115,14 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnUseRemainValueByTaxLaw;
+            
+            private global::System.Data.DataColumn columnKeyByUser;
+            
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnKeyByLaw;
@@ -208,6 +216,34 @@ namespace RalbeRio.Asset {
                     return this.columnStartDate;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByUserColumn {
+                get {
+                    return this.columnKeyByUser;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseRemainValueByTaxLawColumn {
+                get {
+                    return this.columnUseRemainValueByTaxLaw;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -274,6 +310,10 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columntimestamp = base.Columns["timestamp"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnUseRemainValueByTaxLaw = base.Columns["UseRemainValueByTaxLaw"];
+                this.columnKeyByUser = base.Columns["KeyByUser"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnKeyByLaw = base.Columns["KeyByLaw"];
@@ -286,6 +326,14 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnUseRemainValueByTaxLaw = new global::System.Data.DataColumn("UseRemainValueByTaxLaw", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUseRemainValueByTaxLaw);
+                this.columnKeyByUser = new global::System.Data.DataColumn("KeyByUser", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByUser);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -372,6 +420,106 @@ namespace RalbeRio.Asset {
             internal LedgerModeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableLedgerMode = ((LedgerModeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableLedgerMode.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'LedgerMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerMode.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableLedgerMode.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableLedgerMode.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerMode.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'LedgerMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerMode.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableLedgerMode.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableLedgerMode.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool UseRemainValueByTaxLaw {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerMode.UseRemainValueByTaxLawColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UseRemainValueByTaxLaw\' in table \'LedgerMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerMode.UseRemainValueByTaxLawColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUseRemainValueByTaxLawNull() {
+                return this.IsNull(this.tableLedgerMode.UseRemainValueByTaxLawColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUseRemainValueByTaxLawNull() {
+                this[this.tableLedgerMode.UseRemainValueByTaxLawColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByUser {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerMode.KeyByUserColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByUser\' in table \'LedgerMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerMode.KeyByUserColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByUserNull() {
+                return this.IsNull(this.tableLedgerMode.KeyByUserColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByUserNull() {
+                this[this.tableLedgerMode.KeyByUserColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1123,6 +1271,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -1153,6 +1303,13 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -1212,11 +1369,14 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1289,6 +1449,31 @@ namespace RalbeRio.Asset {
             internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1449,6 +1634,10 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LedgerMode";
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("UseRemainValueByTaxLaw", "UseRemainValueByTaxLaw");
+            tableMapping.ColumnMappings.Add("KeyByUser", "KeyByUser");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("KeyByLaw", "KeyByLaw");
@@ -1498,7 +1687,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate FROM LedgerMode WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, KeyByUser, UseRemainValueByTaxLaw, AvatarId, timestamp FROM LedgerMode WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1708,12 +1897,18 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId FROM LedgerModeItem WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId FROM LedgerModeItem WHERE LedgerModeId = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId FROM LedgerModeItem WHERE (LedgerModeId = @LedgerModeId) AND (TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1759,6 +1954,19 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             return this.Adapter.Update(dataRows);
         }
         
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByTaxYear(LedgerModeDataSet.LedgerModeItemDataTable dataTable, int LedgerModeId, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LedgerModeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
     
     /// <summary>
@@ -1872,6 +2080,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1897,11 +2106,16 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM TaxYear WHERE Id NOT IN (SELECT TaxYearId FROM LedgerModeItem WHERE LedgerModeId = @LedgerModeId) ORDER BY StartDate";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1945,6 +2159,18 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             return this.Adapter.Update(dataRows);
         }
         
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillNotUsed(LedgerModeDataSet.TaxYearDataTable dataTable, int LedgerModeId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LedgerModeId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
     
 }

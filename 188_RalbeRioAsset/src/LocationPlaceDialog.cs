@@ -398,13 +398,13 @@ namespace RalbeRio.Asset
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(locationPlaceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(locationPlaceBindingSource);
             return true;
         }
 
         private void LocationLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            LocationsForm dialog = new LocationsForm();
+            UI.LocationsFormCX dialog = new UI.LocationsFormCX();
             dialog.SafeShowDialog();
 
             // The location list is reloaded after the locations form closes, so a location added
@@ -421,7 +421,7 @@ namespace RalbeRio.Asset
                 // fail if the table were empty.
                 assetTableAdapter.Fill(this.locationPlaceDataSet.Asset, (int)AssetEdit.Value);
 
-                ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
             }
         }
     }

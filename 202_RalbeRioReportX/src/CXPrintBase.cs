@@ -18,6 +18,9 @@ namespace RalbeRio.ReportX
         protected DocumentViewer documentViewer;
         protected DocumentViewerRibbonController documentViewerRibbonController;
 
+        /// <summary>The function right a user needs to build the report (as in PrintBase); none when empty.</summary>
+        protected string mFuncSpaceName;
+
         public CXPrintBase()
         {
             InitializeComponent();
@@ -37,6 +40,11 @@ namespace RalbeRio.ReportX
         /// <summary>Builds the report again (after the filters changed).</summary>
         public void RefreshReport()
         {
+            if (!string.IsNullOrWhiteSpace(mFuncSpaceName) && !RalbeRio.Login.ContoUser.GetFuncRight(mFuncSpaceName, Connection))
+            {
+                CMessageBox.NoRights(this);
+                return;
+            }
             if (!WaitOverlayOnRefresh)
             {
                 PrepareReport();

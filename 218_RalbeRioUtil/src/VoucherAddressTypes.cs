@@ -17,7 +17,13 @@ namespace RalbeRio.Util
         {
             Client = 1,
             Addressee = 2,
-            Carrier = 3
+            Carrier = 3,
+            /// <summary>The invoice address of a voucher (RalbeRio.Sales completion stock handler and voucher report);
+            /// no stored code was found: 4 is the next free number.</summary>
+            Invoice = 4,
+            /// <summary>The partner branch delivery address read first by the completion voucher report; no stored
+            /// code was found: 5 is the next free number.</summary>
+            InvoicePartnerBranch = 5
         }
 
         private static ArrayList mItems;

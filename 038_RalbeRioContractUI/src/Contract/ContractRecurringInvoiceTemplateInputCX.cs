@@ -1,4 +1,5 @@
 using InvoiceBuilder = RalbeRio.Invoice.InvoiceBuilder;
+using InvoiceDialogHandler = RalbeRio.Invoice.UI.InvoiceDialogHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,6 +8,7 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Link;
 using RalbeRio.Link.UI.Property;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 
 namespace RalbeRio.Contract.UI.Template
 {
@@ -236,7 +237,9 @@ namespace RalbeRio.Contract.UI.Template
       this.FunctionPanel.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
       this.FunctionSeparatorPanel.SuspendLayout();
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.FunctionCustom2Panel.SuspendLayout();
+#endif
       this.DataPanel.SuspendLayout();
       this.ButtonsPanel.SuspendLayout();
       this.MainPanel.SuspendLayout();
@@ -264,9 +267,11 @@ namespace RalbeRio.Contract.UI.Template
       // 
       resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
       // 
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       // FunctionCustom2Panel
       // 
       resources.ApplyResources(this.FunctionCustom2Panel, "FunctionCustom2Panel");
+#endif
       // 
       // DataPanel
       // 
@@ -297,6 +302,7 @@ namespace RalbeRio.Contract.UI.Template
       // 
       resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
       // 
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       // BarLargeButtonItem4
       // 
       resources.ApplyResources(this.BarLargeButtonItem4, "BarLargeButtonItem4");
@@ -313,17 +319,21 @@ namespace RalbeRio.Contract.UI.Template
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Alignment = DevExpress.Utils.Menu.DXPopupMenuItemActionControlPanelAlignment.Left;
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Column1Location = new System.Drawing.Point(0, 0);
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Column2Location = new System.Drawing.Point(0, 0);
+#endif
       // 
       // HeadRibbon
       // 
       this.headRibbon.ExpandCollapseItem.Id = 0;
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.headRibbon.Images = this.headSmallImageCollection;
       this.headRibbon.LargeImages = this.headLargeImageCollection;
+#endif
       resources.ApplyResources(this.headRibbon, "headRibbon");
       this.headRibbon.SearchEditItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
       this.headRibbon.SearchEditItem.EditWidth = ((int)(resources.GetObject("headRibbon.SearchEditItem.EditWidth")));
       this.headRibbon.SearchEditItem.Id = -5000;
       this.headRibbon.SearchEditItem.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.headRibbon.SelectedPage = this.barPage2;
       // 
       // barPage2
@@ -364,6 +374,7 @@ namespace RalbeRio.Contract.UI.Template
       // headerAddDebtorVisible
       // 
       this.headerAddDebtorVisible.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
+#endif
       // 
       // layoutControl
       // 
@@ -471,7 +482,9 @@ namespace RalbeRio.Contract.UI.Template
       this.FunctionPanel.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).EndInit();
       this.FunctionSeparatorPanel.ResumeLayout(false);
+#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.FunctionCustom2Panel.ResumeLayout(false);
+#endif
       this.DataPanel.ResumeLayout(false);
       this.ButtonsPanel.ResumeLayout(false);
       this.MainPanel.ResumeLayout(false);

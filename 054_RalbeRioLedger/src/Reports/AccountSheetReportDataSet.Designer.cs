@@ -232,20 +232,6 @@ namespace RalbeRio.Ledger.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int Id, string Name, string CurrencyId, global::System.DateTime StartDate, global::System.DateTime EndDate) {
-                TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name,
-                        CurrencyId,
-                        StartDate,
-                        EndDate};
-                rowTaxYearRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowTaxYearRow);
-                return rowTaxYearRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearRow FindById(int Id) {
                 return ((TaxYearRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -286,9 +272,11 @@ namespace RalbeRio.Ledger.Reports {
                 base.Columns.Add(this.columnEndDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnName.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -341,146 +329,6 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveTaxYearRow(TaxYearRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TaxYearRow : global::System.Data.DataRow {
-            
-            private TaxYearDataTable tableTaxYear;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableTaxYear.IdColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    return ((string)(this[this.tableTaxYear.NameColumn]));
-                }
-                set {
-                    this[this.tableTaxYear.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CurrencyId {
-                get {
-                    try {
-                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.CurrencyIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime StartDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.StartDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime EndDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTaxYear.EndDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCurrencyIdNull() {
-                return this.IsNull(this.tableTaxYear.CurrencyIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCurrencyIdNull() {
-                this[this.tableTaxYear.CurrencyIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStartDateNull() {
-                return this.IsNull(this.tableTaxYear.StartDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStartDateNull() {
-                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEndDateNull() {
-                return this.IsNull(this.tableTaxYear.EndDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEndDateNull() {
-                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TaxYearRowChangeEvent : global::System.EventArgs {
-            
-            private TaxYearRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -559,17 +407,6 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCurrencyRow(CurrencyRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow AddCurrencyRow(string Id, string Name) {
-                CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowCurrencyRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowCurrencyRow);
-                return rowCurrencyRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -662,86 +499,6 @@ namespace RalbeRio.Ledger.Reports {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class CurrencyRow : global::System.Data.DataRow {
-            
-            private CurrencyDataTable tableCurrency;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal CurrencyRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableCurrency = ((CurrencyDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Id {
-                get {
-                    return ((string)(this[this.tableCurrency.IdColumn]));
-                }
-                set {
-                    this[this.tableCurrency.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableCurrency.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCurrency.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableCurrency.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CurrencyRowChangeEvent : global::System.EventArgs {
-            
-            private CurrencyRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRowChangeEvent(CurrencyRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -816,17 +573,6 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddLanguageRow(LanguageRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow AddLanguageRow(string Id, string Name) {
-                LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowLanguageRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLanguageRow);
-                return rowLanguageRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -915,86 +661,6 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveLanguageRow(LanguageRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class LanguageRow : global::System.Data.DataRow {
-            
-            private LanguageDataTable tableLanguage;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LanguageRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableLanguage = ((LanguageDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Id {
-                get {
-                    return ((string)(this[this.tableLanguage.IdColumn]));
-                }
-                set {
-                    this[this.tableLanguage.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableLanguage.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLanguage.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableLanguage.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LanguageRowChangeEvent : global::System.EventArgs {
-            
-            private LanguageRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRowChangeEvent(LanguageRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -1175,28 +841,6 @@ namespace RalbeRio.Ledger.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerAccountSheetRow AddLedgerAccountSheetRow(int AccountId, string AccountCode, string AccountName, int SrcAvatarId, global::System.DateTime BookingDate, string VoucherNum, string Name, int Side, decimal DebitAmount, decimal CreditAmount, decimal OpenBalance, decimal Balance, string CurrencyId) {
-                LedgerAccountSheetRow rowLedgerAccountSheetRow = ((LedgerAccountSheetRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        AccountId,
-                        AccountCode,
-                        AccountName,
-                        SrcAvatarId,
-                        BookingDate,
-                        VoucherNum,
-                        Name,
-                        Side,
-                        DebitAmount,
-                        CreditAmount,
-                        OpenBalance,
-                        Balance,
-                        CurrencyId};
-                rowLedgerAccountSheetRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLedgerAccountSheetRow);
-                return rowLedgerAccountSheetRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerAccountSheetRow FindBySrcAvatarId(int SrcAvatarId) {
                 return ((LedgerAccountSheetRow)(this.Rows.Find(new object[] {
                             SrcAvatarId})));
@@ -1261,10 +905,11 @@ namespace RalbeRio.Ledger.Reports {
                 base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSrcAvatarId}, true));
-                this.columnAccountId.AllowDBNull = false;
+                this.columnSrcAvatarId.AutoIncrement = true;
+                this.columnSrcAvatarId.AutoIncrementSeed = -1;
+                this.columnSrcAvatarId.AutoIncrementStep = -1;
                 this.columnSrcAvatarId.AllowDBNull = false;
                 this.columnSrcAvatarId.Unique = true;
-                this.columnSide.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1318,6 +963,216 @@ namespace RalbeRio.Ledger.Reports {
             public void RemoveLedgerAccountSheetRow(LedgerAccountSheetRow row) {
                 this.Rows.Remove(row);
             }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TaxYearRow : global::System.Data.DataRow {
+            
+            private TaxYearDataTable tableTaxYear;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableTaxYear.IdColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableTaxYear.NameColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxYear.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableTaxYear.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableTaxYear.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableTaxYear.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableTaxYear.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableTaxYear.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CurrencyRow : global::System.Data.DataRow {
+            
+            private CurrencyDataTable tableCurrency;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CurrencyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCurrency = ((CurrencyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Id {
+                get {
+                    return ((string)(this[this.tableCurrency.IdColumn]));
+                }
+                set {
+                    this[this.tableCurrency.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCurrency.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCurrency.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class LanguageRow : global::System.Data.DataRow {
+            
+            private LanguageDataTable tableLanguage;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LanguageRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLanguage = ((LanguageDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Id {
+                get {
+                    return ((string)(this[this.tableLanguage.IdColumn]));
+                }
+                set {
+                    this[this.tableLanguage.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1618,6 +1473,96 @@ namespace RalbeRio.Ledger.Reports {
         /// <summary>
         ///Row event argument class
         ///</summary>
+        public class TaxYearRowChangeEvent : global::System.EventArgs {
+            
+            private TaxYearRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRowChangeEvent(TaxYearRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class CurrencyRowChangeEvent : global::System.EventArgs {
+            
+            private CurrencyRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRowChangeEvent(CurrencyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class LanguageRowChangeEvent : global::System.EventArgs {
+            
+            private LanguageRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRowChangeEvent(LanguageRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LanguageRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
         public class LedgerAccountSheetRowChangeEvent : global::System.EventArgs {
             
             private LedgerAccountSheetRow eventRow;
@@ -1684,7 +1629,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1711,7 +1656,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1776,16 +1721,20 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate FROM dbo.TaxYear ORDER BY Name DESC";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountSheetReportDataSet.TaxYearDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.TaxYearDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1795,10 +1744,10 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccountSheetReportDataSet.TaxYearDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            AccountSheetReportDataSet.TaxYearDataTable dataTable = new AccountSheetReportDataSet.TaxYearDataTable();
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.TaxYearDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.TaxYearDataTable dataTable = new global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.TaxYearDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -1839,7 +1788,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1866,7 +1815,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1928,16 +1877,20 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Currency ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM dbo.Currency ORDER BY Id";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountSheetReportDataSet.CurrencyDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.CurrencyDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1947,10 +1900,10 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccountSheetReportDataSet.CurrencyDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            AccountSheetReportDataSet.CurrencyDataTable dataTable = new AccountSheetReportDataSet.CurrencyDataTable();
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.CurrencyDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.CurrencyDataTable dataTable = new global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.CurrencyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -1991,7 +1944,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2018,7 +1971,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2080,16 +2033,20 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountSheetReportDataSet.LanguageDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LanguageDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -2099,10 +2056,10 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccountSheetReportDataSet.LanguageDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            AccountSheetReportDataSet.LanguageDataTable dataTable = new AccountSheetReportDataSet.LanguageDataTable();
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LanguageDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LanguageDataTable dataTable = new global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LanguageDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -2143,7 +2100,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2170,7 +2127,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2243,7 +2200,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[5];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.Amount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, l.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@GroupAccount = '' OR (@ToAccount = '' AND a.Code LIKE @GroupAccount + '%') OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, l.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
@@ -2252,32 +2209,79 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.OriginalAmount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.OriginalAmount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.OriginalAmount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate AND li2.CurrencyId = @CurrencyId), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, li.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND li.CurrencyId = @CurrencyId AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@GroupAccount = '' OR (@ToAccount = '' AND a.Code LIKE @GroupAccount + '%') OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, li.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
+            this._commandCollection[1].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.Amount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, l.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@GroupAccount = '' OR (@ToAccount = '' AND a.Code LIKE @GroupAccount + '%') OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, l.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.Amount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, l.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND (@CurrencyId = '%' OR l.CurrencyId = @CurrencyId) AND (@AccountId IS NULL OR (@AccountId <> 0 AND a.Id = @AccountId) OR (@AccountId = 0 AND ((@ToAccount = '' AND a.Code LIKE @GroupAccount) OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)))) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) AND ((CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerOpeningItem oi ON oi.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 1 WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerClosingItem ci ON ci.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 3 ELSE 2 END = 1 AND @IncludeOpenings = 1) OR (CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerOpeningItem oi ON oi.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 1 WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerClosingItem ci ON ci.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 3 ELSE 2 END = 3 AND @IncludeClosings = 1) OR (CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerOpeningItem oi ON oi.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 1 WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerClosingItem ci ON ci.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 3 ELSE 2 END = 2 AND @IncludeTransactions = 1)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, l.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeOpenings", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeClosings", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeTransactions", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.OriginalAmount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.OriginalAmount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.OriginalAmount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate AND li2.CurrencyId = @CurrencyId), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, li.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND li.CurrencyId = @CurrencyId AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@GroupAccount = '' OR (@ToAccount = '' AND a.Code LIKE @GroupAccount + '%') OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, li.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[4].Connection = this.Connection;
+            this._commandCollection[4].CommandText = "SELECT a.Id AS AccountId, a.Code AS AccountCode, an.Value AS AccountName, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, CASE WHEN SUM(li.Side * li.Amount) < 0 THEN -1 ELSE 1 END AS Side, SUM(CASE WHEN li.Side = 1 THEN li.OriginalAmount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.OriginalAmount ELSE 0 END) AS CreditAmount, ISNULL((SELECT SUM(li2.Side * li2.OriginalAmount) FROM dbo.LedgerItem li2 INNER JOIN dbo.Ledger l2 ON l2.SrcAvatarId = li2.SrcAvatarId AND l2.LayerId = li2.LayerId WHERE li2.AccountId = a.Id AND l2.LayerId = @LayerId AND l2.TaxYearId = @TaxYearId AND l2.IsActive = 1 AND @FromDate IS NOT NULL AND l2.BookingDate < @FromDate AND li2.CurrencyId = @CurrencyId), 0) AS OpenBalance, CAST(0 AS decimal(18, 2)) AS Balance, li.CurrencyId AS CurrencyId FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND li.CurrencyId = @CurrencyId AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@GroupAccount = '' OR (@ToAccount = '' AND a.Code LIKE @GroupAccount + '%') OR (@ToAccount <> '' AND a.Code BETWEEN @GroupAccount AND @ToAccount)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.LedgerItemCollector lic WHERE lic.LedgerItemId = li.Id AND lic.CollectorId = @CollectorId)) GROUP BY a.Id, a.Code, an.Value, l.SrcAvatarId, l.BookingDate, l.VoucherNum, l.Name, li.CurrencyId ORDER BY a.Code, l.BookingDate, l.VoucherNum";
+            this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LayerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAccount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable, string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable, string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -2332,9 +2336,9 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccountSheetReportDataSet.LedgerAccountSheetDataTable GetData(string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable GetData(string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
@@ -2380,15 +2384,80 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(CollectorId));
-            AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable = new AccountSheetReportDataSet.LedgerAccountSheetDataTable();
+            global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable = new global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByCurrency(AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable, string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, string CurrencyId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+        public virtual int Fill(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable, string LanguageId, string DefLanguageId, int CollectorId, int LayerId, int TaxYearId, string CurrencyId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, bool IncludeOpenings, bool IncludeClosings, bool IncludeTransactions) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
+            }
+            if ((DefLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(DefLanguageId));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CollectorId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(LayerId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TaxYearId));
+            if ((CurrencyId == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(CurrencyId));
+            }
+            if ((AccountId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((int)(AccountId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((GroupAccount == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(GroupAccount));
+            }
+            if ((ToAccount == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(ToAccount));
+            }
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[11].Value = ((bool)(IncludeOpenings));
+            this.Adapter.SelectCommand.Parameters[12].Value = ((bool)(IncludeClosings));
+            this.Adapter.SelectCommand.Parameters[13].Value = ((bool)(IncludeTransactions));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByCurrency(global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable, string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, string CurrencyId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
@@ -2449,8 +2518,8 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual AccountSheetReportDataSet.LedgerAccountSheetDataTable GetDataByCurrency(string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, string CurrencyId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+        public virtual global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable GetDataByCurrency(string LanguageId, string DefLanguageId, int LayerId, int TaxYearId, string CurrencyId, global::System.Nullable<int> AccountId, string GroupAccount, string ToAccount, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int CollectorId) {
+            this.Adapter.SelectCommand = this.CommandCollection[4];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
@@ -2502,7 +2571,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             this.Adapter.SelectCommand.Parameters[10].Value = ((int)(CollectorId));
-            AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable = new AccountSheetReportDataSet.LedgerAccountSheetDataTable();
+            global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable dataTable = new global::RalbeRio.Ledger.Reports.AccountSheetReportDataSet.LedgerAccountSheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }

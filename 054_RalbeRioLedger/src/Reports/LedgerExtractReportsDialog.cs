@@ -24,6 +24,12 @@ namespace RalbeRio.Ledger.Reports
         public DateTime? FromDateFilter { private get; set; }
         public DateTime? ToDateFilter { private get; set; }
         public int? TaxYearFilter { private get; set; }
+        /// <summary>
+        /// Which entries the extract sums (as the extract viewer has them); an unset one includes its entries.
+        /// </summary>
+        public bool? IncludeOpeningFilter { private get; set; }
+        public bool? IncludeTransactionsFilter { private get; set; }
+        public bool? IncludeClosingFilter { private get; set; }
 
         /// <summary>
         /// Starts as the client profile language and is replaced by the combo choice in
@@ -199,7 +205,10 @@ namespace RalbeRio.Ledger.Reports
                                            toAccount,
                                            summarized,
                                            userLanguage,
-                                           collector);
+                                           collector,
+                                           IncludeOpeningFilter ?? true,
+                                           IncludeTransactionsFilter ?? true,
+                                           IncludeClosingFilter ?? true);
 
             if (accountRangeCheckBox.Checked && summarizedCheckBox.Checked
                 && summarizedUpDown.Value > accountRangeUpDown.Value)

@@ -21,8 +21,9 @@ namespace RalbeRio.Sales.UI.Completion {
     using RalbeRio.DataCollection;
     using RalbeRio.Product;
     using RalbeRio.Data;
-    using RalbeRio.Product.MoveImport;
     using RalbeRio.Product.UI;
+    using RalbeRio.Stock.MoveImport;
+    using ProductIdentification = QuaraTor.Product.ProductIdentification;
     using Jalsanex.Db;
 
     /// <summary>
@@ -268,12 +269,12 @@ namespace RalbeRio.Sales.UI.Completion {
             this.dataCollectionImportLookupDataSet = new RalbeRio.Sales.UI.Completion.DataCollectionImportLookupDataSet();
             this.referenceEdit = new Jalsanex.Custom.XCTextEdit();
             this.dataCollectionBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataCollectionLookupDataSet = new RalbeRio.DataCollection.DataCollectionLookupDataSet();
+            this.dataCollectionLookupDataSet = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSet();
             this.apiUserNameEdit = new Jalsanex.Custom.XCTextEdit();
             this.createdEdit = new Jalsanex.Custom.XCDateEdit();
             this.itemsBrowser = new Jalsanex.Custom.XInputBrowser();
             this.moveImportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.moveImportDataSet = new RalbeRio.Product.MoveImport.MoveImportDataSet();
+            this.moveImportDataSet = new RalbeRio.Stock.MoveImport.MoveImportDataSet();
             this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartNo = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -304,8 +305,8 @@ namespace RalbeRio.Sales.UI.Completion {
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
             this.unifySimilarCheck = new DevExpress.XtraEditors.CheckEdit();
             this.dataCollectionProductBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataCollectionProductTableAdapter = new RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter();
-            this.dataCollectionTableAdapter = new RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter();
+            this.dataCollectionProductTableAdapter = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter();
+            this.dataCollectionTableAdapter = new RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter();
             this.stockTableAdapter = new RalbeRio.Sales.UI.Completion.DataCollectionImportLookupDataSetTableAdapters.StockTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -881,9 +882,9 @@ namespace RalbeRio.Sales.UI.Completion {
         private GridColumn colOrdinalNumber;
         private DataCollectionLookupDataSet dataCollectionLookupDataSet;
         private System.Windows.Forms.BindingSource dataCollectionProductBindingSource;
-        private RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter dataCollectionProductTableAdapter;
+        private RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionProductTableAdapter dataCollectionProductTableAdapter;
         private System.Windows.Forms.BindingSource dataCollectionBindingSource;
-        private RalbeRio.DataCollection.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter dataCollectionTableAdapter;
+        private RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters.DataCollectionTableAdapter dataCollectionTableAdapter;
         private DevExpress.XtraLayout.LayoutControlGroup dataCollectionLayoutGroup;
         private Jalsanex.Custom.XCTextEdit referenceEdit;
         private Jalsanex.Custom.XCTextEdit apiUserNameEdit;

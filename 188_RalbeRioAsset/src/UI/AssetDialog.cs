@@ -1,7 +1,7 @@
 using System;
-using RalbeRio.Asset.UI.Property;
+using RalbeRio.Link.UI.Property;
 using RalbeRio.Data;
-using RalbeRio.Data.Property;
+using WelnoLix; using TaxYear = RalbeRio.Firm.TaxYear; using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using WelnoLix.UI.Mixed;
 using Jalsanex.Db;
 using System.Data;
@@ -14,7 +14,7 @@ using Jalsanex.Util;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Linq;
-using RalbeRio.Data.Task;
+using RalbeRio.Link.UI.Task;
 
 namespace RalbeRio.Asset.UI
 {
@@ -85,7 +85,7 @@ namespace RalbeRio.Asset.UI
                 avatarProperty.BeforeBrowse += new Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventHandler(avatarProperty_BeforeBrowse);
                 // The event handler must be attached before loading so that property lookups are
                 // filtered by this asset's file.
-                avatarProperty.LoadAvatarProperty(assetrow.AvatarId, AssetPropertyTypes.EsznParameter | AssetPropertyTypes.ClassProperty, 2, false, Connection);
+                avatarProperty.LoadAvatarProperty(assetrow.AvatarId, (int)TableType.Asset, 2, false, Connection);
 
                 avatarRelationTableAdapter.Fill(assetDialogDataSet.AvatarRelation, AssetId);
 
@@ -116,7 +116,7 @@ namespace RalbeRio.Asset.UI
 
             LedgerBrowser.Sort(eventDateColumn, System.ComponentModel.ListSortDirection.Descending);
             eventDateColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Descending;
-            LedgerModeEdit.TypeFilter = MovementEventMode.LedgerMode;
+            LedgerModeEdit.TypeFilter = (int)LedgerModeFilter.Mode.Common;
 
             tasks.LoadTasks(AvatarId, Connection);
 

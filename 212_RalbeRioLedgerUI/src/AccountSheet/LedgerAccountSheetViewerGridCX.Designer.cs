@@ -1732,7 +1732,7 @@ namespace RalbeRio.Ledger.UI.AccountSheet
         private DevExpress.XtraEditors.CheckEdit includeTransactionsCheckEdit;
         private DevExpress.XtraLayout.LayoutControlItem includeTransactionsLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControl selectLayoutControl;
-        private Conto.Query.TableExtender.XCDynamicColumnQueryEdit dcQueryEdit;
+        private RalbeRio.Query.TableExtender.XCDynamicColumnQueryEdit dcQueryEdit;
         private Jalsanex.Custom.XCTextEdit shownPropertiesEdit;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem shownPropertiesLayoutControlItem;

@@ -1,3 +1,4 @@
+using Avatar = RalbeRio.Data.UI.Avatar;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
@@ -120,7 +121,7 @@ namespace RalbeRio.Ledger.UI.AccountSheet
                 bool vModal = false;
                 if (vModal)
                 {
-                    if (Avatar.ShowAvatarObject(this, vSrcAvatarId, vModal) == RecResults.Refresh)
+                    if (Avatar.ShowAvatarObject(this, vSrcAvatarId, vModal) == RecResults.Changed)
                     {
                         Refill();
                         viewerGrid.SuspendLayout();
@@ -191,7 +192,7 @@ namespace RalbeRio.Ledger.UI.AccountSheet
             else
                 return;
 
-            int? mAccountId = LedgerUtil.GetAccountId(vTaxYearId, ledgerLayer.LayerId, accountEdit.Properties.AccountCode, Connection);
+            int? mAccountId = LedgerUtil.GetAccountId(vTaxYearId, ledgerLayer.LayerId, accountEdit.Properties.AccountCode, Connection, null);
 
             // The account is cleared before TaxYearId changes, so an id from the previous year
             // never stays selected. The same account code is then looked up again in the new year
@@ -547,7 +548,7 @@ namespace RalbeRio.Ledger.UI.AccountSheet
                 int vColumnQueryIdInt = (int)vColumnQueryId;
                 // A selected query adds its columns to the sheet rows. Without a query, any
                 // earlier query columns are removed.
-                DynamicColumnQuery vColumnCollector = new DynamicColumnQuery(vColumnQueryIdInt, Connection);
+                DynamicColumnQuery vColumnCollector = new DynamicColumnQuery(vColumnQueryIdInt, Connection, null);
                 vColumnCollector.FillByBrowserData(ledgerAccountSheetDataSet.LedgerAccountSheet, mainGridView);
             }
             else

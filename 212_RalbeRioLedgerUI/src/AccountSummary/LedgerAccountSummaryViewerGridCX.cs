@@ -158,7 +158,7 @@ namespace RalbeRio.Ledger.UI.AccountSummary
       {
         var extract = new LedgerExtractHandler();
         extract.Settings.AccountFilter = aclass;
-        extract.Settings.AccountFilterType = SqlFilter.Value.Like;
+        extract.Settings.AccountFilterType = SqlFilter.Value.Custom;
         extract.Settings.LayerIdFilter = this.Settings.LayerIdFilter;
         extract.Settings.TaxYearIdFilter = this.Settings.TaxYearIdFilter;
         extract.Settings.StartDateFilter = this.Settings.StartDateFilter;

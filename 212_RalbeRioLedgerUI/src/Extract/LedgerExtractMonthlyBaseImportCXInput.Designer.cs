@@ -232,7 +232,7 @@ namespace RalbeRio.Ledger.UI.Extract
 
         private DevExpress.XtraEditors.CheckEdit updateModeCheckEdit;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
-        private Custom.XCLookUpEdit accountTypeLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit accountTypeLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraLayout.LayoutControlItem accountTypeLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem updateModeLayoutControlItem;

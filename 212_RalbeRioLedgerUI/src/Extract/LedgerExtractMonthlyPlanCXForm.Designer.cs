@@ -93,7 +93,7 @@ namespace RalbeRio.Ledger.UI.Extract
             this.filterGroupControl = new DevExpress.XtraEditors.GroupControl();
             this.taxYearLookupEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
-            this.ledgerLayer = new RalbeRio.Ledger.UI.Extract.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.UI.LedgerLayerRadioGroup();
             this.taxYearTableAdapter = new RalbeRio.Ledger.LedgerExtractMonthlyPlanDataSetTableAdapters.TaxYearTableAdapter();
             this.importBtn = new Jalsanex.Custom.SplitButton();
             this.importMenu = new System.Windows.Forms.ContextMenuStrip();

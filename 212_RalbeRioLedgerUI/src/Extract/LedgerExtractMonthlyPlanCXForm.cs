@@ -191,7 +191,7 @@ internal partial class LedgerExtractMonthlyPlanCXForm : Jalsanex.Base.CXDataGrid
     }
     protected override void OnFormChangeLog()
     {
-        Conto.Data.UI.ChangeLog.ShowTableChangeLog((TableType)Conto.Data.TableType.LedgerExtractMonthlyPlan, this);
+        RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog((TableType)RalbeRio.Data.TableType.LedgerExtractMonthlyPlan, this);
     }
     #endregion AcceptChanges - RejectChanges - HasChanges
 

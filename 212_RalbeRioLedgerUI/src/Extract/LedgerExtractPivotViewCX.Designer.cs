@@ -37,7 +37,7 @@ namespace RalbeRio.Ledger.UI.Extract
             this.fieldBookingDate = new DevExpress.XtraPivotGrid.PivotGridField();
             this.accountCodAndNameField = new DevExpress.XtraPivotGrid.PivotGridField();
             this.chartControl = new DevExpress.XtraCharts.ChartControl();
-            this.ledgerLayer = new RalbeRio.Ledger.UI.Extract.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.UI.LedgerLayerRadioGroup();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.label1 = new System.Windows.Forms.Label();
             this.DateLabel = new System.Windows.Forms.Label();

@@ -161,7 +161,7 @@ namespace RalbeRio.Ledger.UI.Extract
             taxYearLookUpEdit.Properties.ForceInitialize();
             viewerGrid.ForceInitialize();
 
-            accountFilterFilterTypeLookUpEdit.FilterType = SqlFilter.Value.BeginningGreedy;
+            accountFilterFilterTypeLookUpEdit.FilterType = SqlFilter.Value.Begins;
             // The TaxYear table is filled before ApplyFilters, which looks tax years up by id.
             taxYearTableAdapter.Fill(ledgerExtractDataSet.TaxYear);
             // Replaces the designer's check-box row selection with cell selection.
@@ -217,7 +217,7 @@ namespace RalbeRio.Ledger.UI.Extract
         {
             // The report dialog gets the last values read into Settings, which may differ from
             // unapplied edits in the filter panel.
-            new LedgerExtractReportDialog
+            new RalbeRio.Ledger.Reports.LedgerExtractReportsDialog
             {
                 TaxYearFilter = Settings.TaxYearIdFilter,
                 ToDateFilter = Settings.EndDateFilter,

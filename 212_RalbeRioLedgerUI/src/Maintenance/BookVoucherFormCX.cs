@@ -369,7 +369,7 @@ namespace RalbeRio.Ledger.UI.Maintenance
                             CLOSE tmpCursor;
                             DEALLOCATE tmpCursor;";
 
-            Db.Sql.ExecuteNonQuery(
+            Jalsanex.Db.Sql.ExecuteNonQuery(
                 sqlText,
                 new Dictionary<string, object>() { { "@TaxYearId", taxYearId } },
                 workConnection, workTransaction, timeout);
@@ -383,7 +383,7 @@ namespace RalbeRio.Ledger.UI.Maintenance
         private void ReBookStock(int taxYearId, SqlConnection workConnection, SqlTransaction workTransaction, int timeout)
         {
             // Warenaufbuchungen
-            Db.Sql.ExecuteNonQuery(
+            Jalsanex.Db.Sql.ExecuteNonQuery(
 @"DECLARE @AvatarId int;
 				DECLARE tmpCursor CURSOR LOCAL FAST_FORWARD FOR
 					SELECT sm.AvatarId 

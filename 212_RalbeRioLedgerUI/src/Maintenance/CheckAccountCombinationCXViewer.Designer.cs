@@ -31,7 +31,7 @@ namespace RalbeRio.Ledger.UI.Maintenance
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CheckAccountCombinationCXViewer));
             browserGrid = new Jalsanex.Custom.XBrowserGrid();
             accountCombinationErrorBindingSource = new System.Windows.Forms.BindingSource();
-            checkAccountCombinationViewerDataSet = new Conto.Ledger.CheckAccountCombinationViewerDataSet();
+            checkAccountCombinationViewerDataSet = new RalbeRio.Ledger.CheckAccountCombinationViewerDataSet();
             gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             colVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
             colBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -65,8 +65,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
             barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             barDockControl4 = new DevExpress.XtraBars.BarDockControl();
             barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
-            taxYearTableAdapter = new Conto.Ledger.CheckAccountCombinationViewerDataSetTableAdapters.TaxYearTableAdapter();
-            accountCombinationErrorTableAdapter = new Conto.Ledger.CheckAccountCombinationViewerDataSetTableAdapters.AccountCombinationErrorTableAdapter();
+            taxYearTableAdapter = new RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters.TaxYearTableAdapter();
+            accountCombinationErrorTableAdapter = new RalbeRio.Ledger.CheckAccountCombinationViewerDataSetTableAdapters.AccountCombinationErrorTableAdapter();
             DataPanel.SuspendLayout();
             FilterPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)FilterSeparatorPanel).BeginInit();
@@ -617,18 +617,18 @@ namespace RalbeRio.Ledger.UI.Maintenance
         }
 
         #endregion
-        private Custom.XBrowserGrid browserGrid;
+        private Jalsanex.Custom.XBrowserGrid browserGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup filterRootLayoutGroup;
-        private Custom.XCLookUpEdit tableTypeLookUpEdit;
-        private Custom.XCLookUpEdit taxYearLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit tableTypeLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit taxYearLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem tableTypeLayoutControlItem;
-        private Custom.XCLookUpEdit layerLookUpEdit;
+        private Jalsanex.Custom.XCLookUpEdit layerLookUpEdit;
         private DevExpress.XtraLayout.LayoutControlItem layerLayoutControlItem;
         private DevExpress.XtraBars.StandaloneBarDockControl standaloneBarDockControl;
-        private Custom.XBrowserBarManager xBrowserBarManager;
+        private Jalsanex.Custom.XBrowserBarManager xBrowserBarManager;
         private DevExpress.XtraBars.Bar bar;
         private DevExpress.XtraBars.BarDockControl barDockControl1;
         private DevExpress.XtraBars.BarDockControl barDockControl2;
@@ -647,10 +647,10 @@ namespace RalbeRio.Ledger.UI.Maintenance
         private DevExpress.XtraGrid.Columns.GridColumn colAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colLayerId;
         private CheckAccountCombinationViewerDataSetTableAdapters.AccountCombinationErrorTableAdapter accountCombinationErrorTableAdapter;
-        private Custom.RepositoryItemXCDateEdit bookingDateEdit;
-        private Custom.RepositoryItemXCLookUpEdit statusLookUpEdit;
-        private Custom.RepositoryItemXCDecimalEdit amountDecimalEdit;
-        private Custom.RepositoryItemXCLookUpEdit tableTypeColumnLookUpEdit;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit bookingDateEdit;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit statusLookUpEdit;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit amountDecimalEdit;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit tableTypeColumnLookUpEdit;
         private DevExpress.XtraBars.BarButtonItem barButtonItem1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarButtonItem generalLedgerBarButtonItem;

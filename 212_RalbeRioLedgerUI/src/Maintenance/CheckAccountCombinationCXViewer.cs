@@ -178,7 +178,7 @@ namespace RalbeRio.Ledger.UI.Maintenance
         private void generalLedgerBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // With no focused row this opens the ledger viewer with avatar id 0 and layer 1.
-            new Conto.Finance.UI.LedgerViewerHandler(SrcAvatarId, LayerId).ShowDialog(this);
+            new WelnoLix.UI.LedgerViewerHandler(SrcAvatarId, LayerId).ShowDialog(this);
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -38,7 +40,7 @@ namespace RalbeRio.Ledger.UI.Reports
         private string defCurrency = SystemProfile.GetValueAsString("Data.Currency.Default");
         private int defTaxyear = Globals.CurrentTaxYearId;
         private AccountCollectorPrintDataSet accountCollectorPrintDataSet1;
-        private AccountCollectorPrintDataSetTableAdapters.LedgerAccountCollectorTableAdapter ledgerAccountCollectorTableAdapter = new LedgerAccountCollectorTableAdapter();
+        private RalbeRio.Ledger.Reports.AccountCollectorPrintDataSetTableAdapters.LedgerAccountCollectorTableAdapter ledgerAccountCollectorTableAdapter = new LedgerAccountCollectorTableAdapter();
         private BindingSource currencyBindingSource;
         private CurrencyTableAdapter currencyTableAdapter;
         private RadioButton filterCurrencyRadioBtn;
@@ -52,7 +54,7 @@ namespace RalbeRio.Ledger.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.AccountCollector;
+            mReportType = ReportTypes.Value.LedgerAccountCollectorSheet;
             this.mFuncSpaceName = "RalbeRio.Ledger";
         }
         protected override void SafeLoad()

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -9,6 +10,7 @@ using RalbeRio.Ledger.Reports.AccountMirrorPrintDataSetTableAdapters;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using Jalsanex.Util;
+using Jalsanex.Custom;
 
 namespace RalbeRio.Ledger.UI.Reports
 {
@@ -30,7 +32,7 @@ namespace RalbeRio.Ledger.UI.Reports
     private CheckBox HierarchicalCheckBox;
     private CheckBox NoteCheckBox;
     private LedgerLayerRadioGroup ledgerLayer;
-    private string userLanguage = Profile.ClientProfile.LanguageId;
+    private string userLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
     private string defLanguage = Data.SystemProfile.GetValueAsString("Data.Language.Default");
     private int defTaxYear = Globals.CurrentTaxYearId;
     private string firmName = string.Empty;

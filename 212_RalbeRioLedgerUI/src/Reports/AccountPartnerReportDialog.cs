@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -36,7 +38,7 @@ namespace RalbeRio.Ledger.UI.Reports {
 			InitializeComponent();
 			this.SetConnection();
 
-			mReportType = ReportTypes.Value.LedgerAccountPartner;
+			mReportType = ReportTypes.Value.LedgerAccountPartnerSheet;
 			mFuncSpaceName = "RalbeRio.Ledger";            
 		}
 
@@ -200,15 +202,15 @@ namespace RalbeRio.Ledger.UI.Reports {
         private RalbeRio.Firm.UI.AccountEdit AccountEdit;
         private RalbeRio.Ledger.Reports.AccountPartnerPrintDataSet accountPartnerPrintDataSet;
         private BindingSource taxYearBindingSource;
-        private AccountPartnerPrintDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Ledger.Reports.AccountPartnerPrintDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private GroupBox ModeGroupBox;
         private RadioButton ExtractRadioBtn;
         private RadioButton ItemizedRadioBtn;
         private BindingSource currencyBindingSource;
-        private AccountPartnerPrintDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private RalbeRio.Ledger.Reports.AccountPartnerPrintDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private RadioButton filterCurrencyRadioBtn;
         private RadioButton bookingCurrencyRadioBtn;
-        private Custom.CComboBox CurrencyCombo;
+        private Jalsanex.Custom.CComboBox CurrencyCombo;
         private GroupBox DevizaGroupBox;
         private LedgerLayerRadioGroup ledgerLayer;
         private System.ComponentModel.IContainer components = null;

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.ComponentModel;

@@ -7,23 +7,23 @@ namespace RalbeRio.Ledger.UI.Reports
     public class AccountSheetReportDialog : RalbeRio.Report.PrintBase
     {
         private System.ComponentModel.IContainer components = null;
-        private Custom.DateEdit FromDate;
+        private Jalsanex.Custom.DateEdit FromDate;
         private Label FromDateLabel;
-        private Custom.DateEdit ToDate;
+        private Jalsanex.Custom.DateEdit ToDate;
         private GroupBox Account;
         private Label TaxYearLabel;
         private ComboBox TaxYearCombo;
         private Firm.UI.AccountEdit AccountEdit;
-        private Conto.Ledger.Reports.AccountSheetReportDataSet accountSheetReportDataSet;
+        private RalbeRio.Ledger.Reports.AccountSheetReportDataSet accountSheetReportDataSet;
         private BindingSource taxYearBindingSource;
         private Ledger.Reports.AccountSheetReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private RadioButton OneAccountRadioBtn;
         private RadioButton GroupAccountRadioBtn;
         private RadioButton AllAccountRadioBtn;
-        private Custom.TextEdit GroupAccountEdit;
+        private Jalsanex.Custom.TextEdit GroupAccountEdit;
         private RadioButton AccountRangeRadioBtn;
         private Label ToDateLabel;
-        private Custom.CComboBox CurrencyCombo;
+        private Jalsanex.Custom.CComboBox CurrencyCombo;
         private BindingSource currencyBindingSource;
         private Ledger.Reports.AccountSheetReportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private RadioButton bookingCurrencyRadioBtn;
@@ -62,8 +62,8 @@ namespace RalbeRio.Ledger.UI.Reports
         public bool IncludeTransactionsFilter { private get; set; }
 
         private string userLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
-        private string defLanguage = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
-        private int defTaxyear = Conto.Data.Globals.CurrentTaxYearId;
+        private string defLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+        private int defTaxyear = RalbeRio.Data.Globals.CurrentTaxYearId;
         private string defCurrency = Data.SystemProfile.GetValueAsString("Data.Currency.Default");
         private string firmName = string.Empty;
 
@@ -78,7 +78,7 @@ namespace RalbeRio.Ledger.UI.Reports
             base.SetConnection();
             this.ledgerAccountSheetTableAdapter.Connection = base.Connection;
 
-            this.mReportType = Conto.Data.ReportTypes.Value.AccountSheet;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountSheet;
             this.mFuncSpaceName = "RalbeRio.Ledger";
 
             // Zero means no preset account. SafeLoad preselects an account only when the value is
@@ -99,7 +99,7 @@ namespace RalbeRio.Ledger.UI.Reports
 
             // This fills the date range from the current tax year first. Dates passed in by the
             // caller then replace those defaults.
-            this.GetTaxYearDate(Conto.Data.Globals.CurrentTaxYearId);
+            this.GetTaxYearDate(RalbeRio.Data.Globals.CurrentTaxYearId);
 
             // Checking this button runs its handler, which clears and disables all account
             // editors. The account value is therefore set again further down, only after the
@@ -241,7 +241,7 @@ namespace RalbeRio.Ledger.UI.Reports
             // balance pass below needs at least one row.
             if (this.accountSheetReportDataSet.LedgerAccountSheet.Rows.Count == 0)
             {
-                throw new Conto.Report.ReportEmptyException();
+                throw new RalbeRio.Report.ReportEmptyException();
             }
 
             // The first row seeds the running balance. It is read only after the empty check
@@ -295,29 +295,29 @@ namespace RalbeRio.Ledger.UI.Reports
 
             this.mReportLoader.SetData(this.accountSheetReportDataSet);
             
-            Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+            RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                           "param_firmname",
                                                           firmName);
-            Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+            RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                 "ldl_copyright",
                                                 this.mAboutInfo.MadeBy + "  *  " + this.mAboutInfo.Copyright);
             // The report formulas keep their built-in values unless they are replaced here.
             // Striping is switched off only when the box is cleared.
             if (!this.StripingCheckBox.Checked)
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                           "param_striping",
                                                           "0");
             }
             if (this.AllAccountRadioBtn.Checked)
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                           "param_single",
                                                           "0");
             }
             if (ImageCheckBox.Checked)
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                           "param_image",
                                                           "0");
             }
@@ -329,7 +329,7 @@ namespace RalbeRio.Ledger.UI.Reports
                 // date. This assumes the date part comes first and is exactly ten characters long.
                 string fromDate1 = this.FromDate.Value.ToString().Substring(0, 10);
 
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                          "param_fromdate",
                                                          fromDate1);
             }
@@ -337,23 +337,23 @@ namespace RalbeRio.Ledger.UI.Reports
             {
                 string toDate1 = this.ToDate.Value.ToString().Substring(0, 10);
 
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                         "param_todate",
                                                         toDate1);
             }
 
-            Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+            RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                      "param_taxyear",
                                                      this.TaxYearCombo.Text);
             if (this.filterCurrencyRadioBtn.Checked)
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                          "param_deviza",
                                                          (string)this.CurrencyCombo.SelectedValue);
             }
             else
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                          "param_deviza",
                                                          currencyId);
 
@@ -361,7 +361,7 @@ namespace RalbeRio.Ledger.UI.Reports
 
             if (collectorId > 0)
             {
-                Conto.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
+                RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                          "param_collector",
                                                          collectorEdit.Text);
 
@@ -421,7 +421,7 @@ namespace RalbeRio.Ledger.UI.Reports
         /// </summary>
         private void GetTaxYearDate(int taxYearId)
         {
-            Conto.Data.TaxYear taxYear = new Conto.Data.TaxYear(taxYearId);
+            RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear(taxYearId);
 
             if (!taxYear.IsLoaded)
                 return;
@@ -541,7 +541,7 @@ namespace RalbeRio.Ledger.UI.Reports
             bookingCurrencyRadioBtn = new System.Windows.Forms.RadioButton();
             CurrencyCombo = new Jalsanex.Custom.CComboBox();
             currencyBindingSource = new System.Windows.Forms.BindingSource(components);
-            AccountEdit = new Conto.Firm.UI.AccountEdit();
+            AccountEdit = new RalbeRio.Firm.UI.AccountEdit();
             taxYearTableAdapter = new RalbeRio.Ledger.Reports.AccountSheetReportDataSetTableAdapters.TaxYearTableAdapter();
             AllAccountRadioBtn = new System.Windows.Forms.RadioButton();
             GroupAccountRadioBtn = new System.Windows.Forms.RadioButton();

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -29,14 +31,14 @@ namespace RalbeRio.Ledger.UI.Reports
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private int defTaxyear = Globals.CurrentTaxYearId;
         private string defCurrency = SystemProfile.GetValueAsString("Data.Currency.Default");
-        private ClassSummaryReportDataSetTableAdapters.LedgerSummaryTableAdapter ledgerSummaryTableAdapter = new ClassSummaryReportDataSetTableAdapters.LedgerSummaryTableAdapter();
+        private RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.LedgerSummaryTableAdapter ledgerSummaryTableAdapter = new RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.LedgerSummaryTableAdapter();
 
         public ClassSummaryReportDialog()
         {
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.ClassSummary;
+            mReportType = ReportTypes.Value.LedgerAccountSummary;
             mFuncSpaceName = "RalbeRio.Ledger";
 
             FromDateFilter = null;
@@ -229,7 +231,7 @@ namespace RalbeRio.Ledger.UI.Reports
             this.taxYearTableAdapter = new RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.TaxYearTableAdapter();
             this.currencyTableAdapter = new RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.CurrencyTableAdapter();
             this.DevizaGroupBox = new System.Windows.Forms.GroupBox();
-            this.ledgerLayer = new RalbeRio.Ledger.UI.Reports.LedgerLayerRadioGroup();
+            this.ledgerLayer = new RalbeRio.Ledger.UI.LedgerLayerRadioGroup();
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
@@ -479,9 +481,9 @@ namespace RalbeRio.Ledger.UI.Reports
         private CheckBox ImageCheckBox;
         private ClassSummaryReportDataSet classSummaryReportDataSet;
         private BindingSource taxYearBindingSource;
-        private ClassSummaryReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource currencyBindingSource;
-        private ClassSummaryReportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private RalbeRio.Ledger.Reports.ClassSummaryReportDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private RadioButton filterCurrencyRadioBtn;
         private RadioButton bookingCurrencyRadioBtn;
         private Jalsanex.Custom.CComboBox CurrencyCombo;

@@ -1,5 +1,6 @@
 namespace RalbeRio.Ledger.UI.Reports
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     using System;
     using System.Data;
     using System.Windows.Forms;
@@ -28,7 +29,7 @@ namespace RalbeRio.Ledger.UI.Reports
 
             this.SetConnection();
 
-            this.mReportType = ReportTypes.Value.CollectorSheet;
+            this.mReportType = ReportTypes.Value.LedgerCollectorSheet;
             this.mFuncSpaceName = "RalbeRio.Ledger";
         }
 
@@ -1061,9 +1062,9 @@ namespace RalbeRio.Ledger.UI.Reports
         private System.Windows.Forms.RadioButton AllAccountRadioBtn;
         private System.Windows.Forms.Label label2;
         private Jalsanex.Custom.TextEdit GroupAccountEdit;
-        private Conto.Firm.UI.AccountEdit AccountEdit;
+        private RalbeRio.Firm.UI.AccountEdit AccountEdit;
         private System.Windows.Forms.RadioButton FullExtractRadioBtn;
-        private Conto.Firm.UI.AccountEdit ToAccountEdit;
-        private Conto.Firm.UI.AccountEdit FromAccountEdit;
+        private RalbeRio.Firm.UI.AccountEdit ToAccountEdit;
+        private RalbeRio.Firm.UI.AccountEdit FromAccountEdit;
     }
 }

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -31,7 +33,7 @@ namespace RalbeRio.Ledger.UI.Reports
         Int32 defTaxyear = Globals.CurrentTaxYearId;
         String firmName = String.Empty;
 
-        private LedgerExtractReportDataSetTableAdapters.CombinedLedgerExtractTableAdapter combinedLedgerExtractTableAdapter = new RalbeRio.Ledger.Reports.LedgerExtractReportDataSetTableAdapters.CombinedLedgerExtractTableAdapter();
+        private RalbeRio.Ledger.Reports.LedgerExtractReportDataSetTableAdapters.CombinedLedgerExtractTableAdapter combinedLedgerExtractTableAdapter = new RalbeRio.Ledger.Reports.LedgerExtractReportDataSetTableAdapters.CombinedLedgerExtractTableAdapter();
         #endregion
 
         #region Class construction
@@ -42,7 +44,7 @@ namespace RalbeRio.Ledger.UI.Reports
             SetConnection();
 
             // custom set
-            mReportType = ReportTypes.Value.ParallalLedgerExtract;
+            mReportType = ReportTypes.Value.LedgerParallelAccountExtract;
             this.mFuncSpaceName = @"RalbeRio.Ledger";
         }
         #endregion

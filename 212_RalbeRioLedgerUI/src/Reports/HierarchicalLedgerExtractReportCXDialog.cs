@@ -9,6 +9,7 @@ using RalbeRio.ReportX;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Ledger.Reports;
+using RalbeRio.Report;
 namespace RalbeRio.Ledger.UI.Reports
 {
 	/// <summary>
@@ -131,15 +132,15 @@ namespace RalbeRio.Ledger.UI.Reports
 		private IContainer components;
 		private DevExpress.XtraLayout.LayoutControl filterLayoutControl;
 		private DevExpress.XtraLayout.LayoutControlGroup filterLayoutMainGroup;
-		private Custom.XCDateEdit dateToDateToEdit;
-		private Custom.XCDateEdit dateFromDateEdit;
+		private Jalsanex.Custom.XCDateEdit dateToDateToEdit;
+		private Jalsanex.Custom.XCDateEdit dateFromDateEdit;
 		private LayoutControl layoutControl1;
 		private LayoutControlGroup Root;
 		private LayoutControlItem dateFromDateEditLayoutControlItem;
 		private EmptySpaceItem emptySpaceItem1;
 		private LayoutControlItem dateToDateEditLayoutControlItem;
 		private LayoutControlItem layoutControlItem1;
-		private Custom.XCLookUpEdit taxYearLookUpEdit;
+		private Jalsanex.Custom.XCLookUpEdit taxYearLookUpEdit;
 		private LayoutControlItem taxYearLookUpEditLayoutControlItem;
 		private CheckEdit withPartnersCheckEdit;
 		private LayoutControlItem withPartnersCheckEditLayoutControlItem;

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,7 +33,7 @@ namespace RalbeRio.Ledger.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.LedgerItemized;
+            mReportType = ReportTypes.Value.LedgerItemizedSheet;
             mFuncSpaceName = "RalbeRio.Ledger";
         }
 
@@ -133,7 +134,7 @@ namespace RalbeRio.Ledger.UI.Reports
 
         void GetTaxYearDate(int tyid)
         {
-            Data.TaxYear activeTaxYear = new Data.TaxYear(tyid);
+            RalbeRio.Firm.TaxYear activeTaxYear = new RalbeRio.Firm.TaxYear(tyid);
             FromDate.Value = activeTaxYear.StartDate;
             // The end date is capped at today. For example, a year ending 31 December that is
             // opened in March gets today's date as its end.

@@ -1,3 +1,5 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -52,7 +54,7 @@ namespace RalbeRio.Ledger.UI.Reports
         private string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private string defCurrency = SystemProfile.GetValueAsString("Data.Currency.Default");
         private int defTaxyear = Globals.CurrentTaxYearId;
-        private LedgerPartnerSheetPrintDataSetTableAdapters.LedgerPartnerSheetTableAdapter ledgerPartnerSheetTableAdapter = new LedgerPartnerSheetPrintDataSetTableAdapters.LedgerPartnerSheetTableAdapter();
+        private RalbeRio.Ledger.Reports.LedgerPartnerSheetPrintDataSetTableAdapters.LedgerPartnerSheetTableAdapter ledgerPartnerSheetTableAdapter = new RalbeRio.Ledger.Reports.LedgerPartnerSheetPrintDataSetTableAdapters.LedgerPartnerSheetTableAdapter();
 
         public LedgerPartnerSheetReportDialog()
         {
@@ -61,7 +63,7 @@ namespace RalbeRio.Ledger.UI.Reports
             //
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.ArPartnerSheetReport;
+            mReportType = ReportTypes.Value.LedgerPartnerSheet;
             mFuncSpaceName = "RalbeRio.Ledger";
         }
 

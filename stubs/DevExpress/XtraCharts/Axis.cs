@@ -6,6 +6,7 @@ namespace DevExpress.XtraCharts
 	{
 		/// <summary>The panes the axis shows in, as the designer stores them ("-1": the default pane).</summary>
 		public string VisibleInPanesSerializable { get; set; }
-		public string Title { get; set; }
+		public AxisTitle Title { get; } = new AxisTitle();
+		public AxisLabel Label { get; } = new AxisLabel();
 	}
 }

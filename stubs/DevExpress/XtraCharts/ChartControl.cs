@@ -12,6 +12,7 @@ namespace DevExpress.XtraCharts
 	public class ChartControl : Control, ISupportInitialize
 	{
 		public object DataSource { get; set; }
+		public RectangularBorder BorderOptions { get; } = new RectangularBorder();
 		public Diagram Diagram { get; set; }
 		public Legend Legend { get; } = new Legend();
 		public string SeriesDataMember { get; set; }

@@ -9,5 +9,8 @@ namespace DevExpress.XtraCharts
 		public string SeriesDataMember { get; set; }
 		/// <summary>The value members, separated by semicolons.</summary>
 		public string ValueDataMembersSerializable { get; set; }
+		public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
+		/// <summary>How the series is drawn.</summary>
+		public SeriesViewBase View { get; set; }
 	}
 }

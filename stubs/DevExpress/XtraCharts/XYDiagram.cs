@@ -6,5 +6,8 @@ namespace DevExpress.XtraCharts
 	{
 		public Axis AxisX { get; } = new Axis();
 		public Axis AxisY { get; } = new Axis();
+		public bool EnableAxisXScrolling { get; set; }
+		public bool Rotated { get; set; }
+		public SecondaryAxisYCollection SecondaryAxesY { get; } = new SecondaryAxisYCollection();
 	}
 }

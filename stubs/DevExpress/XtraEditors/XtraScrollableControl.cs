@@ -21,6 +21,9 @@ namespace DevExpress.XtraEditors
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance { get; private set; }
+		/// <summary>The appearance used while the control is disabled.</summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
 		/// <summary>The rich tool tip of the control (null: none).</summary>
 		public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 

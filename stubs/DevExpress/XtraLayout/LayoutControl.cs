@@ -20,6 +20,14 @@ namespace DevExpress.XtraLayout
 	/// </summary>
 	public class LayoutControl : Control, ISupportInitialize, DevExpress.XtraEditors.IStyleController
 	{
+		/// <summary>Raised when one of the control's groups is expanded or collapsed.</summary>
+		public event DevExpress.XtraLayout.Utils.LayoutGroupEventHandler GroupExpandChanged;
+
+		internal void OnGroupExpandChanged(LayoutGroup group)
+		{
+			GroupExpandChanged?.Invoke(this, new DevExpress.XtraLayout.Utils.LayoutGroupEventArgs(group));
+		}
+
 		private LayoutControlGroup root;
 		private int updateCount;
 		private readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();

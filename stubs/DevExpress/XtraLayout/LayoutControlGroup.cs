@@ -111,7 +111,7 @@ namespace DevExpress.XtraLayout
 		public override bool Expanded
 		{
 			get { return expanded; }
-			set { if (expanded == value) return; expanded = value; OnChanged(); }
+			set { if (expanded == value) return; expanded = value; OnChanged(); Owner?.OnGroupExpandChanged(this); }
 		}
 
 		public bool GroupBordersVisible

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraLayout
 {
 	/// <summary>An item that shows a control, with its caption beside or above it.</summary>
-	public class LayoutControlItem : BaseLayoutItem
+	public class LayoutControlItem : BaseLayoutItem, IBindableComponent
 	{
 		private Control control;
 
@@ -42,6 +42,8 @@ namespace DevExpress.XtraLayout
 		public bool FillControlToClientArea { get; set; } = true;
 		public bool TrimClientAreaToControl { get; set; } = true;
 		public bool AllowHtmlStringInCaption { get; set; }
+		/// <summary>Distance between the item's image and its text (appearance only).</summary>
+		public int ImageToTextDistance { get; set; }
 
 		/// <summary>Whether the item's control takes input; a disabled item disables its control.</summary>
 		public bool Enabled
@@ -60,6 +62,22 @@ namespace DevExpress.XtraLayout
 		internal override int EffectiveHeight
 		{
 			get { return Visible ? System.Math.Max(Size.Height, Owner?.NeededHeight(this) ?? 0) : 0; }
+		}
+	
+		private ControlBindingsCollection dataBindings;
+		private BindingContext bindingContext;
+
+		/// <summary>Bindings of the item's own properties (its caption texts) to a data source.</summary>
+		public ControlBindingsCollection DataBindings
+		{
+			get { return dataBindings ?? (dataBindings = new ControlBindingsCollection(this)); }
+		}
+
+		/// <summary>The binding context of the shown control, so the item's bindings follow its current row.</summary>
+		public BindingContext BindingContext
+		{
+			get { return bindingContext ?? control?.BindingContext; }
+			set { bindingContext = value; }
 		}
 	}
 }

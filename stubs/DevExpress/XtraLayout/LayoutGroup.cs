@@ -7,6 +7,15 @@ namespace DevExpress.XtraLayout
 		/// <summary>Whether the group shows its items (false: only its caption).</summary>
 		public abstract bool Expanded { get; set; }
 
+		/// <summary>The image drawn behind the group's items.</summary>
+		public DevExpress.Utils.ImageOptions BackgroundImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		/// <summary>The image shown in the group's caption.</summary>
+		public DevExpress.Utils.ImageOptions CaptionImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		/// <summary>The image shown in the group's content area.</summary>
+		public DevExpress.Utils.ImageOptions ContentImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+		/// <summary>Whether the group draws its border and caption.</summary>
+		public bool GroupBordersVisible { get; set; } = true;
+
 		private readonly LayoutGroupItemTextOptions optionsItemText = new LayoutGroupItemTextOptions();
 		/// <summary>The caption settings that the group gives its items (a LayoutControlGroup's own OptionsItemText).</summary>
 		public LayoutGroupItemTextOptions OptionsItemText

@@ -36,8 +36,19 @@ namespace DevExpress.XtraLayout
 		public int SelectedTabPageIndex
 		{
 			get { return selectedTabPageIndex; }
-			set { pendingPage = null; selectedTabPageIndex = value; OnChanged(); }
+			set
+			{
+				pendingPage = null;
+				var prevPage = SelectedTabPage;
+				selectedTabPageIndex = value;
+				OnChanged();
+				var page = SelectedTabPage;
+				if (page != prevPage) SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prevPage, page));
+			}
 		}
+
+		/// <summary>Raised when another page is shown.</summary>
+		public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 
 		public LayoutControlGroup SelectedTabPage
 		{

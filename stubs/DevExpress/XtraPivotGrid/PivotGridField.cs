@@ -29,6 +29,10 @@ namespace DevExpress.XtraPivotGrid
 		public DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; } = DevExpress.Data.PivotGrid.PivotSummaryType.Sum;
 		public PivotGridCustomTotalCollection CustomTotals { get; } = new PivotGridCustomTotalCollection();
 		public PivotTotalsVisibility TotalsVisibility { get; set; }
+		public PivotGridFieldImageOptions ImageOptions { get; } = new PivotGridFieldImageOptions();
+		public string UnboundFieldName { get; set; }
+		public PivotGroupInterval GroupInterval { get; set; }
+		public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
 
 		public override string ToString() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 	}

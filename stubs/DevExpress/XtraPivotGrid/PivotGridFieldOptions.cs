@@ -7,5 +7,6 @@ namespace DevExpress.XtraPivotGrid
 		public bool ShowTotals { get; set; } = true;
 		public bool ShowGrandTotal { get; set; } = true;
 		public bool ShowCustomTotals { get; set; } = true;
+		public bool ReadOnly { get; set; }
 	}
 }

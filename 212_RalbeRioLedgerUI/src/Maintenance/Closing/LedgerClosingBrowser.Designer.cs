@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RalbeRio.Data.Language;
 using RalbeRio.Data;
 using DevExpress.XtraLayout.Customization;
 using Jalsanex.Base;

@@ -10,8 +10,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using RalbeRio.Ledger;
-using LocalText = RalbeRio.Ledger.UI.LedgerClosingBrowser;
-using RalbeRio.Data.Language;
+using LocalText = RalbeRio.Ledger.UI.LocalText;
 using RalbeRio.Util;
 
 namespace RalbeRio.Ledger.UI.Maintenance.Closing
@@ -87,7 +86,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 				CMessageBox.NoRights(this);
 				return false;
 			}
-			RecResults iResultCode = RecResults.Undefined;
+			RecResults iResultCode = RecResults.Initial;
 			using (var dlg = new LedgerClosingDialog(aId))
 			{
 				// check the actuality of a current record before detail opening
@@ -117,13 +116,13 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 						Browser.SuspendLayout();
 						ReFill();
 						Browser.ResumeLayout(false);
-						iResultCode = RecResults.Modified;
+						iResultCode = RecResults.Changed;
 					}
 				}
 				// invoke detail dialog
-				if (iResultCode == RecResults.Undefined && dlg.SafeShowDialog(this) == DialogResult.OK)
+				if (iResultCode == RecResults.Initial && dlg.SafeShowDialog(this) == DialogResult.OK)
 				{
-					iResultCode = RecResults.Saved;
+					iResultCode = RecResults.Success;
 					Browser.SuspendLayout();
 					ReFill();
 					// Assign before SetPrimaryKey so the newly saved record is selected after the
@@ -134,7 +133,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 				}
 			}
 			ShowRecDetailResult(iResultCode);
-			return iResultCode == RecResults.Saved;
+			return iResultCode == RecResults.Success;
 		}
 
 		/// <summary>
@@ -165,7 +164,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 			int iLedgerClosingId = (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value;
 			if (this.ConfirmRecDelete(iInfo))
 			{
-				RecResults iResultCode = RecResults.Undefined;
+				RecResults iResultCode = RecResults.Initial;
 				try
 				{
 					// open connection
@@ -216,13 +215,13 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 							// check if record was modified
 							else if (iStoredTimeStamp.CompareTo(iTimeStamp1) != 0)
 							{
-								iResultCode = RecResults.Modified;
+								iResultCode = RecResults.Changed;
 							}
 							// OK, let's delete
 							else
 							{
 							    DeleteLedgerClosing(iLedgerClosingId, Connection, iTransaction);
-                                iResultCode = RecResults.Saved;
+                                iResultCode = RecResults.Success;
 							}
 							// The commit also runs when nothing was deleted. In those branches
 							// only the timestamp select ran.
@@ -234,7 +233,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 						// Roll back before rethrowing. The outer handlers only show the message
 						// and cannot undo the changes.
 						iTransaction.Rollback();
-						iResultCode = RecResults.Undefined;
+						iResultCode = RecResults.Initial;
 						throw ex;
 					}
 					finally

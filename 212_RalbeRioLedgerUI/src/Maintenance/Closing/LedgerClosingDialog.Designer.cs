@@ -991,7 +991,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             // 
             resources.ApplyResources(this.importButton, "importButton");
             this.importButton.Image = ((System.Drawing.Image)(resources.GetObject("importButton.Image")));
-            this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.Import;
+            this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
             this.importButton.Name = "importButton";
             this.importButton.Click += new System.EventHandler(this.importButton_Click);
             // 

@@ -404,7 +404,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 
                         document.Save();
 
-                        document.FinanlzeIt();
+                        document.FinalizeIt();
                         document.BookVoucher();
                     }
                 }
@@ -1000,7 +1000,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = "Jalsanex Ledger Closing Parameters|*.clcp";
-                dialog.Title = LocalText.JalsanexLedgerClosingImportTitle;
+                dialog.Title = LocalText.CobraLedgerClosingImportTitle;
 
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {

@@ -146,10 +146,10 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
             if (!ContoUser.HasDetailRight("Ledger"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
-            RecResults result = RecResults.DoNothing;
+            RecResults result = RecResults.Initial;
 
             LedgerOpeningDialog detailDialog = new LedgerOpeningDialog(AId);
             try
@@ -183,18 +183,18 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
                         Browser.SuspendLayout();
                         Refill();
                         Browser.ResumeLayout(false);
-                        result = RecResults.ModifiedRefreshed;
+                        result = RecResults.Changed;
                     }
                 }
 
                 // The dialog opens only when the concurrency check found nothing, or for a new
                 // record (AId 0), which skips that check.
-                if (result == RecResults.DoNothing)
+                if (result == RecResults.Initial)
                 {
                     DialogResult dialogResult = detailDialog.SafeShowDialog(this);
                     if (dialogResult == DialogResult.OK)
                     {
-                        result = RecResults.SavedRefreshed;
+                        result = RecResults.Success;
 
                         Browser.SuspendLayout();
                         Refill();
@@ -206,11 +206,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
                     }
                     else if (dialogResult == System.Windows.Forms.DialogResult.Abort)
                     {
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                     }
                     else
                     {
-                        result = RecResults.DoNothing;
+                        result = RecResults.Initial;
                     }
                 }
             }
@@ -240,7 +240,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
             int id = (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value;
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults result = RecResults.DoNothing;
+                RecResults result = RecResults.Initial;
                 try
                 {
                     // The connection is closed again only if this method opened it, so a
@@ -295,12 +295,12 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
                             }
                             else if (browserTimeStamp.CompareTo(recTimeStamp) != 0)
                             {
-                                result = RecResults.ModifiedRefreshed;
+                                result = RecResults.Changed;
                             }
                             else
                             {
                                 DeleteLedgerOpening(id, Connection, workTransaction);
-                                result = RecResults.SavedRefreshed;
+                                result = RecResults.Success;
                             }
 
                             // Commits on all three outcomes. Only the matching branch has written
@@ -311,7 +311,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
                     catch (Exception e2)
                     {
                         workTransaction.Rollback();
-                        result = RecResults.DoNothing;
+                        result = RecResults.Initial;
                         throw e2;
                     }
                     finally
@@ -450,11 +450,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
             if (Browser.CurrentRow != null)
             {
                 int index = Browser.CurrentRow.Index;
-                RecResults result = RecResults.SavedRefreshed;
+                RecResults result = RecResults.Success;
                 // Opens the rows one by one, starting at the current row and moving down. The loop
                 // ends after the last row or as soon as a dialog returns Cancel. Each row's key is
                 // read before the dialog runs, because saving a dialog refills the grid.
-                while (result != RecResults.Cancel && index < Browser.RowCount)
+                while (result != RecResults.Cancelled && index < Browser.RowCount)
                 {
                     int id = (int)Browser.Rows[index].Cells[taxYearIdColumn.Index].Value;
                     // Moves the grid cursor to the row being opened, so the user can see which

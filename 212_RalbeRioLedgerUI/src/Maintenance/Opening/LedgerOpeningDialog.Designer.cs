@@ -1215,7 +1215,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			resources.ApplyResources(this.importButton, "importButton");
 			this.importButton.ImageOptions.ImageKey = resources.GetString("importButton.ImageOptions.ImageKey");
 			this.importButton.ImageOptions.ImageUri.Uri = "Import;Size16x16";
-			this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.Import;
+			this.importButton.Kind = Jalsanex.Custom.CButton.Kinds.FileImport;
 			this.importButton.Name = "importButton";
 			this.importButton.Click += new System.EventHandler(this.importButton_Click);
 			// 

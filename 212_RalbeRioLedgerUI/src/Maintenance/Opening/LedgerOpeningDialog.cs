@@ -1,3 +1,6 @@
+using ChangeLog = RalbeRio.Data.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using AccountSide = RalbeRio.Firm.AccountSide;
 using System;
 using System.ComponentModel;
 using Jalsanex.Util;
@@ -16,7 +19,6 @@ using WelnoLix;
 using WelnoLix.Mixed;
 using RalbeRio.Final;
 using RalbeRio.Firm;
-using RalbeRio.Ledger.Default;
 using RalbeRio.Log;
 
 namespace RalbeRio.Ledger.UI.Maintenance.Opening
@@ -309,7 +311,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 						finance.FinanceMixedRow.Kind = (int)FinanceVouchersKind.Opening;
 						finance.FinanceMixedRow.CancellationState = (int)FinanceCancellationState.Cancelled;
 						finance.Save();
-						finance.FinanlzeIt();
+						finance.FinalizeIt();
 						finance.BookVoucher();
 					}
 				}
@@ -742,7 +744,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 		private void importButton_Click(object sender, EventArgs e) {
 			using (OpenFileDialog dlg = new OpenFileDialog()) {
 				dlg.Filter = "Jalsanex Ledger Opening Parameters|*.clop";
-				dlg.Title = LocalText.JalsanexLedgerOpeningImportTitle;
+				dlg.Title = LocalText.CobraLedgerOpeningImportTitle;
 
 				if (dlg.ShowDialog() == DialogResult.OK) {
 					ledgerOpeningBindingSource.EndEdit();

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -110,10 +111,10 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
             if (!ContoUser.HasDetailRight("Ledger"))
             {
                 CMessageBox.NoRights(this);
-                return RecResults.NoAccess;
+                return RecResults.NoRights;
             }
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             using (StockMoveBookingDialog dialog = new StockMoveBookingDialog(id))
             {
@@ -149,16 +150,16 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
                             Refill();
                             SetPrimaryKey();
                             Browser.ResumeLayout(false);
-                            result = RecResults.Concurrency;
+                            result = RecResults.Changed;
                         }
                     }
                 }
-                if (result == RecResults.None)
+                if (result == RecResults.Initial)
                 {
                     DialogResult dlggResult = dialog.SafeShowDialog(this);
                     if (dlggResult == DialogResult.OK)
                     {
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
 
                         Browser.SuspendLayout();
                         Refill();
@@ -170,11 +171,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
                     }
                     else if (dlggResult == DialogResult.Abort)
                     {
-                        result = RecResults.NoAccess;
+                        result = RecResults.NoRights;
                     }
                     else
                     {
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                     }
                 }
             }
@@ -194,7 +195,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
             // Keeps opening new-entry dialogs until one is not confirmed with OK.
-            do { } while (InvokeDetailDialog(0) == RecResults.Modified);
+            do { } while (InvokeDetailDialog(0) == RecResults.Changed);
         }
         private void Browser_RecOpenCommand(object sender, EventArgs e)
         {
@@ -209,10 +210,10 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
             if (Browser.CurrentRow == null) return;
 
             int index = Browser.CurrentRow.Index;
-            RecResults result = RecResults.Modified;
+            RecResults result = RecResults.Changed;
             // Walks forward from the current row, opening each entry in turn until a dialog
             // reports NoAccess or the rows run out; conflicts and cancels move on to the next row.
-            while (result != RecResults.NoAccess && index < Browser.RowCount)
+            while (result != RecResults.NoRights && index < Browser.RowCount)
             {
                 int id = (int)Browser.Rows[index].Cells[idColumn.Index].Value;
                 // Positions the binding source on that record so the grid shows which row is being
@@ -470,15 +471,15 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private Custom.CBrowserGrid Browser;
+        private Jalsanex.Custom.CBrowserGrid Browser;
         private StockMoveBookingBrowserDataSet stockMoveBookingBrowserDataSet;
         private System.Windows.Forms.BindingSource stockMoveBookingBindingSource;
         private DBAdapter.StockMoveBookingTableAdapter stockMoveBookingTableAdapter;
-        private Custom.BrowserToolStrip BrowserTools;
-        private Custom.IntegerColumn yearNumColumn;
-        private Custom.TextColumn taxYearNameColumn;
-        private Custom.TextColumn financeMixedFileNameColumn;
+        private Jalsanex.Custom.BrowserToolStrip BrowserTools;
+        private Jalsanex.Custom.IntegerColumn yearNumColumn;
+        private Jalsanex.Custom.TextColumn taxYearNameColumn;
+        private Jalsanex.Custom.TextColumn financeMixedFileNameColumn;
         private DataGridViewComboBoxColumn bookingPeriodColumn;
-        private Custom.TextColumn idColumn;
+        private Jalsanex.Custom.TextColumn idColumn;
     }
 }

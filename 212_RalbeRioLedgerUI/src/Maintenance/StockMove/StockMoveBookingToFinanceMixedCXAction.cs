@@ -12,7 +12,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
 
 		#region Private fields
 
-		private Base.WaitBox mWaitBox = new Base.WaitBox();
+		private Jalsanex.Base.WaitBox mWaitBox = new Jalsanex.Base.WaitBox();
 		public int TaxYearId { get; set; }
 
 		#endregion
@@ -95,11 +95,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
 			}
 			if (TaxYearId < 1)
 			{
-				throw new Base.InvalidValueException(ContoMessageBox.WarningNoTaxYear);
+				throw new Jalsanex.Base.InvalidValueException(ContoMessageBox.WarningNoTaxYear);
 			}
 
 			if (mainGridView.SelectedRowsCount < 1)
-				throw new Base.InvalidValueException(LocalText.ReBookNoScheduleSelected);
+				throw new Jalsanex.Base.InvalidValueException(LocalText.ReBookNoScheduleSelected);
 		}
 
 		protected override void OnPerformAction()
@@ -165,7 +165,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
 					missingStockMoveBookingAccountsTableAdapter.Connection = conn;
 					missingStockMoveBookingAccountsTableAdapter.Transaction = tx;
 					//Handle timeout better
-					Db.ConnectionManager.SetCommandCollectionTimeout(missingStockMoveBookingAccountsTableAdapter, 10000);
+					Jalsanex.Db.ConnectionManager.SetCommandCollectionTimeout(missingStockMoveBookingAccountsTableAdapter, 10000);
 
 					// The account check runs before any booking, so a gap in the account
 					// assignment stops the run before anything is written.
@@ -173,7 +173,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
 
 					if (this.stockMoveBookingToFinanceMixedActionDataSet.MissingStockMoveBookingAccounts.Count > 0)
 					{
-						throw new Base.InvalidValueException(LocalText.MsgWarMissingStockMoveBookingAccounts);
+						throw new Jalsanex.Base.InvalidValueException(LocalText.MsgWarMissingStockMoveBookingAccounts);
 					}
 				}
 

@@ -7,7 +7,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private Custom.CScrollableControl headPanel;
+        private Jalsanex.Custom.CScrollableControl headPanel;
         private StockMoveBookingToFinanceMixedActionDataSet stockMoveBookingToFinanceMixedActionDataSet;
         private System.Windows.Forms.BindingSource stockMoveBookingScheduleBindingSource;
         private RalbeRio.Ledger.StockMoveBookingToFinanceMixedActionDataSetTableAdapters.StockMoveBookingScheduleTableAdapter stockMoveBookingScheduleTableAdapter;
@@ -23,7 +23,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
         private DevExpress.XtraGrid.Columns.GridColumn colName;
         private DevExpress.XtraGrid.Columns.GridColumn colBookingDate;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
-        private Custom.CButton checkAcccountAssignmentBtn;
+        private Jalsanex.Custom.CButton checkAcccountAssignmentBtn;
         private DevExpress.XtraEditors.GroupControl checkAcccountAssignmentGroup;
         private DevExpress.XtraEditors.CheckEdit checkAcccountAssignmentCheck;
         private DevExpress.XtraEditors.CheckEdit bookStockMoveCheckEdit;

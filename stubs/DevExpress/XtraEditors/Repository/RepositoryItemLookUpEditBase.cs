@@ -8,6 +8,8 @@ namespace DevExpress.XtraEditors.Repository
 	/// <summary>Settings shared by lookup editors: the data source, its value and display fields.</summary>
 	public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
 	{
+		/// <summary>Whether the mouse wheel changes the value only while Ctrl is held.</summary>
+		public bool UseCtrlScroll { get; set; }
 		private object dataSource;
 		private string valueMember = string.Empty, displayMember = string.Empty;
 		private int popupWidth;

@@ -61,6 +61,7 @@ namespace DevExpress.XtraGrid.Columns
 		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
 		/// <summary>Whether the column sorts by its values or by their display texts.</summary>
 		public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
+		public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
 		public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
 		public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 

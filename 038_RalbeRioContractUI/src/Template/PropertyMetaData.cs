@@ -1,0 +1,15 @@
+namespace RalbeRio.Contract.UI.Template
+{
+    /// <summary>
+    /// Meta data type of a property (dbo.Property.MetaDataTypeId). The property lookups number it after the table type that
+    /// the property serves (the purchase ticket browsers read 441, TableType.PurchaseTicket).
+    /// </summary>
+    internal static class PropertyMetaData
+    {
+        public enum Value
+        {
+            /// <summary>Text property of a contract template.</summary>
+            ContractTemplateText = RalbeRio.Data.TableType.ContractTemplate
+        }
+    }
+}

@@ -1,0 +1,140 @@
+// The adapters and the Fill that the account sheet viewer of part 212 (LedgerAccountSheetViewerGridCX) calls: its
+// filtered sheet (openings, closings, transactions and the balance before the period chosen one by one), the client
+// number types of its filter, and the collectors and attachments of the rows shown, whose ids go over as a
+// table-valued parameter (dbo.IntKeyTableType). Written from that caller.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters
+{
+    public partial class LedgerAccountSheetTableAdapter
+    {
+        /// <summary>
+        /// The account's entries of the tax year and layer. Entries booked by an opening or a closing voucher (the
+        /// finance mixed vouchers of LedgerOpeningItem / LedgerClosingItem) come only when asked for, the other entries
+        /// inside the period only with includeTransactions; with includePrecedingBalance the entries before the period
+        /// come as one row dated the day before it. clientNoId names the client number type the viewer shows; it does
+        /// not filter the entries.
+        /// </summary>
+        public virtual int Fill(LedgerAccountSheetDataSet.LedgerAccountSheetDataTable dataTable, int clientNoId, bool includePrecedingBalance, int taxYearId, int layerId, int accountId, DateTime? fromDate, DateTime? toDate, bool includeOpenings, bool includeClosings, bool includeTransactions)
+        {
+            const string sql = @"WITH e AS (SELECT li.Id, li.AccountId, l.SrcAvatarId, l.VoucherNum, l.BookingDate, ISNULL(li.Name, l.Name) AS Name, li.Side, li.Amount,
+ CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerOpeningItem oi ON oi.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 1
+      WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerClosingItem ci ON ci.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 3 ELSE 2 END AS Kind
+ FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId
+ WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND li.AccountId = @AccountId AND l.IsActive = 1 AND (@ToDate IS NULL OR l.BookingDate <= @ToDate))
+SELECT NULL AS Id, @AccountId AS AccountId, NULL AS SrcAvatarId, NULL AS VoucherNum, DATEADD(day, -1, @FromDate) AS BookingDate, NULL AS Name,
+ SUM(CASE WHEN e.Side = 1 THEN e.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN e.Side = -1 THEN e.Amount ELSE 0 END) AS CreditAmount
+ FROM e WHERE @IncludePrecedingBalance = 1 AND @FromDate IS NOT NULL AND e.Kind = 2 AND e.BookingDate < @FromDate HAVING COUNT(*) > 0
+UNION ALL
+SELECT e.Id, e.AccountId, e.SrcAvatarId, e.VoucherNum, e.BookingDate, e.Name, CASE WHEN e.Side = 1 THEN e.Amount ELSE 0 END, CASE WHEN e.Side = -1 THEN e.Amount ELSE 0 END
+ FROM e WHERE (e.Kind = 1 AND @IncludeOpenings = 1) OR (e.Kind = 3 AND @IncludeClosings = 1)
+  OR (e.Kind = 2 AND @IncludeTransactions = 1 AND (@FromDate IS NULL OR e.BookingDate >= @FromDate))
+ORDER BY BookingDate, VoucherNum, Id";
+            using (var command = new SqlCommand(sql, Connection, Transaction))
+            {
+                command.Parameters.AddWithValue("@IncludePrecedingBalance", includePrecedingBalance);
+                command.Parameters.AddWithValue("@TaxYearId", taxYearId);
+                command.Parameters.AddWithValue("@LayerId", layerId);
+                command.Parameters.AddWithValue("@AccountId", accountId);
+                command.Parameters.Add("@FromDate", SqlDbType.DateTime).Value = (object)fromDate ?? DBNull.Value;
+                command.Parameters.Add("@ToDate", SqlDbType.DateTime).Value = (object)toDate ?? DBNull.Value;
+                command.Parameters.AddWithValue("@IncludeOpenings", includeOpenings);
+                command.Parameters.AddWithValue("@IncludeClosings", includeClosings);
+                command.Parameters.AddWithValue("@IncludeTransactions", includeTransactions);
+                Adapter.SelectCommand = command;
+                if (ClearBeforeFill) dataTable.Clear();
+                return Adapter.Fill(dataTable);
+            }
+        }
+
+        /// <summary>
+        /// 1 lets the sheet query carry OPTION(RECOMPILE), 0 takes it off.
+        /// </summary>
+        public virtual void SetRecompile(int recompile)
+        {
+            TableAdapterExtensions.SetRecompile(this, recompile);
+        }
+    }
+
+    public partial class ClientNoTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter mAdapter;
+
+        public bool ClearBeforeFill { get; set; } = true;
+
+        public SqlConnection Connection { get; set; }
+
+        public SqlTransaction Transaction { get; set; }
+
+        protected SqlDataAdapter Adapter
+        {
+            get { return mAdapter ?? (mAdapter = new SqlDataAdapter()); }
+        }
+
+        public virtual int Fill(LedgerAccountSheetDataSet.ClientNoDataTable dataTable)
+        {
+            using (var command = new SqlCommand("SELECT Id, Name, IsDefault FROM dbo.ClientNo ORDER BY Name", Connection ?? Jalsanex.Db.ConnectionManager.GetSqlConnection(), Transaction))
+            {
+                Adapter.SelectCommand = command;
+                if (ClearBeforeFill) dataTable.Clear();
+                return Adapter.Fill(dataTable);
+            }
+        }
+    }
+
+    public partial class LedgerItemCollectorTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter mAdapter;
+
+        public bool ClearBeforeFill { get; set; } = true;
+
+        public SqlConnection Connection { get; set; }
+
+        public SqlTransaction Transaction { get; set; }
+
+        protected SqlDataAdapter Adapter
+        {
+            get { return mAdapter ?? (mAdapter = new SqlDataAdapter()); }
+        }
+
+        public virtual int FillAll(LedgerAccountSheetDataSet.LedgerItemCollectorDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
+        {
+            using (var command = new SqlCommand("SELECT lic.LedgerItemId, lic.CollectorId, c.CategoryId, lic.Amount FROM dbo.LedgerItemCollector lic INNER JOIN dbo.Collector c ON c.Id = lic.CollectorId WHERE (lic.LedgerItemId IN (SELECT Id1 FROM @KeyTable))", Connection ?? Jalsanex.Db.ConnectionManager.GetSqlConnection(), Transaction))
+            {
+                command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
+                Adapter.SelectCommand = command;
+                if (ClearBeforeFill) dataTable.Clear();
+                return Adapter.Fill(dataTable);
+            }
+        }
+    }
+
+    public partial class AttachmentTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter mAdapter;
+
+        public bool ClearBeforeFill { get; set; } = true;
+
+        public SqlConnection Connection { get; set; }
+
+        public SqlTransaction Transaction { get; set; }
+
+        protected SqlDataAdapter Adapter
+        {
+            get { return mAdapter ?? (mAdapter = new SqlDataAdapter()); }
+        }
+
+        public virtual int FillAll(LedgerAccountSheetDataSet.AttachmentDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
+        {
+            using (var command = new SqlCommand("SELECT a.Id, a.FromAvatarId AS AvatarId, fs.FileName FROM dbo.Attachment a INNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId WHERE (a.FromAvatarId IN (SELECT Id1 FROM @KeyTable))", Connection ?? Jalsanex.Db.ConnectionManager.GetSqlConnection(), Transaction))
+            {
+                command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
+                Adapter.SelectCommand = command;
+                if (ClearBeforeFill) dataTable.Clear();
+                return Adapter.Fill(dataTable);
+            }
+        }
+    }
+}

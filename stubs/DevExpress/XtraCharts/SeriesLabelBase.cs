@@ -1,0 +1,10 @@
+// Stand-in for DevExpress type DevExpress.XtraCharts.SeriesLabelBase, written from the suite's callers (no registry serves DevExpress).
+namespace DevExpress.XtraCharts
+{
+	/// <summary>The point labels of a series.</summary>
+	public class SeriesLabelBase
+	{
+		public DevExpress.Utils.DefaultBoolean LineVisibility { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+		public ResolveOverlappingMode ResolveOverlappingMode { get; set; }
+	}
+}
