@@ -9,6 +9,29 @@ namespace Jalsanex.Util
 	/// </summary>
 	public static class ExpressionEvaluator
 	{
+		/// <summary>
+		/// The number an editor holds: a number as it is, text evaluated as an expression; null, DBNull,
+		/// empty text and text that is no valid expression give defaultValue.
+		/// </summary>
+		public static decimal SafeEvaluate(this object value, decimal defaultValue)
+		{
+			if (value == null || value is DBNull)
+				return defaultValue;
+			if (value is string text)
+			{
+				if (text.Trim().Length == 0)
+					return defaultValue;
+				try { return Evaluate(text); }
+				catch (FormatException) { return defaultValue; }
+				catch (OverflowException) { return defaultValue; }
+				catch (DivideByZeroException) { return defaultValue; }
+			}
+			try { return Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
+			catch (InvalidCastException) { return defaultValue; }
+			catch (FormatException) { return defaultValue; }
+			catch (OverflowException) { return defaultValue; }
+		}
+
 		public static decimal Evaluate(string text)
 		{
 			if (text == null)

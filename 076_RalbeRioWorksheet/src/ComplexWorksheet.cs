@@ -26,7 +26,7 @@ namespace RalbeRio.Worksheet
 		/// </summary>
 		public bool IsDraft
 		{
-			get { return !IsNewRec && !IsTemplate && WorksheetRow.TypeId == SystemWorksheetType.Id.Draft; }
+			get { return !IsNewRec && !IsTemplate && WorksheetRow.TypeId == (int)WorksheetTypes.Value.Draft; }
 		}
 
 		public int Id { get; private set; }
@@ -176,7 +176,7 @@ namespace RalbeRio.Worksheet
 			Id = WorksheetRow.Id;
 			FileId = WorksheetRow.WorksheetFileId;
 			IsNewRec = (WorksheetRow.Id <= 0);
-			IsTemplate = (WorksheetRow.TypeId == SystemWorksheetType.Id.Template);
+			IsTemplate = (WorksheetRow.TypeId == (int)WorksheetTypes.Value.Template);
 		}
 
 		/// <summary>
@@ -222,7 +222,7 @@ namespace RalbeRio.Worksheet
 			{
 				ComplexWorksheetDataSet.WorksheetRow wr = WorksheetDataSet.Worksheet.NewWorksheetRow();
 				wr.WorksheetFileId = FileId;
-				wr.TypeId = ((!IsTemplate) ? SystemWorksheetType.Id.Draft : SystemWorksheetType.Id.Template);
+				wr.TypeId = ((!IsTemplate) ? (int)WorksheetTypes.Value.Draft : (int)WorksheetTypes.Value.Template);
 				wr.OrdinalNumber = 0;
 				wr.VoucherNum = string.Empty;
 				wr.IsDeleted = false;
@@ -312,7 +312,7 @@ namespace RalbeRio.Worksheet
 		/// <summary>
 		/// Read once per process from the system profile; new address rows take this country.
 		/// </summary>
-		private static readonly string mDefaultCountryId = SystemProfile.GetValueAsString(SystemProfileName.Data.Country.Default);
+		private static readonly string mDefaultCountryId = SystemProfile.GetValueAsString("Data.Country.Default");
 
 		public void FillPartner(int partnerId, int departmentId, int typeId = 0, int contactId = 0)
 		{

@@ -12,6 +12,7 @@ namespace RalbeRio.Worksheet
         public int AvatarId { get; private set; }
         public WorksheetBrowserSettings Settings { get; private set; }
         public bool AutoFill { get; set; }
+        public bool IsSimple { get; private set; }
         #endregion
 
         #region Konfiguration
@@ -36,6 +37,12 @@ namespace RalbeRio.Worksheet
             Settings = new WorksheetBrowserSettings();
             AutoFill = false;
         }
+
+        public WorksheetBrowserHandler(bool isSimple)
+            : this()
+        {
+            IsSimple = isSimple;
+        }
 		public void Show()
 		{
 			Show((IWin32Window)null);
@@ -55,7 +62,7 @@ namespace RalbeRio.Worksheet
                 browser.SafeShow(owner);
             }
             else {
-                WorksheetBrowserCX browser = new WorksheetBrowserCX(Settings) {
+                WorksheetBrowserCX browser = new WorksheetBrowserCX(Settings, BrowserTypes.Value.Finalized, IsSimple) {
                     Id = Id,
                     AutoFill = AutoFill,
                     MultiSelect = false
@@ -92,7 +99,7 @@ namespace RalbeRio.Worksheet
                     }
                 }
             } else {
-                using (WorksheetBrowserCX browser = new WorksheetBrowserCX(Settings)) {
+                using (WorksheetBrowserCX browser = new WorksheetBrowserCX(Settings, BrowserTypes.Value.Finalized, IsSimple)) {
                     browser.Id = Id;
                     browser.AutoFill = AutoFill;
                     dlgResult = browser.SafeShowDialog(owner);

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using Jalsanex.Base;
 using RalbeRio.Link.Communication;
+using RalbeRio.MailSender;
 using Jalsanex.Db;
 using Jalsanex.Notification;
 using System.Data;

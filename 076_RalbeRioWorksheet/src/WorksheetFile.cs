@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Data;
 using Jalsanex.Db;
+using Base = Jalsanex.Base;
 
 namespace RalbeRio.Worksheet{
   public sealed class WorksheetFile: ConnectedObject{
@@ -129,7 +130,7 @@ namespace RalbeRio.Worksheet{
 
       Store();
       int destAvatarId = WorksheetFileRow.AvatarId;
-      Avatar.AddAvatarRelation(sourceAvatarId, destAvatarId, Avatar.AvatarRelationMode.TaxYearInstanceAdded, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+      Avatar.AddAvatarRelation(sourceAvatarId, destAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
       if(copyUserRights){
         DataRight.CopyDataRights(sourceAvatarId, destAvatarId, true, Connection, Transaction);
       }

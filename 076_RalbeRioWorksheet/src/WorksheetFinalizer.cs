@@ -5,6 +5,8 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using System;
 using System.Windows.Forms;
+using RalbeRio.Firm;
+using Conto = RalbeRio;
 
 namespace RalbeRio.Worksheet{
   internal class WorksheetFinalizer: VoucherHandlerBase, IDisposable{

@@ -260,7 +260,7 @@ namespace RalbeRio.Worksheet
                     // the partner not receiving e-invoices, and a print mode of 2. The mode is
                     // taken from the partner, or from the system profile when the partner's mode
                     // is 0.
-                    bool isRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded((TableType)Globals.TableType.Invoice)
+                    bool isRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded((TableType)TableType.Invoice)
                         && !isElectronicInvoiceReceiver
                         && (partnerVoucherPrintMode == 2 || (partnerVoucherPrintMode == 0 && SystemProfile.GetValueAsInt("Voucher.PrintMode") == 2));
 
@@ -284,7 +284,7 @@ namespace RalbeRio.Worksheet
                     // a non-blank address is found.
                     if (isRemotePrint)
                     {
-                        string mailAddress = PartnerUtil.GetDepartmentChannelValue(invoiceWriter.InvoiceAddress.PartnerId.Value, invoiceWriter.InvoiceAddress.DepartmentId.Value, RemotePrintUtils.GetEmailChannelId((TableType)Globals.TableType.Invoice, Connection, null), Connection, null);
+                        string mailAddress = PartnerUtil.GetDepartmentChannelValue(invoiceWriter.InvoiceAddress.PartnerId.Value, invoiceWriter.InvoiceAddress.DepartmentId.Value, RemotePrintUtils.GetEmailChannelId((TableType)TableType.Invoice, Connection, null), Connection, null);
                         if (!String.IsNullOrWhiteSpace(mailAddress))
                         {
                             invoiceWriter.AvatarRemotePrint.Email = mailAddress;
@@ -368,7 +368,7 @@ namespace RalbeRio.Worksheet
             {
                 FromAvatarId = worksheet.WorksheetRow.AvatarId,
                 ToAvatarId = -1,
-                TypeId = (int)AvatarRelation.AvatarRelationType.Invoice,
+                TypeId = (int)Avatar.AvatarRelationMode.WorksheetToInvoice,
                 Created = DateTime.Today,
                 Name = worksheet.WorksheetRow.VoucherNum + LocalText.AvatarRelationText
             };
@@ -422,7 +422,7 @@ namespace RalbeRio.Worksheet
             }
 
             // Avatar tulajdonságok
-            AvatarPropertyTransferHelper avatarPropertyTransferHelper = new AvatarPropertyTransferHelper(worksheet.WorksheetRow.AvatarId, (int)Globals.TableType.Invoice, Connection, null);
+            AvatarPropertyTransferHelper avatarPropertyTransferHelper = new AvatarPropertyTransferHelper(worksheet.WorksheetRow.AvatarId, (int)TableType.Invoice, Connection, null);
             avatarPropertyTransferHelper.FillList();
             foreach (AvatarPropertyTransferHelper.InitialProperty ip in avatarPropertyTransferHelper.InitialProperties)
             {
@@ -534,7 +534,7 @@ namespace RalbeRio.Worksheet
                         cmd.Parameters.Clear();
                         cmd.Parameters.AddWithValue("@FromAvatarId", avatarId);
                         cmd.Parameters.AddWithValue("@ToAvatarId", invoiceAvatarId);
-                        cmd.Parameters.AddWithValue("@TypeId", (int)AvatarRelation.AvatarRelationType.Invoice);
+                        cmd.Parameters.AddWithValue("@TypeId", (int)Avatar.AvatarRelationMode.WorksheetToInvoice);
                         cmd.Parameters.AddWithValue("@Created", DateTime.Today);
                         cmd.Parameters.AddWithValue("@Name", LocalText.WorksheetInvoiceConnection);
                         cmd.Parameters.AddWithValue("@IsDefault", false);
@@ -595,7 +595,7 @@ namespace RalbeRio.Worksheet
                 WorksheetDataSet.AvatarRelationRow avatarRelationRow = worksheet.WorksheetDataSet.AvatarRelation.NewAvatarRelationRow();
                 avatarRelationRow.FromAvatarId = worksheet.WorksheetRow.AvatarId;
                 avatarRelationRow.ToAvatarId = invoiceAvatarId;
-                avatarRelationRow.TypeId = (int)AvatarRelation.AvatarRelationType.Invoice;
+                avatarRelationRow.TypeId = (int)Avatar.AvatarRelationMode.WorksheetToInvoice;
                 avatarRelationRow.Created = DateTime.Today;
                 avatarRelationRow.Name = LocalText.WorksheetInvoiceConnection;
                 avatarRelationRow.IsDefault = false;
@@ -727,7 +727,7 @@ DELETE FROM AvatarRelation WHERE (ToAvatarId = @ToAvatarId) AND (TypeId = @Avata
 ";
                     cmd.Parameters.AddWithValue("@WorksheetId", worksheetId);
                     cmd.Parameters.AddWithValue("@ToAvatarId", invoiceAvatarId);
-                    cmd.Parameters.AddWithValue("@AvatarRelationTypeId", (int)AvatarRelation.AvatarRelationType.Invoice);
+                    cmd.Parameters.AddWithValue("@AvatarRelationTypeId", (int)Avatar.AvatarRelationMode.WorksheetToInvoice);
 
                     cmd.ExecuteNonQuery();
                 }

@@ -5,6 +5,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Util;
+using Jalsanex.Util;
 
 namespace RalbeRio.Worksheet
 {
@@ -70,7 +71,7 @@ namespace RalbeRio.Worksheet
             // A missing invoice address has already thrown, so the null test only guards the call;
             // an address without a partner id skips the blocking check.
             if (voucherAddressRow != null && !voucherAddressRow.IsPartnerIdNull() &&
-                PartnerUtil.IsPartnerForbidden(voucherAddressRow.PartnerId, Globals.PartnerType.InvoiceAddressPartner, announcingDate, Connection, Transaction))
+                PartnerUtil.IsPartnerForbidden(voucherAddressRow.PartnerId, (int)PartnerForbiddenAction.Value.WorkSheet, announcingDate, Connection, Transaction))
             {
                 ThrowException(string.Format(PartnerUtil.MsgWarIsPartnerForbidden, voucherAddressRow.Name));
             }

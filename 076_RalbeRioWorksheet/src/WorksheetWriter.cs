@@ -116,11 +116,11 @@ namespace RalbeRio.Worksheet
             if (wsRow.IstimestampNull() || !wsRow.timestamp.SequenceEqual(dto.Timestamp))
                 throw new WorksheetApiException("WorksheetApiConcurrencyConflict", dto.Id);
 
-            if (wsRow.TypeId == (int)EnumWorksheetType.WorksheetTemplate)
+            if (wsRow.TypeId == (int)WorksheetTypes.Value.Template)
                 throw new WorksheetApiException("WorksheetApiTemplateNotModifiable", dto.Id);
             // A finalized worksheet can be edited only with the finalisation func right; templates
             // are never editable here.
-            if (wsRow.TypeId == (int)EnumWorksheetType.Finalized
+            if (wsRow.TypeId == (int)WorksheetTypes.Value.Finalized
                 && !ContoUser.GetFuncRight(FinalisationFuncSpace, connection, transaction, out string finalisationSpace))
             {
                 throw new WorksheetApiException("WorksheetApiFinalizedNeedsFuncRight", finalisationSpace ?? FinalisationFuncSpace);
@@ -635,7 +635,7 @@ namespace RalbeRio.Worksheet
             IEnumerable<DataRow> allowedRows = Sql.GetDataTable("SELECT Property.Id, Property.Name FROM dbo.Property " +
                 "INNER JOIN dbo.PropertyTableType ON PropertyTableType.PropertyId = Property.Id " +
                 "WHERE PropertyTableType.TableTypeId = @TableTypeId",
-                new Dictionary<string, object> { { "@TableTypeId", (int)EnumTableType.Worksheet } },
+                new Dictionary<string, object> { { "@TableTypeId", (int)Data.TableType.Worksheet } },
                 connection, transaction).Rows.Cast<DataRow>();
             var allowedProperties = allowedRows.ToDictionary(r => (int)r["Id"], r => (string)r["Name"]);
 

@@ -11,7 +11,7 @@ namespace RalbeRio.Worksheet {
             // inserts commit or roll back together.
             worksheetFileTableAdapter.Connection = workConnection;
             worksheetFileTableAdapter.Transaction = workTransaction;
-            Data.TaxYear sourceTaxYear = new Data.TaxYear (sourceTaxYearId, workConnection, workTransaction);
+            Firm.TaxYear sourceTaxYear = new Firm.TaxYear (sourceTaxYearId, workConnection, workTransaction);
             worksheetFileTableAdapter.Fill (workSheetYearOpeningDataSet.WorksheetFile, sourceTaxYearId);
             foreach (var worksheetFileRow in workSheetYearOpeningDataSet.WorksheetFile) {
                 worksheetFileRow.SetAvatarIdNull ();

@@ -257,5 +257,32 @@ namespace RalbeRio.Balance {
                 return ResourceManager.GetString("LedgerBalancePeriod_Monthly", resourceCulture);
             }
         }
+        /// <summary>
+        ///   Looks up a localized string similar to Move line {0} under line {1}?
+        /// </summary>
+        internal static string LedgerBalanceSheetBrowserTree_ChangeParentQuestion {
+            get {
+                return ResourceManager.GetString("LedgerBalanceSheetBrowserTree_ChangeParentQuestion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Continue the operation?
+        /// </summary>
+        internal static string QuestionOperationContinuable {
+            get {
+                return ResourceManager.GetString("QuestionOperationContinuable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Opening the balance tables of the new year...
+        /// </summary>
+        internal static string YearOpeningProcess {
+            get {
+                return ResourceManager.GetString("YearOpeningProcess", resourceCulture);
+            }
+        }
+        
     }
 }

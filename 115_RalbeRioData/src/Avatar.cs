@@ -51,19 +51,10 @@ namespace RalbeRio.Data
             /// </summary>
             CompletionToInvoice = 18,
             /// <summary>
-            /// An invoice and the completion made from it; 19 as RalbeRio.Sales SalesUtils' SQL reads it.
-            /// </summary>
-            InvoiceToCompletion = 19,
-            /// <summary>
             /// A completion and the stock move booked from it (RalbeRio.Sales CompletionStockHandler). No
             /// source of the stored code was found: 56 is assigned here.
             /// </summary>
             CompletionToStock = 56,
-            /// <summary>
-            /// A credit invoice and the completion it credits (RalbeRio.Sales CompletionDialog's copy check).
-            /// No source of the stored code was found: 57 is assigned here.
-            /// </summary>
-            CreditToCompletion = 57,
             /// <summary>
             /// An order and the completion made from it (RalbeRio.Sales OrderCompletionHandler, 180's CompletionDialog
             /// order import). No source of the stored code was found: 58 is assigned here.

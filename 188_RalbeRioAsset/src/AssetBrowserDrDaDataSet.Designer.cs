@@ -2304,7 +2304,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Isnettoaccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.Name, a.VoucherNum, a.InventoryNr, a.AssetType, a.SerialNr, a.AssetGroupId, a.IsDisposed, a.IsScrapped, a.IsAmorted FROM Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND ISNULL(a.VoucherNum, '') LIKE @ReferFilter AND ISNULL(a.InventoryNr, '') LIKE @InventFilter AND ISNULL(a.AssetType, '') LIKE @TypeFilter AND ISNULL(a.SerialNr, '') LIKE @SerialFilter AND ISNULL(a.Name, '') LIKE @NameFilter AND (@IsNotDisposed <> 1 OR a.IsDisposed = 0) AND (@IsNotChanged <> 1 OR a.IsScrapped = 0) AND (@IsNotAmorted <> 1 OR a.IsAmorted = 0) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
+            this._commandCollection[1].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.Name, a.VoucherNum, a.InventoryNr, a.AssetType, a.SerialNr, a.AssetGroupId, a.IsDisposed, a.IsScrapped, a.IsAmorted FROM Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND ISNULL(a.VoucherNum, '') LIKE @ReferFilter AND ISNULL(a.InventoryNr, '') LIKE @InventFilter AND ISNULL(a.AssetType, '') LIKE @TypeFilter AND ISNULL(a.SerialNr, '') LIKE @SerialFilter AND ISNULL(a.Name, '') LIKE @NameFilter AND (@InventLevel = 0 OR (@InventLevel = 1 AND a.IsDisposed = 1) OR (@InventLevel = 2 AND a.IsDisposed = 0)) AND (@SerialLevel <> 1 OR a.IsScrapped = 0) AND (@TypeLevel <> 1 OR a.IsAmorted = 1) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2313,9 +2313,9 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNotDisposed", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNotChanged", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNotAmorted", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeLevel", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventLevel", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialLevel", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDisposed", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSelejt", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2400,7 +2400,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(AssetBrowserDrDaDataSet.AssetsBrowserDataTable dataTable, int TopCount, int AssetFileId, string ReferFilter, string InventFilter, string TypeFilter, string SerialFilter, string NameFilter, int IsNotDisposed, int IsNotChanged, int IsNotAmorted, int GroupId, int IsDisposed, int IsSelejt, int ShowRemain, int IsTax, int IsNettoAccount) {
+        public virtual int Fill(AssetBrowserDrDaDataSet.AssetsBrowserDataTable dataTable, int TopCount, int AssetFileId, string ReferFilter, string InventFilter, string TypeFilter, string SerialFilter, string NameFilter, int TypeLevel, int InventLevel, int SerialLevel, int GroupId, int IsDisposed, int IsSelejt, int ShowRemain, int IsTax, int IsNettoAccount) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
@@ -2434,9 +2434,9 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[6].Value = ((string)(NameFilter));
             }
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(IsNotDisposed));
-            this.Adapter.SelectCommand.Parameters[8].Value = ((int)(IsNotChanged));
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(IsNotAmorted));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(TypeLevel));
+            this.Adapter.SelectCommand.Parameters[8].Value = ((int)(InventLevel));
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(SerialLevel));
             this.Adapter.SelectCommand.Parameters[10].Value = ((int)(GroupId));
             this.Adapter.SelectCommand.Parameters[11].Value = ((int)(IsDisposed));
             this.Adapter.SelectCommand.Parameters[12].Value = ((int)(IsSelejt));

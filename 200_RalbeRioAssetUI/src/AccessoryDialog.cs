@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Data.UI;

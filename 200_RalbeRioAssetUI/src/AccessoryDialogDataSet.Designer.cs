@@ -562,6 +562,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnSign;
+            
+            private global::System.Data.DataColumn columnMeasureId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MeasureSignDataTable() {
                 this.TableName = "MeasureSign";
@@ -592,6 +596,20 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureIdColumn {
+                get {
+                    return this.columnMeasureId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SignColumn {
+                get {
+                    return this.columnSign;
+                }
+            }
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -651,17 +669,23 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnSign = base.Columns["Sign"];
+                this.columnMeasureId = base.Columns["MeasureId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnSign = new global::System.Data.DataColumn("Sign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSign);
+                this.columnMeasureId = new global::System.Data.DataColumn("MeasureId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                                this.columnMeasureId}, true));
+                this.columnMeasureId.AllowDBNull = false;
+                this.columnMeasureId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -728,6 +752,56 @@ namespace RalbeRio.Asset {
             internal MeasureSignRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMeasureSign = ((MeasureSignDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sign {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasureSign.SignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sign\' in table \'MeasureSign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasureSign.SignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSignNull() {
+                return this.IsNull(this.tableMeasureSign.SignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSignNull() {
+                this[this.tableMeasureSign.SignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MeasureId {
+                get {
+                    try {
+                        return ((int)(this[this.tableMeasureSign.MeasureIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureId\' in table \'MeasureSign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasureSign.MeasureIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureIdNull() {
+                return this.IsNull(this.tableMeasureSign.MeasureIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureIdNull() {
+                this[this.tableMeasureSign.MeasureIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1229,14 +1303,16 @@ namespace RalbeRio.Asset.AccessoryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsIgnored, Note, AssetId, MeasureId, Name, Quantity FROM AssetAccessory";
+            this._commandCollection[0].CommandText = "SELECT Id, IsIgnored, Note, AssetId, MeasureId, Name, Quantity FROM AssetAccessory WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccessoryDialogDataSet.AssetAccessoryDataTable dataTable) {
+        public virtual int Fill(AccessoryDialogDataSet.AssetAccessoryDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1246,8 +1322,9 @@ namespace RalbeRio.Asset.AccessoryDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccessoryDialogDataSet.AssetAccessoryDataTable GetData() {
+        public virtual AccessoryDialogDataSet.AssetAccessoryDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             AccessoryDialogDataSet.AssetAccessoryDataTable dataTable = new AccessoryDialogDataSet.AssetAccessoryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1387,6 +1464,8 @@ namespace RalbeRio.Asset.AccessoryDialogDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "MeasureSign";
+            tableMapping.ColumnMappings.Add("Sign", "Sign");
+            tableMapping.ColumnMappings.Add("MeasureId", "MeasureId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1415,14 +1494,21 @@ namespace RalbeRio.Asset.AccessoryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM MeasureSign";
+            this._commandCollection[0].CommandText = "SELECT MeasureId, Sign FROM dbo.MeasureSign WHERE (LanguageId = @LanguageId) ORDER BY Sign";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccessoryDialogDataSet.MeasureSignDataTable dataTable) {
+        public virtual int Fill(AccessoryDialogDataSet.MeasureSignDataTable dataTable, string LanguageId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1432,8 +1518,14 @@ namespace RalbeRio.Asset.AccessoryDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccessoryDialogDataSet.MeasureSignDataTable GetData() {
+        public virtual AccessoryDialogDataSet.MeasureSignDataTable GetData(string LanguageId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
+            }
             AccessoryDialogDataSet.MeasureSignDataTable dataTable = new AccessoryDialogDataSet.MeasureSignDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -1131,18 +1131,23 @@ namespace RalbeRio.Asset.AccessoryMovingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetAccessory WHERE AssetId = @AssetId AND LanguageId = @LanguageId";
+            this._commandCollection[0].CommandText = "SELECT AssetAccessory.Id, AssetAccessory.AssetId, AssetAccessory.Name, AssetAccessory.Quantity, MeasureSign.Sign AS MeasureName, AssetAccessory.IsIgnored, AssetAccessory.Note FROM AssetAccessory LEFT OUTER JOIN MeasureSign ON MeasureSign.MeasureId = AssetAccessory.MeasureId AND MeasureSign.LanguageId = @LanguageId WHERE (AssetAccessory.AssetId = @AssetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccessoryMovingDataSet.AssetAccessoryDataTable dataTable, int AssetId, int LanguageId) {
+        public virtual int Fill(AccessoryMovingDataSet.AssetAccessoryDataTable dataTable, int AssetId, string LanguageId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1152,10 +1157,15 @@ namespace RalbeRio.Asset.AccessoryMovingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AccessoryMovingDataSet.AssetAccessoryDataTable GetData(int AssetId, int LanguageId) {
+        public virtual AccessoryMovingDataSet.AssetAccessoryDataTable GetData(int AssetId, string LanguageId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
+            }
             AccessoryMovingDataSet.AssetAccessoryDataTable dataTable = new AccessoryMovingDataSet.AssetAccessoryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -115,6 +115,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnSrcFinanceLinkId;
+            
             private global::System.Data.DataColumn columnCollectorId;
             
             private global::System.Data.DataColumn columnCategoryId;
@@ -190,6 +192,13 @@ namespace RalbeRio.Asset {
                     return this.columnAmount;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcFinanceLinkIdColumn {
+                get {
+                    return this.columnSrcFinanceLinkId;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -235,9 +244,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceItemCollectorRow FindById(int Id) {
+            public FinanceItemCollectorRow FindBySrcFinanceLinkIdCollectorId(int SrcFinanceLinkId, int CollectorId) {
                 return ((FinanceItemCollectorRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            SrcFinanceLinkId,
+                            CollectorId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -254,6 +264,7 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnSrcFinanceLinkId = base.Columns["SrcFinanceLinkId"];
                 this.columnId = base.Columns["Id"];
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
@@ -264,6 +275,8 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnSrcFinanceLinkId = new global::System.Data.DataColumn("SrcFinanceLinkId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcFinanceLinkId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -277,9 +290,10 @@ namespace RalbeRio.Asset {
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                                this.columnSrcFinanceLinkId,
+                                this.columnCollectorId}, true));
+                this.columnSrcFinanceLinkId.AllowDBNull = false;
+                this.columnCollectorId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -346,6 +360,31 @@ namespace RalbeRio.Asset {
             internal FinanceItemCollectorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinanceItemCollector = ((FinanceItemCollectorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcFinanceLinkId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.SrcFinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcFinanceLinkId\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceItemCollector.SrcFinanceLinkIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcFinanceLinkIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.SrcFinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcFinanceLinkIdNull() {
+                this[this.tableFinanceItemCollector.SrcFinanceLinkIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1145,6 +1184,7 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "FinanceItemCollector";
+            tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
@@ -1188,7 +1228,7 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorId, CategoryId, IsPercent, Percent, Amount FROM FinanceItemCollector WHERE SrcFinanceLinkId = @SrcFinanceLinkId";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, CategoryId, IsPercent, Percent, Amount FROM dbo.FinanceItemCollector WHERE (SrcFinanceLinkId = @SrcFinanceLinkId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -151,7 +151,7 @@ namespace RalbeRio.Asset.UI
 			// posting line.
 			if (mAvatarId > 0)
 			{
-				Finance.UI.LedgerViewerHandler handler = new Finance.UI.LedgerViewerHandler(mAvatarId);
+				WelnoLix.UI.LedgerViewerHandler handler = new WelnoLix.UI.LedgerViewerHandler(mAvatarId);
 				handler.ShowDialog(this);
 			}
 		}

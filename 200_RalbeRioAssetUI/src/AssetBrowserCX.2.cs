@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 #region Using Directives
 
 using System;
@@ -528,7 +530,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 	private void shownPropertiesEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
 	{
 		if ((e.Button.Tag as string) == "ShowInput") {
-			PropertyBrowserHandler h = new PropertyBrowserHandler(TableType.Property_Asset, false);
+			PropertyBrowserHandler h = new PropertyBrowserHandler(TableType.Asset, false);
 			h.MultiSelect = true;
 			h.SelectedProperties = Settings.ShownPropertyList;
 
@@ -706,28 +708,27 @@ public partial class AssetBrowserCX : CXBrowserBase
 			c.Visible = false;
 
 			switch (pr.DataType) {
-				case (int)PropertyType.Decimal:
+				case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 					assetBrowserDataSet.Asset.Columns.Add(colName, typeof(decimal));
 					// Six decimals are stored but none are displayed.
 					c.ColumnEdit = new RepositoryItemXCDecimalEdit { StoredDecimals = 6, Decimals = 0 };
 					c.MinWidth = 90;
 					break;
 
-				case (int)PropertyType.Date:
+				case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 					assetBrowserDataSet.Asset.Columns.Add(colName, typeof(DateTime));
 					c.ColumnEdit = new RepositoryItemXCDateEdit();
 					c.MinWidth = 85;
 					break;
 
-				case (int)PropertyType.Boolean:
+				case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 					assetBrowserDataSet.Asset.Columns.Add(colName, typeof(bool));
 					c.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 					c.MinWidth = 30;
 					c.ToolTip = pr.Name;
 					break;
 
-				case (int)PropertyType.CString:
-				case (int)PropertyType.PString:
+				case (int)RalbeRio.Link.PropertyDataType.Value.StringFormat:
 				default:
 					assetBrowserDataSet.Asset.Columns.Add(colName, typeof(string));
 					c.MinWidth = 150;

@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using System.Windows.Forms;
 using Jalsanex.Util;
 

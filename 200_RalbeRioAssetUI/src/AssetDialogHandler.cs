@@ -74,7 +74,7 @@ namespace RalbeRio.Asset.UI
             // Reading AssetFileId here may query the database. With only an avatar id set, AssetId
             // is still 0 at this point, so the file id used for the rights check is whatever was
             // assigned or 0.
-            if (!ContoUser.HasAccessRight(RalbeRio.Asset.DataSpaceName(AssetFileId)))
+            if (!ContoUser.HasAccessRight(RalbeRio.Asset.Asset.DataSpaceName(AssetFileId)))
             {
                 CMessageBox.NoRights(owner);
                 return;
@@ -107,7 +107,7 @@ namespace RalbeRio.Asset.UI
             // or a closed dialog.
             if (!AssetPlugins.TryLoad(owner, true)) return DialogResult.Abort;
             res = DialogResult.Cancel;
-            if (!ContoUser.HasAccessRight(RalbeRio.Asset.DataSpaceName(AssetFileId)))
+            if (!ContoUser.HasAccessRight(RalbeRio.Asset.Asset.DataSpaceName(AssetFileId)))
             {
                 CMessageBox.NoRights(owner);
                 return res;

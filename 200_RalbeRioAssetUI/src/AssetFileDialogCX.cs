@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.ComponentModel;

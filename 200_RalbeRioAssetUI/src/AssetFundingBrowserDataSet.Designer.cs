@@ -73,6 +73,12 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnApplicationDate;
+            
+            private global::System.Data.DataColumn columnAssetId;
+            
+            private global::System.Data.DataColumn columnFundingId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFundingDataTable() {
                 this.TableName = "AssetFunding";
@@ -103,6 +109,27 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundingIdColumn {
+                get {
+                    return this.columnFundingId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicationDateColumn {
+                get {
+                    return this.columnApplicationDate;
+                }
+            }
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -162,11 +189,20 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnApplicationDate = base.Columns["ApplicationDate"];
+                this.columnAssetId = base.Columns["AssetId"];
+                this.columnFundingId = base.Columns["FundingId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnApplicationDate = new global::System.Data.DataColumn("ApplicationDate", typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationDate);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
+                this.columnFundingId = new global::System.Data.DataColumn("FundingId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundingId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -239,6 +275,81 @@ namespace RalbeRio.Asset {
             internal AssetFundingRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFunding = ((AssetFundingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ApplicationDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetFunding.ApplicationDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ApplicationDate\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.ApplicationDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsApplicationDateNull() {
+                return this.IsNull(this.tableAssetFunding.ApplicationDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetApplicationDateNull() {
+                this[this.tableAssetFunding.ApplicationDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableAssetFunding.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableAssetFunding.AssetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FundingId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.FundingIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundingId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FundingIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundingIdNull() {
+                return this.IsNull(this.tableAssetFunding.FundingIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundingIdNull() {
+                this[this.tableAssetFunding.FundingIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -399,6 +510,9 @@ namespace RalbeRio.Asset.AssetFundingBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFunding";
+            tableMapping.ColumnMappings.Add("ApplicationDate", "ApplicationDate");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
+            tableMapping.ColumnMappings.Add("FundingId", "FundingId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -427,14 +541,60 @@ namespace RalbeRio.Asset.AssetFundingBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFunding";
+            this._commandCollection[0].CommandText = "SELECT af.Id, af.FundingId, af.AssetId, af.ApplicationDate, af.Amount, af.Reference, f.Name AS FundingName, f.AvatarId AS FundingAvatarId, f.CurrencyId AS FundingCurrencyId, f.FundTypeId, f.ProviderTypeId, f.FrameAmount, f.StartDate, f.EndDate, p.Name AS ProviderPartnerName, a.Name AS AssetName, a.AvatarId AS AssetAvatarId, a.VoucherNum AS AssetVoucherNum, a.SerialNr, a.CurrencyId AS AssetCurrencyId FROM AssetFunding af INNER JOIN Funding f ON f.Id = af.FundingId INNER JOIN Asset a ON a.Id = af.AssetId LEFT OUTER JOIN Partner p ON p.Id = f.ProviderPartnerId WHERE (@FundingId = 0 OR af.FundingId = @FundingId) AND ISNULL(f.Name, '') LIKE @FundingNameFilter AND (@AssetId = 0 OR af.AssetId = @AssetId) AND ISNULL(a.Name, '') LIKE @AssetNameFilter AND ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilter AND ISNULL(af.Reference, '') LIKE @ReferenceFilter AND (@StartDate IS NULL OR af.ApplicationDate >= @StartDate) AND (@EndDate IS NULL OR af.ApplicationDate <= @EndDate)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FundingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FundingNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetFundingBrowserDataSet.AssetFundingDataTable dataTable) {
+        public virtual int Fill(AssetFundingBrowserDataSet.AssetFundingDataTable dataTable, int FundingId, string FundingNameFilter, int AssetId, string AssetNameFilter, string VoucherNumFilter, string ReferenceFilter, global::System.Nullable<global::System.DateTime> StartDate, global::System.Nullable<global::System.DateTime> EndDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FundingId));
+            if ((FundingNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(FundingNameFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetId));
+            if ((AssetNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(AssetNameFilter));
+            }
+            if ((VoucherNumFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(VoucherNumFilter));
+            }
+            if ((ReferenceFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(ReferenceFilter));
+            }
+            if ((StartDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(StartDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((EndDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(EndDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -444,8 +604,46 @@ namespace RalbeRio.Asset.AssetFundingBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetFundingBrowserDataSet.AssetFundingDataTable GetData() {
+        public virtual AssetFundingBrowserDataSet.AssetFundingDataTable GetData(int FundingId, string FundingNameFilter, int AssetId, string AssetNameFilter, string VoucherNumFilter, string ReferenceFilter, global::System.Nullable<global::System.DateTime> StartDate, global::System.Nullable<global::System.DateTime> EndDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FundingId));
+            if ((FundingNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(FundingNameFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetId));
+            if ((AssetNameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(AssetNameFilter));
+            }
+            if ((VoucherNumFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(VoucherNumFilter));
+            }
+            if ((ReferenceFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(ReferenceFilter));
+            }
+            if ((StartDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(StartDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((EndDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(EndDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
             AssetFundingBrowserDataSet.AssetFundingDataTable dataTable = new AssetFundingBrowserDataSet.AssetFundingDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

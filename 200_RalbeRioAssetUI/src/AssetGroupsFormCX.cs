@@ -113,7 +113,7 @@ namespace RalbeRio.Asset.UI
                 this.assetGroupTableAdapter.Transaction = _updateTransaction;
 
                 // Store a copy of the changes we are trying to make
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(_allChanges.AssetGroup, TableType.AssetGroup, ContoUser.Id, _databaseConnection, _updateTransaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(_allChanges.AssetGroup, (int)TableType.AssetGroup, ContoUser.Id, _databaseConnection, _updateTransaction);
 
                 //Update the tables
                 this.assetGroupTableAdapter.Update(_allChanges.AssetGroup.Select(null, null, DataViewRowState.Deleted));
@@ -312,7 +312,7 @@ namespace RalbeRio.Asset.UI
             this.dataGrid.MainView = this.gridView;
             this.dataGrid.MenuManager = this.settingsMenuManager;
             this.dataGrid.Name = "dataGrid";
-            this.dataGrid.ToolTipController = this.xToolTipController;
+            this.dataGrid.ToolTipController = this.baseToolTip;
             this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView});
             // 

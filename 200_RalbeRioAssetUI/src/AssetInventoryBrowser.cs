@@ -1,3 +1,5 @@
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using Jalsanex.Base;
 using RalbeRio.Asset;
 using RalbeRio.Data;
@@ -155,7 +157,7 @@ namespace RalbeRio.Asset.UI
 				// reported through ShowRecDetailResult either way.
 				if ( avResult == RecResults.Initial && vDialog.SafeShowDialog(this) == DialogResult.OK )
 				{
-					avResult = RecResults.ResNeedRefresh;
+					avResult = RecResults.Success;
 					Browser.SuspendLayout();
 
 					this.Refill();
@@ -173,7 +175,7 @@ namespace RalbeRio.Asset.UI
 			}
 			ShowRecDetailResult(avResult);
 			// Returns true only when the dialog was confirmed and the list was reloaded.
-			return avResult == RecResults.ResNeedRefresh;
+			return avResult == RecResults.Success;
 		}
 		//---------------------------------------------------------------------
 		private void SetPrimaryKey()
@@ -288,7 +290,7 @@ namespace RalbeRio.Asset.UI
 								command.Parameters.AddWithValue("@Id", vAssetInventoryId);
 								command.ExecuteNonQuery();
 
-								avDeleteResult = RecResults.ResNeedRefresh;
+								avDeleteResult = RecResults.Success;
 							}
 
 							// The commit runs on all three outcomes. Only the delete branch has
@@ -428,7 +430,7 @@ namespace RalbeRio.Asset.UI
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.ttAssetInventory, this);
+			ChangeLog.ShowTableChangeLog(TableType.AssetInventory, this);
 		}
 
 		/// <summary>

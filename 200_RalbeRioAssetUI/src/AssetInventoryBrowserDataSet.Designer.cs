@@ -467,7 +467,7 @@ namespace RalbeRio.Asset.AssetInventoryBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp FROM AssetInventory";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, InventoryDate, IsClosed, ImageFileId, timestamp FROM dbo.AssetInventory ORDER BY InventoryDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

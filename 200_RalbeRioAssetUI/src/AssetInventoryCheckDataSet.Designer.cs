@@ -708,14 +708,16 @@ namespace RalbeRio.Asset.AssetInventoryCheckDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromDate FROM AssetLocationBrowser";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Id AS AssetId, a.Name AS AssetName, a.InventoryNr, a.VoucherNum, lp.LocationId AS OldLocationId, lp.LocationId AS NewLocationId, loc.Name AS InventoryLocationName, lp.StartDate, CAST(NULL AS datetime) AS FromDate FROM Asset a OUTER APPLY (SELECT TOP 1 LocationId, StartDate FROM LocationPlace WHERE AssetId = a.Id AND IsIgnored = 0 ORDER BY StartDate DESC, Id DESC) lp LEFT OUTER JOIN AssetLocation loc ON loc.Id = lp.LocationId WHERE (@LocationFilter = 1) OR (@LocationFilter = -1 AND lp.LocationId IS NOT NULL) OR (@LocationFilter = 0 AND lp.LocationId IS NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LocationFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetInventoryCheckDataSet.AssetLocationBrowserDataTable dataTable) {
+        public virtual int Fill(AssetInventoryCheckDataSet.AssetLocationBrowserDataTable dataTable, int LocationFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LocationFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -725,8 +727,9 @@ namespace RalbeRio.Asset.AssetInventoryCheckDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetInventoryCheckDataSet.AssetLocationBrowserDataTable GetData() {
+        public virtual AssetInventoryCheckDataSet.AssetLocationBrowserDataTable GetData(int LocationFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LocationFilter));
             AssetInventoryCheckDataSet.AssetLocationBrowserDataTable dataTable = new AssetInventoryCheckDataSet.AssetLocationBrowserDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -708,14 +708,16 @@ namespace RalbeRio.Asset.AssetInventoryOperatorCheckDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromDate FROM InventoryOperationBrowser";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Id AS AssetId, a.Name AS AssetName, a.InventoryNr, a.VoucherNum, io.EmployeeId AS OldEmployeeId, io.EmployeeId AS NewEmployeeId, e.Name AS EmployeeName, loc.Name AS InventoryLocationName, io.StartDate, CAST(NULL AS datetime) AS FromDate FROM Asset a OUTER APPLY (SELECT TOP 1 EmployeeId, StartDate FROM InventoryOperator WHERE AssetId = a.Id AND IsIgnored = 0 ORDER BY StartDate DESC, Id DESC) io OUTER APPLY (SELECT TOP 1 LocationId FROM LocationPlace WHERE AssetId = a.Id AND IsIgnored = 0 ORDER BY StartDate DESC, Id DESC) lp LEFT OUTER JOIN AssetLocation loc ON loc.Id = lp.LocationId LEFT OUTER JOIN Employee e ON e.Id = io.EmployeeId WHERE (@OperatorFilter = 1) OR (@OperatorFilter = -1 AND io.EmployeeId IS NOT NULL) OR (@OperatorFilter = 0 AND io.EmployeeId IS NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OperatorFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable dataTable) {
+        public virtual int Fill(AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable dataTable, int OperatorFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OperatorFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -725,8 +727,9 @@ namespace RalbeRio.Asset.AssetInventoryOperatorCheckDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable GetData() {
+        public virtual AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable GetData(int OperatorFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OperatorFilter));
             AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable dataTable = new AssetInventoryOperatorCheckDataSet.InventoryOperationBrowserDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

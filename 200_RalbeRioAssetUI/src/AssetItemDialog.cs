@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Firm.UI;
@@ -90,7 +91,7 @@ namespace RalbeRio.Asset.UI
 				// index 1. UpdateAll relies on these indices.
 				AssetItemDataSet.AssetMovementRow assetMovementRow = this.assetItemsDataSet.AssetMovement.NewAssetMovementRow();
 				assetMovementRow.AssetId = AssetId;
-				assetMovementRow.MovementEventId = (int)LedgerMovement.Activation;
+				assetMovementRow.MovementEventId = (int)LedgerMovement.Mode.Activation;
 				assetMovementRow.EventDate = firstRow.EventDate;
 				assetMovementRow.AccountId = 0;
 				assetMovementRow.Voucher = "-";
@@ -110,7 +111,7 @@ namespace RalbeRio.Asset.UI
 			{
 				AssetItemDataSet.AssetMovementRow assetMovementRow = this.assetItemsDataSet.AssetMovement.NewAssetMovementRow();
 				assetMovementRow.AssetId = AssetId;
-				assetMovementRow.MovementEventId = (int)LedgerMovement.Amortization;
+				assetMovementRow.MovementEventId = (int)LedgerMovement.Mode.Amortization;
 				assetMovementRow.EventDate = DateTime.Today;
 				assetMovementRow.AccountId = 0;
 				assetMovementRow.Voucher = "-";
@@ -119,7 +120,7 @@ namespace RalbeRio.Asset.UI
 
 				AssetItemDataSet.AssetMovementRow assetMovementRow2 = this.assetItemsDataSet.AssetMovement.NewAssetMovementRow();
 				assetMovementRow2.AssetId = AssetId;
-				assetMovementRow2.MovementEventId = (int)LedgerMovement.TransferActivation;
+				assetMovementRow2.MovementEventId = (int)LedgerMovement.Mode.Activation;
 				assetMovementRow2.EventDate = DateTime.Today;
 				assetMovementRow2.AccountId = 0;
 				assetMovementRow2.Voucher = "-";
@@ -141,7 +142,7 @@ namespace RalbeRio.Asset.UI
 		{
             // The date order check only applies to new parts. A disassembly always uses the first
             // activation date.
-            if (!Disassambly && !AssetUtil.IsMovementDateValid(AssetId, assetItemsDataSet.AssetItem[0].BuyingDate, Connection))
+            if (!Disassambly && !AssetUtil.IsMovementDateValid(AssetId, assetItemsDataSet.AssetItem[0].BuyingDate, Connection, null))
 				throw new InvalidValueException(LocalText.MsgAssetMovementEventDateMonotony);
 
 			// A zero value is rejected; it would create a movement with no effect.
@@ -284,7 +285,7 @@ namespace RalbeRio.Asset.UI
 						assetItemsDataSet.AssetMovement[assetMovementRecordCount].TaxValue = amortByTaxlaw;
 						assetItemsDataSet.AssetMovement[assetMovementRecordCount].AccountValue = amortByAccountlaw;
 						assetItemsDataSet.AssetMovement[assetMovementRecordCount].EventDate = currentDateHolder;
-						assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId = (int)LedgerMovement.Amortization;
+						assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId = (int)LedgerMovement.Mode.Amortization;
                         assetItemsDataSet.AssetMovement[assetMovementRecordCount].AssetMovementTypeId = AssetMovementType.GetAssetMovementTypeByLedgerMovement(assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId);
                         if (assetItemsDataSet.LedgerMode.Rows.Count > 0 && assetItemsDataSet.LedgerMode[assetMovementRecordCount].IsUserAmort)
 						{
@@ -300,7 +301,7 @@ namespace RalbeRio.Asset.UI
 					assetItemsDataSet.AssetMovement[assetMovementRecordCount].Note = LocalText.AssetToActivation + NameEdit.Text;
 					assetItemsDataSet.AssetMovement[assetMovementRecordCount].AccountId = assetLedgerAccountRow.ActivatingAccountId;
 					assetItemsDataSet.AssetMovement[assetMovementRecordCount].EventDate = newActivationDate;
-					assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId = (int) LedgerMovement.TransferActivation;
+					assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId = (int)LedgerMovement.Mode.Activation;
 					assetItemsDataSet.AssetMovement[assetMovementRecordCount].AssetMovementTypeId = 
 						AssetMovementType.GetAssetMovementTypeByLedgerMovement(assetItemsDataSet.AssetMovement[assetMovementRecordCount].MovementEventId);
 

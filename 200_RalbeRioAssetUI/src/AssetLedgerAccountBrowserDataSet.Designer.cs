@@ -427,14 +427,16 @@ namespace RalbeRio.Asset.AssetLedgerAccountBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetLedgerAccountBrowser";
+            this._commandCollection[0].CommandText = "SELECT ala.Id, ala.AssetId, a.AvatarId, ala.TaxYearId, ty.Name AS TaxYearName, (SELECT Code FROM dbo.Account WHERE Id = ala.InvestAccountId) AS Invest, (SELECT Code FROM dbo.Account WHERE Id = ala.ActivatingAccountId) AS Activate, (SELECT Code FROM dbo.Account WHERE Id = ala.AmortContraAccountId) AS AmortContra, (SELECT Code FROM dbo.Account WHERE Id = ala.AmortCostId) AS AmortCost, (SELECT Code FROM dbo.Account WHERE Id = ala.SellingAccountId) AS Selling, (SELECT Code FROM dbo.Account WHERE Id = ala.ExtraAccountId) AS Extra FROM AssetLedgerAccount ala INNER JOIN Asset a ON a.Id = ala.AssetId INNER JOIN TaxYear ty ON ty.Id = ala.TaxYearId WHERE (ala.AssetId = @AssetId) ORDER BY ty.StartDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable dataTable) {
+        public virtual int Fill(AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable dataTable, int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -444,8 +446,9 @@ namespace RalbeRio.Asset.AssetLedgerAccountBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable GetData() {
+        public virtual AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable GetData(int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable dataTable = new AssetLedgerAccountBrowserDataSet.AssetLedgerAccountBrowserDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -333,7 +333,7 @@ namespace RalbeRio.Asset.UI
 							? ledgerAccountRow.ReclassificationFromProductAccountId : ledgerAccountRow.InvestAccountId;
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.TaxValueEdit.Value;
 						break;
-					case (int)LedgerMovement.AssetMovementTypeEnum.ReevaluationMinus:
+					case (int)LedgerMovement.Mode.InventorySurplus:
 			            workDataSet.AssetMovement[0].AccountId = (!ledgerAccountRow.IsInventorySurplusAccountIdNull()) 
 							? ledgerAccountRow.InventorySurplusAccountId : ledgerAccountRow.InvestAccountId;
 						workDataSet.AssetMovement[0].AccountValue = (decimal)this.AccountValueEdit.Value;
@@ -495,7 +495,7 @@ namespace RalbeRio.Asset.UI
 					qtyEdit.Enabled = true;
                     this.NotBookableMovementCheckBox.Checked = false;
                     break;
-                case (int)LedgerMovement.AssetMovementTypeEnum.ReevaluationMinus:
+                case (int)LedgerMovement.Mode.InventorySurplus:
                     this.TaxValueEdit.Enabled = true;
                     this.AccountValueEdit.Enabled = true;
 					qtyEdit.Enabled = true;

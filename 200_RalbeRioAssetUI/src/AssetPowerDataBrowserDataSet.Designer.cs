@@ -1185,26 +1185,31 @@ namespace RalbeRio.Asset.AssetPowerDataBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetPowerData WHERE Maxcount = @Maxcount AND LanguageId = @LanguageId AND AssetId = @AssetId";
+            this._commandCollection[0].CommandText = "SELECT TOP (@Maxcount) pd.Id, pd.AssetId, pd.Name, pd.Quantity, ms.Sign, pd.StartDate, pd.EndDate, pd.IsIgnored, pd.Note FROM AssetPowerData pd LEFT OUTER JOIN MeasureSign ms ON ms.MeasureId = pd.MeasureId AND ms.LanguageId = @LanguageId WHERE (pd.AssetId = @AssetId) ORDER BY pd.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Maxcount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id FROM AssetPowerData WHERE Maxcount = @Maxcount AND LanguageId = @LanguageId AND AssetId = @AssetId";
+            this._commandCollection[1].CommandText = "SELECT TOP (@Maxcount) pd.Id, pd.AssetId, pd.Name, pd.Quantity, ms.Sign, pd.StartDate, pd.EndDate, pd.IsIgnored, pd.Note FROM AssetPowerData pd LEFT OUTER JOIN MeasureSign ms ON ms.MeasureId = pd.MeasureId AND ms.LanguageId = @LanguageId WHERE (pd.AssetId = @AssetId) AND (pd.IsIgnored = 0) ORDER BY pd.StartDate DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Maxcount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetPowerDataBrowserDataSet.AssetPowerDataDataTable dataTable, int Maxcount, int LanguageId, int AssetId) {
+        public virtual int Fill(AssetPowerDataBrowserDataSet.AssetPowerDataDataTable dataTable, int Maxcount, string LanguageId, int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Maxcount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1215,10 +1220,15 @@ namespace RalbeRio.Asset.AssetPowerDataBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetPowerDataBrowserDataSet.AssetPowerDataDataTable GetData(int Maxcount, int LanguageId, int AssetId) {
+        public virtual AssetPowerDataBrowserDataSet.AssetPowerDataDataTable GetData(int Maxcount, string LanguageId, int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Maxcount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetId));
             AssetPowerDataBrowserDataSet.AssetPowerDataDataTable dataTable = new AssetPowerDataBrowserDataSet.AssetPowerDataDataTable();
             this.Adapter.Fill(dataTable);
@@ -1227,10 +1237,15 @@ namespace RalbeRio.Asset.AssetPowerDataBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByIgnore(AssetPowerDataBrowserDataSet.AssetPowerDataDataTable dataTable, int Maxcount, int LanguageId, int AssetId) {
+        public virtual int FillByIgnore(AssetPowerDataBrowserDataSet.AssetPowerDataDataTable dataTable, int Maxcount, string LanguageId, int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Maxcount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(LanguageId));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

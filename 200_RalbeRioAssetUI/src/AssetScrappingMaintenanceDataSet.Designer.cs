@@ -334,6 +334,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -364,6 +366,13 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -423,11 +432,14 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -500,6 +512,31 @@ namespace RalbeRio.Asset {
             internal AssetFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFile = ((AssetFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -907,14 +944,18 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetBrowser";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.BuyingPrice AS BruttoValue, a.IsAmorted, a.IsScrapped FROM Asset a WHERE (a.AssetFileId = @AssetFileId) AND (a.IsScrapped = 0) AND (a.IsDisposed = 0) AND (@AmortizationTypeFilter = 0 OR a.IsAmorted = 1) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortizationTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetScrappingMaintenanceDataSet.AssetBrowserDataTable dataTable) {
+        public virtual int Fill(AssetScrappingMaintenanceDataSet.AssetBrowserDataTable dataTable, int AssetFileId, int AmortizationTypeFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AmortizationTypeFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -924,8 +965,10 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetScrappingMaintenanceDataSet.AssetBrowserDataTable GetData() {
+        public virtual AssetScrappingMaintenanceDataSet.AssetBrowserDataTable GetData(int AssetFileId, int AmortizationTypeFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AmortizationTypeFilter));
             AssetScrappingMaintenanceDataSet.AssetBrowserDataTable dataTable = new AssetScrappingMaintenanceDataSet.AssetBrowserDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1065,6 +1108,7 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1093,7 +1137,7 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1279,14 +1323,16 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetSrappedBrowser";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.IsScrapped FROM Asset a WHERE (a.AssetFileId = @AssetFileId) AND (a.IsScrapped = 1) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable dataTable) {
+        public virtual int Fill(AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable dataTable, int AssetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1296,8 +1342,9 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable GetData() {
+        public virtual AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable GetData(int AssetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
             AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable dataTable = new AssetScrappingMaintenanceDataSet.AssetSrappedBrowserDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

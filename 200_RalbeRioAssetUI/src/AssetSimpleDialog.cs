@@ -106,7 +106,7 @@ namespace RalbeRio.Asset.UI
       this.investmentModeCombo.DataSource = LedgerMovement.InvestmentMovementNamesBindingSource;
       this.investmentModeCombo.DisplayMember = LedgerMovement.DisplayMember;
       this.investmentModeCombo.ValueMember = LedgerMovement.ValueMember;
-      this.investmentModeCombo.SelectedValue = LedgerMovement.BeginningId;
+      this.investmentModeCombo.SelectedValue = (int)LedgerMovement.Mode.Investment;
 
       // Értékcsökkenésszámítási mód ComboBox adatforrásának beállítása.
       this.AmortModeCombo.DataSource = AmortModes.NamesBindingSource;
@@ -129,7 +129,7 @@ namespace RalbeRio.Asset.UI
 
       // Loads the property editor for a not-yet-existing record, and the properties are saved
       // later against the new asset's avatar.
-      this.avatarProperty.LoadAvatarProperty(-1, (int)AvatarTypeOption.Asset, 2, false, this.Connection);
+      this.avatarProperty.LoadAvatarProperty(-1, (int)RalbeRio.Data.TableType.Asset, 2, false, this.Connection);
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ namespace RalbeRio.Asset.UI
       base.OnPreValidate();
 
       // Üzleti tevékenység évének betöltése
-      RalbeRio.Data.TaxYear taxyear = new RalbeRio.Data.TaxYear();
+      RalbeRio.Firm.TaxYear taxyear = new RalbeRio.Firm.TaxYear();
       // The date is cast before the required-field check below, so an empty date fails here rather
       // than with the missing-data message.
       taxyear.Load((DateTime)this.BuyingDateEdit.Value);
@@ -186,7 +186,7 @@ namespace RalbeRio.Asset.UI
 
       // The account value differs from the legal value only for transfers; for other events both
       // values are the same.
-      if (this.investmentModeCombo.SelectedValue is int && (int)this.investmentModeCombo.SelectedValue == LedgerMovement.TransferId)
+      if (this.investmentModeCombo.SelectedValue is int && (int)this.investmentModeCombo.SelectedValue == (int)LedgerMovement.Mode.Reception)
       {
         this.mValueByAccount = this.valueByAccountEdit.Value is decimal ? (decimal)this.valueByAccountEdit.Value : 0M;
       }
@@ -515,16 +515,16 @@ namespace RalbeRio.Asset.UI
       {
         // Inventory surplus and transfer fall back to the investment account when no surplus
         // account is set; event types not listed here leave AccountId unassigned.
-        case LedgerMovement.BeginningId:
+        case (int)LedgerMovement.Mode.Investment:
           movementrow.AccountId = workDataSet.LedgerModeItem[0].InvestAccountId;
           break;
-        case LedgerMovement.InventorySurplusId:
+        case (int)LedgerMovement.Mode.InventorySurplus:
           movementrow.AccountId = workDataSet.LedgerModeItem[0].IsInventorySurplusAccountIdNull() == false ? workDataSet.LedgerModeItem[0].InventorySurplusAccountId : workDataSet.LedgerModeItem[0].InvestAccountId;
           break;
-        case LedgerMovement.ReclassificationFromProductId:
+        case (int)LedgerMovement.Mode.ReclassificationFromProduct:
           movementrow.AccountId = workDataSet.LedgerModeItem[0].IsReclassificationFromProductAccountIdNull() == false ? workDataSet.LedgerModeItem[0].ReclassificationFromProductAccountId : workDataSet.LedgerModeItem[0].InvestAccountId;
           break;
-        case LedgerMovement.TransferId:
+        case (int)LedgerMovement.Mode.Reception:
           movementrow.AccountId = workDataSet.LedgerModeItem[0].IsInventorySurplusAccountIdNull() == false ? workDataSet.LedgerModeItem[0].InventorySurplusAccountId : workDataSet.LedgerModeItem[0].InvestAccountId;
           break;
       }
@@ -658,7 +658,7 @@ namespace RalbeRio.Asset.UI
 
     private void investmentModeCombo_SelectionChangeCommitted(object sender, EventArgs e)
     {
-      bool tf = this.investmentModeCombo.SelectedValue is int && (int)this.investmentModeCombo.SelectedValue == LedgerMovement.TransferId;
+      bool tf = this.investmentModeCombo.SelectedValue is int && (int)this.investmentModeCombo.SelectedValue == (int)LedgerMovement.Mode.Reception;
 
       // The separate account value is only used for transfers, so it is shown only then.
       this.sztvLabel.Visible = this.valueByAccountEdit.Visible = this.atvLabel.Visible = tf;

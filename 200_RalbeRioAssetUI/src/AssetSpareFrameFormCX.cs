@@ -75,7 +75,7 @@ namespace RalbeRio.Asset.UI
             {
                 // The log is written before Update, while the rows still carry their pending
                 // changes.
-                ChangeLog.StoreTableChangeLog(this.assetSpareFrameDataSet.AssetSpareFrame, TableType.AssetSpareFrame, ContoUser.Id, DBConnection, SqlTran);
+                ChangeLog.StoreTableChangeLog(this.assetSpareFrameDataSet.AssetSpareFrame, (int)TableType.AssetSpareFrame, ContoUser.Id, DBConnection, SqlTran);
 
                 this.assetSpareFrameTableAdapter.Update(this.assetSpareFrameDataSet.AssetSpareFrame);
 

@@ -1285,22 +1285,32 @@ namespace RalbeRio.Asset.AssetsDeletingItemizedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM Asset WHERE AssetFileId = @AssetFileId AND Id = @Id AND FilterFrom = @FilterFrom AND FilterTo = @FilterTo";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.Name, a.VoucherNum, a.BuyingDate FROM Asset a WHERE (a.AssetFileId = @AssetFileId) AND (@FilterFrom IS NULL OR a.BuyingDate >= @FilterFrom) AND (@FilterTo IS NULL OR a.BuyingDate <= @FilterTo) ORDER BY a.BuyingDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterFrom", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterTo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetsDeletingItemizedDataSet.AssetDataTable dataTable, int AssetFileId, int Id, int FilterFrom, int FilterTo) {
+        public virtual int Fill(AssetsDeletingItemizedDataSet.AssetDataTable dataTable, int AssetFileId, int UserId, global::System.Nullable<global::System.DateTime> FilterFrom, global::System.Nullable<global::System.DateTime> FilterTo) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(FilterFrom));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(FilterTo));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserId));
+            if ((FilterFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FilterFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((FilterTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FilterTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1310,12 +1320,22 @@ namespace RalbeRio.Asset.AssetsDeletingItemizedDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetsDeletingItemizedDataSet.AssetDataTable GetData(int AssetFileId, int Id, int FilterFrom, int FilterTo) {
+        public virtual AssetsDeletingItemizedDataSet.AssetDataTable GetData(int AssetFileId, int UserId, global::System.Nullable<global::System.DateTime> FilterFrom, global::System.Nullable<global::System.DateTime> FilterTo) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(FilterFrom));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(FilterTo));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserId));
+            if ((FilterFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FilterFrom.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((FilterTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FilterTo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             AssetsDeletingItemizedDataSet.AssetDataTable dataTable = new AssetsDeletingItemizedDataSet.AssetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -28,6 +28,7 @@ namespace RalbeRio.Asset.UI
     using RalbeRio.Data;
     using RalbeRio.Data.UI;
     using RalbeRio.Login;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
     #endregion
 
@@ -161,7 +162,7 @@ namespace RalbeRio.Asset.UI
 
         private RecResults InvokeNewDialog()
         {
-            RecResults result = RecResults.Void;
+            RecResults result = RecResults.Initial;
             FundingDialogHandler hnd = new FundingDialogHandler();
            
             result = hnd.InvokeDialog(this);
@@ -183,7 +184,7 @@ namespace RalbeRio.Asset.UI
 
         private RecResults InvokeDetailDialog(Int32 id)
         {
-            RecResults result = RecResults.Void;
+            RecResults result = RecResults.Initial;
 
             // Stays SqlBinary.Null when the Id is not in the loaded dataset. The dialog then gets
             // no timestamp to check against.
@@ -208,7 +209,7 @@ namespace RalbeRio.Asset.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Conflict:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // mId still holds the key from the last Id read or write, so focus returns to
@@ -395,7 +396,7 @@ namespace RalbeRio.Asset.UI
             waitBox.Line = WaitBox.WaitMsgVerify;
             waitBox.Start(WaitBox.WaitCapProcess, false);
 
-            RecResults result = RecResults.Void;
+            RecResults result = RecResults.Initial;
             try
             {
                 // The connection is closed afterwards only if it was opened here, so a connection
@@ -450,7 +451,7 @@ namespace RalbeRio.Asset.UI
                         else if (dbTimestamp.CompareTo(selTimestamp) != 0)
                         {
                             // Datensatz wurde von einem anderen Benutzer verändert
-                            result = RecResults.Conflict;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -469,7 +470,7 @@ namespace RalbeRio.Asset.UI
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = RecResults.Void;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally

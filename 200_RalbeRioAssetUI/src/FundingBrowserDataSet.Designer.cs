@@ -73,6 +73,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
             private global::System.Data.DataColumn columntimestamp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -112,6 +114,13 @@ namespace RalbeRio.Asset {
                     return this.columntimestamp;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -172,12 +181,15 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
@@ -252,6 +264,31 @@ namespace RalbeRio.Asset {
             internal FundingRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFunding = ((FundingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFunding.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFunding.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFunding.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -437,6 +474,7 @@ namespace RalbeRio.Asset.FundingBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Funding";
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
@@ -467,14 +505,25 @@ namespace RalbeRio.Asset.FundingBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp FROM Funding";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) f.Id, f.AvatarId, f.Name, f.TypeId, f.FundTypeId, f.ProviderTypeId, f.CurrencyId, f.FrameAmount, f.StartDate, f.EndDate, p.Name AS ProviderPartnerName, f.timestamp FROM Funding f LEFT OUTER JOIN Partner p ON p.Id = f.ProviderPartnerId WHERE ISNULL(f.Name, '') LIKE @NameFilter AND (@TypeId = 0 OR f.TypeId = @TypeId) ORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(FundingBrowserDataSet.FundingDataTable dataTable) {
+        public virtual int Fill(FundingBrowserDataSet.FundingDataTable dataTable, int TopCount, string NameFilter, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
+            if ((NameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(NameFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -484,8 +533,16 @@ namespace RalbeRio.Asset.FundingBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual FundingBrowserDataSet.FundingDataTable GetData() {
+        public virtual FundingBrowserDataSet.FundingDataTable GetData(int TopCount, string NameFilter, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
+            if ((NameFilter == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(NameFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TypeId));
             FundingBrowserDataSet.FundingDataTable dataTable = new FundingBrowserDataSet.FundingDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

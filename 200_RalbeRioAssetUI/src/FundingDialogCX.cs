@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using Custom = Jalsanex.Custom;
 #region Using Directives
 

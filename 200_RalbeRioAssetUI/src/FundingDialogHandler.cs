@@ -64,7 +64,7 @@ namespace RalbeRio.Asset.UI
 			
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) //  ha timestamp nem azonos null és nem egyezik meg
             {
-				res = RecResults.RecNotRefreshed;				                       //  ami az adatbázisban van
+				res = RecResults.Changed;				                       //  ami az adatbázisban van
 			}
 
             if (res == RecResults.Cancelled && !ContoUser.HasDetailRight("Asset")) //  ha nincs jog az eszközök változtatására

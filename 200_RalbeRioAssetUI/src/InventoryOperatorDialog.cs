@@ -374,7 +374,7 @@ namespace RalbeRio.Asset.UI
         /// </summary>
         private void SaveChangeLog(SqlConnection workConnection, SqlTransaction workTransaction)
         {
-            RalbeRio.Data.ChangeLog.StoreTableChangeLog(inventoryOperatorDataSet.InventoryOparator, TableType.InventoryOparator, ContoUser.Id, workConnection, workTransaction);
+            RalbeRio.Data.ChangeLog.StoreTableChangeLog(inventoryOperatorDataSet.InventoryOparator, (int)TableType.InventoryOperator, ContoUser.Id, workConnection, workTransaction);
         }
 
 
@@ -396,7 +396,7 @@ namespace RalbeRio.Asset.UI
         /// <summary>Shows change log</summary>
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.InventoryOparator, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.InventoryOperator, this);
         }
 
         /// <summary>Clean up any resources being used.</summary>

@@ -410,6 +410,12 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnBalance;
+            
+            private global::System.Data.DataColumn columnCreditAmount;
+            
+            private global::System.Data.DataColumn columnDebitAmount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerCrossCheckDataTable() {
                 this.TableName = "LedgerCrossCheck";
@@ -440,6 +446,27 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAmountColumn {
+                get {
+                    return this.columnDebitAmount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAmountColumn {
+                get {
+                    return this.columnCreditAmount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceColumn {
+                get {
+                    return this.columnBalance;
+                }
+            }
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -499,11 +526,20 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnBalance = base.Columns["Balance"];
+                this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnBalance = new global::System.Data.DataColumn("Balance", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBalance);
+                this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAmount);
+                this.columnDebitAmount = new global::System.Data.DataColumn("DebitAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAmount);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -579,6 +615,81 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Balance {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerCrossCheck.BalanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Balance\' in table \'LedgerCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCrossCheck.BalanceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBalanceNull() {
+                return this.IsNull(this.tableLedgerCrossCheck.BalanceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBalanceNull() {
+                this[this.tableLedgerCrossCheck.BalanceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CreditAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerCrossCheck.CreditAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAmount\' in table \'LedgerCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCrossCheck.CreditAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAmountNull() {
+                return this.IsNull(this.tableLedgerCrossCheck.CreditAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAmountNull() {
+                this[this.tableLedgerCrossCheck.CreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DebitAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerCrossCheck.DebitAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAmount\' in table \'LedgerCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCrossCheck.DebitAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAmountNull() {
+                return this.IsNull(this.tableLedgerCrossCheck.DebitAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAmountNull() {
+                this[this.tableLedgerCrossCheck.DebitAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableLedgerCrossCheck.IdColumn]));
@@ -629,6 +740,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCreditAmount;
+            
+            private global::System.Data.DataColumn columnDebitAmount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetCrossCheckDataTable() {
                 this.TableName = "AssetCrossCheck";
@@ -659,6 +774,20 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAmountColumn {
+                get {
+                    return this.columnDebitAmount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAmountColumn {
+                get {
+                    return this.columnCreditAmount;
+                }
+            }
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -718,11 +847,17 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAmount);
+                this.columnDebitAmount = new global::System.Data.DataColumn("DebitAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAmount);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -795,6 +930,56 @@ namespace RalbeRio.Asset {
             internal AssetCrossCheckRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetCrossCheck = ((AssetCrossCheckDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CreditAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetCrossCheck.CreditAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAmount\' in table \'AssetCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCrossCheck.CreditAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAmountNull() {
+                return this.IsNull(this.tableAssetCrossCheck.CreditAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAmountNull() {
+                this[this.tableAssetCrossCheck.CreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DebitAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetCrossCheck.DebitAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAmount\' in table \'AssetCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCrossCheck.DebitAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAmountNull() {
+                return this.IsNull(this.tableAssetCrossCheck.DebitAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAmountNull() {
+                this[this.tableAssetCrossCheck.DebitAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1147,6 +1332,9 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LedgerCrossCheck";
+            tableMapping.ColumnMappings.Add("Balance", "Balance");
+            tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1175,26 +1363,46 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LedgerCrossCheck WHERE DefLanguage = @DefLanguage AND Selected = @Selected AND FromDate = @FromDate AND ToDate = @ToDate AND Selected4 = @Selected4 AND UserLanguage = @UserLanguage";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS Value, SUM(CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END) AS CreditAmount, SUM(li.Side * li.Amount) AS Balance FROM dbo.Account a INNER JOIN dbo.LedgerItem li ON li.AccountId = a.Id INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE a.TaxYearId = @TaxYearId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.VoucherDate >= @FromDate) AND (@ToDate IS NULL OR l.VoucherDate <= @ToDate) AND a.Id IN (SELECT am.AccountId FROM dbo.AssetMovement am WHERE am.MovementEventId = @MovementEventId) GROUP BY a.Id, a.Code ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected4", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable dataTable, int DefLanguage, int Selected, global::System.DateTime FromDate, global::System.DateTime ToDate, int Selected4, int UserLanguage) {
+        public virtual int Fill(LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable dataTable, string DefLanguage, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int MovementEventId, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Selected4));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(UserLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(MovementEventId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(UserLanguage));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1204,14 +1412,34 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable GetData(int DefLanguage, int Selected, global::System.DateTime FromDate, global::System.DateTime ToDate, int Selected4, int UserLanguage) {
+        public virtual LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable GetData(string DefLanguage, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int MovementEventId, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Selected4));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(UserLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(MovementEventId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(UserLanguage));
+            }
             LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable dataTable = new LedgerCrossCheckBrowserDataSet.LedgerCrossCheckDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1351,6 +1579,8 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetCrossCheck";
+            tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1379,24 +1609,44 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetCrossCheck WHERE Selected = @Selected AND FromDate = @FromDate AND ToDate = @ToDate AND DefLanguage = @DefLanguage AND UserLanguage = @UserLanguage";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS Value, SUM(CASE WHEN am.AccountValue > 0 THEN am.AccountValue ELSE 0 END) AS DebitAmount, SUM(CASE WHEN am.AccountValue < 0 THEN -am.AccountValue ELSE 0 END) AS CreditAmount FROM dbo.AssetMovement am INNER JOIN dbo.Account a ON a.Id = am.AccountId WHERE am.MovementEventId = @MovementEventId AND (@FromDate IS NULL OR am.EventDate >= @FromDate) AND (@ToDate IS NULL OR am.EventDate <= @ToDate) GROUP BY a.Id, a.Code ORDER BY a.Code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable dataTable, int Selected, global::System.DateTime FromDate, global::System.DateTime ToDate, int DefLanguage, int UserLanguage) {
+        public virtual int Fill(LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable dataTable, int MovementEventId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string DefLanguage, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(UserLanguage));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MovementEventId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
+            }
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(UserLanguage));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1406,13 +1656,33 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable GetData(int Selected, global::System.DateTime FromDate, global::System.DateTime ToDate, int DefLanguage, int UserLanguage) {
+        public virtual LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable GetData(int MovementEventId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string DefLanguage, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(UserLanguage));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MovementEventId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
+            }
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(UserLanguage));
+            }
             LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable dataTable = new LedgerCrossCheckBrowserDataSet.AssetCrossCheckDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

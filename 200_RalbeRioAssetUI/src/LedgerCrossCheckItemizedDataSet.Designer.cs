@@ -1024,14 +1024,53 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountName, Eventdate, DebitAmount, AssetName, CreditAmount FROM LedgerCheckCross";
+            this._commandCollection[0].CommandText = "SELECT li.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS AccountName, l.VoucherDate AS Eventdate, CASE WHEN li.Side = 1 THEN li.Amount ELSE 0 END AS DebitAmount, CASE WHEN li.Side = -1 THEN li.Amount ELSE 0 END AS CreditAmount, ast.Id AS AssetId, ast.Name AS AssetName FROM dbo.LedgerItem li INNER JOIN dbo.Account a ON a.Id = li.AccountId INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId LEFT OUTER JOIN dbo.AssetMovement am ON am.AvatarId = li.SrcAvatarId LEFT OUTER JOIN dbo.Asset ast ON ast.Id = am.AssetId WHERE a.Code = @AccountCode AND a.TaxYearId = @TaxYearId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.VoucherDate >= @FromDate) AND (@ToDate IS NULL OR l.VoucherDate <= @ToDate) AND (am.Id IS NULL OR am.MovementEventId = @MovementEventId) ORDER BY l.VoucherDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable dataTable) {
+        public virtual int Fill(LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable dataTable, string DefLanguage, string AccountCode, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int MovementEventId, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
+            if ((AccountCode == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(AccountCode));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(MovementEventId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(UserLanguage));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1041,8 +1080,40 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable GetData() {
+        public virtual LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable GetData(string DefLanguage, string AccountCode, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int MovementEventId, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
+            if ((AccountCode == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(AccountCode));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(MovementEventId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(UserLanguage));
+            }
             LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable dataTable = new LedgerCrossCheckItemizedDataSet.LedgerCheckCrossDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1222,14 +1293,51 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, EventDate, DebitAmount, AssetName, CreditAmount FROM AssetCheckCross";
+            this._commandCollection[0].CommandText = "SELECT am.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS AccountName, am.EventDate, CASE WHEN am.AccountValue > 0 THEN am.AccountValue ELSE 0 END AS DebitAmount, CASE WHEN am.AccountValue < 0 THEN -am.AccountValue ELSE 0 END AS CreditAmount, ast.Id AS AssetId, ast.Name AS AssetName FROM dbo.AssetMovement am INNER JOIN dbo.Account a ON a.Id = am.AccountId INNER JOIN dbo.Asset ast ON ast.Id = am.AssetId WHERE am.MovementEventId = @MovementEventId AND (@FromDate IS NULL OR am.EventDate >= @FromDate) AND (@ToDate IS NULL OR am.EventDate <= @ToDate) AND a.Code = @AccountCode ORDER BY am.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable dataTable) {
+        public virtual int Fill(LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable dataTable, int MovementEventId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string DefLanguage, string AccountCode, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MovementEventId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
+            }
+            if ((AccountCode == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(AccountCode));
+            }
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(UserLanguage));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1239,8 +1347,39 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable GetData() {
+        public virtual LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable GetData(int MovementEventId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string DefLanguage, string AccountCode, string UserLanguage) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MovementEventId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
+            }
+            if ((AccountCode == null)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(AccountCode));
+            }
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(UserLanguage));
+            }
             LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable dataTable = new LedgerCrossCheckItemizedDataSet.AssetCheckCrossDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

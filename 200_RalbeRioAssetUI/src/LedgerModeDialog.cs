@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using System;
 using System.Data;
 using System.Data.SqlClient;

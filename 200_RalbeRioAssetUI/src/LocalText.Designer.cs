@@ -565,6 +565,87 @@ namespace RalbeRio.Asset.UI {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Asset inventory.
+        /// </summary>
+        internal static string AssetInventoryDialog {
+            get {
+                return ResourceManager.GetString("AssetInventoryDialog", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string AssetInventoryName {
+            get {
+                return ResourceManager.GetString("AssetInventoryName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Inventory date.
+        /// </summary>
+        internal static string AssetInventoryDate {
+            get {
+                return ResourceManager.GetString("AssetInventoryDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A fully amortized asset gets no new movement.
+        /// </summary>
+        internal static string AmortedAssetNoMovement {
+            get {
+                return ResourceManager.GetString("AmortedAssetNoMovement", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Only the latest movement can be deleted.
+        /// </summary>
+        internal static string DeleteOnlyBackInTime {
+            get {
+                return ResourceManager.GetString("DeleteOnlyBackInTime", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The investment of an activated asset cannot be deleted.
+        /// </summary>
+        internal static string errDeletActivatedInvestment {
+            get {
+                return ResourceManager.GetString("errDeletActivatedInvestment", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The investment cannot be deleted while it is the only movement.
+        /// </summary>
+        internal static string InvestNotDeletable {
+            get {
+                return ResourceManager.GetString("InvestNotDeletable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A scrapped or disposed asset gets no new movement.
+        /// </summary>
+        internal static string MsgScrappedAssetNoMovement {
+            get {
+                return ResourceManager.GetString("MsgScrappedAssetNoMovement", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The movement has no booking.
+        /// </summary>
+        internal static string NotBokkedItem {
+            get {
+                return ResourceManager.GetString("NotBokkedItem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Null value not allowed.
         /// </summary>
         internal static string NullValueNotAllowed {

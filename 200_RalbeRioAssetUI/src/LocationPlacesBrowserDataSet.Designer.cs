@@ -574,6 +574,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryLocationDataTable() {
                 this.TableName = "InventoryLocation";
@@ -604,6 +606,13 @@ namespace RalbeRio.Asset {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -663,11 +672,14 @@ namespace RalbeRio.Asset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -740,6 +752,31 @@ namespace RalbeRio.Asset {
             internal InventoryLocationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableInventoryLocation = ((InventoryLocationDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryLocation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InventoryLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryLocation.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableInventoryLocation.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableInventoryLocation.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1491,6 +1528,7 @@ namespace RalbeRio.Asset.LocationPlacesBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InventoryLocation";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1519,7 +1557,7 @@ namespace RalbeRio.Asset.LocationPlacesBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM InventoryLocation";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetLocation ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1705,14 +1743,18 @@ namespace RalbeRio.Asset.LocationPlacesBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LocationPlace";
+            this._commandCollection[0].CommandText = "SELECT lp.Id, lp.AssetId, lp.LocationId, lp.StartDate, lp.Note, lp.IsIgnored AS Status, loc.Name AS AssetLocationName, a.Name AS AssetName, a.BarCode, a.InventoryNr, a.SerialNr, a.VoucherNum, e.Name AS OperatorName, io.StartDate AS OperatorFromDate FROM LocationPlace lp INNER JOIN Asset a ON a.Id = lp.AssetId LEFT OUTER JOIN AssetLocation loc ON loc.Id = lp.LocationId OUTER APPLY (SELECT TOP 1 EmployeeId, StartDate FROM InventoryOperator WHERE AssetId = a.Id AND IsIgnored = 0 ORDER BY StartDate DESC, Id DESC) io LEFT OUTER JOIN Employee e ON e.Id = io.EmployeeId WHERE (@LocationId = 0 OR lp.LocationId = @LocationId) AND (@OnlyValid = 0 OR lp.IsIgnored = 0) ORDER BY lp.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LocationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyValid", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LocationPlacesBrowserDataSet.LocationPlaceDataTable dataTable) {
+        public virtual int Fill(LocationPlacesBrowserDataSet.LocationPlaceDataTable dataTable, int LocationId, bool OnlyValid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LocationId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(OnlyValid));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1722,8 +1764,10 @@ namespace RalbeRio.Asset.LocationPlacesBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LocationPlacesBrowserDataSet.LocationPlaceDataTable GetData() {
+        public virtual LocationPlacesBrowserDataSet.LocationPlaceDataTable GetData(int LocationId, bool OnlyValid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(LocationId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(OnlyValid));
             LocationPlacesBrowserDataSet.LocationPlaceDataTable dataTable = new LocationPlacesBrowserDataSet.LocationPlaceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

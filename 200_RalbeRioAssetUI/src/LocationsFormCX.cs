@@ -83,7 +83,7 @@ namespace RalbeRio.Asset.UI
 				this.assetLocationTableAdapter.Transaction = transaction;
 				// The change log is written inside the same transaction from the still-pending row
 				// states, so it must run before Update clears them.
-				Data.ChangeLog.StoreTableChangeLog(this.locationsFormDataSet.AssetLocation, (int)RalbeRio.Data.TableType.TLocation, ContoUser.Id, connection, transaction);
+				Data.ChangeLog.StoreTableChangeLog(this.locationsFormDataSet.AssetLocation, (int)RalbeRio.Data.TableType.Location, ContoUser.Id, connection, transaction);
 				// Deletes go first, then modifications, then inserts, so a freed name or barcode
 				// can be reused within one save.
 				this.assetLocationTableAdapter.Update(this.locationsFormDataSet.AssetLocation.Select(null, null, DataViewRowState.Deleted));
@@ -120,7 +120,7 @@ namespace RalbeRio.Asset.UI
 
 		protected override void OnFormChangeLog()
 		{
-			Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.TLocation, this);
+			Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.Location, this);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -45,6 +45,7 @@ namespace RalbeRio.Asset.UI {
             this.SelectedBookingBtn = new System.Windows.Forms.ToolStripMenuItem();
             this.AllBookingBtn = new System.Windows.Forms.ToolStripMenuItem();
             this.FromDateLabel = new System.Windows.Forms.Label();
+            this.FilterLabel = new System.Windows.Forms.Label();
             this.ToDate = new Jalsanex.Custom.DateEdit();
             this.ToDateLabel = new System.Windows.Forms.Label();
             this.FromDate = new Jalsanex.Custom.DateEdit();
@@ -95,6 +96,7 @@ namespace RalbeRio.Asset.UI {
             // 
             resources.ApplyResources(this.FilterPanel, "FilterPanel");
             this.FilterPanel.Controls.Add(this.FromDateLabel);
+            this.FilterPanel.Controls.Add(this.FilterLabel);
             this.FilterPanel.Controls.Add(this.ToDate);
             this.FilterPanel.Controls.Add(this.ToDateLabel);
             this.FilterPanel.Controls.Add(this.FromDate);
@@ -318,6 +320,7 @@ namespace RalbeRio.Asset.UI {
         private Jalsanex.Custom.CBrowserGrid Browser;
         private Custom.BrowserToolStrip browserToolStrip;
         private System.Windows.Forms.BindingSource assetMovementBindingSource;
+        private System.Windows.Forms.Label FilterLabel;
         private UnbookedMovementsDataSet unbookedMovementsDataSet;
         private UnbookedMovementsDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace RalbeRio.Asset {
+namespace RalbeRio.Asset.UI {
     
     
     /// <summary>
@@ -983,14 +983,28 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetMovement";
+            this._commandCollection[0].CommandText = "SELECT am.Id, am.AssetId, a.Name AS AssetName, am.EventDate, am.MovementEventId, am.AccountValue, am.AvatarId AS SrcAvatarId FROM AssetMovement am INNER JOIN Asset a ON a.Id = am.AssetId WHERE (am.LedgerRelated = 1) AND NOT EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = am.AvatarId) AND (@FromDate IS NULL OR am.EventDate >= @FromDate) AND (@ToDate IS NULL OR am.EventDate <= @ToDate) ORDER BY am.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(UnbookedMovementsDataSet.AssetMovementDataTable dataTable) {
+        public virtual int Fill(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.AssetMovementDataTable dataTable, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1000,20 +1014,32 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual UnbookedMovementsDataSet.AssetMovementDataTable GetData() {
+        public virtual global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.AssetMovementDataTable GetData(global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            UnbookedMovementsDataSet.AssetMovementDataTable dataTable = new UnbookedMovementsDataSet.AssetMovementDataTable();
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.AssetMovementDataTable dataTable = new global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.AssetMovementDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet.AssetMovementDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.AssetMovementDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet dataSet) {
             return this.Adapter.Update(dataSet, "AssetMovement");
         }
         
@@ -1172,14 +1198,16 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, BuyingValue FROM GetItemTotal";
+            this._commandCollection[0].CommandText = "SELECT AssetMovementId AS Id, SUM(BuyingValue) AS BuyingValue FROM AssetItem WHERE (AssetMovementId = @AssetMovementId) GROUP BY AssetMovementId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(UnbookedMovementsDataSet.GetItemTotalDataTable dataTable) {
+        public virtual int Fill(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetItemTotalDataTable dataTable, int AssetMovementId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetMovementId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1189,20 +1217,21 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual UnbookedMovementsDataSet.GetItemTotalDataTable GetData() {
+        public virtual global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetItemTotalDataTable GetData(int AssetMovementId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            UnbookedMovementsDataSet.GetItemTotalDataTable dataTable = new UnbookedMovementsDataSet.GetItemTotalDataTable();
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetMovementId));
+            global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetItemTotalDataTable dataTable = new global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetItemTotalDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet.GetItemTotalDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetItemTotalDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet dataSet) {
             return this.Adapter.Update(dataSet, "GetItemTotal");
         }
         
@@ -1361,14 +1390,16 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountValue FROM GetAssetTotal";
+            this._commandCollection[0].CommandText = "SELECT AssetId AS Id, SUM(AccountValue) AS AccountValue FROM AssetMovement WHERE (AssetId = @AssetId) GROUP BY AssetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable) {
+        public virtual int Fill(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable, int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1378,20 +1409,21 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual UnbookedMovementsDataSet.GetAssetTotalDataTable GetData() {
+        public virtual global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetAssetTotalDataTable GetData(int AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable = new UnbookedMovementsDataSet.GetAssetTotalDataTable();
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
+            global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable = new global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetAssetTotalDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet.GetAssetTotalDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(UnbookedMovementsDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Asset.UI.UnbookedMovementsDataSet dataSet) {
             return this.Adapter.Update(dataSet, "GetAssetTotal");
         }
         

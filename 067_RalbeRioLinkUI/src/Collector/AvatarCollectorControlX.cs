@@ -45,6 +45,8 @@ namespace RalbeRio.Link.UI.Collector
 		public event EventHandler EditCommand;
 		/// <summary>The Delete button was pressed (AutoCollectorMode).</summary>
 		public event EventHandler DeleteCommand;
+		/// <summary>The Copy button was pressed (AutoCollectorMode: the host copies the line to the items).</summary>
+		public event EventHandler CopyCommand;
 
 		public AvatarCollectorControlX()
 		{
@@ -62,7 +64,11 @@ namespace RalbeRio.Link.UI.Collector
 			grid.CellEndEdit += (s, e) => RecalculateAmounts();
 			grid.DataBindingComplete += (s, e) => HideKeyColumns();
 			copyButton = new ToolStripButton("Copy") { Name = "copyButton", Visible = false };
-			copyButton.Click += (s, e) => CopyFocusedLine();
+			copyButton.Click += (s, e) =>
+			{
+				if (autoCollectorMode && CopyCommand != null) CopyCommand(this, EventArgs.Empty);
+				else CopyFocusedLine();
+			};
 			toolStrip = new ToolStrip { Name = "toolStrip", Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
 			addButton = new ToolStripButton("Add") { Name = "addButton", Visible = false };
 			addButton.Click += (s, e) => AddCommand?.Invoke(this, EventArgs.Empty);
@@ -139,6 +145,27 @@ namespace RalbeRio.Link.UI.Collector
 		public DataRow CurrentRow
 		{
 			get { return (bindingSource.Current as DataRowView)?.Row; }
+		}
+
+		/// <summary>The collector of the focused line, or 0.</summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public int CollectorId
+		{
+			get { return CurrentRow != null && CurrentRow.Table.Columns.Contains(CollectorIdColumn) && CurrentRow[CollectorIdColumn] is int id ? id : 0; }
+		}
+
+		/// <summary>
+		/// Refuses lines without a collector category when the system profile makes the category
+		/// mandatory ("Collector.Category.Mandatory"), as AvatarCollectorControl does.
+		/// </summary>
+		public void CheckAvatarCollectorCategory()
+		{
+			var view = bindingSource.DataSource as DataView;
+			if (view == null || !view.Table.Columns.Contains("CategoryId")) return;
+			if (RalbeRio.Data.SystemProfile.GetValueAsBool("Collector.Category.Mandatory")
+				&& view.Table.Select("CategoryId IS NULL", null, DataViewRowState.CurrentRows).Length > 0)
+				throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningCollectorCategoryIsMandatory);
 		}
 
 		/// <summary>Focuses the line of a collector; a collector without a line gets a new line.</summary>

@@ -136,7 +136,7 @@ namespace RalbeRio.Worksheet.IXROTIX
                 if (!string.IsNullOrWhiteSpace(a.PartnerCode) && clientNoId > 0)
                 {
                     var lookup = PartnerLookup.ByClientNoId(clientNoId, a.PartnerCode.Trim(), connection, transaction);
-                    if (lookup.Outcome != PartnerLookupOutcome.One || !lookup.PartnerId.HasValue)
+                    if (lookup.Outcome != PartnerLookupOutcome.Found || !lookup.PartnerId.HasValue)
                     {
                         importLog.MakeErrorLog(voucherIdentity, "VoucherAddress[" + typeId.ToString() + "].PartnerCode", a.PartnerCode,
                             lookup.Outcome == PartnerLookupOutcome.Ambiguous ? "a partnerkód több partnerre illik (" + lookup.MatchCount.ToString(CultureInfo.InvariantCulture) + "), nem választunk közülük"

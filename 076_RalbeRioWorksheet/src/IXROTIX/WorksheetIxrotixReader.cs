@@ -32,14 +32,14 @@ namespace RalbeRio.Worksheet.IXROTIX {
 			string key = string.Format(CultureInfo.InvariantCulture, "{0}.{1}", 195, worksheetFileId);
 			string denial;
 			if (!RalbeRio.Login.ContoUser.HasDetailRight(key, connection, transaction, out denial)) {
-				return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.PermissionDenied, null,
+				return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.NotPermitted, null,
 					"nincs olvasási jog ehhez a munkalap állományhoz: " + (denial ?? key), true);
 			}
 			int clientNoId;
 			// A missing or non-unique default client number kind stops the export, because partner
 			// codes could not be named without it.
 			if (!RalbeRio.Data.IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out clientNoId)) {
-				return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.ExportFailed, null,
+				return new RalbeRio.Data.IxrotixReadResult(RalbeRio.Data.IxrotixReadOutcome.Failure, null,
 					"a cégben nincs egyértelmű alapértelmezett partner-azonosító fajta (ClientNo.IsDefault), ezért a"
 						+ " partnerkód nem nevezhető meg", true);
 			}

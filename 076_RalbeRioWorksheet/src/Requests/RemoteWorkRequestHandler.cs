@@ -73,11 +73,11 @@ namespace RalbeRio.Worksheet.Requests
 
                     switch (mWorkRequest.WorkRequestRow.StatusId)
                     {
-                        case (int)Module.WorkRequestStatus.Approved:
+                        case WorkRequestStatus.Elfogadott:
                             returnValue = await AcceptWorkRequest(wrhandler, workConnection, workTransaction);
                             break;
 
-                        case (int)Module.WorkRequestStatus.Rejected:
+                        case WorkRequestStatus.Elutasitott:
                             returnValue = await RejectWorkRequest(wrhandler);
                             break;
 

@@ -98,7 +98,7 @@ namespace RalbeRio.Worksheet.Requests
                 // to empty strings rather than left null.
                 WorkRequestDataSet.WorkRequestRow wrkRow = this.WorkRequestDataSet.WorkRequest.NewWorkRequestRow();
 
-                wrkRow.StatusId = (int)Enums.WorkRequestStatus.Open;
+                wrkRow.StatusId = WorkRequestStatus.UjBejelentes;
                 wrkRow.CustomerName = string.Empty;
                 wrkRow.RequestorId = string.Empty;
                 wrkRow.RequestorName = string.Empty;
@@ -151,10 +151,10 @@ namespace RalbeRio.Worksheet.Requests
             this.workRequestTableAdapter.Update(this.WorkRequestDataSet.WorkRequest);
 
 
-            // An automated run has no user id, so the worksheet type id is recorded in its place.
+            // An automated run has no user id, so the change is logged as the robot's.
             if (ContoUser.IsRobot == true)
             {
-                ChangeLog.StoreRecordChangeLog(changeLog, this.WorkRequestRow.AvatarId, ChangeLog.TypeId.Worksheet, this.Connection, this.Transaction);
+                ChangeLog.StoreRecordChangeLog(changeLog, this.WorkRequestRow.AvatarId, ChangeLog.TypeId.Robot, this.Connection, this.Transaction);
             }
             else
             {

@@ -1,4 +1,5 @@
 using RalbeRio.Util;
+using Jalsanex.Util;
 using System.Data.SqlClient;
 
 namespace RalbeRio.Worksheet.Requests

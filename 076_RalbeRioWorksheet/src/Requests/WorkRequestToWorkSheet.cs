@@ -66,7 +66,7 @@ namespace RalbeRio.Worksheet.Requests
 
             // Only approved requests may become work orders; ErrorNr lets callers tell the failure
             // apart from the message text.
-            if (mWorkRequest.WorkRequestRow.StatusId != (int)Module.WorkRequestStatus.Approved)
+            if (mWorkRequest.WorkRequestRow.StatusId != WorkRequestStatus.Elfogadott)
             {
                 ErrorNr = 1;
                 ThrowException("Munkalap csak Elfogadva státuszú munkaigényből generálható!");
@@ -147,18 +147,18 @@ namespace RalbeRio.Worksheet.Requests
             WorkSheet.FillPartner(mWorkRequest.WorkRequestRow.PartnerId, mWorkRequest.WorkRequestRow.DepartmentId, 0, mWorkRequest.ContactId);
 
             // Távnyomtatás beállítások
-            bool useRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.TendSheet);
+            bool useRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Worksheet);
 
-            // Partner setting decides remote print; Inherited falls back to the system-wide
+            // Partner setting decides remote print; DefaultSetup falls back to the system-wide
             // Voucher.PrintMode value.
-            RemotePrintPartnerType remotePrintPartnerType = (RemotePrintPartnerType)Sql.GetIntId("SELECT VoucherPrintMode FROM dbo.Partner WHERE Id = @pid", new Dictionary<string, object>
+            RemotePrintUtils.VoucherPrintMode remotePrintPartnerType = (RemotePrintUtils.VoucherPrintMode)Sql.GetIntId("SELECT VoucherPrintMode FROM dbo.Partner WHERE Id = @pid", new Dictionary<string, object>
             {
                 { "@pid", mWorkRequest.WorkRequestRow.PartnerId }
             }, Connection, Transaction);
             // Remote print needs the licence, the table not excluded, and either a direct or an
             // inherited remote-print choice.
-            useRemotePrint &= (remotePrintPartnerType == RemotePrintPartnerType.RemotePrint)
-                || (remotePrintPartnerType == RemotePrintPartnerType.Inherited && mVoucherPrintMode == (int)RemotePrintPartnerType.RemotePrint);
+            useRemotePrint &= (remotePrintPartnerType == RemotePrintUtils.VoucherPrintMode.RemotePrint)
+                || (remotePrintPartnerType == RemotePrintUtils.VoucherPrintMode.DefaultSetup && mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint);
 
             WorkSheet.WorksheetRow.RemotePrint = useRemotePrint;
             if (useRemotePrint)
@@ -173,7 +173,7 @@ namespace RalbeRio.Worksheet.Requests
 
             // Contact channels are attached only to the partner-type address; without that row or
             // a partner row they are left as filled.
-            WorksheetDataSet.VoucherAddressRow partnerAddressRow = dataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == (int)VoucherAddressUtil.VoucherAddressType.Partner);
+            WorksheetDataSet.VoucherAddressRow partnerAddressRow = dataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == RemotePrintUtils.PartnerType.Workplace);
             if (dataSet.Partner.Rows.Count > 0 && partnerAddressRow != null)
             {
                 WorksheetDataSet.PartnerRow partnerRow = dataSet.Partner[0];
@@ -301,7 +301,7 @@ namespace RalbeRio.Worksheet.Requests
                     mWorkRequest.WorkRequestRow.DepartmentId,
                     0,
                     true,
-                    EventLogInitiator.Value.Other
+                    EventLogInitiator.Value.Outer
                 );
                 eventLog.Save();
             }

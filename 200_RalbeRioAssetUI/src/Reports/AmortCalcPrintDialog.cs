@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 #region Using Directives
 using RalbeRio.Asset.Reports;
 using RalbeRio.Data;
@@ -23,7 +24,7 @@ namespace RalbeRio.Asset.UI.Reports
         {
             InitializeComponent();
             this.SetConnection();
-            mReportType = ReportTypes.Value.AssetAmortCalcList;
+            mReportType = ReportTypes.Value.AmortCalcReport;
             mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 

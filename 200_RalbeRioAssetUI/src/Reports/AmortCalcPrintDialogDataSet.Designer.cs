@@ -115,6 +115,10 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnNewTaxNetto;
+            
+            private global::System.Data.DataColumn columnNewAccountNetto;
+            
             private global::System.Data.DataColumn columnAccountAmort;
             
             private global::System.Data.DataColumn columnAccountNetto;
@@ -181,6 +185,20 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnTaxNetto;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewAccountNettoColumn {
+                get {
+                    return this.columnNewAccountNetto;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewTaxNettoColumn {
+                get {
+                    return this.columnNewTaxNetto;
+                }
+            }
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -211,7 +229,7 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetAmortRow AddAssetAmortRow(int Id, string AccountAmort, decimal AccountNetto, string TaxAmort, decimal TaxNetto) {
+            public AssetAmortRow AddAssetAmortRow(int Id, decimal AccountAmort, decimal AccountNetto, decimal TaxAmort, decimal TaxNetto) {
                 AssetAmortRow rowAssetAmortRow = ((AssetAmortRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -244,6 +262,8 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnNewTaxNetto = base.Columns["NewTaxNetto"];
+                this.columnNewAccountNetto = base.Columns["NewAccountNetto"];
                 this.columnId = base.Columns["Id"];
                 this.columnAccountAmort = base.Columns["AccountAmort"];
                 this.columnAccountNetto = base.Columns["AccountNetto"];
@@ -253,13 +273,17 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnNewTaxNetto = new global::System.Data.DataColumn("NewTaxNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewTaxNetto);
+                this.columnNewAccountNetto = new global::System.Data.DataColumn("NewAccountNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewAccountNetto);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnAccountAmort = new global::System.Data.DataColumn("AccountAmort", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnAccountAmort = new global::System.Data.DataColumn("AccountAmort", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountAmort);
                 this.columnAccountNetto = new global::System.Data.DataColumn("AccountNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountNetto);
-                this.columnTaxAmort = new global::System.Data.DataColumn("TaxAmort", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTaxAmort = new global::System.Data.DataColumn("TaxAmort", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxAmort);
                 this.columnTaxNetto = new global::System.Data.DataColumn("TaxNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxNetto);
@@ -336,6 +360,56 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NewTaxNetto {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetAmort.NewTaxNettoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NewTaxNetto\' in table \'AssetAmort\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAmort.NewTaxNettoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNewTaxNettoNull() {
+                return this.IsNull(this.tableAssetAmort.NewTaxNettoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNewTaxNettoNull() {
+                this[this.tableAssetAmort.NewTaxNettoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NewAccountNetto {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetAmort.NewAccountNettoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NewAccountNetto\' in table \'AssetAmort\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAmort.NewAccountNettoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNewAccountNettoNull() {
+                return this.IsNull(this.tableAssetAmort.NewAccountNettoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNewAccountNettoNull() {
+                this[this.tableAssetAmort.NewAccountNettoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableAssetAmort.IdColumn]));
@@ -346,10 +420,10 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string AccountAmort {
+            public decimal AccountAmort {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetAmort.AccountAmortColumn]));
+                        return ((decimal)(this[this.tableAssetAmort.AccountAmortColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'AccountAmort\' in table \'AssetAmort\' is DBNull.", e);
@@ -376,10 +450,10 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TaxAmort {
+            public decimal TaxAmort {
                 get {
                     try {
-                        return ((string)(this[this.tableAssetAmort.TaxAmortColumn]));
+                        return ((decimal)(this[this.tableAssetAmort.TaxAmortColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TaxAmort\' in table \'AssetAmort\' is DBNull.", e);
@@ -486,6 +560,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -516,6 +592,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -575,11 +658,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -655,6 +741,31 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableTaxYear.IdColumn]));
@@ -705,6 +816,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -735,6 +848,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -794,11 +914,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -871,6 +994,31 @@ namespace RalbeRio.Asset.Reports {
             internal AssetFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFile = ((AssetFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1031,6 +1179,8 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetAmort";
+            tableMapping.ColumnMappings.Add("NewTaxNetto", "NewTaxNetto");
+            tableMapping.ColumnMappings.Add("NewAccountNetto", "NewAccountNetto");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AccountAmort", "AccountAmort");
             tableMapping.ColumnMappings.Add("AccountNetto", "AccountNetto");
@@ -1071,18 +1221,18 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountAmort, AccountNetto, TaxAmort, TaxNetto FROM AssetAmort WHERE FId = @FId AND Checked = @Checked";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, SUM(CASE WHEN am.AssetMovementTypeId IN (0, 1) THEN am.AccountValue ELSE -am.AccountValue END) AS AccountNetto, SUM(CASE WHEN am.AssetMovementTypeId IN (0, 1) THEN am.TaxValue ELSE -am.TaxValue END) AS TaxNetto FROM Asset a INNER JOIN AssetMovement am ON am.AssetId = a.Id WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (a.IsDisposed = 0) AND (a.IsScrapped = 0) GROUP BY a.Id, a.Name, a.VoucherNum, a.InventoryNr ORDER BY CASE WHEN @ByName = 1 THEN a.Name ELSE a.VoucherNum END";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ByName", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AmortCalcPrintDialogDataSet.AssetAmortDataTable dataTable, int FId, int Checked) {
+        public virtual int Fill(AmortCalcPrintDialogDataSet.AssetAmortDataTable dataTable, int AssetFileId, bool ByName) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Checked));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(ByName));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1092,10 +1242,10 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AmortCalcPrintDialogDataSet.AssetAmortDataTable GetData(int FId, int Checked) {
+        public virtual AmortCalcPrintDialogDataSet.AssetAmortDataTable GetData(int AssetFileId, bool ByName) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Checked));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(ByName));
             AmortCalcPrintDialogDataSet.AssetAmortDataTable dataTable = new AmortCalcPrintDialogDataSet.AssetAmortDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1235,6 +1385,7 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1263,7 +1414,7 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1421,6 +1572,7 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1449,7 +1601,7 @@ namespace RalbeRio.Asset.Reports.AmortCalcPrintDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
@@ -62,7 +63,7 @@ namespace RalbeRio.Asset.UI.Reports
 			// The adapter is created in the field initializer, so it must receive the base
 			// connection after SetConnection runs.
 			amortDiffTableAdapter.Connection = this.Connection;
-			mReportType = ReportTypes.Value.AmortDiff;
+			mReportType = ReportTypes.Value.AssetAmortDifferent;
 			mFuncSpaceName = "RalbeRio.Asset.Reports";
 		}
 

@@ -115,6 +115,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnStartDate;
             
             private global::System.Data.DataColumn columnEndDate;
@@ -163,6 +165,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnEndDate;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -224,6 +233,7 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
@@ -231,6 +241,8 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
@@ -307,6 +319,31 @@ namespace RalbeRio.Asset.Reports {
             internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -410,6 +447,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -440,6 +479,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -499,11 +545,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -576,6 +625,31 @@ namespace RalbeRio.Asset.Reports {
             internal AssetFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFile = ((AssetFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -955,6 +1029,7 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
@@ -989,7 +1064,7 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, StartDate, EndDate FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, StartDate, EndDate, Name FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1147,6 +1222,7 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1175,7 +1251,7 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1361,30 +1437,40 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AmortDiff WHERE Selected = @Selected AND UserLanguage = @UserLanguage AND DefLanguage = @DefLanguage AND AssetFileId = @AssetFileId AND Checked = @Checked AND Checked5 = @Checked5 AND Value = @Value AND Value7 = @Value7";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, SUM(CASE WHEN am.MovementEventId IN (2, 4) THEN am.TaxValue ELSE 0 END) AS TaxAmort, SUM(CASE WHEN am.MovementEventId IN (2, 4) THEN am.AccountValue ELSE 0 END) AS AccountAmort FROM Asset a INNER JOIN AssetMovement am ON am.AssetId = a.Id WHERE (am.EventDate >= @FromDate) AND (am.EventDate <= @ToDate) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@WithScrapped = 1 OR a.IsScrapped = 0) GROUP BY a.Id, a.Name, a.VoucherNum, a.InventoryNr HAVING (@OnlyDifferent = 0) OR (SUM(CASE WHEN am.MovementEventId IN (2, 4) THEN am.TaxValue ELSE 0 END) <> SUM(CASE WHEN am.MovementEventId IN (2, 4) THEN am.AccountValue ELSE 0 END)) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked5", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value7", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithScrapped", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyDifferent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AmortDiffReportDataSet.AmortDiffDataTable dataTable, int Selected, int UserLanguage, int DefLanguage, int AssetFileId, int Checked, int Checked5, decimal Value, decimal Value7) {
+        public virtual int Fill(AmortDiffReportDataSet.AmortDiffDataTable dataTable, int TaxYearId, string UserLanguage, string DefLanguage, int AssetFileId, bool WithScrapped, bool OnlyDifferent, global::System.DateTime ToDate, global::System.DateTime FromDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserLanguage));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DefLanguage));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UserLanguage));
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Checked));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(Checked5));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((decimal)(Value7));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((bool)(WithScrapped));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((bool)(OnlyDifferent));
+            this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(ToDate));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromDate));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1394,16 +1480,26 @@ namespace RalbeRio.Asset.Reports.AmortDiffReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AmortDiffReportDataSet.AmortDiffDataTable GetData(int Selected, int UserLanguage, int DefLanguage, int AssetFileId, int Checked, int Checked5, decimal Value, decimal Value7) {
+        public virtual AmortDiffReportDataSet.AmortDiffDataTable GetData(int TaxYearId, string UserLanguage, string DefLanguage, int AssetFileId, bool WithScrapped, bool OnlyDifferent, global::System.DateTime ToDate, global::System.DateTime FromDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserLanguage));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DefLanguage));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            if ((UserLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UserLanguage));
+            }
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Checked));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(Checked5));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((decimal)(Value7));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((bool)(WithScrapped));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((bool)(OnlyDifferent));
+            this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(ToDate));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromDate));
             AmortDiffReportDataSet.AmortDiffDataTable dataTable = new AmortDiffReportDataSet.AmortDiffDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -27,7 +27,7 @@ namespace RalbeRio.Asset.UI.Reports
             InitializeComponent();
             this.SetConnection();
             // Selects which report layout the base class loads before PrepareReport runs.
-            this.mReportType = RalbeRio.Data.ReportTypes.Value.AssetInventoryOperator;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.AssetOperatorInventory;
             this.mFuncSpaceName = "RalbeRio.Asset.Inventory.Reports";
 
             LocationId = 0;

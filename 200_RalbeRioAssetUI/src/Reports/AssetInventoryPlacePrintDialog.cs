@@ -26,7 +26,7 @@ namespace RalbeRio.Asset.UI.Reports
         {
             InitializeComponent();
             this.SetConnection();
-            this.mReportType = RalbeRio.Data.ReportTypes.Value.AssetInventoryPlace;
+            this.mReportType = RalbeRio.Report.ReportTypes.Value.AssetPlaceInventory;
             this.mFuncSpaceName = "RalbeRio.Asset.Inventory.Reports";
 
             LocationId = 0;

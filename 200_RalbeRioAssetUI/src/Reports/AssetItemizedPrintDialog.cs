@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using RalbeRio.Asset.Reports;
 using RalbeRio.Data;
 using RalbeRio.Login;
@@ -22,7 +23,7 @@ namespace RalbeRio.Asset.UI.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.eAssetItemized;
+            mReportType = ReportTypes.Value.AssetSpecialItemized;
             mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 

@@ -94,6 +94,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -124,6 +126,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -183,11 +192,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -260,6 +272,31 @@ namespace RalbeRio.Asset.Reports {
             internal AssetFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFile = ((AssetFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -639,6 +676,7 @@ namespace RalbeRio.Asset.Reports.AssetListDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -667,7 +705,7 @@ namespace RalbeRio.Asset.Reports.AssetListDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -853,18 +891,18 @@ namespace RalbeRio.Asset.Reports.AssetListDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetItemized WHERE AssetFileId = @AssetFileId AND Checked = @Checked";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.BuyingDate, a.BuyingPrice, af.Name AS AssetFileName FROM Asset a INNER JOIN AssetFile af ON af.Id = a.AssetFileId WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) ORDER BY CASE WHEN @ByName = 1 THEN a.Name ELSE a.VoucherNum END";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ByName", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetListDataSet.AssetItemizedDataTable dataTable, int AssetFileId, int Checked) {
+        public virtual int Fill(AssetListDataSet.AssetItemizedDataTable dataTable, int AssetFileId, bool ByName) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Checked));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(ByName));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -874,10 +912,10 @@ namespace RalbeRio.Asset.Reports.AssetListDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetListDataSet.AssetItemizedDataTable GetData(int AssetFileId, int Checked) {
+        public virtual AssetListDataSet.AssetItemizedDataTable GetData(int AssetFileId, bool ByName) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Checked));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(ByName));
             AssetListDataSet.AssetItemizedDataTable dataTable = new AssetListDataSet.AssetItemizedDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -5,6 +5,7 @@ namespace RalbeRio.Asset.UI.Reports
     using RalbeRio.Data;
     using RalbeRio.Report;
     using RalbeRio.Report.Reports;
+    using ReportTypes = RalbeRio.Report.ReportTypes;
     using Jalsanex.Profile;
     using System;
     using System.ComponentModel;
@@ -43,7 +44,7 @@ namespace RalbeRio.Asset.UI.Reports
             base.SetConnection();
             // The item query uses the dialog's shared connection.
             this.assetItemizedTableAdapter.Connection = base.Connection;
-            base.mReportType = ReportTypes.Value.enumAssetItemized;
+            base.mReportType = ReportTypes.Value.AssetItemizedList;
             base.mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 

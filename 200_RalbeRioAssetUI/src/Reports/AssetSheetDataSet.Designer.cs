@@ -304,6 +304,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -334,6 +336,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -393,11 +402,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -470,6 +482,31 @@ namespace RalbeRio.Asset.Reports {
             internal AssetFileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAssetFile = ((AssetFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3039,6 +3076,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -3067,7 +3105,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM AssetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3253,9 +3291,9 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetSheet WHERE DefLanguage = @DefLanguage AND AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.AssetType, a.BuyingDate, a.BuyingPrice, a.AmortModeId, a.LedgerModeId, af.Name AS AssetFileName, @DefLanguage AS LanguageId FROM Asset a INNER JOIN AssetFile af ON af.Id = a.AssetFileId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAmorted", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3263,12 +3301,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetSheetDataTable dataTable, int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetSheetDataTable dataTable, string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3278,12 +3326,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetSheetDataTable GetData(int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetSheetDataTable GetData(string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetSheetDataTable dataTable = new AssetSheetDataSet.AssetSheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -3451,9 +3509,9 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM Accessories WHERE DefLanguage = @DefLanguage AND AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT acc.Id, acc.AssetId, acc.Name, acc.Quantity, ms.Sign, acc.IsIgnored, acc.Note FROM AssetAccessory acc INNER JOIN Asset a ON a.Id = acc.AssetId LEFT OUTER JOIN MeasureSign ms ON ms.MeasureId = acc.MeasureId AND ms.LanguageId = @DefLanguage WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAmorted", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3461,12 +3519,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AccessoriesDataTable dataTable, int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AccessoriesDataTable dataTable, string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3476,12 +3544,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AccessoriesDataTable GetData(int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AccessoriesDataTable GetData(string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AccessoriesDataTable dataTable = new AssetSheetDataSet.AccessoriesDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -3649,7 +3727,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetApplicationFrame WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.AssetId, f.Date, f.AssetSpareFrameId, f.AppSum FROM AssetApplicationFrame f INNER JOIN Asset a ON a.Id = f.AssetId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3658,11 +3736,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetApplicationFrameDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetApplicationFrameDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3672,11 +3755,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetApplicationFrameDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetApplicationFrameDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetApplicationFrameDataTable dataTable = new AssetSheetDataSet.AssetApplicationFrameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -3844,7 +3932,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetCostPlace WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT cp.Id, cp.AssetId, cp.CostPlaceId FROM AssetCostPlace cp INNER JOIN Asset a ON a.Id = cp.AssetId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3853,11 +3941,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetCostPlaceDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetCostPlaceDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3867,11 +3960,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetCostPlaceDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetCostPlaceDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetCostPlaceDataTable dataTable = new AssetSheetDataSet.AssetCostPlaceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4039,7 +4137,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetItem WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.AssetId, i.Name, i.BuyingValue, i.BuyingDate, i.IsDisassambled FROM AssetItem i INNER JOIN Asset a ON a.Id = i.AssetId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4048,11 +4146,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetItemDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetItemDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4062,11 +4165,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetItemDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetItemDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetItemDataTable dataTable = new AssetSheetDataSet.AssetItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4234,7 +4342,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetMovement WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.AssetId, m.EventDate, m.MovementEventId, m.TaxValue, m.AccountValue, m.Voucher, m.Note FROM AssetMovement m INNER JOIN Asset a ON a.Id = m.AssetId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted) ORDER BY m.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4243,11 +4351,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetMovementDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetMovementDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4257,11 +4370,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetMovementDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetMovementDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetMovementDataTable dataTable = new AssetSheetDataSet.AssetMovementDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4429,9 +4547,9 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetPowerData WHERE DefLanguage = @DefLanguage AND AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT pd.Id, pd.AssetId, pd.Name, pd.Quantity, ms.Sign, pd.StartDate, pd.EndDate, pd.IsIgnored, pd.Note FROM AssetPowerData pd INNER JOIN Asset a ON a.Id = pd.AssetId LEFT OUTER JOIN MeasureSign ms ON ms.MeasureId = pd.MeasureId AND ms.LanguageId = @DefLanguage WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAmorted", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4439,12 +4557,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetPowerDataDataTable dataTable, int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetPowerDataDataTable dataTable, string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4454,12 +4582,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetPowerDataDataTable GetData(int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetPowerDataDataTable GetData(string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetPowerDataDataTable dataTable = new AssetSheetDataSet.AssetPowerDataDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4627,7 +4765,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM InventoryOperator WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT io.Id, io.AssetId, io.EmployeeId, e.Name AS EmployeeName, io.StartDate, io.IsIgnored FROM InventoryOperator io INNER JOIN Asset a ON a.Id = io.AssetId LEFT OUTER JOIN Employee e ON e.Id = io.EmployeeId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4636,11 +4774,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.InventoryOperatorDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.InventoryOperatorDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4650,11 +4793,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.InventoryOperatorDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.InventoryOperatorDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.InventoryOperatorDataTable dataTable = new AssetSheetDataSet.InventoryOperatorDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4822,7 +4970,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LocationPlace WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT lp.Id, lp.AssetId, lp.LocationId, loc.Name AS LocationName, lp.StartDate, lp.IsIgnored FROM LocationPlace lp INNER JOIN Asset a ON a.Id = lp.AssetId LEFT OUTER JOIN AssetLocation loc ON loc.Id = lp.LocationId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4831,11 +4979,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.LocationPlaceDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.LocationPlaceDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4845,11 +4998,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.LocationPlaceDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.LocationPlaceDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.LocationPlaceDataTable dataTable = new AssetSheetDataSet.LocationPlaceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -5017,7 +5175,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetAdditionalItem WHERE AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT ai.Id, ai.AssetId, ai.Name, ai.Value FROM AssetAdditionalItem ai INNER JOIN Asset a ON a.Id = ai.AssetId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5026,11 +5184,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AssetAdditionalItemDataTable dataTable, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AssetAdditionalItemDataTable dataTable, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -5040,11 +5203,16 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AssetAdditionalItemDataTable GetData(int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AssetAdditionalItemDataTable GetData(int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AssetAdditionalItemDataTable dataTable = new AssetSheetDataSet.AssetAdditionalItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -5212,9 +5380,9 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AvatarProperty WHERE DefLanguage = @DefLanguage AND AssetId = @AssetId AND AssetFileId = @AssetFileId AND IsAmorted = @IsAmorted";
+            this._commandCollection[0].CommandText = "SELECT ap.Id, ap.AvatarId, ap.PropertyId, (SELECT p.Name FROM dbo.Property p WHERE p.Id = ap.PropertyId) AS PropertyName, ap.Value FROM AvatarProperty ap INNER JOIN Asset a ON a.AvatarId = ap.AvatarId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAmorted", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5222,12 +5390,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetSheetDataSet.AvatarPropertyDataTable dataTable, int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual int Fill(AssetSheetDataSet.AvatarPropertyDataTable dataTable, string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -5237,12 +5415,22 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetSheetDataSet.AvatarPropertyDataTable GetData(int DefLanguage, int AssetId, int AssetFileId, bool IsAmorted) {
+        public virtual AssetSheetDataSet.AvatarPropertyDataTable GetData(string DefLanguage, int AssetId, int AssetFileId, global::System.Nullable<bool> IsAmorted) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefLanguage));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefLanguage));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted));
+            if ((IsAmorted.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(IsAmorted.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             AssetSheetDataSet.AvatarPropertyDataTable dataTable = new AssetSheetDataSet.AvatarPropertyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

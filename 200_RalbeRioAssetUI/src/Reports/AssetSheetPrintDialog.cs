@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -289,11 +290,11 @@ namespace RalbeRio.Asset.UI.Reports
             var amortModeId = (int)(assetSheetDataSet.AssetSheet.Rows[0]["AmortModeId"]);
             string name = string.Empty;
 
-            if (amortModeId == (int)AssetAmortMode.Value.Brutto)
+            if (amortModeId == (int)AmortModes.Mode.ByBrutto)
             {
                 name = LocalText.AmortModeBruttoLinear;
             }
-            else if (amortModeId == (int)AssetAmortMode.Value.Netto)
+            else if (amortModeId == (int)AmortModes.Mode.ByNetto)
             {
                 name = LocalText.AmortModeNettoLinear;
             }

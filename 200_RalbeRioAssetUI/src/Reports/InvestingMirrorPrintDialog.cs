@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -27,7 +28,7 @@ namespace RalbeRio.Asset.UI.Reports
         {
             InitializeComponent();
             SetConnection();           
-            mReportType = ReportTypes.Value.InvestingMirror;
+            mReportType = ReportTypes.Value.AssetInventoryMirror;
             mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 

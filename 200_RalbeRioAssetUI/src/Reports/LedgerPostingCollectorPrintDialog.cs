@@ -55,7 +55,7 @@ namespace RalbeRio.Asset.UI.Reports
             ledgerPostingTableAdapter.Connection = Connection;
 
             // Report type and namespace identify the report layout that PrintBase loads.
-            mReportType = Data.ReportTypes.Value.DepreciationLedgerCollect;
+            mReportType = RalbeRio.Report.ReportTypes.Value.AssetCollectorLedgerPosting;
             mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 

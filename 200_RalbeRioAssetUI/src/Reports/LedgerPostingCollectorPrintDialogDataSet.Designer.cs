@@ -115,6 +115,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -145,6 +147,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -204,11 +213,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -281,6 +293,31 @@ namespace RalbeRio.Asset.Reports {
             internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -879,6 +916,7 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -907,7 +945,7 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1093,20 +1131,20 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LedgerPosting WHERE TyId = @TyId AND Value = @Value AND Value2 = @Value2";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.AssetId, a.Name AS AssetName, a.VoucherNum, m.EventDate, m.MovementEventId, m.AccountId, acc.Code AS AccountCode, m.AccountValue, m.TaxValue FROM AssetMovement m INNER JOIN Asset a ON a.Id = m.AssetId LEFT OUTER JOIN dbo.Account acc ON acc.Id = m.AccountId WHERE (m.EventDate >= @FromDate) AND (m.EventDate <= @ToDate) AND (acc.Id IS NULL OR acc.TaxYearId = @TaxYearId) ORDER BY m.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value2", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable dataTable, int TyId, decimal Value, decimal Value2) {
+        public virtual int Fill(LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable dataTable, int TaxYearId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TyId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((decimal)(Value2));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1116,11 +1154,11 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable GetData(int TyId, decimal Value, decimal Value2) {
+        public virtual LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable GetData(int TaxYearId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TyId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((decimal)(Value2));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(ToDate));
             LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable dataTable = new LedgerPostingCollectorPrintDialogDataSet.LedgerPostingDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1288,22 +1326,27 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LedgerPostingCollector WHERE Value = @Value AND Value1 = @Value1 AND DefLanguage = @DefLanguage AND TyId = @TyId";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.AssetId, m.EventDate, m.AccountValue, ac.CollectorId, acc.Code AS AccountCode, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = acc.Id AND x.LanguageId = @DefLanguage), '') AS AccountName FROM AssetMovement m INNER JOIN Asset a ON a.Id = m.AssetId INNER JOIN AvatarCollector ac ON ac.AvatarId = a.AvatarId LEFT OUTER JOIN dbo.Account acc ON acc.Id = m.AccountId WHERE (m.EventDate >= @FromDate) AND (m.EventDate <= @ToDate) AND (acc.Id IS NULL OR acc.TaxYearId = @TaxYearId) ORDER BY m.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable dataTable, decimal Value, decimal Value1, int DefLanguage, int TyId) {
+        public virtual int Fill(LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable dataTable, global::System.DateTime FromDate, global::System.DateTime ToDate, string DefLanguage, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(Value1));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TyId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToDate));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1313,12 +1356,17 @@ namespace RalbeRio.Asset.Reports.LedgerPostingCollectorPrintDialogDataSetTableAd
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable GetData(decimal Value, decimal Value1, int DefLanguage, int TyId) {
+        public virtual LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable GetData(global::System.DateTime FromDate, global::System.DateTime ToDate, string DefLanguage, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(Value1));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DefLanguage));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TyId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToDate));
+            if ((DefLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
             LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable dataTable = new LedgerPostingCollectorPrintDialogDataSet.LedgerPostingCollectorDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

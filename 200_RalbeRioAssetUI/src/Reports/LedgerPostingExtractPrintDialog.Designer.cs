@@ -26,7 +26,7 @@ namespace RalbeRio.Asset.UI.Reports
 		{
 			InitializeComponent();
 			SetConnection();
-			mReportType = RalbeRio.Data.ReportTypes.Value.EndDateAcquisitionAndLedgerValuation;
+			mReportType = RalbeRio.Report.ReportTypes.Value.AssetLedgerExtractPosting;
 			mFuncSpaceName = "RalbeRio.Asset.Reports";
 		}
 
@@ -101,7 +101,7 @@ namespace RalbeRio.Asset.UI.Reports
 
         int GetTaxyearDate(int tyid)
         {
-            RalbeRio.Data.TaxYear ty = new RalbeRio.Data.TaxYear(tyid);
+            RalbeRio.Firm.TaxYear ty = new RalbeRio.Firm.TaxYear(tyid);
             FromDate.Value = ty.StartDate;
             if (ty.EndDate > DateTime.Today)
             {

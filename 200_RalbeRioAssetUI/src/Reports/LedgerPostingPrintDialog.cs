@@ -24,7 +24,7 @@ namespace RalbeRio.Asset.UI.Reports
             InitializeComponent();
             SetConnection();
             ledgerPostingTableAdapter.Connection = Connection;
-            mReportType = RalbeRio.Data.ReportTypes.Value.LedgerPosting;
+            mReportType = RalbeRio.Report.ReportTypes.Value.AssetLedgerPosting;
             mFuncSpaceName = "RalbeRio.Asset.Reports";
         }
 
@@ -271,7 +271,7 @@ namespace RalbeRio.Asset.UI.Reports
         /// </summary>
         private int GetTaxyearDate(int tyid)
         {
-            var ty = new RalbeRio.Data.TaxYear(tyid);
+            var ty = new RalbeRio.Firm.TaxYear(tyid);
             
             FromDate.Value = ty.StartDate;
             tyid = ty.Id;

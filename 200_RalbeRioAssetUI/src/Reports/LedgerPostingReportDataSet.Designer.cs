@@ -612,7 +612,7 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SumTableRow AddSumTableRow(int Id, string Code, string AccountName, decimal DebitAmount, decimal CreditAmount, string Balance) {
+            public SumTableRow AddSumTableRow(int Id, string Code, string AccountName, decimal DebitAmount, decimal CreditAmount, decimal Balance) {
                 SumTableRow rowSumTableRow = ((SumTableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -666,7 +666,7 @@ namespace RalbeRio.Asset.Reports {
                 base.Columns.Add(this.columnDebitAmount);
                 this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditAmount);
-                this.columnBalance = new global::System.Data.DataColumn("Balance", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBalance = new global::System.Data.DataColumn("Balance", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBalance);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -811,10 +811,10 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Balance {
+            public decimal Balance {
                 get {
                     try {
-                        return ((string)(this[this.tableSumTable.BalanceColumn]));
+                        return ((decimal)(this[this.tableSumTable.BalanceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Balance\' in table \'SumTable\' is DBNull.", e);
@@ -916,6 +916,16 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnTaxValue;
+            
+            private global::System.Data.DataColumn columnCreditAccountName;
+            
+            private global::System.Data.DataColumn columnCreditAccount;
+            
+            private global::System.Data.DataColumn columnDebitAccountName;
+            
+            private global::System.Data.DataColumn columnDebitAccount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerPostingDataTable() {
                 this.TableName = "LedgerPosting";
@@ -946,6 +956,41 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAccountColumn {
+                get {
+                    return this.columnDebitAccount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAccountNameColumn {
+                get {
+                    return this.columnDebitAccountName;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAccountColumn {
+                get {
+                    return this.columnCreditAccount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAccountNameColumn {
+                get {
+                    return this.columnCreditAccountName;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxValueColumn {
+                get {
+                    return this.columnTaxValue;
+                }
+            }
+            
+            
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -1005,11 +1050,26 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnTaxValue = base.Columns["TaxValue"];
+                this.columnCreditAccountName = base.Columns["CreditAccountName"];
+                this.columnCreditAccount = base.Columns["CreditAccount"];
+                this.columnDebitAccountName = base.Columns["DebitAccountName"];
+                this.columnDebitAccount = base.Columns["DebitAccount"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnTaxValue = new global::System.Data.DataColumn("TaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxValue);
+                this.columnCreditAccountName = new global::System.Data.DataColumn("CreditAccountName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAccountName);
+                this.columnCreditAccount = new global::System.Data.DataColumn("CreditAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAccount);
+                this.columnDebitAccountName = new global::System.Data.DataColumn("DebitAccountName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAccountName);
+                this.columnDebitAccount = new global::System.Data.DataColumn("DebitAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAccount);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1085,6 +1145,131 @@ namespace RalbeRio.Asset.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerPosting.TaxValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxValue\' in table \'LedgerPosting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerPosting.TaxValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxValueNull() {
+                return this.IsNull(this.tableLedgerPosting.TaxValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxValueNull() {
+                this[this.tableLedgerPosting.TaxValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CreditAccountName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerPosting.CreditAccountNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAccountName\' in table \'LedgerPosting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerPosting.CreditAccountNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAccountNameNull() {
+                return this.IsNull(this.tableLedgerPosting.CreditAccountNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAccountNameNull() {
+                this[this.tableLedgerPosting.CreditAccountNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CreditAccount {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerPosting.CreditAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAccount\' in table \'LedgerPosting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerPosting.CreditAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAccountNull() {
+                return this.IsNull(this.tableLedgerPosting.CreditAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAccountNull() {
+                this[this.tableLedgerPosting.CreditAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DebitAccountName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerPosting.DebitAccountNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAccountName\' in table \'LedgerPosting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerPosting.DebitAccountNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAccountNameNull() {
+                return this.IsNull(this.tableLedgerPosting.DebitAccountNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAccountNameNull() {
+                this[this.tableLedgerPosting.DebitAccountNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DebitAccount {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerPosting.DebitAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAccount\' in table \'LedgerPosting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerPosting.DebitAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAccountNull() {
+                return this.IsNull(this.tableLedgerPosting.DebitAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAccountNull() {
+                this[this.tableLedgerPosting.DebitAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableLedgerPosting.IdColumn]));
@@ -1135,6 +1320,8 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -1165,6 +1352,13 @@ namespace RalbeRio.Asset.Reports {
                     return this.columnId;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -1224,11 +1418,14 @@ namespace RalbeRio.Asset.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1301,6 +1498,31 @@ namespace RalbeRio.Asset.Reports {
             internal TaxYearRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxYear = ((TaxYearDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1860,6 +2082,11 @@ namespace RalbeRio.Asset.Reports.LedgerPostingReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LedgerPosting";
+            tableMapping.ColumnMappings.Add("TaxValue", "TaxValue");
+            tableMapping.ColumnMappings.Add("CreditAccountName", "CreditAccountName");
+            tableMapping.ColumnMappings.Add("CreditAccount", "CreditAccount");
+            tableMapping.ColumnMappings.Add("DebitAccountName", "DebitAccountName");
+            tableMapping.ColumnMappings.Add("DebitAccount", "DebitAccount");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1888,22 +2115,22 @@ namespace RalbeRio.Asset.Reports.LedgerPostingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM LedgerPosting WHERE TyId = @TyId AND Selected = @Selected AND Value = @Value AND Value3 = @Value3";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.AssetId, a.Name AS AssetName, a.VoucherNum, m.EventDate, m.MovementEventId, m.TaxValue, da.Code AS DebitAccount, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = da.Id), '') AS DebitAccountName, ca.Code AS CreditAccount, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = ca.Id), '') AS CreditAccountName FROM AssetMovement m INNER JOIN Asset a ON a.Id = m.AssetId LEFT OUTER JOIN dbo.Account da ON da.Id = m.AccountId LEFT OUTER JOIN AssetLedgerAccount ala ON ala.AssetId = m.AssetId AND ala.TaxYearId = @TaxYearId LEFT OUTER JOIN dbo.Account ca ON ca.Id = ala.InvestAccountId WHERE (m.EventDate >= @FromDate) AND (m.EventDate <= @ToDate) AND (@MovementEventId = 0 OR m.MovementEventId = @MovementEventId) ORDER BY m.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Selected", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value3", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(LedgerPostingReportDataSet.LedgerPostingDataTable dataTable, int TyId, int Selected, decimal Value, decimal Value3) {
+        public virtual int Fill(LedgerPostingReportDataSet.LedgerPostingDataTable dataTable, int TaxYearId, int MovementEventId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TyId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((decimal)(Value3));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MovementEventId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1913,12 +2140,12 @@ namespace RalbeRio.Asset.Reports.LedgerPostingReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual LedgerPostingReportDataSet.LedgerPostingDataTable GetData(int TyId, int Selected, decimal Value, decimal Value3) {
+        public virtual LedgerPostingReportDataSet.LedgerPostingDataTable GetData(int TaxYearId, int MovementEventId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TyId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Selected));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((decimal)(Value3));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MovementEventId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
             LedgerPostingReportDataSet.LedgerPostingDataTable dataTable = new LedgerPostingReportDataSet.LedgerPostingDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -2058,6 +2285,7 @@ namespace RalbeRio.Asset.Reports.LedgerPostingReportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -2086,7 +2314,7 @@ namespace RalbeRio.Asset.Reports.LedgerPostingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -11,6 +11,8 @@ namespace DevExpress.Utils
 	/// </summary>
 	public class ImageOptions : IDisposable
 	{
+		public int ImageToTextDistance { get; set; }
+
 		private Image image;
 		private SvgImage svgImage;
 		private DxImageUri imageUri = new DxImageUri();

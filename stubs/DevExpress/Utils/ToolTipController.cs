@@ -24,6 +24,8 @@ namespace DevExpress.Utils
 
 		public int InitialDelay { get; set; } = 500;
 		public int AutoPopDelay { get; set; } = 5000;
+		/// <summary>How long a tooltip stays shown (the AutoPopDelay in milliseconds).</summary>
+		public System.TimeSpan HideHint { get { return System.TimeSpan.FromMilliseconds(AutoPopDelay); } set { AutoPopDelay = (int)value.TotalMilliseconds; } }
 		public bool AllowHtmlText { get; set; }
 		public ToolTipType ToolTipType { get; set; }
 

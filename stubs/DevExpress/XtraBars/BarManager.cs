@@ -44,6 +44,7 @@ namespace DevExpress.XtraBars
 		public int MaxItemId { get; set; }
 		public bool DockingEnabled { get; set; } = true;
 		public object Images { get; set; }
+		public System.Drawing.Font DockWindowTabFont { get; set; }
 		public object LargeImages { get; set; }
 		public Bar MainMenu { get; set; }
 		public Bar StatusBar { get; set; }

@@ -6,6 +6,9 @@ namespace DevExpress.XtraBars
 	/// <summary>Base of the bar popup menus: the links they list.</summary>
 	public class PopupMenuBase : Component, ISupportInitialize
 	{
+		/// <summary>The ribbon whose manager the menu uses (kept; the menu shows its own items).</summary>
+		public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
+
 		public PopupMenuBase()
 		{
 			LinksPersistInfo = new LinksInfo();

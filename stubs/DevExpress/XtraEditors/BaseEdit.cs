@@ -20,6 +20,9 @@ namespace DevExpress.XtraEditors
 	[DefaultBindingProperty("EditValue")]
 	public class BaseEdit : BaseControl
 	{
+		/// <summary>Enter moves the focus to the next control (a plain option here).</summary>
+		public bool EnterMoveNextControl { get; set; }
+
 		private readonly RepositoryItem properties;
 		private object editValue;
 		private object oldEditValue;

@@ -15,6 +15,9 @@ namespace DevExpress.XtraLayout
 	[ToolboxItem(false)]
 	public class BaseLayoutItem : Component, ISupportInitialize
 	{
+		/// <summary>The least size of the item (groups and control items have their own).</summary>
+		public System.Drawing.Size MinSize { get; set; }
+
 		private string text = string.Empty;
 		private bool textVisible = true;
 		private LayoutVisibility visibility = LayoutVisibility.Always;

@@ -14,6 +14,8 @@ namespace DevExpress.XtraLayout
 	/// </summary>
 	public class LayoutControlGroup : LayoutGroup
 	{
+		public bool AllowHtmlStringInCaption { get; set; }
+
 		/// <summary>Whether the group, as a tab page, can be selected and edited (the same as Enabled).</summary>
 		public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
 		private bool expanded = true, groupBordersVisible = true, enabled = true;

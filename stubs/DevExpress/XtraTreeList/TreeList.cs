@@ -194,6 +194,46 @@ namespace DevExpress.XtraTreeList
 		public bool IsDesignMode { get { return DesignMode; } }
 
 		public TreeListColumnCollection Columns { get; private set; }
+		public TreeListBandCollection Bands { get; } = new TreeListBandCollection();
+		public DevExpress.XtraTreeList.StyleFormatConditions.TreeListFormatRuleCollection FormatRules { get; } = new DevExpress.XtraTreeList.StyleFormatConditions.TreeListFormatRuleCollection();
+		/// <summary>The column that shows the tree's hierarchy (the node texts).</summary>
+		public TreeListColumn HierarchyColumn { get; set; }
+		/// <summary>Raised to compare two nodes of a column whose SortMode is Custom.</summary>
+		public event CustomColumnSortEventHandler CustomColumnSort;
+
+		private int updateCount;
+
+		/// <summary>Holds back redrawing until the matching EndUpdate; then the nodes are built again from the data source.</summary>
+		public void BeginUpdate() { updateCount++; view.BeginUpdate(); }
+
+		public void EndUpdate()
+		{
+			if (updateCount == 0) return;
+			updateCount--;
+			view.EndUpdate();
+			if (updateCount == 0) RefreshDataSource();
+		}
+
+		/// <summary>The table row of the node with the given id (null when there is none, or the node's row is no table row).</summary>
+		public System.Data.DataRow GetDataRow(int nodeID)
+		{
+			var node = FindNodeByID(nodeID);
+			var row = node == null ? null : node.Row;
+			return row is System.Data.DataRowView ? ((System.Data.DataRowView)row).Row : row as System.Data.DataRow;
+		}
+
+		/// <summary>The node with the given id, searched through all levels.</summary>
+		public TreeListNode FindNodeByID(int nodeID)
+		{
+			var stack = new Stack<TreeListNode>(nodes);
+			while (stack.Count > 0)
+			{
+				var node = stack.Pop();
+				if (node.Id == nodeID) return node;
+				foreach (var child in node.Nodes) stack.Push(child);
+			}
+			return null;
+		}
 		public TreeListOptionsBehavior OptionsBehavior { get; private set; }
 		public TreeListOptionsFilter OptionsFilter { get; private set; }
 		public TreeListOptionsSelection OptionsSelection { get; private set; }

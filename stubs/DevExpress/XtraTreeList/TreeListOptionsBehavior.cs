@@ -5,6 +5,7 @@ namespace DevExpress.XtraTreeList
 	{
 		public bool Editable { get; set; } = true;
 		public bool ReadOnly { get; set; }
+		public bool AllowExpandOnDblClick { get; set; } = true;
 		public bool EnableFiltering { get; set; }
 		public bool PopulateServiceColumns { get; set; }
 		public bool AutoPopulateColumns { get; set; } = true;

@@ -6,6 +6,8 @@ namespace DevExpress.XtraEditors.Repository
 	/// <summary>Settings of a radio group: its choices; the text of a value is its item's description.</summary>
 	public class RepositoryItemRadioGroup : RepositoryItem
 	{
+		public System.Windows.Forms.Padding Padding { get; set; }
+
 		public RadioGroupItemsLayout ItemsLayout { get; set; }
 		public RepositoryItemRadioGroup()
 		{

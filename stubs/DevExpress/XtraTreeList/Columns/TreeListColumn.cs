@@ -15,6 +15,7 @@ namespace DevExpress.XtraTreeList.Columns
 		public int Width { get; set; } = 75;
 		public int MinWidth { get; set; }
 		public int MaxWidth { get; set; }
+		public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
 		public RepositoryItem ColumnEdit { get; set; }
 		public FormatInfo Format { get; } = new FormatInfo();
 		public object Tag { get; set; }

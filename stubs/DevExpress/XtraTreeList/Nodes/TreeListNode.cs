@@ -13,7 +13,13 @@ namespace DevExpress.XtraTreeList.Nodes
 			Row = row;
 			ParentNode = parent;
 			Nodes = new List<TreeListNode>();
+			Id = ++lastId;
 		}
+
+		private static int lastId;
+
+		/// <summary>The node's own number, unique among the nodes that are created.</summary>
+		public int Id { get; private set; }
 
 		public TreeList TreeList { get; private set; }
 		public object Row { get; private set; }

@@ -465,6 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (column != null && column.UnboundType != DevExpress.Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
 			{
 				var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), null, true);
+				e.Row = GetRow(rowHandle);
 				CustomUnboundColumnData(this, e);
 				return e.Value;
 			}

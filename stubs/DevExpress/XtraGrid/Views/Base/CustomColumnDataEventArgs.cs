@@ -18,6 +18,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public GridColumn Column { get; private set; }
 		public int ListSourceRowIndex { get; private set; }
 		public object Value { get; set; }
+		/// <summary>The data source row of the cell (the DataRowView of a table).</summary>
+		public object Row { get; set; }
 		public bool IsGetData { get; private set; }
 		public bool IsSetData { get { return !IsGetData; } }
 	}

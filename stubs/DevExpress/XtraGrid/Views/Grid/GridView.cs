@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		}
 
 		public GridOptionsView OptionsView { get; private set; }
+		public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
 		/// <summary>The image options of the search panel's Find button.</summary>
 		public DevExpress.Utils.ImageOptions SearchPanelFindButton { get; } = new DevExpress.Utils.ImageOptions();
 		public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } private set { base.OptionsBehavior = value; } }
