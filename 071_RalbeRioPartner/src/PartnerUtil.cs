@@ -39,6 +39,15 @@ namespace RalbeRio.Partner
             return value != null && value != DBNull.Value;
         }
 
+        /// <summary>
+        /// The partner's default payment method (Partner.PaymentId); null when the partner has none.
+        /// </summary>
+        public static int? GetPaymentId(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            object id = Scalar("SELECT PaymentId FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId));
+            return id is int ? (int)id : (int?)null;
+        }
+
         public static string GetPartnerNameByPartnerId(int partnerId, SqlConnection connection, SqlTransaction transaction)
         {
             return Scalar("SELECT Name FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as string;
@@ -68,6 +77,21 @@ namespace RalbeRio.Partner
             string kind = transactionTypeId == 2 ? "EUVATNrClientNoId" : "VATNrClientNoId";
             return Scalar("SELECT TOP (1) PartnerClientNo.[Value] FROM dbo.PartnerClientNo INNER JOIN dbo.SystemDefault ON SystemDefault.Id = 1 AND PartnerClientNo.ClientNoId = SystemDefault."
                 + kind + " WHERE (PartnerClientNo.PartnerId = @PartnerId)", connection, transaction, new SqlParameter("@PartnerId", partnerId)) as string;
+        }
+
+        /// <summary>
+        /// The partner whose domestic VAT number (the client number of SystemDefault.VATNrClientNoId) is the given
+        /// one; 0 when there is none.
+        /// </summary>
+        public static int GetPartnerIdByVatRegNo(string vatRegNo, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            if (string.IsNullOrWhiteSpace(vatRegNo))
+            {
+                return 0;
+            }
+            object id = Scalar("SELECT TOP (1) PartnerClientNo.PartnerId FROM dbo.PartnerClientNo INNER JOIN dbo.SystemDefault ON SystemDefault.Id = 1 AND PartnerClientNo.ClientNoId = SystemDefault.VATNrClientNoId"
+                + " WHERE (PartnerClientNo.[Value] = @Value)", connection, transaction, new SqlParameter("@Value", vatRegNo));
+            return id is int ? (int)id : 0;
         }
 
         public static bool GetCashAccounting(int partnerId, SqlConnection connection, SqlTransaction transaction)

@@ -18848,36 +18848,19 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.WorksheetFile WHERE Id = @WorksheetFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.WorksheetFile WHERE Id = @WorksheetFileId)";
+            this._commandCollection[1].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.TaxYearDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.TaxYearDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            ComplexWorksheetDataSet.TaxYearDataTable dataTable = new ComplexWorksheetDataSet.TaxYearDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int FillByWorksheetFileId(ComplexWorksheetDataSet.TaxYearDataTable dataTable, int WorksheetFileId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -18888,8 +18871,28 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual ComplexWorksheetDataSet.TaxYearDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
+            ComplexWorksheetDataSet.TaxYearDataTable dataTable = new ComplexWorksheetDataSet.TaxYearDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(ComplexWorksheetDataSet.TaxYearDataTable dataTable, int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual ComplexWorksheetDataSet.TaxYearDataTable GetDataByTaxYearId(int TaxYearId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             ComplexWorksheetDataSet.TaxYearDataTable dataTable = new ComplexWorksheetDataSet.TaxYearDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -19885,12 +19888,19 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate FROM dbo.WorksheetEvent WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate FROM dbo.WorksheetEvent";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19908,6 +19918,50 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         public virtual ComplexWorksheetDataSet.WorksheetEventDataTable GetData(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
+            ComplexWorksheetDataSet.WorksheetEventDataTable dataTable = new ComplexWorksheetDataSet.WorksheetEventDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetEventDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual ComplexWorksheetDataSet.WorksheetEventDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, string ToInt32, string ToInt322) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
             ComplexWorksheetDataSet.WorksheetEventDataTable dataTable = new ComplexWorksheetDataSet.WorksheetEventDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -20060,6 +20114,42 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetFile] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetFile] ([TaxYearId], [DefaultShowPricesOnPrint], [Name], [CurrentCounter], [VoucherSign], [NullVoucherNum], [InvoiceFileId], [IsAccount], [IsSimple], [EventLogging], [LockedUntil]) VALUES (@TaxYearId, @DefaultShowPricesOnPrint, @Name, @CurrentCounter, @VoucherSign, @NullVoucherNum, @InvoiceFileId, @IsAccount, @IsSimple, @EventLogging, @LockedUntil); SELECT Id, TaxYearId, DefaultShowPricesOnPrint, [timestamp], Name, CurrentCounter, VoucherSign, NullVoucherNum, InvoiceFileId, IsAccount, IsSimple, EventLogging, LockedUntil FROM dbo.WorksheetFile WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultShowPricesOnPrint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultShowPricesOnPrint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsSimple", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetFile] SET [TaxYearId] = @TaxYearId, [DefaultShowPricesOnPrint] = @DefaultShowPricesOnPrint, [Name] = @Name, [CurrentCounter] = @CurrentCounter, [VoucherSign] = @VoucherSign, [NullVoucherNum] = @NullVoucherNum, [InvoiceFileId] = @InvoiceFileId, [IsAccount] = @IsAccount, [IsSimple] = @IsSimple, [EventLogging] = @EventLogging, [LockedUntil] = @LockedUntil WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultShowPricesOnPrint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultShowPricesOnPrint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsSimple", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -20097,6 +20187,26 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             return dataTable;
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ComplexWorksheetDataSet.WorksheetFileDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(ComplexWorksheetDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "WorksheetFile");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
+        }
     }
     
     /// <summary>
@@ -20889,12 +20999,19 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo FROM dbo.WorksheetItem";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -20912,6 +21029,50 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         public virtual ComplexWorksheetDataSet.WorksheetItemDataTable GetData(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
+            ComplexWorksheetDataSet.WorksheetItemDataTable dataTable = new ComplexWorksheetDataSet.WorksheetItemDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetItemDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual ComplexWorksheetDataSet.WorksheetItemDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, string ToInt32, string ToInt322) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
             ComplexWorksheetDataSet.WorksheetItemDataTable dataTable = new ComplexWorksheetDataSet.WorksheetItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -21592,13 +21753,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetTemplateName";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Name FROM dbo.WorksheetTemplateName WHERE (@WorksheetId = 0 OR WorksheetId = @WorksheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.WorksheetTemplateNameDataTable dataTable) {
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetTemplateNameDataTable dataTable, int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21607,8 +21770,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.WorksheetTemplateNameDataTable GetData() {
+        public virtual ComplexWorksheetDataSet.WorksheetTemplateNameDataTable GetDataByWorksheetId(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             ComplexWorksheetDataSet.WorksheetTemplateNameDataTable dataTable = new ComplexWorksheetDataSet.WorksheetTemplateNameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -21960,13 +22124,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PluginParam";
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.PluginParamDataTable dataTable) {
+        public virtual int Fill(ComplexWorksheetDataSet.PluginParamDataTable dataTable, global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21975,8 +22141,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.PluginParamDataTable GetData() {
+        public virtual ComplexWorksheetDataSet.PluginParamDataTable GetDataByGuid(global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             ComplexWorksheetDataSet.PluginParamDataTable dataTable = new ComplexWorksheetDataSet.PluginParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -22146,13 +22313,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetWorker";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetWorker";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.WorksheetWorkerDataTable dataTable) {
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetWorkerDataTable dataTable, int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22161,8 +22330,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.WorksheetWorkerDataTable GetData() {
+        public virtual ComplexWorksheetDataSet.WorksheetWorkerDataTable GetDataByWorksheetId(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             ComplexWorksheetDataSet.WorksheetWorkerDataTable dataTable = new ComplexWorksheetDataSet.WorksheetWorkerDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -22329,16 +22499,41 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetType";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetType WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM dbo.WorksheetType";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetTypeDataTable dataTable, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual ComplexWorksheetDataSet.WorksheetTypeDataTable GetDataById(int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            ComplexWorksheetDataSet.WorksheetTypeDataTable dataTable = new ComplexWorksheetDataSet.WorksheetTypeDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(ComplexWorksheetDataSet.WorksheetTypeDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22348,7 +22543,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual ComplexWorksheetDataSet.WorksheetTypeDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             ComplexWorksheetDataSet.WorksheetTypeDataTable dataTable = new ComplexWorksheetDataSet.WorksheetTypeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -22701,13 +22896,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetAdditionalItem";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId FROM dbo.WorksheetAdditionalItem WHERE (@WorksheetId = 0 OR WorksheetId = @WorksheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable dataTable) {
+        public virtual int Fill(ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable dataTable, int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22716,8 +22913,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable GetData() {
+        public virtual ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable GetDataByWorksheetId(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable dataTable = new ComplexWorksheetDataSet.WorksheetAdditionalItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -24571,13 +24769,47 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT Id, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo, ProductName FROM dbo.Product";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasAddressPartner", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.ProductDataTable dataTable) {
+        public virtual int Fill(ComplexWorksheetDataSet.ProductDataTable dataTable, int HasAddressPartner, decimal PriceType, string CurrCode, string SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HasAddressPartner));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            if ((CurrCode == null)) {
+                throw new global::System.ArgumentNullException("CurrCode");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrCode));
+            }
+            if ((SalesExchanceType == null)) {
+                throw new global::System.ArgumentNullException("SalesExchanceType");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(SalesExchanceType));
+            }
+            if ((PriceDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(PriceDate.Value));
+            }
+            if ((DefLanguage == null)) {
+                throw new global::System.ArgumentNullException("DefLanguage");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24586,8 +24818,35 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.ProductDataTable GetData() {
+        public virtual ComplexWorksheetDataSet.ProductDataTable GetDataByHasAddressPartnerPriceTypeCurrCodeSalesExchanceTypePriceDateDefLanguageProductId(int HasAddressPartner, decimal PriceType, string CurrCode, string SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HasAddressPartner));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            if ((CurrCode == null)) {
+                throw new global::System.ArgumentNullException("CurrCode");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrCode));
+            }
+            if ((SalesExchanceType == null)) {
+                throw new global::System.ArgumentNullException("SalesExchanceType");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(SalesExchanceType));
+            }
+            if ((PriceDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(PriceDate.Value));
+            }
+            if ((DefLanguage == null)) {
+                throw new global::System.ArgumentNullException("DefLanguage");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             ComplexWorksheetDataSet.ProductDataTable dataTable = new ComplexWorksheetDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

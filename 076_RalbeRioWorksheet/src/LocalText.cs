@@ -1371,5 +1371,158 @@ namespace RalbeRio.Worksheet {
                 return ResourceManager.GetString("WorksheetApiPropertyInvalidRowState", resourceCulture);
             }
         }
+            
+        /// <summary>
+        ///   Looks up a localized string similar to Template name.
+        /// </summary>
+        internal static string CaptionTemplateName {
+            get {
+                return ResourceManager.GetString("CaptionTemplateName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sending the order letter by e-mail.
+        /// </summary>
+        internal static string EmailSendingOrderLetterHeadline {
+            get {
+                return ResourceManager.GetString("EmailSendingOrderLetterHeadline", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to (locked until {0:d}).
+        /// </summary>
+        internal static string FileLockedUntil {
+            get {
+                return ResourceManager.GetString("FileLockedUntil", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Name of the template:.
+        /// </summary>
+        internal static string MsgTemplateName {
+            get {
+                return ResourceManager.GetString("MsgTemplateName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The template name is not set..
+        /// </summary>
+        internal static string MsgTemplateNameNotSet {
+            get {
+                return ResourceManager.GetString("MsgTemplateNameNotSet", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Gathering the acquittances of the worksheets....
+        /// </summary>
+        internal static string MsgWaitWorksheetAquittanceGathering {
+            get {
+                return ResourceManager.GetString("MsgWaitWorksheetAquittanceGathering", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No tax is defined for the item..
+        /// </summary>
+        internal static string NoTaxDefined {
+            get {
+                return ResourceManager.GetString("NoTaxDefined", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The reason of the rejection is missing..
+        /// </summary>
+        internal static string WorkRequestRejectionReasonMissing {
+            get {
+                return ResourceManager.GetString("WorkRequestRejectionReasonMissing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to All.
+        /// </summary>
+        internal static string WorkRequestStatusDiff_All {
+            get {
+                return ResourceManager.GetString("WorkRequestStatusDiff_All", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Differs locally, the server has the local state.
+        /// </summary>
+        internal static string WorkRequestStatusDiff_LocalDiffSrvAsLocal {
+            get {
+                return ResourceManager.GetString("WorkRequestStatusDiff_LocalDiffSrvAsLocal", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Differs locally, the server has the remote state.
+        /// </summary>
+        internal static string WorkRequestStatusDiff_LocalDiffSrvAsRemote {
+            get {
+                return ResourceManager.GetString("WorkRequestStatusDiff_LocalDiffSrvAsRemote", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No local state, the server differs.
+        /// </summary>
+        internal static string WorkRequestStatusDiff_LocalNoneSrvDiff {
+            get {
+                return ResourceManager.GetString("WorkRequestStatusDiff_LocalNoneSrvDiff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No difference.
+        /// </summary>
+        internal static string WorkRequestStatusDiff_None {
+            get {
+                return ResourceManager.GetString("WorkRequestStatusDiff_None", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No worksheet event is selected..
+        /// </summary>
+        internal static string WorkSheetDialog_WorkSheetEventIsNotSelected {
+            get {
+                return ResourceManager.GetString("WorkSheetDialog_WorkSheetEventIsNotSelected", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Event.
+        /// </summary>
+        internal static string Worksheet_EventDefaultName {
+            get {
+                return ResourceManager.GetString("Worksheet_EventDefaultName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Finalizing the worksheet....
+        /// </summary>
+        internal static string Worksheet_ProcessFinalize {
+            get {
+                return ResourceManager.GetString("Worksheet_ProcessFinalize", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saving the worksheet....
+        /// </summary>
+        internal static string Worksheet_ProcessStore {
+            get {
+                return ResourceManager.GetString("Worksheet_ProcessStore", resourceCulture);
+            }
+        }
     }
 }

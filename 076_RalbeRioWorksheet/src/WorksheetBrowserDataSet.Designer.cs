@@ -7162,7 +7162,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT TOP (@MaxRows) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId ORDER BY ap.OrdinalNumber) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @TypeId AND (@Id = 0 OR w.Id = @Id) AND (@IsSimple IS NULL OR f.IsSimple = @IsSimple) AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @Description AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerName AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@PlannedFrom IS NULL OR w.PlannedStartsAt >= @PlannedFrom) AND (@PlannedTo IS NULL OR w.PlannedEndsAt <= @PlannedTo) AND (@WorksheetTypeId = 0 OR w.WorksheetTypeId = @WorksheetTypeId) AND (@UninvoicedOnly = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @Reference AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherNum AND ISNULL(w.InvoiceVoucherNum, '') LIKE @Filter1 AND ISNULL(ww.Name, '') LIKE @Filter2 AND ISNULL(p.Name, '') LIKE @Filter3 AND (@Filter4 = 0 OR w.StatusId = @Filter4) AND (@Filter5 = 0 OR w.WorkRequestId = @Filter5) ORDER BY w.Id DESC";
@@ -7191,6 +7191,27 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter4", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter5", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, [timestamp], Subject, PartnerName, TypeId, TypeName, Status, WorkerName, VoucherNum, AnnouncingDate, SumAmount, SumPaid, WorksheetFileId, WorksheetLetterParamId, Email, InvoiceVoucherNum, AvatarId, InvoiceAvatarId, OrdinalNumber, IsToBill, PartnerId, FromDeadLine, ToDeadLine, WorkSheetWorkerEmail, RemotePrint, RemotePrintState, PropertyValue, Reference, Locked, APIUserName, IsSigned, ProjectId, ProjectName, StatusId, WorkRequestId, OnlineGenerated, WorkRequestStatusId, IsInvoiced FROM dbo.Worksheet WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId) AND (@FromDeadLine IS NULL OR FromDeadLine = @FromDeadLine) AND (@ToDeadLine IS NULL OR ToDeadLine = @ToDeadLine) AND (@ProjectId = 0 OR ProjectId = @ProjectId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IPropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IRowState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RefFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7374,6 +7395,148 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this.Adapter.SelectCommand.Parameters[21].Value = ((int)(Filter4));
             this.Adapter.SelectCommand.Parameters[22].Value = ((int)(Filter5));
             this.Adapter.SelectCommand.Parameters[23].Value = ((int)(UserId));
+            WorksheetBrowserDataSet.WorksheetDataTable dataTable = new WorksheetBrowserDataSet.WorksheetDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetDataTable dataTable, int CurrentTopCount, int IPropertyTypeId, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, int IRowState, bool Checked, string RefFilter, int ProjectId, string VoucherFilter, string PropertyFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(IPropertyTypeId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
+            if ((DescriptionFilter == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
+            if ((PartnerFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilter));
+            }
+            if ((FromDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            if ((ToDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(IRowState));
+            this.Adapter.SelectCommand.Parameters[12].Value = ((bool)(Checked));
+            if ((RefFilter == null)) {
+                throw new global::System.ArgumentNullException("RefFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(RefFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
+            if ((VoucherFilter == null)) {
+                throw new global::System.ArgumentNullException("VoucherFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(VoucherFilter));
+            }
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilter));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetBrowserDataSet.WorksheetDataTable GetDataByCurrentTopCountIPropertyTypeIdWorksheetFileIdTaxYearIdDescriptionFilterWorkerIdPartnerFilterFromDateToDateFromDeadLineToDeadLineIRowStateCheckedRefFilterProjectIdVoucherFilterPropertyFilter(int CurrentTopCount, int IPropertyTypeId, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, int IRowState, bool Checked, string RefFilter, int ProjectId, string VoucherFilter, string PropertyFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(IPropertyTypeId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
+            if ((DescriptionFilter == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
+            if ((PartnerFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilter));
+            }
+            if ((FromDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            if ((ToDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(IRowState));
+            this.Adapter.SelectCommand.Parameters[12].Value = ((bool)(Checked));
+            if ((RefFilter == null)) {
+                throw new global::System.ArgumentNullException("RefFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(RefFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
+            if ((VoucherFilter == null)) {
+                throw new global::System.ArgumentNullException("VoucherFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(VoucherFilter));
+            }
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilter));
+            }
             WorksheetBrowserDataSet.WorksheetDataTable dataTable = new WorksheetBrowserDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -7700,16 +7863,27 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefTaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id FROM dbo.WorksheetFile";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileDataTable dataTable, int DefTaxYear, int ContoUser) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefTaxYear));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7718,8 +7892,34 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.WorksheetFileDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.WorksheetFileDataTable GetDataByDefTaxYearContoUser(int DefTaxYear, int ContoUser) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DefTaxYear));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
+            WorksheetBrowserDataSet.WorksheetFileDataTable dataTable = new WorksheetBrowserDataSet.WorksheetFileDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileDataTable dataTable, int TaxYearId, bool IsSimple, int ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ContoUser));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetBrowserDataSet.WorksheetFileDataTable GetDataByTaxYearIdIsSimpleContoUser(int TaxYearId, bool IsSimple, int ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ContoUser));
             WorksheetBrowserDataSet.WorksheetFileDataTable dataTable = new WorksheetBrowserDataSet.WorksheetFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -7883,16 +8083,41 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetWorker";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id FROM dbo.WorksheetWorker";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetWorkerDataTable dataTable, int WorksheetId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetBrowserDataSet.WorksheetWorkerDataTable GetDataByWorksheetId(int WorksheetId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
+            WorksheetBrowserDataSet.WorksheetWorkerDataTable dataTable = new WorksheetBrowserDataSet.WorksheetWorkerDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(WorksheetBrowserDataSet.WorksheetWorkerDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7902,7 +8127,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual WorksheetBrowserDataSet.WorksheetWorkerDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             WorksheetBrowserDataSet.WorksheetWorkerDataTable dataTable = new WorksheetBrowserDataSet.WorksheetWorkerDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -8446,11 +8671,13 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFileAccount";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable, decimal SelectedValue) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8459,8 +8686,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.WorksheetFileAccountDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.WorksheetFileAccountDataTable GetDataBySelectedValue(decimal SelectedValue) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
             WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable = new WorksheetBrowserDataSet.WorksheetFileAccountDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -8819,13 +9047,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Invoice";
+            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, InvoiceDate, VoucherNum FROM dbo.Invoice WHERE (@AvatarId = 0 OR AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.InvoiceDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.InvoiceDataTable dataTable, int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8834,8 +9064,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.InvoiceDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.InvoiceDataTable GetDataByAvatarId(int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             WorksheetBrowserDataSet.InvoiceDataTable dataTable = new WorksheetBrowserDataSet.InvoiceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9008,13 +9239,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetInvoiceFile";
+            this._commandCollection[0].CommandText = "SELECT Id, InvoiceFileId, TaxYearId FROM dbo.WorksheetInvoiceFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable dataTable, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9023,8 +9256,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable dataTable = new WorksheetBrowserDataSet.WorksheetInvoiceFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9193,11 +9427,13 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.AvatarRelationDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.AvatarRelationDataTable dataTable, int Index) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9206,8 +9442,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.AvatarRelationDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.AvatarRelationDataTable GetDataByIndex(int Index) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
             WorksheetBrowserDataSet.AvatarRelationDataTable dataTable = new WorksheetBrowserDataSet.AvatarRelationDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9378,13 +9615,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerPayment";
+            this._commandCollection[0].CommandText = "SELECT Id, PaymentId FROM dbo.PartnerPayment";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable, int Index) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9393,8 +9632,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.PartnerPaymentDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.PartnerPaymentDataTable GetDataByIndex(int Index) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
             WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable = new WorksheetBrowserDataSet.PartnerPaymentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9567,13 +9807,22 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.InvoiceFileCurrency";
+            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, BankAccountId FROM dbo.InvoiceFileCurrency";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable) {
+        public virtual int Fill(WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable, int InvoiceFileId, string HUF) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
+            if ((HUF == null)) {
+                throw new global::System.ArgumentNullException("HUF");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9582,8 +9831,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetData() {
+        public virtual WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetDataByInvoiceFileIdHUF(int InvoiceFileId, string HUF) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
+            if ((HUF == null)) {
+                throw new global::System.ArgumentNullException("HUF");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+            }
             WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable = new WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9930,16 +10186,41 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetType";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetType WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id FROM dbo.WorksheetType";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetTypeDataTable dataTable, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetBrowserDataSet.WorksheetTypeDataTable GetDataById(int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            WorksheetBrowserDataSet.WorksheetTypeDataTable dataTable = new WorksheetBrowserDataSet.WorksheetTypeDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(WorksheetBrowserDataSet.WorksheetTypeDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9949,7 +10230,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual WorksheetBrowserDataSet.WorksheetTypeDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             WorksheetBrowserDataSet.WorksheetTypeDataTable dataTable = new WorksheetBrowserDataSet.WorksheetTypeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -2,6 +2,7 @@ using System;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using System.Windows.Forms;
+using RalbeRio.Worksheet.UI;
 
 namespace RalbeRio.Worksheet
 {

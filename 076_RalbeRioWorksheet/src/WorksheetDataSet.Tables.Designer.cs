@@ -15170,6 +15170,30 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsAccount", "IsAccount");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetFile] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetFile] ([TaxYearId], [CurrentCounter], [VoucherSign], [IsAccount], [Name]) VALUES (@TaxYearId, @CurrentCounter, @VoucherSign, @IsAccount, @Name); SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetFile] SET [TaxYearId] = @TaxYearId, [CurrentCounter] = @CurrentCounter, [VoucherSign] = @VoucherSign, [IsAccount] = @IsAccount, [Name] = @Name WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15179,12 +15203,25 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId)";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15207,6 +15244,82 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             return dataTable;
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetDataSet.WorksheetFileDataTable dataTable, int CurrentTaxYearId, int ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetDataSet.WorksheetFileDataTable GetDataByCurrentTaxYearIdContoUser(int CurrentTaxYearId, int ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
+            WorksheetDataSet.WorksheetFileDataTable dataTable = new WorksheetDataSet.WorksheetFileDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetDataSet.WorksheetFileDataTable dataTable, int TaxYearId, bool IsSimple, string ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
+            if ((ContoUser == null)) {
+                throw new global::System.ArgumentNullException("ContoUser");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ContoUser));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetDataSet.WorksheetFileDataTable GetDataByTaxYearIdIsSimpleContoUser(int TaxYearId, bool IsSimple, string ContoUser) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
+            if ((ContoUser == null)) {
+                throw new global::System.ArgumentNullException("ContoUser");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ContoUser));
+            }
+            WorksheetDataSet.WorksheetFileDataTable dataTable = new WorksheetDataSet.WorksheetFileDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WorksheetDataSet.WorksheetFileDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(WorksheetDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "WorksheetFile");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
+        }
     }
     
     /// <summary>
@@ -16276,12 +16389,67 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId) AND ISNULL(Description, '') LIKE @DescriptionFilter AND ISNULL(InvoiceVoucherNum, '') LIKE @InvoiceVoucherNum AND (@ProjectId = 0 OR ProjectId = @ProjectId) AND (@TypeId = 0 OR TypeId = @TypeId) AND (@WorksheetWorkerId = 0 OR WorksheetWorkerId = @WorksheetWorkerId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderingStatus", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerProductFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetWorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId) AND (@ProjectId = 0 OR ProjectId = @ProjectId)";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAnnouncingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAnnouncingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Draft", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterWorksheetTypeValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16299,6 +16467,436 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         public virtual WorksheetDataSet.WorksheetDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, string CurrentTopCount, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string OrderingStatus, string Checked, string InvoiceVoucherNum, int ProjectId, string VoucherFilter, int TypeId, string PartnerProductFilter, string IdentifierFilter, int WorksheetWorkerId, int OperationId, int PropertyTypeId, string PropertyFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((CurrentTopCount == null)) {
+                throw new global::System.ArgumentNullException("CurrentTopCount");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
+            if ((DescriptionFilter == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DescriptionFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
+            if ((PartnerFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(PartnerFilter));
+            }
+            if ((FromDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            if ((ToDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            if ((OrderingStatus == null)) {
+                throw new global::System.ArgumentNullException("OrderingStatus");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(OrderingStatus));
+            }
+            if ((Checked == null)) {
+                throw new global::System.ArgumentNullException("Checked");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Checked));
+            }
+            if ((InvoiceVoucherNum == null)) {
+                throw new global::System.ArgumentNullException("InvoiceVoucherNum");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(InvoiceVoucherNum));
+            }
+            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(ProjectId));
+            if ((VoucherFilter == null)) {
+                throw new global::System.ArgumentNullException("VoucherFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((string)(VoucherFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(TypeId));
+            if ((PartnerProductFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PartnerProductFilter));
+            }
+            if ((IdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("IdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(IdentifierFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(WorksheetWorkerId));
+            this.Adapter.SelectCommand.Parameters[19].Value = ((int)(OperationId));
+            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PropertyTypeId));
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(PropertyFilter));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetDataSet.WorksheetDataTable GetDataByCurrentTopCountWorksheetFileIdTaxYearIdDescriptionFilterWorkerIdPartnerFilterFromDateToDateFromDeadLineToDeadLineOrderingStatusCheckedInvoiceVoucherNumProjectIdVoucherFilterTypeIdPartnerProductFilterIdentifierFilterWorksheetWorkerIdOperationIdPropertyTypeIdPropertyFilter(string CurrentTopCount, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string OrderingStatus, string Checked, string InvoiceVoucherNum, int ProjectId, string VoucherFilter, int TypeId, string PartnerProductFilter, string IdentifierFilter, int WorksheetWorkerId, int OperationId, int PropertyTypeId, string PropertyFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((CurrentTopCount == null)) {
+                throw new global::System.ArgumentNullException("CurrentTopCount");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
+            if ((DescriptionFilter == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DescriptionFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
+            if ((PartnerFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(PartnerFilter));
+            }
+            if ((FromDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(FromDate.Value));
+            }
+            if ((ToDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            if ((OrderingStatus == null)) {
+                throw new global::System.ArgumentNullException("OrderingStatus");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(OrderingStatus));
+            }
+            if ((Checked == null)) {
+                throw new global::System.ArgumentNullException("Checked");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Checked));
+            }
+            if ((InvoiceVoucherNum == null)) {
+                throw new global::System.ArgumentNullException("InvoiceVoucherNum");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(InvoiceVoucherNum));
+            }
+            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(ProjectId));
+            if ((VoucherFilter == null)) {
+                throw new global::System.ArgumentNullException("VoucherFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((string)(VoucherFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(TypeId));
+            if ((PartnerProductFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PartnerProductFilter));
+            }
+            if ((IdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("IdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(IdentifierFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(WorksheetWorkerId));
+            this.Adapter.SelectCommand.Parameters[19].Value = ((int)(OperationId));
+            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PropertyTypeId));
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(PropertyFilter));
+            }
+            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322, string Checked) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
+            if ((Checked == null)) {
+                throw new global::System.ArgumentNullException("Checked");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(Checked));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetDataSet.WorksheetDataTable GetDataByWorksheetfileIdToInt32ToInt322Checked(int WorksheetfileId, string ToInt32, string ToInt322, string Checked) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
+            if ((ToInt32 == null)) {
+                throw new global::System.ArgumentNullException("ToInt32");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
+            }
+            if ((ToInt322 == null)) {
+                throw new global::System.ArgumentNullException("ToInt322");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
+            }
+            if ((Checked == null)) {
+                throw new global::System.ArgumentNullException("Checked");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(Checked));
+            }
+            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, string CurrentTopCount, int PropertyId, int WorksheetFileId, int TaxYearId, string DescriptionFilterValue, int WorkerId, string PartnerFilterValue, global::System.Nullable<global::System.DateTime> FromAnnouncingDate, global::System.Nullable<global::System.DateTime> ToAnnouncingDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string Draft, string FilterWorksheetTypeValue, string ReferenceFilterValue, int ProjectId, string ProjectId2, string PropertyFilterValue) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            if ((CurrentTopCount == null)) {
+                throw new global::System.ArgumentNullException("CurrentTopCount");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
+            if ((DescriptionFilterValue == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
+            if ((PartnerFilterValue == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilterValue));
+            }
+            if ((FromAnnouncingDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromAnnouncingDate.Value));
+            }
+            if ((ToAnnouncingDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToAnnouncingDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            if ((Draft == null)) {
+                throw new global::System.ArgumentNullException("Draft");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Draft));
+            }
+            if ((FilterWorksheetTypeValue == null)) {
+                throw new global::System.ArgumentNullException("FilterWorksheetTypeValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(FilterWorksheetTypeValue));
+            }
+            if ((ReferenceFilterValue == null)) {
+                throw new global::System.ArgumentNullException("ReferenceFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(ReferenceFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
+            if ((ProjectId2 == null)) {
+                throw new global::System.ArgumentNullException("ProjectId2");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(ProjectId2));
+            }
+            if ((PropertyFilterValue == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilterValue));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetDataSet.WorksheetDataTable GetDataByCurrentTopCountPropertyIdWorksheetFileIdTaxYearIdDescriptionFilterValueWorkerIdPartnerFilterValueFromAnnouncingDateToAnnouncingDateFromDeadLineToDeadLineDraftFilterWorksheetTypeValueReferenceFilterValueProjectIdProjectId2PropertyFilterValue(string CurrentTopCount, int PropertyId, int WorksheetFileId, int TaxYearId, string DescriptionFilterValue, int WorkerId, string PartnerFilterValue, global::System.Nullable<global::System.DateTime> FromAnnouncingDate, global::System.Nullable<global::System.DateTime> ToAnnouncingDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string Draft, string FilterWorksheetTypeValue, string ReferenceFilterValue, int ProjectId, string ProjectId2, string PropertyFilterValue) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            if ((CurrentTopCount == null)) {
+                throw new global::System.ArgumentNullException("CurrentTopCount");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
+            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
+            if ((DescriptionFilterValue == null)) {
+                throw new global::System.ArgumentNullException("DescriptionFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
+            if ((PartnerFilterValue == null)) {
+                throw new global::System.ArgumentNullException("PartnerFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilterValue));
+            }
+            if ((FromAnnouncingDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromAnnouncingDate.Value));
+            }
+            if ((ToAnnouncingDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToAnnouncingDate.Value));
+            }
+            if ((FromDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
+            }
+            if ((ToDeadLine.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
+            }
+            if ((Draft == null)) {
+                throw new global::System.ArgumentNullException("Draft");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Draft));
+            }
+            if ((FilterWorksheetTypeValue == null)) {
+                throw new global::System.ArgumentNullException("FilterWorksheetTypeValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(FilterWorksheetTypeValue));
+            }
+            if ((ReferenceFilterValue == null)) {
+                throw new global::System.ArgumentNullException("ReferenceFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(ReferenceFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
+            if ((ProjectId2 == null)) {
+                throw new global::System.ArgumentNullException("ProjectId2");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(ProjectId2));
+            }
+            if ((PropertyFilterValue == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilterValue");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilterValue));
+            }
             WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -16467,11 +17065,13 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PluginParam";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.PluginParamDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.PluginParamDataTable dataTable, global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16480,8 +17080,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.PluginParamDataTable GetData() {
+        public virtual WorksheetDataSet.PluginParamDataTable GetDataByGuid(global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             WorksheetDataSet.PluginParamDataTable dataTable = new WorksheetDataSet.PluginParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -16650,11 +17251,13 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetAcquittance";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkSheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetAcquittanceDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.WorksheetAcquittanceDataTable dataTable, int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -16663,8 +17266,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetAcquittanceDataTable GetData() {
+        public virtual WorksheetDataSet.WorksheetAcquittanceDataTable GetDataByWorkSheetId(int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             WorksheetDataSet.WorksheetAcquittanceDataTable dataTable = new WorksheetDataSet.WorksheetAcquittanceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -18682,11 +19286,13 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Stock";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.StockDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.StockDataTable dataTable, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18695,8 +19301,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.StockDataTable GetData() {
+        public virtual WorksheetDataSet.StockDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             WorksheetDataSet.StockDataTable dataTable = new WorksheetDataSet.StockDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -18884,13 +19491,42 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT Id, ProductName, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo FROM dbo.Product";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Currency", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.ProductDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.ProductDataTable dataTable, int PartnerId, decimal PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            if ((Currency == null)) {
+                throw new global::System.ArgumentNullException("Currency");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Currency));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
+            if ((PriceDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(PriceDate.Value));
+            }
+            if ((DefaultLanguage == null)) {
+                throw new global::System.ArgumentNullException("DefaultLanguage");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18899,8 +19535,30 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.ProductDataTable GetData() {
+        public virtual WorksheetDataSet.ProductDataTable GetDataByPartnerIdPriceTypeCurrencySalesExchanceTypePriceDateDefaultLanguageProductId(int PartnerId, decimal PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            if ((Currency == null)) {
+                throw new global::System.ArgumentNullException("Currency");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Currency));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
+            if ((PriceDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(PriceDate.Value));
+            }
+            if ((DefaultLanguage == null)) {
+                throw new global::System.ArgumentNullException("DefaultLanguage");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             WorksheetDataSet.ProductDataTable dataTable = new WorksheetDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

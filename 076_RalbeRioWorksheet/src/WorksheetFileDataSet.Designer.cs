@@ -3551,11 +3551,13 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.InvoiceFile";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetFileDataSet.InvoiceFileDataTable dataTable) {
+        public virtual int Fill(WorksheetFileDataSet.InvoiceFileDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3564,8 +3566,9 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetFileDataSet.InvoiceFileDataTable GetData() {
+        public virtual WorksheetFileDataSet.InvoiceFileDataTable GetDataByTaxYearId(int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             WorksheetFileDataSet.InvoiceFileDataTable dataTable = new WorksheetFileDataSet.InvoiceFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -3741,13 +3744,15 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarFileExpectedCollectorCategory";
+            this._commandCollection[0].CommandText = "SELECT Id, CategoryId, CollectorPlacementId, AvatarId FROM dbo.AvatarFileExpectedCollectorCategory WHERE (@AvatarId = 0 OR AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable) {
+        public virtual int Fill(WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable, int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3756,8 +3761,9 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable GetData() {
+        public virtual WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable GetDataByAvatarId(int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable dataTable = new WorksheetFileDataSet.AvatarFileExpectedCollectorCategoryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4293,13 +4299,15 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PluginParam";
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetFileDataSet.PluginParamDataTable dataTable) {
+        public virtual int Fill(WorksheetFileDataSet.PluginParamDataTable dataTable, global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4308,8 +4316,9 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetFileDataSet.PluginParamDataTable GetData() {
+        public virtual WorksheetFileDataSet.PluginParamDataTable GetDataByGuid(global::System.Guid Guid) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
             WorksheetFileDataSet.PluginParamDataTable dataTable = new WorksheetFileDataSet.PluginParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

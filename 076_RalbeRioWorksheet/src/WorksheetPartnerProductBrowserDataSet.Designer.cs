@@ -808,7 +808,7 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductBrowserDataSetTableAdapters 
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, [timestamp], PartnerId, (SELECT Name FROM dbo.Partner WHERE Partner.Id = WorksheetPartnerProduct.PartnerId) AS PartnerName, DepartmentId, ProductId, Name, Identifier, PurchaseDate, SaleDate, Note FROM dbo.WorksheetPartnerProduct WHERE Name LIKE @Name AND ISNULL(Identifier, '') LIKE @Identifier AND ISNULL(Note, '') LIKE @Note AND (@PartnerId = 0 OR PartnerId = @PartnerId) AND (@DepartmentId = 0 OR DepartmentId = @DepartmentId)";
@@ -818,6 +818,16 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductBrowserDataSetTableAdapters 
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, [timestamp], PartnerId, (SELECT Name FROM dbo.Partner WHERE Partner.Id = WorksheetPartnerProduct.PartnerId) AS PartnerName, DepartmentId, ProductId, Name, Identifier, PurchaseDate, SaleDate, Note FROM dbo.WorksheetPartnerProduct WHERE ISNULL(PartnerName, '') LIKE @PartnerNameFilter AND ISNULL(Identifier, '') LIKE @IdentifierFilter AND ISNULL(Note, '') LIKE @NoteFilter AND ISNULL(PartnerId, '') LIKE @PartnerIdFilter AND ISNULL(DepartmentId, '') LIKE @DepartmentIdFilter";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoteFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -873,6 +883,76 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductBrowserDataSetTableAdapters 
             }
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(DepartmentId));
+            WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable dataTable = new WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable dataTable, string ProductNameFilter, string PartnerNameFilter, string IdentifierFilter, string NoteFilter, int PartnerIdFilter, int DepartmentIdFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((ProductNameFilter == null)) {
+                throw new global::System.ArgumentNullException("ProductNameFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductNameFilter));
+            }
+            if ((PartnerNameFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerNameFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PartnerNameFilter));
+            }
+            if ((IdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("IdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(IdentifierFilter));
+            }
+            if ((NoteFilter == null)) {
+                throw new global::System.ArgumentNullException("NoteFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(NoteFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(PartnerIdFilter));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(DepartmentIdFilter));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable GetDataByProductNameFilterPartnerNameFilterIdentifierFilterNoteFilterPartnerIdFilterDepartmentIdFilter(string ProductNameFilter, string PartnerNameFilter, string IdentifierFilter, string NoteFilter, int PartnerIdFilter, int DepartmentIdFilter) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((ProductNameFilter == null)) {
+                throw new global::System.ArgumentNullException("ProductNameFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductNameFilter));
+            }
+            if ((PartnerNameFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerNameFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PartnerNameFilter));
+            }
+            if ((IdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("IdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(IdentifierFilter));
+            }
+            if ((NoteFilter == null)) {
+                throw new global::System.ArgumentNullException("NoteFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(NoteFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(PartnerIdFilter));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(DepartmentIdFilter));
             WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable dataTable = new WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

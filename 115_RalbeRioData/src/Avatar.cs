@@ -65,6 +65,11 @@ namespace RalbeRio.Data
             /// the stored code was found: 59 is assigned here.
             /// </summary>
             WorksheetToInvoice = 59,
+            /// <summary>
+            /// A sales order and the contract made for it (180's OrderContractWizard). No source of the
+            /// stored code was found: 60 is assigned here.
+            /// </summary>
+            SZERZODES = 60,
         }
     }
 }

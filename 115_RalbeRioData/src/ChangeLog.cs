@@ -21,7 +21,13 @@ namespace RalbeRio.Data {
 			UserException = 2,
 			BackgroundWarning = 3,
 			BackgroundException = 4,
-			Info = 5
+			Info = 5,
+			Error = 6,
+			Warning = 7,
+			Success = 8,
+			Accounting = 9,
+			ExceptionInFnc = 10,
+			Read = 11
 		}
 
 

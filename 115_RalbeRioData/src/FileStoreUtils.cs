@@ -73,5 +73,72 @@ namespace RalbeRio.Data
                 return value is int id ? id : (int?)null;
             }
         }
+
+        /// <summary>
+        /// Stores a file in dbo.FileStore for the record (SrcAvatarId) and returns its id; with copyToAttachment it is
+        /// also attached to the record. The modifier, original hash and IQS voucher arguments have no FileStore column
+        /// in this database and are not stored.
+        /// </summary>
+        public static int StoreFile(Guid guid = default(Guid), int avatarId = 0, DateTime? onDate = null, int modifiedByUserId = 0,
+            bool copyToAttachment = false, bool isSigned = false, bool isObsolate = false, string fileName = null, string originalName = null,
+            DateTime? createDate = null, string extension = null, int? hashType = null, byte[] hashValue = null, int? originalHashType = null,
+            byte[] originalHashValue = null, byte[] attachmentGuide = null, string linkedText = null, bool isVoucher = false,
+            bool isGenerated = false, int iqsVoucherId = 0, string iqsVoucherGUID = null, string iqsVoucherXML = null,
+            SqlConnection connection = null, SqlTransaction transaction = null)
+        {
+            int fileStoreId;
+            using (new LocalOpen(connection))
+            using (SqlCommand cmd = new SqlCommand(
+                "INSERT INTO dbo.FileStore (SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, [Name], OriginalName, OriginalDate, " +
+                "FileExtension, LinkedText, IsSigned, IsObsolate, IsVoucher, HashType, HashValue, FileContent) " +
+                "VALUES (@SrcAvatarId, @GUID, @CreateDate, 0, @IsGenerated, 0, 0, @Name, @OriginalName, @OriginalDate, " +
+                "@FileExtension, @LinkedText, @IsSigned, @IsObsolate, @IsVoucher, @HashType, @HashValue, @FileContent); SELECT CAST(SCOPE_IDENTITY() AS int)",
+                connection, transaction))
+            {
+                cmd.Parameters.AddWithValue("@SrcAvatarId", avatarId > 0 ? (object)avatarId : DBNull.Value);
+                cmd.Parameters.AddWithValue("@GUID", guid != Guid.Empty ? (object)guid : DBNull.Value);
+                cmd.Parameters.AddWithValue("@CreateDate", (object)onDate ?? DateTime.Now);
+                cmd.Parameters.AddWithValue("@IsGenerated", isGenerated);
+                cmd.Parameters.AddWithValue("@Name", (object)fileName ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@OriginalName", (object)originalName ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@OriginalDate", (object)createDate ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@FileExtension", (object)extension ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@LinkedText", (object)linkedText ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@IsSigned", isSigned);
+                cmd.Parameters.AddWithValue("@IsObsolate", isObsolate);
+                cmd.Parameters.AddWithValue("@IsVoucher", isVoucher);
+                cmd.Parameters.AddWithValue("@HashType", (object)hashType ?? DBNull.Value);
+                cmd.Parameters.Add("@HashValue", System.Data.SqlDbType.VarBinary, -1).Value = (object)hashValue ?? DBNull.Value;
+                cmd.Parameters.Add("@FileContent", System.Data.SqlDbType.VarBinary, -1).Value = (object)attachmentGuide ?? DBNull.Value;
+                fileStoreId = (int)cmd.ExecuteScalar();
+            }
+            if (copyToAttachment && avatarId > 0)
+            {
+                StoreAttachment(avatarId, fileStoreId, false, isGenerated, false, false, null, connection, transaction);
+            }
+            return fileStoreId;
+        }
+
+        /// <summary>
+        /// Attaches a stored file to a record (dbo.Attachment).
+        /// </summary>
+        public static void StoreAttachment(int avatarId, int fileStoreId, bool isDefault, bool isGenerated, bool remotePrint, bool notify,
+            Guid? globalRowId = null, SqlConnection connection = null, SqlTransaction transaction = null)
+        {
+            using (new LocalOpen(connection))
+            using (SqlCommand cmd = new SqlCommand(
+                "INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsDefault, IsGenerated, RemotePrint, Notify, GlobalRowId) " +
+                "VALUES (@FromAvatarId, @ToFileStoreId, @IsDefault, @IsGenerated, @RemotePrint, @Notify, @GlobalRowId)", connection, transaction))
+            {
+                cmd.Parameters.AddWithValue("@FromAvatarId", avatarId);
+                cmd.Parameters.AddWithValue("@ToFileStoreId", fileStoreId);
+                cmd.Parameters.AddWithValue("@IsDefault", isDefault);
+                cmd.Parameters.AddWithValue("@IsGenerated", isGenerated);
+                cmd.Parameters.AddWithValue("@RemotePrint", remotePrint);
+                cmd.Parameters.AddWithValue("@Notify", notify);
+                cmd.Parameters.AddWithValue("@GlobalRowId", (object)globalRowId ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 }

@@ -618,6 +618,11 @@ namespace RalbeRio.Data
         /// </summary>
         OfferView = 568,
         OrderView = 569,
-        CompletionView = 570
+        CompletionView = 570,
+        /// <summary>
+        /// The sales system defaults (180's SalesSystemDefaultFormCX logs its changes under it). No source
+        /// of the stored code was found: 571 is assigned here.
+        /// </summary>
+        SalesSystemDefault = 571
     }
 }

@@ -33,6 +33,36 @@ namespace Jalsanex.Notification
             }
         }
 
+        /// <summary>
+        /// Adds the well-formed addresses of the list and skips the malformed ones; false when any
+        /// entry was skipped.
+        /// </summary>
+        public bool TryAddRange(string addresses)
+        {
+            if (string.IsNullOrWhiteSpace(addresses))
+            {
+                return true;
+            }
+
+            bool all = true;
+            foreach (string address in addresses.Split(Jalsanex.Validator.Email.ListSeparator, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (string.IsNullOrWhiteSpace(address))
+                {
+                    continue;
+                }
+                try
+                {
+                    Add(new EmailAddress(address.Trim()));
+                }
+                catch (FormatException)
+                {
+                    all = false;
+                }
+            }
+            return all;
+        }
+
         public override string ToString()
         {
             return string.Join(Jalsanex.Validator.Email.ListSeparator[0] + " ", this.Select(address => address.ToString()));

@@ -1,3 +1,4 @@
+using Base = Jalsanex.Base;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -37,7 +37,7 @@ namespace RalbeRio.Balance.UI
             this.standaloneBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
             this.browserGrid = new Jalsanex.Custom.XBrowserGrid();
             this.balanceSheetBindingSource = new System.Windows.Forms.BindingSource();
-            this.balanceSheetDataSet = new RalbeRio.Balance.UI.BalanceSheetDataSet();
+            this.balanceSheetDataSet = new RalbeRio.Balance.BalanceSheetDataSet();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -115,7 +115,7 @@ namespace RalbeRio.Balance.UI
             // 
             // BaseToolTipController
             // 
-            this.BaseToolTipController.HideHint = new System.TimeSpan(0, 0, 0, 5, 0);
+            this.baseToolTip.HideHint = new System.TimeSpan(0, 0, 0, 5, 0);
             // 
             // DataPanel
             // 
@@ -756,7 +756,7 @@ namespace RalbeRio.Balance.UI
         private DevExpress.XtraLayout.LayoutControlItem toDateDateEditLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem ledgerBalanceLookUpEditLayoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private RalbeRio.Balance.UI.BalanceSheetDataSet balanceSheetDataSet;
+        private RalbeRio.Balance.BalanceSheetDataSet balanceSheetDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private RalbeRio.Balance.BalanceSheetDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource ledgerBalanceBindingSource;

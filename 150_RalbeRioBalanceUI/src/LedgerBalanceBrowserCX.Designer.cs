@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Balance.UI
 {
     partial class LedgerBalanceBrowserCX

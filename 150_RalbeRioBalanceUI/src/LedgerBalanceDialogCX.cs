@@ -12,7 +12,7 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Balance.UI;
-using WelnoLix.Ledger;
+using WelnoLix;
 
 
 namespace RalbeRio.Balance.UI

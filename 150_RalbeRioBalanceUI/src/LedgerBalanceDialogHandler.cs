@@ -26,7 +26,7 @@ namespace RalbeRio.Balance.UI
             if (!ContoUser.HasModifyRight("LedgerBalance", out currMsg))
             {
                 CMessageBox.NoRights(owner, currMsg);
-                return RecResults.Lck;
+                return RecResults.Cancelled;
             }
             this.Id = 0;
             this.TimeStamp = SqlBinary.Null;
@@ -46,7 +46,7 @@ namespace RalbeRio.Balance.UI
             if (!ContoUser.HasDetailRight("LedgerBalance", out currMsg))
             {
                 CMessageBox.NoRights(owner, currMsg);
-                return RecResults.Lck;
+                return RecResults.Cancelled;
             }
             this.Id = id;
             // Reset before the lookup so a stale value cannot hide a missing row; GetDataById only
@@ -57,21 +57,21 @@ namespace RalbeRio.Balance.UI
             // No row came back for this Id, so the record was deleted after the caller loaded it.
             if (this.TimeStamp.IsNull)
             {
-                return RecResults.Del;
+                return RecResults.Deleted;
             }
             // A null caller timestamp skips the concurrency check; otherwise any difference from
             // the stored row version means another user changed the record since it was read, so
             // the edit is refused with MfE.
             if (!timeStamp.IsNull && 0 != timeStamp.CompareTo(this.TimeStamp))
             {
-                return RecResults.MfE;
+                return RecResults.Changed;
             }
             return this.InvokeDialogPrivate(owner);
         }
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Any dialog result other than OK or Abort, such as Cancel, is reported as Inv.
-            RecResults res = RecResults.Inv;
+            RecResults res = RecResults.Initial;
             using (LedgerBalanceDialogCX dialog = new LedgerBalanceDialogCX(this.Id))
             {
                 dialog.TaxYearId = this.TaxYearId;
@@ -83,11 +83,11 @@ namespace RalbeRio.Balance.UI
                     // The dialog may assign a new Id when a record is created, so the caller gets
                     // the saved record's Id.
                     this.Id = dialog.Id;
-                    res = RecResults.Sav;
+                    res = RecResults.Success;
                 }
                 else if (dr == System.Windows.Forms.DialogResult.Abort)
                 {
-                    res = RecResults.Lck;
+                    res = RecResults.Cancelled;
                 }
             }
             return res;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Firm.UI;
+using RalbeRio.Firm;
 using Jalsanex.Util;
 using DevExpress.XtraGrid.Views.Base;
 using System.Linq;
@@ -148,7 +149,7 @@ namespace RalbeRio.Balance.UI
             if (taxYearCombo.SelectedValue == null || ledgerBalanceCombo.SelectedValue == null)
                 return false;
 
-            RecResults recResult = RecResults.NOTDEFINED;
+            RecResults recResult = RecResults.Initial;
             using (var frm = new LedgerBalanceItemDialogCX(balanceItemId,
                                                        (int)ledgerBalanceCombo.SelectedValue,
                                                        (int)taxYearCombo.SelectedValue, 0,
@@ -166,22 +167,22 @@ namespace RalbeRio.Balance.UI
                         Id = 0;
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.DELETED;
+                        recResult = RecResults.Deleted;
                     }
                     else if (browserTimestamp.IsNull || browserTimestamp.CompareTo(frm.TimeStamp) != 0)
                     {
                         Browser.SuspendLayout();
                         Refill();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.MODIFIED;
+                        recResult = RecResults.Changed;
                     }
                 }
                 dialogResult = frm.SafeShowDialog(this);
                 // Id and position are taken from the dialog, so the grid row moves to the record
                 // just saved, including a newly inserted one.
-                if (recResult == RecResults.NOTDEFINED && dialogResult == DialogResult.OK)
+                if (recResult == RecResults.Initial && dialogResult == DialogResult.OK)
                 {
-                    recResult = RecResults.SAVED;
+                    recResult = RecResults.Success;
                     Browser.SuspendLayout();
                     Refill();
                     mId = frm.LedgerBalanceItemId;
@@ -191,7 +192,7 @@ namespace RalbeRio.Balance.UI
             }
             ShowRecDetailResult(recResult);
 
-            return recResult == RecResults.SAVED;
+            return recResult == RecResults.Success;
         }
 
         /// <summary>
@@ -272,7 +273,7 @@ namespace RalbeRio.Balance.UI
             int delId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
             if (!ConfirmRecDelete(idKey))
                 return;
-            RecResults recResult = RecResults.NOTDEFINED;
+            RecResults recResult = RecResults.Initial;
             try
             {
                 // The connection is opened here only if it was closed, and the finally block
@@ -316,11 +317,11 @@ namespace RalbeRio.Balance.UI
 
                         if (delItemTimestamp.IsNull)
                         {
-                            recResult = RecResults.DELETED;
+                            recResult = RecResults.Deleted;
                         }
                         else if (delItemTimestamp.CompareTo(browserTimestamp) != 0)
                         {
-                            recResult = RecResults.MODIFIED;
+                            recResult = RecResults.Changed;
                         }
                         else
                         {
@@ -342,7 +343,7 @@ namespace RalbeRio.Balance.UI
                             cmd.CommandText = "DELETE FROM [dbo].[LedgerBalanceItem] WHERE ([Id] = @Id)";
                             cmd.Parameters.Add(new SqlParameter("@Id", delId));
                             cmd.ExecuteNonQuery();
-                            recResult = RecResults.DELETED;
+                            recResult = RecResults.Deleted;
                             // Renumbering runs inside the same transaction as the delete. For
                             // example, removing item 2 of 1..4 leaves 1,2,3 rather than 1,3,4.
                             Renumber_Item(Connection, transaction);
@@ -355,7 +356,7 @@ namespace RalbeRio.Balance.UI
                     // The exception is rethrown after rollback so that the outer handlers report
                     // it. SqlException is shown as a warning, and any other error as a save error.
                     transaction.Rollback();
-                    recResult = RecResults.NOTDEFINED;
+                    recResult = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -425,7 +426,7 @@ namespace RalbeRio.Balance.UI
        
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.LedgerBalanceItem, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.LedgerBalanceItem, this);
         }
 
         private void insetLineBeforeMenuItem_Click(object sender, EventArgs e)

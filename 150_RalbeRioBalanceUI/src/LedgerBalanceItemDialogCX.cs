@@ -124,7 +124,7 @@ namespace RalbeRio.Balance.UI
                 var balanceRow = ledgerBalanceItemDataSet.LedgerBalanceItem.NewLedgerBalanceItemRow();
                 balanceRow.LedgerBalanceId = LedgerBalanceId;
                 balanceRow.Name = string.Empty;
-                balanceRow.TypeId = (Int32)LedgerBalanceItemType.Value.Account;
+                balanceRow.TypeId = (Int32)LedgerBalanceItemType.Value.AccountSummary;
                 balanceRow.Side = 1;
                 balanceRow.DisplayType = 0;
                 balanceRow.OrdinalNumber = 0;
@@ -215,7 +215,7 @@ namespace RalbeRio.Balance.UI
             {
                 switch ((LedgerBalanceItemType.Value)typeIdLookUpEdit.EditValue)
                 {
-                    case LedgerBalanceItemType.Value.Account:
+                    case LedgerBalanceItemType.Value.AccountSummary:
                         #region Link törlése
                         foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemLink.Rows)
                         {
@@ -223,7 +223,7 @@ namespace RalbeRio.Balance.UI
                         }
                         #endregion
                         break;
-                    case LedgerBalanceItemType.Value.Summary:
+                    case LedgerBalanceItemType.Value.LineSummary:
                         #region Account törlése
                         foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemAccount.Rows)
                         {
@@ -248,10 +248,10 @@ namespace RalbeRio.Balance.UI
         {
             // Pending grid and editor edits are ended first, so typed values that are not yet
             // committed count as changes.
-            BindingSourceHelper.EndEditBinding(ledgerBalanceItemBindingSource);
-            BindingSourceHelper.EndEditBinding(ledgerBalanceItemAccountBindingSource);
-            BindingSourceHelper.EndEditBinding(ledgerBalanceItemLinkBindingSource);
-            BindingSourceHelper.EndEditBinding(ledgerBalanceItemValueBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ledgerBalanceItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ledgerBalanceItemAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ledgerBalanceItemLinkBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(ledgerBalanceItemValueBindingSource);
             return this.ledgerBalanceItemDataSet.HasChanges();
         }
 
@@ -376,7 +376,7 @@ END";
                 ChangeLog.StoreTableChangeLog(ds.LedgerBalanceItem, 210, ContoUser.Id, conn, tran);
 
                 //circular dependency ellenörzés
-                if (!IsNewRec && ds.LedgerBalanceItem[0].TypeId == (int)LedgerBalanceItemType.Value.Summary)
+                if (!IsNewRec && ds.LedgerBalanceItem[0].TypeId == (int)LedgerBalanceItemType.Value.LineSummary)
                 {
                     checkCircularReferenceTableAdapter.Fill(this.ledgerBalanceItemDataSet.CheckCircularReference, LedgerBalanceId);
                     if (this.ledgerBalanceItemDataSet.CheckCircularReference.Rows.Count > 0)
@@ -434,14 +434,14 @@ END";
 
             switch ((LedgerBalanceItemType.Value)typeIdLookUpEdit.EditValue)
             {
-                case LedgerBalanceItemType.Value.Account:
+                case LedgerBalanceItemType.Value.AccountSummary:
                     displayTypeLookUpEdit.Enabled = true;
                     sideLookUpEdit.Enabled = true;
                     ledgerBalanceItemAccountLayoutControlGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     ledgerBalanceItemLinkLayoutControlGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     tabbedControlGroup.SelectedTabPage = ledgerBalanceItemAccountLayoutControlGroup;
                     break;
-                case LedgerBalanceItemType.Value.Summary:
+                case LedgerBalanceItemType.Value.LineSummary:
                     displayTypeLookUpEdit.Enabled = false;
                     sideLookUpEdit.Enabled = false;
                     ledgerBalanceItemAccountLayoutControlGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -39,7 +39,7 @@ namespace RalbeRio.Balance.UI
 			if (!ContoUser.HasDetailRight("LedgerBalance", out missingDetailRight))
 			{
 				CMessageBox.NoRights(owner, missingDetailRight);
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
 
 			// Cannot get balance by Id record when inserting
@@ -64,7 +64,7 @@ namespace RalbeRio.Balance.UI
 			if (!ContoUser.HasDetailRight("LedgerBalance", out missingDetailRight))
 			{
 				CMessageBox.NoRights(owner, missingDetailRight);
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
 
 			this.LedgerBalanceItemId = id;
@@ -81,11 +81,11 @@ namespace RalbeRio.Balance.UI
 
 			// The timestamp stays null unless the SELECT found a row, so null here means the line
 			// no longer exists.
-			if (this.TimeStamp.IsNull) { return RecResults.OpenedRecordNotFound; }
+			if (this.TimeStamp.IsNull) { return RecResults.Deleted; }
 			// A null timestamp from the caller skips the concurrency check; otherwise any
 			// difference from the stored rowversion means someone else changed the line since the
 			// caller read it.
-			if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0) { return RecResults.ErrorOpenedRecordModified; }
+			if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0) { return RecResults.Changed; }
 
 			return this.InvokeDialogPrivate(owner);
 		}
@@ -93,7 +93,7 @@ namespace RalbeRio.Balance.UI
 
 		private RecResults InvokeDialogPrivate(IWin32Window owner)
 		{
-			RecResults result = RecResults.Invalid;
+			RecResults result = RecResults.Initial;
 			using (LedgerBalanceItemDialogCX dialog = new LedgerBalanceItemDialogCX(this.LedgerBalanceItemId, this.LedgerBalanceId, this.TaxYearId, this.TaxYearYearNum, this.OrdinalNumber, this.Period))
 			{
 				DialogResult status = dialog.SafeShowDialog(owner);
@@ -105,11 +105,11 @@ namespace RalbeRio.Balance.UI
 					this.LedgerBalanceItemId = dialog.LedgerBalanceItemId;
 					this.LedgerBalanceId = dialog.LedgerBalanceId;
 					this.TimeStamp = dialog.TimeStamp;
-					result = RecResults.OkFinish;
+					result = RecResults.Success;
 				}
 				else if (status == DialogResult.Abort)
 				{
-					result = RecResults.Cancel;
+					result = RecResults.Cancelled;
 				}
 			}
 

@@ -1,5 +1,6 @@
 namespace RalbeRio.Balance.UI;
 
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,7 +24,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
 {
-    private readonly LedgerBalanceSheetDataSet mParentBalanceSheetDataSet = [];
+    private readonly LedgerBalanceSheetDataSet mParentBalanceSheetDataSet = new();
     private readonly List<DataColumn> mGeneratedDataColumns = [];
     private readonly List<RepositoryItemXCDecimalEdit> mGeneratedRepositoryItems = [];
     private readonly List<TreeListColumn> mGeneratedGridColumns = [];
@@ -37,6 +38,7 @@ public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
         SetConnection();
 
         Settings = settings;
+        mDragDropEnabled = settings.EditorMode;
 
         colLedgerBalanceItemTypeIdRepositoryItem.DataSource = LedgerBalanceItemType.Instance.Names;
         colLedgerBalanceItemTypeIdRepositoryItem.ValueMember = EnumDataSource.IdIntMember;
@@ -267,7 +269,7 @@ public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
         // regardless.
         var timestamp = row == null ? SqlBinary.Null : new SqlBinary(row.timestamp);
 
-        var result = RecResults.UNKNOWN;
+        var result = RecResults.Initial;
         // Levels 0 to 2 open the balance item editor. Level 3 and deeper open the account sheet,
         // and only when the row has an account.
         if (row.Level is >= 0 and <= 2)
@@ -281,13 +283,13 @@ public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
             {
                 switch (result)
                 {
-                    case RecResults.UPDATE:
+                    case RecResults.Changed:
                         // An update refreshes without saving and restoring the focused row.
                         browserTree.SuspendLayout();
                         Refill();
                         browserTree.ResumeLayout(false);
                         break;
-                    case RecResults.INSERT:
+                    case RecResults.Success:
                         browserTree.SuspendLayout();
                         SaveFocusedRow();
                         Refill();
@@ -297,7 +299,7 @@ public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
                         RestoreFocusedRow();
                         browserTree.ResumeLayout(false);
                         break;
-                    case RecResults.REMOVE:
+                    case RecResults.Deleted:
                         browserTree.SuspendLayout();
                         SaveFocusedRow();
                         Refill();
@@ -342,21 +344,21 @@ public partial class LedgerBalanceSheetBrowserTreeCX : CXBrowserTreeBase
             {
                 // All three outcomes refresh the same way, saving the focused row before Refill
                 // and restoring it afterwards.
-                case RecResults.UPDATE:
+                case RecResults.Changed:
                     browserTree.SuspendLayout();
                     SaveFocusedRow();
                     Refill();
                     RestoreFocusedRow();
                     browserTree.ResumeLayout(false);
                     break;
-                case RecResults.INSERT:
+                case RecResults.Success:
                     browserTree.SuspendLayout();
                     SaveFocusedRow();
                     Refill();
                     RestoreFocusedRow();
                     browserTree.ResumeLayout(false);
                     break;
-                case RecResults.REMOVE:
+                case RecResults.Deleted:
                     browserTree.SuspendLayout();
                     SaveFocusedRow();
                     Refill();

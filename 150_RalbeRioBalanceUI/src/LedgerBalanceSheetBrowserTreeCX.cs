@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using Jalsanex.Base;
-using RalbeRio.Common.Enum;
-using RalbeRio.Balance.Enum;
-using RalbeRio.Common;
 using RalbeRio.Ledger.UI;
 
 using Jalsanex.Custom;

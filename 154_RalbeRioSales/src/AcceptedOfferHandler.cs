@@ -149,13 +149,13 @@ namespace RalbeRio.Sales
         /// </summary>
         private bool IsOfferClosed()
         {
-            if (this.offer.OfferRow.TypeId != (int)OfferType.ConfirmedOffer) // Not ConfirmedOffer
+            if (this.offer.OfferRow.TypeId != (int)OfferType.Value.Finalized) // Not ConfirmedOffer
             {
                 return true;
             }
 
-            if (this.offer.OfferVersionRow.StatusId == (int)OfferStatus.Rejected ||
-                this.offer.OfferVersionRow.StatusId == (int)OfferStatus.Ordered) // Offer is already ordered or rejected
+            if (this.offer.OfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Rejected ||
+                this.offer.OfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Ordered) // Offer is already ordered or rejected
             {
                 return true;
             }
@@ -621,7 +621,7 @@ namespace RalbeRio.Sales
             this.OrderAvatarId = order.OrderRow.AvatarId;
 
             //status beallitasa
-            offer.OfferVersionRow.StatusId = (int)OfferStatus.Ordered; // Megrendelt
+            offer.OfferVersionRow.StatusId = (int)OfferVersionStatus.Value.Ordered; // Megrendelt
 
             //avatarrelation felvetele
 

@@ -860,7 +860,7 @@ namespace RalbeRio.Sales
 				&& this.CompletionRow.RowState == DataRowState.Modified
 				&& this.CompletionRow.StateId != (int)this.CompletionRow[this.CompletionDataSet.Completion.StateIdColumn.ColumnName, DataRowVersion.Original])
 			{
-				int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(base.Connection, base.Transaction, EventLog.EventLog.EventLogTypeSettings.Completion);
+				int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(base.Connection, base.Transaction, EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
 				String oldState = CompletionState.Instance.Name(
 					CompletionState.FromInt((int)this.CompletionRow[this.CompletionDataSet.Completion.StateIdColumn.ColumnName, DataRowVersion.Original]));
 				String newState = CompletionState.Instance.Name(CompletionState.FromInt(this.CompletionRow.StateId));

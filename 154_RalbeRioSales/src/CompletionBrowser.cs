@@ -1,3 +1,4 @@
+using RalbeRio.Plugin;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 namespace RalbeRio.Sales
@@ -187,12 +188,12 @@ namespace RalbeRio.Sales
             dateRangeTypeCComboBox.ValueMember = CompletionDates.ValueMember;
             dateRangeTypeCComboBox.DisplayMember = CompletionDates.DisplayMember;
 
-            stateIdColumn.DataSource = CompletionState.NamesBindingSource;
+            stateIdColumn.DataSource = CompletionState.Instance.NamesBindingSource();
             stateIdColumn.ValueMember = CompletionState.ValueMember;
             stateIdColumn.DisplayMember = CompletionState.DisplayMember;
 
 
-            stateIdFilterCombo.DataSource = CompletionState.NamesBindingSource;
+            stateIdFilterCombo.DataSource = CompletionState.Instance.NamesBindingSource();
             stateIdFilterCombo.ValueMember = CompletionState.ValueMember;
             stateIdFilterCombo.DisplayMember = CompletionState.DisplayMember;
             // No state is selected, so Refill passes a null StateId and applies no state filter.
@@ -236,7 +237,7 @@ namespace RalbeRio.Sales
             if (Browser.CurrentRow != null)
             {
                 int avatarId = (Int32)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
@@ -412,7 +413,7 @@ namespace RalbeRio.Sales
             }
             else
             {
-                FileStoreUtils.Save(this, fileStoreId.Value, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId.Value, Connection);
             }
         }
 
@@ -425,7 +426,7 @@ namespace RalbeRio.Sales
             }
             else
             {
-                RalbeRio.Data.FileStoreUtils.View(this, fileStoreId.Value, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId.Value, Connection);
             }
         }
 

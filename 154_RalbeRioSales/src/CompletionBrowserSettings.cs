@@ -1,6 +1,7 @@
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace RalbeRio.Sales
@@ -65,6 +66,57 @@ namespace RalbeRio.Sales
         public void ResetPropertyFilter()
         {
             PropertyFilter = null;
+        }
+
+        // The shown property columns and the column query of the completion browser (180 CompletionBrowserCX), as
+        // CompletionDraftBrowserSettings holds them for the draft browser.
+        private const string ListSeparator = ",";
+
+        public List<int> ShownPropertyList { get; private set; } = new List<int>();
+
+        [DefaultValue(null)]
+        public int? ColumnQueryFilter;
+
+        public bool ShouldSerializeColumnQueryFilter()
+        {
+            return ColumnQueryFilter != null;
+        }
+
+        public void ResetColumnQueryFilter()
+        {
+            ColumnQueryFilter = null;
+        }
+
+        /// <summary>
+        /// The names of the shown properties, ids missing from the table skipped; null when none is chosen.
+        /// </summary>
+        public string GetShownPropertyNames(CompletionBrowserDataSet.PropertyDataTable table)
+        {
+            if (ShownPropertyList.Count < 1) return null;
+            List<string> list = new List<string>();
+            foreach (var pp in ShownPropertyList)
+            {
+                var p = table.FindById(pp);
+                if (p != null)
+                {
+                    list.Add(p.Name);
+                }
+            }
+            return string.Join(ListSeparator, list);
+        }
+
+        /// <summary>
+        /// One pivot field name per shown property id ("pvtProperty3"); null when none is chosen.
+        /// </summary>
+        public List<string> GetShownPropertyFields()
+        {
+            if (ShownPropertyList.Count < 1) return null;
+            var list = new List<string>();
+            foreach (var pp in ShownPropertyList)
+            {
+                list.Add(string.Format("pvtProperty{0}", pp));
+            }
+            return list;
         }
     }
 }

@@ -334,7 +334,10 @@ namespace RalbeRio.Sales
 					// Cancelling and committing use the same transaction. On any failure the
 					// transaction is rolled back and the exception goes to the outer handlers.
 					// SqlException is shown as a warning, anything else as a save error.
-					results = SalesUtils.CancelCompletion(Id, timestamp, hasCancelRight, Connection, trans);
+					// The file's event logging setting is passed on; the completion's stock moves are cancelled with it.
+					CompletionBrowserDataSet.CompletionFileRow completionFile = completionBrowserDataSet.CompletionFile.FindById(completionBrowserDataSet.Completion[currentRecIndex].CompletionFileId);
+					bool eventLogging = completionFile != null && !completionFile.IsEventLoggingNull() && completionFile.EventLogging;
+					results = SalesUtils.CancelCompletion(Id, timestamp, hasCancelRight, eventLogging, true, Connection, trans);
 					trans.Commit();
 				}
 				catch (Exception ex)

@@ -175,22 +175,22 @@ namespace RalbeRio.Sales
             /// LoadList
             ///
 
-            dateRangeTypeLookUpEdit.Properties.DataSource = CompletionDates.NamesBindingSource;
-            dateRangeTypeLookUpEdit.Properties.ValueMember = CompletionDates.ValueMember;
-            dateRangeTypeLookUpEdit.Properties.DisplayMember = CompletionDates.DisplayMember;
+            dateRangeTypeLookUpEdit.Properties.DataSource = RalbeRio.Invoice.CompletionDates.NamesBindingSource;
+            dateRangeTypeLookUpEdit.Properties.ValueMember = RalbeRio.Invoice.CompletionDates.ValueMember;
+            dateRangeTypeLookUpEdit.Properties.DisplayMember = RalbeRio.Invoice.CompletionDates.DisplayMember;
 
             // The grid's state column and the state filter editor share
-            // CompletionState.NamesBindingSource, so both show the same names. This one is a
+            // CompletionState.Instance.NamesBindingSource(), so both show the same names. This one is a
             // repository item and is set directly, without Properties.
-            stateIdLookUpEdit.DataSource = CompletionState.NamesBindingSource;
+            stateIdLookUpEdit.DataSource = CompletionState.Instance.NamesBindingSource();
             stateIdLookUpEdit.ValueMember = CompletionState.ValueMember;
             stateIdLookUpEdit.DisplayMember = CompletionState.DisplayMember;
 
-            lastEventDateRelationLookUpEdit.Properties.DataSource      = RalbeRio.Partner.LastEventLogDateRelationToFilter.NamesBindingSource;
-            lastEventDateRelationLookUpEdit.Properties.ValueMember     = RalbeRio.Partner.LastEventLogDateRelationToFilter.ValueMember;
-            lastEventDateRelationLookUpEdit.Properties.DisplayMember   = RalbeRio.Partner.LastEventLogDateRelationToFilter.DisplayMember;
+            lastEventDateRelationLookUpEdit.Properties.DataSource      = RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
+            lastEventDateRelationLookUpEdit.Properties.ValueMember     = RalbeRio.EventLog.LastEventLogDateRelationToFilter.ValueMember;
+            lastEventDateRelationLookUpEdit.Properties.DisplayMember   = RalbeRio.EventLog.LastEventLogDateRelationToFilter.DisplayMember;
 
-            stateIdFilterLookUpEdit.Properties.DataSource = CompletionState.NamesBindingSource;
+            stateIdFilterLookUpEdit.Properties.DataSource = CompletionState.Instance.NamesBindingSource();
             stateIdFilterLookUpEdit.Properties.ValueMember = CompletionState.ValueMember;
             stateIdFilterLookUpEdit.Properties.DisplayMember = CompletionState.DisplayMember;
 

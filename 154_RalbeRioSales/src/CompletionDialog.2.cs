@@ -19,7 +19,10 @@ using RalbeRio.Firm;
 using CompletionItem = RalbeRio.Sales.CompletionDataSet.CompletionItemRow;
 using CompletionItemProperty = RalbeRio.Sales.CompletionDataSet.CompletionItemPropertyRow;
 using CustomAvatarPropertyItemSqlFilterEventArgs = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventArgs;
+using CustomAvatarPropertyItemSqlFilterEventHandler = RalbeRio.Link.UI.Property.CustomAvatarPropertyItemSqlFilterEventHandler;
 using RalbeRio.Sales.UI;
+using AvatarPropertyDataSet = RalbeRio.Firm.AvatarPropertyDataSet;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 
 namespace RalbeRio.Sales
 {
@@ -337,7 +340,7 @@ namespace RalbeRio.Sales
             if (!mCompletionFileRow.IsInvoiceFileIdNull())
             {
                 InvoiceUtil.GetInvoiceFileDefaultTaxId(mCompletionFileRow.InvoiceFileId,
-                    out DefaultTaxIdDomestic, out DefaultTaxIdEU, out DefaultTaxIdOther, Connection);
+                    out DefaultTaxIdDomestic, out DefaultTaxIdEU, out DefaultTaxIdOther, Connection, null);
             }
 
             SetTransactionDefaultValues(mTransactionTypeId);
@@ -417,7 +420,7 @@ namespace RalbeRio.Sales
                         newRow.Amount = 0;
 
                     // .Value throws InvalidOperationException if the lookup returns null.
-                    newRow.LedgerRelated = InvoiceUtil.IsCollectorLedgerRelated(avatarFileDefaultCollectorRow.CollectorId, Connection).Value;
+                    newRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(avatarFileDefaultCollectorRow.CollectorId, Connection, null).Value;
                     avatarCollector.AvatarCollectorDataSet.AvatarCollector.AddAvatarCollectorRow(newRow);
                 }
             }
@@ -436,7 +439,7 @@ namespace RalbeRio.Sales
                         newRow.CategoryId = avatarFileDefaultCollectorRow.CategoryId;
                     newRow.IsPercent = true;
                     newRow.Percent = avatarFileDefaultCollectorRow.Percent;
-                    newRow.LedgerRelated = InvoiceUtil.IsCollectorLedgerRelated(avatarFileDefaultCollectorRow.CollectorId, Connection).Value;
+                    newRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(avatarFileDefaultCollectorRow.CollectorId, Connection, null).Value;
                     autoCollectorControl.AutoCollectorDataSet.AutoCollector.AddAutoCollectorRow(newRow);
                 }
             }
@@ -466,7 +469,7 @@ namespace RalbeRio.Sales
                 // only when Process returns true, and otherwise the copy is dropped.
                 CompletionDataSet newDataSet = (CompletionDataSet)completionDataSet.Copy();
                 int partnerId = voucherAddress.VoucherAddressRow.IsPartnerIdNull() ? 0 : voucherAddress.VoucherAddressRow.PartnerId;
-                if (cip.Process(0, partnerId, newDataSet))
+                if (cip.Process(0, partnerId, LastStockId ?? 0, newDataSet, mProjectPriceManager, this))
                 {
                     // List-change events stay off for the merges so the grids don't redraw per
                     // row; the finally block turns them back on even when a merge throws.
@@ -571,7 +574,9 @@ namespace RalbeRio.Sales
                 CompletionDataSet newDataSet = (CompletionDataSet)completionDataSet.Copy();
                 VoucherAddressDataSet newVADataSet = (VoucherAddressDataSet)voucherAddress.VoucherAddressDataSet.Copy();
                 VoucherAddressDataSet newDeliveryVADataSet = (VoucherAddressDataSet)deliveryVoucherAddress.VoucherAddressDataSet.Copy();
-                AvatarPropertyDataSet newAPDataSet = (AvatarPropertyDataSet)avatarProperty.AvatarPropertyDataSet.Copy();
+                // The import plugins take the RalbeRio.Link property data set; the control's rows are merged into one.
+                RalbeRio.Link.AvatarPropertyDataSet newAPDataSet = new RalbeRio.Link.AvatarPropertyDataSet();
+                newAPDataSet.Merge(avatarProperty.AvatarPropertyDataSet);
                 UpdateOrderedQuantities(newDataSet);
                 UpdateCollectorItems(newDataSet);
 

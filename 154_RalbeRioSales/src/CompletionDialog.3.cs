@@ -49,7 +49,7 @@ namespace RalbeRio.Sales
             // SPECIAL SOLUTION FOR REAL QUANITY:
             //---------------------------------------------------
 
-            if (mCompletionRow.StateId == (int)DocumentState.Value.Delivering)
+            if (mCompletionRow.StateId == (int)CompletionState.Value.Delivering)
             {
                 //set real quantity
                 foreach (CompletionDataSet.CompletionItemRow item in completionDataSet.CompletionItem.Select(null, null, DataViewRowState.CurrentRows))
@@ -106,14 +106,14 @@ namespace RalbeRio.Sales
                     {
                         // A null result counts as not stock-managed, so no warning is raised for
                         // it.
-                        Boolean? StockAvatarProp = InvoiceUtil.IsProductStockManaged(item.ProductId, Connection);
+                        Boolean? StockAvatarProp = InvoiceUtil.IsProductStockManaged(item.ProductId, Connection, null);
                         // Once one item triggers the warning, later items no longer change it.
                         if (item.IsStockIdNull() && leerWarning == false)
                         {
                             // Warn only for a stock-managed product that has no stock, no planned
                             // move and no margin move, and only when the file reduces inventory.
                             if (StockAvatarProp.HasValue && StockAvatarProp.Value)
-                                if (item.IsPlannedMoveIdNull() & item.IsMarginMoveIdNull() && (mCompletionFileRow.InventoryReductionMode != (int)StockWithdrawalReductionMode.Value.WithOutReduction)) leerWarning = true;
+                                if (item.IsPlannedMoveIdNull() & item.IsMarginMoveIdNull() && (mCompletionFileRow.InventoryReductionMode != (int)InventoryReductionMode.Value.None)) leerWarning = true;
                         }
                     }
                 }
@@ -204,7 +204,7 @@ namespace RalbeRio.Sales
                 {
                     foreach (CompletionDataSet.CompletionItemRow item in rows)
                     {
-                        int? identtype = InvoiceUtil.ProductIdentificationMode(item.ProductId, Connection);
+                        int? identtype = InvoiceUtil.ProductIdentificationMode(item.ProductId, Connection, null);
 
                         IEnumerable<CompletionDataSet.CompletionItemIdentifierRow> identrows = completionDataSet.CompletionItemIdentifier
                             .Select(null, null, DataViewRowState.CurrentRows)
@@ -327,7 +327,7 @@ namespace RalbeRio.Sales
             {
                 Completion completion = new Completion(ds_new, voucherAddress.VoucherAddressDataSet, true, sqlConnection, sqlTransaction);
                 completion.Owner = this;
-                completion.Save();
+                completion.Save(isFinalized);
                 // The bound dataset is refilled from the copy only after a successful commit. The
                 // copy is what the save wrote to.
                 sqlTransaction.Commit();
@@ -363,7 +363,7 @@ namespace RalbeRio.Sales
                 attachments.SaveAttachments(completion.CompletionRow.AvatarId, sqlConnection, sqlTransaction);
                 // The flag is true only for a document that is neither Standard nor being
                 // finalized now.
-                avatarProperty.SaveAvatarProperty(completion.CompletionRow.AvatarId, false == isFinalized && mCompletionRow.TypeId != (int)CompletionType.Value.Standard, sqlConnection, sqlTransaction);
+                avatarProperty.SaveAvatarProperty(completion.CompletionRow.AvatarId, false == isFinalized && mCompletionRow.TypeId != (int)CompletionType.Value.Finalized, sqlConnection, sqlTransaction);
                 voucherAddress.SaveAddress(completion.CompletionRow.AvatarId, sqlConnection, sqlTransaction);
                 deliveryVoucherAddress.SaveAddress(completion.CompletionRow.AvatarId, sqlConnection, sqlTransaction);
                 avatarCollector.SaveAvatarCollector(completion.CompletionRow.AvatarId, sqlConnection, sqlTransaction);
@@ -372,7 +372,7 @@ namespace RalbeRio.Sales
                 eventLog.SaveEventLogs(completion.CompletionRow.AvatarId, sqlConnection, sqlTransaction);
 
                 //finalize process
-                if (isFinalized || mCompletionRow.TypeId == (int)CompletionType.Value.Standard)
+                if (isFinalized || mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
                 {
                     mWaitBox.Line = LocalText.Sales_ProcessFinalize;
                     completion.FinanlizeIt();
@@ -427,7 +427,7 @@ namespace RalbeRio.Sales
             }
 
             //special case printing:
-            if (!reportPanel.IsNullPrinter && (int)CompletionType.Value.Standard == mCompletionRow.TypeId)
+            if (!reportPanel.IsNullPrinter && (int)CompletionType.Value.Finalized == mCompletionRow.TypeId)
             {
                 if (reportPanel.ReportId > 0)
                 {
@@ -475,7 +475,7 @@ namespace RalbeRio.Sales
             }
 
             //perform print report plugin:
-            if (mCompletionRow.TypeId == (int)CompletionType.Value.Standard)
+            if (mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
             {
                 mWaitBox.Line = LocalText.Sales_PostProcess;
                 sqlConnection = Connection;

@@ -207,7 +207,7 @@ namespace RalbeRio.Sales
                     if (mTransactionTypeId > 0)
                     {
                         // A tax id is only copied for invoice transactions.
-                        if (!productLookUpRow.IsTaxIdNull() && mTransactionTypeId == (int)Globals.TransactionTypeEnum.Invoice)
+                        if (!productLookUpRow.IsTaxIdNull() && mTransactionTypeId == (int)VoucherTransaction.Value.Domestic)
                             newRow.TaxId = productLookUpRow.TaxId;
                     }
 
@@ -380,7 +380,7 @@ namespace RalbeRio.Sales
         private void incoTermIdLabel_Click(object sender, EventArgs e)
         {
 
-            RalbeRio.Common.InCoTermFormHandler inCoTermFormHandler = new RalbeRio.Common.InCoTermFormHandler();
+            RalbeRio.Common.UI.InCoTermFormHandler inCoTermFormHandler = new RalbeRio.Common.UI.InCoTermFormHandler();
             if (inCoTermFormHandler.ShowDialog() == DialogResult.OK)
             {
                 string inCoTermId = null;
@@ -410,7 +410,7 @@ namespace RalbeRio.Sales
 
         private void transportModeIdLabel_Click(object sender, EventArgs e)
         {
-            RalbeRio.Common.TransportModeBrowserHandler transportModeBrowserHandler = new RalbeRio.Common.TransportModeBrowserHandler();
+            RalbeRio.Common.UI.TransportModeBrowserHandler transportModeBrowserHandler = new RalbeRio.Common.UI.TransportModeBrowserHandler();
             if (transportModeBrowserHandler.ShowDialog() == DialogResult.OK)
             {
                 int transportModeId = 0;

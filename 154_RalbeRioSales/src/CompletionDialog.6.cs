@@ -242,11 +242,11 @@ namespace RalbeRio.Sales
 
         private void addProductBundleButton_Click(object sender, EventArgs e)
         {
-            ProductBundleBrowserHandler browserHandler = new ProductBundleBrowserHandler();
+            RalbeRio.Product.UI.ProductBundle.ProductBundleBrowserHandler browserHandler = new RalbeRio.Product.UI.ProductBundle.ProductBundleBrowserHandler();
             if (!mCompletionRow.IsCurrencyIdNull())
                 browserHandler.Settings.CurrencyIdFilter = mCompletionRow.CurrencyId;
             // Inactive bundles are listed in the browser, but choosing one is refused below.
-            browserHandler.Settings.InactiveFilter = CInactiveComboBox.EInactiveComboState.All;
+            browserHandler.Settings.InactiveFilter = (int)CInactiveComboBox.EInactiveComboState.All;
             browserHandler.AutoFill = true;
 
             if (completionDateEdit.Value is DateTime)
@@ -515,8 +515,8 @@ namespace RalbeRio.Sales
                 // No line may be copied once any invoice or credit relation exists. This check
                 // looks at every relation of the completion, not only at the selected line.
                 if (completionDataSet.AvatarRelation.FirstOrDefault((x) => x.TypeId == 
-                    (int)AvatarRelationType.InvoiceToCompletion 
-                    || x.TypeId == (int)AvatarRelationType.CreditToCompletion) != null)
+                    (int)RalbeRio.Data.Avatar.AvatarRelationMode.InvoiceToCompletion 
+                    || x.TypeId == (int)RalbeRio.Data.Avatar.AvatarRelationMode.CreditToCompletion) != null)
                 {
                     CMessageBox.Warning(LocalText.CompletionItemCopyError_AlreadyInvoiced);
                     return;

@@ -458,7 +458,7 @@ namespace RalbeRio.Sales
     /// throws when the table is empty. Anything other than Uncompleted counts as cancelled,
     /// including states added later.
     /// </summary>
-    private bool IsCancelledCompletion { get { return completionDataSet.Completion[0].CancellationState != (int)VoucherState.Uncompleted; } }
+    private bool IsCancelledCompletion { get { return completionDataSet.Completion[0].CancellationState != (int)Jalsanex.Util.VoucherState.Normal; } }
 
     /// <summary>
     /// Shared setup for both public constructors. The lookup tables must be filled before any
@@ -468,7 +468,7 @@ namespace RalbeRio.Sales
     {
       this.InitializeComponent();
       this.SetConnection();
-      transactionTypeIdComboBox.DataSource = VoucherTransaction.NamesBindingSource;
+      transactionTypeIdComboBox.DataSource = VoucherTransaction.Instance.NamesBindingSource();
       transactionTypeIdComboBox.DisplayMember = VoucherTransaction.DisplayMember;
       transactionTypeIdComboBox.ValueMember = VoucherTransaction.ValueMember;
       // The lookup lists are loaded in full, independent of the voucher being opened.
@@ -515,12 +515,12 @@ namespace RalbeRio.Sales
         // Rounding rules come from the file of the loaded voucher, so this fill must follow the
         // Completion fill.
         this.completionFileCurrencyTableAdapter.Fill(this.completionDataSet.CompletionFileCurrency, mCompletionRow.CompletionFileId);
-        if (mCompletionRow.TypeId == (int)VoucherFileType.Draft) {
+        if (mCompletionRow.TypeId == (int)CompletionType.Value.Draft) {
 	        // The inner assignment runs first, so IsTemplate becomes false and IsDraft becomes its
 	        // negation, true. Draft and template are kept mutually exclusive this way.
 	        this.IsDraft = !(this.IsTemplate = false);
         }
-        else if (mCompletionRow.TypeId == (int)VoucherFileType.Template) {
+        else if (mCompletionRow.TypeId == (int)CompletionType.Value.Template) {
 	        // IsTemplate is set to true and IsDraft to its negation, false.
 	        this.IsDraft = !(IsTemplate = true);
         }

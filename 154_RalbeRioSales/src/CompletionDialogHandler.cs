@@ -97,7 +97,7 @@ namespace RalbeRio.Sales
 				else
 				{
 					dataSpace = dataSpace +
-						Locals.GetSalesFileId(TableType.Completion, CompletionId).ToString();
+						SalesUtils.GetSalesFileId(TableType.Completion, CompletionId).ToString();
 				}
 
 				return dataSpace;
@@ -129,7 +129,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		public void Show(IWin32Window owner)
 		{
-			if (!AldedexUser.HasDetailRight(DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight(DataSpaceName))
 			{
 				CMessageBox.NoRights(owner);
 				return;
@@ -179,7 +179,7 @@ namespace RalbeRio.Sales
 		public DialogResult ShowDialog(IWin32Window owner)
 		{
 			DialogResult dlgResult = DialogResult.Cancel;
-			if (!AldedexUser.HasDetailRight(DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight(DataSpaceName))
 			{
 				CMessageBox.NoRights(owner);
 				return dlgResult;
@@ -237,7 +237,7 @@ namespace RalbeRio.Sales
 		{
 			RecResults returnResult = RecResults.Initial;
 
-			if (!AldedexUser.HasDetailRight(DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight(DataSpaceName))
 			{
 				CMessageBox.NoRights(owner);
 				return returnResult;
@@ -289,7 +289,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		public RecResults InvokeDialog(int completionFileId, IWin32Window owner)
 		{
-			if (!AldedexUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
 			{
 				CMessageBox.NoRights(owner);
 				return RecResults.Aborted;
@@ -347,7 +347,7 @@ namespace RalbeRio.Sales
 					return this.InvokeDialog(completionFileId, owner);
 				}
 
-				if (!AldedexUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
+				if (!RalbeRio.Login.ContoUser.HasDetailRight(Completion.DataSpaceName(completionFileId)))
 				{
 					CMessageBox.NoRights(owner);
 					return RecResults.Aborted;

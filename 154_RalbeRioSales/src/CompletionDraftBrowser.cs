@@ -924,10 +924,10 @@ namespace RalbeRio.Sales
             // ButtonsPanel
             // 
             resources.ApplyResources( this.ButtonsPanel, "ButtonsPanel" );
-            ((DevExpress.XtraEditors.BaseStyleControl)(this.CancelBtn)).Appearance.Options.UseTextOptions = true;
-            ((DevExpress.XtraEditors.BaseStyleControl)(this.CancelBtn)).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            ((DevExpress.XtraEditors.BaseStyleControl)(this.OkBtn)).Appearance.Options.UseTextOptions = true;
-            ((DevExpress.XtraEditors.BaseStyleControl)(this.OkBtn)).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.CancelBtn.Appearance.Options.UseTextOptions = true;
+            this.CancelBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.OkBtn.Appearance.Options.UseTextOptions = true;
+            this.OkBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             // 
             // formManager
             // 

@@ -140,10 +140,10 @@ namespace RalbeRio.Sales
 						if (dataReader.Read()) {
 							byte[] ts = dataReader["timestamp"] as byte[];
 							timestamp = new System.Data.SqlTypes.SqlBinary(ts);
-							// Only drafts of type DraftCapitalLogReceipt may be deleted here. The
+							// Only drafts of type Draft may be deleted here. The
 							// exception rolls back the transaction and reaches the user as an
 							// error message.
-							if (!(((int)dataReader["TypeId"]) == (int)CompletionType.DraftCapitalLogReceipt)) {
+							if (!(((int)dataReader["TypeId"]) == (int)CompletionType.Value.Draft)) {
 								dataReader.Close();
 								throw new Exception(LocalText.VoucherDeleteNotAllowed);
 							}
@@ -199,7 +199,7 @@ namespace RalbeRio.Sales
 				}
 				// Refill and the result message run even after an error, so the grid shows the
 				// database's current state.
-				Refill();
+				Refill(0);
 				ShowRecDeleteResult(recResult, objectId);
 			}
 			}

@@ -344,11 +344,11 @@ namespace RalbeRio.Sales
         {
             // The date range lookup is bound before ForceInitialize and ApplyFilters run.
             dateRangeTypeLookUpEdit.Properties.DataSource =
-                 CompletionDates.NamesBindingSource;
+                 RalbeRio.Invoice.CompletionDates.NamesBindingSource;
             dateRangeTypeLookUpEdit.Properties.ValueMember =
-                CompletionDates.ValueMember;
+                RalbeRio.Invoice.CompletionDates.ValueMember;
             dateRangeTypeLookUpEdit.Properties.DisplayMember =
-                CompletionDates.DisplayMember;
+                RalbeRio.Invoice.CompletionDates.DisplayMember;
 
             // Lookup tables are filled before the controls are initialized and ApplyFilters runs,
             // so the lists are in place when filter values are set.

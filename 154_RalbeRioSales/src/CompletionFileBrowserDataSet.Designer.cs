@@ -134,6 +134,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CompletionFileDataTable : global::System.Data.TypedTableBase<CompletionFileRow> {
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnCopyFootNoteDefault;
@@ -180,6 +182,13 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -335,6 +344,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
                 this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
@@ -351,6 +361,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCopyFootNoteDefault = new global::System.Data.DataColumn("CopyFootNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -737,6 +749,31 @@ namespace RalbeRio.Sales {
                 this[this.tableCompletionFile.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionFile.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1609,7 +1646,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1636,7 +1673,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1698,6 +1735,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InvoiceGenerationMode", "InvoiceGenerationMode");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1711,21 +1749,16 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearIdFilter] = @TaxYearIdFilter";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [Name], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE (@TaxYearId = 0 OR [TaxYearId] = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionFileBrowserDataSet.CompletionFileDataTable dataTable, string TaxYearIdFilter) {
+        public virtual int Fill(CompletionFileBrowserDataSet.CompletionFileDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((TaxYearIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(TaxYearIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1769,7 +1802,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1796,7 +1829,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1915,7 +1948,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1942,7 +1975,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2057,7 +2090,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2084,7 +2117,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

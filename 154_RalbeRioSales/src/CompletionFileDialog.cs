@@ -171,7 +171,7 @@ namespace RalbeRio.Sales
 			this.languageTableAdapter.Fill(this.completionFileDataSet.Language);
 			this.currencyTableAdapter.Fill(this.completionFileDataSet.Currency);
 			this.categoryTableAdapter.Fill(this.completionFileDataSet.Category);
-			this.reportTableAdapter.Fill(this.completionFileDataSet.Report, (int)ReportType.Completion);
+			this.reportTableAdapter.Fill(this.completionFileDataSet.Report, (int)RalbeRio.Data.ReportTypes.Value.SalesCompletion);
 			// For an existing record the invoice file list is loaded by the file's id. A new
 			// record gets its list in SafeLoad.
 			if (PId > 0){

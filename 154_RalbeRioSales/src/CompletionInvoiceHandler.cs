@@ -98,7 +98,7 @@ namespace RalbeRio.Sales
 		/// A record counts as a cancellation whenever its cancellation state is anything other than
 		/// NotRelated.
 		/// </summary>
-		bool IsCancellationCompletion => completionDataSet.Completion[0].CancellationState != (int)CancellationState.NotRelated;
+		bool IsCancellationCompletion => completionDataSet.Completion[0].CancellationState != (int)Jalsanex.Util.VoucherState.Normal;
 		/// <summary>
 		/// The cancelled record id is taken from a link in Cancelled mode from this record. It is 0
 		/// when there is no such link or more than one.
@@ -111,7 +111,7 @@ namespace RalbeRio.Sales
 
 				var linkRows = completionDataSet.CompletionLinkCompletion.Select
 					(
-					"FromCompletionId = " + completionRow.Id.ToString() + " AND Mode = " + ((int)CancellationState.Cancelled).ToString()
+					"FromCompletionId = " + completionRow.Id.ToString() + " AND Mode = " + ((int)Jalsanex.Util.VoucherState.Cancelled).ToString()
 					);
 
 				if (linkRows.Length == 1)
@@ -467,7 +467,7 @@ namespace RalbeRio.Sales
 					invoiceAddressClientNoRow = invoice.InvoiceDataSet.InvoiceAddressClientNo.NewInvoiceAddressClientNoRow();
 
 					invoiceAddressClientNoRow.InvoiceId = invoice.InvoiceRow.Id;
-					invoiceAddressClientNoRow.AddressType = (int)AddressType.Partner;
+					invoiceAddressClientNoRow.AddressType = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceAddressTypes.HeaderAddress;
 					invoiceAddressClientNoRow.ClientNoId = voucherAddressClientNoRow.ClientNoId;
 					if (!voucherAddressClientNoRow.IsValueNull())
 					{
@@ -505,7 +505,7 @@ namespace RalbeRio.Sales
 						{
 							dstRow = invoice.InvoiceDataSet.InvoiceAddressClientNo.NewInvoiceAddressClientNoRow();
 							dstRow.InvoiceId = invoice.InvoiceRow.Id;
-							dstRow.AddressType = (int)AddressType.Partner;
+							dstRow.AddressType = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceAddressTypes.HeaderAddress;
 							dstRow.ClientNoId = emailClientNoId;
 							dstRow.Value = emailValue;
 							invoice.InvoiceDataSet.InvoiceAddressClientNo.Rows.Add(dstRow);
@@ -530,16 +530,16 @@ namespace RalbeRio.Sales
 				}
 				else
 				{
-					int actualPrintMode = PartnerUtil.GetPartnerVoucherPrintMode(
+					int actualPrintMode = QuaraTor.Partner.PartnerUtil.GetPartnerVoucherPrintMode(
 						invoice.InvoiceAddressRow.PartnerId
 						, Connection, Transaction);
 
 					bool isPrintByChannel
-						= !RemotePrintUtils.IsRemotePrintExcluded(RalbeRio.Data.TableType.InvoiceRemotePrintEmailChannel)
+						= !RemotePrintUtils.IsRemotePrintExcluded(RalbeRio.Data.TableType.Invoice)
 						&& !invoice.InvoiceDataSet.SystemDefault[0].IsInvoiceVoucherCopyEmailChannelIdNull()
-						&& (actualPrintMode == (int)PartnerVoucherPrintMode.Channel
-							|| (actualPrintMode == (int)PartnerVoucherPrintMode.Default
-								&& invoice.mDefaultVoucherPrintMode == (int)PartnerVoucherPrintMode.Channel)
+						&& (actualPrintMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint
+							|| (actualPrintMode == (int)RemotePrintUtils.VoucherPrintMode.DefaultSetup
+								&& invoice.mDefaultVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint)
 						);
 
 					string channelValue = null;
@@ -564,7 +564,7 @@ namespace RalbeRio.Sales
 				}
 			}
 
-			invoice.InvoiceRow.TypeId = (int)InvoiceType.Draft;
+			invoice.InvoiceRow.TypeId = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Draft;
 
 			invoice.InvoiceRow.InvoiceDate = Globals.CurrentBookingDate.NativeValue.Date;
 
@@ -700,7 +700,7 @@ namespace RalbeRio.Sales
 				if (!voucherAddressRow.IsPartnerIdNull())
 				{
 					int? result =
-						PartnerUtil.GetPaymentId(voucherAddressRow.PartnerId, Connection, Transaction);
+						QuaraTor.Partner.PartnerUtil.GetPaymentId(voucherAddressRow.PartnerId, Connection, Transaction);
 
 					if (result.HasValue)
 					{
@@ -842,7 +842,7 @@ namespace RalbeRio.Sales
 				// account found below replaces that account.
 				switch (this.completionRow.TransactionTypeId)
 				{
-					case (int)TransactionType.Domestic:
+					case (int)Jalsanex.Util.VoucherTransaction.Value.Domestic:
 						if (!invoiceFile.InvoiceFileRow.IsDomesticTaxTypeIdNull())
 						{
 							invoiceItemRow.TaxTypeId = invoiceFile.InvoiceFileRow.DomesticTaxTypeId;
@@ -853,7 +853,7 @@ namespace RalbeRio.Sales
 							}
 						}
 						break;
-					case (int)TransactionType.EU:
+					case (int)Jalsanex.Util.VoucherTransaction.Value.EU:
 						if (!invoiceFile.InvoiceFileRow.IsEUTaxTypeIdNull())
 						{
 							invoiceItemRow.TaxTypeId = invoiceFile.InvoiceFileRow.EUTaxTypeId;
@@ -864,7 +864,7 @@ namespace RalbeRio.Sales
 							}
 						}
 						break;
-					case (int)TransactionType.Other:
+					case (int)Jalsanex.Util.VoucherTransaction.Value.ThirdCountry:
 						if (!invoiceFile.InvoiceFileRow.IsOtherTaxTypeIdNull())
 						{
 							invoiceItemRow.TaxTypeId = invoiceFile.InvoiceFileRow.OtherTaxTypeId;
@@ -972,8 +972,8 @@ namespace RalbeRio.Sales
 						// Deposit return data is copied only when the license function is active,
 						// the transaction is domestic, and the product has a DRS type and value.
 						if (IsDrsActive
-							&& completionRow.TransactionTypeId.Equals((int)RalbeRio.Invoice.TransactionType.Domestic)
-							&& productLookupDataSet.ProductItem[0].DRSType != (int)RalbeRio.Data.DRSType.None
+							&& completionRow.TransactionTypeId.Equals((int)Jalsanex.Util.VoucherTransaction.Value.Domestic)
+							&& productLookupDataSet.ProductItem[0].DRSType != (int)RalbeRio.Data.DRSType.Value.None
 							&& !productLookupDataSet.ProductItem[0].IsDRSValueNull())
 						{
 							invoiceItemRow.DRSType = productLookupDataSet.ProductItem[0].DRSType;
@@ -1347,7 +1347,7 @@ namespace RalbeRio.Sales
 					invoiceItemRow.ClientPartNo = completionItemRow.ClientPartNo;
 				}
 
-				invoiceItemRow.ItemTypeId = (int)ItemType.Product;
+				invoiceItemRow.ItemTypeId = (int)RalbeRio.Invoice.InvoiceItemTypes.Value.Product;
 
 				invoiceItemRow.Measured = completionItemRow.Measured;
 
@@ -1548,7 +1548,7 @@ namespace RalbeRio.Sales
 				null,// byte[] xGUID
 				this.completionRow.AvatarId,// int xFromAvatarId
 				-1,// int xToAvatarId
-				(int)RelationType.CompletionToInvoice,// int xTypeId
+				(int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToInvoice,// int xTypeId
 				DateTime.Now,// DateTime xDate
 				LocalText.AvatarRelation_CompletionToInvoiceName,// string xNote
 				true// bool xAutoDelete
@@ -1564,7 +1564,7 @@ namespace RalbeRio.Sales
 
 			AvatarPropertyTransferHelper propertyTransferHelper =
 				new AvatarPropertyTransferHelper((int)this.completionRow.AvatarId,
-					(int)AvatarPropertyType.Partner
+					(int)RalbeRio.Data.TableType.Partner
 					, this.Connection, this.Transaction
 					);
 
@@ -1868,7 +1868,7 @@ namespace RalbeRio.Sales
 			var invoiceKeys =
 				completionDataSet.AffectedInvoiceItem
 				.Select().Cast<CompletionDataSet.AffectedInvoiceItemRow>()
-				.Where(dr => dr.InvoiceTypeId == (int)InvoiceType.Draft)
+				.Where(dr => dr.InvoiceTypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Draft)
 				.OrderBy(dr => dr.InvoiceId)
 				.GroupBy(dr => dr.InvoiceId)
 				.Select(drgroup => drgroup);
@@ -1884,7 +1884,7 @@ namespace RalbeRio.Sales
 						+ "DECLARE @TypeId int;\r\n"
 						+ "SELECT @AvatarId = AvatarId, @TypeId = TypeId "
 							+ "FROM Invoice WHERE Invoice.Id = @InvoiceId;\r\n"
-						+ "IF @TypeId = " + ((int)InvoiceType.Draft).ToString()
+						+ "IF @TypeId = " + ((int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Draft).ToString()
 						+ " BEGIN\r\n"
 						+ "\tDELETE FROM InvoiceLinkInvoice "
 							+ "WHERE InvoiceLinkInvoice.FromInvoiceId = @InvoiceId OR "
@@ -1926,7 +1926,7 @@ namespace RalbeRio.Sales
 
 				foreach (CompletionDataSet.AvatarRelationRow avatarRelationRow
 					in completionDataSet.AvatarRelation.Select().Cast<CompletionDataSet.AvatarRelationRow>()
-					.Where(r => r.FromAvatarId == this.completionRow.AvatarId && r.TypeId == (int)RelationType.CompletionToInvoice))
+					.Where(r => r.FromAvatarId == this.completionRow.AvatarId && r.TypeId == (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToInvoice))
 				{
 					avatarRelationRow.Delete();
 

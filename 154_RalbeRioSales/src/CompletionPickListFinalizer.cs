@@ -80,8 +80,8 @@ namespace RalbeRio.Sales
 				}
 			}
 
-		    // The completion is saved with save set to false.
-		    completion.Save(save: false);
+		    // The completion is saved without processing it as finalized.
+		    completion.Save(processFinalized: false);
             completion = null;
 		}
 	}

@@ -34,7 +34,7 @@ namespace RalbeRio.Sales
         protected override void DoPerform()
         {
             // When loading the plugins fails, no plugin runs and no error is raised here.
-            if (SalesPlugins.TryLoad(Owner, reload: false))
+            if (SalesPlugins.TryLoad(Owner, showError: false))
             {
                 for (int i = 0; i < SalesPlugins.CompletionPostProcessPlugins.Count; i++)
                 {

@@ -377,7 +377,7 @@ namespace RalbeRio.Sales
 
                     StockMoveDataSet.StockMoveRow stockMoveRow = (StockMoveDataSet.StockMoveRow)stockMove.StockMoveDataSet.StockMove.Rows[0];
 
-                    stockMoveRow.TypeId = (int)StockMoveType.InternalMove;
+                    stockMoveRow.TypeId = (int)RalbeRio.Stock.StockMoveTypes.Value.InternalMove;
                     stockMoveRow.IsGenerated = true;
                     stockMoveRow.LayerId = 1; // New layer need for this type of stockmove
                     stockMoveRow.Name = !completionRow.IsNameNull() ? completionRow.Name : completionRow.VoucherNum;
@@ -513,7 +513,7 @@ namespace RalbeRio.Sales
                     }
 
                     //Címpéldány módosítás szükségessége miatt
-                    var ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)AddressType.Client, Connection, Transaction);
+                    var ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client, Connection, Transaction);
 
                     // The addressee copy is written only when the client address copy belongs to
                     // this completion.
@@ -758,7 +758,7 @@ namespace RalbeRio.Sales
                         null,
                         completionRow.AvatarId,
                         stockMove.StockMoveRow.AvatarId,
-                        (int)AvatarRelationType.CompletionToStock,
+                        (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToStock,
                         DateTime.Now,
                         LocalText.AvatarRelation_CreditEntryCompletionToStockName,
                         true
@@ -809,7 +809,7 @@ namespace RalbeRio.Sales
 
                     StockMoveDataSet.StockMoveRow stockMoveRow = (StockMoveDataSet.StockMoveRow)stockMove.StockMoveDataSet.StockMove.Rows[0];
 
-                    stockMoveRow.TypeId = (int)StockMoveType.InternalMove;
+                    stockMoveRow.TypeId = (int)RalbeRio.Stock.StockMoveTypes.Value.InternalMove;
                     stockMoveRow.IsGenerated = true;
                     stockMoveRow.LayerId = 1; // New layer need for this type of stockmove
                     stockMoveRow.Name = !completionRow.IsNameNull() ? completionRow.Name : completionRow.VoucherNum;
@@ -972,7 +972,7 @@ namespace RalbeRio.Sales
                         null,
                         completionRow.AvatarId,
                         stockMove.StockMoveRow.AvatarId,
-                        (int)AvatarRelationType.CompletionToStock,
+                        (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToStock,
                         DateTime.Now,
                         LocalText.AvatarRelation_CreditEntryCompletionToStockName,
                         true
@@ -1018,7 +1018,7 @@ namespace RalbeRio.Sales
         private void DeleteDraftInvoice()
         {
             // Each draft invoice is deleted once, even when several affected items point to it.
-            var invoiceItems = completionDataSet.AffectedInvoiceItem.Select(null, null, DataViewRowState.CurrentRows).Cast<CompletionDataSet.AffectedInvoiceItemRow>().Where(dr => dr.InvoiceTypeId == (int)InvoiceType.Draft_invoice)
+            var invoiceItems = completionDataSet.AffectedInvoiceItem.Select(null, null, DataViewRowState.CurrentRows).Cast<CompletionDataSet.AffectedInvoiceItemRow>().Where(dr => dr.InvoiceTypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Draft)
                 .OrderBy(dr => dr.InvoiceId)
                 .GroupBy(dr => dr.InvoiceId)
                 .Select(drgroup => drgroup);
@@ -1066,7 +1066,7 @@ namespace RalbeRio.Sales
                     CompletionDataSet.AvatarRelationRow arRow = (CompletionDataSet.AvatarRelationRow)drr;
                     if (arRow.FromAvatarId == completionRow.AvatarId)
                     {
-                        if (arRow.TypeId == (int)AvatarRelationType.Invoice)
+                        if (arRow.TypeId == (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToInvoice)
                         {
                             arRow.Delete();
                         }
@@ -1128,7 +1128,7 @@ namespace RalbeRio.Sales
                             //Nem lehet törölni már kiszámlázott készletmozgást                                
                             foreach (CompletionDataSet.AffectedInvoiceItemRow affectedInvoiceItem in completionDataSet.AffectedInvoiceItem.Select(string.Format("CompletionItemId = {0}", invoiceItemRow.Id), null, DataViewRowState.CurrentRows))
                             {
-                                if (affectedInvoiceItem.InvoiceTypeId == (int)InvoiceType.Invoice && affectedInvoiceItem.InvoiceCancellationState == (int)CancellationState.Cancellation_none)
+                                if (affectedInvoiceItem.InvoiceTypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Invoice && affectedInvoiceItem.InvoiceCancellationState == (int)RalbeRio.Invoice.InvoiceTypes.CancellationState.NotCancelled)
                                 {
                                     // A move tied to an uncancelled final invoice must not be
                                     // removed or rewritten. The whole save stops with the item
@@ -1151,7 +1151,7 @@ namespace RalbeRio.Sales
                             {
                                 foreach (CompletionDataSet.AffectedInvoiceItemRow affectedInvoiceItem in completionDataSet.AffectedInvoiceItem.Select(string.Format("CompletionItemId = {0}", invoiceItemRow.Id), null, DataViewRowState.CurrentRows))
                                 {
-                                    if (affectedInvoiceItem.InvoiceTypeId == (int)InvoiceType.Invoice && affectedInvoiceItem.InvoiceCancellationState == (int)CancellationState.Cancellation_none)
+                                    if (affectedInvoiceItem.InvoiceTypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Invoice && affectedInvoiceItem.InvoiceCancellationState == (int)RalbeRio.Invoice.InvoiceTypes.CancellationState.NotCancelled)
                                     {
                                         throw new InvalidValueException(string.Format("{0} {1}. ( {2})",LocalText.MoveRegenerationError_FinalizedInvoiceItemConnection, invoiceItemRow.ItemNr, invoiceItemRow.Name));
                                     }                                    
@@ -1460,7 +1460,7 @@ namespace RalbeRio.Sales
 
                     StockMoveDataSet.StockMoveRow stockMoveRow = (StockMoveDataSet.StockMoveRow)stockMove.StockMoveDataSet.StockMove.Rows[0];
 
-                    stockMoveRow.TypeId = (int)StockMoveType.InternalMove;
+                    stockMoveRow.TypeId = (int)RalbeRio.Stock.StockMoveTypes.Value.InternalMove;
                     stockMoveRow.IsGenerated = true;
                     stockMoveRow.LayerId = 1; // New layer need for this type of stockmove
                     stockMoveRow.Name = !completionRow.IsNameNull() ? completionRow.Name : completionRow.VoucherNum;
@@ -1602,14 +1602,14 @@ namespace RalbeRio.Sales
                         }
                     }
                     //Címpéldány módosítás szükségessége miatt
-                    VoucherAddress ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)AddressType.Client, Connection, Transaction);
+                    VoucherAddress ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client, Connection, Transaction);
 
                     // The target document type comes from the completion file and is null when the
                     // file row is missing or the field is null. isDelivery and isInvoice are false
                     // in either case.
                     int? targetVoucherAddressType = ((DataTable)completionDataSet.CompletionFile).Rows.Count > 0 && !completionDataSet.CompletionFile[0].IsDefaultStockMoveDocumentTypeIdNull() ? (int?)completionDataSet.CompletionFile[0].DefaultStockMoveDocumentTypeId : (int?)null;
-                    bool isDelivery = ((DataTable)completionDataSet.CompletionFile).Rows.Count > 0 && targetVoucherAddressType == (int)AddressType.Delivery;
-                    bool isInvoice = ((DataTable)completionDataSet.CompletionFile).Rows.Count > 0 && targetVoucherAddressType == (int)AddressType.Client;
+                    bool isDelivery = ((DataTable)completionDataSet.CompletionFile).Rows.Count > 0 && targetVoucherAddressType == (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee;
+                    bool isInvoice = ((DataTable)completionDataSet.CompletionFile).Rows.Count > 0 && targetVoucherAddressType == (int)RalbeRio.Util.VoucherAddressTypes.Value.Client;
 
                     // The move is re-addressed when the client address copy was made for this
                     // completion, its partner or department differs from the completion address,
@@ -1636,12 +1636,12 @@ namespace RalbeRio.Sales
                         // invoice-type address of the completion's avatar is used instead.
                         if (ca.VoucherAddressRow.SrcAvatarId != completion.CompletionRow.AvatarId)
                         {
-                            ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)AddressType.Invoice, Connection, Transaction);
+                            ca = new VoucherAddress(completion.CompletionRow.AvatarId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Invoice, Connection, Transaction);
                         }
                         StockMove.CreateAddresseeVoucherAddressRow(stockMove.StockMoveDataSet);
                         // isDelivery is always false inside this branch, so the document type set
                         // here is always Report.
-                        stockMoveRow.DocumentTypeId = isDelivery ? (int)StockDocumentType.DeliveryNote : (int)StockDocumentType.Report;
+                        stockMoveRow.DocumentTypeId = isDelivery ? (int)RalbeRio.Stock.DocumentType.Value.Delivery : (int)RalbeRio.Stock.DocumentType.Value.Voucher;
 
                         if (!stockMove.StockVoucherFileRow.IsHeadNoteDeliveryNull())
                         {
@@ -1917,7 +1917,7 @@ namespace RalbeRio.Sales
                         null,
                         completionRow.AvatarId,
                         stockMove.StockMoveRow.AvatarId,
-                        (int)AvatarRelationType.CompletionToStock,
+                        (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToStock,
                         DateTime.Now,
                         LocalText.AvatarRelation_CompletionToStockName,
                         true
@@ -2012,7 +2012,7 @@ namespace RalbeRio.Sales
                     null,
                     completionRow.AvatarId,
                     originalStockMove.StockMoveRow.AvatarId,
-                    (int)AvatarRelationType.CompletionToStock,
+                    (int)RalbeRio.Data.Avatar.AvatarRelationMode.CompletionToStock,
                     DateTime.Now,
                     LocalText.AvatarRelation_CompletionToStockName,
                     true
@@ -2051,7 +2051,7 @@ namespace RalbeRio.Sales
             {
                 // Any cancellation state other than none sends the save into Cancel instead of
                 // booking.
-                return completionDataSet.Completion[0].CancellationState != (int)CancellationState.Cancellation_none;
+                return completionDataSet.Completion[0].CancellationState != (int)Jalsanex.Util.VoucherState.Normal;
             }
         }
 

@@ -174,7 +174,7 @@ namespace RalbeRio.Sales
 				// Unlike AvatarId, this casts the cell directly, so it relies on the current row
 				// holding an int avatar id.
 				int Id = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-				ChangeLog.ShowRecordChangeLog(Id, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(Id, this);
 			}
 		}
 
@@ -355,7 +355,7 @@ namespace RalbeRio.Sales
 				return;
 			}
 
-			FileStoreUtils.Save(this, FileStoreDataId.Value, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, FileStoreDataId.Value, Connection);
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace RalbeRio.Sales
 				return;
 			}
 
-			FileStoreUtils.View(this, FileStoreDataId.Value, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, FileStoreDataId.Value, Connection);
 		}
 
 		/// <summary>

@@ -12,6 +12,8 @@ using RalbeRio.Product;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using Jalsanex.Db;
+using AvatarPropertyDataSet = RalbeRio.Firm.AvatarPropertyDataSet;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 
 namespace RalbeRio.Sales
 {
@@ -172,7 +174,7 @@ namespace RalbeRio.Sales
 
 				// Only branch-type delivery addresses are read first; the count below decides what
 				// else is loaded.
-				this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)VoucherAddresType.InvoicePartnerBranch);// Szállítási cím (Execution adattartamban)
+				this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.InvoicePartnerBranch);// Szállítási cím (Execution adattartamban)
 
 				if (completionVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1)
 				{
@@ -181,7 +183,7 @@ namespace RalbeRio.Sales
 				}
 				else
 				{
-					this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)VoucherAddresType.Destination);
+					this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
 				}
 
 				this.completionItemCollectorTableAdapter.Fill(this.completionVoucherReportDataSet.CompletionItemCollector, mLanguageId, base.mVoucherId);
@@ -236,7 +238,7 @@ namespace RalbeRio.Sales
 			loader.ReportDoc.SummaryInfo.ReportAuthor = aboutInfo.Product;
 			loader.ReportDoc.SummaryInfo.ReportComments = aboutInfo.MadeBy + Environment.NewLine + aboutInfo.Copyright;
 
-			loader.ShowDialog();
+			loader.ShowDialog((DataSet)null);
 
 		}
 
@@ -808,7 +810,7 @@ namespace RalbeRio.Sales
 					// gyüjtő leírása
 					AvatarCollectorUtils.GetCollectorPrintName(collectorRow.CollectorId, 
 						mDefaultLanguageId, mLanguageId,
-						out defaultName, out languageName, Connection);
+						out defaultName, out languageName, Connection, null);
 
 					// The marker "-?-" stands in for a collector with no default name, so the
 					// report never prints a blank.
@@ -845,7 +847,7 @@ namespace RalbeRio.Sales
 						defaultName = null;
 						languageName = null;
 						AvatarCollectorUtils.GetCategoryPrintName(newCompletionItemCollectorRow.CategoryId, mDefaultLanguageId, mLanguageId,
-							out defaultName, out languageName, Connection);
+							out defaultName, out languageName, Connection, null);
 
 						// kategória leírása (pontosabban a hozzákapcsolt forráspartner + kategória csoport + vagy leírása)
 						if (mDefaultLanguageId.Equals(mLanguageId))		// alapértelmezett nyelv
@@ -1190,7 +1192,7 @@ namespace RalbeRio.Sales
 			// Szállítási cím adatok átvétele paraméteresen. Filterelés TypeId 2-re.
 			if (deliveryVoucherAddressDataSet == null || deliveryVoucherAddressDataSet.VoucherAddress.Rows.Count < 1)
 			{
-				this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)VoucherAddresType.InvoicePartnerBranch);
+				this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.InvoicePartnerBranch);
 				// Ha a TypeId 2 egy rekordos volt akkor lekérdezzük a hozzá tartozó ügyfél azonosítókat,
 				// Egyébként hozzáadjuk a TypeId 1-es rekordokat ezt a filterelést csak a report SQL-be lehet belewárdolni.
 				if (completionVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1)
@@ -1200,7 +1202,7 @@ namespace RalbeRio.Sales
 				}
 				else
 				{
-					this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)VoucherAddresType.Destination);
+					this.deliveryVoucherAddressTableAdapter.Fill(completionVoucherReportDataSet.DeliveryVoucherAddress, base.mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
 				}
 			}
 			else
@@ -1216,7 +1218,7 @@ namespace RalbeRio.Sales
 				if (sourceVoucherAddressRow.IsPartnerIdNull() 
 					&& (sourceVoucherAddressRow.IsNameNull() || System.String.IsNullOrWhiteSpace(sourceVoucherAddressRow.Name)))
 				{
-					voucherAddressRow.TypeId = (int)VoucherAddresType.Invoice;
+					voucherAddressRow.TypeId = (int)RalbeRio.Util.VoucherAddressTypes.Value.Invoice;
 				}
 				else
 				{
@@ -1296,7 +1298,7 @@ namespace RalbeRio.Sales
 					string languageDescription = null;
 
 					AvatarPropertyUtils.GetPropertyPrintName(sourceAvatarPropertyRow.PropertyId,
-						mLanguageId, string.Empty, out description, out languageDescription, Connection);
+						mLanguageId, string.Empty, out description, out languageDescription, Connection, null);
 
 					if (!string.IsNullOrEmpty(description))
 					{
@@ -1324,7 +1326,7 @@ namespace RalbeRio.Sales
 
 					AvatarCollectorUtils.GetCollectorPrintName(collectorRow.CollectorId,
 						this.mDefaultLanguageId, this.mLanguageId,
-						out defaultName, out languageName, this.Connection);
+						out defaultName, out languageName, this.Connection, null);
 
 					if (string.IsNullOrEmpty(defaultName))
 					{
@@ -1358,7 +1360,7 @@ namespace RalbeRio.Sales
 						defaultName = null;
 						languageName = null;
 						AvatarCollectorUtils.GetCategoryPrintName(row.CategoryId, mDefaultLanguageId, mLanguageId,
-							out defaultName, out languageName, Connection);
+							out defaultName, out languageName, Connection, null);
 
 						// kategória leírása (pontosabban a hozzákapcsolt forráspartner + kategória csoport + kategória vagy leírása)
 						if (mDefaultLanguageId.Equals(mLanguageId))		// alapértelmezett nyelv
@@ -1441,7 +1443,7 @@ namespace RalbeRio.Sales
 						// ADR fuvarozási kategória alapján összegzés
 						switch ((int)dr["ADRTransportCaregory"])
 						{
-							case (int)ADRTransportCaregory.I:
+							case (int)Jalsanex.Util.ADRTransportCaregory.Value.TC_1:
 								// Quantity is converted through the product's mass basis: planned
 								// 20, MassQty 10, NetMass 4 gives 8. Products with a null MassQty
 								// or NetMass add nothing. Categories other than I, II and III are
@@ -1449,11 +1451,11 @@ namespace RalbeRio.Sales
 								adrSum1 += (quantity / massQty * netMass);
 								break;
 
-							case (int)ADRTransportCaregory.II:
+							case (int)Jalsanex.Util.ADRTransportCaregory.Value.TC_2:
 								adrSum2 += (quantity / massQty * netMass);
 								break;
 
-							case (int)ADRTransportCaregory.III:
+							case (int)Jalsanex.Util.ADRTransportCaregory.Value.TC_3:
 								adrSum3 += (quantity / massQty * netMass);
 								break;
 
@@ -1503,7 +1505,7 @@ namespace RalbeRio.Sales
 
 			// AvatarVehicle
 			var truckItem = completionDataSet.AvatarVehicle.FirstOrDefault(x => x.RowState != DataRowState.Deleted
-					&& x.VehicleType == EnumExtensions.ToInt(RalbeRio.Partner.Vehicle.VehicleType.Value.Truck));
+					&& x.VehicleType == EnumExtensions.ToInt(RalbeRio.VehicleType.Value.Truck));
 
 			if (truckItem != null)
 			{
@@ -1591,7 +1593,7 @@ namespace RalbeRio.Sales
 				// Only the first non-deleted trailer is printed, and it fills the trailer columns
 				// of the truck's row.
 				var trailerItem = completionDataSet.AvatarVehicle.FirstOrDefault(x => x.RowState != DataRowState.Deleted
-					&& x.VehicleType == EnumExtensions.ToInt(RalbeRio.Partner.Vehicle.VehicleType.Value.Trailer));
+					&& x.VehicleType == EnumExtensions.ToInt(RalbeRio.VehicleType.Value.Trailer));
 				if (trailerItem != null)
 				{
 					avatarVehicleRow.TrailerCountry = trailerItem.Country;

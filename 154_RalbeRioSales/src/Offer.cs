@@ -462,7 +462,7 @@ namespace RalbeRio.Sales
             if (OfferFileRow.EventLogging && OfferVersionRow.RowState == DataRowState.Modified && OfferVersionRow.StatusId != (int)OfferVersionRow[OfferDataSet.OfferVersion.StatusIdColumn.ColumnName, DataRowVersion.Original])
             {
                 // Without a configured log type, nothing is logged and no error is raised.
-                int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(Connection, Transaction, EventLog.EventLog.EventLogTypeSettings.SalesInternal);
+                int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(Connection, Transaction, EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
                 if (!eventLogTypeId.HasValue)
                     return;
 
@@ -517,7 +517,7 @@ namespace RalbeRio.Sales
                     departmentId,
                     contactId,
                     true,
-                    EventLogInitiator.Value.System
+                    EventLogInitiator.Value.Inner
                     ).Save();
             }
         }

@@ -8,6 +8,36 @@ namespace RalbeRio.Sales {
     ///</summary>
     public partial class OfferBrowserDataSet : global::System.Data.DataSet {
         
+        private global::System.Data.DataRelation relationfOfferVoucherAddress;
+        
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressClientNo;
+        
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressChannel;
+        
+        private global::System.Data.DataRelation relationfOfferTask;
+        
+        private global::System.Data.DataRelation relationfOfferEventLog;
+        
+        private global::System.Data.DataRelation relationfOfferAvatarRelation;
+        
+        private global::System.Data.DataRelation relationfOfferAvatarProperty;
+        
+        private global::System.Data.DataRelation relationfOfferAttachment;
+        
+        private global::System.Data.DataRelation relationfOfferOfferVersionGroup;
+        
+        private global::System.Data.DataRelation relationfOfferVersionGroupOfferVersionGroupNote;
+        
+        private global::System.Data.DataRelation relationfOfferVersionGroupOfferItem;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemNote;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemSchedule;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemProperty;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemCollector;
+        
         private AttachmentDataTable tableAttachment;
         
         private AvatarPropertyDataTable tableAvatarProperty;
@@ -352,6 +382,21 @@ namespace RalbeRio.Sales {
                     this.tableVoucherAddressClientNo.InitVars();
                 }
             }
+            this.relationfOfferVoucherAddress = this.Relations["fOfferVoucherAddress"];
+            this.relationfVoucherAddressVoucherAddressClientNo = this.Relations["fVoucherAddressVoucherAddressClientNo"];
+            this.relationfVoucherAddressVoucherAddressChannel = this.Relations["fVoucherAddressVoucherAddressChannel"];
+            this.relationfOfferTask = this.Relations["fOfferTask"];
+            this.relationfOfferEventLog = this.Relations["fOfferEventLog"];
+            this.relationfOfferAvatarRelation = this.Relations["fOfferAvatarRelation"];
+            this.relationfOfferAvatarProperty = this.Relations["fOfferAvatarProperty"];
+            this.relationfOfferAttachment = this.Relations["fOfferAttachment"];
+            this.relationfOfferOfferVersionGroup = this.Relations["fOfferOfferVersionGroup"];
+            this.relationfOfferVersionGroupOfferVersionGroupNote = this.Relations["fOfferVersionGroupOfferVersionGroupNote"];
+            this.relationfOfferVersionGroupOfferItem = this.Relations["fOfferVersionGroupOfferItem"];
+            this.relationfOfferItemOfferItemNote = this.Relations["fOfferItemOfferItemNote"];
+            this.relationfOfferItemOfferItemSchedule = this.Relations["fOfferItemOfferItemSchedule"];
+            this.relationfOfferItemOfferItemProperty = this.Relations["fOfferItemOfferItemProperty"];
+            this.relationfOfferItemOfferItemCollector = this.Relations["fOfferItemOfferItemCollector"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -398,6 +443,66 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            this.relationfOfferVoucherAddress = new global::System.Data.DataRelation("fOfferVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVoucherAddress);
+            this.relationfVoucherAddressVoucherAddressClientNo = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressClientNo", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressClientNo);
+            this.relationfVoucherAddressVoucherAddressChannel = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressChannel", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressChannel);
+            this.relationfOfferTask = new global::System.Data.DataRelation("fOfferTask", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTask.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferTask);
+            this.relationfOfferEventLog = new global::System.Data.DataRelation("fOfferEventLog", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEventLog.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferEventLog);
+            this.relationfOfferAvatarRelation = new global::System.Data.DataRelation("fOfferAvatarRelation", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarRelation.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAvatarRelation);
+            this.relationfOfferAvatarProperty = new global::System.Data.DataRelation("fOfferAvatarProperty", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarProperty.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAvatarProperty);
+            this.relationfOfferAttachment = new global::System.Data.DataRelation("fOfferAttachment", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAttachment.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAttachment);
+            this.relationfOfferOfferVersionGroup = new global::System.Data.DataRelation("fOfferOfferVersionGroup", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferOfferVersionGroup);
+            this.relationfOfferVersionGroupOfferVersionGroupNote = new global::System.Data.DataRelation("fOfferVersionGroupOfferVersionGroupNote", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionGroupOfferVersionGroupNote);
+            this.relationfOfferVersionGroupOfferItem = new global::System.Data.DataRelation("fOfferVersionGroupOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.OfferVersionGroupIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionGroupOfferItem);
+            this.relationfOfferItemOfferItemNote = new global::System.Data.DataRelation("fOfferItemOfferItemNote", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemNote.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemNote);
+            this.relationfOfferItemOfferItemSchedule = new global::System.Data.DataRelation("fOfferItemOfferItemSchedule", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemSchedule.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemSchedule);
+            this.relationfOfferItemOfferItemProperty = new global::System.Data.DataRelation("fOfferItemOfferItemProperty", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemProperty.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemProperty);
+            this.relationfOfferItemOfferItemCollector = new global::System.Data.DataRelation("fOfferItemOfferItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemCollector.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemCollector);
         }
         
         public delegate void AttachmentRowChangeEventHandler(object sender, AttachmentRowChangeEvent e);
@@ -447,6 +552,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnAttachmentName;
+            
+            private global::System.Data.DataColumn columnFileExtension;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnIsSigned;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttachmentDataTable() {
                 this.TableName = "Attachment";
@@ -475,6 +592,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttachmentNameColumn {
+                get {
+                    return this.columnAttachmentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileExtensionColumn {
+                get {
+                    return this.columnFileExtension;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGeneratedColumn {
+                get {
+                    return this.columnIsGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSignedColumn {
+                get {
+                    return this.columnIsSigned;
                 }
             }
             
@@ -526,6 +685,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnIsSigned = base.Columns["IsSigned"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnFileExtension = base.Columns["FileExtension"];
+                this.columnAttachmentName = base.Columns["AttachmentName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -533,6 +698,18 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnAttachmentName = new global::System.Data.DataColumn("AttachmentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttachmentName);
+                this.columnFileExtension = new global::System.Data.DataColumn("FileExtension", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileExtension);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnIsSigned = new global::System.Data.DataColumn("IsSigned", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSigned);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -619,6 +796,156 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAttachment.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAttachment.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAttachment.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AttachmentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.AttachmentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AttachmentName\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.AttachmentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAttachmentNameNull() {
+                return this.IsNull(this.tableAttachment.AttachmentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAttachmentNameNull() {
+                this[this.tableAttachment.AttachmentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileExtension {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.FileExtensionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileExtension\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.FileExtensionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileExtensionNull() {
+                return this.IsNull(this.tableAttachment.FileExtensionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileExtensionNull() {
+                this[this.tableAttachment.FileExtensionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableAttachment.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableAttachment.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenerated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsGeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableAttachment.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableAttachment.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSigned {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsSignedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSigned\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsSignedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSignedNull() {
+                return this.IsNull(this.tableAttachment.IsSignedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSignedNull() {
+                this[this.tableAttachment.IsSignedColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -660,6 +987,16 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarPropertyDataTable() {
                 this.TableName = "AvatarProperty";
@@ -688,6 +1025,41 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -739,6 +1111,11 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnValue = base.Columns["Value"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -746,6 +1123,16 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -832,6 +1219,131 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAvatarProperty.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAvatarProperty.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableAvatarProperty.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableAvatarProperty.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarProperty.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableAvatarProperty.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableAvatarProperty.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAvatarProperty.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableAvatarProperty.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableAvatarProperty.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -873,6 +1385,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnAvatarVoucherNum;
+            
+            private global::System.Data.DataColumn columnCreated;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -901,6 +1421,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarVoucherNumColumn {
+                get {
+                    return this.columnAvatarVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
                 }
             }
             
@@ -952,6 +1500,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCreated = base.Columns["Created"];
+                this.columnAvatarVoucherNum = base.Columns["AvatarVoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -959,6 +1511,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnAvatarVoucherNum = new global::System.Data.DataColumn("AvatarVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarVoucherNum);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1045,6 +1605,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAvatarRelation.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAvatarRelation.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarRelation.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarRelation.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AvatarVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelation.AvatarVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarVoucherNum\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.AvatarVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarVoucherNumNull() {
+                return this.IsNull(this.tableAvatarRelation.AvatarVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarVoucherNumNull() {
+                this[this.tableAvatarRelation.AvatarVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelation.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableAvatarRelation.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableAvatarRelation.CreatedColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1086,6 +1746,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnEventName;
+            
+            private global::System.Data.DataColumn columnEventLogTypeName;
+            
+            private global::System.Data.DataColumn columnContoUserName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnEventDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventLogDataTable() {
                 this.TableName = "EventLog";
@@ -1114,6 +1786,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventNameColumn {
+                get {
+                    return this.columnEventName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLogTypeNameColumn {
+                get {
+                    return this.columnEventLogTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContoUserNameColumn {
+                get {
+                    return this.columnContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventDateColumn {
+                get {
+                    return this.columnEventDate;
                 }
             }
             
@@ -1165,6 +1879,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnEventDate = base.Columns["EventDate"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnContoUserName = base.Columns["ContoUserName"];
+                this.columnEventLogTypeName = base.Columns["EventLogTypeName"];
+                this.columnEventName = base.Columns["EventName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -1172,6 +1892,18 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnEventName = new global::System.Data.DataColumn("EventName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventName);
+                this.columnEventLogTypeName = new global::System.Data.DataColumn("EventLogTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogTypeName);
+                this.columnContoUserName = new global::System.Data.DataColumn("ContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContoUserName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnEventDate = new global::System.Data.DataColumn("EventDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1258,6 +1990,156 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEventLog.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableEventLog.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableEventLog.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.EventNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventNameNull() {
+                return this.IsNull(this.tableEventLog.EventNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventNameNull() {
+                this[this.tableEventLog.EventNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventLogTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.EventLogTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogTypeName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventLogTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLogTypeNameNull() {
+                return this.IsNull(this.tableEventLog.EventLogTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLogTypeNameNull() {
+                this[this.tableEventLog.EventLogTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.ContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContoUserName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.ContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContoUserNameNull() {
+                return this.IsNull(this.tableEventLog.ContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContoUserNameNull() {
+                this[this.tableEventLog.ContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableEventLog.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableEventLog.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EventDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEventLog.EventDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventDate\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventDateNull() {
+                return this.IsNull(this.tableEventLog.EventDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventDateNull() {
+                this[this.tableEventLog.EventDateColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1719,7 +2601,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferRow AddOfferRow(int AgentPartnerId, string AgentPartnerName, decimal Amount, int AvatarId, int CancellationState, string Contact, string CurrencyId, string DeliveryAddressName, global::System.DateTime DueDate, string EmployeeName, bool ExternalMaintained, string InCoTermDocNr, string InCoTermDst, string InCoTermName, string InCoTermSrc, int InputFormat, global::System.DateTime IssueDate, int LanguageId, global::System.DateTime LastEventLogDate, string Name, string OfferFileName, int OfferVersionId, int OpenTaskCnt, int OutputFormat, string PaymentName, string PriceTypeName, string ProjectName, string PropertyValue, bool RemotePrint, int RemotePrintState, int SrcProjectId, int StatusId, decimal Tax, decimal Total, string TransportModeName, string Version, global::System.DateTime VersionDate, string VoucherNum, byte[] timestamp, int OfferFileId) {
+            public OfferRow AddOfferRow(int AgentPartnerId, string AgentPartnerName, decimal Amount, int AvatarId, int CancellationState, string Contact, string CurrencyId, string DeliveryAddressName, global::System.DateTime DueDate, string EmployeeName, bool ExternalMaintained, string InCoTermDocNr, string InCoTermDst, string InCoTermName, string InCoTermSrc, int InputFormat, global::System.DateTime IssueDate, string LanguageId, global::System.DateTime LastEventLogDate, string Name, string OfferFileName, int OfferVersionId, int OpenTaskCnt, int OutputFormat, string PaymentName, string PriceTypeName, string ProjectName, string PropertyValue, bool RemotePrint, int RemotePrintState, int SrcProjectId, int StatusId, decimal Tax, decimal Total, string TransportModeName, int Version, global::System.DateTime VersionDate, string VoucherNum, byte[] timestamp, int OfferFileId) {
                 OfferRow rowOfferRow = ((OfferRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AgentPartnerId,
@@ -1869,7 +2751,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnInputFormat);
                 this.columnIssueDate = new global::System.Data.DataColumn("IssueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIssueDate);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastEventLogDate);
@@ -1905,7 +2787,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTotal);
                 this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransportModeName);
-                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersion);
                 this.columnVersionDate = new global::System.Data.DataColumn("VersionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersionDate);
@@ -1980,6 +2862,193 @@ namespace RalbeRio.Sales {
         }
         
         /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class OfferRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal OfferRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableOffer = ((OfferDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableOffer.IdColumn]));
+                }
+                set {
+                    this[this.tableOffer.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OfferFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferFileId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OfferFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VersionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOffer.VersionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VersionDate\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.VersionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime IssueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOffer.IssueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IssueDate\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.IssueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Version {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.VersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.VersionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StatusId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.StatusIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.StatusIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableOffer.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.timestampColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
         ///Row event argument class
         ///</summary>
         public class OfferRowChangeEvent : global::System.EventArgs {
@@ -2023,6 +3092,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnEventLogging;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferFileDataTable() {
@@ -2073,6 +3146,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2137,6 +3224,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnEventLogging = base.Columns["EventLogging"];
                 this.columnDefaultContractRelated = base.Columns["DefaultContractRelated"];
                 this.columnDivisionId = base.Columns["DivisionId"];
                 this.columnId = base.Columns["Id"];
@@ -2153,6 +3242,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2314,6 +3407,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferFile.TaxYearIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool EventLogging {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOfferFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.EventLoggingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableOfferFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableOfferFile.EventLoggingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOfferFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOfferFile.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2382,6 +3525,24 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnTax;
             
             private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnClientPartNo;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnTaxName;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemDataTable() {
@@ -2513,6 +3674,69 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientPartNoColumn {
+                get {
+                    return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxNameColumn {
+                get {
+                    return this.columnTaxName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2584,6 +3808,15 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnTaxName = base.Columns["TaxName"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnName = base.Columns["Name"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnBaseAmount = base.Columns["BaseAmount"];
                 this.columnBaseTax = base.Columns["BaseTax"];
@@ -2633,6 +3866,24 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTax);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientPartNo);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnTaxName = new global::System.Data.DataColumn("TaxName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxName);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3069,6 +4320,231 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItem.TotalColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItem.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItem.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItem.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOfferItem.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOfferItem.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableOfferItem.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableOfferItem.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.ClientPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientPartNo\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientPartNoNull() {
+                return this.IsNull(this.tableOfferItem.ClientPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientPartNoNull() {
+                this[this.tableOfferItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferItem.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableOfferItem.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableOfferItem.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferItem.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableOfferItem.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableOfferItem.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tableOfferItem.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tableOfferItem.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.TaxNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxName\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.TaxNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNameNull() {
+                return this.IsNull(this.tableOfferItem.TaxNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNameNull() {
+                this[this.tableOfferItem.TaxNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableOfferItem.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableOfferItem.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3119,6 +4595,14 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPercent;
             
             private global::System.Data.DataColumn columnStockRelated;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnCollectorName;
+            
+            private global::System.Data.DataColumn columnCategoryName;
+            
+            private global::System.Data.DataColumn columnAmount;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemCollectorDataTable() {
@@ -3187,6 +4671,34 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorNameColumn {
+                get {
+                    return this.columnCollectorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3249,6 +4761,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnAmount = base.Columns["Amount"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnCollectorName = base.Columns["CollectorName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnId = base.Columns["Id"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
@@ -3271,6 +4787,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPercent);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorName);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3482,6 +5006,106 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItemCollector.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemCollector.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemCollector.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemCollector.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemCollector.CollectorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorName\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.CollectorNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorNameNull() {
+                return this.IsNull(this.tableOfferItemCollector.CollectorNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorNameNull() {
+                this[this.tableOfferItemCollector.CollectorNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableOfferItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableOfferItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferItemCollector.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableOfferItemCollector.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableOfferItemCollector.AmountColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3523,6 +5147,12 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferItemId;
+            
+            private global::System.Data.DataColumn columnNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemNoteDataTable() {
                 this.TableName = "OfferItemNote";
@@ -3551,6 +5181,27 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferItemIdColumn {
+                get {
+                    return this.columnOfferItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
                 }
             }
             
@@ -3602,6 +5253,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnNote = base.Columns["Note"];
+                this.columnOfferItemId = base.Columns["OfferItemId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -3609,6 +5263,12 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferItemId);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3695,6 +5355,81 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemNote.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemNote.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemNote.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemNote.OfferItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferItemId\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.OfferItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferItemIdNull() {
+                return this.IsNull(this.tableOfferItemNote.OfferItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferItemIdNull() {
+                this[this.tableOfferItemNote.OfferItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemNote.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableOfferItemNote.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableOfferItemNote.NoteColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3736,6 +5471,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferItemId;
+            
+            private global::System.Data.DataColumn columnPropertyName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemPropertyDataTable() {
                 this.TableName = "OfferItemProperty";
@@ -3764,6 +5507,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferItemIdColumn {
+                get {
+                    return this.columnOfferItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -3815,6 +5586,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnValue = base.Columns["Value"];
+                this.columnPropertyName = base.Columns["PropertyName"];
+                this.columnOfferItemId = base.Columns["OfferItemId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -3822,6 +5597,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferItemId);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3908,6 +5691,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemProperty.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemProperty.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemProperty.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemProperty.OfferItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferItemId\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.OfferItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferItemIdNull() {
+                return this.IsNull(this.tableOfferItemProperty.OfferItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferItemIdNull() {
+                this[this.tableOfferItemProperty.OfferItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableOfferItemProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableOfferItemProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemProperty.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableOfferItemProperty.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableOfferItemProperty.ValueColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3949,6 +5832,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferItemId;
+            
+            private global::System.Data.DataColumn columnDeliveryDate;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemScheduleDataTable() {
                 this.TableName = "OfferItemSchedule";
@@ -3977,6 +5868,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferItemIdColumn {
+                get {
+                    return this.columnOfferItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryDateColumn {
+                get {
+                    return this.columnDeliveryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
                 }
             }
             
@@ -4028,6 +5947,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnDeliveryDate = base.Columns["DeliveryDate"];
+                this.columnOfferItemId = base.Columns["OfferItemId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -4035,6 +5958,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferItemId);
+                this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryDate);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4121,6 +6052,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemSchedule.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemSchedule.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemSchedule.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemSchedule.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemSchedule.OfferItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferItemId\' in table \'OfferItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemSchedule.OfferItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferItemIdNull() {
+                return this.IsNull(this.tableOfferItemSchedule.OfferItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferItemIdNull() {
+                this[this.tableOfferItemSchedule.OfferItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DeliveryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOfferItemSchedule.DeliveryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryDate\' in table \'OfferItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemSchedule.DeliveryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryDateNull() {
+                return this.IsNull(this.tableOfferItemSchedule.DeliveryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryDateNull() {
+                this[this.tableOfferItemSchedule.DeliveryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferItemSchedule.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'OfferItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemSchedule.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableOfferItemSchedule.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableOfferItemSchedule.QuantityColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4185,6 +6216,16 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnTax;
             
             private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnInvoiceCurrencyId;
+            
+            private global::System.Data.DataColumn columnPrepaymentAmount;
+            
+            private global::System.Data.DataColumn columnPrepaymentNeeded;
+            
+            private global::System.Data.DataColumn columnPrepaymentPercent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferVersionGroupDataTable() {
@@ -4302,6 +6343,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCurrencyIdColumn {
+                get {
+                    return this.columnInvoiceCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentAmountColumn {
+                get {
+                    return this.columnPrepaymentAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentNeededColumn {
+                get {
+                    return this.columnPrepaymentNeeded;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentPercentColumn {
+                get {
+                    return this.columnPrepaymentPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4330,7 +6406,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, int CurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal Tax, decimal Total) {
+            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, string CurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal Tax, decimal Total) {
                 OfferVersionGroupRow rowOfferVersionGroupRow = ((OfferVersionGroupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -4371,6 +6447,11 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnPrepaymentPercent = base.Columns["PrepaymentPercent"];
+                this.columnPrepaymentNeeded = base.Columns["PrepaymentNeeded"];
+                this.columnPrepaymentAmount = base.Columns["PrepaymentAmount"];
+                this.columnInvoiceCurrencyId = base.Columns["InvoiceCurrencyId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnBaseAmount = base.Columns["BaseAmount"];
                 this.columnBaseTax = base.Columns["BaseTax"];
@@ -4396,7 +6477,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnBaseTax);
                 this.columnBaseTotal = new global::System.Data.DataColumn("BaseTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBaseTotal);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4414,6 +6495,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTax);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCurrencyId);
+                this.columnPrepaymentAmount = new global::System.Data.DataColumn("PrepaymentAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentAmount);
+                this.columnPrepaymentNeeded = new global::System.Data.DataColumn("PrepaymentNeeded", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentNeeded);
+                this.columnPrepaymentPercent = new global::System.Data.DataColumn("PrepaymentPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentPercent);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4551,10 +6642,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
+                        return ((string)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
@@ -4800,6 +6891,131 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferVersionGroup.TotalColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroup.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferVersionGroup.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferVersionGroup.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCurrencyIdNull() {
+                return this.IsNull(this.tableOfferVersionGroup.InvoiceCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCurrencyIdNull() {
+                this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PrepaymentAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferVersionGroup.PrepaymentAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentAmount\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.PrepaymentAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentAmountNull() {
+                return this.IsNull(this.tableOfferVersionGroup.PrepaymentAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentAmountNull() {
+                this[this.tableOfferVersionGroup.PrepaymentAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PrepaymentNeeded {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOfferVersionGroup.PrepaymentNeededColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentNeeded\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.PrepaymentNeededColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentNeededNull() {
+                return this.IsNull(this.tableOfferVersionGroup.PrepaymentNeededColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentNeededNull() {
+                this[this.tableOfferVersionGroup.PrepaymentNeededColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PrepaymentPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOfferVersionGroup.PrepaymentPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentPercent\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.PrepaymentPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentPercentNull() {
+                return this.IsNull(this.tableOfferVersionGroup.PrepaymentPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentPercentNull() {
+                this[this.tableOfferVersionGroup.PrepaymentPercentColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4841,6 +7057,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferVersionGroupId;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferVersionGroupNoteDataTable() {
                 this.TableName = "OfferVersionGroupNote";
@@ -4869,6 +7093,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferVersionGroupIdColumn {
+                get {
+                    return this.columnOfferVersionGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
                 }
             }
             
@@ -4920,6 +7172,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnHeadNote = base.Columns["HeadNote"];
+                this.columnOfferVersionGroupId = base.Columns["OfferVersionGroupId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -4927,6 +7183,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferVersionGroupId = new global::System.Data.DataColumn("OfferVersionGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferVersionGroupId);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5013,6 +7277,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroupNote.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferVersionGroupNote.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferVersionGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferVersionGroupId\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferVersionGroupIdNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferVersionGroupIdNull() {
+                this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferVersionGroupNote.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableOfferVersionGroupNote.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferVersionGroupNote.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableOfferVersionGroupNote.FootNoteColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5054,6 +7418,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDataType;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -5082,6 +7450,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
                 }
             }
             
@@ -5133,6 +7515,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnDataType = base.Columns["DataType"];
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -5140,6 +7524,10 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5226,6 +7614,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5267,6 +7705,26 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnTaskName;
+            
+            private global::System.Data.DataColumn columnPlannedStartDate;
+            
+            private global::System.Data.DataColumn columnPlannedEndDate;
+            
+            private global::System.Data.DataColumn columnTaskStateName;
+            
+            private global::System.Data.DataColumn columnVituperative;
+            
+            private global::System.Data.DataColumn columnOwnerContoUserName;
+            
+            private global::System.Data.DataColumn columnResponsibleContoUserName;
+            
+            private global::System.Data.DataColumn columnResponsibleWorkGroupName;
+            
+            private global::System.Data.DataColumn columnTaskStateFlag;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaskDataTable() {
                 this.TableName = "Task";
@@ -5295,6 +7753,76 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskNameColumn {
+                get {
+                    return this.columnTaskName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedStartDateColumn {
+                get {
+                    return this.columnPlannedStartDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedEndDateColumn {
+                get {
+                    return this.columnPlannedEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskStateNameColumn {
+                get {
+                    return this.columnTaskStateName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VituperativeColumn {
+                get {
+                    return this.columnVituperative;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerContoUserNameColumn {
+                get {
+                    return this.columnOwnerContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponsibleContoUserNameColumn {
+                get {
+                    return this.columnResponsibleContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponsibleWorkGroupNameColumn {
+                get {
+                    return this.columnResponsibleWorkGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskStateFlagColumn {
+                get {
+                    return this.columnTaskStateFlag;
                 }
             }
             
@@ -5346,6 +7874,16 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnTaskStateFlag = base.Columns["TaskStateFlag"];
+                this.columnResponsibleWorkGroupName = base.Columns["ResponsibleWorkGroupName"];
+                this.columnResponsibleContoUserName = base.Columns["ResponsibleContoUserName"];
+                this.columnOwnerContoUserName = base.Columns["OwnerContoUserName"];
+                this.columnVituperative = base.Columns["Vituperative"];
+                this.columnTaskStateName = base.Columns["TaskStateName"];
+                this.columnPlannedEndDate = base.Columns["PlannedEndDate"];
+                this.columnPlannedStartDate = base.Columns["PlannedStartDate"];
+                this.columnTaskName = base.Columns["TaskName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -5353,6 +7891,26 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnTaskName = new global::System.Data.DataColumn("TaskName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskName);
+                this.columnPlannedStartDate = new global::System.Data.DataColumn("PlannedStartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedStartDate);
+                this.columnPlannedEndDate = new global::System.Data.DataColumn("PlannedEndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedEndDate);
+                this.columnTaskStateName = new global::System.Data.DataColumn("TaskStateName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskStateName);
+                this.columnVituperative = new global::System.Data.DataColumn("Vituperative", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVituperative);
+                this.columnOwnerContoUserName = new global::System.Data.DataColumn("OwnerContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerContoUserName);
+                this.columnResponsibleContoUserName = new global::System.Data.DataColumn("ResponsibleContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponsibleContoUserName);
+                this.columnResponsibleWorkGroupName = new global::System.Data.DataColumn("ResponsibleWorkGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponsibleWorkGroupName);
+                this.columnTaskStateFlag = new global::System.Data.DataColumn("TaskStateFlag", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskStateFlag);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5439,6 +7997,256 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTask.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableTask.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableTask.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaskName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.TaskNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskNameNull() {
+                return this.IsNull(this.tableTask.TaskNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskNameNull() {
+                this[this.tableTask.TaskNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PlannedStartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTask.PlannedStartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedStartDate\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.PlannedStartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedStartDateNull() {
+                return this.IsNull(this.tableTask.PlannedStartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedStartDateNull() {
+                this[this.tableTask.PlannedStartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PlannedEndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTask.PlannedEndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedEndDate\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.PlannedEndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedEndDateNull() {
+                return this.IsNull(this.tableTask.PlannedEndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedEndDateNull() {
+                this[this.tableTask.PlannedEndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaskStateName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.TaskStateNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskStateName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskStateNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskStateNameNull() {
+                return this.IsNull(this.tableTask.TaskStateNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskStateNameNull() {
+                this[this.tableTask.TaskStateNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Vituperative {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTask.VituperativeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Vituperative\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.VituperativeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVituperativeNull() {
+                return this.IsNull(this.tableTask.VituperativeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVituperativeNull() {
+                this[this.tableTask.VituperativeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.OwnerContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerContoUserName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.OwnerContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerContoUserNameNull() {
+                return this.IsNull(this.tableTask.OwnerContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerContoUserNameNull() {
+                this[this.tableTask.OwnerContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ResponsibleContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.ResponsibleContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResponsibleContoUserName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.ResponsibleContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsibleContoUserNameNull() {
+                return this.IsNull(this.tableTask.ResponsibleContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsibleContoUserNameNull() {
+                this[this.tableTask.ResponsibleContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ResponsibleWorkGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.ResponsibleWorkGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResponsibleWorkGroupName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.ResponsibleWorkGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsibleWorkGroupNameNull() {
+                return this.IsNull(this.tableTask.ResponsibleWorkGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsibleWorkGroupNameNull() {
+                this[this.tableTask.ResponsibleWorkGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaskStateFlag {
+                get {
+                    try {
+                        return ((int)(this[this.tableTask.TaskStateFlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskStateFlag\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskStateFlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskStateFlagNull() {
+                return this.IsNull(this.tableTask.TaskStateFlagColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskStateFlagNull() {
+                this[this.tableTask.TaskStateFlagColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5576,7 +8384,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -5620,7 +8428,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -5720,10 +8528,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
@@ -5861,6 +8669,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnPartnerId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnAddressTypeName;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnDepartment;
+            
+            private global::System.Data.DataColumn columnContact;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
                 this.TableName = "VoucherAddress";
@@ -5910,6 +8730,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeNameColumn {
+                get {
+                    return this.columnAddressTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentColumn {
+                get {
+                    return this.columnDepartment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
                 }
             }
             
@@ -5974,6 +8836,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnContact = base.Columns["Contact"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnAddressTypeName = base.Columns["AddressTypeName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
@@ -5990,6 +8858,18 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnName);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnAddressTypeName = new global::System.Data.DataColumn("AddressTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeName);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnDepartment = new global::System.Data.DataColumn("Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartment);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6151,6 +9031,156 @@ namespace RalbeRio.Sales {
                 this[this.tableVoucherAddress.PartnerIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableVoucherAddress.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableVoucherAddress.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.AddressTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeName\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.AddressTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeNameNull() {
+                return this.IsNull(this.tableVoucherAddress.AddressTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeNameNull() {
+                this[this.tableVoucherAddress.AddressTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableVoucherAddress.AddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableVoucherAddress.AddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableVoucherAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableVoucherAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.DepartmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableVoucherAddress.DepartmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableVoucherAddress.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableVoucherAddress.ContactColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6192,6 +9222,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnVoucherAddressId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressChannelDataTable() {
                 this.TableName = "VoucherAddressChannel";
@@ -6220,6 +9258,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressIdColumn {
+                get {
+                    return this.columnVoucherAddressId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -6271,6 +9337,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnValue = base.Columns["Value"];
+                this.columnChannelName = base.Columns["ChannelName"];
+                this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -6278,6 +9348,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6364,6 +9442,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VoucherAddressId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressChannel.VoucherAddressIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressId\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.VoucherAddressIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressIdNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.VoucherAddressIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressIdNull() {
+                this[this.tableVoucherAddressChannel.VoucherAddressIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChannelName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressChannel.ChannelNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.ChannelNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelNameNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.ChannelNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelNameNull() {
+                this[this.tableVoucherAddressChannel.ChannelNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableVoucherAddressChannel.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableVoucherAddressChannel.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableVoucherAddressChannel.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6405,6 +9583,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnVoucherAddressId;
+            
+            private global::System.Data.DataColumn columnClientNoName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressClientNoDataTable() {
                 this.TableName = "VoucherAddressClientNo";
@@ -6433,6 +9619,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressIdColumn {
+                get {
+                    return this.columnVoucherAddressId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoNameColumn {
+                get {
+                    return this.columnClientNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -6484,6 +9698,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnValue = base.Columns["Value"];
+                this.columnClientNoName = base.Columns["ClientNoName"];
+                this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -6491,6 +9709,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressId);
+                this.columnClientNoName = new global::System.Data.DataColumn("ClientNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6577,6 +9803,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VoucherAddressId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressClientNo.VoucherAddressIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressId\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.VoucherAddressIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressIdNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.VoucherAddressIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressIdNull() {
+                this[this.tableVoucherAddressClientNo.VoucherAddressIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientNoName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressClientNo.ClientNoNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoName\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.ClientNoNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoNameNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.ClientNoNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoNameNull() {
+                this[this.tableVoucherAddressClientNo.ClientNoNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressClientNo.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableVoucherAddressClientNo.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableVoucherAddressClientNo.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableVoucherAddressClientNo.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6648,7 +9974,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6675,7 +10001,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -6725,6 +10051,12 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Attachment";
+            tableMapping.ColumnMappings.Add("IsSigned", "IsSigned");
+            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("FileExtension", "FileExtension");
+            tableMapping.ColumnMappings.Add("AttachmentName", "AttachmentName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -6739,7 +10071,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [AttachmentName], [FileExtension], [IsDefault], [IsGenerated], [IsSigned] FROM [Attachment]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6790,7 +10122,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6817,7 +10149,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -6867,6 +10199,11 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -6881,7 +10218,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarProperty]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OrdinalNumber], [Name], [Value], [report] FROM [AvatarProperty]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6932,7 +10269,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6959,7 +10296,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7009,6 +10346,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
+            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("AvatarVoucherNum", "AvatarVoucherNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -7023,7 +10364,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarRelation]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [Name], [AvatarVoucherNum], [Created] FROM [AvatarRelation]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7074,7 +10415,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7101,7 +10442,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7151,6 +10492,12 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EventLog";
+            tableMapping.ColumnMappings.Add("EventDate", "EventDate");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ContoUserName", "ContoUserName");
+            tableMapping.ColumnMappings.Add("EventLogTypeName", "EventLogTypeName");
+            tableMapping.ColumnMappings.Add("EventName", "EventName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -7165,7 +10512,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [EventName], [EventLogTypeName], [ContoUserName], [PartnerName], [EventDate] FROM [EventLog]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7216,7 +10563,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7243,7 +10590,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7347,48 +10694,45 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [AgentPartnerName], [Amount], [AvatarId], [CancellationState], [Contact], [CurrencyId], [DeliveryAddressName], [DueDate], [EmployeeName], [ExternalMaintained], [Id], [InCoTermDocNr], [InCoTermDst], [InCoTermName], [InCoTermSrc], [InputFormat], [IssueDate], [LanguageId], [LastEventLogDate], [Name], [OfferFileName], [OfferVersionId], [OpenTaskCnt], [OutputFormat], [PaymentName], [PriceTypeName], [ProjectName], [PropertyValue], [RemotePrint], [RemotePrintState], [SrcProjectId], [StatusId], [Tax], [Total], [TransportModeName], [Version], [VersionDate], [VoucherNum], [timestamp], [OfferFileId] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [Param2] = @Param2 AND [Records] = @Records AND [Id] = @Id AND [TaxYearId] = @TaxYearId AND [OfferFileId] = @OfferFileId AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromOrdinal] = @FromOrdinal AND [ToOrdinal] = @ToOrdinal AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [StatusId] = @StatusId AND [AvatarIds] = @AvatarIds AND [Param18] = @Param18 AND [Param19] = @Param19 AND [Cancelled] = @Cancelled";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OfferBrowser_Offer_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @Records = @Records, @ResponsiblePersonId = @ResponsiblePersonId, @TaxYearId = @TaxYearId, @OfferFileId = @OfferFileId, @PartnerName = @PartnerName, @AddresseeName = @AddresseeName, @ContactName = @ContactName, @VoucherNum = @VoucherNum, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @FromDate = @FromDate, @DateRangeType = @DateRangeType, @ToDate = @ToDate, @StatusId = @StatusId, @PropertyValue = @PropertyValue, @onlyOpenTasks = @onlyOpenTasks, @lastEventDateRelation = @lastEventDateRelation, @lastEventDateBorder = @lastEventDateBorder, @Param21 = @Param21, @CancellationState = @CancellationState";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Records", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Records", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ResponsiblePersonId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddresseeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Contact", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinal", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinal", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param18", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param19", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cancelled", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@onlyOpenTasks", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateBorder", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param21", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, string Param2, string Records, int Id, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string Contact, string VoucherNum, string FromOrdinal, string ToOrdinal, global::System.DateTime FromDate, int DateRangeType, global::System.DateTime ToDate, int StatusId, string AvatarIds, bool Param18, string Param19, string Cancelled) {
+        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int Records, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string VoucherNum, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> StatusId, string PropertyValue, bool onlyOpenTasks, int lastEventDateRelation, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int Param21, global::System.Nullable<int> CancellationState) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
-            if ((Param2 == null)) {
+            if ((PropertyId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Param2));
-            }
-            if ((Records == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Records));
-            }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Records));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(ResponsiblePersonId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[5].Value = ((int)(OfferFileId));
             if ((PartnerName == null)) {
@@ -7403,11 +10747,11 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[7].Value = ((string)(AddresseeName));
             }
-            if ((Contact == null)) {
+            if ((ContactName == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(Contact));
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(ContactName));
             }
             if ((VoucherNum == null)) {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
@@ -7415,40 +10759,57 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[9].Value = ((string)(VoucherNum));
             }
-            if ((FromOrdinal == null)) {
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(FromOrdinal));
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((int)(ToOrdinalNumber.Value));
             }
-            if ((ToOrdinal == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(ToOrdinal));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(FromDate.Value));
             }
-            this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(FromDate));
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
             this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DateRangeType));
-            this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToDate));
-            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(StatusId));
-            if ((AvatarIds == null)) {
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((StatusId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((int)(StatusId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((PropertyValue == null)) {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(AvatarIds));
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyValue));
             }
-            this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(Param18));
-            if ((Param19 == null)) {
-                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(onlyOpenTasks));
+            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(lastEventDateRelation));
+            if ((lastEventDateBorder.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((global::System.DateTime)(lastEventDateBorder.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(Param19));
-            }
-            if ((Cancelled == null)) {
                 this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
+            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(Param21));
+            if ((CancellationState.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((int)(CancellationState.Value));
+            }
             else {
-                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(Cancelled));
+                this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -7493,7 +10854,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7520,7 +10881,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7570,6 +10931,8 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             tableMapping.ColumnMappings.Add("Id", "Id");
@@ -7587,7 +10950,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7642,7 +11005,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7669,7 +11032,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7719,6 +11082,15 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItem";
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("TaxName", "TaxName");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
             tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
@@ -7747,7 +11119,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [DeliveryTimeUnit], [Id], [IsDiscountPercent], [IsOption], [OffAmount], [OffTax], [OffTotal], [OfferVersionGroupId], [OrdinalNumber], [Tax], [Total] FROM [OfferItem]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [DeliveryTimeUnit], [Id], [IsDiscountPercent], [IsOption], [OffAmount], [OffTax], [OffTotal], [OfferVersionGroupId], [OrdinalNumber], [Tax], [Total], [OfferId], [Name], [ReferencePartNo], [ClientPartNo], [UnitPrice], [Quantity], [Measure], [TaxName], [CurrencyId] FROM [OfferItem]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7798,7 +11170,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7825,7 +11197,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7875,6 +11247,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemCollector";
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
+            tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
@@ -7894,7 +11270,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CategoryId], [Id], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector]";
+            this._commandCollection[0].CommandText = "SELECT [CategoryId], [Id], [LedgerRelated], [OfferItemId], [Percent], [StockRelated], [OfferId], [CollectorName], [CategoryName], [Amount] FROM [OfferItemCollector]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7945,7 +11321,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7972,7 +11348,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8022,6 +11398,9 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemNote";
+            tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8036,7 +11415,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemNote]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferItemId], [Note] FROM [OfferItemNote]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8087,7 +11466,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8114,7 +11493,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8164,6 +11543,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemProperty";
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
+            tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8178,7 +11561,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemProperty]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferItemId], [PropertyName], [Value] FROM [OfferItemProperty]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8229,7 +11612,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8256,7 +11639,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8306,6 +11689,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemSchedule";
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
+            tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8320,7 +11707,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemSchedule]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferItemId], [DeliveryDate], [Quantity] FROM [OfferItemSchedule]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8371,7 +11758,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8398,7 +11785,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8448,6 +11835,11 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferVersionGroup";
+            tableMapping.ColumnMappings.Add("PrepaymentPercent", "PrepaymentPercent");
+            tableMapping.ColumnMappings.Add("PrepaymentNeeded", "PrepaymentNeeded");
+            tableMapping.ColumnMappings.Add("PrepaymentAmount", "PrepaymentAmount");
+            tableMapping.ColumnMappings.Add("InvoiceCurrencyId", "InvoiceCurrencyId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
             tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
@@ -8474,7 +11866,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [Id], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [Tax], [Total] FROM [OfferVersionGroup]";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [Id], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [Tax], [Total], [OfferId], [InvoiceCurrencyId], [PrepaymentAmount], [PrepaymentNeeded], [PrepaymentPercent] FROM [OfferVersionGroup]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8525,7 +11917,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8552,7 +11944,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8602,6 +11994,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferVersionGroupNote";
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
+            tableMapping.ColumnMappings.Add("OfferVersionGroupId", "OfferVersionGroupId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8616,7 +12012,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferVersionGroupNote]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferVersionGroupId], [HeadNote], [FootNote] FROM [OfferVersionGroupNote]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8667,7 +12063,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8694,7 +12090,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8744,6 +12140,8 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8758,7 +12156,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Property]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM [Property]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8809,7 +12207,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8836,7 +12234,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8886,6 +12284,16 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Task";
+            tableMapping.ColumnMappings.Add("TaskStateFlag", "TaskStateFlag");
+            tableMapping.ColumnMappings.Add("ResponsibleWorkGroupName", "ResponsibleWorkGroupName");
+            tableMapping.ColumnMappings.Add("ResponsibleContoUserName", "ResponsibleContoUserName");
+            tableMapping.ColumnMappings.Add("OwnerContoUserName", "OwnerContoUserName");
+            tableMapping.ColumnMappings.Add("Vituperative", "Vituperative");
+            tableMapping.ColumnMappings.Add("TaskStateName", "TaskStateName");
+            tableMapping.ColumnMappings.Add("PlannedEndDate", "PlannedEndDate");
+            tableMapping.ColumnMappings.Add("PlannedStartDate", "PlannedStartDate");
+            tableMapping.ColumnMappings.Add("TaskName", "TaskName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8900,7 +12308,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [TaskName], [PlannedStartDate], [PlannedEndDate], [TaskStateName], [Vituperative], [OwnerContoUserName], [ResponsibleContoUserName], [ResponsibleWorkGroupName], [TaskStateFlag] FROM [Task]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8951,7 +12359,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8978,7 +12386,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9097,7 +12505,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9124,7 +12532,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9174,6 +12582,12 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("Department", "Department");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("AddressTypeName", "AddressTypeName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
@@ -9191,7 +12605,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId] FROM [VoucherAddress]";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [OfferId], [AddressTypeName], [Address], [CountryId], [Department], [Contact] FROM [VoucherAddress]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9242,7 +12656,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9269,7 +12683,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9319,6 +12733,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
+            tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9333,7 +12751,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [VoucherAddressChannel]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherAddressId], [ChannelName], [Value], [report] FROM [VoucherAddressChannel]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9384,7 +12802,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9411,7 +12829,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9461,6 +12879,10 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
+            tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9475,7 +12897,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [VoucherAddressClientNo]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherAddressId], [ClientNoName], [Value], [report] FROM [VoucherAddressClientNo]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -12,6 +12,36 @@ namespace RalbeRio.Sales {
     [global::System.Xml.Serialization.XmlRootAttribute("OfferDraftBrowserDataSet")]
     public partial class OfferDraftBrowserDataSet : global::System.Data.DataSet {
         
+        private global::System.Data.DataRelation relationfOfferVoucherAddress;
+        
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressClientNo;
+        
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressChannel;
+        
+        private global::System.Data.DataRelation relationfOfferTask;
+        
+        private global::System.Data.DataRelation relationfOfferEventLog;
+        
+        private global::System.Data.DataRelation relationfOfferAvatarRelation;
+        
+        private global::System.Data.DataRelation relationfOfferAvatarProperty;
+        
+        private global::System.Data.DataRelation relationfOfferAttachment;
+        
+        private global::System.Data.DataRelation relationfOfferOfferVersionGroup;
+        
+        private global::System.Data.DataRelation relationfOfferVersionGroupOfferVersionGroupNote;
+        
+        private global::System.Data.DataRelation relationfOfferVersionGroupOfferItem;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemNote;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemSchedule;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemProperty;
+        
+        private global::System.Data.DataRelation relationfOfferItemOfferItemCollector;
+        
         private AttachmentDataTable tableAttachment;
         
         private AvatarPropertyDataTable tableAvatarProperty;
@@ -356,6 +386,21 @@ namespace RalbeRio.Sales {
                     this.tableVoucherAddressClientNo.InitVars();
                 }
             }
+            this.relationfOfferVoucherAddress = this.Relations["fOfferVoucherAddress"];
+            this.relationfVoucherAddressVoucherAddressClientNo = this.Relations["fVoucherAddressVoucherAddressClientNo"];
+            this.relationfVoucherAddressVoucherAddressChannel = this.Relations["fVoucherAddressVoucherAddressChannel"];
+            this.relationfOfferTask = this.Relations["fOfferTask"];
+            this.relationfOfferEventLog = this.Relations["fOfferEventLog"];
+            this.relationfOfferAvatarRelation = this.Relations["fOfferAvatarRelation"];
+            this.relationfOfferAvatarProperty = this.Relations["fOfferAvatarProperty"];
+            this.relationfOfferAttachment = this.Relations["fOfferAttachment"];
+            this.relationfOfferOfferVersionGroup = this.Relations["fOfferOfferVersionGroup"];
+            this.relationfOfferVersionGroupOfferVersionGroupNote = this.Relations["fOfferVersionGroupOfferVersionGroupNote"];
+            this.relationfOfferVersionGroupOfferItem = this.Relations["fOfferVersionGroupOfferItem"];
+            this.relationfOfferItemOfferItemNote = this.Relations["fOfferItemOfferItemNote"];
+            this.relationfOfferItemOfferItemSchedule = this.Relations["fOfferItemOfferItemSchedule"];
+            this.relationfOfferItemOfferItemProperty = this.Relations["fOfferItemOfferItemProperty"];
+            this.relationfOfferItemOfferItemCollector = this.Relations["fOfferItemOfferItemCollector"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -402,6 +447,66 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            this.relationfOfferVoucherAddress = new global::System.Data.DataRelation("fOfferVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVoucherAddress);
+            this.relationfVoucherAddressVoucherAddressClientNo = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressClientNo", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressClientNo);
+            this.relationfVoucherAddressVoucherAddressChannel = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressChannel", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressChannel);
+            this.relationfOfferTask = new global::System.Data.DataRelation("fOfferTask", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTask.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferTask);
+            this.relationfOfferEventLog = new global::System.Data.DataRelation("fOfferEventLog", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEventLog.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferEventLog);
+            this.relationfOfferAvatarRelation = new global::System.Data.DataRelation("fOfferAvatarRelation", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarRelation.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAvatarRelation);
+            this.relationfOfferAvatarProperty = new global::System.Data.DataRelation("fOfferAvatarProperty", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarProperty.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAvatarProperty);
+            this.relationfOfferAttachment = new global::System.Data.DataRelation("fOfferAttachment", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAttachment.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferAttachment);
+            this.relationfOfferOfferVersionGroup = new global::System.Data.DataRelation("fOfferOfferVersionGroup", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferOfferVersionGroup);
+            this.relationfOfferVersionGroupOfferVersionGroupNote = new global::System.Data.DataRelation("fOfferVersionGroupOfferVersionGroupNote", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionGroupOfferVersionGroupNote);
+            this.relationfOfferVersionGroupOfferItem = new global::System.Data.DataRelation("fOfferVersionGroupOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.OfferVersionGroupIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionGroupOfferItem);
+            this.relationfOfferItemOfferItemNote = new global::System.Data.DataRelation("fOfferItemOfferItemNote", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemNote.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemNote);
+            this.relationfOfferItemOfferItemSchedule = new global::System.Data.DataRelation("fOfferItemOfferItemSchedule", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemSchedule.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemSchedule);
+            this.relationfOfferItemOfferItemProperty = new global::System.Data.DataRelation("fOfferItemOfferItemProperty", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemProperty.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemProperty);
+            this.relationfOfferItemOfferItemCollector = new global::System.Data.DataRelation("fOfferItemOfferItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemCollector.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemOfferItemCollector);
         }
         
         public delegate void AttachmentRowChangeEventHandler(object sender, AttachmentRowChangeEvent e);
@@ -451,6 +556,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnAttachmentName;
+            
+            private global::System.Data.DataColumn columnFileExtension;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnIsSigned;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttachmentDataTable() {
                 this.TableName = "Attachment";
@@ -479,6 +596,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttachmentNameColumn {
+                get {
+                    return this.columnAttachmentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileExtensionColumn {
+                get {
+                    return this.columnFileExtension;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGeneratedColumn {
+                get {
+                    return this.columnIsGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSignedColumn {
+                get {
+                    return this.columnIsSigned;
                 }
             }
             
@@ -530,6 +689,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnIsSigned = base.Columns["IsSigned"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnFileExtension = base.Columns["FileExtension"];
+                this.columnAttachmentName = base.Columns["AttachmentName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -537,6 +702,18 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnAttachmentName = new global::System.Data.DataColumn("AttachmentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttachmentName);
+                this.columnFileExtension = new global::System.Data.DataColumn("FileExtension", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileExtension);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnIsSigned = new global::System.Data.DataColumn("IsSigned", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSigned);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -623,6 +800,156 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAttachment.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAttachment.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAttachment.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AttachmentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.AttachmentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AttachmentName\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.AttachmentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAttachmentNameNull() {
+                return this.IsNull(this.tableAttachment.AttachmentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAttachmentNameNull() {
+                this[this.tableAttachment.AttachmentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileExtension {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.FileExtensionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileExtension\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.FileExtensionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileExtensionNull() {
+                return this.IsNull(this.tableAttachment.FileExtensionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileExtensionNull() {
+                this[this.tableAttachment.FileExtensionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableAttachment.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableAttachment.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenerated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsGeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableAttachment.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableAttachment.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSigned {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsSignedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSigned\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsSignedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSignedNull() {
+                return this.IsNull(this.tableAttachment.IsSignedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSignedNull() {
+                this[this.tableAttachment.IsSignedColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -671,6 +998,14 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnreport;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarPropertyDataTable() {
@@ -728,6 +1063,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -793,6 +1156,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
@@ -812,6 +1179,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -998,6 +1373,106 @@ namespace RalbeRio.Sales {
                 this[this.tableAvatarProperty.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAvatarProperty.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAvatarProperty.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarProperty.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableAvatarProperty.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableAvatarProperty.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAvatarProperty.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'AvatarProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarProperty.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableAvatarProperty.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableAvatarProperty.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1046,6 +1521,14 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnToAvatarId;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnAvatarVoucherNum;
+            
+            private global::System.Data.DataColumn columnCreated;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
@@ -1103,6 +1586,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn ToAvatarIdColumn {
                 get {
                     return this.columnToAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarVoucherNumColumn {
+                get {
+                    return this.columnAvatarVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
                 }
             }
             
@@ -1168,6 +1679,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCreated = base.Columns["Created"];
+                this.columnAvatarVoucherNum = base.Columns["AvatarVoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnFromAvatarId = base.Columns["FromAvatarId"];
                 this.columnId = base.Columns["Id"];
@@ -1187,6 +1702,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToAvatarId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnAvatarVoucherNum = new global::System.Data.DataColumn("AvatarVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarVoucherNum);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1373,6 +1896,106 @@ namespace RalbeRio.Sales {
                 this[this.tableAvatarRelation.ToAvatarIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableAvatarRelation.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableAvatarRelation.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAvatarRelation.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAvatarRelation.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AvatarVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelation.AvatarVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarVoucherNum\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.AvatarVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarVoucherNumNull() {
+                return this.IsNull(this.tableAvatarRelation.AvatarVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarVoucherNumNull() {
+                this[this.tableAvatarRelation.AvatarVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelation.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableAvatarRelation.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableAvatarRelation.CreatedColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1414,6 +2037,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnEventName;
+            
+            private global::System.Data.DataColumn columnEventLogTypeName;
+            
+            private global::System.Data.DataColumn columnContoUserName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnEventDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventLogDataTable() {
                 this.TableName = "EventLog";
@@ -1442,6 +2077,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventNameColumn {
+                get {
+                    return this.columnEventName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLogTypeNameColumn {
+                get {
+                    return this.columnEventLogTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContoUserNameColumn {
+                get {
+                    return this.columnContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventDateColumn {
+                get {
+                    return this.columnEventDate;
                 }
             }
             
@@ -1493,6 +2170,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnEventDate = base.Columns["EventDate"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnContoUserName = base.Columns["ContoUserName"];
+                this.columnEventLogTypeName = base.Columns["EventLogTypeName"];
+                this.columnEventName = base.Columns["EventName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -1500,6 +2183,18 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnEventName = new global::System.Data.DataColumn("EventName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventName);
+                this.columnEventLogTypeName = new global::System.Data.DataColumn("EventLogTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogTypeName);
+                this.columnContoUserName = new global::System.Data.DataColumn("ContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContoUserName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnEventDate = new global::System.Data.DataColumn("EventDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1586,6 +2281,156 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEventLog.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableEventLog.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableEventLog.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.EventNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventNameNull() {
+                return this.IsNull(this.tableEventLog.EventNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventNameNull() {
+                this[this.tableEventLog.EventNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EventLogTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.EventLogTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogTypeName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventLogTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLogTypeNameNull() {
+                return this.IsNull(this.tableEventLog.EventLogTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLogTypeNameNull() {
+                this[this.tableEventLog.EventLogTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.ContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContoUserName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.ContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContoUserNameNull() {
+                return this.IsNull(this.tableEventLog.ContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContoUserNameNull() {
+                this[this.tableEventLog.ContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLog.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableEventLog.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableEventLog.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EventDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEventLog.EventDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventDate\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.EventDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventDateNull() {
+                return this.IsNull(this.tableEventLog.EventDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventDateNull() {
+                this[this.tableEventLog.EventDateColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1750,7 +2595,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferRow AddOfferRow(int AvatarId, int LanguageId, int OfferFileId, int OfferVersionId, string Version, string VoucherNum, byte[] timestamp) {
+            public OfferRow AddOfferRow(int AvatarId, string LanguageId, int OfferFileId, int OfferVersionId, int Version, string VoucherNum, byte[] timestamp) {
                 OfferRow rowOfferRow = ((OfferRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -1802,13 +2647,13 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferFileId);
                 this.columnOfferVersionId = new global::System.Data.DataColumn("OfferVersionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferVersionId);
-                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersion);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
@@ -1917,10 +2762,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LanguageId {
+            public string LanguageId {
                 get {
                     try {
-                        return ((int)(this[this.tableOffer.LanguageIdColumn]));
+                        return ((string)(this[this.tableOffer.LanguageIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'Offer\' is DBNull.", e);
@@ -1962,10 +2807,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Version {
+            public int Version {
                 get {
                     try {
-                        return ((string)(this[this.tableOffer.VersionColumn]));
+                        return ((int)(this[this.tableOffer.VersionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'Offer\' is DBNull.", e);
@@ -2123,6 +2968,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnEventLogging;
+            
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferFileDataTable() {
                 this.TableName = "OfferFile";
@@ -2172,6 +3021,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2236,6 +3099,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnEventLogging = base.Columns["EventLogging"];
                 this.columnDefaultContractRelated = base.Columns["DefaultContractRelated"];
                 this.columnDivisionId = base.Columns["DivisionId"];
                 this.columnId = base.Columns["Id"];
@@ -2252,6 +3117,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2413,6 +3282,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferFile.TaxYearIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool EventLogging {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOfferFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.EventLoggingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableOfferFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableOfferFile.EventLoggingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOfferFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOfferFile.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2521,6 +3440,12 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnUnitPrice;
             
             private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnTaxName;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemDataTable() {
@@ -2792,6 +3717,27 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxNameColumn {
+                get {
+                    return this.columnTaxName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2883,6 +3829,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnTaxName = base.Columns["TaxName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnBaseAmount = base.Columns["BaseAmount"];
                 this.columnBaseTax = base.Columns["BaseTax"];
@@ -2992,6 +3941,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnUnitPrice);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnTaxName = new global::System.Data.DataColumn("TaxName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxName);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3928,6 +4883,81 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItem.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItem.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItem.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItem.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.TaxNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxName\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.TaxNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNameNull() {
+                return this.IsNull(this.tableOfferItem.TaxNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNameNull() {
+                this[this.tableOfferItem.TaxNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItem.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItem.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableOfferItem.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableOfferItem.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3984,6 +5014,12 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPercent;
             
             private global::System.Data.DataColumn columnStockRelated;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnCollectorName;
+            
+            private global::System.Data.DataColumn columnCategoryName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemCollectorDataTable() {
@@ -4073,6 +5109,27 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorNameColumn {
+                get {
+                    return this.columnCollectorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4138,6 +5195,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnCollectorName = base.Columns["CollectorName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
@@ -4169,6 +5229,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPercent);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorName);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4455,6 +5521,81 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItemCollector.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemCollector.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemCollector.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemCollector.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemCollector.CollectorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorName\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.CollectorNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorNameNull() {
+                return this.IsNull(this.tableOfferItemCollector.CollectorNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorNameNull() {
+                this[this.tableOfferItemCollector.CollectorNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'OfferItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableOfferItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableOfferItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4496,6 +5637,12 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferItemId;
+            
+            private global::System.Data.DataColumn columnNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemNoteDataTable() {
                 this.TableName = "OfferItemNote";
@@ -4524,6 +5671,27 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferItemIdColumn {
+                get {
+                    return this.columnOfferItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
                 }
             }
             
@@ -4575,6 +5743,9 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnNote = base.Columns["Note"];
+                this.columnOfferItemId = base.Columns["OfferItemId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -4582,6 +5753,12 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferItemId);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4668,6 +5845,81 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemNote.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemNote.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemNote.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemNote.OfferItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferItemId\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.OfferItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferItemIdNull() {
+                return this.IsNull(this.tableOfferItemNote.OfferItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferItemIdNull() {
+                this[this.tableOfferItemNote.OfferItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemNote.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'OfferItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemNote.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableOfferItemNote.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableOfferItemNote.NoteColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4714,6 +5966,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPropertyId;
             
             private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnPropertyName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemPropertyDataTable() {
@@ -4764,6 +6020,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
                 }
             }
             
@@ -4828,6 +6098,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnPropertyName = base.Columns["PropertyName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
                 this.columnOfferItemId = base.Columns["OfferItemId"];
                 this.columnPropertyId = base.Columns["PropertyId"];
@@ -4844,6 +6116,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5005,6 +6281,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItemProperty.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemProperty.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemProperty.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemProperty.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferItemProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'OfferItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableOfferItemProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableOfferItemProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5051,6 +6377,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnOfferItemId;
             
             private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnOfferId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferItemScheduleDataTable() {
@@ -5101,6 +6429,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
                 }
             }
             
@@ -5165,6 +6500,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnDeliveryDate = base.Columns["DeliveryDate"];
                 this.columnId = base.Columns["Id"];
                 this.columnOfferItemId = base.Columns["OfferItemId"];
@@ -5181,6 +6517,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnOfferItemId);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5342,6 +6680,31 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferItemSchedule.QuantityColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferItemSchedule.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferItemSchedule.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferItemSchedule.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferItemSchedule.OfferIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5420,6 +6783,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnTax;
             
             private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnOfferId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferVersionGroupDataTable() {
@@ -5586,6 +6951,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5614,7 +6986,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, int CurrencyId, string FootNote, string HeadNote, int InvoiceCurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal PrepaymentAmount, bool PrepaymentIsPercent, bool PrepaymentNeeded, decimal PrepaymentPercent, decimal Tax, decimal Total) {
+            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, string CurrencyId, string FootNote, string HeadNote, string InvoiceCurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal PrepaymentAmount, bool PrepaymentIsPercent, bool PrepaymentNeeded, decimal PrepaymentPercent, decimal Tax, decimal Total) {
                 OfferVersionGroupRow rowOfferVersionGroupRow = ((OfferVersionGroupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -5662,6 +7034,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnBaseAmount = base.Columns["BaseAmount"];
                 this.columnBaseTax = base.Columns["BaseTax"];
@@ -5694,7 +7067,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnBaseTax);
                 this.columnBaseTotal = new global::System.Data.DataColumn("BaseTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBaseTotal);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFootNote);
@@ -5702,7 +7075,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceCurrencyId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
@@ -5726,6 +7099,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTax);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5863,10 +7238,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
+                        return ((string)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
@@ -5918,10 +7293,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InvoiceCurrencyId {
+            public string InvoiceCurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn]));
+                        return ((string)(this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
@@ -6287,6 +7662,31 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferVersionGroup.TotalColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroup.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferVersionGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroup.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferVersionGroup.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferVersionGroup.OfferIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6328,6 +7728,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnOfferVersionGroupId;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferVersionGroupNoteDataTable() {
                 this.TableName = "OfferVersionGroupNote";
@@ -6356,6 +7764,34 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferVersionGroupIdColumn {
+                get {
+                    return this.columnOfferVersionGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
                 }
             }
             
@@ -6407,6 +7843,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnHeadNote = base.Columns["HeadNote"];
+                this.columnOfferVersionGroupId = base.Columns["OfferVersionGroupId"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -6414,6 +7854,14 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnOfferVersionGroupId = new global::System.Data.DataColumn("OfferVersionGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferVersionGroupId);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6500,6 +7948,106 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroupNote.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableOfferVersionGroupNote.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferVersionGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferVersionGroupId\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferVersionGroupIdNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferVersionGroupIdNull() {
+                this[this.tableOfferVersionGroupNote.OfferVersionGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferVersionGroupNote.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableOfferVersionGroupNote.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferVersionGroupNote.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'OfferVersionGroupNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferVersionGroupNote.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableOfferVersionGroupNote.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableOfferVersionGroupNote.FootNoteColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6541,6 +8089,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDataType;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -6569,6 +8121,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
                 }
             }
             
@@ -6620,6 +8186,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnDataType = base.Columns["DataType"];
+                this.columnName = base.Columns["Name"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -6627,6 +8195,10 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6713,6 +8285,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6754,6 +8376,26 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnTaskName;
+            
+            private global::System.Data.DataColumn columnPlannedStartDate;
+            
+            private global::System.Data.DataColumn columnPlannedEndDate;
+            
+            private global::System.Data.DataColumn columnTaskStateName;
+            
+            private global::System.Data.DataColumn columnVituperative;
+            
+            private global::System.Data.DataColumn columnOwnerContoUserName;
+            
+            private global::System.Data.DataColumn columnResponsibleContoUserName;
+            
+            private global::System.Data.DataColumn columnResponsibleWorkGroupName;
+            
+            private global::System.Data.DataColumn columnTaskStateFlag;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaskDataTable() {
                 this.TableName = "Task";
@@ -6782,6 +8424,76 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskNameColumn {
+                get {
+                    return this.columnTaskName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedStartDateColumn {
+                get {
+                    return this.columnPlannedStartDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedEndDateColumn {
+                get {
+                    return this.columnPlannedEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskStateNameColumn {
+                get {
+                    return this.columnTaskStateName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VituperativeColumn {
+                get {
+                    return this.columnVituperative;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerContoUserNameColumn {
+                get {
+                    return this.columnOwnerContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponsibleContoUserNameColumn {
+                get {
+                    return this.columnResponsibleContoUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponsibleWorkGroupNameColumn {
+                get {
+                    return this.columnResponsibleWorkGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskStateFlagColumn {
+                get {
+                    return this.columnTaskStateFlag;
                 }
             }
             
@@ -6833,6 +8545,16 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnTaskStateFlag = base.Columns["TaskStateFlag"];
+                this.columnResponsibleWorkGroupName = base.Columns["ResponsibleWorkGroupName"];
+                this.columnResponsibleContoUserName = base.Columns["ResponsibleContoUserName"];
+                this.columnOwnerContoUserName = base.Columns["OwnerContoUserName"];
+                this.columnVituperative = base.Columns["Vituperative"];
+                this.columnTaskStateName = base.Columns["TaskStateName"];
+                this.columnPlannedEndDate = base.Columns["PlannedEndDate"];
+                this.columnPlannedStartDate = base.Columns["PlannedStartDate"];
+                this.columnTaskName = base.Columns["TaskName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -6840,6 +8562,26 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnTaskName = new global::System.Data.DataColumn("TaskName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskName);
+                this.columnPlannedStartDate = new global::System.Data.DataColumn("PlannedStartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedStartDate);
+                this.columnPlannedEndDate = new global::System.Data.DataColumn("PlannedEndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedEndDate);
+                this.columnTaskStateName = new global::System.Data.DataColumn("TaskStateName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskStateName);
+                this.columnVituperative = new global::System.Data.DataColumn("Vituperative", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVituperative);
+                this.columnOwnerContoUserName = new global::System.Data.DataColumn("OwnerContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerContoUserName);
+                this.columnResponsibleContoUserName = new global::System.Data.DataColumn("ResponsibleContoUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponsibleContoUserName);
+                this.columnResponsibleWorkGroupName = new global::System.Data.DataColumn("ResponsibleWorkGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponsibleWorkGroupName);
+                this.columnTaskStateFlag = new global::System.Data.DataColumn("TaskStateFlag", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskStateFlag);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6926,6 +8668,256 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTask.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableTask.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableTask.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaskName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.TaskNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskNameNull() {
+                return this.IsNull(this.tableTask.TaskNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskNameNull() {
+                this[this.tableTask.TaskNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PlannedStartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTask.PlannedStartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedStartDate\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.PlannedStartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedStartDateNull() {
+                return this.IsNull(this.tableTask.PlannedStartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedStartDateNull() {
+                this[this.tableTask.PlannedStartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PlannedEndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTask.PlannedEndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedEndDate\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.PlannedEndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedEndDateNull() {
+                return this.IsNull(this.tableTask.PlannedEndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedEndDateNull() {
+                this[this.tableTask.PlannedEndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaskStateName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.TaskStateNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskStateName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskStateNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskStateNameNull() {
+                return this.IsNull(this.tableTask.TaskStateNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskStateNameNull() {
+                this[this.tableTask.TaskStateNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Vituperative {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTask.VituperativeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Vituperative\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.VituperativeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVituperativeNull() {
+                return this.IsNull(this.tableTask.VituperativeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVituperativeNull() {
+                this[this.tableTask.VituperativeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.OwnerContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerContoUserName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.OwnerContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerContoUserNameNull() {
+                return this.IsNull(this.tableTask.OwnerContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerContoUserNameNull() {
+                this[this.tableTask.OwnerContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ResponsibleContoUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.ResponsibleContoUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResponsibleContoUserName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.ResponsibleContoUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsibleContoUserNameNull() {
+                return this.IsNull(this.tableTask.ResponsibleContoUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsibleContoUserNameNull() {
+                this[this.tableTask.ResponsibleContoUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ResponsibleWorkGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTask.ResponsibleWorkGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResponsibleWorkGroupName\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.ResponsibleWorkGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsibleWorkGroupNameNull() {
+                return this.IsNull(this.tableTask.ResponsibleWorkGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsibleWorkGroupNameNull() {
+                this[this.tableTask.ResponsibleWorkGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaskStateFlag {
+                get {
+                    try {
+                        return ((int)(this[this.tableTask.TaskStateFlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskStateFlag\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.TaskStateFlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskStateFlagNull() {
+                return this.IsNull(this.tableTask.TaskStateFlagColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskStateFlagNull() {
+                this[this.tableTask.TaskStateFlagColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -7063,7 +9055,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -7107,7 +9099,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -7207,10 +9199,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
@@ -7350,6 +9342,18 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnSrcAvatarId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnAddressTypeName;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnDepartment;
+            
+            private global::System.Data.DataColumn columnContact;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressDataTable() {
                 this.TableName = "VoucherAddress";
@@ -7406,6 +9410,48 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeNameColumn {
+                get {
+                    return this.columnAddressTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentColumn {
+                get {
+                    return this.columnDepartment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
                 }
             }
             
@@ -7471,6 +9517,12 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnContact = base.Columns["Contact"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnAddressTypeName = base.Columns["AddressTypeName"];
+                this.columnOfferId = base.Columns["OfferId"];
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
@@ -7490,6 +9542,18 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnAddressTypeName = new global::System.Data.DataColumn("AddressTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeName);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnDepartment = new global::System.Data.DataColumn("Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartment);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7676,6 +9740,156 @@ namespace RalbeRio.Sales {
                 this[this.tableVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddress.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tableVoucherAddress.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tableVoucherAddress.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.AddressTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeName\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.AddressTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeNameNull() {
+                return this.IsNull(this.tableVoucherAddress.AddressTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeNameNull() {
+                this[this.tableVoucherAddress.AddressTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableVoucherAddress.AddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableVoucherAddress.AddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableVoucherAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableVoucherAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.DepartmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableVoucherAddress.DepartmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableVoucherAddress.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddress.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'VoucherAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddress.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableVoucherAddress.ContactColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableVoucherAddress.ContactColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -7724,6 +9938,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnVoucherAddressId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnreport;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressChannelDataTable() {
@@ -7781,6 +9999,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn VoucherAddressIdColumn {
                 get {
                     return this.columnVoucherAddressId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -7846,6 +10078,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnChannelName = base.Columns["ChannelName"];
                 this.columnChannelId = base.Columns["ChannelId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
@@ -7865,6 +10099,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnValue);
                 this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherAddressId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8051,6 +10289,56 @@ namespace RalbeRio.Sales {
                 this[this.tableVoucherAddressChannel.VoucherAddressIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChannelName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressChannel.ChannelNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.ChannelNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelNameNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.ChannelNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelNameNull() {
+                this[this.tableVoucherAddressChannel.ChannelNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableVoucherAddressChannel.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableVoucherAddressChannel.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -8099,6 +10387,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnVoucherAddressId;
+            
+            private global::System.Data.DataColumn columnClientNoName;
+            
+            private global::System.Data.DataColumn columnreport;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VoucherAddressClientNoDataTable() {
@@ -8156,6 +10448,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn VoucherAddressIdColumn {
                 get {
                     return this.columnVoucherAddressId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoNameColumn {
+                get {
+                    return this.columnClientNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -8221,6 +10527,8 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnreport = base.Columns["report"];
+                this.columnClientNoName = base.Columns["ClientNoName"];
                 this.columnClientNoId = base.Columns["ClientNoId"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
@@ -8240,6 +10548,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnValue);
                 this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherAddressId);
+                this.columnClientNoName = new global::System.Data.DataColumn("ClientNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoName);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8426,6 +10738,56 @@ namespace RalbeRio.Sales {
                 this[this.tableVoucherAddressClientNo.VoucherAddressIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientNoName {
+                get {
+                    try {
+                        return ((string)(this[this.tableVoucherAddressClientNo.ClientNoNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoName\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.ClientNoNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoNameNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.ClientNoNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoNameNull() {
+                this[this.tableVoucherAddressClientNo.ClientNoNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableVoucherAddressClientNo.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableVoucherAddressClientNo.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -8497,7 +10859,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8524,7 +10886,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8574,6 +10936,12 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Attachment";
+            tableMapping.ColumnMappings.Add("IsSigned", "IsSigned");
+            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("FileExtension", "FileExtension");
+            tableMapping.ColumnMappings.Add("AttachmentName", "AttachmentName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8588,7 +10956,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [AttachmentName], [FileExtension], [IsDefault], [IsGenerated], [IsSigned] FROM [Attachment] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8641,7 +11009,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8668,7 +11036,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8718,6 +11086,10 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarProperty";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
@@ -8736,7 +11108,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value], [OfferId], [OrdinalNumber], [Name], [report] FROM [AvatarProperty] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8789,7 +11161,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8816,7 +11188,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8866,6 +11238,10 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
+            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("AvatarVoucherNum", "AvatarVoucherNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
@@ -8884,7 +11260,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId], [OfferId], [Name], [AvatarVoucherNum], [Created] FROM [AvatarRelation] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8937,7 +11313,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8964,7 +11340,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9014,6 +11390,12 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EventLog";
+            tableMapping.ColumnMappings.Add("EventDate", "EventDate");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ContoUserName", "ContoUserName");
+            tableMapping.ColumnMappings.Add("EventLogTypeName", "EventLogTypeName");
+            tableMapping.ColumnMappings.Add("EventName", "EventName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9028,7 +11410,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [EventName], [EventLogTypeName], [ContoUserName], [PartnerName], [EventDate] FROM [EventLog] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9081,7 +11463,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9108,7 +11490,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9179,114 +11561,114 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [LanguageId], [OfferFileId], [OfferVersionId], [Version], [VoucherNum], [timestamp] FROM [Offer] WHERE [CurrentTopCount] = @CurrentTopCount AND [PropertyFilter] = @PropertyFilter AND [Param3] = @Param3 AND [Id] = @Id AND [Param5] = @Param5 AND [Param6] = @Param6 AND [MPartnerNameFilterValue] = @MPartnerNameFilterValue AND [MAddresseeNameFilterValue] = @MAddresseeNameFilterValue AND [MContactFilterValue] = @MContactFilterValue AND [Id10] = @Id10 AND [Param11] = @Param11 AND [Param12] = @Param12 AND [FromDateFilter] = @FromDateFilter AND [DateRangeType] = @DateRangeType AND [ToDateFilter] = @ToDateFilter AND [Param16] = @Param16 AND [MPropertyValue] = @MPropertyValue AND [OnlyOpenTaskOwnerFilter] = @OnlyOpenTaskOwnerFilter AND [LatEventDateFilter] = @LatEventDateFilter AND [LastEventDateRelation] = @LastEventDateRelation";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OfferDraftBrowser_Offer_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @OfferTypeDraft = @OfferTypeDraft, @ResponsiblePersonId = @ResponsiblePersonId, @TaxYearId = @TaxYearId, @OfferFileId = @OfferFileId, @PartnerName = @PartnerName, @AddresseeName = @AddresseeName, @ContactName = @ContactName, @AddressFormatted = @AddressFormatted, @AddressCountryId = @AddressCountryId, @AddressPostalCode = @AddressPostalCode, @FromDate = @FromDate, @DateRangeType = @DateRangeType, @ToDate = @ToDate, @ClientNoId = @ClientNoId, @PropertyValue = @PropertyValue, @onlyOpenTasks = @onlyOpenTasks, @lastEventDateBorder = @lastEventDateBorder, @lastEventDateRelation = @lastEventDateRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param3", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param5", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param6", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MPartnerNameFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MAddresseeNameFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MContactFilterValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id10", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param11", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param12", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferTypeDraft", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ResponsiblePersonId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddresseeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddressFormatted", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddressCountryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddressPostalCode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param16", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MPropertyValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatEventDateFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@onlyOpenTasks", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateBorder", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, string PropertyFilter, int Param3, int Id, string Param5, string Param6, decimal MPartnerNameFilterValue, decimal MAddresseeNameFilterValue, decimal MContactFilterValue, string Id10, string Param11, string Param12, string FromDateFilter, int DateRangeType, string ToDateFilter, string Param16, decimal MPropertyValue, string OnlyOpenTaskOwnerFilter, string LatEventDateFilter, string LastEventDateRelation) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int OfferTypeDraft, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string AddressFormatted, global::System.Nullable<int> AddressCountryId, global::System.Nullable<int> AddressPostalCode, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> ClientNoId, string PropertyValue, bool onlyOpenTasks, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int lastEventDateRelation) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
-            if ((PropertyFilter == null)) {
+            if ((PropertyId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PropertyFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Param3));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Id));
-            if ((Param5 == null)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(Param5));
-            }
-            if ((Param6 == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(OfferTypeDraft));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(ResponsiblePersonId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(OfferFileId));
+            if ((PartnerName == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(Param6));
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerName));
             }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((decimal)(MPartnerNameFilterValue));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((decimal)(MAddresseeNameFilterValue));
-            this.Adapter.SelectCommand.Parameters[8].Value = ((decimal)(MContactFilterValue));
-            if ((Id10 == null)) {
+            if ((AddresseeName == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(AddresseeName));
+            }
+            if ((ContactName == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(ContactName));
+            }
+            if ((AddressFormatted == null)) {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(Id10));
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(AddressFormatted));
             }
-            if ((Param11 == null)) {
+            if ((AddressCountryId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AddressCountryId.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(Param11));
+            if ((AddressPostalCode.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((int)(AddressPostalCode.Value));
             }
-            if ((Param12 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Param12));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(FromDate.Value));
             }
-            if ((FromDateFilter == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(FromDateFilter));
-            }
             this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DateRangeType));
-            if ((ToDateFilter == null)) {
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[14].Value = ((string)(ToDateFilter));
+            if ((ClientNoId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((int)(ClientNoId.Value));
             }
-            if ((Param16 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(Param16));
-            }
-            this.Adapter.SelectCommand.Parameters[16].Value = ((decimal)(MPropertyValue));
-            if ((OnlyOpenTaskOwnerFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            if ((PropertyValue == null)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(OnlyOpenTaskOwnerFilter));
+                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyValue));
             }
-            if ((LatEventDateFilter == null)) {
+            this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(onlyOpenTasks));
+            if ((lastEventDateBorder.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((global::System.DateTime)(lastEventDateBorder.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(LatEventDateFilter));
-            }
-            if ((LastEventDateRelation == null)) {
-                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(LastEventDateRelation));
-            }
+            this.Adapter.SelectCommand.Parameters[19].Value = ((int)(lastEventDateRelation));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9330,7 +11712,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9357,7 +11739,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9407,6 +11789,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             tableMapping.ColumnMappings.Add("Id", "Id");
@@ -9424,7 +11808,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9479,7 +11863,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9506,7 +11890,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9556,6 +11940,9 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItem";
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("TaxName", "TaxName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
             tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
@@ -9604,7 +11991,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value] FROM [OfferItem] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value], [OfferId], [TaxName], [CurrencyId] FROM [OfferItem] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9657,7 +12044,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9684,7 +12071,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9734,6 +12121,9 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemCollector";
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
+            tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
@@ -9756,7 +12146,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated], [OfferId], [CollectorName], [CategoryName] FROM [OfferItemCollector] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9809,7 +12199,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9836,7 +12226,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9886,6 +12276,9 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemNote";
+            tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9900,7 +12293,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferItemNote] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferItemId], [Note] FROM [OfferItemNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9953,7 +12346,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9980,7 +12373,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10030,6 +12423,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemProperty";
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
@@ -10047,7 +12442,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OfferItemId], [PropertyId], [Value] FROM [OfferItemProperty] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferItemId], [PropertyId], [Value], [OfferId], [PropertyName] FROM [OfferItemProperty] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10100,7 +12495,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10127,7 +12522,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10177,6 +12572,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferItemSchedule";
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
@@ -10194,7 +12590,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id], [OfferItemId], [Quantity] FROM [OfferItemSchedule] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id], [OfferItemId], [Quantity], [OfferId] FROM [OfferItemSchedule] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10247,7 +12643,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10274,7 +12670,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10324,6 +12720,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferVersionGroup";
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
             tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
@@ -10357,7 +12754,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [PrepaymentAmount], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total] FROM [OfferVersionGroup] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [PrepaymentAmount], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total], [OfferId] FROM [OfferVersionGroup] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10410,7 +12807,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10437,7 +12834,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10487,6 +12884,10 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OfferVersionGroupNote";
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
+            tableMapping.ColumnMappings.Add("OfferVersionGroupId", "OfferVersionGroupId");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -10501,7 +12902,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OfferVersionGroupNote] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [OfferVersionGroupId], [HeadNote], [FootNote] FROM [OfferVersionGroupNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10554,7 +12955,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10581,7 +12982,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10631,6 +13032,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -10645,7 +13048,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Property]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM [Property]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -10696,7 +13099,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10723,7 +13126,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10773,6 +13176,16 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Task";
+            tableMapping.ColumnMappings.Add("TaskStateFlag", "TaskStateFlag");
+            tableMapping.ColumnMappings.Add("ResponsibleWorkGroupName", "ResponsibleWorkGroupName");
+            tableMapping.ColumnMappings.Add("ResponsibleContoUserName", "ResponsibleContoUserName");
+            tableMapping.ColumnMappings.Add("OwnerContoUserName", "OwnerContoUserName");
+            tableMapping.ColumnMappings.Add("Vituperative", "Vituperative");
+            tableMapping.ColumnMappings.Add("TaskStateName", "TaskStateName");
+            tableMapping.ColumnMappings.Add("PlannedEndDate", "PlannedEndDate");
+            tableMapping.ColumnMappings.Add("PlannedStartDate", "PlannedStartDate");
+            tableMapping.ColumnMappings.Add("TaskName", "TaskName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -10787,7 +13200,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [TaskName], [PlannedStartDate], [PlannedEndDate], [TaskStateName], [Vituperative], [OwnerContoUserName], [ResponsibleContoUserName], [ResponsibleWorkGroupName], [TaskStateFlag] FROM [Task] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10840,7 +13253,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10867,7 +13280,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10986,7 +13399,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11013,7 +13426,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11063,6 +13476,12 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddress";
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("Department", "Department");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("AddressTypeName", "AddressTypeName");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
             tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
@@ -11081,7 +13500,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId], [OfferId], [AddressTypeName], [Address], [CountryId], [Department], [Contact] FROM [VoucherAddress] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11134,7 +13553,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11161,7 +13580,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11211,6 +13630,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressChannel";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
             tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
@@ -11229,7 +13650,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId], [ChannelName], [report] FROM [VoucherAddressChannel] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11282,7 +13703,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11309,7 +13730,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11359,6 +13780,8 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "VoucherAddressClientNo";
+            tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
             tableMapping.ColumnMappings.Add("ClientNoId", "ClientNoId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
@@ -11377,7 +13800,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId], [ClientNoName], [report] FROM [VoucherAddressClientNo] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

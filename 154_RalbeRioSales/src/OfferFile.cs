@@ -189,7 +189,7 @@ namespace RalbeRio.Sales
 			// from the old avatar to the new one.
 			this.Store();
 			int newAvatarId = this.OfferFileRow.AvatarId;
-			RalbeRio.Data.Avatar.AddAvatarRelation(parentAvatarId, newAvatarId, RalbeRio.Data.Avatar.AvatarRelationMode.FinancialContinuation, RalbeRio.Sales.LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
+			RalbeRio.Data.Avatar.AddAvatarRelation(parentAvatarId, newAvatarId, RalbeRio.Data.Avatar.AvatarRelationMode.TaxYearInstance, RalbeRio.Sales.LocalText.TaxYearInstanceCopy, true, this.Connection, this.Transaction);
 			if (CopyUserRights)
 			{
 				RalbeRio.Data.DataRight.CopyDataRights(parentAvatarId, newAvatarId, true, this.Connection, this.Transaction);

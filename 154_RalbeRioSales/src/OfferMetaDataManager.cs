@@ -34,7 +34,7 @@ namespace RalbeRio.Sales
 		/// that is already open. The commands below enlist in it.
 		/// </summary>
 		public OfferMetaDataManager( int offerId, int offerVersionId, int offerVersionGroupId, SqlConnection connection, SqlTransaction transaction )
-			: base( MetaDataGroupType.Value.OfferTemplate, connection, transaction )
+			: base( MetaDataGroupType.Value.Offer, connection, transaction )
 		{
 			mOfferId = offerId;
 			mOfferVersionId = offerVersionId;
@@ -350,7 +350,7 @@ namespace RalbeRio.Sales
 		private void UpdateMetaData_VoucherAddress( DocumentTemplate.DocumentTemplate documentTemplate, System.Data.DataSet sourceDataSet, DocumentMergerDataSet targetDataSet
 			)
 		{
-			VoucherAddressMetaDataManager voucherAddressMetaDataManager = new VoucherAddressMetaDataManager( false, 1, MetaDataGroupType.Value.JobVoucher );
+			VoucherAddressMetaDataManager voucherAddressMetaDataManager = new VoucherAddressMetaDataManager( false, 1, MetaDataGroupType.Value.VoucherAddress );
 			voucherAddressMetaDataManager.UpdateMetaData( documentTemplate, sourceDataSet, targetDataSet );
 		}
 

@@ -180,7 +180,7 @@ namespace RalbeRio.Sales
 
             // A new address row starts as a contact, with -1 as its source avatar id.
             newRow.SrcAvatarId = -1;
-            newRow.TypeId = (int)VoucherAddressType.Contact;
+            newRow.TypeId = (int)RalbeRio.Util.VoucherAddressTypes.Value.Client;
 
             offerDataSet.VoucherAddress.AddVoucherAddressRow(newRow);
             return newRow;

@@ -474,7 +474,7 @@ namespace RalbeRio.Sales
             var isOk = true;
 
             System.Collections.Generic.List<string> propertyValidationLogList = RalbeRio.Link.AvatarPropertyUtils.ValidateAvatarProperty(
-            RalbeRio.Data.TableType.SH_OFFER,
+            RalbeRio.Data.TableType.Offer,
             mOfferDataSet.AvatarProperty,
             Connection,
             Transaction

@@ -175,7 +175,7 @@ namespace RalbeRio.Sales
                 // Invoice address so the report still has a delivery block. Client numbers and
                 // channels for that block are loaded only when exactly one Delivery address was
                 // found.
-                deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Delivery);
+                deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
                 if (mOfferVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1)
                 {
                     deliveryVoucherAddressClientNoTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddressClientNo, mVoucherId);
@@ -183,7 +183,7 @@ namespace RalbeRio.Sales
                 }
                 else
                 {
-                    deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Invoice);
+                    deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client);
                 }
 
                 // Both fills take mLanguageId, which the offer row may have changed above, so they
@@ -220,7 +220,7 @@ namespace RalbeRio.Sales
             reportLoader.ReportDoc.SummaryInfo.ReportTitle = mOfferVoucherReportDataSet.Offer.Rows[0][mOfferVoucherReportDataSet.Offer.VoucherNumColumn].ToString();
             reportLoader.ReportDoc.SummaryInfo.ReportAuthor = aboutInfo.Product;
             reportLoader.ReportDoc.SummaryInfo.ReportComments = aboutInfo.MadeBy + Environment.NewLine + aboutInfo.Copyright;
-            reportLoader.ShowDialog();
+            reportLoader.ShowDialog((DataSet)null);
         }
 
 
@@ -291,7 +291,7 @@ namespace RalbeRio.Sales
             }
             // Only a Real voucher prints its own number. Any other type shows the print preview
             // caption in its place, and that caption also becomes the report title.
-            if (srcOfferRow.TypeId == (int)VoucherTypes.Real)
+            if (srcOfferRow.TypeId == (int)OfferType.Value.Finalized)
             {
                 offerRow.VoucherNum = srcOfferRow.VoucherNum;
             }
@@ -1149,7 +1149,7 @@ WHERE
                 if (sourceDeliveryVoucherAddressRow.IsPartnerIdNull() &&
                     (sourceDeliveryVoucherAddressRow.IsNameNull() || string.IsNullOrWhiteSpace(sourceDeliveryVoucherAddressRow.Name)))
                 {
-                    deliveryVoucherAddressRow.TypeId = (int)VoucherAddressTypes.Invoice;
+                    deliveryVoucherAddressRow.TypeId = (int)RalbeRio.Util.VoucherAddressTypes.Value.Client;
                 }
                 else
                 {
@@ -1215,7 +1215,7 @@ WHERE
                 // Delivery-then-Invoice rule as in DoPerform applies.
                 if ((mDeliveryVoucherAddressDataSet == null) || (mDeliveryVoucherAddressDataSet.VoucherAddress.Rows.Count < 1))
                 {
-                    deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Delivery);
+                    deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
 
                     if (mOfferVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1)
                     {
@@ -1224,7 +1224,7 @@ WHERE
                     }
                     else
                     {
-                        deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Invoice);
+                        deliveryVoucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client);
                     }
                 }
                 else
@@ -1242,7 +1242,7 @@ WHERE
                     if (sourceDeliveryVoucherAddressRow.IsPartnerIdNull() && 
                         (sourceDeliveryVoucherAddressRow.IsNameNull() || string.IsNullOrWhiteSpace(sourceDeliveryVoucherAddressRow.Name)))
                     {
-                        deliveryVoucherAddressRow.TypeId = (int)VoucherAddressTypes.Invoice;
+                        deliveryVoucherAddressRow.TypeId = (int)RalbeRio.Util.VoucherAddressTypes.Value.Client;
                     }
                     else
                     {

@@ -117,7 +117,7 @@ namespace RalbeRio.Sales
 			voucherAddressChannelTableAdapter.Fill(offerVoucherReportDataSet.VoucherAddressChannel, mVoucherId);
 			avatarPropertyTableAdapter.Fill(offerVoucherReportDataSet.AvatarProperty, mVoucherId);
 			// Szállítási cím
-			deliveryVoucherAddressTableAdapter.Fill(offerVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Data.AddressType.DeliveryAddress);
+			deliveryVoucherAddressTableAdapter.Fill(offerVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee);
 			// Client numbers and channels belong to a delivery address only when exactly one
 			// exists. In the main address fallback, those two tables stay empty.
 			if (offerVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1)
@@ -127,7 +127,7 @@ namespace RalbeRio.Sales
 			}
 			else
 			{
-				deliveryVoucherAddressTableAdapter.Fill(offerVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Data.AddressType.MainAddress);
+				deliveryVoucherAddressTableAdapter.Fill(offerVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client);
 			}
 			// Collector
 			offerItemCollectorTableAdapter.Fill(offerVoucherReportDataSet.OfferItemCollector, mLanguageId, mVoucherId);

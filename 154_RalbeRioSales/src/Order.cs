@@ -606,7 +606,7 @@ namespace RalbeRio.Sales
                     newRow.ReservationState = (this.OrderFileRow.Reservation ? ReservationState.Value.Unreserved : ReservationState.Value.Unset).ToInt();
                     newRow.DeliveryMethod = 0;
                     newRow.TypeId = this.IsDraft ? (int)OrderType.Value.Draft : (int)OrderType.Value.Template;
-                    newRow.StatusId = (int)OrderStatus.Value.Submitted;
+                    newRow.StatusId = (int)OrderStatus.Value.Uncompleted;
                     newRow.BruttoCalcMode = false;
                     newRow.ExternalMaintained = false;
                     
@@ -911,7 +911,7 @@ namespace RalbeRio.Sales
                     itemRow.UnitPrice = productItemRow.UnitPrice;
                 // The product's tax is copied only for the Default transaction type. Under any
                 // other transaction type the line keeps no TaxId and is calculated without tax.
-                if (!OrderRow.IsTransactionTypeIdNull() && (OrderRow.TransactionTypeId > 0) && !productItemRow.IsTaxIdNull() && (OrderRow.TransactionTypeId == (int)TransactionType.Value.Default))
+                if (!OrderRow.IsTransactionTypeIdNull() && (OrderRow.TransactionTypeId > 0) && !productItemRow.IsTaxIdNull() && (OrderRow.TransactionTypeId == (int)VoucherTransaction.Value.Domestic))
                     itemRow.TaxId = productItemRow.TaxId;
                 if (!productItemRow.IsClientsPartNoNull())
                     itemRow.ClientPartNo = productItemRow.ClientsPartNo;
@@ -1034,7 +1034,7 @@ namespace RalbeRio.Sales
                     itemRow.Measure = productItemRow.DefaultSign;
                 if (!UnitPrice.HasValue && !productItemRow.IsUnitPriceNull())
                     itemRow.BaseUnitPrice = productItemRow.UnitPrice;
-                if (!OrderRow.IsTransactionTypeIdNull() && (OrderRow.TransactionTypeId > 0) && !productItemRow.IsTaxIdNull() && (OrderRow.TransactionTypeId == (int)TransactionType.Value.Default))
+                if (!OrderRow.IsTransactionTypeIdNull() && (OrderRow.TransactionTypeId > 0) && !productItemRow.IsTaxIdNull() && (OrderRow.TransactionTypeId == (int)VoucherTransaction.Value.Domestic))
                     itemRow.TaxId = productItemRow.TaxId;
                 if (!productItemRow.IsClientsPartNoNull())
                     itemRow.ClientPartNo = productItemRow.ClientsPartNo;
@@ -1162,7 +1162,7 @@ namespace RalbeRio.Sales
         public void Save(bool storeVoucherAddress)
         {
             // Check status log
-            if (this.OrderRow.TypeId == (int)OrderType.Value.Order)
+            if (this.OrderRow.TypeId == (int)OrderType.Value.Finalized)
             {
                 if (!ContoUser.GetFuncRight("Order.Finalisation", base.Connection, base.Transaction))
                     throw new VoucherHandlerException(CMessageBox.WarningRightsMissing);
@@ -1188,7 +1188,7 @@ namespace RalbeRio.Sales
             if (this.OrderFileRow.EventLogging && this.OrderRow.RowState == DataRowState.Modified && this.OrderRow.StatusId != (int)this.OrderRow[this.OrderDataSet.Order.StatusIdColumn.ColumnName, DataRowVersion.Original])
             {
                 // Get type id.
-                int? typeId = EventLog.EventLog.GetEventLogTypeId(base.Connection, base.Transaction, EventLog.EventLog.EventLogTypeSettings.OrderStatusChange);
+                int? typeId = EventLog.EventLog.GetEventLogTypeId(base.Connection, base.Transaction, EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
 
                 // Calculate text strings
                 string fromStatus = OrderStatus.Instance.Name(OrderStatus.FromInt((int)this.OrderRow[this.OrderDataSet.Order.StatusIdColumn.ColumnName, DataRowVersion.Original]));

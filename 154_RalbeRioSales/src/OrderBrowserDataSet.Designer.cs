@@ -48,6 +48,34 @@ namespace RalbeRio.Sales {
         
         private VoucherAddressClientNoDataTable tableVoucherAddressClientNo;
         
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressClientNo;
+        
+        private global::System.Data.DataRelation relationfVoucherAddressVoucherAddressChannel;
+        
+        private global::System.Data.DataRelation relationfOrderVoucherAddress;
+        
+        private global::System.Data.DataRelation relationfOrderTask;
+        
+        private global::System.Data.DataRelation relationfOrderEventLog;
+        
+        private global::System.Data.DataRelation relationfOrderAvatarRelation;
+        
+        private global::System.Data.DataRelation relationfOrderAvatarProperty;
+        
+        private global::System.Data.DataRelation relationfOrderAttachment;
+        
+        private global::System.Data.DataRelation relationfOrderOrderNote;
+        
+        private global::System.Data.DataRelation relationfOrderItemOrderItemNote;
+        
+        private global::System.Data.DataRelation relationfOrderItemOrderItemCollector;
+        
+        private global::System.Data.DataRelation relationfOrderItemOrderItemProperty;
+        
+        private global::System.Data.DataRelation relationfOrderItemOrderItemSchedule;
+        
+        private global::System.Data.DataRelation relationfOrderOrderItem;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OrderBrowserDataSet() {
             this.BeginInit();
@@ -339,6 +367,20 @@ namespace RalbeRio.Sales {
                     this.tableVoucherAddressClientNo.InitVars();
                 }
             }
+            this.relationfOrderOrderItem = this.Relations["fOrderOrderItem"];
+            this.relationfOrderItemOrderItemSchedule = this.Relations["fOrderItemOrderItemSchedule"];
+            this.relationfOrderItemOrderItemProperty = this.Relations["fOrderItemOrderItemProperty"];
+            this.relationfOrderItemOrderItemCollector = this.Relations["fOrderItemOrderItemCollector"];
+            this.relationfOrderItemOrderItemNote = this.Relations["fOrderItemOrderItemNote"];
+            this.relationfOrderOrderNote = this.Relations["fOrderOrderNote"];
+            this.relationfOrderAttachment = this.Relations["fOrderAttachment"];
+            this.relationfOrderAvatarProperty = this.Relations["fOrderAvatarProperty"];
+            this.relationfOrderAvatarRelation = this.Relations["fOrderAvatarRelation"];
+            this.relationfOrderEventLog = this.Relations["fOrderEventLog"];
+            this.relationfOrderTask = this.Relations["fOrderTask"];
+            this.relationfOrderVoucherAddress = this.Relations["fOrderVoucherAddress"];
+            this.relationfVoucherAddressVoucherAddressChannel = this.Relations["fVoucherAddressVoucherAddressChannel"];
+            this.relationfVoucherAddressVoucherAddressClientNo = this.Relations["fVoucherAddressVoucherAddressClientNo"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -383,6 +425,62 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            this.relationfOrderOrderItem = new global::System.Data.DataRelation("fOrderOrderItem", new global::System.Data.DataColumn[] {
+                        this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.OrderIdColumn}, false);
+            this.Relations.Add(this.relationfOrderOrderItem);
+            this.relationfOrderItemOrderItemSchedule = new global::System.Data.DataRelation("fOrderItemOrderItemSchedule", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemSchedule.OrderItemIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemOrderItemSchedule);
+            this.relationfOrderItemOrderItemProperty = new global::System.Data.DataRelation("fOrderItemOrderItemProperty", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemProperty.OrderItemIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemOrderItemProperty);
+            this.relationfOrderItemOrderItemCollector = new global::System.Data.DataRelation("fOrderItemOrderItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemCollector.OrderItemIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemOrderItemCollector);
+            this.relationfOrderItemOrderItemNote = new global::System.Data.DataRelation("fOrderItemOrderItemNote", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemNote.OrderItemIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemOrderItemNote);
+            this.relationfOrderOrderNote = new global::System.Data.DataRelation("fOrderOrderNote", new global::System.Data.DataColumn[] {
+                        this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderNote.OrderIdColumn}, false);
+            this.Relations.Add(this.relationfOrderOrderNote);
+            this.relationfOrderAttachment = new global::System.Data.DataRelation("fOrderAttachment", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAttachment.SrcAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderAttachment);
+            this.relationfOrderAvatarProperty = new global::System.Data.DataRelation("fOrderAvatarProperty", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarProperty.AvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderAvatarProperty);
+            this.relationfOrderAvatarRelation = new global::System.Data.DataRelation("fOrderAvatarRelation", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarRelation.FromAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderAvatarRelation);
+            this.relationfOrderEventLog = new global::System.Data.DataRelation("fOrderEventLog", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEventLog.SrcAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderEventLog);
+            this.relationfOrderTask = new global::System.Data.DataRelation("fOrderTask", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTask.SrcAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderTask);
+            this.relationfOrderVoucherAddress = new global::System.Data.DataRelation("fOrderVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableOrder.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.SrcAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfOrderVoucherAddress);
+            this.relationfVoucherAddressVoucherAddressChannel = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressChannel", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressChannel);
+            this.relationfVoucherAddressVoucherAddressClientNo = new global::System.Data.DataRelation("fVoucherAddressVoucherAddressClientNo", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn}, false);
+            this.Relations.Add(this.relationfVoucherAddressVoucherAddressClientNo);
         }
         
         public delegate void AttachmentRowChangeEventHandler(object sender, AttachmentRowChangeEvent e);
@@ -428,6 +526,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AttachmentDataTable : global::System.Data.TypedTableBase<AttachmentRow> {
             
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -458,6 +558,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
                 }
             }
             
@@ -510,12 +617,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -600,6 +710,31 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableAttachment.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAttachment.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableAttachment.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableAttachment.SrcAvatarIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1391,6 +1526,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class EventLogDataTable : global::System.Data.TypedTableBase<EventLogRow> {
             
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1421,6 +1558,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
                 }
             }
             
@@ -1473,12 +1617,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1565,6 +1712,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEventLog.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'EventLog\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLog.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableEventLog.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableEventLog.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1603,6 +1775,14 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderDataTable : global::System.Data.TypedTableBase<OrderRow> {
+            
+            private global::System.Data.DataColumn columnPrepaymentPaid;
+            
+            private global::System.Data.DataColumn columnPrepaymentId;
+            
+            private global::System.Data.DataColumn columnHasContract;
+            
+            private global::System.Data.DataColumn columnDueDate;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -1746,6 +1926,34 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HasContractColumn {
+                get {
+                    return this.columnHasContract;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentIdColumn {
+                get {
+                    return this.columnPrepaymentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentPaidColumn {
+                get {
+                    return this.columnPrepaymentPaid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1774,7 +1982,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderRow AddOrderRow(int AvatarId, string CancellationState, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
+            public OrderRow AddOrderRow(int AvatarId, int CancellationState, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -1828,13 +2036,17 @@ namespace RalbeRio.Sales {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnHasContract = base.Columns["HasContract"];
+                this.columnPrepaymentId = base.Columns["PrepaymentId"];
+                this.columnPrepaymentPaid = base.Columns["PrepaymentPaid"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
@@ -1858,6 +2070,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnHasContract = new global::System.Data.DataColumn("HasContract", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHasContract);
+                this.columnPrepaymentId = new global::System.Data.DataColumn("PrepaymentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentId);
+                this.columnPrepaymentPaid = new global::System.Data.DataColumn("PrepaymentPaid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentPaid);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1951,10 +2171,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tableOrder.CancellationStateColumn]));
+                        return ((int)(this[this.tableOrder.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Order\' is DBNull.", e);
@@ -2245,6 +2465,186 @@ namespace RalbeRio.Sales {
                 this[this.tableOrder.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOrder.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableOrder.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableOrder.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool HasContract {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.HasContractColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HasContract\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.HasContractColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHasContractNull() {
+                return this.IsNull(this.tableOrder.HasContractColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHasContractNull() {
+                this[this.tableOrder.HasContractColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PrepaymentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.PrepaymentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentId\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentIdNull() {
+                return this.IsNull(this.tableOrder.PrepaymentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentIdNull() {
+                this[this.tableOrder.PrepaymentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PrepaymentPaid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.PrepaymentPaidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentPaid\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentPaidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentPaidNull() {
+                return this.IsNull(this.tableOrder.PrepaymentPaidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentPaidNull() {
+                this[this.tableOrder.PrepaymentPaidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemRow[] GetOrderItemRows() {
+                if ((this.Table.ChildRelations["fOrderOrderItem"] == null)) {
+                    return new OrderItemRow[0];
+                }
+                else {
+                    return ((OrderItemRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderOrderItem"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderNoteRow[] GetOrderNoteRows() {
+                if ((this.Table.ChildRelations["fOrderOrderNote"] == null)) {
+                    return new OrderNoteRow[0];
+                }
+                else {
+                    return ((OrderNoteRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderOrderNote"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AttachmentRow[] GetAttachmentRows() {
+                if ((this.Table.ChildRelations["fOrderAttachment"] == null)) {
+                    return new AttachmentRow[0];
+                }
+                else {
+                    return ((AttachmentRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderAttachment"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AvatarPropertyRow[] GetAvatarPropertyRows() {
+                if ((this.Table.ChildRelations["fOrderAvatarProperty"] == null)) {
+                    return new AvatarPropertyRow[0];
+                }
+                else {
+                    return ((AvatarPropertyRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderAvatarProperty"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AvatarRelationRow[] GetAvatarRelationRows() {
+                if ((this.Table.ChildRelations["fOrderAvatarRelation"] == null)) {
+                    return new AvatarRelationRow[0];
+                }
+                else {
+                    return ((AvatarRelationRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderAvatarRelation"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EventLogRow[] GetEventLogRows() {
+                if ((this.Table.ChildRelations["fOrderEventLog"] == null)) {
+                    return new EventLogRow[0];
+                }
+                else {
+                    return ((EventLogRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderEventLog"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaskRow[] GetTaskRows() {
+                if ((this.Table.ChildRelations["fOrderTask"] == null)) {
+                    return new TaskRow[0];
+                }
+                else {
+                    return ((TaskRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderTask"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VoucherAddressRow[] GetVoucherAddressRows() {
+                if ((this.Table.ChildRelations["fOrderVoucherAddress"] == null)) {
+                    return new VoucherAddressRow[0];
+                }
+                else {
+                    return ((VoucherAddressRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderVoucherAddress"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -2283,6 +2683,8 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileDataTable : global::System.Data.TypedTableBase<OrderFileRow> {
+            
+            private global::System.Data.DataColumn columnEventLogging;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -2381,6 +2783,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2453,6 +2862,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnEventLogging = base.Columns["EventLogging"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2473,6 +2883,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2734,6 +3146,31 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool EventLogging {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.EventLoggingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableOrderFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableOrderFile.EventLoggingColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2772,6 +3209,8 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderItemDataTable : global::System.Data.TypedTableBase<OrderItemRow> {
+            
+            private global::System.Data.DataColumn columnOrderId;
             
             private global::System.Data.DataColumn columnAmount;
             
@@ -2924,6 +3363,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3008,6 +3454,7 @@ namespace RalbeRio.Sales {
                 this.columnTax = base.Columns["Tax"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnOrderId = base.Columns["OrderId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3040,6 +3487,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxId);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3449,6 +3898,71 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNull() {
                 this[this.tableOrderItem.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.OrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderIdNull() {
+                return this.IsNull(this.tableOrderItem.OrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderIdNull() {
+                this[this.tableOrderItem.OrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemScheduleRow[] GetOrderItemScheduleRows() {
+                if ((this.Table.ChildRelations["fOrderItemOrderItemSchedule"] == null)) {
+                    return new OrderItemScheduleRow[0];
+                }
+                else {
+                    return ((OrderItemScheduleRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderItemOrderItemSchedule"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemPropertyRow[] GetOrderItemPropertyRows() {
+                if ((this.Table.ChildRelations["fOrderItemOrderItemProperty"] == null)) {
+                    return new OrderItemPropertyRow[0];
+                }
+                else {
+                    return ((OrderItemPropertyRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderItemOrderItemProperty"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemCollectorRow[] GetOrderItemCollectorRows() {
+                if ((this.Table.ChildRelations["fOrderItemOrderItemCollector"] == null)) {
+                    return new OrderItemCollectorRow[0];
+                }
+                else {
+                    return ((OrderItemCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderItemOrderItemCollector"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemNoteRow[] GetOrderItemNoteRows() {
+                if ((this.Table.ChildRelations["fOrderItemOrderItemNote"] == null)) {
+                    return new OrderItemNoteRow[0];
+                }
+                else {
+                    return ((OrderItemNoteRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderItemOrderItemNote"])));
+                }
             }
             
         }
@@ -3962,6 +4476,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderItemNoteDataTable : global::System.Data.TypedTableBase<OrderItemNoteRow> {
             
+            private global::System.Data.DataColumn columnOrderItemId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3992,6 +4508,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemIdColumn {
+                get {
+                    return this.columnOrderItemId;
                 }
             }
             
@@ -4044,12 +4567,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrderItemId = base.Columns["OrderItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrderItemId = new global::System.Data.DataColumn("OrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4134,6 +4660,31 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableOrderItemNote.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemNote.OrderItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderItemId\' in table \'OrderItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemNote.OrderItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderItemIdNull() {
+                return this.IsNull(this.tableOrderItemNote.OrderItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderItemIdNull() {
+                this[this.tableOrderItemNote.OrderItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5495,6 +6046,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderNoteDataTable : global::System.Data.TypedTableBase<OrderNoteRow> {
             
+            private global::System.Data.DataColumn columnOrderId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5525,6 +6078,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
                 }
             }
             
@@ -5577,12 +6137,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrderId = base.Columns["OrderId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5669,6 +6232,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderNote.OrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderId\' in table \'OrderNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderNote.OrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderIdNull() {
+                return this.IsNull(this.tableOrderNote.OrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderIdNull() {
+                this[this.tableOrderNote.OrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -5707,6 +6295,8 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PropertyDataTable : global::System.Data.TypedTableBase<PropertyRow> {
+            
+            private global::System.Data.DataColumn columnDataType;
             
             private global::System.Data.DataColumn columnId;
             
@@ -5747,6 +6337,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DataTypeColumn {
+                get {
+                    return this.columnDataType;
                 }
             }
             
@@ -5811,6 +6408,7 @@ namespace RalbeRio.Sales {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnDataType = base.Columns["DataType"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5819,6 +6417,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5930,6 +6530,31 @@ namespace RalbeRio.Sales {
                 this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DataType {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.DataTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -5969,6 +6594,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TaskDataTable : global::System.Data.TypedTableBase<TaskRow> {
             
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5999,6 +6626,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
                 }
             }
             
@@ -6051,12 +6685,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6141,6 +6778,31 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableTask.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTask.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'Task\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTask.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableTask.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableTask.SrcAvatarIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6891,6 +7553,26 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSrcAvatarIdNull() {
                 this[this.tableVoucherAddress.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VoucherAddressChannelRow[] GetVoucherAddressChannelRows() {
+                if ((this.Table.ChildRelations["fVoucherAddressVoucherAddressChannel"] == null)) {
+                    return new VoucherAddressChannelRow[0];
+                }
+                else {
+                    return ((VoucherAddressChannelRow[])(base.GetChildRows(this.Table.ChildRelations["fVoucherAddressVoucherAddressChannel"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VoucherAddressClientNoRow[] GetVoucherAddressClientNoRows() {
+                if ((this.Table.ChildRelations["fVoucherAddressVoucherAddressClientNo"] == null)) {
+                    return new VoucherAddressClientNoRow[0];
+                }
+                else {
+                    return ((VoucherAddressClientNoRow[])(base.GetChildRows(this.Table.ChildRelations["fVoucherAddressVoucherAddressClientNo"])));
+                }
             }
             
         }
@@ -7714,7 +8396,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7741,7 +8423,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7791,6 +8473,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Attachment";
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -7805,7 +8488,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [SrcAvatarId] FROM [Attachment] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7858,7 +8541,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7885,7 +8568,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8006,7 +8689,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8033,7 +8716,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8154,7 +8837,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8181,7 +8864,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8231,6 +8914,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EventLog";
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8245,7 +8929,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [SrcAvatarId] FROM [EventLog] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8298,7 +8982,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8325,7 +9009,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8375,6 +9059,10 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Order";
+            tableMapping.ColumnMappings.Add("PrepaymentPaid", "PrepaymentPaid");
+            tableMapping.ColumnMappings.Add("PrepaymentId", "PrepaymentId");
+            tableMapping.ColumnMappings.Add("HasContract", "HasContract");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
@@ -8401,60 +9089,56 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [CurrentTopCount] = @CurrentTopCount AND [PrepaymentPaid] = @PrepaymentPaid AND [DirtyFrom] = @DirtyFrom AND [Param4] = @Param4 AND [Id] = @Id AND [TaxYearFilter] = @TaxYearFilter AND [OrderFileFilter] = @OrderFileFilter AND [PartnerName] = @PartnerName AND [AddresseeName] = @AddresseeName AND [Contact] = @Contact AND [VoucherNum] = @VoucherNum AND [FromInt] = @FromInt AND [ToInt] = @ToInt AND [FromDate] = @FromDate AND [DateRangeType] = @DateRangeType AND [ToDate] = @ToDate AND [OrderStatus] = @OrderStatus AND [DirtyTo] = @DirtyTo AND [DirtySearchString] = @DirtySearchString AND [PrepaymentNeeded] = @PrepaymentNeeded AND [PrepaymentProvided] = @PrepaymentProvided AND [Param22] = @Param22 AND [Param23] = @Param23 AND [Param24] = @Param24";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) o.[AvatarId], o.[CancellationState], o.[CurrencyId], o.[Id], o.[LanguageId], o.[OrderDate], o.[OrderFileId], o.[OrdinalNumber], o.[StatusId], o.[Total], o.[TypeId], o.[VoucherNum], o.[timestamp], o.[DueDate], o.[ContractRelated] AS [HasContract], o.[PrepaymentId], CAST(CASE WHEN p.[Id] IS NULL THEN NULL WHEN p.[Paid] >= p.[Amount] THEN 1 ELSE 0 END AS bit) AS [PrepaymentPaid] FROM [Order] o INNER JOIN [OrderFile] f ON f.[Id] = o.[OrderFileId] LEFT OUTER JOIN [Prepayment] p ON p.[Id] = o.[PrepaymentId] LEFT OUTER JOIN [VoucherAddress] va ON va.[SrcAvatarId] = o.[AvatarId] AND va.[TypeId] = 1 LEFT OUTER JOIN [VoucherAddress] da ON da.[SrcAvatarId] = o.[AvatarId] AND da.[TypeId] = 2 WHERE o.[TypeId] = @TypeId AND (@TaxYearId = 0 OR f.[TaxYearId] = @TaxYearId) AND (@OrderFileId = 0 OR o.[OrderFileId] = @OrderFileId) AND ISNULL(ISNULL((SELECT TOP (1) r.[Access] FROM [UserDataRight] r INNER JOIN [DataSpace] s ON s.[Id] = r.[DataSpaceId] WHERE r.[ContoUserId] = @UserId AND s.[Name] = @DataSpacePrefix + CAST(f.[Id] AS nvarchar(12))), (SELECT MAX(g.[Access]) FROM [ContoUserGroup] cg INNER JOIN [GroupDataRight] g ON g.[UserGroupId] = cg.[UserGroupId] INNER JOIN [DataSpace] s ON s.[Id] = g.[DataSpaceId] WHERE cg.[ContoUserId] = @UserId AND s.[Name] = @DataSpacePrefix + CAST(f.[Id] AS nvarchar(12)))), (SELECT [DefaultDataRight] FROM [ContoUser] WHERE [Id] = @UserId)) > 0 AND ISNULL(va.[Name], N'') LIKE ISNULL(@PartnerName, N'%') AND ISNULL(da.[Name], N'') LIKE ISNULL(@AddresseeName, N'%') AND ISNULL(va.[Contact], N'') LIKE ISNULL(@Contact, N'%') AND ISNULL(o.[VoucherNum], N'') LIKE ISNULL(@VoucherNum, N'%') AND (@FromOrdinalNumber IS NULL OR o.[OrdinalNumber] >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR o.[OrdinalNumber] <= @ToOrdinalNumber) AND (@FromDate IS NULL OR (CASE WHEN @DateRangeType = 2 THEN o.[DueDate] ELSE o.[OrderDate] END) >= @FromDate) AND (@ToDate IS NULL OR (CASE WHEN @DateRangeType = 2 THEN o.[DueDate] ELSE o.[OrderDate] END) <= @ToDate) AND (@StatusId IS NULL OR o.[StatusId] = @StatusId) AND (@SrcProjectId IS NULL OR o.[SrcProjectId] = @SrcProjectId) AND (@PropertyId IS NULL OR EXISTS (SELECT 1 FROM [AvatarProperty] ap WHERE ap.[AvatarId] = o.[AvatarId] AND ap.[PropertyId] = @PropertyId AND ISNULL(ap.[Value], N'') LIKE ISNULL(@PropertyValue, N'%'))) AND (@PrepaymentNeeded IS NULL OR o.[PrepaymentNeeded] = @PrepaymentNeeded) AND (@PrepaymentProvided IS NULL OR (@PrepaymentProvided = 1 AND o.[PrepaymentId] IS NOT NULL) OR (@PrepaymentProvided = 0 AND o.[PrepaymentId] IS NULL)) AND (@PrepaymentPaid IS NULL OR (p.[Id] IS NOT NULL AND (CASE WHEN p.[Paid] >= p.[Amount] THEN 1 ELSE 0 END) = @PrepaymentPaid)) AND (ISNULL(@OnlyOpenTaskOwner, 0) = 0 OR EXISTS (SELECT 1 FROM [Task] t WHERE t.[SrcAvatarId] = o.[AvatarId] AND t.[ResponsibleContoUserId] = @UserId AND t.[TaskStateFlag] IN (0, 1))) AND (@LastEventDate IS NULL OR ISNULL(@LastEventDateRelation, 0) = 0 OR (@LastEventDateRelation = 1 AND (SELECT MAX(e.[EventDate]) FROM [EventLog] e WHERE e.[SrcAvatarId] = o.[AvatarId]) < @LastEventDate) OR (@LastEventDateRelation = 2 AND (SELECT MAX(e.[EventDate]) FROM [EventLog] e WHERE e.[SrcAvatarId] = o.[AvatarId]) > @LastEventDate) OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(e.[EventDate]) FROM [EventLog] e WHERE e.[SrcAvatarId] = o.[AvatarId]) AS date) = CAST(@LastEventDate AS date))) ORDER BY o.[OrderDate] DESC, o.[Id] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentPaid", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirtyFrom", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param4", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddresseeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Contact", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromInt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderStatus", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirtyTo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirtySearchString", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentNeeded", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentProvided", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param22", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param23", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param24", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentProvided", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwner", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataSpacePrefix", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, ((int)(global::RalbeRio.Data.TableType.OrderFile)).ToString() + ".", "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderBrowserDataSet.OrderDataTable dataTable, int CurrentTopCount, bool PrepaymentPaid, string DirtyFrom, int Param4, int Id, string TaxYearFilter, string OrderFileFilter, string PartnerName, string AddresseeName, string Contact, string VoucherNum, string FromInt, string ToInt, global::System.DateTime FromDate, int DateRangeType, global::System.DateTime ToDate, string OrderStatus, string DirtyTo, string DirtySearchString, bool PrepaymentNeeded, string PrepaymentProvided, string Param22, string Param23, int Param24) {
+        public virtual int Fill(OrderBrowserDataSet.OrderDataTable dataTable, int TopCount, global::System.Nullable<bool> PrepaymentPaid, global::System.Nullable<int> PropertyId, int TypeId, int UserId, int TaxYearId, int OrderFileId, string PartnerName, string AddresseeName, string Contact, string VoucherNum, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> StatusId, global::System.Nullable<int> SrcProjectId, string PropertyValue, global::System.Nullable<bool> PrepaymentNeeded, global::System.Nullable<int> PrepaymentProvided, global::System.Nullable<bool> OnlyOpenTaskOwner, global::System.Nullable<global::System.DateTime> LastEventDate, int LastEventDateRelation) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(PrepaymentPaid));
-            if ((DirtyFrom == null)) {
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
+            if ((PrepaymentPaid.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(PrepaymentPaid.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((PropertyId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PropertyId.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DirtyFrom));
-            }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Param4));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(Id));
-            if ((TaxYearFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(TaxYearFilter));
-            }
-            if ((OrderFileFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(OrderFileFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TypeId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(UserId));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(OrderFileId));
             if ((PartnerName == null)) {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
@@ -8479,59 +9163,74 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[10].Value = ((string)(VoucherNum));
             }
-            if ((FromInt == null)) {
+            if ((FromOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((int)(FromOrdinalNumber.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(FromInt));
+            if ((ToOrdinalNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((int)(ToOrdinalNumber.Value));
             }
-            if ((ToInt == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(ToInt));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(FromDate.Value));
             }
-            this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(FromDate));
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
             this.Adapter.SelectCommand.Parameters[14].Value = ((int)(DateRangeType));
-            this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(ToDate));
-            if ((OrderStatus == null)) {
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(ToDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((StatusId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((int)(StatusId.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(OrderStatus));
+            if ((SrcProjectId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((int)(SrcProjectId.Value));
             }
-            if ((DirtyTo == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(DirtyTo));
-            }
-            if ((DirtySearchString == null)) {
+            if ((PropertyValue == null)) {
                 this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(DirtySearchString));
+                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(PropertyValue));
             }
-            this.Adapter.SelectCommand.Parameters[19].Value = ((bool)(PrepaymentNeeded));
-            if ((PrepaymentProvided == null)) {
+            if ((PrepaymentNeeded.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((bool)(PrepaymentNeeded.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            if ((PrepaymentProvided.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PrepaymentProvided.Value));
+            }
+            else {
                 this.Adapter.SelectCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[20].Value = ((string)(PrepaymentProvided));
+            if ((OnlyOpenTaskOwner.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((bool)(OnlyOpenTaskOwner.Value));
             }
-            if ((Param22 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(Param22));
+            if ((LastEventDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[22].Value = ((global::System.DateTime)(LastEventDate.Value));
             }
-            if ((Param23 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[22].Value = ((string)(Param23));
-            }
-            this.Adapter.SelectCommand.Parameters[23].Value = ((int)(Param24));
+            this.Adapter.SelectCommand.Parameters[23].Value = ((int)(LastEventDateRelation));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8575,7 +9274,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8602,7 +9301,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8652,6 +9351,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CompletionGenerationMode", "CompletionGenerationMode");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
@@ -8673,7 +9373,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionGenerationMode], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearFilterId] = @TaxYearFilterId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionGenerationMode], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [EventLogging] FROM [OrderFile] WHERE [TaxYearFilterId] = @TaxYearFilterId AND [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilterId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8728,7 +9428,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8755,7 +9455,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8805,6 +9505,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItem";
+            tableMapping.ColumnMappings.Add("OrderId", "OrderId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("Completable", "Completable");
             tableMapping.ColumnMappings.Add("Id", "Id");
@@ -8832,7 +9533,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [Completable], [Id], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [ProductId], [Quantity], [StockId], [Tax], [TaxId], [Total] FROM [OrderItem] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [Completable], [Id], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [ProductId], [Quantity], [StockId], [Tax], [TaxId], [Total], [OrderId] FROM [OrderItem] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8885,7 +9586,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8912,7 +9613,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9036,7 +9737,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9063,7 +9764,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9113,6 +9814,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItemNote";
+            tableMapping.ColumnMappings.Add("OrderItemId", "OrderItemId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9127,7 +9829,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderItemNote] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OrderItemId] FROM [OrderItemNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9180,7 +9882,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9207,7 +9909,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9327,7 +10029,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9354,7 +10056,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9491,7 +10193,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9518,7 +10220,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9568,6 +10270,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderNote";
+            tableMapping.ColumnMappings.Add("OrderId", "OrderId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9582,7 +10285,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderNote] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OrderId] FROM [OrderNote] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9635,7 +10338,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9662,7 +10365,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9712,6 +10415,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
+            tableMapping.ColumnMappings.Add("DataType", "DataType");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
@@ -9727,7 +10431,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Property]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM [Property]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9778,7 +10482,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9805,7 +10509,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9855,6 +10559,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Task";
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -9869,7 +10574,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [SrcAvatarId] FROM [Task] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9922,7 +10627,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9949,7 +10654,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10068,7 +10773,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10095,7 +10800,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10216,7 +10921,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10243,7 +10948,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10364,7 +11069,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10391,7 +11096,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

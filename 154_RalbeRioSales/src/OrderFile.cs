@@ -310,7 +310,7 @@ SELECT TOP 1 fnew.Id
         }
 
         private void SetupBindingSources() {
-            orderFileBindingSource.DataMember = "FianceCashFile";
+            orderFileBindingSource.DataMember = "OrderFile";
             orderFileBindingSource.DataSource = OrderFileDataSet;
 
             orderFileNoteBindingSource.DataMember = "fOrderFileNoteOrderFile";

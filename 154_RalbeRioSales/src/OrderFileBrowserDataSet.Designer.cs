@@ -989,7 +989,7 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1016,7 +1016,7 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1087,21 +1087,16 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [timestamp] FROM [OrderFile] WHERE [TaxYearIdFilter] = @TaxYearIdFilter";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [timestamp] FROM [OrderFile] WHERE [TaxYearId] = @TaxYearIdFilter";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderFileBrowserDataSet.OrderFileDataTable dataTable, string TaxYearIdFilter) {
+        public virtual int Fill(OrderFileBrowserDataSet.OrderFileDataTable dataTable, int TaxYearIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((TaxYearIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(TaxYearIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearIdFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1145,7 +1140,7 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1172,7 +1167,7 @@ namespace RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

@@ -17,6 +17,8 @@ namespace RalbeRio.Sales {
         private CurrencyDataTable tableCurrency;
         
         private DivisionDataTable tableDivision;
+
+        private ContractFileDataTable tableContractFile;
         
         private LanguageDataTable tableLanguage;
         
@@ -31,6 +33,12 @@ namespace RalbeRio.Sales {
         private PrepaymentFileDataTable tablePrepaymentFile;
         
         private TaxYearDataTable tableTaxYear;
+        
+        private global::System.Data.DataRelation relationfOrderFileNoteOrderFile;
+        
+        private global::System.Data.DataRelation relationfOrderFileCurrencyOrderFile;
+        
+        private global::System.Data.DataRelation relationfOrderFileContractFileOrderFile;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OrderFileDataSet() {
@@ -63,6 +71,15 @@ namespace RalbeRio.Sales {
         public DivisionDataTable Division {
             get {
                 return this.tableDivision;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ContractFileDataTable ContractFile {
+            get {
+                return this.tableContractFile;
             }
         }
         
@@ -161,6 +178,12 @@ namespace RalbeRio.Sales {
                     this.tableDivision.InitVars();
                 }
             }
+            this.tableContractFile = ((ContractFileDataTable)(base.Tables["ContractFile"]));
+            if ((initTable == true)) {
+                if ((this.tableContractFile != null)) {
+                    this.tableContractFile.InitVars();
+                }
+            }
             this.tableLanguage = ((LanguageDataTable)(base.Tables["Language"]));
             if ((initTable == true)) {
                 if ((this.tableLanguage != null)) {
@@ -203,6 +226,9 @@ namespace RalbeRio.Sales {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfOrderFileContractFileOrderFile = this.Relations["fOrderFileContractFileOrderFile"];
+            this.relationfOrderFileCurrencyOrderFile = this.Relations["fOrderFileCurrencyOrderFile"];
+            this.relationfOrderFileNoteOrderFile = this.Relations["fOrderFileNoteOrderFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -217,6 +243,8 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableCurrency);
             this.tableDivision = new DivisionDataTable();
             base.Tables.Add(this.tableDivision);
+            this.tableContractFile = new ContractFileDataTable();
+            base.Tables.Add(this.tableContractFile);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
             this.tableOrderFile = new OrderFileDataTable();
@@ -231,6 +259,18 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tablePrepaymentFile);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            this.relationfOrderFileContractFileOrderFile = new global::System.Data.DataRelation("fOrderFileContractFileOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileContractFile.OrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfOrderFileContractFileOrderFile);
+            this.relationfOrderFileCurrencyOrderFile = new global::System.Data.DataRelation("fOrderFileCurrencyOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileCurrency.OrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfOrderFileCurrencyOrderFile);
+            this.relationfOrderFileNoteOrderFile = new global::System.Data.DataRelation("fOrderFileNoteOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileNote.OrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfOrderFileNoteOrderFile);
         }
         
         public delegate void CompletionFileRowChangeEventHandler(object sender, CompletionFileRowChangeEvent e);
@@ -238,6 +278,8 @@ namespace RalbeRio.Sales {
         public delegate void CurrencyRowChangeEventHandler(object sender, CurrencyRowChangeEvent e);
         
         public delegate void DivisionRowChangeEventHandler(object sender, DivisionRowChangeEvent e);
+
+        public delegate void ContractFileRowChangeEventHandler(object sender, ContractFileRowChangeEvent e);
         
         public delegate void LanguageRowChangeEventHandler(object sender, LanguageRowChangeEvent e);
         
@@ -1326,6 +1368,256 @@ namespace RalbeRio.Sales {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ContractFileDataTable : global::System.Data.TypedTableBase<ContractFileRow> {
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileDataTable() {
+                this.TableName = "ContractFile";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContractFileDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileRow this[int index] {
+                get {
+                    return ((ContractFileRow)(this.Rows[index]));
+                }
+            }
+            
+            public event OrderFileDataSet.ContractFileRowChangeEventHandler ContractFileRowChanging;
+            
+            public event OrderFileDataSet.ContractFileRowChangeEventHandler ContractFileRowChanged;
+            
+            public event OrderFileDataSet.ContractFileRowChangeEventHandler ContractFileRowDeleting;
+            
+            public event OrderFileDataSet.ContractFileRowChangeEventHandler ContractFileRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddContractFileRow(ContractFileRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileRow FindById(int Id) {
+                return ((ContractFileRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ContractFileDataTable cln = ((ContractFileDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ContractFileDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.ReadOnly = true;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileRow NewContractFileRow() {
+                return ((ContractFileRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ContractFileRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ContractFileRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ContractFileRowChanged != null)) {
+                    this.ContractFileRowChanged(this, new ContractFileRowChangeEvent(((ContractFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ContractFileRowChanging != null)) {
+                    this.ContractFileRowChanging(this, new ContractFileRowChangeEvent(((ContractFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ContractFileRowDeleted != null)) {
+                    this.ContractFileRowDeleted(this, new ContractFileRowChangeEvent(((ContractFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ContractFileRowDeleting != null)) {
+                    this.ContractFileRowDeleting(this, new ContractFileRowChangeEvent(((ContractFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveContractFileRow(ContractFileRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ContractFileRow : global::System.Data.DataRow {
+            
+            private ContractFileDataTable tableContractFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContractFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableContractFile = ((ContractFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableContractFile.IdColumn]));
+                }
+                set {
+                    this[this.tableContractFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableContractFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ContractFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContractFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableContractFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableContractFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ContractFileRowChangeEvent : global::System.EventArgs {
+            
+            private ContractFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileRowChangeEvent(ContractFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContractFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LanguageDataTable : global::System.Data.TypedTableBase<LanguageRow> {
             
             private global::System.Data.DataColumn columnId;
@@ -1540,6 +1832,8 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileDataTable : global::System.Data.TypedTableBase<OrderFileRow> {
+            
+            private global::System.Data.DataColumn columntimestamp;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -1764,6 +2058,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1792,7 +2093,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderFileRow AddOrderFileRow(int AvatarId, decimal CompletionByAmount, int CompletionFileId, int CompletionGenerationMode, bool CopyFootNoteDefault, bool CopyHeadNoteDefault, int CurrentCounter, bool DefaultContractRelated, int DefaultTransactionTypeId, string DisContinued, int DivisionId, string EventLogging, bool IsClosed, string LockedUntil, string Name, string NullVoucherNum, int PrepaymentFileId, string Reservation, int TaxYearId, string VoucherCopyEmailing, string VoucherSign) {
+            public OrderFileRow AddOrderFileRow(int AvatarId, bool CompletionByAmount, int CompletionFileId, int CompletionGenerationMode, bool CopyFootNoteDefault, bool CopyHeadNoteDefault, int CurrentCounter, bool DefaultContractRelated, int DefaultTransactionTypeId, bool DisContinued, int DivisionId, bool EventLogging, bool IsClosed, string LockedUntil, string Name, string NullVoucherNum, int PrepaymentFileId, bool Reservation, int TaxYearId, bool VoucherCopyEmailing, string VoucherSign) {
                 OrderFileRow rowOrderFileRow = ((OrderFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -1864,13 +2165,14 @@ namespace RalbeRio.Sales {
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherCopyEmailing = base.Columns["VoucherCopyEmailing"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionByAmount);
                 this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionFileId);
@@ -1886,11 +2188,11 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDefaultContractRelated);
                 this.columnDefaultTransactionTypeId = new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultTransactionTypeId);
-                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDisContinued);
                 this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDivisionId);
-                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEventLogging);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1904,14 +2206,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnNullVoucherNum);
                 this.columnPrepaymentFileId = new global::System.Data.DataColumn("PrepaymentFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrepaymentFileId);
-                this.columnReservation = new global::System.Data.DataColumn("Reservation", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReservation = new global::System.Data.DataColumn("Reservation", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReservation);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
-                this.columnVoucherCopyEmailing = new global::System.Data.DataColumn("VoucherCopyEmailing", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherCopyEmailing = new global::System.Data.DataColumn("VoucherCopyEmailing", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherCopyEmailing);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2004,10 +2308,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal CompletionByAmount {
+            public bool CompletionByAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.tableOrderFile.CompletionByAmountColumn]));
+                        return ((bool)(this[this.tableOrderFile.CompletionByAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CompletionByAmount\' in table \'OrderFile\' is DBNull.", e);
@@ -2124,10 +2428,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DisContinued {
+            public bool DisContinued {
                 get {
                     try {
-                        return ((string)(this[this.tableOrderFile.DisContinuedColumn]));
+                        return ((bool)(this[this.tableOrderFile.DisContinuedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DisContinued\' in table \'OrderFile\' is DBNull.", e);
@@ -2154,10 +2458,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EventLogging {
+            public bool EventLogging {
                 get {
                     try {
-                        return ((string)(this[this.tableOrderFile.EventLoggingColumn]));
+                        return ((bool)(this[this.tableOrderFile.EventLoggingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'OrderFile\' is DBNull.", e);
@@ -2254,10 +2558,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Reservation {
+            public bool Reservation {
                 get {
                     try {
-                        return ((string)(this[this.tableOrderFile.ReservationColumn]));
+                        return ((bool)(this[this.tableOrderFile.ReservationColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Reservation\' in table \'OrderFile\' is DBNull.", e);
@@ -2284,10 +2588,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherCopyEmailing {
+            public bool VoucherCopyEmailing {
                 get {
                     try {
-                        return ((string)(this[this.tableOrderFile.VoucherCopyEmailingColumn]));
+                        return ((bool)(this[this.tableOrderFile.VoucherCopyEmailingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherCopyEmailing\' in table \'OrderFile\' is DBNull.", e);
@@ -2523,6 +2827,61 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableOrderFile.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableOrderFile.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableOrderFile.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderFileContractFileRow[] GetOrderFileContractFileRows() {
+                if ((this.Table.ChildRelations["fOrderFileContractFileOrderFile"] == null)) {
+                    return new OrderFileContractFileRow[0];
+                }
+                else {
+                    return ((OrderFileContractFileRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderFileContractFileOrderFile"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderFileCurrencyRow[] GetOrderFileCurrencyRows() {
+                if ((this.Table.ChildRelations["fOrderFileCurrencyOrderFile"] == null)) {
+                    return new OrderFileCurrencyRow[0];
+                }
+                else {
+                    return ((OrderFileCurrencyRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderFileCurrencyOrderFile"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderFileNoteRow[] GetOrderFileNoteRows() {
+                if ((this.Table.ChildRelations["fOrderFileNoteOrderFile"] == null)) {
+                    return new OrderFileNoteRow[0];
+                }
+                else {
+                    return ((OrderFileNoteRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderFileNoteOrderFile"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -2562,6 +2921,12 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileContractFileDataTable : global::System.Data.TypedTableBase<OrderFileContractFileRow> {
             
+            private global::System.Data.DataColumn columnOrderFileId;
+            
+            private global::System.Data.DataColumn columnContractFileId;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2592,6 +2957,27 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContractFileIdColumn {
+                get {
+                    return this.columnContractFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderFileIdColumn {
+                get {
+                    return this.columnOrderFileId;
                 }
             }
             
@@ -2644,12 +3030,21 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnContractFileId = base.Columns["ContractFileId"];
+                this.columnOrderFileId = base.Columns["OrderFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
+                this.columnContractFileId = new global::System.Data.DataColumn("ContractFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContractFileId);
+                this.columnOrderFileId = new global::System.Data.DataColumn("OrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2736,6 +3131,81 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFileContractFile.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'OrderFileContractFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFileContractFile.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableOrderFileContractFile.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableOrderFileContractFile.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContractFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFileContractFile.ContractFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContractFileId\' in table \'OrderFileContractFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFileContractFile.ContractFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContractFileIdNull() {
+                return this.IsNull(this.tableOrderFileContractFile.ContractFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContractFileIdNull() {
+                this[this.tableOrderFileContractFile.ContractFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFileContractFile.OrderFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderFileId\' in table \'OrderFileContractFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFileContractFile.OrderFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderFileIdNull() {
+                return this.IsNull(this.tableOrderFileContractFile.OrderFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderFileIdNull() {
+                this[this.tableOrderFileContractFile.OrderFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2774,6 +3244,8 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileCurrencyDataTable : global::System.Data.TypedTableBase<OrderFileCurrencyRow> {
+            
+            private global::System.Data.DataColumn columnOrderFileId;
             
             private global::System.Data.DataColumn columnId;
             
@@ -2845,6 +3317,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderFileIdColumn {
+                get {
+                    return this.columnOrderFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2911,6 +3390,7 @@ namespace RalbeRio.Sales {
                 this.columnRoundItem = base.Columns["RoundItem"];
                 this.columnRoundTotal = base.Columns["RoundTotal"];
                 this.columnRoundVat = base.Columns["RoundVat"];
+                this.columnOrderFileId = base.Columns["OrderFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2925,6 +3405,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnRoundTotal);
                 this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundVat);
+                this.columnOrderFileId = new global::System.Data.DataColumn("OrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3111,6 +3593,31 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFileCurrency.RoundVatColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFileCurrency.OrderFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderFileId\' in table \'OrderFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFileCurrency.OrderFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderFileIdNull() {
+                return this.IsNull(this.tableOrderFileCurrency.OrderFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderFileIdNull() {
+                this[this.tableOrderFileCurrency.OrderFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -3150,6 +3657,8 @@ namespace RalbeRio.Sales {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileNoteDataTable : global::System.Data.TypedTableBase<OrderFileNoteRow> {
             
+            private global::System.Data.DataColumn columnOrderFileId;
+            
             private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3180,6 +3689,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderFileIdColumn {
+                get {
+                    return this.columnOrderFileId;
                 }
             }
             
@@ -3232,12 +3748,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrderFileId = base.Columns["OrderFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrderFileId = new global::System.Data.DataColumn("OrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3322,6 +3841,31 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableOrderFileNote.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderFileNote.OrderFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderFileId\' in table \'OrderFileNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFileNote.OrderFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderFileIdNull() {
+                return this.IsNull(this.tableOrderFileNote.OrderFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderFileIdNull() {
+                this[this.tableOrderFileNote.OrderFileIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3719,7 +4263,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, string VoucherDigits, string VoucherFormat, string VoucherSepFirst, string VoucherSepLast, int VoucherShortYearNumber, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int VoucherDigits, int VoucherFormat, string VoucherSepFirst, string VoucherSepLast, bool VoucherShortYearNumber, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -3779,15 +4323,15 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
-                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherDigits = new global::System.Data.DataColumn("VoucherDigits", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherDigits);
-                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherFormat = new global::System.Data.DataColumn("VoucherFormat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherFormat);
                 this.columnVoucherSepFirst = new global::System.Data.DataColumn("VoucherSepFirst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSepFirst);
                 this.columnVoucherSepLast = new global::System.Data.DataColumn("VoucherSepLast", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSepLast);
-                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnVoucherShortYearNumber = new global::System.Data.DataColumn("VoucherShortYearNumber", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherShortYearNumber);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
@@ -3923,10 +4467,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherDigits {
+            public int VoucherDigits {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherDigitsColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherDigitsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherDigits\' in table \'TaxYear\' is DBNull.", e);
@@ -3938,10 +4482,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherFormat {
+            public int VoucherFormat {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.VoucherFormatColumn]));
+                        return ((int)(this[this.tableTaxYear.VoucherFormatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherFormat\' in table \'TaxYear\' is DBNull.", e);
@@ -3983,10 +4527,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int VoucherShortYearNumber {
+            public bool VoucherShortYearNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
+                        return ((bool)(this[this.tableTaxYear.VoucherShortYearNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherShortYearNumber\' in table \'TaxYear\' is DBNull.", e);
@@ -4173,7 +4717,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4200,7 +4744,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4275,7 +4819,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId AND [Param2] = @Param2";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId AND [DivisionId] = @Param2";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4330,7 +4874,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4357,7 +4901,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4472,7 +5016,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4499,7 +5043,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4586,6 +5130,149 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class ContractFileTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ContractFileTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "ContractFile";
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [ContractFile]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(OrderFileDataSet.ContractFileDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
     public partial class LanguageTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -4614,7 +5301,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4641,7 +5328,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4756,7 +5443,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4783,7 +5470,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4833,6 +5520,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
             tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
@@ -4866,7 +5554,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderFile] ([AvatarId], [CompletionByAmount], [CompletionFileId], [CompletionGenerationMode], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [PrepaymentFileId], [Reservation], [TaxYearId], [VoucherCopyEmailing], [VoucherSign]) VALUES (@AvatarId, @CompletionByAmount, @CompletionFileId, @CompletionGenerationMode, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultContractRelated, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @EventLogging, @IsClosed, @LockedUntil, @Name, @NullVoucherNum, @PrepaymentFileId, @Reservation, @TaxYearId, @VoucherCopyEmailing, @VoucherSign)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4874,24 +5562,24 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultContractRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultContractRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrepaymentFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [OrderFile] SET [AvatarId] = @AvatarId, [CompletionByAmount] = @CompletionByAmount, [CompletionFileId] = @CompletionFileId, [CompletionGenerationMode] = @CompletionGenerationMode, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultContractRelated] = @DefaultContractRelated, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [EventLogging] = @EventLogging, [IsClosed] = @IsClosed, [LockedUntil] = @LockedUntil, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [PrepaymentFileId] = @PrepaymentFileId, [Reservation] = @Reservation, [TaxYearId] = @TaxYearId, [VoucherCopyEmailing] = @VoucherCopyEmailing, [VoucherSign] = @VoucherSign WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionByAmount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionByAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4899,17 +5587,17 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultContractRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultContractRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsClosed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsClosed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PrepaymentFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reservation", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reservation", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -4924,21 +5612,16 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionByAmount], [CompletionFileId], [CompletionGenerationMode], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [PrepaymentFileId], [Reservation], [TaxYearId], [VoucherCopyEmailing], [VoucherSign] FROM [OrderFile] WHERE [OrderFileIdColumn] = @OrderFileIdColumn";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CompletionByAmount], [CompletionFileId], [CompletionGenerationMode], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [PrepaymentFileId], [Reservation], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [timestamp] FROM [OrderFile] WHERE [Id] = @OrderFileIdColumn";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderFileDataSet.OrderFileDataTable dataTable, string OrderFileIdColumn) {
+        public virtual int Fill(OrderFileDataSet.OrderFileDataTable dataTable, int OrderFileIdColumn) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((OrderFileIdColumn == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(OrderFileIdColumn));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OrderFileIdColumn));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -5003,7 +5686,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5030,7 +5713,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5080,6 +5763,9 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFileContractFile";
+            tableMapping.ColumnMappings.Add("OrderFileId", "OrderFileId");
+            tableMapping.ColumnMappings.Add("ContractFileId", "ContractFileId");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -5108,7 +5794,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderFileContractFile] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [ContractFileId], [OrderFileId] FROM [OrderFileContractFile] WHERE [OrderFileId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5182,7 +5868,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5209,7 +5895,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5259,6 +5945,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFileCurrency";
+            tableMapping.ColumnMappings.Add("OrderFileId", "OrderFileId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("RoundItem", "RoundItem");
@@ -5299,7 +5986,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat] FROM [OrderFileCurrency] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat], [OrderFileId] FROM [OrderFileCurrency] WHERE [OrderFileId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5373,7 +6060,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5400,7 +6087,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5450,6 +6137,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFileNote";
+            tableMapping.ColumnMappings.Add("OrderFileId", "OrderFileId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -5478,7 +6166,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderFileNote] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OrderFileId] FROM [OrderFileNote] WHERE [OrderFileId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5552,7 +6240,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5579,7 +6267,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5696,7 +6384,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5723,7 +6411,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5796,7 +6484,7 @@ namespace RalbeRio.Sales.OrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [VoucherDigits], [VoucherFormat], [VoucherSepFirst], [VoucherSepLast], [VoucherShortYearNumber], [YearNum] FROM [TaxYear] WHERE [MTaxYearId] = @MTaxYearId";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [VoucherDigits], [VoucherFormat], [VoucherSepFirst], [VoucherSepLast], [VoucherShortYearNumber], [YearNum] FROM [TaxYear] WHERE [Id] = @MTaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -73,7 +73,7 @@ namespace RalbeRio.Sales
             this.orderDataSet = AOrderDataSet;
 
             //ha nem árajánlat, nem finalizálható
-            if (((int)this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn]) != (int)DataConstants.OrderTypeId.Price)
+            if (((int)this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn]) != (int)OrderType.Value.Draft)
             {
                 // Only price quotes can be finalized. Any other type throws with the type id as
                 // the message. An empty Order table throws on Rows[0].
@@ -101,7 +101,7 @@ namespace RalbeRio.Sales
             this.voucherAddressDataSet = AVoucherAddressDataSet;
 
             //ha nem árajánlat, nem finalizálható
-            if (((int)this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn]) != (int)DataConstants.OrderTypeId.Price)
+            if (((int)this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn]) != (int)OrderType.Value.Draft)
             {
                 this.ThrowException(this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn].ToString());
             }
@@ -151,7 +151,7 @@ namespace RalbeRio.Sales
 			this.ValidateVoucher( );
 
 			//árajánlatból terv mozgás
-			this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn] = (int)DataConstants.OrderTypeId.Plan;
+			this.orderDataSet.Order.Rows[0][this.orderDataSet.Order.TypeIdColumn] = (int)OrderType.Value.Finalized;
 
 			OrderTableAdapter orderTableAdapter = new OrderTableAdapter( );
 			RalbeRio.Sales.OrderFileDataSet orderFileDataSet = new OrderFileDataSet( );
@@ -175,7 +175,7 @@ namespace RalbeRio.Sales
 			VoucherNumber voucherNumber = new VoucherNumber();
 			// The format, digit count and separators come from the order file's tax year, not from
 			// the order itself.
-			RalbeRio.Data.TaxYear taxYear = new RalbeRio.Data.TaxYear((int)orderFileDataSet.OrderFile.Rows[0][orderFileDataSet.OrderFile.TaxYearIdColumn]);
+			RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear((int)orderFileDataSet.OrderFile.Rows[0][orderFileDataSet.OrderFile.TaxYearIdColumn]);
 			voucherNumber.Format = (VoucherNumber.Formats)taxYear.ReferenceNumFormat;
 			voucherNumber.Digits = taxYear.ReferenceNumDigits;
 			voucherNumber.ShortYearNumber = taxYear.ReferenceShortYearNumber;

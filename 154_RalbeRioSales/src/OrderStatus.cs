@@ -24,11 +24,14 @@ namespace RalbeRio.Sales {
         public enum Value {
             Uncompleted = 0,
             Completing = 1,
-            Completed = 2
+            Completed = 2,
+            // Redraw and Draft: read by 180's OrderDialog voucher print, declared nowhere; next free numbers.
+            Redraw = 3,
+            Draft = 4
         }
 
         /// <summary>
-        /// Valid values are 0 to 2, and 0 is Uncompleted. Any other number throws
+        /// Valid values are 0 to 4, and 0 is Uncompleted. Any other number throws
         /// ArgumentOutOfRangeException.
         /// </summary>
         public static Value FromInt(int value) {

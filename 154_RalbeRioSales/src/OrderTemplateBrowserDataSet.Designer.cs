@@ -1613,7 +1613,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1640,7 +1640,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1715,9 +1715,9 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [TopRecord] = @TopRecord AND [StorageId] = @StorageId AND [Id] = @Id AND [TaxYearId] = @TaxYearId AND [OrderFileId] = @OrderFileId AND [NameFilter] = @NameFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopRecord) o.[AvatarId], o.[CurrencyId], o.[Id], o.[LanguageId], o.[OrderDate], o.[OrderFileId], o.[OrdinalNumber], o.[StatusId], o.[Total], o.[TypeId], o.[VoucherNum], o.[timestamp] FROM [Order] o INNER JOIN [OrderFile] f ON f.[Id] = o.[OrderFileId] LEFT OUTER JOIN [OrderTemplateName] tn ON tn.[OrderId] = o.[Id] AND tn.[IsDefault] = 1 WHERE o.[TypeId] = 0 AND f.[TaxYearId] = @TaxYearId AND (@OrderFileId = 0 OR o.[OrderFileId] = @OrderFileId) AND ISNULL(tn.[Name], N'') LIKE ISNULL(@NameFilter, N'%') ORDER BY o.[Id] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopRecord", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopRecord", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StorageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1727,14 +1727,9 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderTemplateBrowserDataSet.OrderDataTable dataTable, string TopRecord, int StorageId, int Id, int TaxYearId, int OrderFileId, string NameFilter) {
+        public virtual int Fill(OrderTemplateBrowserDataSet.OrderDataTable dataTable, int TopRecord, int StorageId, int Id, int TaxYearId, int OrderFileId, string NameFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((TopRecord == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(TopRecord));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopRecord));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StorageId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Id));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
@@ -1788,7 +1783,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1815,7 +1810,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1885,7 +1880,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearId] = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1940,7 +1935,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1967,7 +1962,7 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

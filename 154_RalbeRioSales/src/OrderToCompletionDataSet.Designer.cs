@@ -24,6 +24,10 @@ namespace RalbeRio.Sales {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfCompletionFileTaxYear;
+        
+        private global::System.Data.DataRelation relationfOrderItemOrder;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OrderToCompletionDataSet() {
             this.BeginInit();
@@ -135,6 +139,8 @@ namespace RalbeRio.Sales {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfOrderItemOrder = this.Relations["fOrderItemOrder"];
+            this.relationfCompletionFileTaxYear = this.Relations["fCompletionFileTaxYear"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -155,6 +161,14 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableOrderItem);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            this.relationfOrderItemOrder = new global::System.Data.DataRelation("fOrderItemOrder", new global::System.Data.DataColumn[] {
+                        this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.OrderIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemOrder);
+            this.relationfCompletionFileTaxYear = new global::System.Data.DataRelation("fCompletionFileTaxYear", new global::System.Data.DataColumn[] {
+                        this.tableTaxYear.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionFile.TaxYearIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionFileTaxYear);
         }
         
         public delegate void CompletionFileRowChangeEventHandler(object sender, CompletionFileRowChangeEvent e);
@@ -1249,7 +1263,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderRow AddOrderRow(int AvatarId, int BruttoCalcMode, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
+            public OrderRow AddOrderRow(int AvatarId, bool BruttoCalcMode, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -1309,7 +1323,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBruttoCalcMode);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
@@ -1426,10 +1440,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int BruttoCalcMode {
+            public bool BruttoCalcMode {
                 get {
                     try {
-                        return ((int)(this[this.tableOrder.BruttoCalcModeColumn]));
+                        return ((bool)(this[this.tableOrder.BruttoCalcModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Order\' is DBNull.", e);
@@ -1720,6 +1734,16 @@ namespace RalbeRio.Sales {
                 this[this.tableOrder.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderItemRow[] GetOrderItemRows() {
+                if ((this.Table.ChildRelations["fOrderItemOrder"] == null)) {
+                    return new OrderItemRow[0];
+                }
+                else {
+                    return ((OrderItemRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderItemOrder"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1758,6 +1782,10 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileDataTable : global::System.Data.TypedTableBase<OrderFileRow> {
+            
+            private global::System.Data.DataColumn columnCopyFootNoteDefault;
+            
+            private global::System.Data.DataColumn columnCopyHeadNoteDefault;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -1847,6 +1875,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyHeadNoteDefaultColumn {
+                get {
+                    return this.columnCopyHeadNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyFootNoteDefaultColumn {
+                get {
+                    return this.columnCopyFootNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1917,6 +1959,8 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
+                this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1935,6 +1979,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columnCopyHeadNoteDefault = new global::System.Data.DataColumn("CopyHeadNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyHeadNoteDefault);
+                this.columnCopyFootNoteDefault = new global::System.Data.DataColumn("CopyFootNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyFootNoteDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2171,6 +2219,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyHeadNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyHeadNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyHeadNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyHeadNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyHeadNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyHeadNoteDefaultNull() {
+                this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyFootNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyFootNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyFootNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyFootNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyFootNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyFootNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyFootNoteDefaultNull() {
+                this[this.tableOrderFile.CopyFootNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2209,6 +2307,10 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderItemDataTable : global::System.Data.TypedTableBase<OrderItemRow> {
+            
+            private global::System.Data.DataColumn columnOrderId;
+            
+            private global::System.Data.DataColumn columnIdentifier;
             
             private global::System.Data.DataColumn columnAmount;
             
@@ -2460,6 +2562,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2566,6 +2682,8 @@ namespace RalbeRio.Sales {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnOrderId = base.Columns["OrderId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2620,6 +2738,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTotal);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3306,6 +3428,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableOrderItem.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableOrderItem.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.OrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderIdNull() {
+                return this.IsNull(this.tableOrderItem.OrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderIdNull() {
+                this[this.tableOrderItem.OrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -3443,7 +3615,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -3487,7 +3659,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -3587,10 +3759,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
@@ -3681,6 +3853,16 @@ namespace RalbeRio.Sales {
                 this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompletionFileRow[] GetCompletionFileRows() {
+                if ((this.Table.ChildRelations["fCompletionFileTaxYear"] == null)) {
+                    return new CompletionFileRow[0];
+                }
+                else {
+                    return ((CompletionFileRow[])(base.GetChildRows(this.Table.ChildRelations["fCompletionFileTaxYear"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -3752,7 +3934,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3779,7 +3961,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3854,7 +4036,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [Id] = @Id AND [OrderFileId] = @OrderFileId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3909,7 +4091,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3936,7 +4118,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4001,7 +4183,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DeliveryDate], [Id] FROM [DeliveryDates] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT s.[DeliveryDate], MIN(s.[Id]) AS [Id] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] WHERE oi.[OrderId] = @Id GROUP BY s.[DeliveryDate] ORDER BY s.[DeliveryDate]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4054,7 +4236,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4081,7 +4263,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4157,7 +4339,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [BruttoCalcMode], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [BruttoCalcMode], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4210,7 +4392,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4237,7 +4419,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4287,6 +4469,8 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
+            tableMapping.ColumnMappings.Add("CopyFootNoteDefault", "CopyFootNoteDefault");
+            tableMapping.ColumnMappings.Add("CopyHeadNoteDefault", "CopyHeadNoteDefault");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
@@ -4307,7 +4491,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [OrderFileId] = @OrderFileId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault] FROM [OrderFile] WHERE [Id] = @OrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4360,7 +4544,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4387,7 +4571,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4437,6 +4621,8 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItem";
+            tableMapping.ColumnMappings.Add("OrderId", "OrderId");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
@@ -4475,7 +4661,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [OrderItem] WHERE [Id] = @Id AND [DeliveryDate] = @DeliveryDate";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [Identifier], [OrderId] FROM [OrderItem] WHERE [OrderId] = @Id AND [DeliveryDate] <= @DeliveryDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4530,7 +4716,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4557,7 +4743,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4625,7 +4811,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [OrderFileId] = @OrderFileId";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [Id] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -13,6 +13,9 @@ using RalbeRio.Product;
 using RalbeRio.Sales.Reports;
 using RalbeRio.Data;
 using OrderVoucherReportDataSetTableAdapters = RalbeRio.Sales.Reports.OrderVoucherReportDataSetTableAdapters;
+// The dialog hands in the datasets of its property and collector controls, which are RalbeRio.Firm's.
+using AvatarPropertyDataSet = RalbeRio.Firm.AvatarPropertyDataSet;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 
 namespace RalbeRio.Sales {
 	/// <summary>
@@ -142,7 +145,7 @@ namespace RalbeRio.Sales {
 				this.orderItemPackingTableAdapter.Fill(this.orderVoucherReportDataSet.OrderItemPacking, this.mVoucherId);
 				this.avatarPropertyTableAdapter.Fill(this.orderVoucherReportDataSet.AvatarProperty, this.mVoucherId);
 
-				deliveryVoucherAddressTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddress, this.mVoucherId, (int)VoucherAddressTypes.Delivery);
+				deliveryVoucherAddressTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddress, this.mVoucherId, (int)VoucherAddressTypes.Value.Addressee);
 				// Client numbers and channels are loaded only when exactly one delivery-type
 				// address exists. Otherwise the invoice-type address is filled into the same table
 				// as the fallback shipping address.
@@ -150,7 +153,7 @@ namespace RalbeRio.Sales {
 					this.deliveryVoucherAddressClientNoTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddressClientNo, this.mVoucherId);
 					this.deliveryVoucherAddressChannelTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddressChannel, this.mVoucherId);
 				} else {
-					deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Invoice);
+					deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Value.Client);
 				}
 
 				this.orderItemCollectorTableAdapter.Fill(this.orderVoucherReportDataSet.OrderItemCollector, this.mLanguageId, this.mVoucherId);
@@ -874,12 +877,12 @@ namespace RalbeRio.Sales {
 			//null esetén az adatbázisból próbáljuk meg tölteni
 			if (this.deliveryVoucherAddressDataSet == null
 				|| this.deliveryVoucherAddressDataSet.VoucherAddress.Rows.Count < 1) {
-				deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, this.mVoucherId, (int)VoucherAddressTypes.Delivery);
+				deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, this.mVoucherId, (int)VoucherAddressTypes.Value.Addressee);
 				if (this.orderVoucherReportDataSet.DeliveryVoucherAddress.Rows.Count == 1) {
 					this.deliveryVoucherAddressClientNoTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddressClientNo, this.mVoucherId);
 					this.deliveryVoucherAddressChannelTableAdapter.Fill(this.orderVoucherReportDataSet.DeliveryVoucherAddressChannel, this.mVoucherId);
 				} else {
-					deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Invoice);
+					deliveryVoucherAddressTableAdapter.Fill(orderVoucherReportDataSet.DeliveryVoucherAddress, mVoucherId, (int)VoucherAddressTypes.Value.Client);
 				}
 			} else {
 				// Áttöltjük a VRDS-be

@@ -27,7 +27,7 @@ namespace RalbeRio.Sales
 
         protected override void SafeLoad()
         {
-            transactionTypeIdFilterCombo.DataSource = VoucherTransaction.Names;
+            transactionTypeIdFilterCombo.DataSource = VoucherTransaction.Instance.Names;
             transactionTypeIdFilterCombo.DisplayMember = VoucherTransaction.DisplayMember;
             transactionTypeIdFilterCombo.ValueMember = VoucherTransaction.ValueMember;
 

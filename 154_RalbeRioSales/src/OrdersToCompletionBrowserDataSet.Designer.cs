@@ -18,6 +18,8 @@ namespace RalbeRio.Sales {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfOrderFileTaxYear;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OrdersToCompletionBrowserDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Sales {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfOrderFileTaxYear = this.Relations["fOrderFileTaxYear"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,10 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableOrderItemSchedule);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            this.relationfOrderFileTaxYear = new global::System.Data.DataRelation("fOrderFileTaxYear", new global::System.Data.DataColumn[] {
+                        this.tableTaxYear.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.TaxYearIdColumn}, false);
+            this.Relations.Add(this.relationfOrderFileTaxYear);
         }
         
         public delegate void OrderFileRowChangeEventHandler(object sender, OrderFileRowChangeEvent e);
@@ -112,6 +119,10 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderFileDataTable : global::System.Data.TypedTableBase<OrderFileRow> {
+            
+            private global::System.Data.DataColumn columnCopyFootNoteDefault;
+            
+            private global::System.Data.DataColumn columnCopyHeadNoteDefault;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -201,6 +212,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyHeadNoteDefaultColumn {
+                get {
+                    return this.columnCopyHeadNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyFootNoteDefaultColumn {
+                get {
+                    return this.columnCopyFootNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -271,6 +296,8 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
+                this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -289,6 +316,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
+                this.columnCopyHeadNoteDefault = new global::System.Data.DataColumn("CopyHeadNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyHeadNoteDefault);
+                this.columnCopyFootNoteDefault = new global::System.Data.DataColumn("CopyFootNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyFootNoteDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -525,6 +556,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyHeadNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyHeadNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyHeadNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyHeadNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyHeadNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyHeadNoteDefaultNull() {
+                this[this.tableOrderFile.CopyHeadNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyFootNoteDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderFile.CopyFootNoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyFootNoteDefault\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.CopyFootNoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyFootNoteDefaultNull() {
+                return this.IsNull(this.tableOrderFile.CopyFootNoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyFootNoteDefaultNull() {
+                this[this.tableOrderFile.CopyFootNoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -563,6 +644,12 @@ namespace RalbeRio.Sales {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderItemScheduleDataTable : global::System.Data.TypedTableBase<OrderItemScheduleRow> {
+            
+            private global::System.Data.DataColumn columnPaymentId;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
+            private global::System.Data.DataColumn columnOrderItemNote;
             
             private global::System.Data.DataColumn columnBaseUnitPrice;
             
@@ -778,6 +865,27 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemNoteColumn {
+                get {
+                    return this.columnOrderItemNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentIdColumn {
+                get {
+                    return this.columnPaymentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -876,6 +984,9 @@ namespace RalbeRio.Sales {
                 this.columnReservationMoveId = base.Columns["ReservationMoveId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnOrderItemNote = base.Columns["OrderItemNote"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnPaymentId = base.Columns["PaymentId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -922,6 +1033,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnStockId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnOrderItemNote = new global::System.Data.DataColumn("OrderItemNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemNote);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1508,6 +1625,81 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderItemSchedule.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderItemNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.OrderItemNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderItemNote\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.OrderItemNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderItemNoteNull() {
+                return this.IsNull(this.tableOrderItemSchedule.OrderItemNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderItemNoteNull() {
+                this[this.tableOrderItemSchedule.OrderItemNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableOrderItemSchedule.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableOrderItemSchedule.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PaymentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.PaymentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.PaymentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.PaymentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentIdNull() {
+                this[this.tableOrderItemSchedule.PaymentIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1883,6 +2075,16 @@ namespace RalbeRio.Sales {
                 this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrderFileRow[] GetOrderFileRows() {
+                if ((this.Table.ChildRelations["fOrderFileTaxYear"] == null)) {
+                    return new OrderFileRow[0];
+                }
+                else {
+                    return ((OrderFileRow[])(base.GetChildRows(this.Table.ChildRelations["fOrderFileTaxYear"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1954,7 +2156,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1981,7 +2183,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2031,6 +2233,8 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderFile";
+            tableMapping.ColumnMappings.Add("CopyFootNoteDefault", "CopyFootNoteDefault");
+            tableMapping.ColumnMappings.Add("CopyHeadNoteDefault", "CopyHeadNoteDefault");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("DefaultContractRelated", "DefaultContractRelated");
@@ -2051,23 +2255,18 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [Id] = @Id AND [DivisionIdFilter] = @DivisionIdFilter";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault] FROM [OrderFile] WHERE (@DivisionIdFilter = 0 OR [DivisionId] = @DivisionIdFilter)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable, int Id, string DivisionIdFilter) {
+        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable, int Id, int DivisionIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
-            if ((DivisionIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(DivisionIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(DivisionIdFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2111,7 +2310,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2138,7 +2337,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2188,6 +2387,9 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderItemSchedule";
+            tableMapping.ColumnMappings.Add("PaymentId", "PaymentId");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("OrderItemNote", "OrderItemNote");
             tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
@@ -2222,63 +2424,43 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderFileIdFilter] = @OrderFileIdFilter AND [TransactionTypeIdFilter] = @TransactionTypeIdFilter AND [CurrencyIdFilter] = @CurrencyIdFilter AND [PartnerIdFilter] = @PartnerIdFilter AND [DeliveryDate1] = @DeliveryDate1 AND [DeliveryDate2] = @DeliveryDate2 AND [DepartmentIdFilter] = @DepartmentIdFilter";
+            this._commandCollection[0].CommandText = "SELECT s.[BaseUnitPrice], s.[ClientPartNo], s.[DeliveryDate], s.[DiscountPercent], s.[Id], s.[IsDiscountPercent], s.[ItemNr], s.[Measure], s.[OffUnitPrice], s.[OrderId], s.[OrderItemId], s.[OrderItemName], s.[OrderItemScheduleId], s.[OrderItemTaxId], s.[ProductId], s.[Quantity], s.[ReferencePartNo], s.[RemainingQuantity], s.[ReservationMoveId], s.[StockId], s.[UnitPrice], s.[OrderItemNote], s.[Identifier], s.[PaymentId] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Order] o ON o.[Id] = oi.[OrderId] INNER JOIN [VoucherAddress] va ON va.[SrcAvatarId] = o.[AvatarId] AND va.[TypeId] = 1 WHERE o.[TypeId] = 1 AND o.[StatusId] <> 2 AND o.[CancellationState] = 0 AND s.[RemainingQuantity] > 0 AND (@OrderFileIdFilter = 0 OR o.[OrderFileId] = @OrderFileIdFilter) AND o.[TransactionTypeId] = @TransactionTypeIdFilter AND o.[CurrencyId] = @CurrencyIdFilter AND va.[PartnerId] = @PartnerIdFilter AND (@DepartmentIdFilter = 0 OR va.[DepartmentId] = @DepartmentIdFilter) AND (@DeliveryDate1 IS NULL OR s.[DeliveryDate] >= @DeliveryDate1) AND (@DeliveryDate2 IS NULL OR s.[DeliveryDate] <= @DeliveryDate2) ORDER BY s.[DeliveryDate], o.[Id]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate1", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate2", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderItemScheduleDataTable dataTable, string OrderFileIdFilter, string TransactionTypeIdFilter, string CurrencyIdFilter, string PartnerIdFilter, string DeliveryDate1, string DeliveryDate2, string DepartmentIdFilter) {
+        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderItemScheduleDataTable dataTable, int OrderFileIdFilter, int TransactionTypeIdFilter, string CurrencyIdFilter, int PartnerIdFilter, global::System.Nullable<global::System.DateTime> DeliveryDate1, global::System.Nullable<global::System.DateTime> DeliveryDate2, int DepartmentIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((OrderFileIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(OrderFileIdFilter));
-            }
-            if ((TransactionTypeIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(TransactionTypeIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OrderFileIdFilter));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TransactionTypeIdFilter));
             if ((CurrencyIdFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrencyIdFilter));
             }
-            if ((PartnerIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(PartnerIdFilter));
+            if ((DeliveryDate1.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(DeliveryDate1.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(PartnerIdFilter));
-            }
-            if ((DeliveryDate1 == null)) {
                 this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DeliveryDate1));
+            if ((DeliveryDate2.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((global::System.DateTime)(DeliveryDate2.Value));
             }
-            if ((DeliveryDate2 == null)) {
+            else {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DeliveryDate2));
-            }
-            if ((DepartmentIdFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(DepartmentIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(DepartmentIdFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2322,7 +2504,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2349,7 +2531,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

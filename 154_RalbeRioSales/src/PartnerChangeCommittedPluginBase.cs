@@ -18,5 +18,10 @@ namespace RalbeRio.Sales
         }
 
         #endregion
+
+        /// <summary>
+        /// Runs after the partner of a voucher (id, file id) was changed to partnerId / departmentId.
+        /// </summary>
+        public abstract void Process(object owner, int id, int fileId, int partnerId, int departmentId);
     }
 }

@@ -73,14 +73,14 @@ namespace RalbeRio.Sales
             prepayment = new Prepayment(order.OrderFileRow.PrepaymentFileId, false, Connection, Transaction);
             // The document must be stored as Proforma. This is only possible if the prepayment
             // file defaults to that kind or allows the kind to be changed.
-            if (prepayment.PrepaymentFileRow.DefaultKind != (int)FinanceDocumentKind.Proforma && prepayment.PrepaymentFileRow.AllowKindChange == false)
+            if (prepayment.PrepaymentFileRow.DefaultKind != (int)PrepaymentKind.Value.Proforma && prepayment.PrepaymentFileRow.AllowKindChange == false)
             {
                 order = null;
                 prepaymentTaxProductDataSet = null;
                 prepayment = null;
                 throw new InvalidValueException("Bekérőállomány paraméterezési hiba!\n Az állományba nem rögzíthető előlegbekérő típusú bizonylat!");
             }
-            prepayment.PrepaymentRow.Kind = (int)FinanceDocumentKind.Proforma;
+            prepayment.PrepaymentRow.Kind = (int)PrepaymentKind.Value.Proforma;
             prepayment.PrepaymentRow.BookingDate = order.OrderRow.OrderDate.Date;
             // Due date is never before today. If the order's due date is later than the order
             // date, the prepayment falls due one day earlier. If it is on or before the order
@@ -91,7 +91,7 @@ namespace RalbeRio.Sales
             prepayment.PrepaymentRow.Reference = (!order.OrderRow.IsPOVoucherNumNull() ? order.OrderRow.POVoucherNum : order.OrderRow.VoucherNum);
 
             // Számlázásnál alapértelmezett könyvelési ügyvitelszám 
-            int accId = FinanceUtils.GetAutoAccountId((int)FinanceJournalType.Prepayment, order.OrderFileRow.TaxYearId, Connection, Transaction);
+            int accId = FinanceUtils.GetAutoAccountId((int)RalbeRio.Firm.AutoAccountEvents.Mode.ReceivableDepositAccount, order.OrderFileRow.TaxYearId, Connection, Transaction);
             // A non-positive id is treated as "no automatic account", and the file default is
             // kept.
             if (accId > 0)
@@ -103,7 +103,7 @@ namespace RalbeRio.Sales
                 prepayment.PrepaymentRow.CurrencyId = order.OrderRow.CurrencyId;
                 // The rate is looked up for the booking date. BookingDate must therefore be set
                 // before this point.
-                prepayment.PrepaymentRow.Rate = ExchangeRate.Get(prepayment.PrepaymentRow.BookingDate, (int)ExchangeRateRound.DefaultTable, prepayment.PrepaymentRow.CurrencyId, prepayment.PrepaymentFileRow.CurrencyId, Connection, Transaction);
+                prepayment.PrepaymentRow.Rate = ExchangeRate.Get(prepayment.PrepaymentRow.BookingDate, (int)Jalsanex.Util.ExchangeTypes.Value.Middle, prepayment.PrepaymentRow.CurrencyId, prepayment.PrepaymentFileRow.CurrencyId, Connection, Transaction);
             }
 			
             //Csoportositas ÁFA azonositó alapján
@@ -206,7 +206,7 @@ namespace RalbeRio.Sales
                 drar.Name = LocalText.OrderToPrepaymentRelationName;
                 drar.FromAvatarId = order.OrderRow.AvatarId;
                 drar.ToAvatarId = prepayment.PrepaymentRow.AvatarId;
-                drar.TypeId = (int)Conto.Sales.AvatarRelationType.PrepaymentName;
+                drar.TypeId = (int)Conto.Data.Avatar.AvatarRelationMode.PrepaymentName;
                 order.OrderDataSet.AvatarRelation.Rows.Add(drar);
 
                 // The order is saved after the prepayment exists, so that its PrepaymentId and
@@ -214,23 +214,23 @@ namespace RalbeRio.Sales
                 order.Save(false);
 
                 //Értékesítési cím másolása
-                VoucherAddress vaSource = new VoucherAddress(order.OrderRow.AvatarId, (int)AddressType.Site, Connection, Transaction);
-                // The order's site address is copied onto the prepayment's avatar. The remote
+                VoucherAddress vaSource = new VoucherAddress(order.OrderRow.AvatarId, (int)RalbeRio.Util.VoucherAddressTypes.Value.Client, Connection, Transaction);
+                // The order's client address is copied onto the prepayment's avatar. The remote
                 // print check below reads its partner and department.
                 vaSource.SaveAs(prepayment.PrepaymentRow.AvatarId);
 
                 // bizonylat távoli nyomtatásra jelölése
-                if (RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.InvoiceFileDefaultSettingsPrepayment) && vaSource.VoucherAddressRow.IsPartnerIdNull() == false && vaSource.VoucherAddressRow.IsDepartmentIdNull() == false)
+                if (RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Prepayment) && vaSource.VoucherAddressRow.IsPartnerIdNull() == false && vaSource.VoucherAddressRow.IsDepartmentIdNull() == false)
                     try
                     {
-                        int partnerMode = PartnerUtil.GetPartnerVoucherPrintMode(vaSource.VoucherAddressRow.PartnerId, Connection, Transaction);
+                        int partnerMode = QuaraTor.Partner.PartnerUtil.GetPartnerVoucherPrintMode(vaSource.VoucherAddressRow.PartnerId, Connection, Transaction);
                         // The partner's own print mode decides. Only when it defers to system
                         // settings does the global Voucher.PrintMode apply.
-                        if (partnerMode == (int)WelnoLix.VoucherPrintMode.Remote ||
-                            (partnerMode == (int)WelnoLix.VoucherPrintMode.UseSystemSettings && SystemProfile.GetValueAsInt("Voucher.PrintMode") == (int)WelnoLix.VoucherPrintMode.Remote))
+                        if (partnerMode == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint ||
+                            (partnerMode == (int)RemotePrintUtils.VoucherPrintMode.DefaultSetup && SystemProfile.GetValueAsInt("Voucher.PrintMode") == (int)RemotePrintUtils.VoucherPrintMode.RemotePrint))
                         {
                             // az email csatorna azonosító meghatározása
-                            int channelIdEmail = RemotePrintUtils.GetEmailChannelId(TableType.InvoiceFileDefaultSettingsPrepayment, Connection, Transaction);
+                            int channelIdEmail = RemotePrintUtils.GetEmailChannelId(TableType.Prepayment, Connection, Transaction);
 
                             // a partnernél tárolt megfelelő csatorna célcím lekérdezése
                             string emailAddress = PartnerUtil.GetDepartmentChannelValue(vaSource.VoucherAddressRow.PartnerId, vaSource.VoucherAddressRow.DepartmentId, channelIdEmail, Connection, Transaction);

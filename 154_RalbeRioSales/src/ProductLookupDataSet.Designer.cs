@@ -304,7 +304,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EcoTaxComponentRow AddEcoTaxComponentRow(int EcoTaxCategoryId, string FirstCode, string LastCode, string Mass, string Value) {
+            public EcoTaxComponentRow AddEcoTaxComponentRow(int EcoTaxCategoryId, string FirstCode, string LastCode, decimal Mass, decimal Value) {
                 EcoTaxComponentRow rowEcoTaxComponentRow = ((EcoTaxComponentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         EcoTaxCategoryId,
@@ -356,9 +356,9 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnLastCode = new global::System.Data.DataColumn("LastCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastCode);
-                this.columnMass = new global::System.Data.DataColumn("Mass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMass = new global::System.Data.DataColumn("Mass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMass);
-                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -492,10 +492,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Mass {
+            public decimal Mass {
                 get {
                     try {
-                        return ((string)(this[this.tableEcoTaxComponent.MassColumn]));
+                        return ((decimal)(this[this.tableEcoTaxComponent.MassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Mass\' in table \'EcoTaxComponent\' is DBNull.", e);
@@ -507,10 +507,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Value {
+            public decimal Value {
                 get {
                     try {
-                        return ((string)(this[this.tableEcoTaxComponent.ValueColumn]));
+                        return ((decimal)(this[this.tableEcoTaxComponent.ValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'EcoTaxComponent\' is DBNull.", e);
@@ -1139,6 +1139,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnMeasured;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductItemDataTable() {
                 this.TableName = "ProductItem";
@@ -1304,6 +1306,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasuredColumn {
+                get {
+                    return this.columnMeasured;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1332,7 +1341,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductItemRow AddProductItemRow(string BrtMass, string CN, string ClientsPartNo, int DRSType, decimal DRSValue, string DefaultName, string DefaultNote, string DefaultSign, string EcoTaxContainer, string EcoTaxMidCode, string ForeignName, string ForeignNote, string ForeignSign, string Mediated, string NetMass, decimal ProductDiscountPercent, string ReferencePartNo, int TaxId, decimal UnitPrice) {
+            public ProductItemRow AddProductItemRow(decimal BrtMass, string CN, string ClientsPartNo, int DRSType, decimal DRSValue, string DefaultName, string DefaultNote, string DefaultSign, bool EcoTaxContainer, string EcoTaxMidCode, string ForeignName, string ForeignNote, string ForeignSign, bool Mediated, decimal NetMass, decimal ProductDiscountPercent, string ReferencePartNo, int TaxId, decimal UnitPrice) {
                 ProductItemRow rowProductItemRow = ((ProductItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BrtMass,
@@ -1400,11 +1409,12 @@ namespace RalbeRio.Sales {
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnMeasured = base.Columns["Measured"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBrtMass);
                 this.columnCN = new global::System.Data.DataColumn("CN", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCN);
@@ -1420,7 +1430,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDefaultNote);
                 this.columnDefaultSign = new global::System.Data.DataColumn("DefaultSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultSign);
-                this.columnEcoTaxContainer = new global::System.Data.DataColumn("EcoTaxContainer", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnEcoTaxContainer = new global::System.Data.DataColumn("EcoTaxContainer", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEcoTaxContainer);
                 this.columnEcoTaxMidCode = new global::System.Data.DataColumn("EcoTaxMidCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEcoTaxMidCode);
@@ -1432,9 +1442,9 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnForeignSign);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnMediated = new global::System.Data.DataColumn("Mediated", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMediated = new global::System.Data.DataColumn("Mediated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMediated);
-                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetMass);
                 this.columnProductDiscountPercent = new global::System.Data.DataColumn("ProductDiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductDiscountPercent);
@@ -1444,6 +1454,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasured);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1521,10 +1533,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BrtMass {
+            public decimal BrtMass {
                 get {
                     try {
-                        return ((string)(this[this.tableProductItem.BrtMassColumn]));
+                        return ((decimal)(this[this.tableProductItem.BrtMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'ProductItem\' is DBNull.", e);
@@ -1641,10 +1653,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EcoTaxContainer {
+            public bool EcoTaxContainer {
                 get {
                     try {
-                        return ((string)(this[this.tableProductItem.EcoTaxContainerColumn]));
+                        return ((bool)(this[this.tableProductItem.EcoTaxContainerColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EcoTaxContainer\' in table \'ProductItem\' is DBNull.", e);
@@ -1726,10 +1738,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Mediated {
+            public bool Mediated {
                 get {
                     try {
-                        return ((string)(this[this.tableProductItem.MediatedColumn]));
+                        return ((bool)(this[this.tableProductItem.MediatedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Mediated\' in table \'ProductItem\' is DBNull.", e);
@@ -1741,10 +1753,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NetMass {
+            public decimal NetMass {
                 get {
                     try {
-                        return ((string)(this[this.tableProductItem.NetMassColumn]));
+                        return ((decimal)(this[this.tableProductItem.NetMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'ProductItem\' is DBNull.", e);
@@ -2005,6 +2017,30 @@ namespace RalbeRio.Sales {
                 this[this.tableProductItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Measured {
+                get {
+                    try {
+                        return ((bool)(this[this.tableProductItem.MeasuredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measured\' in table \'ProductItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductItem.MeasuredColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasuredNull() {
+                return this.IsNull(this.tableProductItem.MeasuredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasuredNull() {
+                this[this.tableProductItem.MeasuredColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3014,7 +3050,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3041,7 +3077,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3165,7 +3201,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3192,7 +3228,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3263,16 +3299,16 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CollectorId], [DefaultCategoryId], [Id], [LedgerRelated], [Percent], [PropertyId], [StockRelated], [Value] FROM [ProductCollector] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [CollectorId], [DefaultCategoryId], [Id], [LedgerRelated], [Percent], [PropertyId], [StockRelated], [Value] FROM [ProductCollector] WHERE [ProductId] = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductLookupDataSet.ProductCollectorDataTable dataTable, int Id) {
+        public virtual int Fill(ProductLookupDataSet.ProductCollectorDataTable dataTable, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3316,7 +3352,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3343,7 +3379,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3413,6 +3449,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("Measured", "Measured");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3426,37 +3463,47 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CN], [ClientsPartNo], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [ForeignName], [ForeignNote], [ForeignSign], [Id], [Mediated], [NetMass], [ProductDiscountPercent], [ReferencePartNo], [TaxId], [UnitPrice] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate9] = @AddDate9";
+            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CN], [ClientsPartNo], [DRSType], [DRSValue], [DefaultName], [DefaultNote], [DefaultSign], [EcoTaxContainer], [EcoTaxMidCode], [ForeignName], [ForeignNote], [ForeignSign], [Id], [Mediated], [NetMass], [ProductDiscountPercent], [ReferencePartNo], [TaxId], [UnitPrice], [Measured] FROM [ProductItem] WHERE [CPartnerId] = @CPartnerId AND [CPriceTypeId] = @CPriceTypeId AND [CCurrencyId] = @CCurrencyId AND [SalesExchanceType] = @SalesExchanceType AND [AddDate] = @AddDate AND [CDefaultLanguageId] = @CDefaultLanguageId AND [CLanguageId] = @CLanguageId AND [ProductId] = @ProductId AND [AddDate9] = @AddDate9";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CPriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CCurrencyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CCurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CDefaultLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CDefaultLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddDate9", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddDate9", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int CPartnerId, int CPriceTypeId, int CCurrencyId, int SalesExchanceType, global::System.DateTime AddDate, int CDefaultLanguageId, int CLanguageId, int ProductId, string AddDate9) {
+        public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int CPartnerId, int CPriceTypeId, string CCurrencyId, int SalesExchanceType, global::System.DateTime AddDate, string CDefaultLanguageId, string CLanguageId, int ProductId, global::System.DateTime AddDate9) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CPartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(CPriceTypeId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CCurrencyId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(AddDate));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(CDefaultLanguageId));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(CLanguageId));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(ProductId));
-            if ((AddDate9 == null)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            if ((CCurrencyId == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(AddDate9));
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CCurrencyId));
             }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(AddDate));
+            if ((CDefaultLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(CDefaultLanguageId));
+            }
+            if ((CLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(CLanguageId));
+            }
+            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(AddDate9));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3500,7 +3547,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3527,7 +3574,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3593,16 +3640,16 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [ProductProperty] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [ProductProperty] WHERE [ProductId] = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductLookupDataSet.ProductPropertyDataTable dataTable, int Id) {
+        public virtual int Fill(ProductLookupDataSet.ProductPropertyDataTable dataTable, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3646,7 +3693,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3673,7 +3720,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3788,7 +3835,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3815,7 +3862,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3930,7 +3977,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3957,7 +4004,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }

@@ -249,10 +249,10 @@ namespace RalbeRio.Sales
 
 		protected override void DoPerform()
 		{
-			// Every avatar linked to the order as an avatar-to-avatar relation starts as a
+			// Every avatar linked to the order as an order-reservation relation starts as a
 			// deletion candidate. It is taken off the list once it turns out to belong to a stock
 			// move that still holds a reservation.
-			foreach (var ar in mOrder.OrderDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", (int)AvatarRelationMode.AvatarAvatar), null, DataViewRowState.CurrentRows)) mOrphanAvatars.Add(((OrderDataSet.AvatarRelationRow)ar).ToAvatarId);
+			foreach (var ar in mOrder.OrderDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", (int)Avatar.AvatarRelationMode.OrderReservation), null, DataViewRowState.CurrentRows)) mOrphanAvatars.Add(((OrderDataSet.AvatarRelationRow)ar).ToAvatarId);
 			// Existing reservations are reprocessed and saved before new ones are sought. Lines
 			// whose ReservationMoveId is cleared here then fall into the new-reservation query
 			// below, and reservations that still hold take the free stock first.
@@ -451,9 +451,9 @@ namespace RalbeRio.Sales
 				{
 					// The order avatar is linked to each stock move avatar that still reserves
 					// stock, once per avatar.
-					if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == kvp.Value.StockMoveRow.AvatarId && x.TypeId == (int)AvatarRelationMode.AvatarAvatar) == null)
+					if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == kvp.Value.StockMoveRow.AvatarId && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation) == null)
 					{
-						var dr = mOrder.OrderDataSet.AvatarRelation.AddAvatarRelationRow(null, OrderRow.AvatarId, kvp.Value.StockMoveRow.AvatarId, (int)AvatarRelationMode.AvatarAvatar, DateTime.Now, LocalText.AvatarRelation_OrderReservationName, true);
+						var dr = mOrder.OrderDataSet.AvatarRelation.AddAvatarRelationRow(null, OrderRow.AvatarId, kvp.Value.StockMoveRow.AvatarId, (int)Avatar.AvatarRelationMode.OrderReservation, DateTime.Now, LocalText.AvatarRelation_OrderReservationName, true);
 						arChanged = true;
 					}
 					else
@@ -467,9 +467,9 @@ namespace RalbeRio.Sales
 
 			foreach (var i in mOrphanAvatars)
 			{
-				// Only avatar-to-avatar relations are removed; other relation types of the same
+				// Only order-reservation relations are removed; other relation types of the same
 				// avatar stay.
-				var ar = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == i && x.TypeId == (int)AvatarRelationMode.AvatarAvatar);
+				var ar = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == i && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation);
 				if (ar != null)
 				{
 					ar.Delete();

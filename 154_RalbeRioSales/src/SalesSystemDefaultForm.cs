@@ -87,7 +87,7 @@ namespace RalbeRio.Sales
 
                 // Log before Update, because Update accepts each saved row and would clear the row
                 // states and original values the log is built from.
-                ChangeLog.StoreTableChangeLog(this.salesSystemDefaultDataSet.SystemDefault, (int)TableType.SalesSystemDefault, ContoUser.Id, Con, Trans);
+                ChangeLog.StoreTableChangeLog(this.salesSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, Con, Trans);
 
 				this.systemDefaultTableAdapter.Update(this.salesSystemDefaultDataSet.SystemDefault);
 
@@ -114,7 +114,7 @@ namespace RalbeRio.Sales
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.SalesSystemDefault, this);
+            ChangeLog.ShowTableChangeLog(TableType.SystemDefault, this);
         }
 		/// <summary>
 		/// Clean up any resources being used.

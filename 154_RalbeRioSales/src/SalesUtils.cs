@@ -21,6 +21,7 @@ using Jalsanex.Db;
 using Jalsanex.EKAER;
 using Jalsanex.Notification;
 using Jalsanex.Util;
+using Db = Jalsanex.Db;
 
 namespace RalbeRio.Sales
 {
@@ -137,7 +138,7 @@ namespace RalbeRio.Sales
 					updateCmd.ExecuteNonQuery();
 
 					if (eventLogging) {
-						int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(connection, transaction, EventLog.EventLog.EventLogTypeSettings.Deletion);
+						int? eventLogTypeId = EventLog.EventLog.GetEventLogTypeId(connection, transaction, EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
 						if (eventLogTypeId.HasValue) {
 							EventLog.EventLog.AddEventLogEntry(connection, transaction, eventLogTypeId.Value, string.Format(LocalText.CompletionCancellation_EventLogName, voucherNum), null,
 								avatarId, 0, 1, 0, true).Save();

@@ -524,6 +524,15 @@ namespace Jalsanex.Base
 		}
 
 		/// <summary>
+		/// Az adatbázis kapcsolat állítása a megadott kapcsolatra (pl. a licenc adatbázisé).
+		/// </summary>
+		public void SetConnection(SqlConnection connection)
+		{
+			this.mConnection = connection;
+			ConnectionManager.SetConnection(this, connection, 1000);
+		}
+
+		/// <summary>
 		/// Az adatbázis kapcsolat törlése.
 		/// </summary>
 		protected void ResetConnection()

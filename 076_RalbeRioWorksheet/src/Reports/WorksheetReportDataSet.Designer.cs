@@ -5444,13 +5444,15 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarRemotePrint";
+            this._commandCollection[0].CommandText = "SELECT Id, Email, Description, CobraStatus, SrcAvatarId, CobraStatusTime, ServerStatus, ServerStatusTime, State, Locked FROM dbo.AvatarRemotePrint";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetReportDataSet.AvatarRemotePrintDataTable dataTable) {
+        public virtual int Fill(WorksheetReportDataSet.AvatarRemotePrintDataTable dataTable, int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -5459,8 +5461,9 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetReportDataSet.AvatarRemotePrintDataTable GetData() {
+        public virtual WorksheetReportDataSet.AvatarRemotePrintDataTable GetDataByWorksheetId(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
             WorksheetReportDataSet.AvatarRemotePrintDataTable dataTable = new WorksheetReportDataSet.AvatarRemotePrintDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -6,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using Cobra.Common;
 using RalbeRio.Standard;
 using RalbeRio.Data;
 using RalbeRio.Report;
@@ -20,8 +20,7 @@ using RalbeRio.Data.UI;
 using RalbeRio.Balance.UI;
 using RalbeRio.Ledger.UI;
 using RalbeRio.Balance;
-using Jalsanex.Profile.Core.Resolver;
-using RalbeRio.Data.Utilities;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Balance.UI.Reports
 {
@@ -72,7 +71,7 @@ namespace RalbeRio.Balance.UI.Reports
 
 		    SetConnection();
 
-			mReportType = ReportTypes.Value.LedgerBalance;
+			mReportType = RalbeRio.Report.ReportTypes.Value.BalanceSheet;
 			mFuncSpaceName = "RalbeRio.LedgerBalance";
 		}
 
@@ -588,9 +587,9 @@ namespace RalbeRio.Balance.UI.Reports
 		#region Private Controls
 		private IContainer components;
 		private GroupBox ParamGroupBox;
-		private DateEdit fromDateDateEdit;
+		private Jalsanex.Custom.DateEdit fromDateDateEdit;
 		private Label FromDateLabel;
-		private DateEdit toDateDateEdit;
+		private Jalsanex.Custom.DateEdit toDateDateEdit;
 		private GroupBox Account;
 		private Label TaxYearLabel;
 		private ComboBox taxYearCombo;

@@ -208,7 +208,7 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockAddressInfoRow AddStockAddressInfoRow(string City, int CountryId, int LotNumber, string Street, int StreetNumber, string Zip) {
+            public StockAddressInfoRow AddStockAddressInfoRow(string City, string CountryId, string LotNumber, string Street, string StreetNumber, string Zip) {
                 StockAddressInfoRow rowStockAddressInfoRow = ((StockAddressInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         City,
@@ -256,15 +256,15 @@ namespace RalbeRio.EKAER {
             private void InitClass() {
                 this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCity);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnLotNumber = new global::System.Data.DataColumn("LotNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLotNumber = new global::System.Data.DataColumn("LotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLotNumber);
                 this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStreet);
-                this.columnStreetNumber = new global::System.Data.DataColumn("StreetNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnStreetNumber = new global::System.Data.DataColumn("StreetNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStreetNumber);
                 this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnZip);
@@ -360,10 +360,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableStockAddressInfo.CountryIdColumn]));
+                        return ((string)(this[this.tableStockAddressInfo.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'StockAddressInfo\' is DBNull.", e);
@@ -385,10 +385,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LotNumber {
+            public string LotNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableStockAddressInfo.LotNumberColumn]));
+                        return ((string)(this[this.tableStockAddressInfo.LotNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LotNumber\' in table \'StockAddressInfo\' is DBNull.", e);
@@ -415,10 +415,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int StreetNumber {
+            public string StreetNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableStockAddressInfo.StreetNumberColumn]));
+                        return ((string)(this[this.tableStockAddressInfo.StreetNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'StreetNumber\' in table \'StockAddressInfo\' is DBNull.", e);
@@ -722,7 +722,7 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, string City, int CountryId, int DepartmentId, string Name, int PartnerId, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, int VATNumber, string VATNumberEU, string VATNumberGroup, string Zip) {
+            public VoucherAddressInfoRow AddVoucherAddressInfoRow(string Address, string City, string CountryId, int DepartmentId, string Name, int PartnerId, string PublicPlaceKind, string PublicPlaceName, string PublicPlaceNumber, string VATNumber, string VATNumberEU, string VATNumberGroup, string Zip) {
                 VoucherAddressInfoRow rowVoucherAddressInfoRow = ((VoucherAddressInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
@@ -786,7 +786,7 @@ namespace RalbeRio.EKAER {
                 base.Columns.Add(this.columnAddress);
                 this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCity);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentId);
@@ -800,9 +800,9 @@ namespace RalbeRio.EKAER {
                 base.Columns.Add(this.columnPublicPlaceKind);
                 this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceName);
-                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceNumber);
-                this.columnVATNumber = new global::System.Data.DataColumn("VATNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnVATNumber = new global::System.Data.DataColumn("VATNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVATNumber);
                 this.columnVATNumberEU = new global::System.Data.DataColumn("VATNumberEU", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVATNumberEU);
@@ -917,10 +917,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddressInfo.CountryIdColumn]));
+                        return ((string)(this[this.tableVoucherAddressInfo.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddressInfo\' is DBNull.", e);
@@ -1017,10 +1017,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PublicPlaceNumber {
+            public string PublicPlaceNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddressInfo.PublicPlaceNumberColumn]));
+                        return ((string)(this[this.tableVoucherAddressInfo.PublicPlaceNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceNumber\' in table \'VoucherAddressInfo\' is DBNull.", e);
@@ -1032,10 +1032,10 @@ namespace RalbeRio.EKAER {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int VATNumber {
+            public string VATNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddressInfo.VATNumberColumn]));
+                        return ((string)(this[this.tableVoucherAddressInfo.VATNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VATNumber\' in table \'VoucherAddressInfo\' is DBNull.", e);
@@ -1292,7 +1292,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1319,7 +1319,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1442,7 +1442,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -1469,7 +1469,7 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -1546,18 +1546,18 @@ namespace RalbeRio.EKAER.AddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [City], [CountryId], [DepartmentId], [Id], [Name], [PartnerId], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [VATNumber], [VATNumberEU], [VATNumberGroup], [Zip] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [Param2] = @Param2";
+            this._commandCollection[0].CommandText = "SELECT [Address], [City], [CountryId], [DepartmentId], [Id], [Name], [PartnerId], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [VATNumber], [VATNumberEU], [VATNumberGroup], [Zip] FROM [VoucherAddressInfo] WHERE [AvatarId] = @AvatarId AND [TypeId] = @TypeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AddressLookupDataSet.VoucherAddressInfoDataTable dataTable, int AvatarId, int Param2) {
+        public virtual int Fill(AddressLookupDataSet.VoucherAddressInfoDataTable dataTable, int AvatarId, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Param2));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -29,15 +29,15 @@ namespace RalbeRio.Sales.EKAER
         public void AddSalesCompletionById(Object tradeCardObj, int id, Jalsanex.EKAER.EKAERTradeReason.Value tradeReason)
         {
             var salesCompletion = new Completion(id, true, Connection, Transaction);
-            // The configured version picks the manager that fills the card; the V21 manager
+            // The configured version picks the manager that fills the card; the Ver21 manager
             // rejects any card that is not a V21 TradeCardType1.
             switch (Settings.ApplyVersion)
             {
-                case EKAERVersion.Value.V21:
+                case EKAERVersion.Value.Ver21:
                     var ekaerManager = new EKAERManager21(Connection, Transaction);
                     ekaerManager.AddSalesCompletion(tradeCardObj, salesCompletion, tradeReason);
                     break;
-                case EKAERVersion.Value.V22:
+                case EKAERVersion.Value.Ver22:
                     var ekaerManager22 = new EKAERManager22(Connection, Transaction);
                     ekaerManager22.AddSalesCompletion(tradeCardObj, salesCompletion, tradeReason);
                     break;

@@ -228,9 +228,9 @@ namespace RalbeRio.Sales.EKAER
             var tradeCardItem = new Jalsanex.EKAER.V21.TradeCardItemType()
             {
                 itemExternalId = completionItemRow.Id.ToString(),
-                itemOperation = Jalsanex.EKAER.V21.ItemOperationType.NEW,
+                itemOperation = Jalsanex.EKAER.V21.ItemOperationType.create,
                 itemOperationSpecified = true,
-                tradeReason = Jalsanex.EKAER.V21.TradeReasonType.SALE,
+                tradeReason = Jalsanex.EKAER.V21.TradeReasonType.S,
                 productVtsz = RalbeRio.EKAER.Utils.GetProductVtsz(productCN),
                 productName = productName,
                 adrNumber = null,
@@ -242,21 +242,20 @@ namespace RalbeRio.Sales.EKAER
                 vatRateAssuranceExemption = productTaxRate == 5m,
                 vatRateAssuranceExemptionSpecified = true
             };
-            // Reasons not listed keep the SALE set above; Replacement and GoodRecall both map to
-            // OTHER.
+            // Reasons not listed keep the S (sale) set above.
             switch (tradeReason)
             {
-                case EKAERTradeReason.Value.Sale:
-                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.SALE;
+                case EKAERTradeReason.Value.Sell:
+                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.S;
                     break;
-                case EKAERTradeReason.Value.Donation:
-                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.DONATION;
+                case EKAERTradeReason.Value.Own:
+                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.A;
                     break;
-                case EKAERTradeReason.Value.Replacement:
-                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.OTHER;
+                case EKAERTradeReason.Value.Work:
+                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.W;
                     break;
-                case EKAERTradeReason.Value.GoodRecall:
-                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.OTHER;
+                case EKAERTradeReason.Value.Other:
+                    tradeCardItem.tradeReason = Jalsanex.EKAER.V21.TradeReasonType.O;
                     break;
             }
             return tradeCardItem;

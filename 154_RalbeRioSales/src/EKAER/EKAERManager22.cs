@@ -221,12 +221,12 @@ namespace RalbeRio.Sales.EKAER
             ConnectionManager.SetCommandCollectionConnection(
                 voucherAddressInfoTableAdapter,
                 Connection, Transaction, CommandTimeout);
-            // The delivery address is looked up under the Sent scheme first and the Invoice scheme
+            // The delivery address is looked up as the addressee first and the client address
             // only when that returns no row; with neither the unload location is null.
             this.voucherAddressInfoTableAdapter.Fill(
                 this.addressLookupDataSet.VoucherAddressInfo,
                 completionRow.AvatarId,
-                (int) AddressSchemeName.Value.Sent
+                (int)RalbeRio.Util.VoucherAddressTypes.Value.Addressee
             );
 
             var voucherAddress = this.addressLookupDataSet.VoucherAddressInfo.Count > 0
@@ -238,7 +238,7 @@ namespace RalbeRio.Sales.EKAER
                 this.voucherAddressInfoTableAdapter.Fill(
                     this.addressLookupDataSet.VoucherAddressInfo,
                     completionRow.AvatarId,
-                    (int)AddressSchemeName.Value.Invoice
+                    (int)RalbeRio.Util.VoucherAddressTypes.Value.Client
                 );
                 voucherAddress = this.addressLookupDataSet.VoucherAddressInfo.Count > 0
                     ? this.addressLookupDataSet.VoucherAddressInfo[0]
@@ -380,9 +380,9 @@ namespace RalbeRio.Sales.EKAER
             var tradeCardItemType = new TradeCardItemType
             {
                 itemExternalId = completionItemRow.Id.ToString(),
-                itemOperation = ItemOperationType.INSERT,
+                itemOperation = ItemOperationType.create,
                 itemOperationSpecified = true,
-                tradeReason = TradeReasonType._1_UGYLET,
+                tradeReason = TradeReasonType.S,
                 productVtsz = Utils.GetProductVtsz(productCN),
                 productName = productName,
                 adrNumber = null,
@@ -395,21 +395,20 @@ namespace RalbeRio.Sales.EKAER
                 vatRateAssuranceExemptionSpecified = true
             };
 
-            // The item defaults to an ordinary transaction; any trade reason not listed here keeps
-            // that default. Lost and stolen goods both map to the "other" reason.
+            // The item defaults to a sale; any trade reason not listed here keeps that default.
             switch (tradeReason)
             {
-                case EKAERTradeReason.Value.REGULAR:
-                    tradeCardItemType.tradeReason = TradeReasonType._1_UGYLET;
+                case EKAERTradeReason.Value.Sell:
+                    tradeCardItemType.tradeReason = TradeReasonType.S;
                     break;
-                case EKAERTradeReason.Value.GOODS_INJURED:
-                    tradeCardItemType.tradeReason = TradeReasonType._3_TERHESKARU;
+                case EKAERTradeReason.Value.Own:
+                    tradeCardItemType.tradeReason = TradeReasonType.A;
                     break;
-                case EKAERTradeReason.Value.GOODS_LOST:
-                    tradeCardItemType.tradeReason = TradeReasonType._4_EGYEB;
+                case EKAERTradeReason.Value.Work:
+                    tradeCardItemType.tradeReason = TradeReasonType.W;
                     break;
-                case EKAERTradeReason.Value.GOODS_STOLEN:
-                    tradeCardItemType.tradeReason = TradeReasonType._4_EGYEB;
+                case EKAERTradeReason.Value.Other:
+                    tradeCardItemType.tradeReason = TradeReasonType.O;
                     break;
             }
             return tradeCardItemType;

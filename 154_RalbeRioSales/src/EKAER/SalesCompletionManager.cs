@@ -17,7 +17,7 @@ namespace RalbeRio.Sales.EKAER
     /// Builds a trade-control card from one sales completion, optionally finalizes it and prints
     /// it, each stage in its own transaction.
     /// </summary>
-    class SalesCompletionManager : ConnectedObject
+    public class SalesCompletionManager : ConnectedObject
     {
         /// <summary>
         /// Constraints are off so the lookup fill does not fail on rows that break the typed
@@ -53,7 +53,7 @@ namespace RalbeRio.Sales.EKAER
         /// <summary>
         /// Nyomtató neve.
         /// </summary>
-        public string PrinterName { get; set; } = Profile.AppConfig.VoucherPrinter;
+        public string PrinterName { get; set; } = Jalsanex.Profile.AppConfig.VoucherPrinter;
         public bool IsNullPrinter = false;
 
         /// <summary>
@@ -83,9 +83,9 @@ namespace RalbeRio.Sales.EKAER
             warningText = null;
             // Stays 0 if creation fails, which skips finalizing and printing.
             int tradeCardId = 0;
-            // Defaults to Delivery so printing only happens when finalization ran and set the type
-            // to Normal.
-            TradeCardType.Value tradeCardType = TradeCardType.Value.Delivery;
+            // Defaults to Draft so printing only happens when finalization ran and set the type
+            // to Finalized.
+            TradeCardType.Value tradeCardType = TradeCardType.Value.Draft;
             var connection = Connection;
             using (new LocalOpen(connection))
             {
@@ -129,8 +129,8 @@ namespace RalbeRio.Sales.EKAER
                 }
             }
             // Printing needs FinalizeWithPrint and a finalized card whose type came back as
-            // Normal; an unfinalized card keeps the Delivery default and is never printed here.
-            if (FinalizeWithPrint && tradeCardId > 0 && TradeCardType.Value.Normal == tradeCardType)
+            // Finalized; an unfinalized card keeps the Draft default and is never printed here.
+            if (FinalizeWithPrint && tradeCardId > 0 && TradeCardType.Value.Finalized == tradeCardType)
             {
                 using (new LocalOpen(connection))
                 {
@@ -176,15 +176,15 @@ namespace RalbeRio.Sales.EKAER
             // A missing completion throws, which makes the caller roll back creation.
             var row = completion.CompletionRow ?? throw new Exception(string.Format("Sales completion with Id={0} not found.", salesCompletionId));
             TradeCard tradeCard = TradeCardUtil.CreateTradeCard(workConnection, workTransaction, null);
-            // Transaction type 1 means inbound; every other value is treated as outbound.
-            tradeCard.EKAERTradeCardRow.TradeType = row.TransactionTypeId == 1 ? (int)EKAERTradeCardType.Inbound : (int)EKAERTradeCardType.Outbound;
-            if (tradeCard.EKAERTradeCardRow.TradeType == (int)EKAERTradeCardType.Outbound)
+            // Transaction type 1 means domestic; every other value is treated as export.
+            tradeCard.EKAERTradeCardRow.TradeType = row.TransactionTypeId == 1 ? (int)EKAERTradeType.Value.Domestic : (int)EKAERTradeType.Value.Export;
+            if (tradeCard.EKAERTradeCardRow.TradeType == (int)EKAERTradeType.Value.Export)
             {
-                // Only outbound cards get the completion date as load date; inbound cards keep
+                // Only export cards get the completion date as load date; domestic cards keep
                 // whatever the new card already had.
                 tradeCard.EKAERTradeCardRow.LoadDate = row.CompletionDate;
             }
-            tradeCard.EKAERTradeCardRow.TradeReason = (int)EKAERTradeReason.Value.PurchaseSale;
+            tradeCard.EKAERTradeCardRow.TradeReason = (int)EKAERTradeReason.Value.Sell;
 
             int divisionId = completion.CompletionFileRow.DivisionId;
             ConnectionManager.SetCommandCollectionConnection(divisionInfoTableAdapter, workConnection, workTransaction, this.CommandTimeout);
@@ -201,7 +201,7 @@ namespace RalbeRio.Sales.EKAER
             }
 
             ConnectionManager.SetCommandCollectionConnection(addressInfoTableAdapter, workConnection, workTransaction, this.CommandTimeout);
-            addressInfoTableAdapter.Fill(addressLookupDataSet.VoucherAddressInfo, row.AvatarId, (int)PartnerAddressType.Value.Delivery);
+            addressInfoTableAdapter.Fill(addressLookupDataSet.VoucherAddressInfo, row.AvatarId, (int)VoucherAddressTypes.Value.Addressee);
             AddressLookupDataSet.VoucherAddressInfoRow addressInfoRow = null;
             if (addressLookupDataSet.VoucherAddressInfo.Count > 0)
             {
@@ -237,7 +237,7 @@ namespace RalbeRio.Sales.EKAER
             TradeCardDataSet.EKAERTradeCardLinkRow linkRow = tradeCard.TradeCardDataSet.EKAERTradeCardLink.NewEKAERTradeCardLinkRow();
             linkRow.TradeCardId = tradeCard.EKAERTradeCardRow.Id;
             linkRow.AvatarId = row.AvatarId;
-            linkRow.TableTypeId = (int)TableType.Value.V_Sales_Completion;
+            linkRow.TableTypeId = (int)TableType.Completion;
             linkRow.VoucherNum = row.VoucherNum;
             tradeCard.TradeCardDataSet.EKAERTradeCardLink.AddEKAERTradeCardLinkRow(linkRow);
 

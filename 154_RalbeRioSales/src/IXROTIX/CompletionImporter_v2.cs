@@ -205,7 +205,7 @@ public static class CompletionImporter_v2
             // The agent is resolved by code only, with a null name. Ambiguous and not-found
             // outcomes get different messages, and every other outcome is reported as "not found".
             InvoicePartnerLookupResult agent = InvoicePartnerLookup.ResolveByCodeOrName(head.AgentPartnerCode, null, clientNoId, connection, transaction);
-            if (agent.Outcome == InvoicePartnerLookupOutcome.Resolved)
+            if (agent.Outcome == InvoicePartnerLookupOutcome.Found)
             {
                 row.AgentPartnerId = agent.PartnerId;
             }
@@ -454,7 +454,7 @@ public static class CompletionImporter_v2
         // Only the first address block is used; any further blocks are ignored.
         CompletionAddressDto address = data.CompletionAddresss[0];
         InvoicePartnerLookupResult partner = InvoicePartnerLookup.ResolveByCodeOrName(address.PartnerCode, address.PartnerName, clientNoId, connection, transaction);
-        if (partner.Outcome == InvoicePartnerLookupOutcome.Resolved)
+        if (partner.Outcome == InvoicePartnerLookupOutcome.Found)
         {
             return partner.PartnerId;
         }
@@ -462,7 +462,7 @@ public static class CompletionImporter_v2
         log.MakeErrorLog(voucherIdentity, "CompletionAddress.PartnerCode", address.PartnerCode ?? address.PartnerName,
             partner.Outcome == InvoicePartnerLookupOutcome.Ambiguous
                 ? "tobb partner illeszkedik: " + partner.MatchCount.ToString(System.Globalization.CultureInfo.InvariantCulture)
-                : (partner.Outcome == InvoicePartnerLookupOutcome.MissingKeys ? "sem partnerkod, sem partnernev nincs megadva" : "nincs ilyen partner"));
+                : (partner.Outcome == InvoicePartnerLookupOutcome.NotGiven ? "sem partnerkod, sem partnernev nincs megadva" : "nincs ilyen partner"));
         return 0;
     }
 

@@ -400,6 +400,40 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnNullVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnConfirmationDate;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
+            private global::System.Data.DataColumn columnAgentPartnerCode;
+            
+            private global::System.Data.DataColumn columnPriceTypeName;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionDataTable() {
                 this.TableName = "Completion";
@@ -474,6 +508,125 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullVoucherNumColumn {
+                get {
+                    return this.columnNullVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConfirmationDateColumn {
+                get {
+                    return this.columnConfirmationDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerCodeColumn {
+                get {
+                    return this.columnAgentPartnerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeNameColumn {
+                get {
+                    return this.columnPriceTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -502,7 +655,7 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionRow AddCompletionRow(int AvatarId, string CancellationState, int LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
+            public CompletionRow AddCompletionRow(int AvatarId, int CancellationState, string LanguageId, int StateId, string VoucherNum, byte[] timestamp) {
                 CompletionRow rowCompletionRow = ((CompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -544,17 +697,34 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnStateId = base.Columns["StateId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnConfirmationDate = base.Columns["ConfirmationDate"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnHeadNote = base.Columns["HeadNote"];
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnAgentPartnerCode = base.Columns["AgentPartnerCode"];
+                this.columnPriceTypeName = base.Columns["PriceTypeName"];
+                this.columnPaymentName = base.Columns["PaymentName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStateId);
@@ -562,6 +732,40 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullVoucherNum);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnConfirmationDate = new global::System.Data.DataColumn("ConfirmationDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfirmationDate);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnAgentPartnerCode = new global::System.Data.DataColumn("AgentPartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerCode);
+                this.columnPriceTypeName = new global::System.Data.DataColumn("PriceTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeName);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -655,10 +859,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletion.CancellationStateColumn]));
+                        return ((int)(this[this.tableCompletion.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Completion\' is DBNull.", e);
@@ -680,10 +884,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LanguageId {
+            public string LanguageId {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.LanguageIdColumn]));
+                        return ((string)(this[this.tableCompletion.LanguageIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'Completion\' is DBNull.", e);
@@ -799,6 +1003,430 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableCompletion.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.NullVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.NullVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompletionDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConfirmationDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.ConfirmationDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ConfirmationDate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.ConfirmationDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BruttoCalcMode {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletion.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.BruttoCalcModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletion.TotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Total\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AgentPartnerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.AgentPartnerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerCode\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.AgentPartnerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PriceTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.PriceTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PriceTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.PaymentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentName\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.PaymentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullVoucherNumNull() {
+                return this.IsNull(this.tableCompletion.NullVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullVoucherNumNull() {
+                this[this.tableCompletion.NullVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableCompletion.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableCompletion.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableCompletion.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableCompletion.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConfirmationDateNull() {
+                return this.IsNull(this.tableCompletion.ConfirmationDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConfirmationDateNull() {
+                this[this.tableCompletion.ConfirmationDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableCompletion.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableCompletion.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableCompletion.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableCompletion.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableCompletion.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableCompletion.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableCompletion.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableCompletion.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableCompletion.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableCompletion.BruttoCalcModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableCompletion.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableCompletion.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableCompletion.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableCompletion.TaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalNull() {
+                return this.IsNull(this.tableCompletion.TotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalNull() {
+                this[this.tableCompletion.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableCompletion.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableCompletion.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableCompletion.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableCompletion.FootNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerCodeNull() {
+                return this.IsNull(this.tableCompletion.AgentPartnerCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerCodeNull() {
+                this[this.tableCompletion.AgentPartnerCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeNameNull() {
+                return this.IsNull(this.tableCompletion.PriceTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeNameNull() {
+                this[this.tableCompletion.PriceTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentNameNull() {
+                return this.IsNull(this.tableCompletion.PaymentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentNameNull() {
+                this[this.tableCompletion.PaymentNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -854,6 +1482,32 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnStorey;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnPartnerCode;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnContactId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnGLN;
+            
+            private global::System.Data.DataColumn columnDistrict;
+            
+            private global::System.Data.DataColumn columnAddressLine;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionAddressDataTable() {
                 this.TableName = "CompletionAddress";
@@ -935,6 +1589,97 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerCodeColumn {
+                get {
+                    return this.columnPartnerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistrictColumn {
+                get {
+                    return this.columnDistrict;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressLineColumn {
+                get {
+                    return this.columnAddressLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -963,7 +1708,7 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionAddressRow AddCompletionAddressRow(string Building, int DoorNumber, string PublicPlaceKind, string PublicPlaceName, int PublicPlaceNumber, string StairWay, string Storey) {
+            public CompletionAddressRow AddCompletionAddressRow(string Building, string DoorNumber, string PublicPlaceKind, string PublicPlaceName, string PublicPlaceNumber, string StairWay, string Storey) {
                 CompletionAddressRow rowCompletionAddressRow = ((CompletionAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Building,
@@ -1007,13 +1752,26 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
                 this.columnStairWay = base.Columns["StairWay"];
                 this.columnStorey = base.Columns["Storey"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnPartnerCode = base.Columns["PartnerCode"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnGLN = base.Columns["GLN"];
+                this.columnDistrict = base.Columns["District"];
+                this.columnAddressLine = base.Columns["AddressLine"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBuilding);
-                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDoorNumber);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1021,12 +1779,38 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnPublicPlaceKind);
                 this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceName);
-                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPublicPlaceNumber);
                 this.columnStairWay = new global::System.Data.DataColumn("StairWay", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStairWay);
                 this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStorey);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnPartnerCode = new global::System.Data.DataColumn("PartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerCode);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
+                this.columnDistrict = new global::System.Data.DataColumn("District", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistrict);
+                this.columnAddressLine = new global::System.Data.DataColumn("AddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressLine);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1119,10 +1903,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DoorNumber {
+            public string DoorNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletionAddress.DoorNumberColumn]));
+                        return ((string)(this[this.tableCompletionAddress.DoorNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'CompletionAddress\' is DBNull.", e);
@@ -1174,10 +1958,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PublicPlaceNumber {
+            public string PublicPlaceNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletionAddress.PublicPlaceNumberColumn]));
+                        return ((string)(this[this.tableCompletionAddress.PublicPlaceNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceNumber\' in table \'CompletionAddress\' is DBNull.", e);
@@ -1288,6 +2072,330 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableCompletionAddress.StoreyColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionAddress.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.PartnerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerCode\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.PartnerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DepartmentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionAddress.DepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentId\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.DepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.RegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.RegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GLN {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.GLNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GLN\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.GLNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.DistrictColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.DistrictColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddress.AddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressLine\' in table \'CompletionAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddress.AddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableCompletionAddress.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableCompletionAddress.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerCodeNull() {
+                return this.IsNull(this.tableCompletionAddress.PartnerCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerCodeNull() {
+                this[this.tableCompletionAddress.PartnerCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentIdNull() {
+                return this.IsNull(this.tableCompletionAddress.DepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentIdNull() {
+                this[this.tableCompletionAddress.DepartmentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableCompletionAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableCompletionAddress.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableCompletionAddress.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableCompletionAddress.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableCompletionAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableCompletionAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableCompletionAddress.StreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNull() {
+                this[this.tableCompletionAddress.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableCompletionAddress.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableCompletionAddress.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegionNull() {
+                return this.IsNull(this.tableCompletionAddress.RegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegionNull() {
+                this[this.tableCompletionAddress.RegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableCompletionAddress.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableCompletionAddress.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGLNNull() {
+                return this.IsNull(this.tableCompletionAddress.GLNColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGLNNull() {
+                this[this.tableCompletionAddress.GLNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrictNull() {
+                return this.IsNull(this.tableCompletionAddress.DistrictColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrictNull() {
+                this[this.tableCompletionAddress.DistrictColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressLineNull() {
+                return this.IsNull(this.tableCompletionAddress.AddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressLineNull() {
+                this[this.tableCompletionAddress.AddressLineColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1329,6 +2437,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionAddressChannelDataTable() {
                 this.TableName = "CompletionAddressChannel";
@@ -1357,6 +2473,34 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -1409,12 +2553,24 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnChannelName = base.Columns["ChannelName"];
+                this.columnValue = base.Columns["Value"];
+                this.columnreport = base.Columns["report"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1501,6 +2657,105 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionAddressChannel.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'CompletionAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressChannel.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChannelName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddressChannel.ChannelNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'CompletionAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressChannel.ChannelNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddressChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'CompletionAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionAddressChannel.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'CompletionAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressChannel.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableCompletionAddressChannel.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableCompletionAddressChannel.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelNameNull() {
+                return this.IsNull(this.tableCompletionAddressChannel.ChannelNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelNameNull() {
+                this[this.tableCompletionAddressChannel.ChannelNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableCompletionAddressChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableCompletionAddressChannel.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableCompletionAddressChannel.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableCompletionAddressChannel.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1542,6 +2797,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnClientNoName;
+            
+            private global::System.Data.DataColumn columnValue;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionAddressClientNoDataTable() {
                 this.TableName = "CompletionAddressClientNo";
@@ -1570,6 +2831,27 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoNameColumn {
+                get {
+                    return this.columnClientNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1622,12 +2904,21 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnClientNoName = base.Columns["ClientNoName"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnClientNoName = new global::System.Data.DataColumn("ClientNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1714,6 +3005,80 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionAddressClientNo.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'CompletionAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressClientNo.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientNoName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddressClientNo.ClientNoNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoName\' in table \'CompletionAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressClientNo.ClientNoNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionAddressClientNo.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'CompletionAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionAddressClientNo.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableCompletionAddressClientNo.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableCompletionAddressClientNo.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoNameNull() {
+                return this.IsNull(this.tableCompletionAddressClientNo.ClientNoNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoNameNull() {
+                this[this.tableCompletionAddressClientNo.ClientNoNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableCompletionAddressClientNo.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableCompletionAddressClientNo.ValueColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2206,6 +3571,42 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnGLN;
+            
+            private global::System.Data.DataColumn columnVATNumber;
+            
+            private global::System.Data.DataColumn columnVATNumberEU;
+            
+            private global::System.Data.DataColumn columnVATNumberGroup;
+            
+            private global::System.Data.DataColumn columnDistrict;
+            
+            private global::System.Data.DataColumn columnPublicPlaceName;
+            
+            private global::System.Data.DataColumn columnPublicPlaceKind;
+            
+            private global::System.Data.DataColumn columnPublicPlaceNumber;
+            
+            private global::System.Data.DataColumn columnBuilding;
+            
+            private global::System.Data.DataColumn columnStairway;
+            
+            private global::System.Data.DataColumn columnStorey;
+            
+            private global::System.Data.DataColumn columnDoorNumber;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnZip;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionIssuerAddressDataTable() {
                 this.TableName = "CompletionIssuerAddress";
@@ -2234,6 +3635,132 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberColumn {
+                get {
+                    return this.columnVATNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberEUColumn {
+                get {
+                    return this.columnVATNumberEU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATNumberGroupColumn {
+                get {
+                    return this.columnVATNumberGroup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistrictColumn {
+                get {
+                    return this.columnDistrict;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNameColumn {
+                get {
+                    return this.columnPublicPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceKindColumn {
+                get {
+                    return this.columnPublicPlaceKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNumberColumn {
+                get {
+                    return this.columnPublicPlaceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuildingColumn {
+                get {
+                    return this.columnBuilding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StairwayColumn {
+                get {
+                    return this.columnStairway;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreyColumn {
+                get {
+                    return this.columnStorey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DoorNumberColumn {
+                get {
+                    return this.columnDoorNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
                 }
             }
             
@@ -2286,12 +3813,66 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnGLN = base.Columns["GLN"];
+                this.columnVATNumber = base.Columns["VATNumber"];
+                this.columnVATNumberEU = base.Columns["VATNumberEU"];
+                this.columnVATNumberGroup = base.Columns["VATNumberGroup"];
+                this.columnDistrict = base.Columns["District"];
+                this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
+                this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
+                this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
+                this.columnBuilding = base.Columns["Building"];
+                this.columnStairway = base.Columns["Stairway"];
+                this.columnStorey = base.Columns["Storey"];
+                this.columnDoorNumber = base.Columns["DoorNumber"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnZip = base.Columns["Zip"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
+                this.columnVATNumber = new global::System.Data.DataColumn("VATNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumber);
+                this.columnVATNumberEU = new global::System.Data.DataColumn("VATNumberEU", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumberEU);
+                this.columnVATNumberGroup = new global::System.Data.DataColumn("VATNumberGroup", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVATNumberGroup);
+                this.columnDistrict = new global::System.Data.DataColumn("District", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistrict);
+                this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceName);
+                this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceKind);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceNumber);
+                this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuilding);
+                this.columnStairway = new global::System.Data.DataColumn("Stairway", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStairway);
+                this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStorey);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoorNumber);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2378,6 +3959,455 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.AddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GLN {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.GLNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GLN\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.GLNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VATNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.VATNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumber\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.VATNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VATNumberEU {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.VATNumberEUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberEU\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.VATNumberEUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VATNumberGroup {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.VATNumberGroupColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberGroup\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.VATNumberGroupColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.DistrictColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.DistrictColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.PublicPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceName\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.PublicPlaceNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.PublicPlaceKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceKind\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.PublicPlaceKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.PublicPlaceNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceNumber\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.PublicPlaceNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Building {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.BuildingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Building\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.BuildingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Stairway {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.StairwayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Stairway\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.StairwayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Storey {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.StoreyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Storey\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.StoreyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DoorNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.DoorNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.DoorNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.RegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.RegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionIssuerAddress.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'CompletionIssuerAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionIssuerAddress.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionIssuerAddress.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.AddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableCompletionIssuerAddress.AddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGLNNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.GLNColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGLNNull() {
+                this[this.tableCompletionIssuerAddress.GLNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.VATNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberNull() {
+                this[this.tableCompletionIssuerAddress.VATNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberEUNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.VATNumberEUColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberEUNull() {
+                this[this.tableCompletionIssuerAddress.VATNumberEUColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberGroupNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.VATNumberGroupColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberGroupNull() {
+                this[this.tableCompletionIssuerAddress.VATNumberGroupColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrictNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.DistrictColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrictNull() {
+                this[this.tableCompletionIssuerAddress.DistrictColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNameNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.PublicPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNameNull() {
+                this[this.tableCompletionIssuerAddress.PublicPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceKindNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.PublicPlaceKindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceKindNull() {
+                this[this.tableCompletionIssuerAddress.PublicPlaceKindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNumberNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.PublicPlaceNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNumberNull() {
+                this[this.tableCompletionIssuerAddress.PublicPlaceNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuildingNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.BuildingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuildingNull() {
+                this[this.tableCompletionIssuerAddress.BuildingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStairwayNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.StairwayColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStairwayNull() {
+                this[this.tableCompletionIssuerAddress.StairwayColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStoreyNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.StoreyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStoreyNull() {
+                this[this.tableCompletionIssuerAddress.StoreyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDoorNumberNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.DoorNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDoorNumberNull() {
+                this[this.tableCompletionIssuerAddress.DoorNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableCompletionIssuerAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableCompletionIssuerAddress.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegionNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.RegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegionNull() {
+                this[this.tableCompletionIssuerAddress.RegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableCompletionIssuerAddress.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableCompletionIssuerAddress.ZipColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2495,6 +4525,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnProductCode;
+            
+            private global::System.Data.DataColumn columnTaxName;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemDataTable() {
                 this.TableName = "CompletionItem";
@@ -2793,6 +4829,27 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductCodeColumn {
+                get {
+                    return this.columnProductCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxNameColumn {
+                get {
+                    return this.columnTaxName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2927,6 +4984,9 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnProductCode = base.Columns["ProductCode"];
+                this.columnTaxName = base.Columns["TaxName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3009,6 +5069,12 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnTotal);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnProductCode = new global::System.Data.DataColumn("ProductCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductCode);
+                this.columnTaxName = new global::System.Data.DataColumn("TaxName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4045,6 +6111,80 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableCompletionItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.ProductCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductCode\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.ProductCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItem.TaxNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxName\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.TaxNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableCompletionItem.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableCompletionItem.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductCodeNull() {
+                return this.IsNull(this.tableCompletionItem.ProductCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductCodeNull() {
+                this[this.tableCompletionItem.ProductCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNameNull() {
+                return this.IsNull(this.tableCompletionItem.TaxNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNameNull() {
+                this[this.tableCompletionItem.TaxNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4861,7 +7001,7 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, int ItemNr, decimal Quantity, string Valid) {
+            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(string Identifier, int ItemNr, decimal Quantity, global::System.DateTime Valid) {
                 CompletionItemIdentifierRow rowCompletionItemIdentifierRow = ((CompletionItemIdentifierRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -4911,7 +7051,7 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnItemNr);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
-                this.columnValid = new global::System.Data.DataColumn("Valid", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -5045,10 +7185,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Valid {
+            public global::System.DateTime Valid {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemIdentifier.ValidColumn]));
+                        return ((global::System.DateTime)(this[this.tableCompletionItemIdentifier.ValidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Valid\' in table \'CompletionItemIdentifier\' is DBNull.", e);
@@ -5140,6 +7280,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnPOVoucherNum;
+            
+            private global::System.Data.DataColumn columnSalesOrderVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemOrdersDataTable() {
                 this.TableName = "CompletionItemOrders";
@@ -5168,6 +7316,34 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn POVoucherNumColumn {
+                get {
+                    return this.columnPOVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesOrderVoucherNumColumn {
+                get {
+                    return this.columnSalesOrderVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
                 }
             }
             
@@ -5220,12 +7396,24 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPOVoucherNum = base.Columns["POVoucherNum"];
+                this.columnSalesOrderVoucherNum = base.Columns["SalesOrderVoucherNum"];
+                this.columnOrderDate = base.Columns["OrderDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPOVoucherNum = new global::System.Data.DataColumn("POVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOVoucherNum);
+                this.columnSalesOrderVoucherNum = new global::System.Data.DataColumn("SalesOrderVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesOrderVoucherNum);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5312,6 +7500,105 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemOrders.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemOrders.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemOrders.POVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POVoucherNum\' in table \'CompletionItemOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemOrders.POVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SalesOrderVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemOrders.SalesOrderVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesOrderVoucherNum\' in table \'CompletionItemOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemOrders.SalesOrderVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemOrders.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'CompletionItemOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemOrders.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableCompletionItemOrders.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableCompletionItemOrders.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOVoucherNumNull() {
+                return this.IsNull(this.tableCompletionItemOrders.POVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOVoucherNumNull() {
+                this[this.tableCompletionItemOrders.POVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesOrderVoucherNumNull() {
+                return this.IsNull(this.tableCompletionItemOrders.SalesOrderVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesOrderVoucherNumNull() {
+                this[this.tableCompletionItemOrders.SalesOrderVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tableCompletionItemOrders.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tableCompletionItemOrders.OrderDateColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5353,6 +7640,20 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnPackQty;
+            
+            private global::System.Data.DataColumn columnPackMeasure;
+            
+            private global::System.Data.DataColumn columnPieceQty;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnNetMass;
+            
+            private global::System.Data.DataColumn columnBrtMass;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemPackingDataTable() {
                 this.TableName = "CompletionItemPacking";
@@ -5381,6 +7682,55 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackQtyColumn {
+                get {
+                    return this.columnPackQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackMeasureColumn {
+                get {
+                    return this.columnPackMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceQtyColumn {
+                get {
+                    return this.columnPieceQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetMassColumn {
+                get {
+                    return this.columnNetMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrtMassColumn {
+                get {
+                    return this.columnBrtMass;
                 }
             }
             
@@ -5433,12 +7783,33 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPackQty = base.Columns["PackQty"];
+                this.columnPackMeasure = base.Columns["PackMeasure"];
+                this.columnPieceQty = base.Columns["PieceQty"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnNetMass = base.Columns["NetMass"];
+                this.columnBrtMass = base.Columns["BrtMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackQty);
+                this.columnPackMeasure = new global::System.Data.DataColumn("PackMeasure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackMeasure);
+                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPieceQty);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetMass);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrtMass);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5525,6 +7896,180 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemPacking.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PackQty {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItemPacking.PackQtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PackQty\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PackQtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackMeasure {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.PackMeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PackMeasure\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PackMeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PieceQty {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItemPacking.PieceQtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PieceQty\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.PieceQtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemPacking.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NetMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItemPacking.NetMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.NetMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BrtMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItemPacking.BrtMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'CompletionItemPacking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemPacking.BrtMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableCompletionItemPacking.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableCompletionItemPacking.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackQtyNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PackQtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackQtyNull() {
+                this[this.tableCompletionItemPacking.PackQtyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackMeasureNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PackMeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackMeasureNull() {
+                this[this.tableCompletionItemPacking.PackMeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceQtyNull() {
+                return this.IsNull(this.tableCompletionItemPacking.PieceQtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceQtyNull() {
+                this[this.tableCompletionItemPacking.PieceQtyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tableCompletionItemPacking.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tableCompletionItemPacking.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetMassNull() {
+                return this.IsNull(this.tableCompletionItemPacking.NetMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNetMassNull() {
+                this[this.tableCompletionItemPacking.NetMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBrtMassNull() {
+                return this.IsNull(this.tableCompletionItemPacking.BrtMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBrtMassNull() {
+                this[this.tableCompletionItemPacking.BrtMassColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5570,6 +8115,10 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnPropertyName;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemPropertyDataTable() {
                 this.TableName = "CompletionItemProperty";
@@ -5612,6 +8161,20 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
                 }
             }
             
@@ -5678,6 +8241,8 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPropertyName = base.Columns["PropertyName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5688,6 +8253,10 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5824,6 +8393,55 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableCompletionItemProperty.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionItemProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableCompletionItemProperty.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableCompletionItemProperty.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableCompletionItemProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableCompletionItemProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -5865,6 +8483,10 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnSumNetMass;
+            
+            private global::System.Data.DataColumn columnSumBrtMass;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionMassDataTable() {
                 this.TableName = "CompletionMass";
@@ -5893,6 +8515,20 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumNetMassColumn {
+                get {
+                    return this.columnSumNetMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumBrtMassColumn {
+                get {
+                    return this.columnSumBrtMass;
                 }
             }
             
@@ -5945,12 +8581,18 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnSumNetMass = base.Columns["SumNetMass"];
+                this.columnSumBrtMass = base.Columns["SumBrtMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnSumNetMass = new global::System.Data.DataColumn("SumNetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumNetMass);
+                this.columnSumBrtMass = new global::System.Data.DataColumn("SumBrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumBrtMass);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6037,6 +8679,55 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumNetMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionMass.SumNetMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumNetMass\' in table \'CompletionMass\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionMass.SumNetMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumBrtMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionMass.SumBrtMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumBrtMass\' in table \'CompletionMass\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionMass.SumBrtMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumNetMassNull() {
+                return this.IsNull(this.tableCompletionMass.SumNetMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumNetMassNull() {
+                this[this.tableCompletionMass.SumNetMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumBrtMassNull() {
+                return this.IsNull(this.tableCompletionMass.SumBrtMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumBrtMassNull() {
+                this[this.tableCompletionMass.SumBrtMassColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6078,6 +8769,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPOVoucherNum;
+            
+            private global::System.Data.DataColumn columnSalesOrderVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionOrdersDataTable() {
                 this.TableName = "CompletionOrders";
@@ -6106,6 +8803,27 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn POVoucherNumColumn {
+                get {
+                    return this.columnPOVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesOrderVoucherNumColumn {
+                get {
+                    return this.columnSalesOrderVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
                 }
             }
             
@@ -6158,12 +8876,21 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPOVoucherNum = base.Columns["POVoucherNum"];
+                this.columnSalesOrderVoucherNum = base.Columns["SalesOrderVoucherNum"];
+                this.columnOrderDate = base.Columns["OrderDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPOVoucherNum = new global::System.Data.DataColumn("POVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOVoucherNum);
+                this.columnSalesOrderVoucherNum = new global::System.Data.DataColumn("SalesOrderVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesOrderVoucherNum);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6250,6 +8977,80 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionOrders.POVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POVoucherNum\' in table \'CompletionOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionOrders.POVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SalesOrderVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionOrders.SalesOrderVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesOrderVoucherNum\' in table \'CompletionOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionOrders.SalesOrderVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionOrders.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'CompletionOrders\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionOrders.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOVoucherNumNull() {
+                return this.IsNull(this.tableCompletionOrders.POVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOVoucherNumNull() {
+                this[this.tableCompletionOrders.POVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesOrderVoucherNumNull() {
+                return this.IsNull(this.tableCompletionOrders.SalesOrderVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesOrderVoucherNumNull() {
+                this[this.tableCompletionOrders.SalesOrderVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tableCompletionOrders.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tableCompletionOrders.OrderDateColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -6291,6 +9092,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnPropertyName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionPropertyDataTable() {
                 this.TableName = "CompletionProperty";
@@ -6319,6 +9128,34 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -6371,12 +9208,24 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnPropertyName = base.Columns["PropertyName"];
+                this.columnValue = base.Columns["Value"];
+                this.columnreport = base.Columns["report"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6463,6 +9312,105 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionProperty.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'CompletionProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionProperty.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'CompletionProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionProperty.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'CompletionProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionProperty.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionProperty.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'CompletionProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionProperty.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableCompletionProperty.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableCompletionProperty.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableCompletionProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableCompletionProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableCompletionProperty.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableCompletionProperty.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableCompletionProperty.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableCompletionProperty.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -7176,7 +10124,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7203,7 +10151,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7260,6 +10208,23 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StateId", "StateId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("ConfirmationDate", "ConfirmationDate");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("AgentPartnerCode", "AgentPartnerCode");
+            tableMapping.ColumnMappings.Add("PriceTypeName", "PriceTypeName");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7273,7 +10238,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CancellationState], [Id], [LanguageId], [StateId], [VoucherNum], [timestamp] FROM [Completion] WHERE [CompletionId] = @CompletionId AND [ClientNoId] = @ClientNoId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_Completion_Fill] @CompletionId, @ClientNoId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7328,7 +10293,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7355,7 +10320,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7413,6 +10378,19 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
             tableMapping.ColumnMappings.Add("StairWay", "StairWay");
             tableMapping.ColumnMappings.Add("Storey", "Storey");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("PartnerCode", "PartnerCode");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
+            tableMapping.ColumnMappings.Add("District", "District");
+            tableMapping.ColumnMappings.Add("AddressLine", "AddressLine");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7426,7 +10404,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Building], [DoorNumber], [Id], [PublicPlaceKind], [PublicPlaceName], [PublicPlaceNumber], [StairWay], [Storey] FROM [CompletionAddress] WHERE [ClientNoId] = @ClientNoId AND [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddress_Fill] @ClientNoId, @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7481,7 +10459,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7508,7 +10486,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7559,6 +10537,10 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionAddressChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("report", "report");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7572,7 +10554,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionAddressChannel] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddressChannel_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7625,7 +10607,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7652,7 +10634,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7703,6 +10685,9 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionAddressClientNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7716,7 +10701,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionAddressClientNo] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddressClientNo_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7769,7 +10754,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7796,7 +10781,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7866,7 +10851,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryName], [CollectorGatherNo], [Id], [IsPercent], [LedgerRelated], [Percent] FROM [CompletionCollector] WHERE [GatherNoId] = @GatherNoId AND [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionCollector_Fill] @GatherNoId, @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7921,7 +10906,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7948,7 +10933,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -7999,6 +10984,24 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionIssuerAddress";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
+            tableMapping.ColumnMappings.Add("VATNumber", "VATNumber");
+            tableMapping.ColumnMappings.Add("VATNumberEU", "VATNumberEU");
+            tableMapping.ColumnMappings.Add("VATNumberGroup", "VATNumberGroup");
+            tableMapping.ColumnMappings.Add("District", "District");
+            tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
+            tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
+            tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
+            tableMapping.ColumnMappings.Add("Building", "Building");
+            tableMapping.ColumnMappings.Add("Stairway", "Stairway");
+            tableMapping.ColumnMappings.Add("Storey", "Storey");
+            tableMapping.ColumnMappings.Add("DoorNumber", "DoorNumber");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8012,7 +11015,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionIssuerAddress] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionIssuerAddress_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8065,7 +11068,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8092,7 +11095,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8181,6 +11184,9 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("Total", "Total");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("ProductCode", "ProductCode");
+            tableMapping.ColumnMappings.Add("TaxName", "TaxName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8194,7 +11200,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [CompletionId] = @CompletionId AND [PartNoId] = @PartNoId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItem_Fill] @CompletionId, @PartNoId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8249,7 +11255,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8276,7 +11282,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8352,7 +11358,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorGatherNo], [CollectorId], [CompletionItemId], [Id], [IsPercent], [ItemNr], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [CompletionId] = @CompletionId AND [GatherNoId] = @GatherNoId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemCollector_Fill] @CompletionId, @GatherNoId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8407,7 +11413,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8434,7 +11440,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8502,7 +11508,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [ItemNr], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemIdentifier_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8555,7 +11561,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8582,7 +11588,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8633,6 +11639,10 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemOrders";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
+            tableMapping.ColumnMappings.Add("SalesOrderVoucherNum", "SalesOrderVoucherNum");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8646,7 +11656,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionItemOrders] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemOrders_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8699,7 +11709,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8726,7 +11736,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8777,6 +11787,13 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionItemPacking";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("PackQty", "PackQty");
+            tableMapping.ColumnMappings.Add("PackMeasure", "PackMeasure");
+            tableMapping.ColumnMappings.Add("PieceQty", "PieceQty");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("NetMass", "NetMass");
+            tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8790,7 +11807,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionItemPacking] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemPacking_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8843,7 +11860,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8870,7 +11887,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -8923,6 +11940,8 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8936,7 +11955,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemProperty_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8989,7 +12008,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9016,7 +12035,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9067,6 +12086,8 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionMass";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("SumNetMass", "SumNetMass");
+            tableMapping.ColumnMappings.Add("SumBrtMass", "SumBrtMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9080,7 +12101,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionMass] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionMass_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9133,7 +12154,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9160,7 +12181,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9211,6 +12232,9 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionOrders";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
+            tableMapping.ColumnMappings.Add("SalesOrderVoucherNum", "SalesOrderVoucherNum");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9224,7 +12248,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionOrders] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionOrders_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9277,7 +12301,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9304,7 +12328,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -9355,6 +12379,10 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletionProperty";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("report", "report");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9368,7 +12396,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionProperty] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionProperty_Fill] @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

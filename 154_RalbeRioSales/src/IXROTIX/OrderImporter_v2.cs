@@ -476,7 +476,7 @@ namespace RalbeRio.Sales.IXROTIX
                 address.PartnerCode ?? address.PartnerName,
                 partner.Outcome == InvoicePartnerLookupOutcome.Ambiguous
                     ? "tobb partner illeszkedik: " + partner.MatchCount.ToString(CultureInfo.InvariantCulture)
-                    : partner.Outcome == InvoicePartnerLookupOutcome.NoCriterion
+                    : partner.Outcome == InvoicePartnerLookupOutcome.NotGiven
                         ? "sem partnerkod, sem partnernev nincs megadva"
                         : "nincs ilyen partner");
             // Zero marks "no partner". The error is already logged, so the save is never reached

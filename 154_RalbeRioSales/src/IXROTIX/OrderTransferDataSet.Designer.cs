@@ -757,6 +757,78 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnNullVoucherNum;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
+            private global::System.Data.DataColumn columnOfferVoucherNum;
+            
+            private global::System.Data.DataColumn columnAgentPartnerCode;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnHeadNote;
+            
+            private global::System.Data.DataColumn columnFootNote;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnPriceTypeName;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnCancellationState;
+            
+            private global::System.Data.DataColumn columnPOVoucherNum;
+            
+            private global::System.Data.DataColumn columnInCoTermId;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnPrepaymentNeeded;
+            
+            private global::System.Data.DataColumn columnPrepaymentAmount;
+            
+            private global::System.Data.DataColumn columnPrepaymentPercent;
+            
+            private global::System.Data.DataColumn columnPrepaymentIsPercent;
+            
+            private global::System.Data.DataColumn columnPrepaymentVoucherNum;
+            
+            private global::System.Data.DataColumn columnDefaultDiscountPercent;
+            
+            private global::System.Data.DataColumn columnInvoiceCurrencyId;
+            
+            private global::System.Data.DataColumn columnExpectedPayementDate;
+            
+            private global::System.Data.DataColumn columnExpectedPayementDelay;
+            
+            private global::System.Data.DataColumn columnInterestPercent;
+            
+            private global::System.Data.DataColumn columnRemotePrint;
+            
+            private global::System.Data.DataColumn columnContractRelated;
+            
+            private global::System.Data.DataColumn columnReservationState;
+            
+            private global::System.Data.DataColumn columnDeliveryMethod;
+            
+            private global::System.Data.DataColumn columnIgnorePrepaymentCheck;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDataTable() {
                 this.TableName = "Order";
@@ -866,6 +938,258 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullVoucherNumColumn {
+                get {
+                    return this.columnNullVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferVoucherNumColumn {
+                get {
+                    return this.columnOfferVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerCodeColumn {
+                get {
+                    return this.columnAgentPartnerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadNoteColumn {
+                get {
+                    return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FootNoteColumn {
+                get {
+                    return this.columnFootNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeNameColumn {
+                get {
+                    return this.columnPriceTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CancellationStateColumn {
+                get {
+                    return this.columnCancellationState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn POVoucherNumColumn {
+                get {
+                    return this.columnPOVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermIdColumn {
+                get {
+                    return this.columnInCoTermId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentNeededColumn {
+                get {
+                    return this.columnPrepaymentNeeded;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentAmountColumn {
+                get {
+                    return this.columnPrepaymentAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentPercentColumn {
+                get {
+                    return this.columnPrepaymentPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentIsPercentColumn {
+                get {
+                    return this.columnPrepaymentIsPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrepaymentVoucherNumColumn {
+                get {
+                    return this.columnPrepaymentVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultDiscountPercentColumn {
+                get {
+                    return this.columnDefaultDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCurrencyIdColumn {
+                get {
+                    return this.columnInvoiceCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpectedPayementDateColumn {
+                get {
+                    return this.columnExpectedPayementDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpectedPayementDelayColumn {
+                get {
+                    return this.columnExpectedPayementDelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestPercentColumn {
+                get {
+                    return this.columnInterestPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemotePrintColumn {
+                get {
+                    return this.columnRemotePrint;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContractRelatedColumn {
+                get {
+                    return this.columnContractRelated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservationStateColumn {
+                get {
+                    return this.columnReservationState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryMethodColumn {
+                get {
+                    return this.columnDeliveryMethod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IgnorePrepaymentCheckColumn {
+                get {
+                    return this.columnIgnorePrepaymentCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -894,7 +1218,7 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderRow AddOrderRow(int AvatarId, int CurrencyId, int LanguageId, global::System.DateTime OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
+            public OrderRow AddOrderRow(int AvatarId, string CurrencyId, string LanguageId, string OrderDate, int OrderFileId, int OrdinalNumber, int StatusId, decimal Total, int TypeId, string VoucherNum, byte[] timestamp) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -946,19 +1270,55 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnOfferVoucherNum = base.Columns["OfferVoucherNum"];
+                this.columnAgentPartnerCode = base.Columns["AgentPartnerCode"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnHeadNote = base.Columns["HeadNote"];
+                this.columnFootNote = base.Columns["FootNote"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnPriceTypeName = base.Columns["PriceTypeName"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnCancellationState = base.Columns["CancellationState"];
+                this.columnPOVoucherNum = base.Columns["POVoucherNum"];
+                this.columnInCoTermId = base.Columns["InCoTermId"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnPrepaymentNeeded = base.Columns["PrepaymentNeeded"];
+                this.columnPrepaymentAmount = base.Columns["PrepaymentAmount"];
+                this.columnPrepaymentPercent = base.Columns["PrepaymentPercent"];
+                this.columnPrepaymentIsPercent = base.Columns["PrepaymentIsPercent"];
+                this.columnPrepaymentVoucherNum = base.Columns["PrepaymentVoucherNum"];
+                this.columnDefaultDiscountPercent = base.Columns["DefaultDiscountPercent"];
+                this.columnInvoiceCurrencyId = base.Columns["InvoiceCurrencyId"];
+                this.columnExpectedPayementDate = base.Columns["ExpectedPayementDate"];
+                this.columnExpectedPayementDelay = base.Columns["ExpectedPayementDelay"];
+                this.columnInterestPercent = base.Columns["InterestPercent"];
+                this.columnRemotePrint = base.Columns["RemotePrint"];
+                this.columnContractRelated = base.Columns["ContractRelated"];
+                this.columnReservationState = base.Columns["ReservationState"];
+                this.columnDeliveryMethod = base.Columns["DeliveryMethod"];
+                this.columnIgnorePrepaymentCheck = base.Columns["IgnorePrepaymentCheck"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
-                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDate);
                 this.columnOrderFileId = new global::System.Data.DataColumn("OrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderFileId);
@@ -974,6 +1334,78 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullVoucherNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
+                this.columnOfferVoucherNum = new global::System.Data.DataColumn("OfferVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferVoucherNum);
+                this.columnAgentPartnerCode = new global::System.Data.DataColumn("AgentPartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerCode);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeadNote);
+                this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFootNote);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnPriceTypeName = new global::System.Data.DataColumn("PriceTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeName);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancellationState);
+                this.columnPOVoucherNum = new global::System.Data.DataColumn("POVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOVoucherNum);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermId);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnPrepaymentNeeded = new global::System.Data.DataColumn("PrepaymentNeeded", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentNeeded);
+                this.columnPrepaymentAmount = new global::System.Data.DataColumn("PrepaymentAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentAmount);
+                this.columnPrepaymentPercent = new global::System.Data.DataColumn("PrepaymentPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentPercent);
+                this.columnPrepaymentIsPercent = new global::System.Data.DataColumn("PrepaymentIsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentIsPercent);
+                this.columnPrepaymentVoucherNum = new global::System.Data.DataColumn("PrepaymentVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrepaymentVoucherNum);
+                this.columnDefaultDiscountPercent = new global::System.Data.DataColumn("DefaultDiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultDiscountPercent);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCurrencyId);
+                this.columnExpectedPayementDate = new global::System.Data.DataColumn("ExpectedPayementDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExpectedPayementDate);
+                this.columnExpectedPayementDelay = new global::System.Data.DataColumn("ExpectedPayementDelay", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExpectedPayementDelay);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestPercent);
+                this.columnRemotePrint = new global::System.Data.DataColumn("RemotePrint", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemotePrint);
+                this.columnContractRelated = new global::System.Data.DataColumn("ContractRelated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContractRelated);
+                this.columnReservationState = new global::System.Data.DataColumn("ReservationState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservationState);
+                this.columnDeliveryMethod = new global::System.Data.DataColumn("DeliveryMethod", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryMethod);
+                this.columnIgnorePrepaymentCheck = new global::System.Data.DataColumn("IgnorePrepaymentCheck", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIgnorePrepaymentCheck);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1067,10 +1499,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOrder.CurrencyIdColumn]));
+                        return ((string)(this[this.tableOrder.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Order\' is DBNull.", e);
@@ -1092,10 +1524,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LanguageId {
+            public string LanguageId {
                 get {
                     try {
-                        return ((int)(this[this.tableOrder.LanguageIdColumn]));
+                        return ((string)(this[this.tableOrder.LanguageIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'Order\' is DBNull.", e);
@@ -1107,10 +1539,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime OrderDate {
+            public string OrderDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableOrder.OrderDateColumn]));
+                        return ((string)(this[this.tableOrder.OrderDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'Order\' is DBNull.", e);
@@ -1336,6 +1768,905 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableOrder.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.NullVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.NullVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OfferVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.OfferVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferVoucherNum\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.OfferVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AgentPartnerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.AgentPartnerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerCode\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.AgentPartnerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DueDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BruttoCalcMode {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.BruttoCalcModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.TaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HeadNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.HeadNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HeadNote\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.HeadNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FootNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.FootNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FootNote\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.FootNoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PriceTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.PriceTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeName\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PriceTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.PaymentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentName\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PaymentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CancellationState {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.CancellationStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.CancellationStateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.POVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POVoucherNum\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.POVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.InCoTermIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InCoTermIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDocNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PrepaymentNeeded {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.PrepaymentNeededColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentNeeded\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentNeededColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PrepaymentAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.PrepaymentAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentAmount\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PrepaymentPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.PrepaymentPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentPercent\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PrepaymentIsPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.PrepaymentIsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentIsPercent\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentIsPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PrepaymentVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.PrepaymentVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrepaymentVoucherNum\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PrepaymentVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DefaultDiscountPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.DefaultDiscountPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultDiscountPercent\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.DefaultDiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.InvoiceCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyId\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InvoiceCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExpectedPayementDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.ExpectedPayementDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExpectedPayementDate\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ExpectedPayementDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ExpectedPayementDelay {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.ExpectedPayementDelayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExpectedPayementDelay\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ExpectedPayementDelayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrder.InterestPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.InterestPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool RemotePrint {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.RemotePrintColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemotePrint\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.RemotePrintColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ContractRelated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.ContractRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContractRelated\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ContractRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReservationState {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.ReservationStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReservationState\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ReservationStateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeliveryMethod {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.DeliveryMethodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryMethod\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.DeliveryMethodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IgnorePrepaymentCheck {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.IgnorePrepaymentCheckColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IgnorePrepaymentCheck\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.IgnorePrepaymentCheckColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullVoucherNumNull() {
+                return this.IsNull(this.tableOrder.NullVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullVoucherNumNull() {
+                this[this.tableOrder.NullVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOrder.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOrder.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tableOrder.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tableOrder.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferVoucherNumNull() {
+                return this.IsNull(this.tableOrder.OfferVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferVoucherNumNull() {
+                this[this.tableOrder.OfferVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerCodeNull() {
+                return this.IsNull(this.tableOrder.AgentPartnerCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerCodeNull() {
+                this[this.tableOrder.AgentPartnerCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableOrder.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableOrder.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableOrder.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableOrder.BruttoCalcModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableOrder.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableOrder.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableOrder.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableOrder.TaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNoteNull() {
+                return this.IsNull(this.tableOrder.HeadNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNoteNull() {
+                this[this.tableOrder.HeadNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFootNoteNull() {
+                return this.IsNull(this.tableOrder.FootNoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFootNoteNull() {
+                this[this.tableOrder.FootNoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableOrder.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableOrder.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeNameNull() {
+                return this.IsNull(this.tableOrder.PriceTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeNameNull() {
+                this[this.tableOrder.PriceTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentNameNull() {
+                return this.IsNull(this.tableOrder.PaymentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentNameNull() {
+                this[this.tableOrder.PaymentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCancellationStateNull() {
+                return this.IsNull(this.tableOrder.CancellationStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCancellationStateNull() {
+                this[this.tableOrder.CancellationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOVoucherNumNull() {
+                return this.IsNull(this.tableOrder.POVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOVoucherNumNull() {
+                this[this.tableOrder.POVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermIdNull() {
+                return this.IsNull(this.tableOrder.InCoTermIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermIdNull() {
+                this[this.tableOrder.InCoTermIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tableOrder.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tableOrder.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tableOrder.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tableOrder.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tableOrder.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tableOrder.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tableOrder.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tableOrder.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentNeededNull() {
+                return this.IsNull(this.tableOrder.PrepaymentNeededColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentNeededNull() {
+                this[this.tableOrder.PrepaymentNeededColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentAmountNull() {
+                return this.IsNull(this.tableOrder.PrepaymentAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentAmountNull() {
+                this[this.tableOrder.PrepaymentAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentPercentNull() {
+                return this.IsNull(this.tableOrder.PrepaymentPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentPercentNull() {
+                this[this.tableOrder.PrepaymentPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentIsPercentNull() {
+                return this.IsNull(this.tableOrder.PrepaymentIsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentIsPercentNull() {
+                this[this.tableOrder.PrepaymentIsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrepaymentVoucherNumNull() {
+                return this.IsNull(this.tableOrder.PrepaymentVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrepaymentVoucherNumNull() {
+                this[this.tableOrder.PrepaymentVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultDiscountPercentNull() {
+                return this.IsNull(this.tableOrder.DefaultDiscountPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultDiscountPercentNull() {
+                this[this.tableOrder.DefaultDiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCurrencyIdNull() {
+                return this.IsNull(this.tableOrder.InvoiceCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCurrencyIdNull() {
+                this[this.tableOrder.InvoiceCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpectedPayementDateNull() {
+                return this.IsNull(this.tableOrder.ExpectedPayementDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpectedPayementDateNull() {
+                this[this.tableOrder.ExpectedPayementDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpectedPayementDelayNull() {
+                return this.IsNull(this.tableOrder.ExpectedPayementDelayColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpectedPayementDelayNull() {
+                this[this.tableOrder.ExpectedPayementDelayColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestPercentNull() {
+                return this.IsNull(this.tableOrder.InterestPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestPercentNull() {
+                this[this.tableOrder.InterestPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemotePrintNull() {
+                return this.IsNull(this.tableOrder.RemotePrintColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemotePrintNull() {
+                this[this.tableOrder.RemotePrintColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContractRelatedNull() {
+                return this.IsNull(this.tableOrder.ContractRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContractRelatedNull() {
+                this[this.tableOrder.ContractRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservationStateNull() {
+                return this.IsNull(this.tableOrder.ReservationStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservationStateNull() {
+                this[this.tableOrder.ReservationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryMethodNull() {
+                return this.IsNull(this.tableOrder.DeliveryMethodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryMethodNull() {
+                this[this.tableOrder.DeliveryMethodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIgnorePrepaymentCheckNull() {
+                return this.IsNull(this.tableOrder.IgnorePrepaymentCheckColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIgnorePrepaymentCheckNull() {
+                this[this.tableOrder.IgnorePrepaymentCheckColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1377,6 +2708,46 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnPartnerCode;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnContactId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnGLN;
+            
+            private global::System.Data.DataColumn columnDistrict;
+            
+            private global::System.Data.DataColumn columnPublicPlaceName;
+            
+            private global::System.Data.DataColumn columnPublicPlaceKind;
+            
+            private global::System.Data.DataColumn columnPublicPlaceNumber;
+            
+            private global::System.Data.DataColumn columnBuilding;
+            
+            private global::System.Data.DataColumn columnStairWay;
+            
+            private global::System.Data.DataColumn columnStorey;
+            
+            private global::System.Data.DataColumn columnDoorNumber;
+            
+            private global::System.Data.DataColumn columnAddressLine;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderAddressDataTable() {
                 this.TableName = "OrderAddress";
@@ -1405,6 +2776,146 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerCodeColumn {
+                get {
+                    return this.columnPartnerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistrictColumn {
+                get {
+                    return this.columnDistrict;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNameColumn {
+                get {
+                    return this.columnPublicPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceKindColumn {
+                get {
+                    return this.columnPublicPlaceKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNumberColumn {
+                get {
+                    return this.columnPublicPlaceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuildingColumn {
+                get {
+                    return this.columnBuilding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StairWayColumn {
+                get {
+                    return this.columnStairWay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreyColumn {
+                get {
+                    return this.columnStorey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DoorNumberColumn {
+                get {
+                    return this.columnDoorNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressLineColumn {
+                get {
+                    return this.columnAddressLine;
                 }
             }
             
@@ -1457,12 +2968,72 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnPartnerCode = base.Columns["PartnerCode"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnGLN = base.Columns["GLN"];
+                this.columnDistrict = base.Columns["District"];
+                this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
+                this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
+                this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
+                this.columnBuilding = base.Columns["Building"];
+                this.columnStairWay = base.Columns["StairWay"];
+                this.columnStorey = base.Columns["Storey"];
+                this.columnDoorNumber = base.Columns["DoorNumber"];
+                this.columnAddressLine = base.Columns["AddressLine"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnPartnerCode = new global::System.Data.DataColumn("PartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerCode);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
+                this.columnDistrict = new global::System.Data.DataColumn("District", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistrict);
+                this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceName);
+                this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceKind);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceNumber);
+                this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuilding);
+                this.columnStairWay = new global::System.Data.DataColumn("StairWay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStairWay);
+                this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStorey);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoorNumber);
+                this.columnAddressLine = new global::System.Data.DataColumn("AddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressLine);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1549,6 +3120,505 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderAddress.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.PartnerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerCode\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.PartnerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DepartmentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderAddress.DepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentId\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.DepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderAddress.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.ContactIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.RegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.RegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GLN {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.GLNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GLN\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.GLNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.DistrictColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.DistrictColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.PublicPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceName\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.PublicPlaceNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.PublicPlaceKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceKind\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.PublicPlaceKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PublicPlaceNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.PublicPlaceNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicPlaceNumber\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.PublicPlaceNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Building {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.BuildingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Building\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.BuildingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StairWay {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.StairWayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StairWay\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.StairWayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Storey {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.StoreyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Storey\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.StoreyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DoorNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.DoorNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DoorNumber\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.DoorNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddress.AddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressLine\' in table \'OrderAddress\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddress.AddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableOrderAddress.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableOrderAddress.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerCodeNull() {
+                return this.IsNull(this.tableOrderAddress.PartnerCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerCodeNull() {
+                this[this.tableOrderAddress.PartnerCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentIdNull() {
+                return this.IsNull(this.tableOrderAddress.DepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentIdNull() {
+                this[this.tableOrderAddress.DepartmentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableOrderAddress.ContactIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableOrderAddress.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableOrderAddress.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableOrderAddress.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableOrderAddress.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableOrderAddress.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableOrderAddress.StreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNull() {
+                this[this.tableOrderAddress.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableOrderAddress.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableOrderAddress.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegionNull() {
+                return this.IsNull(this.tableOrderAddress.RegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegionNull() {
+                this[this.tableOrderAddress.RegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableOrderAddress.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableOrderAddress.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGLNNull() {
+                return this.IsNull(this.tableOrderAddress.GLNColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGLNNull() {
+                this[this.tableOrderAddress.GLNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrictNull() {
+                return this.IsNull(this.tableOrderAddress.DistrictColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrictNull() {
+                this[this.tableOrderAddress.DistrictColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNameNull() {
+                return this.IsNull(this.tableOrderAddress.PublicPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNameNull() {
+                this[this.tableOrderAddress.PublicPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceKindNull() {
+                return this.IsNull(this.tableOrderAddress.PublicPlaceKindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceKindNull() {
+                this[this.tableOrderAddress.PublicPlaceKindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPublicPlaceNumberNull() {
+                return this.IsNull(this.tableOrderAddress.PublicPlaceNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPublicPlaceNumberNull() {
+                this[this.tableOrderAddress.PublicPlaceNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuildingNull() {
+                return this.IsNull(this.tableOrderAddress.BuildingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuildingNull() {
+                this[this.tableOrderAddress.BuildingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStairWayNull() {
+                return this.IsNull(this.tableOrderAddress.StairWayColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStairWayNull() {
+                this[this.tableOrderAddress.StairWayColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStoreyNull() {
+                return this.IsNull(this.tableOrderAddress.StoreyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStoreyNull() {
+                this[this.tableOrderAddress.StoreyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDoorNumberNull() {
+                return this.IsNull(this.tableOrderAddress.DoorNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDoorNumberNull() {
+                this[this.tableOrderAddress.DoorNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressLineNull() {
+                return this.IsNull(this.tableOrderAddress.AddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressLineNull() {
+                this[this.tableOrderAddress.AddressLineColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1590,6 +3660,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderAddressChannelDataTable() {
                 this.TableName = "OrderAddressChannel";
@@ -1618,6 +3696,34 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -1670,12 +3776,24 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnChannelName = base.Columns["ChannelName"];
+                this.columnValue = base.Columns["Value"];
+                this.columnreport = base.Columns["report"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1762,6 +3880,105 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderAddressChannel.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'OrderAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressChannel.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChannelName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddressChannel.ChannelNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelName\' in table \'OrderAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressChannel.ChannelNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddressChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'OrderAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderAddressChannel.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'OrderAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressChannel.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableOrderAddressChannel.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableOrderAddressChannel.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelNameNull() {
+                return this.IsNull(this.tableOrderAddressChannel.ChannelNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelNameNull() {
+                this[this.tableOrderAddressChannel.ChannelNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableOrderAddressChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableOrderAddressChannel.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableOrderAddressChannel.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableOrderAddressChannel.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1803,6 +4020,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAddressTypeId;
+            
+            private global::System.Data.DataColumn columnClientNoName;
+            
+            private global::System.Data.DataColumn columnValue;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderAddressClientNoDataTable() {
                 this.TableName = "OrderAddressClientNo";
@@ -1831,6 +4054,27 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTypeIdColumn {
+                get {
+                    return this.columnAddressTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoNameColumn {
+                get {
+                    return this.columnClientNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1883,12 +4127,21 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAddressTypeId = base.Columns["AddressTypeId"];
+                this.columnClientNoName = base.Columns["ClientNoName"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAddressTypeId = new global::System.Data.DataColumn("AddressTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressTypeId);
+                this.columnClientNoName = new global::System.Data.DataColumn("ClientNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1975,6 +4228,80 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AddressTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderAddressClientNo.AddressTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressTypeId\' in table \'OrderAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressClientNo.AddressTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientNoName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddressClientNo.ClientNoNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoName\' in table \'OrderAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressClientNo.ClientNoNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderAddressClientNo.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'OrderAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderAddressClientNo.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressTypeIdNull() {
+                return this.IsNull(this.tableOrderAddressClientNo.AddressTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressTypeIdNull() {
+                this[this.tableOrderAddressClientNo.AddressTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoNameNull() {
+                return this.IsNull(this.tableOrderAddressClientNo.ClientNoNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoNameNull() {
+                this[this.tableOrderAddressClientNo.ClientNoNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableOrderAddressClientNo.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableOrderAddressClientNo.ValueColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2016,6 +4343,18 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCollectorGatherNo;
+            
+            private global::System.Data.DataColumn columnCategoryName;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnPercent;
+            
+            private global::System.Data.DataColumn columnIsPercent;
+            
+            private global::System.Data.DataColumn columnLedgerRelated;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderCollectorDataTable() {
                 this.TableName = "OrderCollector";
@@ -2044,6 +4383,48 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorGatherNoColumn {
+                get {
+                    return this.columnCollectorGatherNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentColumn {
+                get {
+                    return this.columnPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPercentColumn {
+                get {
+                    return this.columnIsPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerRelatedColumn {
+                get {
+                    return this.columnLedgerRelated;
                 }
             }
             
@@ -2096,12 +4477,30 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnCollectorGatherNo = base.Columns["CollectorGatherNo"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnPercent = base.Columns["Percent"];
+                this.columnIsPercent = base.Columns["IsPercent"];
+                this.columnLedgerRelated = base.Columns["LedgerRelated"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCollectorGatherNo = new global::System.Data.DataColumn("CollectorGatherNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorGatherNo);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercent);
+                this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPercent);
+                this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerRelated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2188,6 +4587,155 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorGatherNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderCollector.CollectorGatherNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorGatherNo\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.CollectorGatherNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderCollector.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Percent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderCollector.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.PercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderCollector.IsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPercent\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.IsPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool LedgerRelated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderCollector.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'OrderCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderCollector.LedgerRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorGatherNoNull() {
+                return this.IsNull(this.tableOrderCollector.CollectorGatherNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorGatherNoNull() {
+                this[this.tableOrderCollector.CollectorGatherNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableOrderCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableOrderCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableOrderCollector.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableOrderCollector.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableOrderCollector.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableOrderCollector.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPercentNull() {
+                return this.IsNull(this.tableOrderCollector.IsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPercentNull() {
+                this[this.tableOrderCollector.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableOrderCollector.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableOrderCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2255,6 +4803,50 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnTotal;
             
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnClientPartNo;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnTaxName;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnBaseUnitPrice;
+            
+            private global::System.Data.DataColumn columnOffUnitPrice;
+            
+            private global::System.Data.DataColumn columnBaseAmount;
+            
+            private global::System.Data.DataColumn columnOffAmount;
+            
+            private global::System.Data.DataColumn columnBaseTax;
+            
+            private global::System.Data.DataColumn columnOffTax;
+            
+            private global::System.Data.DataColumn columnBaseTotal;
+            
+            private global::System.Data.DataColumn columnOffTotal;
+            
+            private global::System.Data.DataColumn columnDiscountPercent;
+            
+            private global::System.Data.DataColumn columnInterestAmount;
+            
+            private global::System.Data.DataColumn columnInterestTax;
+            
+            private global::System.Data.DataColumn columnInterestTotal;
+            
+            private global::System.Data.DataColumn columnDRSType;
+            
+            private global::System.Data.DataColumn columnDRSValue;
+            
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnOfferItemId;
+            
+            private global::System.Data.DataColumn columnProductBundleId;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemDataTable() {
                 this.TableName = "OrderItem";
@@ -2378,6 +4970,160 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientPartNoColumn {
+                get {
+                    return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxNameColumn {
+                get {
+                    return this.columnTaxName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseUnitPriceColumn {
+                get {
+                    return this.columnBaseUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffUnitPriceColumn {
+                get {
+                    return this.columnOffUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseAmountColumn {
+                get {
+                    return this.columnBaseAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffAmountColumn {
+                get {
+                    return this.columnOffAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseTaxColumn {
+                get {
+                    return this.columnBaseTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffTaxColumn {
+                get {
+                    return this.columnOffTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseTotalColumn {
+                get {
+                    return this.columnBaseTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffTotalColumn {
+                get {
+                    return this.columnOffTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiscountPercentColumn {
+                get {
+                    return this.columnDiscountPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestAmountColumn {
+                get {
+                    return this.columnInterestAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestTaxColumn {
+                get {
+                    return this.columnInterestTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestTotalColumn {
+                get {
+                    return this.columnInterestTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSTypeColumn {
+                get {
+                    return this.columnDRSType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSValueColumn {
+                get {
+                    return this.columnDRSValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferItemIdColumn {
+                get {
+                    return this.columnOfferItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleIdColumn {
+                get {
+                    return this.columnProductBundleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2462,6 +5208,28 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnTax = base.Columns["Tax"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnTaxName = base.Columns["TaxName"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnBaseUnitPrice = base.Columns["BaseUnitPrice"];
+                this.columnOffUnitPrice = base.Columns["OffUnitPrice"];
+                this.columnBaseAmount = base.Columns["BaseAmount"];
+                this.columnOffAmount = base.Columns["OffAmount"];
+                this.columnBaseTax = base.Columns["BaseTax"];
+                this.columnOffTax = base.Columns["OffTax"];
+                this.columnBaseTotal = base.Columns["BaseTotal"];
+                this.columnOffTotal = base.Columns["OffTotal"];
+                this.columnDiscountPercent = base.Columns["DiscountPercent"];
+                this.columnInterestAmount = base.Columns["InterestAmount"];
+                this.columnInterestTax = base.Columns["InterestTax"];
+                this.columnInterestTotal = base.Columns["InterestTotal"];
+                this.columnDRSType = base.Columns["DRSType"];
+                this.columnDRSValue = base.Columns["DRSValue"];
+                this.columnNote = base.Columns["Note"];
+                this.columnOfferItemId = base.Columns["OfferItemId"];
+                this.columnProductBundleId = base.Columns["ProductBundleId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2494,6 +5262,50 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnTaxId);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientPartNo);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
+                this.columnTaxName = new global::System.Data.DataColumn("TaxName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxName);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnBaseUnitPrice = new global::System.Data.DataColumn("BaseUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseUnitPrice);
+                this.columnOffUnitPrice = new global::System.Data.DataColumn("OffUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffUnitPrice);
+                this.columnBaseAmount = new global::System.Data.DataColumn("BaseAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseAmount);
+                this.columnOffAmount = new global::System.Data.DataColumn("OffAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffAmount);
+                this.columnBaseTax = new global::System.Data.DataColumn("BaseTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseTax);
+                this.columnOffTax = new global::System.Data.DataColumn("OffTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffTax);
+                this.columnBaseTotal = new global::System.Data.DataColumn("BaseTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseTotal);
+                this.columnOffTotal = new global::System.Data.DataColumn("OffTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffTotal);
+                this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscountPercent);
+                this.columnInterestAmount = new global::System.Data.DataColumn("InterestAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestAmount);
+                this.columnInterestTax = new global::System.Data.DataColumn("InterestTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestTax);
+                this.columnInterestTotal = new global::System.Data.DataColumn("InterestTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestTotal);
+                this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSType);
+                this.columnDRSValue = new global::System.Data.DataColumn("DRSValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSValue);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnOfferItemId = new global::System.Data.DataColumn("OfferItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferItemId);
+                this.columnProductBundleId = new global::System.Data.DataColumn("ProductBundleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2905,6 +5717,555 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableOrderItem.TotalColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.ClientPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientPartNo\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.TaxNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxName\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.TaxNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.BaseUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseUnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.BaseUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OffUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffUnitPrice\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OffUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.BaseAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseAmount\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.BaseAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OffAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffAmount\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OffAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.BaseTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseTax\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.BaseTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OffTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffTax\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OffTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.BaseTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseTotal\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.BaseTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OffTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffTotal\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OffTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DiscountPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.DiscountPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DiscountPercent\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.DiscountPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.InterestAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestAmount\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.InterestAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.InterestTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestTax\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.InterestTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.InterestTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestTotal\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.InterestTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DRSType {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.DRSTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRSType\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.DRSTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DRSValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.DRSValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRSValue\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.DRSValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItem.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.OfferItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferItemId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OfferItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductBundleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItem.ProductBundleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleId\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.ProductBundleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableOrderItem.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableOrderItem.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientPartNoNull() {
+                return this.IsNull(this.tableOrderItem.ClientPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientPartNoNull() {
+                this[this.tableOrderItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableOrderItem.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNameNull() {
+                return this.IsNull(this.tableOrderItem.TaxNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNameNull() {
+                this[this.tableOrderItem.TaxNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableOrderItem.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableOrderItem.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.BaseUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseUnitPriceNull() {
+                this[this.tableOrderItem.BaseUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffUnitPriceNull() {
+                return this.IsNull(this.tableOrderItem.OffUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffUnitPriceNull() {
+                this[this.tableOrderItem.OffUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseAmountNull() {
+                return this.IsNull(this.tableOrderItem.BaseAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseAmountNull() {
+                this[this.tableOrderItem.BaseAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffAmountNull() {
+                return this.IsNull(this.tableOrderItem.OffAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffAmountNull() {
+                this[this.tableOrderItem.OffAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseTaxNull() {
+                return this.IsNull(this.tableOrderItem.BaseTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseTaxNull() {
+                this[this.tableOrderItem.BaseTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffTaxNull() {
+                return this.IsNull(this.tableOrderItem.OffTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffTaxNull() {
+                this[this.tableOrderItem.OffTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseTotalNull() {
+                return this.IsNull(this.tableOrderItem.BaseTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseTotalNull() {
+                this[this.tableOrderItem.BaseTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffTotalNull() {
+                return this.IsNull(this.tableOrderItem.OffTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffTotalNull() {
+                this[this.tableOrderItem.OffTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDiscountPercentNull() {
+                return this.IsNull(this.tableOrderItem.DiscountPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDiscountPercentNull() {
+                this[this.tableOrderItem.DiscountPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestAmountNull() {
+                return this.IsNull(this.tableOrderItem.InterestAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestAmountNull() {
+                this[this.tableOrderItem.InterestAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestTaxNull() {
+                return this.IsNull(this.tableOrderItem.InterestTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestTaxNull() {
+                this[this.tableOrderItem.InterestTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestTotalNull() {
+                return this.IsNull(this.tableOrderItem.InterestTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestTotalNull() {
+                this[this.tableOrderItem.InterestTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRSTypeNull() {
+                return this.IsNull(this.tableOrderItem.DRSTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRSTypeNull() {
+                this[this.tableOrderItem.DRSTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRSValueNull() {
+                return this.IsNull(this.tableOrderItem.DRSValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRSValueNull() {
+                this[this.tableOrderItem.DRSValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableOrderItem.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableOrderItem.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferItemIdNull() {
+                return this.IsNull(this.tableOrderItem.OfferItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferItemIdNull() {
+                this[this.tableOrderItem.OfferItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBundleIdNull() {
+                return this.IsNull(this.tableOrderItem.ProductBundleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBundleIdNull() {
+                this[this.tableOrderItem.ProductBundleIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2960,6 +6321,12 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnStockRelated;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnCollectorGatherNo;
+            
+            private global::System.Data.DataColumn columnCategoryName;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemCollectorDataTable() {
                 this.TableName = "OrderItemCollector";
@@ -3041,6 +6408,27 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorGatherNoColumn {
+                get {
+                    return this.columnCollectorGatherNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3114,6 +6502,9 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnOrderItemId = base.Columns["OrderItemId"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnStockRelated = base.Columns["StockRelated"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnCollectorGatherNo = base.Columns["CollectorGatherNo"];
+                this.columnCategoryName = base.Columns["CategoryName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3134,6 +6525,12 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnPercent);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnCollectorGatherNo = new global::System.Data.DataColumn("CollectorGatherNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorGatherNo);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnOrderItemId,
                                 this.columnCollectorId}, true));
@@ -3377,6 +6774,80 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableOrderItemCollector.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemCollector.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'OrderItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemCollector.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorGatherNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemCollector.CollectorGatherNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorGatherNo\' in table \'OrderItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemCollector.CollectorGatherNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'OrderItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableOrderItemCollector.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableOrderItemCollector.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorGatherNoNull() {
+                return this.IsNull(this.tableOrderItemCollector.CollectorGatherNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorGatherNoNull() {
+                this[this.tableOrderItemCollector.CollectorGatherNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableOrderItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableOrderItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3424,6 +6895,10 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnItemNr;
+            
+            private global::System.Data.DataColumn columnPropertyName;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemPropertyDataTable() {
                 this.TableName = "OrderItemProperty";
@@ -3473,6 +6948,20 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNrColumn {
+                get {
+                    return this.columnItemNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
                 }
             }
             
@@ -3541,6 +7030,8 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnOrderItemId = base.Columns["OrderItemId"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPropertyName = base.Columns["PropertyName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3553,6 +7044,10 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3714,6 +7209,55 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableOrderItemProperty.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemProperty.ItemNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNr\' in table \'OrderItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemProperty.ItemNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'OrderItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemNrNull() {
+                return this.IsNull(this.tableOrderItemProperty.ItemNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemNrNull() {
+                this[this.tableOrderItemProperty.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableOrderItemProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableOrderItemProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3795,6 +7339,8 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnIdentifier;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleDataTable() {
                 this.TableName = "OrderItemSchedule";
@@ -3967,6 +7513,13 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3995,7 +7548,7 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderItemScheduleRow AddOrderItemScheduleRow(decimal BaseUnitPrice, string ClientPartNo, global::System.DateTime DeliveryDate, decimal DiscountPercent, bool IsDiscountPercent, int ItemNr, string Measure, decimal OffUnitPrice, int OrderId, int OrderItemId, string OrderItemName, int OrderItemScheduleId, int OrderItemTaxId, int ProductId, decimal Quantity, string ReferencePartNo, decimal RemainingQuantity, int ReservationMoveId, int StockId, decimal UnitPrice) {
+            public OrderItemScheduleRow AddOrderItemScheduleRow(decimal BaseUnitPrice, string ClientPartNo, string DeliveryDate, decimal DiscountPercent, bool IsDiscountPercent, int ItemNr, string Measure, decimal OffUnitPrice, int OrderId, int OrderItemId, string OrderItemName, int OrderItemScheduleId, int OrderItemTaxId, int ProductId, decimal Quantity, string ReferencePartNo, decimal RemainingQuantity, int ReservationMoveId, int StockId, decimal UnitPrice) {
                 OrderItemScheduleRow rowOrderItemScheduleRow = ((OrderItemScheduleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BaseUnitPrice,
@@ -4065,6 +7618,7 @@ namespace RalbeRio.Sales.IXROTIX {
                 this.columnReservationMoveId = base.Columns["ReservationMoveId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnIdentifier = base.Columns["Identifier"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4073,7 +7627,7 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnBaseUnitPrice);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
-                this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliveryDate);
                 this.columnDiscountPercent = new global::System.Data.DataColumn("DiscountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiscountPercent);
@@ -4111,6 +7665,8 @@ namespace RalbeRio.Sales.IXROTIX {
                 base.Columns.Add(this.columnStockId);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4218,10 +7774,10 @@ namespace RalbeRio.Sales.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime DeliveryDate {
+            public string DeliveryDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableOrderItemSchedule.DeliveryDateColumn]));
+                        return ((string)(this[this.tableOrderItemSchedule.DeliveryDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DeliveryDate\' in table \'OrderItemSchedule\' is DBNull.", e);
@@ -4697,6 +8253,30 @@ namespace RalbeRio.Sales.IXROTIX {
                 this[this.tableOrderItemSchedule.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableOrderItemSchedule.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableOrderItemSchedule.IdentifierColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4738,6 +8318,14 @@ namespace RalbeRio.Sales.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnPropertyName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnreport;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderPropertyDataTable() {
                 this.TableName = "OrderProperty";
@@ -4766,6 +8354,34 @@ namespace RalbeRio.Sales.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyNameColumn {
+                get {
+                    return this.columnPropertyName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn reportColumn {
+                get {
+                    return this.columnreport;
                 }
             }
             
@@ -4818,12 +8434,24 @@ namespace RalbeRio.Sales.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnPropertyName = base.Columns["PropertyName"];
+                this.columnValue = base.Columns["Value"];
+                this.columnreport = base.Columns["report"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnPropertyName = new global::System.Data.DataColumn("PropertyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnreport = new global::System.Data.DataColumn("report", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnreport);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4910,6 +8538,105 @@ namespace RalbeRio.Sales.IXROTIX {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderProperty.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'OrderProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderProperty.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderProperty.PropertyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyName\' in table \'OrderProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderProperty.PropertyNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderProperty.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'OrderProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderProperty.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool report {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderProperty.reportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'report\' in table \'OrderProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderProperty.reportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableOrderProperty.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableOrderProperty.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNameNull() {
+                return this.IsNull(this.tableOrderProperty.PropertyNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNameNull() {
+                this[this.tableOrderProperty.PropertyNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableOrderProperty.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableOrderProperty.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsreportNull() {
+                return this.IsNull(this.tableOrderProperty.reportColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetreportNull() {
+                this[this.tableOrderProperty.reportColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4981,7 +8708,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5008,7 +8735,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5070,6 +8797,42 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("OfferVoucherNum", "OfferVoucherNum");
+            tableMapping.ColumnMappings.Add("AgentPartnerCode", "AgentPartnerCode");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
+            tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("PriceTypeName", "PriceTypeName");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
+            tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
+            tableMapping.ColumnMappings.Add("InCoTermId", "InCoTermId");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("PrepaymentNeeded", "PrepaymentNeeded");
+            tableMapping.ColumnMappings.Add("PrepaymentAmount", "PrepaymentAmount");
+            tableMapping.ColumnMappings.Add("PrepaymentPercent", "PrepaymentPercent");
+            tableMapping.ColumnMappings.Add("PrepaymentIsPercent", "PrepaymentIsPercent");
+            tableMapping.ColumnMappings.Add("PrepaymentVoucherNum", "PrepaymentVoucherNum");
+            tableMapping.ColumnMappings.Add("DefaultDiscountPercent", "DefaultDiscountPercent");
+            tableMapping.ColumnMappings.Add("InvoiceCurrencyId", "InvoiceCurrencyId");
+            tableMapping.ColumnMappings.Add("ExpectedPayementDate", "ExpectedPayementDate");
+            tableMapping.ColumnMappings.Add("ExpectedPayementDelay", "ExpectedPayementDelay");
+            tableMapping.ColumnMappings.Add("InterestPercent", "InterestPercent");
+            tableMapping.ColumnMappings.Add("RemotePrint", "RemotePrint");
+            tableMapping.ColumnMappings.Add("ContractRelated", "ContractRelated");
+            tableMapping.ColumnMappings.Add("ReservationState", "ReservationState");
+            tableMapping.ColumnMappings.Add("DeliveryMethod", "DeliveryMethod");
+            tableMapping.ColumnMappings.Add("IgnorePrepaymentCheck", "IgnorePrepaymentCheck");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5083,7 +8846,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [OrderId] = @OrderId AND [ClientNoId] = @ClientNoId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_Order_Fill] @OrderId, @ClientNoId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5138,7 +8901,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5165,7 +8928,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5216,6 +8979,26 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderAddress";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("PartnerCode", "PartnerCode");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
+            tableMapping.ColumnMappings.Add("District", "District");
+            tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
+            tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
+            tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
+            tableMapping.ColumnMappings.Add("Building", "Building");
+            tableMapping.ColumnMappings.Add("StairWay", "StairWay");
+            tableMapping.ColumnMappings.Add("Storey", "Storey");
+            tableMapping.ColumnMappings.Add("DoorNumber", "DoorNumber");
+            tableMapping.ColumnMappings.Add("AddressLine", "AddressLine");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5229,7 +9012,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderAddress] WHERE [ClientNoId] = @ClientNoId AND [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddress_Fill] @ClientNoId, @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5284,7 +9067,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5311,7 +9094,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5362,6 +9145,10 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderAddressChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("report", "report");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5375,7 +9162,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderAddressChannel] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddressChannel_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5428,7 +9215,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5455,7 +9242,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5506,6 +9293,9 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderAddressClientNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AddressTypeId", "AddressTypeId");
+            tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5519,7 +9309,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderAddressClientNo] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddressClientNo_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5572,7 +9362,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5599,7 +9389,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5650,6 +9440,12 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderCollector";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("CollectorGatherNo", "CollectorGatherNo");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Percent", "Percent");
+            tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
+            tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5663,7 +9459,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderCollector] WHERE [GatherNoId] = @GatherNoId AND [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderCollector_Fill] @GatherNoId, @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5718,7 +9514,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5745,7 +9541,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5809,6 +9605,28 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Tax", "Tax");
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("TaxName", "TaxName");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
+            tableMapping.ColumnMappings.Add("OffUnitPrice", "OffUnitPrice");
+            tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
+            tableMapping.ColumnMappings.Add("OffAmount", "OffAmount");
+            tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
+            tableMapping.ColumnMappings.Add("OffTax", "OffTax");
+            tableMapping.ColumnMappings.Add("BaseTotal", "BaseTotal");
+            tableMapping.ColumnMappings.Add("OffTotal", "OffTotal");
+            tableMapping.ColumnMappings.Add("DiscountPercent", "DiscountPercent");
+            tableMapping.ColumnMappings.Add("InterestAmount", "InterestAmount");
+            tableMapping.ColumnMappings.Add("InterestTax", "InterestTax");
+            tableMapping.ColumnMappings.Add("InterestTotal", "InterestTotal");
+            tableMapping.ColumnMappings.Add("DRSType", "DRSType");
+            tableMapping.ColumnMappings.Add("DRSValue", "DRSValue");
+            tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("OfferItemId", "OfferItemId");
+            tableMapping.ColumnMappings.Add("ProductBundleId", "ProductBundleId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5822,7 +9640,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [Completable], [Id], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [ProductId], [Quantity], [StockId], [Tax], [TaxId], [Total] FROM [OrderItem] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItem_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5875,7 +9693,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -5902,7 +9720,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -5960,6 +9778,9 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OrderItemId", "OrderItemId");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("CollectorGatherNo", "CollectorGatherNo");
+            tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5973,7 +9794,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [IsPercent], [LedgerRelated], [OrderItemId], [Percent], [StockRelated] FROM [OrderItemCollector] WHERE [GatherNoId] = @GatherNoId AND [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemCollector_Fill] @GatherNoId, @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6028,7 +9849,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6055,7 +9876,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -6109,6 +9930,8 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OrderItemId", "OrderItemId");
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6122,7 +9945,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OrderItemId], [PropertyId], [Value] FROM [OrderItemProperty] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemProperty_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6175,7 +9998,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6202,7 +10025,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -6273,6 +10096,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6286,7 +10110,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemSchedule_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6339,7 +10163,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6366,7 +10190,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -6417,6 +10241,10 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "OrderProperty";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("report", "report");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6430,7 +10258,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [OrderProperty] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderProperty_Fill] @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -23,19 +23,19 @@ namespace RalbeRio.Sales.IXROTIX
         public static IxrotixReadResult ReadOrder(int orderId, SqlConnection connection, SqlTransaction transaction)
         {
             // A missing connection is a programming error and throws. A bad id, by contrast, comes
-            // back as a BadRequest result.
+            // back as an InvalidArguments result.
             if (connection == null)
                 throw new ArgumentNullException("connection");
             if (orderId < 1)
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "a rendeles azonositoja hianyzik", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.InvalidArguments, null, "a rendeles azonositoja hianyzik", true);
 
             int orderFileId;
             // ExecuteScalar fails the int check both when no row exists and when OrderFileId is
             // NULL; both cases are reported as "no such order".
             if (!TryGetParentId("dbo.[Order]", "OrderFileId", orderId, connection, transaction, out orderFileId))
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "nincs ilyen rendeles", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "nincs ilyen rendeles", true);
 
-            // The right check runs before any export, so a refused user gets Forbidden and no data
+            // The right check runs before any export, so a refused user gets NotPermitted and no data
             // is read.
             IxrotixReadResult rightCheck = CheckRight(TableType.OrderFile, orderFileId, "rendeles-allomanyhoz", connection, transaction);
             if (rightCheck != null)
@@ -43,10 +43,10 @@ namespace RalbeRio.Sales.IXROTIX
 
             int defaultClientNoId;
             // A default partner code kind is required, and if there is none or more than one the
-            // read stops with Conflict. The result flag is true here because the gather lookup has
+            // read stops with Failure. The result flag is true here because the gather lookup has
             // not run yet.
             if (!IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out defaultClientNoId))
-                return new IxrotixReadResult(IxrotixReadOutcome.Conflict, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.Failure, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
 
             int defaultGatherNoId;
             // The default gather number kind is optional. Its outcome travels in the result flag
@@ -61,10 +61,10 @@ namespace RalbeRio.Sales.IXROTIX
             // The id resolved to a file earlier, so an empty export here means the exporter itself
             // produced no header row.
             if (result == null || result.Order.Count == 0)
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "a rendeles azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", defaultGatherNoFound);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "a rendeles azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", defaultGatherNoFound);
 
             OrderTransferDataSetDto dto = TransferDataSetDtoReader.Read<OrderTransferDataSetDto>(result);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, defaultGatherNoFound);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, defaultGatherNoFound);
         }
 
         /// <summary>
@@ -76,13 +76,13 @@ namespace RalbeRio.Sales.IXROTIX
             if (connection == null)
                 throw new ArgumentNullException("connection");
             if (completionId < 1)
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "a teljesites azonositoja hianyzik", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.InvalidArguments, null, "a teljesites azonositoja hianyzik", true);
 
             int completionFileId;
             // Same rule as for orders: a missing row or a NULL CompletionFileId both count as "no
             // such completion".
             if (!TryGetParentId("dbo.Completion", "CompletionFileId", completionId, connection, transaction, out completionFileId))
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "nincs ilyen teljesites", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "nincs ilyen teljesites", true);
 
             IxrotixReadResult rightCheck = CheckRight(TableType.CompletionFile, completionFileId, "teljesites-allomanyhoz", connection, transaction);
             if (rightCheck != null)
@@ -90,9 +90,9 @@ namespace RalbeRio.Sales.IXROTIX
 
             int defaultClientNoId;
             // Completions need the same single default partner code kind as orders, and fail with
-            // Conflict without it.
+            // Failure without it.
             if (!IxrotixDefaultKind.TrySingleDefaultId("dbo.ClientNo", connection, transaction, out defaultClientNoId))
-                return new IxrotixReadResult(IxrotixReadOutcome.Conflict, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
+                return new IxrotixReadResult(IxrotixReadOutcome.Failure, null, "a cegben nincs egyertelmu alapertelmezett partner-azonosito fajta (ClientNo.IsDefault), ezert a partnerkod nem nevezheto meg", true);
 
             int defaultGatherNoId;
             bool defaultGatherNoFound = IxrotixDefaultKind.TrySingleDefaultId("dbo.GatherNo", connection, transaction, out defaultGatherNoId);
@@ -109,10 +109,10 @@ namespace RalbeRio.Sales.IXROTIX
 
             CompletionTransferDataSet result = exporter.GetData(completionId);
             if (result == null || result.Completion.Count == 0)
-                return new IxrotixReadResult(IxrotixReadOutcome.BadRequest, null, "a teljesites azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", defaultGatherNoFound);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotFound, null, "a teljesites azonositoja feloldhato, de az atado szerkezet toltese nem hozott sort", defaultGatherNoFound);
 
             CompletionTransferDataSetDto dto = TransferDataSetDtoReader.Read<CompletionTransferDataSetDto>(result);
-            return new IxrotixReadResult(IxrotixReadOutcome.Found, dto, null, defaultGatherNoFound);
+            return new IxrotixReadResult(IxrotixReadOutcome.Success, dto, null, defaultGatherNoFound);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace RalbeRio.Sales.IXROTIX
             string message;
             // If no message comes back, the right string itself is shown in the refusal text.
             if (!ContoUser.HasDetailRight(right, connection, transaction, out message))
-                return new IxrotixReadResult(IxrotixReadOutcome.Forbidden, null, "nincs olvasasi jog ehhez a " + what + ": " + (message ?? right), true);
+                return new IxrotixReadResult(IxrotixReadOutcome.NotPermitted, null, "nincs olvasasi jog ehhez a " + what + ": " + (message ?? right), true);
 
             return null;
         }

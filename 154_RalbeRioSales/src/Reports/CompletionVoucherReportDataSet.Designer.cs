@@ -1722,7 +1722,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, int EKAERNum, string ForwarderPartnerName, string TrailerCountry, string TrailerLadenMass, string TrailerPayLoad, int TrailerPlateNumber, string TrailerUnladenMass, global::System.DateTime TransferMeasureDate, string TransferMeasuredBy, string TruckCountry, string TruckLadenMass, global::System.DateTime TruckMeasureDate, string TruckPayLoad, int TruckPlateNumber, string TruckUnladenMass, string VehicleMeasuredBy) {
+            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, string EKAERNum, string ForwarderPartnerName, string TrailerCountry, decimal TrailerLadenMass, decimal TrailerPayLoad, string TrailerPlateNumber, decimal TrailerUnladenMass, global::System.DateTime TransferMeasureDate, string TransferMeasuredBy, string TruckCountry, decimal TruckLadenMass, global::System.DateTime TruckMeasureDate, decimal TruckPayLoad, string TruckPlateNumber, decimal TruckUnladenMass, string VehicleMeasuredBy) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -1792,7 +1792,7 @@ namespace RalbeRio.Sales.Reports {
             private void InitClass() {
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnEKAERNum = new global::System.Data.DataColumn("EKAERNum", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnEKAERNum = new global::System.Data.DataColumn("EKAERNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEKAERNum);
                 this.columnForwarderPartnerName = new global::System.Data.DataColumn("ForwarderPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnForwarderPartnerName);
@@ -1800,13 +1800,13 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnTrailerCountry = new global::System.Data.DataColumn("TrailerCountry", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTrailerCountry);
-                this.columnTrailerLadenMass = new global::System.Data.DataColumn("TrailerLadenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTrailerLadenMass = new global::System.Data.DataColumn("TrailerLadenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTrailerLadenMass);
-                this.columnTrailerPayLoad = new global::System.Data.DataColumn("TrailerPayLoad", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTrailerPayLoad = new global::System.Data.DataColumn("TrailerPayLoad", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTrailerPayLoad);
-                this.columnTrailerPlateNumber = new global::System.Data.DataColumn("TrailerPlateNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTrailerPlateNumber = new global::System.Data.DataColumn("TrailerPlateNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTrailerPlateNumber);
-                this.columnTrailerUnladenMass = new global::System.Data.DataColumn("TrailerUnladenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTrailerUnladenMass = new global::System.Data.DataColumn("TrailerUnladenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTrailerUnladenMass);
                 this.columnTransferMeasureDate = new global::System.Data.DataColumn("TransferMeasureDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransferMeasureDate);
@@ -1814,15 +1814,15 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnTransferMeasuredBy);
                 this.columnTruckCountry = new global::System.Data.DataColumn("TruckCountry", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckCountry);
-                this.columnTruckLadenMass = new global::System.Data.DataColumn("TruckLadenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTruckLadenMass = new global::System.Data.DataColumn("TruckLadenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckLadenMass);
                 this.columnTruckMeasureDate = new global::System.Data.DataColumn("TruckMeasureDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckMeasureDate);
-                this.columnTruckPayLoad = new global::System.Data.DataColumn("TruckPayLoad", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTruckPayLoad = new global::System.Data.DataColumn("TruckPayLoad", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckPayLoad);
-                this.columnTruckPlateNumber = new global::System.Data.DataColumn("TruckPlateNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTruckPlateNumber = new global::System.Data.DataColumn("TruckPlateNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckPlateNumber);
-                this.columnTruckUnladenMass = new global::System.Data.DataColumn("TruckUnladenMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTruckUnladenMass = new global::System.Data.DataColumn("TruckUnladenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTruckUnladenMass);
                 this.columnVehicleMeasuredBy = new global::System.Data.DataColumn("VehicleMeasuredBy", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVehicleMeasuredBy);
@@ -1918,10 +1918,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int EKAERNum {
+            public string EKAERNum {
                 get {
                     try {
-                        return ((int)(this[this.tableAvatarVehicle.EKAERNumColumn]));
+                        return ((string)(this[this.tableAvatarVehicle.EKAERNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EKAERNum\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -1973,10 +1973,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TrailerLadenMass {
+            public decimal TrailerLadenMass {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TrailerLadenMassColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TrailerLadenMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TrailerLadenMass\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -1988,10 +1988,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TrailerPayLoad {
+            public decimal TrailerPayLoad {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TrailerPayLoadColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TrailerPayLoadColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TrailerPayLoad\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2003,10 +2003,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TrailerPlateNumber {
+            public string TrailerPlateNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableAvatarVehicle.TrailerPlateNumberColumn]));
+                        return ((string)(this[this.tableAvatarVehicle.TrailerPlateNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TrailerPlateNumber\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2018,10 +2018,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TrailerUnladenMass {
+            public decimal TrailerUnladenMass {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TrailerUnladenMassColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TrailerUnladenMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TrailerUnladenMass\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2078,10 +2078,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TruckLadenMass {
+            public decimal TruckLadenMass {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TruckLadenMassColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TruckLadenMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TruckLadenMass\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2108,10 +2108,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TruckPayLoad {
+            public decimal TruckPayLoad {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TruckPayLoadColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TruckPayLoadColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TruckPayLoad\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2123,10 +2123,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TruckPlateNumber {
+            public string TruckPlateNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableAvatarVehicle.TruckPlateNumberColumn]));
+                        return ((string)(this[this.tableAvatarVehicle.TruckPlateNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TruckPlateNumber\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2138,10 +2138,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TruckUnladenMass {
+            public decimal TruckUnladenMass {
                 get {
                     try {
-                        return ((string)(this[this.tableAvatarVehicle.TruckUnladenMassColumn]));
+                        return ((decimal)(this[this.tableAvatarVehicle.TruckUnladenMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TruckUnladenMass\' in table \'AvatarVehicle\' is DBNull.", e);
@@ -2825,7 +2825,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionRow AddCompletionRow(int AgentPartnerId, decimal Amount, int AvatarId, int BruttoCalcMode, string CancellationState, global::System.DateTime CompletionDate, int CompletionFileId, global::System.DateTime ConfirmationDate, int CurrencyId, int EmployeeId, string EmployeeName, string FinalizedAt, string FootNote, bool HasProjectPrice, string HeadNote, int ImageFileStoreId, int InCoTermDocNr, string InCoTermDst, int InCoTermId, string InCoTermSrc, string InputFormat, bool InterestPercent, int LanguageId, string Name, int OrdinalNumber, string OutputFormat, int PaymentId, string PaymentName, int PriceTypeId, string ProjectName, int ProjectPriceId, int ProjectPriceTresholdValueTypeId, decimal Rate, int SrcProjectId, int StateId, decimal Tax, decimal Total, int TransactionTypeId, int TransportModeId, string TransportModeName, int TypeId, string VoucherNum, byte[] timestamp) {
+            public CompletionRow AddCompletionRow(int AgentPartnerId, decimal Amount, int AvatarId, bool BruttoCalcMode, int CancellationState, global::System.DateTime CompletionDate, int CompletionFileId, global::System.DateTime ConfirmationDate, string CurrencyId, int EmployeeId, string EmployeeName, string FinalizedAt, string FootNote, bool HasProjectPrice, string HeadNote, int ImageFileStoreId, string InCoTermDocNr, string InCoTermDst, string InCoTermId, string InCoTermSrc, int InputFormat, decimal InterestPercent, string LanguageId, string Name, int OrdinalNumber, string OutputFormat, int PaymentId, string PaymentName, int PriceTypeId, string ProjectName, int ProjectPriceId, int ProjectPriceTresholdValueTypeId, decimal Rate, int SrcProjectId, int StateId, decimal Tax, decimal Total, int TransactionTypeId, int TransportModeId, string TransportModeName, int TypeId, string VoucherNum, byte[] timestamp) {
                 CompletionRow rowCompletionRow = ((CompletionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AgentPartnerId,
@@ -2951,9 +2951,9 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnAmount);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBruttoCalcMode);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
@@ -2961,7 +2961,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnCompletionFileId);
                 this.columnConfirmationDate = new global::System.Data.DataColumn("ConfirmationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnConfirmationDate);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -2979,19 +2979,19 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImageFileStoreId);
-                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermDocNr);
                 this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermDst);
-                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermId);
                 this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermSrc);
-                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInputFormat);
-                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInterestPercent);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -3156,10 +3156,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int BruttoCalcMode {
+            public bool BruttoCalcMode {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.BruttoCalcModeColumn]));
+                        return ((bool)(this[this.tableCompletion.BruttoCalcModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Completion\' is DBNull.", e);
@@ -3171,10 +3171,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletion.CancellationStateColumn]));
+                        return ((int)(this[this.tableCompletion.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Completion\' is DBNull.", e);
@@ -3231,10 +3231,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.CurrencyIdColumn]));
+                        return ((string)(this[this.tableCompletion.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Completion\' is DBNull.", e);
@@ -3361,10 +3361,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermDocNr {
+            public string InCoTermDocNr {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.InCoTermDocNrColumn]));
+                        return ((string)(this[this.tableCompletion.InCoTermDocNrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Completion\' is DBNull.", e);
@@ -3391,10 +3391,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermId {
+            public string InCoTermId {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.InCoTermIdColumn]));
+                        return ((string)(this[this.tableCompletion.InCoTermIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'Completion\' is DBNull.", e);
@@ -3421,10 +3421,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InputFormat {
+            public int InputFormat {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletion.InputFormatColumn]));
+                        return ((int)(this[this.tableCompletion.InputFormatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'Completion\' is DBNull.", e);
@@ -3436,10 +3436,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool InterestPercent {
+            public decimal InterestPercent {
                 get {
                     try {
-                        return ((bool)(this[this.tableCompletion.InterestPercentColumn]));
+                        return ((decimal)(this[this.tableCompletion.InterestPercentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Completion\' is DBNull.", e);
@@ -3451,10 +3451,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LanguageId {
+            public string LanguageId {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletion.LanguageIdColumn]));
+                        return ((string)(this[this.tableCompletion.LanguageIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'Completion\' is DBNull.", e);
@@ -4341,7 +4341,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionADRRow AddCompletionADRRow(int MeasureUnit, string Name, string Point, int PointMeasureUnit, decimal Quantity) {
+            public CompletionADRRow AddCompletionADRRow(string MeasureUnit, string Name, decimal Point, string PointMeasureUnit, decimal Quantity) {
                 CompletionADRRow rowCompletionADRRow = ((CompletionADRRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -4387,13 +4387,13 @@ namespace RalbeRio.Sales.Reports {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnMeasureUnit = new global::System.Data.DataColumn("MeasureUnit", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnMeasureUnit = new global::System.Data.DataColumn("MeasureUnit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureUnit);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnPoint = new global::System.Data.DataColumn("Point", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPoint = new global::System.Data.DataColumn("Point", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoint);
-                this.columnPointMeasureUnit = new global::System.Data.DataColumn("PointMeasureUnit", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPointMeasureUnit = new global::System.Data.DataColumn("PointMeasureUnit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPointMeasureUnit);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
@@ -4484,10 +4484,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int MeasureUnit {
+            public string MeasureUnit {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletionADR.MeasureUnitColumn]));
+                        return ((string)(this[this.tableCompletionADR.MeasureUnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'MeasureUnit\' in table \'CompletionADR\' is DBNull.", e);
@@ -4514,10 +4514,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Point {
+            public decimal Point {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionADR.PointColumn]));
+                        return ((decimal)(this[this.tableCompletionADR.PointColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Point\' in table \'CompletionADR\' is DBNull.", e);
@@ -4529,10 +4529,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PointMeasureUnit {
+            public string PointMeasureUnit {
                 get {
                     try {
-                        return ((int)(this[this.tableCompletionADR.PointMeasureUnitColumn]));
+                        return ((string)(this[this.tableCompletionADR.PointMeasureUnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PointMeasureUnit\' in table \'CompletionADR\' is DBNull.", e);
@@ -5132,7 +5132,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemRow AddCompletionItemRow(string ADRTransportCaregory, string ADRTransportName, decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int CompletionId, int DRSType, decimal DiscountPercent, bool HasProjectPrice, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, string LocationName, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, string ProductBundleDefaultName, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, string StockName, decimal Tax, int TaxId, decimal TaxRate, string TaxShortName, decimal Total, decimal UnitPrice) {
+            public CompletionItemRow AddCompletionItemRow(int ADRTransportCaregory, string ADRTransportName, decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, decimal BrtMass, string ClientPartNo, int CompletionId, int DRSType, decimal DiscountPercent, bool HasProjectPrice, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, string LocationName, int MarginMoveId, string Measure, bool Measured, int MoveId, string Name, decimal NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, string ProductBundleDefaultName, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, string StockName, decimal Tax, int TaxId, decimal TaxRate, string TaxShortName, decimal Total, decimal UnitPrice) {
                 CompletionItemRow rowCompletionItemRow = ((CompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ADRTransportCaregory,
@@ -5260,7 +5260,7 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnADRTransportCaregory = new global::System.Data.DataColumn("ADRTransportCaregory", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnADRTransportCaregory = new global::System.Data.DataColumn("ADRTransportCaregory", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnADRTransportCaregory);
                 this.columnADRTransportName = new global::System.Data.DataColumn("ADRTransportName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnADRTransportName);
@@ -5274,7 +5274,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnBaseTotal);
                 this.columnBaseUnitPrice = new global::System.Data.DataColumn("BaseUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBaseUnitPrice);
-                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBrtMass);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
@@ -5306,13 +5306,13 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnMarginMoveId);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasured);
                 this.columnMoveId = new global::System.Data.DataColumn("MoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoveId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetMass);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
@@ -5433,10 +5433,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ADRTransportCaregory {
+            public int ADRTransportCaregory {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.ADRTransportCaregoryColumn]));
+                        return ((int)(this[this.tableCompletionItem.ADRTransportCaregoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ADRTransportCaregory\' in table \'CompletionItem\' is DBNull.", e);
@@ -5538,10 +5538,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BrtMass {
+            public decimal BrtMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.BrtMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItem.BrtMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'CompletionItem\' is DBNull.", e);
@@ -5773,10 +5773,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Measured {
+            public bool Measured {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.MeasuredColumn]));
+                        return ((bool)(this[this.tableCompletionItem.MeasuredColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Measured\' in table \'CompletionItem\' is DBNull.", e);
@@ -5818,10 +5818,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NetMass {
+            public decimal NetMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.NetMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItem.NetMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'CompletionItem\' is DBNull.", e);
@@ -7395,7 +7395,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(int CompletionItemId, string Identifier, decimal Quantity, string Valid) {
+            public CompletionItemIdentifierRow AddCompletionItemIdentifierRow(int CompletionItemId, string Identifier, decimal Quantity, global::System.DateTime Valid) {
                 CompletionItemIdentifierRow rowCompletionItemIdentifierRow = ((CompletionItemIdentifierRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CompletionItemId,
@@ -7445,7 +7445,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnIdentifier);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
-                this.columnValid = new global::System.Data.DataColumn("Valid", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7579,10 +7579,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Valid {
+            public global::System.DateTime Valid {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemIdentifier.ValidColumn]));
+                        return ((global::System.DateTime)(this[this.tableCompletionItemIdentifier.ValidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Valid\' in table \'CompletionItemIdentifier\' is DBNull.", e);
@@ -7797,7 +7797,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemPackingRow AddCompletionItemPackingRow(string BrtMass, int CompletionItemId, string Measure, string NetMass, string PackMeasure, string PackQty, string PieceQty) {
+            public CompletionItemPackingRow AddCompletionItemPackingRow(decimal BrtMass, int CompletionItemId, string Measure, decimal NetMass, string PackMeasure, decimal PackQty, decimal PieceQty) {
                 CompletionItemPackingRow rowCompletionItemPackingRow = ((CompletionItemPackingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BrtMass,
@@ -7845,7 +7845,7 @@ namespace RalbeRio.Sales.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBrtMass);
                 this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionItemId);
@@ -7853,13 +7853,13 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetMass);
                 this.columnPackMeasure = new global::System.Data.DataColumn("PackMeasure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPackMeasure);
-                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPackQty);
-                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPieceQty);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7938,10 +7938,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BrtMass {
+            public decimal BrtMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemPacking.BrtMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItemPacking.BrtMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'CompletionItemPacking\' is DBNull.", e);
@@ -7993,10 +7993,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NetMass {
+            public decimal NetMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemPacking.NetMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItemPacking.NetMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'CompletionItemPacking\' is DBNull.", e);
@@ -8023,10 +8023,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PackQty {
+            public decimal PackQty {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemPacking.PackQtyColumn]));
+                        return ((decimal)(this[this.tableCompletionItemPacking.PackQtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PackQty\' in table \'CompletionItemPacking\' is DBNull.", e);
@@ -8038,10 +8038,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PieceQty {
+            public decimal PieceQty {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItemPacking.PieceQtyColumn]));
+                        return ((decimal)(this[this.tableCompletionItemPacking.PieceQtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PieceQty\' in table \'CompletionItemPacking\' is DBNull.", e);
@@ -8625,7 +8625,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionMassRow AddCompletionMassRow(int CompletionId, string SumBrtMass, string SumNetMass) {
+            public CompletionMassRow AddCompletionMassRow(int CompletionId, decimal SumBrtMass, decimal SumNetMass) {
                 CompletionMassRow rowCompletionMassRow = ((CompletionMassRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CompletionId,
@@ -8669,9 +8669,9 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnCompletionId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnSumBrtMass = new global::System.Data.DataColumn("SumBrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSumBrtMass = new global::System.Data.DataColumn("SumBrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumBrtMass);
-                this.columnSumNetMass = new global::System.Data.DataColumn("SumNetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSumNetMass = new global::System.Data.DataColumn("SumNetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumNetMass);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -8775,10 +8775,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SumBrtMass {
+            public decimal SumBrtMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionMass.SumBrtMassColumn]));
+                        return ((decimal)(this[this.tableCompletionMass.SumBrtMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SumBrtMass\' in table \'CompletionMass\' is DBNull.", e);
@@ -8790,10 +8790,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SumNetMass {
+            public decimal SumNetMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionMass.SumNetMassColumn]));
+                        return ((decimal)(this[this.tableCompletionMass.SumNetMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SumNetMass\' in table \'CompletionMass\' is DBNull.", e);
@@ -9061,7 +9061,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
+            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(string Address, string City, string Contact, int ContactId, string CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
                 DeliveryVoucherAddressRow rowDeliveryVoucherAddressRow = ((DeliveryVoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
@@ -9131,7 +9131,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnContact);
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryName);
@@ -9290,10 +9290,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableDeliveryVoucherAddress.CountryIdColumn]));
+                        return ((string)(this[this.tableDeliveryVoucherAddress.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
@@ -11005,7 +11005,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
+            public VoucherAddressRow AddVoucherAddressRow(string Address, string City, string Contact, int ContactId, string CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
@@ -11075,7 +11075,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnContact);
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryName);
@@ -11234,10 +11234,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddress.CountryIdColumn]));
+                        return ((string)(this[this.tableVoucherAddress.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddress\' is DBNull.", e);
@@ -12354,7 +12354,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12381,7 +12381,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12454,17 +12454,22 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [AvatarId] IN (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionVoucherReportDataSet.AvatarCollectorDataTable dataTable, int MLanguageId, int MVoucherId) {
+        public virtual int Fill(CompletionVoucherReportDataSet.AvatarCollectorDataTable dataTable, string MLanguageId, int MVoucherId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MLanguageId));
+            if ((MLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MLanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MVoucherId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -12509,7 +12514,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12536,7 +12541,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12607,7 +12612,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [DataType], [Id], [Name], [OrdinalNumber], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [DataType], [Id], [Name], [OrdinalNumber], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [AvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12660,7 +12665,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12687,7 +12692,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12768,7 +12773,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [EKAERNum], [ForwarderPartnerName], [Id], [TrailerCountry], [TrailerLadenMass], [TrailerPayLoad], [TrailerPlateNumber], [TrailerUnladenMass], [TransferMeasureDate], [TransferMeasuredBy], [TruckCountry], [TruckLadenMass], [TruckMeasureDate], [TruckPayLoad], [TruckPlateNumber], [TruckUnladenMass], [VehicleMeasuredBy] FROM [AvatarVehicle] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [EKAERNum], [ForwarderPartnerName], [Id], [TrailerCountry], [TrailerLadenMass], [TrailerPayLoad], [TrailerPlateNumber], [TrailerUnladenMass], [TransferMeasureDate], [TransferMeasuredBy], [TruckCountry], [TruckLadenMass], [TruckMeasureDate], [TruckPayLoad], [TruckPlateNumber], [TruckUnladenMass], [VehicleMeasuredBy] FROM [AvatarVehicle] WHERE [AvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12821,7 +12826,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12848,7 +12853,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12955,7 +12960,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [EmployeeId], [EmployeeName], [FinalizedAt], [FootNote], [HasProjectPrice], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PaymentName], [PriceTypeId], [ProjectName], [ProjectPriceId], [ProjectPriceTresholdValueTypeId], [Rate], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TransportModeName], [TypeId], [VoucherNum], [timestamp] FROM [Completion] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [EmployeeId], [EmployeeName], [FinalizedAt], [FootNote], [HasProjectPrice], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PaymentName], [PriceTypeId], [ProjectName], [ProjectPriceId], [ProjectPriceTresholdValueTypeId], [Rate], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TransportModeName], [TypeId], [VoucherNum], [timestamp] FROM [Completion] WHERE [Id] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13008,7 +13013,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13035,7 +13040,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13104,7 +13109,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MeasureUnit], [Name], [Point], [PointMeasureUnit], [Quantity] FROM [CompletionADR] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MeasureUnit], [Name], [Point], [PointMeasureUnit], [Quantity] FROM [CompletionADR] WHERE [CompletionId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13157,7 +13162,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13184,7 +13189,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13295,17 +13300,22 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ADRTransportCaregory], [ADRTransportName], [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [HasProjectPrice], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [LocationName], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleDefaultName], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [StockName], [Tax], [TaxId], [TaxRate], [TaxShortName], [Total], [UnitPrice] FROM [CompletionItem] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ADRTransportCaregory], [ADRTransportName], [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [HasProjectPrice], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [LocationName], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleDefaultName], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [StockName], [Tax], [TaxId], [TaxRate], [TaxShortName], [Total], [UnitPrice] FROM [CompletionItem] WHERE [CompletionId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionVoucherReportDataSet.CompletionItemDataTable dataTable, int MLanguageId, int MVoucherId) {
+        public virtual int Fill(CompletionVoucherReportDataSet.CompletionItemDataTable dataTable, string MLanguageId, int MVoucherId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MLanguageId));
+            if ((MLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MLanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MVoucherId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -13350,7 +13360,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13377,7 +13387,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13452,17 +13462,22 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [CompletionItemId] IN (SELECT [Id] FROM [CompletionItem] WHERE [CompletionId] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionVoucherReportDataSet.CompletionItemCollectorDataTable dataTable, int MLanguageId, int MVoucherId) {
+        public virtual int Fill(CompletionVoucherReportDataSet.CompletionItemCollectorDataTable dataTable, string MLanguageId, int MVoucherId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MLanguageId));
+            if ((MLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MLanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MVoucherId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -13507,7 +13522,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13534,7 +13549,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13602,7 +13617,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [CompletionItemId] IN (SELECT [Id] FROM [CompletionItem] WHERE [CompletionId] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13655,7 +13670,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13682,7 +13697,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13753,7 +13768,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CompletionItemId], [Id], [Measure], [NetMass], [PackMeasure], [PackQty], [PieceQty] FROM [CompletionItemPacking] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [BrtMass], [CompletionItemId], [Id], [Measure], [NetMass], [PackMeasure], [PackQty], [PieceQty] FROM [CompletionItemPacking] WHERE [CompletionItemId] IN (SELECT [Id] FROM [CompletionItem] WHERE [CompletionId] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13806,7 +13821,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13833,7 +13848,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -13901,7 +13916,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Name], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Id], [Name], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [CompletionItemId] IN (SELECT [Id] FROM [CompletionItem] WHERE [CompletionId] = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13954,7 +13969,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -13981,7 +13996,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14048,7 +14063,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CompletionId], [Id], [SumBrtMass], [SumNetMass] FROM [CompletionMass] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [CompletionId], [Id], [SumBrtMass], [SumNetMass] FROM [CompletionMass] WHERE [CompletionId] = @MVoucherId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14101,7 +14116,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14128,7 +14143,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14206,23 +14221,18 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [DeliveryVoucherAddress] WHERE [MVoucherId] = @MVoucherId AND [InvoicePartnerBranch] = @InvoicePartnerBranch";
+            this._commandCollection[0].CommandText = "SELECT va.[Address], va.[City], va.[Contact], va.[ContactId], va.[CountryId], c.[Name] AS [CountryName], va.[DepartmentId], va.[Id], va.[Name], va.[PartnerId], va.[Region], va.[SrcAvatarId], va.[Street], va.[TypeId], va.[Zip] FROM [VoucherAddress] va INNER JOIN [Completion] cm ON cm.[AvatarId] = va.[SrcAvatarId] LEFT JOIN [Country] c ON c.[Id] = va.[CountryId] WHERE cm.[Id] = @MVoucherId AND va.[TypeId] = @TypeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerBranch", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionVoucherReportDataSet.DeliveryVoucherAddressDataTable dataTable, int MVoucherId, string InvoicePartnerBranch) {
+        public virtual int Fill(CompletionVoucherReportDataSet.DeliveryVoucherAddressDataTable dataTable, int MVoucherId, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MVoucherId));
-            if ((InvoicePartnerBranch == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(InvoicePartnerBranch));
-            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -14266,7 +14276,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14293,7 +14303,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14357,7 +14367,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [DeliveryVoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [VoucherAddressChannel] WHERE [VoucherAddressId] IN (SELECT [Id] FROM [VoucherAddress] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId) AND [TypeId] IN (2, 5))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14410,7 +14420,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14437,7 +14447,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14501,7 +14511,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [DeliveryVoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM [VoucherAddressClientNo] WHERE [VoucherAddressId] IN (SELECT [Id] FROM [VoucherAddress] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId) AND [TypeId] IN (2, 5))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14554,7 +14564,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14581,7 +14591,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14645,12 +14655,17 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT [Collector], [Id], [RealAddress], [ShortName] FROM [Firm] WHERE [DivisionId] = @DivisionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT f.[Collector], f.[Id], f.[RealAddress], f.[ShortName] FROM [Firm] f INNER JOIN [CompletionFile] cf ON cf.[DivisionId] = f.[DivisionId] INNER JOIN [Completion] c ON c.[CompletionFileId] = cf.[Id] WHERE c.[Id] = @CompletionId";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14665,6 +14680,19 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             return returnValue;
         }
         
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByCompletionId(CompletionVoucherReportDataSet.FirmDataTable dataTable, int CompletionId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
     }
     
     /// <summary>
@@ -14701,7 +14729,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14728,7 +14756,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14845,7 +14873,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -14872,7 +14900,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -14989,7 +15017,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -15016,7 +15044,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -15094,7 +15122,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [VoucherAddress] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [VoucherAddress] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId) AND [TypeId] = 1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15147,7 +15175,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -15174,7 +15202,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -15242,7 +15270,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [VoucherAddressId] IN (SELECT [Id] FROM [VoucherAddress] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId) AND [TypeId] = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15295,7 +15323,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -15322,7 +15350,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -15390,7 +15418,7 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [VoucherAddressId] IN (SELECT [Id] FROM [VoucherAddress] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Completion] WHERE [Id] = @MVoucherId) AND [TypeId] = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

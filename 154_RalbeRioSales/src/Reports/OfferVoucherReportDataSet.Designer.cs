@@ -1590,7 +1590,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
+            public DeliveryVoucherAddressRow AddDeliveryVoucherAddressRow(string Address, string City, string Contact, int ContactId, string CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
                 DeliveryVoucherAddressRow rowDeliveryVoucherAddressRow = ((DeliveryVoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
@@ -1660,7 +1660,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnContact);
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryName);
@@ -1819,10 +1819,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableDeliveryVoucherAddress.CountryIdColumn]));
+                        return ((string)(this[this.tableDeliveryVoucherAddress.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'DeliveryVoucherAddress\' is DBNull.", e);
@@ -3333,7 +3333,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferRow AddOfferRow(int AgentPartnerId, int AvatarId, int BruttoCalcMode, string CancellationState, global::System.DateTime DueDate, string ExternalMaintained, string FootNote, string HeadNote, int ImageFileStoreId, int InCoTermDocNr, string InCoTermDst, int InCoTermId, string InCoTermSrc, string InputFormat, bool InterestPercent, global::System.DateTime IssueDate, int LanguageId, int MarketingChannelId, string Name, int OfferFileId, int OfferId, int OfferVersionId, int OrdinalNumber, string OutputFormat, int PaymentId, string PaymentName, int PriceTypeId, int ResponsibleEmployeeId, int SrcProjectId, int StatusId, int TransactionTypeId, int TransportModeId, string TransportModeName, int TypeId, string Value, string Version, global::System.DateTime VersionDate, string VoucherNum, byte[] timestamp) {
+            public OfferRow AddOfferRow(int AgentPartnerId, int AvatarId, bool BruttoCalcMode, int CancellationState, global::System.DateTime DueDate, bool ExternalMaintained, string FootNote, string HeadNote, int ImageFileStoreId, string InCoTermDocNr, string InCoTermDst, string InCoTermId, string InCoTermSrc, string InputFormat, decimal InterestPercent, global::System.DateTime IssueDate, string LanguageId, int MarketingChannelId, string Name, int OfferFileId, int OfferId, int OfferVersionId, int OrdinalNumber, string OutputFormat, int PaymentId, string PaymentName, int PriceTypeId, int ResponsibleEmployeeId, int SrcProjectId, int StatusId, int TransactionTypeId, int TransportModeId, string TransportModeName, int TypeId, string Value, int Version, global::System.DateTime VersionDate, string VoucherNum, byte[] timestamp) {
                 OfferRow rowOfferRow = ((OfferRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AgentPartnerId,
@@ -3449,13 +3449,13 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnAgentPartnerId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBruttoCalcMode);
-                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
-                this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalMaintained);
                 this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFootNote);
@@ -3465,21 +3465,21 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImageFileStoreId);
-                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermDocNr);
                 this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermDst);
-                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermId);
                 this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermSrc);
                 this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInputFormat);
-                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInterestPercent);
                 this.columnIssueDate = new global::System.Data.DataColumn("IssueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIssueDate);
-                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnMarketingChannelId = new global::System.Data.DataColumn("MarketingChannelId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMarketingChannelId);
@@ -3517,7 +3517,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnTypeId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersion);
                 this.columnVersionDate = new global::System.Data.DataColumn("VersionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersionDate);
@@ -3633,10 +3633,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int BruttoCalcMode {
+            public bool BruttoCalcMode {
                 get {
                     try {
-                        return ((int)(this[this.tableOffer.BruttoCalcModeColumn]));
+                        return ((bool)(this[this.tableOffer.BruttoCalcModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'Offer\' is DBNull.", e);
@@ -3648,10 +3648,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CancellationState {
+            public int CancellationState {
                 get {
                     try {
-                        return ((string)(this[this.tableOffer.CancellationStateColumn]));
+                        return ((int)(this[this.tableOffer.CancellationStateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'Offer\' is DBNull.", e);
@@ -3678,10 +3678,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ExternalMaintained {
+            public bool ExternalMaintained {
                 get {
                     try {
-                        return ((string)(this[this.tableOffer.ExternalMaintainedColumn]));
+                        return ((bool)(this[this.tableOffer.ExternalMaintainedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ExternalMaintained\' in table \'Offer\' is DBNull.", e);
@@ -3748,10 +3748,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermDocNr {
+            public string InCoTermDocNr {
                 get {
                     try {
-                        return ((int)(this[this.tableOffer.InCoTermDocNrColumn]));
+                        return ((string)(this[this.tableOffer.InCoTermDocNrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Offer\' is DBNull.", e);
@@ -3778,10 +3778,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermId {
+            public string InCoTermId {
                 get {
                     try {
-                        return ((int)(this[this.tableOffer.InCoTermIdColumn]));
+                        return ((string)(this[this.tableOffer.InCoTermIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'Offer\' is DBNull.", e);
@@ -3823,10 +3823,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool InterestPercent {
+            public decimal InterestPercent {
                 get {
                     try {
-                        return ((bool)(this[this.tableOffer.InterestPercentColumn]));
+                        return ((decimal)(this[this.tableOffer.InterestPercentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InterestPercent\' in table \'Offer\' is DBNull.", e);
@@ -3853,10 +3853,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int LanguageId {
+            public string LanguageId {
                 get {
                     try {
-                        return ((int)(this[this.tableOffer.LanguageIdColumn]));
+                        return ((string)(this[this.tableOffer.LanguageIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'Offer\' is DBNull.", e);
@@ -4138,10 +4138,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Version {
+            public int Version {
                 get {
                     try {
-                        return ((string)(this[this.tableOffer.VersionColumn]));
+                        return ((int)(this[this.tableOffer.VersionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'Offer\' is DBNull.", e);
@@ -6918,7 +6918,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferItemPackingRow AddOfferItemPackingRow(string Measure, string PackMeasure, string PackQty, string PieceQty) {
+            public OfferItemPackingRow AddOfferItemPackingRow(string Measure, string PackMeasure, decimal PackQty, decimal PieceQty) {
                 OfferItemPackingRow rowOfferItemPackingRow = ((OfferItemPackingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -6966,9 +6966,9 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnMeasure);
                 this.columnPackMeasure = new global::System.Data.DataColumn("PackMeasure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPackMeasure);
-                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPackQty);
-                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPieceQty);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7087,10 +7087,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PackQty {
+            public decimal PackQty {
                 get {
                     try {
-                        return ((string)(this[this.tableOfferItemPacking.PackQtyColumn]));
+                        return ((decimal)(this[this.tableOfferItemPacking.PackQtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PackQty\' in table \'OfferItemPacking\' is DBNull.", e);
@@ -7102,10 +7102,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PieceQty {
+            public decimal PieceQty {
                 get {
                     try {
-                        return ((string)(this[this.tableOfferItemPacking.PieceQtyColumn]));
+                        return ((decimal)(this[this.tableOfferItemPacking.PieceQtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PieceQty\' in table \'OfferItemPacking\' is DBNull.", e);
@@ -7830,7 +7830,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, int CurrencyId, string FootNote, string HeadNote, int InvoiceCurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, int OfferId, int OfferVersionId, decimal PrepaymentAmount, bool PrepaymentIsPercent, bool PrepaymentNeeded, decimal PrepaymentPercent, string PrepaymentVoucherNum, decimal Tax, decimal Total) {
+            public OfferVersionGroupRow AddOfferVersionGroupRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, string CurrencyId, string FootNote, string HeadNote, string InvoiceCurrencyId, bool IsDefault, string Name, decimal OffAmount, decimal OffTax, decimal OffTotal, int OfferId, int OfferVersionId, decimal PrepaymentAmount, bool PrepaymentIsPercent, bool PrepaymentNeeded, decimal PrepaymentPercent, string PrepaymentVoucherNum, decimal Tax, decimal Total) {
                 OfferVersionGroupRow rowOfferVersionGroupRow = ((OfferVersionGroupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -7916,7 +7916,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnBaseTax);
                 this.columnBaseTotal = new global::System.Data.DataColumn("BaseTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBaseTotal);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnFootNote = new global::System.Data.DataColumn("FootNote", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFootNote);
@@ -7924,7 +7924,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceCurrencyId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
@@ -8091,10 +8091,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
+                        return ((string)(this[this.tableOfferVersionGroup.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
@@ -8146,10 +8146,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InvoiceCurrencyId {
+            public string InvoiceCurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn]));
+                        return ((string)(this[this.tableOfferVersionGroup.InvoiceCurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrencyId\' in table \'OfferVersionGroup\' is DBNull.", e);
@@ -8817,7 +8817,7 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VoucherAddressRow AddVoucherAddressRow(string Address, string City, string Contact, int ContactId, int CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
+            public VoucherAddressRow AddVoucherAddressRow(string Address, string City, string Contact, int ContactId, string CountryId, string CountryName, int DepartmentId, string Name, int PartnerId, string Region, int SrcAvatarId, string Street, int TypeId, string Zip) {
                 VoucherAddressRow rowVoucherAddressRow = ((VoucherAddressRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Address,
@@ -8887,7 +8887,7 @@ namespace RalbeRio.Sales.Reports {
                 base.Columns.Add(this.columnContact);
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
-                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
                 this.columnCountryName = new global::System.Data.DataColumn("CountryName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryName);
@@ -9046,10 +9046,10 @@ namespace RalbeRio.Sales.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CountryId {
+            public string CountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableVoucherAddress.CountryIdColumn]));
+                        return ((string)(this[this.tableVoucherAddress.CountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'VoucherAddress\' is DBNull.", e);
@@ -10166,7 +10166,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10193,7 +10193,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10266,17 +10266,22 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [AvatarId], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId] FROM [AvatarCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT ac.Amount, ac.AvatarId, ac.CategoryId, ISNULL(cpn.[Value], cat.Name) AS CategoryName, ac.CollectorId, c.Name AS CollectorName, ac.IsPercent, ac.LedgerRelated, ac.[Percent], ac.SrcAvatarId FROM dbo.Offer o INNER JOIN dbo.AvatarCollector ac ON ac.AvatarId = o.AvatarId INNER JOIN dbo.Collector c ON c.Id = ac.CollectorId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId LEFT OUTER JOIN dbo.CategoryPrintName cpn ON cpn.CategoryId = cat.Id AND cpn.LanguageId = @MLanguageId WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferVoucherReportDataSet.AvatarCollectorDataTable dataTable, int MLanguageId, int MVoucherId) {
+        public virtual int Fill(OfferVoucherReportDataSet.AvatarCollectorDataTable dataTable, string MLanguageId, int MVoucherId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MLanguageId));
+            if ((MLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MLanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MVoucherId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -10321,7 +10326,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10348,7 +10353,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10419,7 +10424,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [DataType], [Id], [Name], [OrdinalNumber], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT ap.AvatarId, p.DataType, ap.Id, p.Name, ap.OrdinalNumber, ap.PropertyId, ap.SrcAvatarId, ap.[Value] FROM dbo.Offer o INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = o.AvatarId INNER JOIN dbo.Property p ON p.Id = ap.PropertyId WHERE (o.Id = @MVoucherId) ORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10472,7 +10477,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10499,7 +10504,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10577,23 +10582,18 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [DeliveryVoucherAddress] WHERE [MVoucherId] = @MVoucherId AND [Delivery] = @Delivery";
+            this._commandCollection[0].CommandText = "SELECT va.Address, va.City, va.Contact, va.ContactId, va.CountryId, co.Name AS CountryName, va.DepartmentId, va.Id, va.Name, va.PartnerId, va.Region, va.SrcAvatarId, va.Street, va.TypeId, va.Zip FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId LEFT OUTER JOIN dbo.Country co ON co.Id = va.CountryId WHERE (o.Id = @MVoucherId) AND (va.TypeId = @Delivery)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Delivery", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Delivery", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferVoucherReportDataSet.DeliveryVoucherAddressDataTable dataTable, int MVoucherId, string Delivery) {
+        public virtual int Fill(OfferVoucherReportDataSet.DeliveryVoucherAddressDataTable dataTable, int MVoucherId, int Delivery) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MVoucherId));
-            if ((Delivery == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Delivery));
-            }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Delivery));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10637,7 +10637,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10664,7 +10664,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10728,7 +10728,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [DeliveryVoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT vc.Id FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId INNER JOIN dbo.VoucherAddressChannel vc ON vc.VoucherAddressId = va.Id WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10781,7 +10781,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10808,7 +10808,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -10872,7 +10872,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [DeliveryVoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT vn.Id FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId INNER JOIN dbo.VoucherAddressClientNo vn ON vn.VoucherAddressId = va.Id WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10925,7 +10925,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -10952,7 +10952,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11016,19 +11016,36 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Collector], [Id], [RealAddress], [ShortName] FROM [Firm] WHERE [Param1] = @Param1";
+            this._commandCollection[0].CommandText = "SELECT Firm.Collector, Firm.Id, Division.RealAddress, Firm.ShortName FROM dbo.Firm CROSS JOIN dbo.Division WHERE (Firm.Id = 1) AND (Division.Id = @DivisionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Firm.Collector, Firm.Id, Division.RealAddress, Firm.ShortName FROM dbo.Offer INNER JOIN dbo.OfferFile ON OfferFile.Id = Offer.OfferFileId CROSS JOIN dbo.Firm INNER JOIN dbo.Division ON Division.Id = ISNULL(OfferFile.DivisionId, 1) WHERE (Firm.Id = 1) AND (Offer.Id = @OfferId)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferVoucherReportDataSet.FirmDataTable dataTable, int Param1) {
+        public virtual int Fill(OfferVoucherReportDataSet.FirmDataTable dataTable, int DivisionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param1));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DivisionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByOfferId(OfferVoucherReportDataSet.FirmDataTable dataTable, int OfferId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OfferId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11072,7 +11089,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11099,7 +11116,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11202,7 +11219,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [AvatarId], [BruttoCalcMode], [CancellationState], [DueDate], [ExternalMaintained], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [IssueDate], [LanguageId], [MarketingChannelId], [Name], [OfferFileId], [OfferId], [OfferVersionId], [OrdinalNumber], [OutputFormat], [PaymentId], [PaymentName], [PriceTypeId], [ResponsibleEmployeeId], [SrcProjectId], [StatusId], [TransactionTypeId], [TransportModeId], [TransportModeName], [TypeId], [Value], [Version], [VersionDate], [VoucherNum], [timestamp] FROM [Offer] WHERE [MVersionId] = @MVersionId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT o.AgentPartnerId, o.AvatarId, o.BruttoCalcMode, o.CancellationState, v.DueDate, o.ExternalMaintained, o.FootNote, o.HeadNote, o.Id, v.ImageFileStoreId, o.InCoTermDocNr, o.InCoTermDst, o.InCoTermId, o.InCoTermSrc, o.InputFormat, v.InterestPercent, v.IssueDate, o.LanguageId, o.MarketingChannelId, o.Name, o.OfferFileId, v.OfferId, v.Id AS OfferVersionId, o.OrdinalNumber, o.OutputFormat, v.PaymentId, pm.Name AS PaymentName, v.PriceTypeId, o.ResponsibleEmployeeId, o.SrcProjectId, v.StatusId, o.TransactionTypeId, o.TransportModeId, tm.Name AS TransportModeName, o.TypeId, v.[Value], v.Version, v.VersionDate, o.VoucherNum, o.[timestamp] FROM dbo.Offer o INNER JOIN dbo.OfferVersion v ON v.OfferId = o.Id LEFT OUTER JOIN dbo.Payment pm ON pm.Id = v.PaymentId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId WHERE (o.Id = @MVoucherId) AND (v.Version = @MVersionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVersionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11257,7 +11274,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11284,7 +11301,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11384,7 +11401,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleDefaultName], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [TaxShortName], [Total], [UnitPrice], [Value] FROM [OfferItem] WHERE [VersionId] = @VersionId";
+            this._commandCollection[0].CommandText = "SELECT oi.Amount, oi.BaseAmount, oi.BaseTax, oi.BaseTotal, oi.BaseUnitPrice, oi.ClientPartNo, oi.DeliveryTimeUnit, oi.DeliveryTimeValue, oi.DiscountPercent, oi.Id, oi.InterestAmount, oi.InterestTax, oi.InterestTotal, oi.InterestUnitPrice, oi.IsDiscountPercent, oi.IsOption, oi.Measure, oi.Name, oi.Note, oi.OffAmount, oi.OffTax, oi.OffTotal, oi.OffUnitPrice, oi.OfferVersionGroupId, oi.OrdinalNumber, pb.Name AS ProductBundleDefaultName, oi.ProductBundleId, oi.ProductId, oi.PropertyId, oi.Quantity, oi.ReferencePartNo, oi.Tax, oi.TaxId, t.ShortName AS TaxShortName, oi.Total, oi.UnitPrice, oi.[Value] FROM dbo.OfferItem oi INNER JOIN dbo.OfferVersionGroup g ON g.Id = oi.OfferVersionGroupId LEFT OUTER JOIN dbo.Tax t ON t.Id = oi.TaxId LEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = oi.ProductBundleId WHERE (g.OfferVersionId = @VersionId) ORDER BY oi.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VersionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11437,7 +11454,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11464,7 +11481,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11538,17 +11555,22 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CategoryName], [CollectorId], [CollectorName], [Id], [IsPercent], [LedgerRelated], [OfferItemId], [Percent], [StockRelated] FROM [OfferItemCollector] WHERE [MLanguageId] = @MLanguageId AND [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT ic.Amount, ic.CategoryId, ISNULL(cpn.[Value], cat.Name) AS CategoryName, ic.CollectorId, c.Name AS CollectorName, ic.Id, ic.IsPercent, ic.LedgerRelated, ic.OfferItemId, ic.[Percent], ic.StockRelated FROM dbo.Offer o INNER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId INNER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id INNER JOIN dbo.OfferItem oi ON oi.OfferVersionGroupId = g.Id INNER JOIN dbo.OfferItemCollector ic ON ic.OfferItemId = oi.Id INNER JOIN dbo.Collector c ON c.Id = ic.CollectorId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId LEFT OUTER JOIN dbo.CategoryPrintName cpn ON cpn.CategoryId = cat.Id AND cpn.LanguageId = @MLanguageId WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferVoucherReportDataSet.OfferItemCollectorDataTable dataTable, int MLanguageId, int MVoucherId) {
+        public virtual int Fill(OfferVoucherReportDataSet.OfferItemCollectorDataTable dataTable, string MLanguageId, int MVoucherId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MLanguageId));
+            if ((MLanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MLanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MVoucherId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -11593,7 +11615,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11620,7 +11642,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11688,7 +11710,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Measure], [PackMeasure], [PackQty], [PieceQty] FROM [OfferItemPacking] WHERE [VersionId] = @VersionId";
+            this._commandCollection[0].CommandText = "SELECT oi.Id, oi.Measure, CASE WHEN o.LanguageId IS NULL THEN msd.[Sign] ELSE msf.[Sign] END AS PackMeasure, FLOOR(oi.Quantity / p.PackagingQuantity) AS PackQty, oi.Quantity % p.PackagingQuantity AS PieceQty FROM dbo.OfferItem oi INNER JOIN dbo.OfferVersionGroup g ON g.Id = oi.OfferVersionGroupId INNER JOIN dbo.OfferVersion v ON v.Id = g.OfferVersionId INNER JOIN dbo.Offer o ON o.Id = v.OfferId INNER JOIN dbo.Product p ON p.Id = oi.ProductId INNER JOIN dbo.MeasureSign msd ON msd.MeasureId = p.PackagingMeasureId AND msd.LanguageId = (SELECT CurValue FROM dbo.SystemProfile WHERE Id LIKE 'Data.Language.Default') LEFT OUTER JOIN dbo.MeasureSign msf ON msf.MeasureId = p.PackagingMeasureId AND msf.LanguageId = o.LanguageId WHERE (g.OfferVersionId = @VersionId) AND (p.PackagingMeasureId IS NOT NULL) AND (p.PackagingMeasureId <> p.MeasureId) AND (p.PackagingQuantity > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VersionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11741,7 +11763,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11768,7 +11790,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -11836,7 +11858,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [OfferItemId], [PropertyId], [Value] FROM [OfferItemProperty] WHERE [VersionId] = @VersionId";
+            this._commandCollection[0].CommandText = "SELECT ip.Id, pr.Name, ip.OfferItemId, ip.PropertyId, ip.[Value] FROM dbo.OfferItem oi INNER JOIN dbo.OfferVersionGroup g ON g.Id = oi.OfferVersionGroupId INNER JOIN dbo.OfferItemProperty ip ON ip.OfferItemId = oi.Id INNER JOIN dbo.Property pr ON pr.Id = ip.PropertyId WHERE (g.OfferVersionId = @VersionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VersionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11889,7 +11911,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -11916,7 +11938,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12002,7 +12024,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [OfferId], [OfferVersionId], [PrepaymentAmount], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PrepaymentVoucherNum], [Tax], [Total] FROM [OfferVersionGroup] WHERE [VersionId] = @VersionId";
+            this._commandCollection[0].CommandText = "SELECT g.Amount, g.BaseAmount, g.BaseTax, g.BaseTotal, g.CurrencyId, g.FootNote, g.HeadNote, g.Id, g.InvoiceCurrencyId, g.IsDefault, g.Name, g.OffAmount, g.OffTax, g.OffTotal, v.OfferId, g.OfferVersionId, g.PrepaymentAmount, g.PrepaymentIsPercent, g.PrepaymentNeeded, g.PrepaymentPercent, pp.VoucherNum AS PrepaymentVoucherNum, g.Tax, g.Total FROM dbo.OfferVersionGroup g INNER JOIN dbo.OfferVersion v ON v.Id = g.OfferVersionId LEFT OUTER JOIN dbo.Prepayment pp ON pp.Id = g.PrepaymentId WHERE (g.OfferVersionId = @VersionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VersionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12055,7 +12077,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12082,7 +12104,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12160,7 +12182,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Address], [City], [Contact], [ContactId], [CountryId], [CountryName], [DepartmentId], [Id], [Name], [PartnerId], [Region], [SrcAvatarId], [Street], [TypeId], [Zip] FROM [VoucherAddress] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT va.Address, va.City, va.Contact, va.ContactId, va.CountryId, co.Name AS CountryName, va.DepartmentId, va.Id, va.Name, va.PartnerId, va.Region, va.SrcAvatarId, va.Street, va.TypeId, va.Zip FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId LEFT OUTER JOIN dbo.Country co ON co.Id = va.CountryId WHERE (o.Id = @MVoucherId) AND (va.TypeId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12213,7 +12235,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12240,7 +12262,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12308,7 +12330,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT vc.ChannelId, vc.Id, vc.Name, vc.[Value], vc.VoucherAddressId FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId INNER JOIN dbo.VoucherAddressChannel vc ON vc.VoucherAddressId = va.Id WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12361,7 +12383,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -12388,7 +12410,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -12456,7 +12478,7 @@ namespace RalbeRio.Sales.Reports.OfferVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [MVoucherId] = @MVoucherId";
+            this._commandCollection[0].CommandText = "SELECT vn.ClientNoId, vn.Id, vn.Name, vn.[Value], vn.VoucherAddressId FROM dbo.Offer o INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = o.AvatarId INNER JOIN dbo.VoucherAddressClientNo vn ON vn.VoucherAddressId = va.Id WHERE (o.Id = @MVoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

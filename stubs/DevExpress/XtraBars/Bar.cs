@@ -49,6 +49,8 @@ namespace DevExpress.XtraBars
 		}
 
 		public string BarName { get; set; }
+		/// <summary>Whether the bar offers its quick customization menu (a plain option here).</summary>
+		public bool AllowQuickCustomization { get; set; } = true;
 		public string Text { get; set; }
 		public int DockCol { get; set; }
 		public int DockRow { get; set; }

@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
 		public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; OnChanged(); } }
 		public string Hint { get; set; }
 		public int ImageIndex { get; set; } = -1;
+		public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
 		public object Tag { get; set; }
 
 		protected void OnChanged()

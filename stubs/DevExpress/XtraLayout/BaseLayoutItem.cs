@@ -31,6 +31,8 @@ namespace DevExpress.XtraLayout
 		}
 
 		public string Name { get; set; }
+		/// <summary>Mouse press on the item (its label or frame).</summary>
+		public event System.Windows.Forms.MouseEventHandler MouseDown;
 		public object Tag { get; set; }
 		public string CustomizationFormText { get; set; }
 		public bool ShowInCustomizationForm { get; set; } = true;

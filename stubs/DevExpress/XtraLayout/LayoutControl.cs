@@ -56,6 +56,8 @@ namespace DevExpress.XtraLayout
 		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
 		public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
 		public bool AllowCustomization { get; set; }
+		/// <summary>Items kept out of the layout (offered only by the customization form): they are in no group of Root, so they are not shown.</summary>
+		public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();
 
 		public LayoutControlGroup Root
 		{

@@ -5,6 +5,7 @@ namespace DevExpress.XtraLayout
 	{
 		None = 0,
 		LeftTop = 1,
-		RightBottom = 2
+		RightBottom = 2,
+		LastSibling = 3
 	}
 }

@@ -122,6 +122,17 @@ namespace DevExpress.XtraWizard
 				FinishClick?.Invoke(this, new CancelEventArgs());
 		}
 
+		/// <summary>The Cancel button's text.</summary>
+		public string CancelText { get { return cancelButton.Text; } set { cancelButton.Text = value; } }
+
+		/// <summary>Moves to the next page without the Next click and page validation (the code decides).</summary>
+		public void SetNextPage()
+		{
+			int index = SelectedPageIndex;
+			if(index >= 0 && index < Pages.Count - 1)
+				ChangePage(Pages[index + 1], Direction.Forward);
+		}
+
 		/// <summary>Does what a click on Back does.</summary>
 		public void GoBack()
 		{

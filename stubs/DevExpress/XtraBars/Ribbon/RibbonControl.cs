@@ -18,6 +18,9 @@ namespace DevExpress.XtraBars.Ribbon
 		private int initCount;
 		private Image applicationIcon;
 
+		/// <summary>Creates the ribbon's control now (before it is shown).</summary>
+		public void ForceInitialize() { CreateControl(); }
+
 		public RibbonControl()
 		{
 			Manager = new RibbonBarManager(this);

@@ -8,6 +8,8 @@ namespace DevExpress.XtraEditors.ButtonPanel
 		bool Visible { get; set; }
 		bool Enabled { get; set; }
 		bool Checked { get; set; }
+		/// <summary>The check state of a check button (null when it has none).</summary>
+		bool? IsChecked { get; set; }
 		string ToolTip { get; set; }
 		DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
 		IButtonProperties Properties { get; }

@@ -69,6 +69,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 		public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; OnChanged(); } }
 		public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }
 		public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; OnChanged(); } }
+		public bool? IsChecked { get { return Checked; } set { Checked = value ?? false; } }
 		public string ToolTip { get; set; }
 		public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
 		public Image Image { get; set; }

@@ -86,6 +86,19 @@ namespace DevExpress.XtraEditors.Controls
 			if (appearance != null) Appearance = appearance;
 		}
 
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+			ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
+			AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
+			ToolTipAnchor toolTipAnchor)
+			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, image)
+		{
+			Shortcut = shortcut ?? KeyShortcut.Empty;
+			if (appearance != null) Appearance = appearance;
+			ToolTip = toolTip;
+			Tag = tag;
+			SuperTip = superTip;
+		}
+
 		/// <summary>The order a localizable designer writes for a captioned button: caption, kind.</summary>
 		public EditorButton(string caption, ButtonPredefines kind) : this(kind, caption) { }
 

@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors.Repository
 		public PictureSizeMode SizeMode { get; set; }
 		public bool ShowMenu { get; set; } = true;
 		public bool ShowZoomSubMenu { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowZoom { get; set; }
 		public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
 		public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
 		public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;

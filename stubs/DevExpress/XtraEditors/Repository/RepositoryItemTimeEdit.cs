@@ -5,6 +5,8 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
 	{
 		public override string EditorTypeName { get { return "TimeEdit"; } }
+		/// <summary>How many rows the drop-down list shows.</summary>
+		public int DropDownRows { get; set; } = 7;
 
 		// Designer settings of the time part of a date editor's calendar: plain values.
 		public System.Windows.Forms.AccessibleRole AccessibleRole { get; set; }

@@ -23,6 +23,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 	/// </summary>
 	public class GridView : ColumnView
 	{
+		/// <summary>Height of the view caption (a plain option here).</summary>
+		public int ViewCaptionHeight { get; set; }
+
 		private DataGridView display;
 		private bool syncing;
 
@@ -181,6 +184,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 				if (string.Equals(node.RelationName, relationName, StringComparison.Ordinal)) return node.LevelTemplate;
 			return null;
 		}
+
+		/// <summary>The relation whose detail is shown for an expanded master row (-1 when none is shown).</summary>
+		public int GetVisibleDetailRelationIndex(int rowHandle)
+		{
+			int count = GetMasterRowExpanded(rowHandle) ? GetRelationCount(rowHandle) : 0;
+			for (int i = 0; i < count; i++)
+				if (GetDetailView(rowHandle, i) != null) return i;
+			return -1;
+		}
+
+		/// <summary>Whether this view is the grid's focused view.</summary>
+		public bool IsFocusedView { get { return GridControl != null && GridControl.FocusedView == this; } }
 
 		/// <summary>Shows a print preview of the visible columns and rows as a table of their display texts.</summary>
 		public void ShowPrintPreview()
