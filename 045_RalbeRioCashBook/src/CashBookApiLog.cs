@@ -46,7 +46,7 @@ namespace RalbeRio.CashBook
             }
         }
 
-        internal static void Write(string subject, string details, ChangeLog.APITypeId typeId)
+        internal static void Write(string subject, string details, ChangeLog.APITypeId typeId = ChangeLog.APITypeId.Error)
         {
             try
             {

@@ -183,7 +183,7 @@ namespace RalbeRio.CashBook
             {
                 XmlContent = osaXml,
                 PdfBase64 = pdfBase64,
-                InvoiceKind = isIncome ? OsaInvoiceKind.ReceivableInvoice : OsaInvoiceKind.PayableInvoice
+                InvoiceKind = isIncome ? OsaInvoiceKind.FinanceReceivable : OsaInvoiceKind.FinancePayable
             };
 
             UploadOsaDocumentResponse response = await requestHandler.UploadOsaDocumentAsync(request);
@@ -230,7 +230,7 @@ namespace RalbeRio.CashBook
                 ", hash: " + response.hash +
                 ", státusz: " + (status.HasValue ? status.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : "nincs") +
                 " -- " + result.Message,
-                result.Processed ? ChangeLog.APITypeId.Information : ChangeLog.APITypeId.Error,
+                result.Processed ? ChangeLog.APITypeId.Info : ChangeLog.APITypeId.Error,
                 connection, transaction);
 
             // Overwrites any earlier pool row for this avatar, so a resend replaces the previous
@@ -240,7 +240,7 @@ namespace RalbeRio.CashBook
             return result;
         }
         // A feladási jegyzéket (CashBookOsaDocumentPool) listázza: avatarId szerint megadja az utolsó feladás idejét és CashBook státuszát.
-        public static Dictionary<int, OsaUploadInfo> ReadUploadedDocuments(SqlConnection connection, SqlTransaction transaction)
+        public static Dictionary<int, OsaUploadInfo> ReadUploadedDocuments(SqlConnection connection, SqlTransaction transaction = null)
         {
             Dictionary<int, OsaUploadInfo> result = new Dictionary<int, OsaUploadInfo>();
 
@@ -272,7 +272,7 @@ namespace RalbeRio.CashBook
 
             return result;
         }
-        public static async Task<PendingStatusResult> ResolvePendingStatusesAsync(SqlConnection connection, SqlTransaction transaction)
+        public static async Task<PendingStatusResult> ResolvePendingStatusesAsync(SqlConnection connection, SqlTransaction transaction = null)
         {
             PendingStatusResult result = new PendingStatusResult();
             // Pairing and CBID filling run before the key check, so they still happen when no
@@ -356,7 +356,7 @@ namespace RalbeRio.CashBook
                     ", státusz: " + status.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                     " -- " + DescribeStatus(status),
                     status.Value == 1 ?
-                        ChangeLog.APITypeId.Information : ChangeLog.APITypeId.Error,
+                        ChangeLog.APITypeId.Info : ChangeLog.APITypeId.Error,
                     connection, transaction);
 
                 // Status 2 and the codes 3 to 12 are reported as problems; only 1 counts as a
@@ -465,7 +465,7 @@ namespace RalbeRio.CashBook
 
                 // Only journal B items that have a CBID and whose voucher number matches after
                 // trimming, ignoring case, are considered.
-                List<SzamlaFejlec> matches = cashBookItems.Where(x => x.Naplo == NaploTipus.B &&
+                List<SzamlaFejlec> matches = cashBookItems.Where(x => x.Naplo == NaploTipus.VF &&
                     x.CbId.HasValue &&
                     string.Equals((x.Bizonylatszam ?? string.Empty).Trim(), voucherNum.Trim(), StringComparison.OrdinalIgnoreCase)).ToList();
                 // Zero matches or more than one match are both skipped, so an ambiguous number
@@ -499,7 +499,7 @@ namespace RalbeRio.CashBook
                             "Avatar: " + avatarId.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                             ", bizonylatszám: " + voucherNum +
                             ", CBID: " + cashBookItem.CbId.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                            ChangeLog.APITypeId.Information);
+                            ChangeLog.APITypeId.Info);
                     }
                 }
                 catch (Exception exc)
@@ -615,7 +615,7 @@ namespace RalbeRio.CashBook
                     return "A feldolgozás státusza: " + status.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
-        public static InvoiceImageKind GetInvoiceImageKind(int avatarId, SqlConnection connection, SqlTransaction transaction)
+        public static InvoiceImageKind GetInvoiceImageKind(int avatarId, SqlConnection connection, SqlTransaction transaction = null)
         {
             // An attachment whose extension is missing or empty counts as an unsupported format,
             // not as None, because a file store entry exists.

@@ -267,8 +267,8 @@ namespace RalbeRio.CashBook
                     request.Items[cbid.ToString(CultureInfo.InvariantCulture)] = new Jalsanex.CashBook.API.Model.SetCountedItem
                     {
                         Date = DateTime.Today,
-                        State = Jalsanex.CashBook.API.Model.SetCountedState.Success,
-                        Type = Jalsanex.CashBook.API.Model.SetCountedType.BejovoAltalanos
+                        State = Jalsanex.CashBook.API.Model.SetCountedState.Counted,
+                        Type = Jalsanex.CashBook.API.Model.SetCountedType.FinancialRecord
                     };
                 }
 

@@ -141,7 +141,7 @@ namespace RalbeRio.CashBook
                 // the false return or the stored message.
                 try
                 {
-                    CashBookApiLog.Write("A cashbook.hu beállítások betöltése hibára futott", e.Message, ChangeLog.APITypeId.ERROR);
+                    CashBookApiLog.Write("A cashbook.hu beállítások betöltése hibára futott", e.Message, ChangeLog.APITypeId.Error);
                 }
                 catch
                 {

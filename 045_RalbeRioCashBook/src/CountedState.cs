@@ -2,6 +2,7 @@ namespace RalbeRio.CashBook
 {
     using Jalsanex.CashBook.API.Model;
     using RalbeRio.Data;
+    using FinancePayablePostProcessPluginBase = WelnoLix.FinancePayablePostProcessPluginBase;
     using WelnoLix.Payable;
     using WelnoLix.Receivable;
     using System;
@@ -60,13 +61,13 @@ namespace RalbeRio.CashBook
             if (financePayable.FinancePayableRow.CancellationState != 0 && financePayable.FinancePayableDataSet.CashBookRegister[0].CBTypeId != 0)
             {
                 financePayable.FinancePayableDataSet.CashBookRegister[0].CBTypeId = 0;
-                countedState = SetCountedState.NotAccepted;
+                countedState = SetCountedState.NotCountable;
             }
             else if (financePayable.FinancePayableRow.CancellationState == 0 && financePayable.FinancePayableDataSet.CashBookRegister[0].CBTypeId != financePayable.FinancePayableRow.TypeId
                 && !financePayable.IsTemplate && !financePayable.IsDraft)
             {
                 financePayable.FinancePayableDataSet.CashBookRegister[0].CBTypeId = financePayable.FinancePayableRow.TypeId;
-                countedState = SetCountedState.Success;
+                countedState = SetCountedState.Counted;
             }
 
             if (!countedState.HasValue)
@@ -86,7 +87,7 @@ namespace RalbeRio.CashBook
                         {
                             Date = !financePayable.FinancePayableRow.IsBookingDateNull() ? financePayable.FinancePayableRow.BookingDate : DateTime.Today,
                             State = countedState.Value,
-                            Type = SetCountedType.BejovoAltalanos
+                            Type = SetCountedType.FinancialRecord
                         }
                     }
                 }
@@ -171,13 +172,13 @@ namespace RalbeRio.CashBook
             if (financeReceivable.FinanceReceivableRow.CancellationState != 0 && financeReceivable.FinanceReceivableDataSet.CashBookRegister[0].CBTypeId != 0)
             {
                 financeReceivable.FinanceReceivableDataSet.CashBookRegister[0].CBTypeId = 0;
-                countedState = SetCountedState.NotAccepted;
+                countedState = SetCountedState.NotCountable;
             }
             else if (financeReceivable.FinanceReceivableRow.CancellationState == 0 && financeReceivable.FinanceReceivableDataSet.CashBookRegister[0].CBTypeId != financeReceivable.FinanceReceivableRow.TypeId
                 && !financeReceivable.IsTemplate && !financeReceivable.IsDraft)
             {
                 financeReceivable.FinanceReceivableDataSet.CashBookRegister[0].CBTypeId = financeReceivable.FinanceReceivableRow.TypeId;
-                countedState = SetCountedState.Success;
+                countedState = SetCountedState.Counted;
             }
 
             if (!countedState.HasValue)
@@ -197,7 +198,7 @@ namespace RalbeRio.CashBook
                         {
                             Date = !financeReceivable.FinanceReceivableRow.IsBookingDateNull() ? financeReceivable.FinanceReceivableRow.BookingDate : DateTime.Today,
                             State = countedState.Value,
-                            Type = SetCountedType.BejovoAltalanos
+                            Type = SetCountedType.FinancialRecord
                         }
                     }
                 }

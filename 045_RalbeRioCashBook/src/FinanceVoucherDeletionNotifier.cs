@@ -1,3 +1,4 @@
+using RequestHandler = Jalsanex.CashBook.API.RequestHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,7 +7,7 @@ using System.Threading.Tasks;
 using Jalsanex.CashBook;
 using Jalsanex.CashBook.API;
 using Jalsanex.CashBook.API.Model;
-using RalbeRio.Data.ChangeLog;
+using static RalbeRio.Data.ChangeLog;
 
 namespace RalbeRio.CashBook
 {
@@ -111,7 +112,7 @@ namespace RalbeRio.CashBook
             {
                 // Any exception, including SQL errors, is logged with the voucher id and turned
                 // into false; it is never rethrown.
-                CashBookApiLog.Write("A törölt " + kind + " visszajelzése hibára futott", "UnsetCounted: " + ex.Message + " (Id: " + voucherId + ")", APITypeId.Fail, connection, transaction);
+                CashBookApiLog.Write("A törölt " + kind + " visszajelzése hibára futott", "UnsetCounted: " + ex.Message + " (Id: " + voucherId + ")", APITypeId.Error, connection, transaction);
                 return false;
             }
         }
@@ -221,12 +222,12 @@ namespace RalbeRio.CashBook
                 ExecuteNonQuery(releaseRegisterSql, fileId, connection, transaction);
                 // The summary is logged as a failure whenever any batch was rejected, for example
                 // "UnsetCounted: 400 / 450".
-                CashBookApiLog.Write("A törölt " + kind + " visszajelzése megtörtént", "UnsetCounted: " + releasedCount + " / " + cbids.Count + " tétel (tömb: " + fileId + ")", allOk ? APITypeId.Accounting : APITypeId.Fail, connection, transaction);
+                CashBookApiLog.Write("A törölt " + kind + " visszajelzése megtörtént", "UnsetCounted: " + releasedCount + " / " + cbids.Count + " tétel (tömb: " + fileId + ")", allOk ? APITypeId.Accounting : APITypeId.Error, connection, transaction);
                 return allOk;
             }
             catch (Exception ex)
             {
-                CashBookApiLog.Write("A törölt " + kind + " visszajelzése hibára futott", "UnsetCounted: " + ex.Message + " (tömb: " + fileId + ")", APITypeId.Fail, connection, transaction);
+                CashBookApiLog.Write("A törölt " + kind + " visszajelzése hibára futott", "UnsetCounted: " + ex.Message + " (tömb: " + fileId + ")", APITypeId.Error, connection, transaction);
                 return false;
             }
         }

@@ -225,6 +225,23 @@ namespace RalbeRio.Link.UI
                 GenerateDocumentTemplateVoucherDocument?.Invoke(this, e);
         }
 
+        /// <summary>
+        /// Makes the voucher's documents (as Perform(connection)) for the voucher (avatarId), telling the
+        /// caller each step it reaches: generating, then printing, remote printing and e-mailing where those options are on.
+        /// </summary>
+        public void Perform(SqlConnection connection, int avatarId, bool documentTemplateOnly, Action onGenerate, Action onPrint, Action onRemotePrint, Action onEmail)
+        {
+            onGenerate?.Invoke();
+            var e = new GenerateVoucherEventArgs(connection);
+            if (!documentTemplateOnly)
+                GenerateReportVoucherDocument?.Invoke(this, e);
+            if (DocumentTemplateEnabled)
+                GenerateDocumentTemplateVoucherDocument?.Invoke(this, e);
+            if (OptionsPrint.Active) onPrint?.Invoke();
+            if (OptionsRemotePrint.Active) onRemotePrint?.Invoke();
+            if (OptionsEmail.Active) onEmail?.Invoke();
+        }
+
         private string SettingsKey => "VoucherGenerationControl." + TableType;
 
         private DataTable Query(string sql, int typeId)

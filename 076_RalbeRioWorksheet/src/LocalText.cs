@@ -1524,5 +1524,41 @@ namespace RalbeRio.Worksheet {
                 return ResourceManager.GetString("Worksheet_ProcessStore", resourceCulture);
             }
         }
+            
+        /// <summary>
+        ///   Looks up a localized string similar to Sending the e-mail....
+        /// </summary>
+        internal static string Worksheet_PerformEmail {
+            get {
+                return ResourceManager.GetString("Worksheet_PerformEmail", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Generating the documents....
+        /// </summary>
+        internal static string Worksheet_PerformGenerate {
+            get {
+                return ResourceManager.GetString("Worksheet_PerformGenerate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Printing....
+        /// </summary>
+        internal static string Worksheet_PerformPrint {
+            get {
+                return ResourceManager.GetString("Worksheet_PerformPrint", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Remote printing....
+        /// </summary>
+        internal static string Worksheet_PerformRemotePrint {
+            get {
+                return ResourceManager.GetString("Worksheet_PerformRemotePrint", resourceCulture);
+            }
+        }
     }
 }

@@ -46,12 +46,6 @@ namespace RalbeRio.Worksheet {
         
         private PluginParamDataTable tablePluginParam;
         
-        private FillPivotMasterDataDataTable tableFillPivotMasterData;
-        
-        private FillPropertyValuesDataTable tableFillPropertyValues;
-        
-        private EnsurePropertyColumnsDataTable tableEnsurePropertyColumns;
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public WorksheetBrowserDataSet() {
             this.BeginInit();
@@ -213,33 +207,6 @@ namespace RalbeRio.Worksheet {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public FillPivotMasterDataDataTable FillPivotMasterData {
-            get {
-                return this.tableFillPivotMasterData;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public FillPropertyValuesDataTable FillPropertyValues {
-            get {
-                return this.tableFillPropertyValues;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public EnsurePropertyColumnsDataTable EnsurePropertyColumns {
-            get {
-                return this.tableEnsurePropertyColumns;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             WorksheetBrowserDataSet cln = ((WorksheetBrowserDataSet)(base.Clone()));
             cln.InitVars();
@@ -355,24 +322,6 @@ namespace RalbeRio.Worksheet {
                     this.tablePluginParam.InitVars();
                 }
             }
-            this.tableFillPivotMasterData = ((FillPivotMasterDataDataTable)(base.Tables["FillPivotMasterData"]));
-            if ((initTable == true)) {
-                if ((this.tableFillPivotMasterData != null)) {
-                    this.tableFillPivotMasterData.InitVars();
-                }
-            }
-            this.tableFillPropertyValues = ((FillPropertyValuesDataTable)(base.Tables["FillPropertyValues"]));
-            if ((initTable == true)) {
-                if ((this.tableFillPropertyValues != null)) {
-                    this.tableFillPropertyValues.InitVars();
-                }
-            }
-            this.tableEnsurePropertyColumns = ((EnsurePropertyColumnsDataTable)(base.Tables["EnsurePropertyColumns"]));
-            if ((initTable == true)) {
-                if ((this.tableEnsurePropertyColumns != null)) {
-                    this.tableEnsurePropertyColumns.InitVars();
-                }
-            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -415,12 +364,6 @@ namespace RalbeRio.Worksheet {
             base.Tables.Add(this.tableWorksheetType);
             this.tablePluginParam = new PluginParamDataTable();
             base.Tables.Add(this.tablePluginParam);
-            this.tableFillPivotMasterData = new FillPivotMasterDataDataTable();
-            base.Tables.Add(this.tableFillPivotMasterData);
-            this.tableFillPropertyValues = new FillPropertyValuesDataTable();
-            base.Tables.Add(this.tableFillPropertyValues);
-            this.tableEnsurePropertyColumns = new EnsurePropertyColumnsDataTable();
-            base.Tables.Add(this.tableEnsurePropertyColumns);
         }
         
         public delegate void WorksheetRowChangeEventHandler(object sender, WorksheetRowChangeEvent e);
@@ -456,12 +399,6 @@ namespace RalbeRio.Worksheet {
         public delegate void WorksheetTypeRowChangeEventHandler(object sender, WorksheetTypeRowChangeEvent e);
         
         public delegate void PluginParamRowChangeEventHandler(object sender, PluginParamRowChangeEvent e);
-        
-        public delegate void FillPivotMasterDataRowChangeEventHandler(object sender, FillPivotMasterDataRowChangeEvent e);
-        
-        public delegate void FillPropertyValuesRowChangeEventHandler(object sender, FillPropertyValuesRowChangeEvent e);
-        
-        public delegate void EnsurePropertyColumnsRowChangeEventHandler(object sender, EnsurePropertyColumnsRowChangeEvent e);
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -1909,7 +1846,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PropertyRow AddPropertyRow(string Name, string DataType) {
+            public PropertyRow AddPropertyRow(string Name, int DataType) {
                 PropertyRow rowPropertyRow = ((PropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1951,7 +1888,7 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDataType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -4064,522 +4001,6 @@ namespace RalbeRio.Worksheet {
         }
         
         /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        public partial class FillPivotMasterDataDataTable : global::System.Data.TypedTableBase<FillPivotMasterDataRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataDataTable() {
-                this.TableName = "FillPivotMasterData";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FillPivotMasterDataDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected FillPivotMasterDataDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRow this[int index] {
-                get {
-                    return ((FillPivotMasterDataRow)(this.Rows[index]));
-                }
-            }
-            
-            public event WorksheetBrowserDataSet.FillPivotMasterDataRowChangeEventHandler FillPivotMasterDataRowChanging;
-            
-            public event WorksheetBrowserDataSet.FillPivotMasterDataRowChangeEventHandler FillPivotMasterDataRowChanged;
-            
-            public event WorksheetBrowserDataSet.FillPivotMasterDataRowChangeEventHandler FillPivotMasterDataRowDeleting;
-            
-            public event WorksheetBrowserDataSet.FillPivotMasterDataRowChangeEventHandler FillPivotMasterDataRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddFillPivotMasterDataRow(FillPivotMasterDataRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRow AddFillPivotMasterDataRow() {
-                FillPivotMasterDataRow rowFillPivotMasterDataRow = ((FillPivotMasterDataRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null};
-                rowFillPivotMasterDataRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowFillPivotMasterDataRow);
-                return rowFillPivotMasterDataRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRow FindById(int Id) {
-                return ((FillPivotMasterDataRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                FillPivotMasterDataDataTable cln = ((FillPivotMasterDataDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new FillPivotMasterDataDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRow NewFillPivotMasterDataRow() {
-                return ((FillPivotMasterDataRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new FillPivotMasterDataRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(FillPivotMasterDataRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.FillPivotMasterDataRowChanged != null)) {
-                    this.FillPivotMasterDataRowChanged(this, new FillPivotMasterDataRowChangeEvent(((FillPivotMasterDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.FillPivotMasterDataRowChanging != null)) {
-                    this.FillPivotMasterDataRowChanging(this, new FillPivotMasterDataRowChangeEvent(((FillPivotMasterDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.FillPivotMasterDataRowDeleted != null)) {
-                    this.FillPivotMasterDataRowDeleted(this, new FillPivotMasterDataRowChangeEvent(((FillPivotMasterDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.FillPivotMasterDataRowDeleting != null)) {
-                    this.FillPivotMasterDataRowDeleting(this, new FillPivotMasterDataRowChangeEvent(((FillPivotMasterDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveFillPivotMasterDataRow(FillPivotMasterDataRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        public partial class FillPropertyValuesDataTable : global::System.Data.TypedTableBase<FillPropertyValuesRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesDataTable() {
-                this.TableName = "FillPropertyValues";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FillPropertyValuesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected FillPropertyValuesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRow this[int index] {
-                get {
-                    return ((FillPropertyValuesRow)(this.Rows[index]));
-                }
-            }
-            
-            public event WorksheetBrowserDataSet.FillPropertyValuesRowChangeEventHandler FillPropertyValuesRowChanging;
-            
-            public event WorksheetBrowserDataSet.FillPropertyValuesRowChangeEventHandler FillPropertyValuesRowChanged;
-            
-            public event WorksheetBrowserDataSet.FillPropertyValuesRowChangeEventHandler FillPropertyValuesRowDeleting;
-            
-            public event WorksheetBrowserDataSet.FillPropertyValuesRowChangeEventHandler FillPropertyValuesRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddFillPropertyValuesRow(FillPropertyValuesRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRow AddFillPropertyValuesRow() {
-                FillPropertyValuesRow rowFillPropertyValuesRow = ((FillPropertyValuesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null};
-                rowFillPropertyValuesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowFillPropertyValuesRow);
-                return rowFillPropertyValuesRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRow FindById(int Id) {
-                return ((FillPropertyValuesRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                FillPropertyValuesDataTable cln = ((FillPropertyValuesDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new FillPropertyValuesDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRow NewFillPropertyValuesRow() {
-                return ((FillPropertyValuesRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new FillPropertyValuesRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(FillPropertyValuesRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.FillPropertyValuesRowChanged != null)) {
-                    this.FillPropertyValuesRowChanged(this, new FillPropertyValuesRowChangeEvent(((FillPropertyValuesRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.FillPropertyValuesRowChanging != null)) {
-                    this.FillPropertyValuesRowChanging(this, new FillPropertyValuesRowChangeEvent(((FillPropertyValuesRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.FillPropertyValuesRowDeleted != null)) {
-                    this.FillPropertyValuesRowDeleted(this, new FillPropertyValuesRowChangeEvent(((FillPropertyValuesRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.FillPropertyValuesRowDeleting != null)) {
-                    this.FillPropertyValuesRowDeleting(this, new FillPropertyValuesRowChangeEvent(((FillPropertyValuesRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveFillPropertyValuesRow(FillPropertyValuesRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        public partial class EnsurePropertyColumnsDataTable : global::System.Data.TypedTableBase<EnsurePropertyColumnsRow> {
-            
-            private global::System.Data.DataColumn columnId;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsDataTable() {
-                this.TableName = "EnsurePropertyColumns";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal EnsurePropertyColumnsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected EnsurePropertyColumnsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRow this[int index] {
-                get {
-                    return ((EnsurePropertyColumnsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event WorksheetBrowserDataSet.EnsurePropertyColumnsRowChangeEventHandler EnsurePropertyColumnsRowChanging;
-            
-            public event WorksheetBrowserDataSet.EnsurePropertyColumnsRowChangeEventHandler EnsurePropertyColumnsRowChanged;
-            
-            public event WorksheetBrowserDataSet.EnsurePropertyColumnsRowChangeEventHandler EnsurePropertyColumnsRowDeleting;
-            
-            public event WorksheetBrowserDataSet.EnsurePropertyColumnsRowChangeEventHandler EnsurePropertyColumnsRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddEnsurePropertyColumnsRow(EnsurePropertyColumnsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRow AddEnsurePropertyColumnsRow() {
-                EnsurePropertyColumnsRow rowEnsurePropertyColumnsRow = ((EnsurePropertyColumnsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null};
-                rowEnsurePropertyColumnsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowEnsurePropertyColumnsRow);
-                return rowEnsurePropertyColumnsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRow FindById(int Id) {
-                return ((EnsurePropertyColumnsRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                EnsurePropertyColumnsDataTable cln = ((EnsurePropertyColumnsDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new EnsurePropertyColumnsDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRow NewEnsurePropertyColumnsRow() {
-                return ((EnsurePropertyColumnsRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new EnsurePropertyColumnsRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(EnsurePropertyColumnsRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.EnsurePropertyColumnsRowChanged != null)) {
-                    this.EnsurePropertyColumnsRowChanged(this, new EnsurePropertyColumnsRowChangeEvent(((EnsurePropertyColumnsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.EnsurePropertyColumnsRowChanging != null)) {
-                    this.EnsurePropertyColumnsRowChanging(this, new EnsurePropertyColumnsRowChangeEvent(((EnsurePropertyColumnsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.EnsurePropertyColumnsRowDeleted != null)) {
-                    this.EnsurePropertyColumnsRowDeleted(this, new EnsurePropertyColumnsRowChangeEvent(((EnsurePropertyColumnsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.EnsurePropertyColumnsRowDeleting != null)) {
-                    this.EnsurePropertyColumnsRowDeleting(this, new EnsurePropertyColumnsRowChangeEvent(((EnsurePropertyColumnsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveEnsurePropertyColumnsRow(EnsurePropertyColumnsRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class WorksheetRow : global::System.Data.DataRow {
@@ -5693,10 +5114,10 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DataType {
+            public int DataType {
                 get {
                     try {
-                        return ((string)(this[this.tableProperty.DataTypeColumn]));
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
@@ -6305,81 +5726,6 @@ namespace RalbeRio.Worksheet {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class FillPivotMasterDataRow : global::System.Data.DataRow {
-            
-            private FillPivotMasterDataDataTable tableFillPivotMasterData;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FillPivotMasterDataRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableFillPivotMasterData = ((FillPivotMasterDataDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFillPivotMasterData.IdColumn]));
-                }
-                set {
-                    this[this.tableFillPivotMasterData.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class FillPropertyValuesRow : global::System.Data.DataRow {
-            
-            private FillPropertyValuesDataTable tableFillPropertyValues;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FillPropertyValuesRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableFillPropertyValues = ((FillPropertyValuesDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFillPropertyValues.IdColumn]));
-                }
-                set {
-                    this[this.tableFillPropertyValues.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class EnsurePropertyColumnsRow : global::System.Data.DataRow {
-            
-            private EnsurePropertyColumnsDataTable tableEnsurePropertyColumns;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal EnsurePropertyColumnsRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableEnsurePropertyColumns = ((EnsurePropertyColumnsDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableEnsurePropertyColumns.IdColumn]));
-                }
-                set {
-                    this[this.tableEnsurePropertyColumns.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6893,99 +6239,6 @@ namespace RalbeRio.Worksheet {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PluginParamRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public class FillPivotMasterDataRowChangeEvent : global::System.EventArgs {
-            
-            private FillPivotMasterDataRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRowChangeEvent(FillPivotMasterDataRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPivotMasterDataRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public class FillPropertyValuesRowChangeEvent : global::System.EventArgs {
-            
-            private FillPropertyValuesRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRowChangeEvent(FillPropertyValuesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FillPropertyValuesRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public class EnsurePropertyColumnsRowChangeEvent : global::System.EventArgs {
-            
-            private EnsurePropertyColumnsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRowChangeEvent(EnsurePropertyColumnsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnsurePropertyColumnsRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -8276,7 +7529,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkSheetPluginReport] ([Name]) VALUES (@Name); SELECT Id FROM dbo.WorkSheetPluginReport WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkSheetPluginReport] ([Name]) VALUES (@Name); SELECT Id, Name FROM dbo.WorkSheetPluginReport WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -8297,7 +7550,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorkSheetPluginReport";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorkSheetPluginReport";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8463,16 +7716,16 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Property] ([Name], [DataType]) VALUES (@Name, @DataType); SELECT Id FROM dbo.Property WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Property] ([Name], [DataType]) VALUES (@Name, @DataType); SELECT Id, Name, DataType FROM dbo.Property WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Property] SET [Name] = @Name, [DataType] = @DataType WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -8486,7 +7739,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, DataType FROM dbo.Property";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -9022,7 +8275,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Invoice] ([AvatarId], [InvoiceDate], [VoucherNum]) VALUES (@AvatarId, @InvoiceDate, @VoucherNum); SELECT Id FROM dbo.Invoice WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Invoice] ([AvatarId], [InvoiceDate], [VoucherNum]) VALUES (@AvatarId, @InvoiceDate, @VoucherNum); SELECT Id, AvatarId, InvoiceDate, VoucherNum FROM dbo.Invoice WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9216,7 +8469,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetInvoiceFile] ([InvoiceFileId], [TaxYearId]) VALUES (@InvoiceFileId, @TaxYearId); SELECT Id FROM dbo.WorksheetInvoiceFile WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetInvoiceFile] ([InvoiceFileId], [TaxYearId]) VALUES (@InvoiceFileId, @TaxYearId); SELECT Id, InvoiceFileId, TaxYearId FROM dbo.WorksheetInvoiceFile WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9594,7 +8847,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PartnerPayment] ([PaymentId]) VALUES (@PaymentId); SELECT Id FROM dbo.PartnerPayment WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PartnerPayment] ([PaymentId]) VALUES (@PaymentId); SELECT Id, PaymentId FROM dbo.PartnerPayment WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PaymentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -9784,7 +9037,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[InvoiceFileCurrency] ([IsDefault], [BankAccountId]) VALUES (@IsDefault, @BankAccountId); SELECT Id FROM dbo.InvoiceFileCurrency WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[InvoiceFileCurrency] ([IsDefault], [BankAccountId]) VALUES (@IsDefault, @BankAccountId); SELECT Id, IsDefault, BankAccountId FROM dbo.InvoiceFileCurrency WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -744,7 +744,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetRow AddWorksheetRow(int WorksheetFileId, int AvatarId, string VoucherNum, string Description, int WorkRequestId, string Subject, int TypeId, global::System.DateTime AnnouncingDate, bool RemotePrint, int OrdinalNumber, int WorksheetTypeId, bool IsDeleted, bool IsClosed, bool ExternalMaintained, bool Locked, int WorksheetWorkerId, global::System.DateTime PlannedStartsAt, global::System.DateTime PlannedEndsAt, int LockingAPIUserId, int ProjectId, int InvoiceAvatarId, string InvoiceVoucherNum, global::System.DateTime InvoiceDate, string timestamp, int WorksheetLetterParamId, string WorksheetType) {
+            public WorksheetRow AddWorksheetRow(int WorksheetFileId, int AvatarId, string VoucherNum, string Description, int WorkRequestId, string Subject, int TypeId, global::System.DateTime AnnouncingDate, bool RemotePrint, int OrdinalNumber, int WorksheetTypeId, bool IsDeleted, bool IsClosed, bool ExternalMaintained, bool Locked, int WorksheetWorkerId, global::System.DateTime PlannedStartsAt, global::System.DateTime PlannedEndsAt, int LockingAPIUserId, int ProjectId, int InvoiceAvatarId, string InvoiceVoucherNum, global::System.DateTime InvoiceDate, string timestamp, int WorksheetLetterParamId, int WorksheetType) {
                 WorksheetRow rowWorksheetRow = ((WorksheetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -882,7 +882,7 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columntimestamp);
                 this.columnWorksheetLetterParamId = new global::System.Data.DataColumn("WorksheetLetterParamId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetLetterParamId);
-                this.columnWorksheetType = new global::System.Data.DataColumn("WorksheetType", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnWorksheetType = new global::System.Data.DataColumn("WorksheetType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -2561,7 +2561,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PartnerRow AddPartnerRow(string Phone, string RealZip, string RealCity, string RealStreet, string Name, string RealCountryId, string RealRegion, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber, string RemotePrintEmail, string VoucherPrintMode, string Email, int ContactId) {
+            public PartnerRow AddPartnerRow(string Phone, string RealZip, string RealCity, string RealStreet, string Name, string RealCountryId, string RealRegion, string RealDistrict, string RealPublicPlaceName, string RealPublicPlaceKind, string RealPublicPlaceNumber, string RealBuilding, string RealStairWay, string RealStorey, string RealDoorNumber, string RemotePrintEmail, int VoucherPrintMode, string Email, int ContactId) {
                 PartnerRow rowPartnerRow = ((PartnerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2667,7 +2667,7 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnRealDoorNumber);
                 this.columnRemotePrintEmail = new global::System.Data.DataColumn("RemotePrintEmail", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRemotePrintEmail);
-                this.columnVoucherPrintMode = new global::System.Data.DataColumn("VoucherPrintMode", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnVoucherPrintMode = new global::System.Data.DataColumn("VoucherPrintMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherPrintMode);
                 this.columnEmail = new global::System.Data.DataColumn("Email", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmail);
@@ -3320,7 +3320,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, int YearNum, string SalesExchanceType) {
+            public TaxYearRow AddTaxYearRow(int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, int YearNum, int SalesExchanceType) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -3382,7 +3382,7 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnVoucherSepLast);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
-                this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesExchanceType);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -5927,7 +5927,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetItemReturnRow AddWorksheetItemReturnRow(int WorksheetItemId, decimal Quantity, int MoveId, int ProductId, string Identifier, string Reason, string ReturnedAt) {
+            public WorksheetItemReturnRow AddWorksheetItemReturnRow(int WorksheetItemId, decimal Quantity, int MoveId, int ProductId, string Identifier, string Reason, global::System.DateTime ReturnedAt) {
                 WorksheetItemReturnRow rowWorksheetItemReturnRow = ((WorksheetItemReturnRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -5989,7 +5989,7 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnIdentifier);
                 this.columnReason = new global::System.Data.DataColumn("Reason", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReason);
-                this.columnReturnedAt = new global::System.Data.DataColumn("ReturnedAt", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReturnedAt = new global::System.Data.DataColumn("ReturnedAt", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReturnedAt);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -8047,10 +8047,10 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string WorksheetType {
+            public int WorksheetType {
                 get {
                     try {
-                        return ((string)(this[this.tableWorksheet.WorksheetTypeColumn]));
+                        return ((int)(this[this.tableWorksheet.WorksheetTypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'WorksheetType\' in table \'Worksheet\' is DBNull.", e);
@@ -9487,10 +9487,10 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string VoucherPrintMode {
+            public int VoucherPrintMode {
                 get {
                     try {
-                        return ((string)(this[this.tablePartner.VoucherPrintModeColumn]));
+                        return ((int)(this[this.tablePartner.VoucherPrintModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'VoucherPrintMode\' in table \'Partner\' is DBNull.", e);
@@ -10087,10 +10087,10 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SalesExchanceType {
+            public int SalesExchanceType {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.SalesExchanceTypeColumn]));
+                        return ((int)(this[this.tableTaxYear.SalesExchanceTypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SalesExchanceType\' in table \'TaxYear\' is DBNull.", e);
@@ -11507,10 +11507,10 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ReturnedAt {
+            public global::System.DateTime ReturnedAt {
                 get {
                     try {
-                        return ((string)(this[this.tableWorksheetItemReturn.ReturnedAtColumn]));
+                        return ((global::System.DateTime)(this[this.tableWorksheetItemReturn.ReturnedAtColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ReturnedAt\' in table \'WorksheetItemReturn\' is DBNull.", e);
@@ -15862,7 +15862,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnedAt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnedAt", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetItemReturn] SET [WorksheetItemId] = @WorksheetItemId, [Quantity] = @Quantity, [MoveId] = @MoveId, [ProductId] = @ProductId, [Identifier] = @Identifier, [Reason] = @Reason, [ReturnedAt] = @ReturnedAt WHERE ([Id] = @Original_Id)";
@@ -15873,7 +15873,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnedAt", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnedAt", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnedAt", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -16349,7 +16349,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetLetterParamId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetLetterParamId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Worksheet] SET [WorksheetFileId] = @WorksheetFileId, [AvatarId] = @AvatarId, [VoucherNum] = @VoucherNum, [Description] = @Description, [WorkRequestId] = @WorkRequestId, [Subject] = @Subject, [TypeId] = @TypeId, [AnnouncingDate] = @AnnouncingDate, [RemotePrint] = @RemotePrint, [OrdinalNumber] = @OrdinalNumber, [WorksheetTypeId] = @WorksheetTypeId, [IsDeleted] = @IsDeleted, [IsClosed] = @IsClosed, [ExternalMaintained] = @ExternalMaintained, [Locked] = @Locked, [WorksheetWorkerId] = @WorksheetWorkerId, [PlannedStartsAt] = @PlannedStartsAt, [PlannedEndsAt] = @PlannedEndsAt, [LockingAPIUserId] = @LockingAPIUserId, [ProjectId] = @ProjectId, [InvoiceAvatarId] = @InvoiceAvatarId, [InvoiceVoucherNum] = @InvoiceVoucherNum, [InvoiceDate] = @InvoiceDate, [WorksheetLetterParamId] = @WorksheetLetterParamId, [WorksheetType] = @WorksheetType WHERE ([Id] = @Original_Id)";
@@ -16378,7 +16378,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetLetterParamId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetLetterParamId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -17437,11 +17437,13 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetWorker";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkSheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetWorkerDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.WorksheetWorkerDataTable dataTable, int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17450,8 +17452,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetWorkerDataTable GetData() {
+        public virtual WorksheetDataSet.WorksheetWorkerDataTable GetDataByWorkSheetId(int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             WorksheetDataSet.WorksheetWorkerDataTable dataTable = new WorksheetDataSet.WorksheetWorkerDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -17784,7 +17787,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetAccountType] ([DefaultPercent], [DefaultIsToBill]) VALUES (@DefaultPercent, @DefaultIsToBill); SELECT Id FROM dbo.WorksheetAccountType WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetAccountType] ([DefaultPercent], [DefaultIsToBill]) VALUES (@DefaultPercent, @DefaultIsToBill); SELECT Id, DefaultPercent, DefaultIsToBill FROM dbo.WorksheetAccountType WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultIsToBill", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultIsToBill", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17807,7 +17810,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetAccountType";
+            this._commandCollection[0].CommandText = "SELECT Id, DefaultPercent, DefaultIsToBill FROM dbo.WorksheetAccountType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17972,7 +17975,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Tax] ([Rate]) VALUES (@Rate); SELECT Id FROM dbo.Tax WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Tax] ([Rate]) VALUES (@Rate); SELECT Id, Rate FROM dbo.Tax WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -17993,7 +17996,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Tax";
+            this._commandCollection[0].CommandText = "SELECT Id, Rate FROM dbo.Tax";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18342,7 +18345,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetTemplateName] ([WorksheetId], [Name]) VALUES (@WorksheetId, @Name); SELECT Id FROM dbo.WorksheetTemplateName WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetTemplateName] ([WorksheetId], [Name]) VALUES (@WorksheetId, @Name); SELECT Id, WorksheetId, Name FROM dbo.WorksheetTemplateName WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18365,13 +18368,15 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetTemplateName";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Name FROM dbo.WorksheetTemplateName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkSheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetTemplateNameDataTable dataTable) {
+        public virtual int Fill(WorksheetDataSet.WorksheetTemplateNameDataTable dataTable, int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18380,8 +18385,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetTemplateNameDataTable GetData() {
+        public virtual WorksheetDataSet.WorksheetTemplateNameDataTable GetDataByWorkSheetId(int WorkSheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorkSheetId));
             WorksheetDataSet.WorksheetTemplateNameDataTable dataTable = new WorksheetDataSet.WorksheetTemplateNameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -18897,7 +18903,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PublicPlaceKind] ([CountryId]) VALUES (@CountryId); SELECT Id FROM dbo.PublicPlaceKind WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PublicPlaceKind] ([CountryId]) VALUES (@CountryId); SELECT Id, CountryId FROM dbo.PublicPlaceKind WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -18918,7 +18924,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PublicPlaceKind";
+            this._commandCollection[0].CommandText = "SELECT Id, CountryId FROM dbo.PublicPlaceKind";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -19458,7 +19464,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Product] ([ProductName], [MeasureUnit], [ProductPrice], [ProductDiscountPercent], [TaxId], [ClientPartNo], [ReferencePartNo]) VALUES (@ProductName, @MeasureUnit, @ProductPrice, @ProductDiscountPercent, @TaxId, @ClientPartNo, @ReferencePartNo); SELECT Id FROM dbo.Product WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Product] ([ProductName], [MeasureUnit], [ProductPrice], [ProductDiscountPercent], [TaxId], [ClientPartNo], [ReferencePartNo]) VALUES (@ProductName, @MeasureUnit, @ProductPrice, @ProductDiscountPercent, @TaxId, @ClientPartNo, @ReferencePartNo); SELECT Id, ProductName, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo FROM dbo.Product WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19494,7 +19500,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection[0].CommandText = "SELECT Id, ProductName, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo FROM dbo.Product";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Currency", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19503,10 +19509,10 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.ProductDataTable dataTable, int PartnerId, decimal PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
+        public virtual int Fill(WorksheetDataSet.ProductDataTable dataTable, int PartnerId, int PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceType));
             if ((Currency == null)) {
                 throw new global::System.ArgumentNullException("Currency");
             }
@@ -19535,10 +19541,10 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.ProductDataTable GetDataByPartnerIdPriceTypeCurrencySalesExchanceTypePriceDateDefaultLanguageProductId(int PartnerId, decimal PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
+        public virtual WorksheetDataSet.ProductDataTable GetDataByPartnerIdPriceTypeCurrencySalesExchanceTypePriceDateDefaultLanguageProductId(int PartnerId, int PriceType, string Currency, int SalesExchanceType, global::System.Nullable<global::System.DateTime> PriceDate, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((decimal)(PriceType));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceType));
             if ((Currency == null)) {
                 throw new global::System.ArgumentNullException("Currency");
             }

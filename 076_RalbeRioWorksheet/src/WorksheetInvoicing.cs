@@ -53,6 +53,29 @@ namespace RalbeRio.Worksheet
         /// print settings, notes, dates, and the worksheet avatar's properties and collectors.
         /// Queries run on the object's connection without a transaction.
         /// </summary>
+        /// <summary>
+        /// Makes the worksheet's invoice: its invoice feed (MakeInvoiceFeed) opens in the invoice dialog; when the invoice is
+        /// saved, InvoiceAvatarId, VoucherNumber and InvoiceDate hold it. False when the dialog is closed without saving.
+        /// </summary>
+        public bool MakeInvoice(int worksheetId, int invoiceFileId, int taxYearId, int partnerPayment, int bankAccountId)
+        {
+            InvoiceWriter feed = MakeInvoiceFeed(worksheetId, invoiceFileId, taxYearId, partnerPayment, bankAccountId);
+            InvoiceDialogHandler handler = new InvoiceDialogHandler();
+            handler.InvoiceFeed = (InvoiceRow)feed;
+            handler.InvoiceFileId = invoiceFileId;
+            if (handler.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            InvoiceAvatarId = handler.AvatarId;
+            VoucherNumber = handler.VoucherNumber;
+            if (handler.VoucherDate.HasValue)
+            {
+                InvoiceDate = handler.VoucherDate.Value;
+            }
+            return true;
+        }
+
         public InvoiceWriter MakeInvoiceFeed(int worksheetId, int invoiceFileId, int taxYearId, int partnerPayment, int bankAccountId)
         {
             String LanguageDefault = SystemProfile.GetValueAsString("Data.Language.Default");

@@ -96,12 +96,12 @@ namespace RalbeRio.Crm
         }
 
         /// <summary>
-        /// Returns SelectionFault when no voucher row is focused or the row has no positive
+        /// Returns Initial when no voucher row is focused or the row has no positive
         /// AvatarId; otherwise returns the result of showing that object.
         /// </summary>
         private RecResults OpenFocusedVoucher()
         {
-            RecResults results = RecResults.SelectionFault;
+            RecResults results = RecResults.Initial;
             CrmNavigatorDataSet.VoucherBrowserRow voucherRow = this.voucherBrowserGridView.GetFocusedDataRow() as CrmNavigatorDataSet.VoucherBrowserRow;
             if (voucherRow != null && voucherRow.AvatarId > 0)
             {
@@ -119,11 +119,11 @@ namespace RalbeRio.Crm
                 // partner list can move the current position.
                 int originPartnerId = this.PartnerId;
                 RalbeRio.Partner.UI.ContactDialogHandler handler = new RalbeRio.Partner.UI.ContactDialogHandler();
-                RecResults result = handler.InvokeDialog(this, contactRow.ContactId);
+                RecResults result = handler.InvokeDialog(this, contactRow.ContactId, System.Data.SqlTypes.SqlBinary.Null);
 
-                // Only a reload result refreshes the partner list and restores the previous
+                // Only a saved contact refreshes the partner list and restores the previous
                 // partner selection.
-                if (result == RecResults.AfterReload)
+                if (result == RecResults.Success)
                 {
                     this.RefreshPartnerBrowser();
                     this.PartnerId = originPartnerId;

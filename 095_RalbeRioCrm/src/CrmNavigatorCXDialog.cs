@@ -643,15 +643,10 @@ namespace RalbeRio.Crm
             {
                 switch (d.InvokeDialog(this, partnerId, null, true))
                 {
-                    case RecResults.Ins:
+                    case RecResults.Success:
                         RefreshPartnerBrowser();
                         // This sets the stored id after the reload. The next read of PartnerId
                         // replaces it with the focused row's id.
-                        this.PartnerId = d.PartnerId;
-                        this.SetPrimaryKey();
-                        break;
-                    case RecResults.Upd:
-                        RefreshPartnerBrowser();
                         this.PartnerId = d.PartnerId;
                         this.SetPrimaryKey();
                         break;
@@ -670,8 +665,8 @@ namespace RalbeRio.Crm
         private void RefreshPartnerBrowser()
         {
             mUnderRefresh = true;
-            // A filter type of None is turned back into PartnerName before the query is built.
-            if (firstPartnerFilterInputControl.FilterType == FilterType.Value.None)
+            // A filter type of NotSet is turned back into PartnerName before the query is built.
+            if (firstPartnerFilterInputControl.FilterType == FilterType.Value.NotSet)
             {
                 firstPartnerFilterInputControl.FilterType = FilterType.Value.PartnerName;
             }

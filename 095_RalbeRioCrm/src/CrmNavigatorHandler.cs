@@ -36,6 +36,14 @@ namespace RalbeRio.Crm
         }
 
         /// <summary>
+        /// The ERP frame's menu entry: the modeless dialog with no owner.
+        /// </summary>
+        public void InvokeDialog()
+        {
+            InvokeDialog(null, false);
+        }
+
+        /// <summary>
         /// Always shows the dialog modally and returns its result.
         /// </summary>
         public DialogResult InvokeDialog(IWin32Window owner)

@@ -41,7 +41,7 @@ namespace RalbeRio.PackageDispatcher
 		{
 			get
 			{
-                                return "RalbeRio.Invoice.UI.InvoiceBrowser";
+                                return "RalbeRio.Invoice.InvoiceBrowser";
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace RalbeRio.PackageDispatcher
                         if ( output is int)
                         {
                             var data = (int) output;
-                            if (data == (int) InvoiceOutputFormat.eDocument)
+                            if (data == (int) RalbeRio.Invoice.InvoiceUtil.InvoiceOutputFormat.PackageDispatcher)
                             {
                                 // Az újra feladás figyelmeztetést csak akkor kell megjelenítenem, ha már megtörtént az első feladás.
                                 if ( CMessageBox.Show(LocalText.BrowserPlugin_WarningRePost, LocalText.Confirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, string.Empty) == DialogResult.No)

@@ -230,17 +230,17 @@ namespace RalbeRio.PackageDispatcher
 							this.SelectedPackage.RecipientId,
 							this.SelectedPackage.SenderId
 						)) {
-							recResult = RecResults.DeletedLocaly;
+							recResult = RecResults.Success;
 						} else {
-							recResult = RecResults.DeleteFailed;
+							recResult = RecResults.Aborted;
 						}
 						// The list is reloaded from the service whether or not the delete
 						// succeeded, so the grid matches the server state.
 						ReFill();
 					}
-					// recResult stays None only if the confirmation was declined, and in that case
+					// recResult stays Initial only if the confirmation was declined, and in that case
 					// nothing is reported.
-					if (recResult != RecResults.None) {
+					if (recResult != RecResults.Initial) {
 						ShowRecDeleteResult(recResult, recordInfo);
 					}
 				}

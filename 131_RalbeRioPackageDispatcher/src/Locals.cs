@@ -12,7 +12,6 @@ using RalbeRio.Partner;
 using RalbeRio.Sales;
 using RalbeRio.Invoice;
 using RalbeRio.Product;
-using RalbeRio.Plugin.Settings;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Invoice.UI;

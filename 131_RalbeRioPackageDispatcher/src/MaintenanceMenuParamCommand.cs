@@ -17,7 +17,7 @@ namespace RalbeRio.PackageDispatcher
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.MainMenu; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

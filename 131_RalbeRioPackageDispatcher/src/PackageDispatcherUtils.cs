@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.Data.UI;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Jalsanex.Db;

@@ -26,7 +26,7 @@ namespace RalbeRio.PackageDispatcher
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.MainMenu; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path
@@ -85,7 +85,7 @@ namespace RalbeRio.PackageDispatcher
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.MainMenu; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

@@ -12,6 +12,23 @@ namespace Jalsanex.Base
     /// </summary>
     public class CXBaseForm : XBaseForm
     {
+        /// <summary>
+        /// When true the window is fitted into the screen's working area as it opens (a form larger than the screen
+        /// shrinks to it).
+        /// </summary>
+        [System.ComponentModel.DefaultValue(true)]
+        public bool AutoSizeWindow { get; set; } = true;
+
+        protected override void OnShown(System.EventArgs e)
+        {
+            base.OnShown(e);
+            if (AutoSizeWindow && WindowState == FormWindowState.Normal)
+            {
+                System.Drawing.Rectangle area = Screen.FromControl(this).WorkingArea;
+                Size = new System.Drawing.Size(System.Math.Min(Width, area.Width), System.Math.Min(Height, area.Height));
+            }
+        }
+
         public CXBaseForm()
         {
             KeyPreview = true;

@@ -81,6 +81,26 @@ namespace Jalsanex.Base
         /// <summary>
         /// Post utáni tranzakció végrehajtás. Ha nincs felülírva és nem csak olvasható a form, akkor kivételt dob (<see cref="Developer.ThrowMustBeImplemented(string)"/>).
         /// </summary>
+        /// <summary>
+        /// Commits the pending edits of the form: the focused editor's value is validated into its binding and every
+        /// binding source of the form (its BindingSource fields) ends its current edit.
+        /// </summary>
+        protected void EndEditBindings()
+        {
+            this.Validate();
+            for (Type type = this.GetType(); type != null && type != typeof(CXDialogBase); type = type.BaseType)
+            {
+                foreach (System.Reflection.FieldInfo field in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    BindingSource bindingSource = field.GetValue(this) as BindingSource;
+                    if (bindingSource != null)
+                    {
+                        bindingSource.EndEdit();
+                    }
+                }
+            }
+        }
+
         protected virtual void AcceptChanges()
         {
             // Read-only forms need no override. Every other form must override this method,

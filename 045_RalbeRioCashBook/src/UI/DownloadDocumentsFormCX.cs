@@ -466,7 +466,7 @@ namespace RalbeRio.CashBook.UI
                     // "PDF" in "Scan.PDF" becomes "pdf". With no extension it gets an empty
                     // string.
                     string extension = Path.GetExtension(SelectedDocumentRow.Name)?.TrimStart('.').ToLowerInvariant();
-                    FileStoreUtils.View(this, content, extension, SelectedDocumentRow.Name);
+                    RalbeRio.Data.UI.FileStoreUtils.View(this, content, extension, SelectedDocumentRow.Name);
                 }
                 catch (Exception ex)
                 {
@@ -538,7 +538,7 @@ namespace RalbeRio.CashBook.UI
                 FinanceGALREFENImportSettings aiGALREFENImportSettings = new FinanceGALREFENImportSettings
                 {
                     ImportAttachments = true,
-                    ImportMode = FinanceGALREFENImportMode.Value.TaxNumber
+                    ImportMode = FinanceGALREFENImportMode.Value.Summary
                 };
                 string aiInvoiceNumber = null;
                 string aiSupplierTaxNumber = null;
@@ -558,7 +558,7 @@ namespace RalbeRio.CashBook.UI
 
                         GALREFENInvoiceData prefilled = null;
                         FinanceGALREFENImportSettings aiSettings = null;
-                        if (InvoiceKeyAIService.ShowPayableDownloadInput(this, extraction.InvoiceNumber, string.Empty, taxYearId, ref prefilled, ref aiSettings, ref aiInvoiceNumber, ref aiSupplierTaxNumber) == RecResults.OK)
+                        if (InvoiceKeyAIService.ShowPayableDownloadInput(this, extraction.InvoiceNumber, string.Empty, taxYearId, out prefilled, out aiSettings, out aiInvoiceNumber, out aiSupplierTaxNumber) == RecResults.Success)
                         {
                             prefilledGALREFENData = prefilled;
                             aiGALREFENImportSettings = aiSettings;
@@ -568,7 +568,7 @@ namespace RalbeRio.CashBook.UI
                     {
                         GALREFENInvoiceData prefilled = null;
                         FinanceGALREFENImportSettings aiSettings = null;
-                        if (InvoiceKeyAIService.ShowPayableDownloadInput(this, extraction.InvoiceNumber, extraction.SupplierTaxNumber, taxYearId, ref prefilled, ref aiSettings, ref aiInvoiceNumber, ref aiSupplierTaxNumber) == RecResults.OK)
+                        if (InvoiceKeyAIService.ShowPayableDownloadInput(this, extraction.InvoiceNumber, extraction.SupplierTaxNumber, taxYearId, out prefilled, out aiSettings, out aiInvoiceNumber, out aiSupplierTaxNumber) == RecResults.Success)
                         {
                             prefilledGALREFENData = prefilled;
                             aiGALREFENImportSettings = aiSettings;
@@ -642,7 +642,7 @@ namespace RalbeRio.CashBook.UI
 
                 // Everything below runs only when the invoice was saved in the dialog. A cancelled
                 // dialog leaves the document in the list.
-                if (dialog.InvokeDialog(this, payableFileId, prefilledGALREFENData, aiGALREFENImportSettings, fileStoreTable, 0, true) == RecResults.OK)
+                if (dialog.InvokeDialog(this, payableFileId, prefilledGALREFENData, aiGALREFENImportSettings, fileStoreTable, 0, true) == RecResults.Success)
                 {
                     // Mindenképpen fel kell töltenünk még az adatokat CashBook oldalon.
                     int newPayableId = dialog.FinancePayableId;
@@ -817,7 +817,7 @@ namespace RalbeRio.CashBook.UI
                 FinanceGALREFENImportSettings aiGALREFENImportSettings = new FinanceGALREFENImportSettings
                 {
                     ImportAttachments = true,
-                    ImportMode = FinanceGALREFENImportMode.Value.TaxNumber
+                    ImportMode = FinanceGALREFENImportMode.Value.Summary
                 };
                 string aiInvoiceNumber = null;
 
@@ -832,7 +832,7 @@ namespace RalbeRio.CashBook.UI
                     {
                         QueueWarning(extraction.ErrorMessage, extraction.ErrorDetails);
                     }
-                    else if (InvoiceKeyAIService.ShowReceivableDownloadInput(this, extraction.InvoiceNumber, taxYearId, ref prefilled, ref aiSettings, ref aiInvoiceNumber) == RecResults.OK)
+                    else if (InvoiceKeyAIService.ShowReceivableDownloadInput(this, extraction.InvoiceNumber, taxYearId, out prefilled, out aiSettings, out aiInvoiceNumber) == RecResults.Success)
                     {
                         prefilledGALREFENData = prefilled;
                         aiGALREFENImportSettings = aiSettings;
@@ -882,7 +882,7 @@ namespace RalbeRio.CashBook.UI
 
                 // Runs the same sequence as the payable branch: upload CSV, link the returned id,
                 // un-count if not finalized, update osa3, then drop the row.
-                if (dialog.InvokeDialog(this, receivableFileId, prefilledGALREFENData, aiGALREFENImportSettings, fileStoreTable, 0, true) == RecResults.OK)
+                if (dialog.InvokeDialog(this, receivableFileId, prefilledGALREFENData, aiGALREFENImportSettings, fileStoreTable, 0, true) == RecResults.Success)
                 {
                     int newReceivableId = dialog.FinanceReceivableId;
                     int avatarId = dialog.AvatarId;

@@ -1,3 +1,6 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using RLBCSVformat = Jalsanex.CashBook.API.Model.RLBCSVformat;
+using RequestHandler = Jalsanex.CashBook.API.RequestHandler;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -281,8 +284,8 @@ ORDER BY
 				importMode = (int)this.importModeRadioGroup.EditValue;
 			}
 			CashBookSettings.ImportSettings.ImportMode = importMode == 1
-				? FinanceGALREFENImportMode.Value.Consolidated
-				: FinanceGALREFENImportMode.Value.VATSumOnly;
+				? FinanceGALREFENImportMode.Value.Item
+				: FinanceGALREFENImportMode.Value.Summary;
 		}
 
 		/*================================================================================*/
@@ -350,7 +353,7 @@ ORDER BY
 						string customerTaxNumber = this.partnerTaxNumberEdit.Text;
 						string currency = this.currencyCombo.Text;
 						this.FinancialRecordListDataSet.AddRlbList(response, 
-							RLBCSVformat.NaploTipus.Bejovo, currency, customerTaxNumber);
+							RLBCSVformat.NaploTipus.SF, currency, customerTaxNumber);
 					}
 					else
 					{
@@ -362,7 +365,7 @@ ORDER BY
 						// refresh
 						wo.Text = WaitBox.WaitMsgRefresh;
 						this.FinancialRecordListDataSet.UpdateFinancialRecordList(
-							this.Connection, null, RLBCSVformat.NaploTipus.Bejovo);
+							this.Connection, null, RLBCSVformat.NaploTipus.SF);
 
 						if (refreshMultiRequested)
 						{
@@ -806,7 +809,7 @@ ORDER BY
 						new GALREFENInvoiceData
 						{
 							InvoiceXml = financePayableRow.OSA3Xml,
-							XmlVersion = GALREFENVersion.Value.V_3_0,
+							XmlVersion = GALREFENVersion.Value.Ver30,
 							TransactionId = financePayableRow.CBID.ToString()
 						}, importSettings, cbid, fileId, connection, transaction);
 
@@ -907,7 +910,7 @@ ORDER BY
 				}
 			}
 
-			RecResults result = RecResults.No;
+			RecResults result = RecResults.Initial;
 
 			// Ha mutatunk kontót és vagy aktuális FinancePayable vagy FinanceCash
 			if (!this.CurrentFinancialRecordListRow.IsFinancePayableIdNull() &&
@@ -1011,8 +1014,8 @@ ORDER BY
 						importMode = (int) this.importModeRadioGroup.EditValue;
 					}
 					CashBookSettings.ImportSettings.ImportMode = importMode == 1 
-						? FinanceGALREFENImportMode.Value.Consolidated
-						: FinanceGALREFENImportMode.Value.VATSumOnly;
+						? FinanceGALREFENImportMode.Value.Item
+						: FinanceGALREFENImportMode.Value.Summary;
 
 					// ------------------
 					// Invoice Dialog
@@ -1101,7 +1104,7 @@ ORDER BY
 							new GALREFENInvoiceData
 							{
 								InvoiceXml = this.CurrentFinancialRecordListRow.OSA3Xml,
-								XmlVersion = GALREFENVersion.Value.V_3_0,
+								XmlVersion = GALREFENVersion.Value.Ver30,
 								TransactionId = this.CurrentFinancialRecordListRow.CBID.ToString()
 							};
 
@@ -1192,7 +1195,7 @@ ORDER BY
 							CashBookSettings.FileId.GetValueOrDefault(),
 							invoiceData, CashBookSettings.ImportSettings, 
 							fileStoreDataTable, this.CurrentFinancialRecordListRow.CBID, true);
-						if (result == RecResults.Yes)
+						if (result == RecResults.Success)
 						{
 							if (financePayableDialogHandler.IsFinalized)
 							{
@@ -1222,7 +1225,7 @@ ORDER BY
 
 			switch (result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					// If result is record was deleted. Clears the assigned nav cb id value
 					this.CurrentFinancialRecordListRow.FinancePayableId = 0;
 					this.CurrentFinancialRecordListRow.FinanceCashId = 0;
@@ -1230,8 +1233,8 @@ ORDER BY
 
 				// Both a save and a confirmed dialog result pair the voucher with its cash book
 				// item.
-				case RecResults.Save:
-				case RecResults.Yes:
+				case RecResults.Changed:
+				case RecResults.Success:
 					// The voucher was archived from this card: pair it with its cash book item.
 					await PairCurrentRowAsync();
 					break;
@@ -1452,7 +1455,7 @@ ORDER BY
 					{
 						PartnerDialogHandler handler = new PartnerDialogHandler();
 						if (handler.InvokeDialog(this, true, taxNumberGroup).
-							Equals(RecResults.Yes))
+							Equals(RecResults.Success))
 						{
 							this.CurrentFinancialRecordListRow.PartnerId = handler.PartnerId;
 						}
@@ -1498,8 +1501,8 @@ ORDER BY
 								new SetCountedItem
 								{
 									Date = DateTime.Today,
-									State = SetCountedState.Uncounted,
-									Type = SetCountedType.Transaction_id
+									State = SetCountedState.NotCountable,
+									Type = SetCountedType.FinancialRecord
 								});
 
 							SetCountedResponse response = null;
@@ -2237,7 +2240,7 @@ ORDER BY
 			// 
 			// cashBookSettingsBindingSource
 			// 
-			this.cashBookSettingsBindingSource.DataSource = typeof(RalbeRio.CashBook.FinanceInvoiceCashBookSettings);
+			this.cashBookSettingsBindingSource.DataSource = typeof(RalbeRio.CashBook.UI.FinanceInvoiceCashBookSettings);
 			// 
 			// financePayableImportSettingsBindingSource
 			// 

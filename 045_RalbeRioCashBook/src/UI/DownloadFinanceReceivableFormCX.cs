@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,7 +22,6 @@ using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.Login;
 using WelnoLix.UI.Cash;
-using WelnoLix.UI.Invoice;
 using WelnoLix.UI.Receivable;
 using RalbeRio.Link;
 using RalbeRio.Util;
@@ -247,7 +248,7 @@ namespace RalbeRio.CashBook.UI
             ioTypeId = (int)ioTypeIdValue;
         }
 
-        CashBookSettings.ImportSettings.ImportMode = ioTypeId == 1 ? FinanceGALREFENImportMode.Value.Tetelesen : FinanceGALREFENImportMode.Value.Osszesiten;
+        CashBookSettings.ImportSettings.ImportMode = ioTypeId == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
     }
 
     /// <summary>
@@ -311,7 +312,7 @@ namespace RalbeRio.CashBook.UI
                     string currencyId = currencyCombo.Text;
 
                     FinancialRecordListDataSet.AddRlbList(items,
-                        NaploTipus.CashbookSzamlaCsv_KertesKiadas_BLZPark_NAV, currencyId, taxNumber);
+                        NaploTipus.VF, currencyId, taxNumber);
                 }
                 else
                 {
@@ -322,7 +323,7 @@ namespace RalbeRio.CashBook.UI
                 {
                     waitOverlay.Text = WaitBox.WaitMsgRefresh;
                     FinancialRecordListDataSet.UpdateFinancialRecordList(Connection, null, 
-                        NaploTipus.CashbookSzamlaCsv_KertesKiadas_BLZPark_NAV);
+                        NaploTipus.VF);
                     
                     // Fetch the attachments and the xml of the first level items if refreshMultiRequested is true
                     if (refreshMultiRequested)
@@ -713,7 +714,7 @@ namespace RalbeRio.CashBook.UI
 
             try
             {
-                var articleManager = new FinanceReceivableManager(new GALREFENInvoiceData() {InvoiceXml = financeReceivableRow.OSA3Xml, XmlVersion = GALREFENVersion.Value.V4, TransactionId = financeReceivableRow.CBID.ToString()}, importSettings, cbid, fileId, connection, transaction);
+                var articleManager = new FinanceReceivableManager(new GALREFENInvoiceData() {InvoiceXml = financeReceivableRow.OSA3Xml, XmlVersion = GALREFENVersion.Value.Ver30, TransactionId = financeReceivableRow.CBID.ToString()}, importSettings, cbid, fileId, connection, transaction);
                 var workNumCollectorCode = financeReceivableRow.IsWorkNumCollectorCodeNull() ? null : financeReceivableRow.WorkNumCollectorCode;
                 var collectorCategoryId = CashBookCollectorResolver.ReadCollectorCategoryId(connection, transaction);
                 // The collector is only set on the manager when it resolves. Every other outcome
@@ -785,7 +786,7 @@ namespace RalbeRio.CashBook.UI
     /// </summary>
     private async void InvokeDetailDialog()
     {
-        var result = RecResults.ModuleNotCalled;
+        var result = RecResults.Initial;
 
         // When finalizing is requested, the finalisation right is checked before anything is
         // opened or downloaded.
@@ -874,8 +875,8 @@ namespace RalbeRio.CashBook.UI
             }
 
             CashBookSettings.ImportSettings.ImportMode = ioTypeId == 1
-                                                            ? FinanceGALREFENImportMode.Value.Tetelesen
-                                                            : FinanceGALREFENImportMode.Value.Osszesiten;
+                                                            ? FinanceGALREFENImportMode.Value.Item
+                                                            : FinanceGALREFENImportMode.Value.Summary;
 
 
             GALREFENInvoiceData invoiceData = null;
@@ -948,7 +949,7 @@ namespace RalbeRio.CashBook.UI
 
             if (success)
             {
-                invoiceData = new GALREFENInvoiceData() {InvoiceXml = CurrentFinancialRecordListRow.OSA3Xml, XmlVersion = GALREFENVersion.Value.V4, TransactionId = CurrentFinancialRecordListRow.CBID.ToString()};
+                invoiceData = new GALREFENInvoiceData() {InvoiceXml = CurrentFinancialRecordListRow.OSA3Xml, XmlVersion = GALREFENVersion.Value.Ver30, TransactionId = CurrentFinancialRecordListRow.CBID.ToString()};
 
                 var dialogHandler = new FinanceReceivableDialogHandler()
                 {
@@ -1017,7 +1018,7 @@ namespace RalbeRio.CashBook.UI
 
                 result = dialogHandler.InvokeDialog(this, CashBookSettings.FileId ?? 0, invoiceData, CashBookSettings.ImportSettings, plannedAttachments, CurrentFinancialRecordListRow.CBID, true);
 
-                if (result == RecResults.Inserted)
+                if (result == RecResults.Success)
                 {
                     // A finalized new record drops out of the list. An unfinalized one stays,
                     // holding its new id, so it can be reopened and edited.
@@ -1044,12 +1045,12 @@ namespace RalbeRio.CashBook.UI
         // finds no row and does nothing.
         switch (result)
         {
-            case RecResults.Closed:
+            case RecResults.Deleted:
                 CurrentFinancialRecordListRow.FinanceReceivableId = 0;
                 CurrentFinancialRecordListRow.FinanceCashId = 0;
                 break;
-            case RecResults.Modified:
-            case RecResults.Inserted:
+            case RecResults.Changed:
+            case RecResults.Success:
                 // pair with the record just opened/created in the detail dialog.
                 await PairCurrentRowAsync();
                 break;
@@ -1248,7 +1249,7 @@ namespace RalbeRio.CashBook.UI
                 if (partnerId == 0)
                 {
                     var partnerDialogHandler = new PartnerDialogHandler();
-                    if (partnerDialogHandler.InvokeDialog(this, true, vatRegNo).Equals(RecResults.Inserted))
+                    if (partnerDialogHandler.InvokeDialog(this, true, vatRegNo).Equals(RecResults.Success))
                     {
                         CurrentFinancialRecordListRow.PartnerId = partnerDialogHandler.PartnerId;
                     }
@@ -1291,8 +1292,8 @@ namespace RalbeRio.CashBook.UI
                         setCountedRequest.Items.Add(CBId.ToString(), new SetCountedItem()
                         {
                             Date = DateTime.Today,
-                            State = SetCountedState.Countable,
-                            Type = SetCountedType.Finance
+                            State = SetCountedState.NotCountable,
+                            Type = SetCountedType.FinancialRecord
                         });
                         SetCountedResponse response = null;
                         using (new WaitOverlay(this, WaitBox.WaitMsgProcess))

@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using Jalsanex.CashBook.API.Model;
 using Jalsanex.CashBook.API.Model.RLBCSVformat;
-using RalbeRio.CashBook.Db;
-using RalbeRio.CashBook.Db.CashBookDRANENEXDataSetTableAdapters;
 using RalbeRio.Data;
 using WelnoLix.GALREFEN;
 using WelnoLix.UI.GALREFEN;
-using RalbeRio.Firm.APIData;
-using RalbeRio.Firm.UI.APIData;
-using RalbeRio.Firm.UI.APIData.Import;
-using RalbeRio.Partner.UI.Import;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Text.RegularExpressions;
 using System.Linq;
-using RalbeRio.Partner.UI.Getters;
 using WelnoLix.UI;
 
 
@@ -389,28 +382,28 @@ namespace RalbeRio.CashBook.UI
         {
             var dataset = new FinanceGALREFENImportDataSet();
 
-            var ta1 = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableTableAdapter
+            var ta1 = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinancePayableTableAdapter
             {
                 ClearBeforeFill = true
             };
 
             ConnectionManager.SetTableAdapterConnection(ta1, conn, tran);
 
-            var ta2 = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceReceivableTableAdapter
+            var ta2 = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceReceivableTableAdapter
             {
                 ClearBeforeFill = true
             };
 
             ConnectionManager.SetTableAdapterConnection(ta2, conn, tran);
 
-            var ta3 = new WelnoLix.UI.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceCashTableAdapter
+            var ta3 = new WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters.FinanceCashTableAdapter
             {
                 ClearBeforeFill = true
             };
 
             ConnectionManager.SetTableAdapterConnection(ta3, conn, tran);
 
-            bool isSzamla = side == NaploTipus.Szamla;
+            bool isSzamla = side == NaploTipus.VF;
 
             int galrefenType = isSzamla ? 1 : -1;
             foreach (FinancialRecordListRow cbRow in this.FinancialRecordList.Select(null, null, System.Data.DataViewRowState.CurrentRows))
@@ -431,7 +424,7 @@ namespace RalbeRio.CashBook.UI
                 FinanceGALREFENImportDataSet.FinancePayableRow galrefenSpec1 = null;
                 FinanceGALREFENImportDataSet.FinanceReceivableRow galrefenSpec2 = null;
                 FinanceGALREFENImportDataSet.FinanceCashRow galrefenSpec3 = null;
-                FinanceInvoiceDigestState.Value min = FinanceInvoiceDigestState.Value.Ok;
+                FinanceInvoiceDigestState.Value min = FinanceInvoiceDigestState.Value.Found;
 
                 if (galrefenCount < 1 && !cbRow.IsVoucherNumNull() && !cbRow.IsVATRegNoNull())
                 {
@@ -458,30 +451,30 @@ namespace RalbeRio.CashBook.UI
                         switch (dataset.FinanceCash.Count)
                         {
                             case 0:
-                                min = FinanceInvoiceDigestState.Value.MissingInGALREFEN;
+                                min = FinanceInvoiceDigestState.Value.NotFound;
                                 break;
                             case 1:
                                 galrefenSpec3 = dataset.FinanceCash[0];
-                                if (min == FinanceInvoiceDigestState.Value.Ok)
+                                if (min == FinanceInvoiceDigestState.Value.Found)
                                 {
                                     if (!galrefenSpec3.CurrencyId.Equals(cbRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) || HasUnconvertibleCurrency(cbRow))
-                                        min = FinanceInvoiceDigestState.Value.Unconvertable;
+                                        min = FinanceInvoiceDigestState.Value.Currency;
                                 }
 
-                                if (min == FinanceInvoiceDigestState.Value.Ok)
+                                if (min == FinanceInvoiceDigestState.Value.Found)
                                 {
                                     if (!Developer.RoundEquals(galrefenSpec3.NetAmount, (!cbRow.IsCBAmountNull() ? cbRow.CBAmount : 0m), galrefenSpec3.CompareDecimals))
                                     {
-                                        min = FinanceInvoiceDigestState.Value.Changed;
+                                        min = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                     else if (!Developer.RoundEquals(galrefenSpec3.IsTaxNull() ? 0m : galrefenSpec3.Tax, (!cbRow.IsCBVatNull() ? cbRow.CBVat : 0m), galrefenSpec3.CompareDecimals))
                                     {
-                                        min = FinanceInvoiceDigestState.Value.Changed;
+                                        min = FinanceInvoiceDigestState.Value.Amounts;
                                     }
                                 }
                                 break;
                             default:
-                                min = FinanceInvoiceDigestState.Value.Ambiguous;
+                                min = FinanceInvoiceDigestState.Value.Multiple;
                                 break;
                         }
 
@@ -490,21 +483,21 @@ namespace RalbeRio.CashBook.UI
                         if (isSzamla)
                         {
                             galrefenSpec2 = dataset.FinanceReceivable[0];
-                            if (min == FinanceInvoiceDigestState.Value.Ok)
+                            if (min == FinanceInvoiceDigestState.Value.Found)
                             {
                                 if (!galrefenSpec2.CurrencyId.Equals(cbRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) || HasUnconvertibleCurrency(cbRow))
-                                    min = FinanceInvoiceDigestState.Value.Unconvertable;
+                                    min = FinanceInvoiceDigestState.Value.Currency;
                             }
 
-                            if (min == FinanceInvoiceDigestState.Value.Ok)
+                            if (min == FinanceInvoiceDigestState.Value.Found)
                             {
                                 if (!Developer.RoundEquals(galrefenSpec2.IsAmountNull() ? 0m : galrefenSpec2.Amount, (!cbRow.IsCBAmountNull() ? cbRow.CBAmount : 0m), galrefenSpec2.CompareDecimals))
                                 {
-                                    min = FinanceInvoiceDigestState.Value.Changed;
+                                    min = FinanceInvoiceDigestState.Value.Amounts;
                                 }
                                 else if (!Developer.RoundEquals(galrefenSpec2.IsTaxNull() ? 0m : galrefenSpec2.Tax, (!cbRow.IsCBVatNull() ? cbRow.CBVat : 0m), galrefenSpec2.CompareDecimals))
                                 {
-                                    min = FinanceInvoiceDigestState.Value.Changed;
+                                    min = FinanceInvoiceDigestState.Value.Amounts;
                                 }
                             }
                         }
@@ -512,21 +505,21 @@ namespace RalbeRio.CashBook.UI
                         else
                         {
                             galrefenSpec1 = dataset.FinancePayable[0];
-                            if (min == FinanceInvoiceDigestState.Value.Ok)
+                            if (min == FinanceInvoiceDigestState.Value.Found)
                             {
                                 if (!galrefenSpec1.CurrencyId.Equals(cbRow.CurrencyId, StringComparison.InvariantCultureIgnoreCase) || HasUnconvertibleCurrency(cbRow))
-                                    min = FinanceInvoiceDigestState.Value.Unconvertable;
+                                    min = FinanceInvoiceDigestState.Value.Currency;
                             }
 
-                            if (min == FinanceInvoiceDigestState.Value.Ok)
+                            if (min == FinanceInvoiceDigestState.Value.Found)
                             {
                                 if (!Developer.RoundEquals(galrefenSpec1.IsAmountNull() ? 0m : galrefenSpec1.Amount, (!cbRow.IsCBAmountNull() ? cbRow.CBAmount : 0m), galrefenSpec1.CompareDecimals))
                                 {
-                                    min = FinanceInvoiceDigestState.Value.Changed;
+                                    min = FinanceInvoiceDigestState.Value.Amounts;
                                 }
                                 else if (!Developer.RoundEquals(galrefenSpec1.IsTaxNull() ? 0m : galrefenSpec1.Tax, (!cbRow.IsCBVatNull() ? cbRow.CBVat : 0m), galrefenSpec1.CompareDecimals))
                                 {
-                                    min = FinanceInvoiceDigestState.Value.Changed;
+                                    min = FinanceInvoiceDigestState.Value.Amounts;
                                 }
                             }
 
@@ -534,7 +527,7 @@ namespace RalbeRio.CashBook.UI
                         break;
 
                     default:
-                        min = FinanceInvoiceDigestState.Value.Ambiguous;
+                        min = FinanceInvoiceDigestState.Value.Multiple;
                         break;
                 }
 

@@ -1,6 +1,5 @@
 using Jalsanex.CashBook.API.Model.RLBCSVformat;
 using RalbeRio.Data;
-using Cobra.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -314,8 +313,8 @@ namespace RalbeRio.CashBook.UI
             internal static CashBookRecordInfo FromCashBookRow(SzamlaFejlec row) {
                 // Outgoing journal records map to Customer and incoming ones to Supplier. Any
                 // other journal gives 0, and such records are filtered out by the caller.
-                int recordKind = row.Naplo == NaploTipus.Kimeno ? (int)DRANENEXFinancialRecord.FinancialRecordKind.Customer :
-                                 row.Naplo == NaploTipus.Bejovo ? (int)DRANENEXFinancialRecord.FinancialRecordKind.Supplier :
+                int recordKind = row.Naplo == NaploTipus.VF ? (int)DRANENEXFinancialRecord.FinancialRecordKind.Customer :
+                                 row.Naplo == NaploTipus.SF ? (int)DRANENEXFinancialRecord.FinancialRecordKind.Supplier :
                                  0;
                 // A missing currency is replaced with the system default currency. This lets
                 // records without a currency still build a business key and compare equal to DRANENEX

@@ -140,7 +140,7 @@ namespace RalbeRio.CashBook.UI
 					taxYearId,
 					fromDateFilterEdit.EditValue is DateTime ? (DateTime)fromDateFilterEdit.EditValue : (DateTime?)null,
 					toDateFilterEdit.EditValue is DateTime ? (DateTime)toDateFilterEdit.EditValue : (DateTime?)null,
-					0);
+					0, null, null, null, null, null, true, 0);
 				try {
 					items = await requestHandler.DownloadUncountedFinanceEntriesAsync(rqst);
 				} catch (Exception ex) {

@@ -92,7 +92,7 @@ namespace RalbeRio.CashBook.UI
         protected override void SafeLoad()
         {
             // 1. Réteg dropdown feltöltése (Enum alapján)
-            var layers = Jalsanex.Util.EnumHelper.GetEnumList<CashBookUtils.LedgerLayer>();
+            var layers = EnumHelper.GetEnumList<CashBookUtils.LedgerLayer>();
             layerLookUpEdit.Properties.DataSource = layers;
             layerLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
             layerLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdMember;

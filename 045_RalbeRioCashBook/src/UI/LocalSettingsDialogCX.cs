@@ -186,7 +186,7 @@ ORDER BY Name";
       string collectorCategorySql = "SELECT Id, Name FROM dbo.Category WHERE TableTypeId = @TableTypeId ORDER BY Name";
       this.collectorCategoryLookUpEdit.Properties.DataSource = Sql.GetDataTable(
         collectorCategorySql,
-        new Dictionary<string, object> { { "@TableTypeId", (int)TableType.CostMunkaszam } },
+        new Dictionary<string, object> { { "@TableTypeId", (int)RalbeRio.Data.TableType.Collector } },
         this.Connection);
       this.collectorCategoryLookUpEdit.Properties.DisplayMember = "Name";
       this.collectorCategoryLookUpEdit.Properties.ValueMember = "Id";

@@ -1,3 +1,5 @@
+using Db = Jalsanex.Db;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Data;

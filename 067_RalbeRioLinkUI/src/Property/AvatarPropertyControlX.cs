@@ -45,6 +45,13 @@ namespace RalbeRio.Link.UI.Property
 		/// <summary>Asked before a value is edited; a handler that answers true keeps the value read-only.</summary>
 		public event IsReadOnlyPropertyDelegate IsReadOnlyProperty;
 
+		/// <summary>
+		/// Asks the dialog for the context values (partner, department, tax year, file) that a property's SQL data source
+		/// criteria names, as AvatarPropertyItem.BeforeBrowse does. The dialogs (180's OfferDialogCX/OrderDialogCX) subscribe;
+		/// this list edits values as text and opens no data-source browser, so it has no place that raises it yet.
+		/// </summary>
+		public event CustomAvatarPropertyItemSqlFilterEventHandler BeforeBrowse;
+
 		/// <summary>The table type (RalbeRio.Data.TableType) whose properties the list offers.</summary>
 		public RalbeRio.Data.TableType TableTypeId { get; set; }
 

@@ -1146,12 +1146,18 @@ namespace RalbeRio.Worksheet.Reports.OrderLetterPrintingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, AvatarId, (SELECT ty.YearNum FROM dbo.TaxYear ty INNER JOIN dbo.WorksheetFile wf ON wf.TaxYearId = ty.Id WHERE wf.Id = Worksheet.WorksheetFileId) AS YearNum FROM dbo.Worksheet WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, AvatarId, (SELECT ty.YearNum FROM dbo.TaxYear ty INNER JOIN dbo.WorksheetFile wf ON wf.TaxYearId = ty.Id WHERE wf.Id = Worksheet.WorksheetFileId) AS YearNum FROM dbo.Worksheet WHERE Id = @Id AND (@WorksheetLetterParamId = 0 OR WorksheetLetterParamId = @WorksheetLetterParamId OR WorksheetLetterParamId IS NULL)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetLetterParamId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1169,6 +1175,28 @@ namespace RalbeRio.Worksheet.Reports.OrderLetterPrintingDataSetTableAdapters {
         public virtual OrderLetterPrintingDataSet.WorksheetDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            OrderLetterPrintingDataSet.WorksheetDataTable dataTable = new OrderLetterPrintingDataSet.WorksheetDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByLetterParam(OrderLetterPrintingDataSet.WorksheetDataTable dataTable, int WorksheetLetterParamId, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetLetterParamId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual OrderLetterPrintingDataSet.WorksheetDataTable GetDataByLetterParam(int WorksheetLetterParamId, int Id) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetLetterParamId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
             OrderLetterPrintingDataSet.WorksheetDataTable dataTable = new OrderLetterPrintingDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -207,6 +207,33 @@ namespace RalbeRio.Worksheet.Requests
             return await SendAsync(HttpMethod.Put, TenantUrl("appusers"), appUser).ConfigureAwait(false) != null;
         }
 
+        /// <summary>The request's state at the portal (a WorkRequest.RemoteState value); null when the call failed.</summary>
+        public async Task<int?> GetWorkRequestStatusAsync(int externalId)
+        {
+            string json = await SendAsync(HttpMethod.Get, TenantUrl("workrequests/" + externalId + "/state"), null).ConfigureAwait(false);
+            int state;
+            return json != null && int.TryParse(json.Trim().Trim('"'), out state) ? state : (int?)null;
+        }
+
+        /// <summary>The address the portal calls back (webhook) for this tenant; null when the call failed, empty when none is set.</summary>
+        public async Task<string> GetTenantCallBackUrlAsync()
+        {
+            string json = await SendAsync(HttpMethod.Get, TenantUrl("callback"), null).ConfigureAwait(false);
+            return json == null ? null : (new JavaScriptSerializer().Deserialize<TenantCallBackDto>(json)?.Url ?? string.Empty);
+        }
+
+        /// <summary>Sets the address the portal calls back (webhook) for this tenant.</summary>
+        public async Task<bool> SetTenantCallBackUrlAsync(string url)
+        {
+            return await SendAsync(HttpMethod.Put, TenantUrl("callback"), new TenantCallBackDto { Url = url }).ConfigureAwait(false) != null;
+        }
+
+        /// <summary>The tenant's callback (webhook) setting at the portal.</summary>
+        public class TenantCallBackDto
+        {
+            public string Url { get; set; }
+        }
+
         private string TenantUrl(string path)
         {
             return mBaseUrl + "/api/" + Uri.EscapeDataString(mTenantRegistrationNr ?? string.Empty) + "/" + path;

@@ -14,6 +14,19 @@ namespace RalbeRio.Worksheet.Requests
     {
         public bool IsNewRec { get; private set; }
 
+        /// <summary>
+        /// The state of a request at the online portal (its remote status id), as the portal reports it.
+        /// </summary>
+        public enum RemoteState
+        {
+            NoCommunication = 0,
+            Error = 1,
+            MissingApiKey = 2,
+            ReceivedAndIgnored = 3,
+            AssignedToProjectLeader = 4,
+            CommunicatedWithCustomer = 5
+        }
+
         int mId;
 
         WorkRequestDataSet.WorkRequestRow mWorkRequestRow => this.WorkRequestDataSet?.WorkRequest[0];

@@ -240,7 +240,7 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorkRequestSettingRow AddWorkRequestSettingRow(bool SendOnlineResponse, string APIBaseUrl, string TenantRegistrationNr, string APIKey, int EmailChannelId, string FileUserSign, bool MakeOfflineEvent, int EventLogTypeId, string ReceiveOnlineRequest) {
+            public WorkRequestSettingRow AddWorkRequestSettingRow(bool SendOnlineResponse, string APIBaseUrl, string TenantRegistrationNr, string APIKey, int EmailChannelId, string FileUserSign, bool MakeOfflineEvent, int EventLogTypeId, bool ReceiveOnlineRequest) {
                 WorkRequestSettingRow rowWorkRequestSettingRow = ((WorkRequestSettingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -310,7 +310,7 @@ namespace RalbeRio.Worksheet.Requests {
                 base.Columns.Add(this.columnMakeOfflineEvent);
                 this.columnEventLogTypeId = new global::System.Data.DataColumn("EventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEventLogTypeId);
-                this.columnReceiveOnlineRequest = new global::System.Data.DataColumn("ReceiveOnlineRequest", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReceiveOnlineRequest = new global::System.Data.DataColumn("ReceiveOnlineRequest", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceiveOnlineRequest);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -885,10 +885,10 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ReceiveOnlineRequest {
+            public bool ReceiveOnlineRequest {
                 get {
                     try {
-                        return ((string)(this[this.tableWorkRequestSetting.ReceiveOnlineRequestColumn]));
+                        return ((bool)(this[this.tableWorkRequestSetting.ReceiveOnlineRequestColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ReceiveOnlineRequest\' in table \'WorkRequestSetting\' is DBNull.", e);
@@ -1596,7 +1596,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileUserSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FileUserSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequestSetting] SET [SendOnlineResponse] = @SendOnlineResponse, [APIBaseUrl] = @APIBaseUrl, [TenantRegistrationNr] = @TenantRegistrationNr, [APIKey] = @APIKey, [EmailChannelId] = @EmailChannelId, [FileUserSign] = @FileUserSign, [MakeOfflineEvent] = @MakeOfflineEvent, [EventLogTypeId] = @EventLogTypeId, [ReceiveOnlineRequest] = @ReceiveOnlineRequest WHERE ([Id] = @Original_Id)";
@@ -1609,7 +1609,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileUserSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FileUserSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1848,12 +1848,20 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, ExternalId, RejectionReason, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, ExternalId, RejectionReason, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE (@FromCreateDate IS NULL OR CreatedDate >= @FromCreateDate) AND (@ToCreateDate IS NULL OR CreatedDate < DATEADD(day, 1, @ToCreateDate)) AND (@Statuses IS NULL OR ',' + @Statuses + ',' LIKE '%,' + CAST(StatusId AS nvarchar(10)) + ',%') AND (@OnlineOnly = 0 OR OnlineGenerated = 1) ORDER BY Id DESC";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Statuses", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlineOnly", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1871,6 +1879,62 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
         public virtual WorkRequestDataSet.WorkRequestDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            WorkRequestDataSet.WorkRequestDataTable dataTable = new WorkRequestDataSet.WorkRequestDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByBrowser(WorkRequestDataSet.WorkRequestDataTable dataTable, global::System.Nullable<global::System.DateTime> FromCreateDate, global::System.Nullable<global::System.DateTime> ToCreateDate, string Statuses, bool OnlineOnly) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((FromCreateDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromCreateDate.Value));
+            }
+            if ((ToCreateDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToCreateDate.Value));
+            }
+            if ((Statuses == null)) {
+                throw new global::System.ArgumentNullException("Statuses");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Statuses));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(OnlineOnly));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual WorkRequestDataSet.WorkRequestDataTable GetDataByBrowser(global::System.Nullable<global::System.DateTime> FromCreateDate, global::System.Nullable<global::System.DateTime> ToCreateDate, string Statuses, bool OnlineOnly) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((FromCreateDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(FromCreateDate.Value));
+            }
+            if ((ToCreateDate.HasValue == false)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ToCreateDate.Value));
+            }
+            if ((Statuses == null)) {
+                throw new global::System.ArgumentNullException("Statuses");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Statuses));
+            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(OnlineOnly));
             WorkRequestDataSet.WorkRequestDataTable dataTable = new WorkRequestDataSet.WorkRequestDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

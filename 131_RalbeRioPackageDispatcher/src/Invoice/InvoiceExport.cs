@@ -199,7 +199,7 @@ namespace RalbeRio.PackageDispatcher.Invoice
                                     command.Connection = connection;
                                     command.Transaction = transaction;
                                     command.CommandTimeout = 1000;
-                                    command.Parameters.AddWithValue("@OutputFormat", (int)RalbeRio.Invoice.ConnectedOutputFormatType.PackageDispatcher);
+                                    command.Parameters.AddWithValue("@OutputFormat", (int)RalbeRio.Invoice.InvoiceUtil.InvoiceOutputFormat.PackageDispatcher);
                                     command.Parameters.AddWithValue("@InvoiceId", invoiceId);
                                     command.ExecuteNonQuery();
                                 }

@@ -103,7 +103,7 @@ namespace RalbeRio.PackageDispatcher.Invoice
             // added. An empty package is never archived.
             if (result)
             {
-                mInvoice.InvoiceRow.InputFormat = (int)RalbeRio.Invoice.ConnectedInputFormatType.PackageDispatcher;
+                mInvoice.InvoiceRow.InputFormat = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceInputFormat.PackageDispatcher;
                 mInvoice.Save();
                 mInvoice.InvoiceDataSet.AcceptChanges();
 

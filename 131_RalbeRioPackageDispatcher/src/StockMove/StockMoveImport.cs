@@ -134,14 +134,14 @@ namespace RalbeRio.PackageDispatcher.StockMove
             // Only the first voucher in the package is imported.
             VoucherTransferDataSet.VoucherRow voucherRow = voucherTransferDataSet.Voucher[0];
 
-            Stock.StockMove stockVoucher = new Stock.StockMove(this.StockVoucherFileId, (int)VoucherLayer.Main, this.Connection, this.Transaction, false);
+            Stock.StockMove stockVoucher = new Stock.StockMove(this.StockVoucherFileId, (int)RalbeRio.Stock.StockMoveLayers.Value.Physical, this.Connection, this.Transaction, false);
             StockMoveDataSet.StockMoveRow stockMoveRow = stockVoucher.StockMoveDataSet.StockMove[0];
-            stockMoveRow.TypeId = (int)StockMoveType.Outgoing;
+            stockMoveRow.TypeId = (int)RalbeRio.Stock.StockMoveTypes.Value.Planned;
             stockMoveRow.IsGenerated = false;
-            stockMoveRow.LayerId = (int)VoucherLayer.Main;
+            stockMoveRow.LayerId = (int)RalbeRio.Stock.StockMoveLayers.Value.Physical;
             stockMoveRow.Name = this.mPackage.Description;
             stockMoveRow.Reference = voucherRow.VoucherNum;
-            stockMoveRow.TransactionTypeId = (int)StockMovementTransactionType.Commercial; 
+            stockMoveRow.TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Domestic; 
             stockMoveRow.MoveDate = this.MoveDate;
 
             stockMoveRow.CompletionDate = voucherRow.CompletionDate;
@@ -275,7 +275,7 @@ namespace RalbeRio.PackageDispatcher.StockMove
             // the result stays false.
             if (stockVoucher.StockMoveDataSet.Move.Rows.Count > 0)
             {
-                stockVoucher.StockMoveRow.InputFormat = (int)InputFormat.PackageDispatcher;
+                stockVoucher.StockMoveRow.InputFormat = (int)RalbeRio.Stock.StockInputFormat.Value.PackageDispatcher;
                 stockVoucher.Save();
                 // Accepting changes after Save marks the rows unchanged, so a later save would not
                 // write them again.

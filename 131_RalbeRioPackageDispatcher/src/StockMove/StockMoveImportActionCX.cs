@@ -9,6 +9,7 @@ using Jalsanex.Base;
 using RalbeRio.PackageDispatcher.PDWSReference;
 using RalbeRio.PackageDispatcher.Settings;
 using Jalsanex.Db;
+using Custom = Jalsanex.Custom;
 
 namespace RalbeRio.PackageDispatcher.StockMove
 {

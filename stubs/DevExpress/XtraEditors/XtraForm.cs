@@ -87,6 +87,7 @@ namespace DevExpress.XtraEditors
 
 		public DefaultBoolean AllowFormGlass { get; set; }
 		public DefaultBoolean AllowMdiBar { get; set; }
+		public FormBorderEffect FormBorderEffect { get; set; }
 		public FormIconOptions IconOptions { get; private set; }
 		public FormShowMode ShowMode { get; set; }
 	}

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.CashBook.Properties;
-using RalbeRio.CashBook.Utils;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using WelnoLix;

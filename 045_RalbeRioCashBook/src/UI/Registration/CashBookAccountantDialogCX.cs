@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using Jalsanex.Base;
 using Jalsanex.CashBook.API;
 using Jalsanex.CashBook.API.Model;
@@ -20,6 +21,8 @@ namespace RalbeRio.CashBook.UI.Registration
         private string LicId { get; set; }
         private string mTaxNumBase;
         private Exception _verifyException;
+        /// <summary>The firm name a new record starts with (accountant registration).</summary>
+        protected string DefaultFirmName { get; set; }
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
@@ -62,6 +65,7 @@ namespace RalbeRio.CashBook.UI.Registration
                 // active.
                 cashBookAccountantDataSet.CashBookAccountant.LicIdColumn.DefaultValue = LicId;
                 cashBookAccountantDataSet.CashBookAccountant.IsActiveColumn.DefaultValue = true;
+                cashBookAccountantDataSet.CashBookAccountant.FirmNameColumn.DefaultValue = DefaultFirmName;
                 cashBookAccountantBindingSource.AddNew();
             }
             else

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using RalbeRio.CashBook.UI.Registration;
 using RalbeRio.Data;
 using Jalsanex.Db;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using Jalsanex.CashBook.API;
 using Jalsanex.CashBook.API.Model;
@@ -389,7 +390,7 @@ namespace RalbeRio.CashBook.UI.Registration
 
             CashBookClientStateWriter.SetLocalState(
                 row.ClientId,
-                isInactive ? CashBookUtils.CashBookClientState.NotInvited : CashBookUtils.CashBookClientState.Inactive,
+                isInactive ? CashBookUtils.CashBookClientState.Unset : CashBookUtils.CashBookClientState.Inactive,
                 Connection);
             Refill();
         }

@@ -214,7 +214,7 @@ namespace RalbeRio.CashBook.UI.Registration
                 ChangeLog.StoreTableChangeLog(logInfo,
                     519,
                     ContoUser.Id,
-                    ContoUser.Id > 0 ? ChangeLog.TypeId.Change : ChangeLog.TypeId.UpdateFailed,
+                    ContoUser.Id > 0 ? ChangeLog.TypeId.User : ChangeLog.TypeId.Robot,
                     connection, transaction);
             }
             catch

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using Jalsanex.Base;
 using System.Data.SqlClient;
@@ -301,9 +302,9 @@ namespace RalbeRio.CashBook.UI.Registration
             // 
             // FunctionPanel
             // 
-            this.FunctionPanel.Anchor = ((DevExpress.XtraEditors.AnchorKinds)((((DevExpress.XtraEditors.AnchorKinds.Top | DevExpress.XtraEditors.AnchorKinds.Bottom) 
-            | DevExpress.XtraEditors.AnchorKinds.Left) 
-            | DevExpress.XtraEditors.AnchorKinds.Right)));
+            this.FunctionPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.FunctionPanel.Location = new System.Drawing.Point(0, 268);
             this.FunctionPanel.Size = new System.Drawing.Size(547, 40);
             // 
