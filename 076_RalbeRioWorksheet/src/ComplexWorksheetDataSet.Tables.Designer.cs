@@ -1374,6 +1374,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnClientPartNo;
             
+            private global::System.Data.DataColumn columnWorksheetFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetItemDataTable() {
                 this.TableName = "WorksheetItem";
@@ -1552,6 +1554,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetFileIdColumn {
+                get {
+                    return this.columnWorksheetFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1580,7 +1589,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetItemRow AddWorksheetItemRow(int WorksheetEventId, int WorksheetId, string Name, int TaxId, decimal Quantity, string MeasureUnit, decimal UnitPrice, decimal NettoAmount, decimal BruttoAmount, string Note, int WorksheetAccountTypeId, int ProductId, decimal Percent, bool IsToBill, int StockId, int MoveId, string Identifier, int ProcurementItemId, string ReferencePartNo, string ClientPartNo) {
+            public WorksheetItemRow AddWorksheetItemRow(int WorksheetEventId, int WorksheetId, string Name, int TaxId, decimal Quantity, string MeasureUnit, decimal UnitPrice, decimal NettoAmount, decimal BruttoAmount, string Note, int WorksheetAccountTypeId, int ProductId, decimal Percent, bool IsToBill, int StockId, int MoveId, string Identifier, int ProcurementItemId, string ReferencePartNo, string ClientPartNo, int WorksheetFileId) {
                 WorksheetItemRow rowWorksheetItemRow = ((WorksheetItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1603,7 +1612,8 @@ namespace RalbeRio.Worksheet {
                         Identifier,
                         ProcurementItemId,
                         ReferencePartNo,
-                        ClientPartNo};
+                        ClientPartNo,
+                        WorksheetFileId};
                 rowWorksheetItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetItemRow);
                 return rowWorksheetItemRow;
@@ -1650,6 +1660,7 @@ namespace RalbeRio.Worksheet {
                 this.columnProcurementItemId = base.Columns["ProcurementItemId"];
                 this.columnReferencePartNo = base.Columns["ReferencePartNo"];
                 this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnWorksheetFileId = base.Columns["WorksheetFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1696,6 +1707,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnReferencePartNo);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
+                this.columnWorksheetFileId = new global::System.Data.DataColumn("WorksheetFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2651,6 +2664,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnWorksheetId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetWorkerDataTable() {
                 this.TableName = "WorksheetWorker";
@@ -2696,6 +2711,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetIdColumn {
+                get {
+                    return this.columnWorksheetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2724,11 +2746,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetWorkerRow AddWorksheetWorkerRow(string Name) {
+            public WorksheetWorkerRow AddWorksheetWorkerRow(string Name, int WorksheetId) {
                 WorksheetWorkerRow rowWorksheetWorkerRow = ((WorksheetWorkerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        Name};
+                        Name,
+                        WorksheetId};
                 rowWorksheetWorkerRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetWorkerRow);
                 return rowWorksheetWorkerRow;
@@ -2756,6 +2779,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnWorksheetId = base.Columns["WorksheetId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2764,6 +2788,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3719,6 +3745,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnSalesExchanceType;
             
+            private global::System.Data.DataColumn columnTaxYearId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -3820,6 +3848,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearIdColumn {
+                get {
+                    return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3848,7 +3883,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int YearNum, bool IsClosed, string Name, int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, string SalesExchanceType) {
+            public TaxYearRow AddTaxYearRow(int YearNum, bool IsClosed, string Name, int VoucherFormat, int VoucherDigits, bool VoucherShortYearNumber, string VoucherSepFirst, string VoucherSepLast, string SalesExchanceType, int TaxYearId) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -3860,7 +3895,8 @@ namespace RalbeRio.Worksheet {
                         VoucherShortYearNumber,
                         VoucherSepFirst,
                         VoucherSepLast,
-                        SalesExchanceType};
+                        SalesExchanceType,
+                        TaxYearId};
                 rowTaxYearRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxYearRow);
                 return rowTaxYearRow;
@@ -3896,6 +3932,7 @@ namespace RalbeRio.Worksheet {
                 this.columnVoucherSepFirst = base.Columns["VoucherSepFirst"];
                 this.columnVoucherSepLast = base.Columns["VoucherSepLast"];
                 this.columnSalesExchanceType = base.Columns["SalesExchanceType"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3920,6 +3957,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnVoucherSepLast);
                 this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesExchanceType);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4019,6 +4058,8 @@ namespace RalbeRio.Worksheet {
             private global::System.Data.DataColumn columnLockingAPIUserId;
             
             private global::System.Data.DataColumn columnEventDate;
+            
+            private global::System.Data.DataColumn columnWorksheetFileId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetEventDataTable() {
@@ -4163,6 +4204,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetFileIdColumn {
+                get {
+                    return this.columnWorksheetFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4191,7 +4239,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetEventRow AddWorksheetEventRow(int WorksheetSubjectId, int WorksheetId, int WorksheetItemId, int StatusId, int WorksheetWorkerId, global::System.DateTime PlannedStartsAt, string Description, int WorksheetOperationId, int ProcurementId, global::System.DateTime PlannedEndsAt, global::System.DateTime RealStartsAt, global::System.DateTime RealEndsAt, bool Locked, int LockingAPIUserId, global::System.DateTime EventDate) {
+            public WorksheetEventRow AddWorksheetEventRow(int WorksheetSubjectId, int WorksheetId, int WorksheetItemId, int StatusId, int WorksheetWorkerId, global::System.DateTime PlannedStartsAt, string Description, int WorksheetOperationId, int ProcurementId, global::System.DateTime PlannedEndsAt, global::System.DateTime RealStartsAt, global::System.DateTime RealEndsAt, bool Locked, int LockingAPIUserId, global::System.DateTime EventDate, int WorksheetFileId) {
                 WorksheetEventRow rowWorksheetEventRow = ((WorksheetEventRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -4209,7 +4257,8 @@ namespace RalbeRio.Worksheet {
                         RealEndsAt,
                         Locked,
                         LockingAPIUserId,
-                        EventDate};
+                        EventDate,
+                        WorksheetFileId};
                 rowWorksheetEventRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetEventRow);
                 return rowWorksheetEventRow;
@@ -4251,6 +4300,7 @@ namespace RalbeRio.Worksheet {
                 this.columnLocked = base.Columns["Locked"];
                 this.columnLockingAPIUserId = base.Columns["LockingAPIUserId"];
                 this.columnEventDate = base.Columns["EventDate"];
+                this.columnWorksheetFileId = base.Columns["WorksheetFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4287,6 +4337,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnLockingAPIUserId);
                 this.columnEventDate = new global::System.Data.DataColumn("EventDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEventDate);
+                this.columnWorksheetFileId = new global::System.Data.DataColumn("WorksheetFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11038,6 +11090,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorksheetItem.WorksheetFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetFileId\' in table \'WorksheetItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetItem.WorksheetFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetEventRow WorksheetEventRow {
                 get {
                     return ((WorksheetEventRow)(this.GetParentRow(this.Table.ParentRelations["fWorksheetItemWorkSheetEvent"])));
@@ -11255,6 +11322,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClientPartNoNull() {
                 this[this.tableWorksheetItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetFileIdNull() {
+                return this.IsNull(this.tableWorksheetItem.WorksheetFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetFileIdNull() {
+                this[this.tableWorksheetItem.WorksheetFileIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11833,6 +11910,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorksheetWorker.WorksheetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetId\' in table \'WorksheetWorker\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetWorker.WorksheetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableWorksheetWorker.NameColumn);
             }
@@ -11840,6 +11932,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableWorksheetWorker.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetIdNull() {
+                return this.IsNull(this.tableWorksheetWorker.WorksheetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetIdNull() {
+                this[this.tableWorksheetWorker.WorksheetIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12773,6 +12875,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYearNumNull() {
                 return this.IsNull(this.tableTaxYear.YearNumColumn);
             }
@@ -12860,6 +12977,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSalesExchanceTypeNull() {
                 this[this.tableTaxYear.SalesExchanceTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableTaxYear.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableTaxYear.TaxYearIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13123,6 +13250,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorksheetEvent.WorksheetFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetFileId\' in table \'WorksheetEvent\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetEvent.WorksheetFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetSubjectRow WorksheetSubjectRow {
                 get {
                     return ((WorksheetSubjectRow)(this.GetParentRow(this.Table.ParentRelations["fWorksheetSubjectWorksheetEvent"])));
@@ -13330,6 +13472,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventDateNull() {
                 this[this.tableWorksheetEvent.EventDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetFileIdNull() {
+                return this.IsNull(this.tableWorksheetEvent.WorksheetFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetFileIdNull() {
+                this[this.tableWorksheetEvent.WorksheetFileIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18835,6 +18987,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherSepFirst", "VoucherSepFirst");
             tableMapping.ColumnMappings.Add("VoucherSepLast", "VoucherSepLast");
             tableMapping.ColumnMappings.Add("SalesExchanceType", "SalesExchanceType");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18848,16 +19001,16 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType, TaxYearId FROM dbo.TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.WorksheetFile WHERE Id = @WorksheetFileId)";
+            this._commandCollection[1].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType, TaxYearId FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.WorksheetFile WHERE Id = @WorksheetFileId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType FROM dbo.TaxYear";
+            this._commandCollection[2].CommandText = "SELECT Id, YearNum, IsClosed, Name, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType, TaxYearId FROM dbo.TaxYear WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19858,6 +20011,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Locked", "Locked");
             tableMapping.ColumnMappings.Add("LockingAPIUserId", "LockingAPIUserId");
             tableMapping.ColumnMappings.Add("EventDate", "EventDate");
+            tableMapping.ColumnMappings.Add("WorksheetFileId", "WorksheetFileId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19866,7 +20020,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetEvent] ([WorksheetSubjectId], [WorksheetId], [StatusId], [WorksheetWorkerId], [PlannedStartsAt], [Description], [WorksheetOperationId], [ProcurementId], [PlannedEndsAt], [RealStartsAt], [RealEndsAt], [Locked], [LockingAPIUserId], [EventDate]) VALUES (@WorksheetSubjectId, @WorksheetId, @StatusId, @WorksheetWorkerId, @PlannedStartsAt, @Description, @WorksheetOperationId, @ProcurementId, @PlannedEndsAt, @RealStartsAt, @RealEndsAt, @Locked, @LockingAPIUserId, @EventDate); SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate FROM dbo.WorksheetEvent WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetEvent] ([WorksheetSubjectId], [WorksheetId], [StatusId], [WorksheetWorkerId], [PlannedStartsAt], [Description], [WorksheetOperationId], [ProcurementId], [PlannedEndsAt], [RealStartsAt], [RealEndsAt], [Locked], [LockingAPIUserId], [EventDate], [WorksheetFileId]) VALUES (@WorksheetSubjectId, @WorksheetId, @StatusId, @WorksheetWorkerId, @PlannedStartsAt, @Description, @WorksheetOperationId, @ProcurementId, @PlannedEndsAt, @RealStartsAt, @RealEndsAt, @Locked, @LockingAPIUserId, @EventDate, @WorksheetFileId); SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate, WorksheetFileId FROM dbo.WorksheetEvent WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetSubjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetSubjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19882,9 +20036,10 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockingAPIUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockingAPIUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetEvent] SET [WorksheetSubjectId] = @WorksheetSubjectId, [WorksheetId] = @WorksheetId, [StatusId] = @StatusId, [WorksheetWorkerId] = @WorksheetWorkerId, [PlannedStartsAt] = @PlannedStartsAt, [Description] = @Description, [WorksheetOperationId] = @WorksheetOperationId, [ProcurementId] = @ProcurementId, [PlannedEndsAt] = @PlannedEndsAt, [RealStartsAt] = @RealStartsAt, [RealEndsAt] = @RealEndsAt, [Locked] = @Locked, [LockingAPIUserId] = @LockingAPIUserId, [EventDate] = @EventDate WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetEvent] SET [WorksheetSubjectId] = @WorksheetSubjectId, [WorksheetId] = @WorksheetId, [StatusId] = @StatusId, [WorksheetWorkerId] = @WorksheetWorkerId, [PlannedStartsAt] = @PlannedStartsAt, [Description] = @Description, [WorksheetOperationId] = @WorksheetOperationId, [ProcurementId] = @ProcurementId, [PlannedEndsAt] = @PlannedEndsAt, [RealStartsAt] = @RealStartsAt, [RealEndsAt] = @RealEndsAt, [Locked] = @Locked, [LockingAPIUserId] = @LockingAPIUserId, [EventDate] = @EventDate, [WorksheetFileId] = @WorksheetFileId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetSubjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetSubjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19900,6 +20055,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockingAPIUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockingAPIUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19913,12 +20069,12 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate FROM dbo.WorksheetEvent WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate, WorksheetFileId FROM dbo.WorksheetEvent WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate FROM dbo.WorksheetEvent";
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate, WorksheetFileId FROM dbo.WorksheetEvent WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20957,6 +21113,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("WorksheetFileId", "WorksheetFileId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -20965,7 +21122,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetEventId], [WorksheetId], [Name], [TaxId], [Quantity], [MeasureUnit], [UnitPrice], [NettoAmount], [BruttoAmount], [Note], [WorksheetAccountTypeId], [ProductId], [Percent], [IsToBill], [StockId], [MoveId], [Identifier], [ProcurementItemId], [ReferencePartNo], [ClientPartNo]) VALUES (@WorksheetEventId, @WorksheetId, @Name, @TaxId, @Quantity, @MeasureUnit, @UnitPrice, @NettoAmount, @BruttoAmount, @Note, @WorksheetAccountTypeId, @ProductId, @Percent, @IsToBill, @StockId, @MoveId, @Identifier, @ProcurementItemId, @ReferencePartNo, @ClientPartNo); SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetEventId], [WorksheetId], [Name], [TaxId], [Quantity], [MeasureUnit], [UnitPrice], [NettoAmount], [BruttoAmount], [Note], [WorksheetAccountTypeId], [ProductId], [Percent], [IsToBill], [StockId], [MoveId], [Identifier], [ProcurementItemId], [ReferencePartNo], [ClientPartNo], [WorksheetFileId]) VALUES (@WorksheetEventId, @WorksheetId, @Name, @TaxId, @Quantity, @MeasureUnit, @UnitPrice, @NettoAmount, @BruttoAmount, @Note, @WorksheetAccountTypeId, @ProductId, @Percent, @IsToBill, @StockId, @MoveId, @Identifier, @ProcurementItemId, @ReferencePartNo, @ClientPartNo, @WorksheetFileId); SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetEventId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20987,9 +21144,10 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProcurementItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetItem] SET [WorksheetEventId] = @WorksheetEventId, [WorksheetId] = @WorksheetId, [Name] = @Name, [TaxId] = @TaxId, [Quantity] = @Quantity, [MeasureUnit] = @MeasureUnit, [UnitPrice] = @UnitPrice, [NettoAmount] = @NettoAmount, [BruttoAmount] = @BruttoAmount, [Note] = @Note, [WorksheetAccountTypeId] = @WorksheetAccountTypeId, [ProductId] = @ProductId, [Percent] = @Percent, [IsToBill] = @IsToBill, [StockId] = @StockId, [MoveId] = @MoveId, [Identifier] = @Identifier, [ProcurementItemId] = @ProcurementItemId, [ReferencePartNo] = @ReferencePartNo, [ClientPartNo] = @ClientPartNo WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetItem] SET [WorksheetEventId] = @WorksheetEventId, [WorksheetId] = @WorksheetId, [Name] = @Name, [TaxId] = @TaxId, [Quantity] = @Quantity, [MeasureUnit] = @MeasureUnit, [UnitPrice] = @UnitPrice, [NettoAmount] = @NettoAmount, [BruttoAmount] = @BruttoAmount, [Note] = @Note, [WorksheetAccountTypeId] = @WorksheetAccountTypeId, [ProductId] = @ProductId, [Percent] = @Percent, [IsToBill] = @IsToBill, [StockId] = @StockId, [MoveId] = @MoveId, [Identifier] = @Identifier, [ProcurementItemId] = @ProcurementItemId, [ReferencePartNo] = @ReferencePartNo, [ClientPartNo] = @ClientPartNo, [WorksheetFileId] = @WorksheetFileId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetEventId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21011,6 +21169,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProcurementItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -21024,12 +21183,12 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo FROM dbo.WorksheetItem";
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22168,7 +22327,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam";
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE Id = @Guid";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22328,6 +22487,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetWorker";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -22336,14 +22496,16 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetWorker] ([Name]) VALUES (@Name); SELECT Id, Name FROM dbo.WorksheetWorker WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetWorker] ([Name], [WorksheetId]) VALUES (@Name, @WorksheetId); SELECT Id, Name, WorksheetId FROM dbo.WorksheetWorker WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetWorker] SET [Name] = @Name WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetWorker] SET [Name] = @Name, [WorksheetId] = @WorksheetId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -22357,7 +22519,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetWorker";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, WorksheetId FROM dbo.WorksheetWorker WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -16,7 +16,7 @@ namespace Jalsanex.Eldavo
     /// Prints a production report and always stores the rendered PDF as an attachment, even when no
     /// physical printer is used.
     /// </summary>
-    public abstract class EldavoProductionReportPrinterBase : Conto.Util.VoucherHandlerBase
+    public abstract class EldavoProductionReportPrinterBase : Jalsanex.Util.VoucherHandlerBase
     {
         protected FirmData mFirmData;
         protected Int32 mProductionReportId;

@@ -15,7 +15,7 @@ namespace Jalsanex.Eldavo
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.Maintenance; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path

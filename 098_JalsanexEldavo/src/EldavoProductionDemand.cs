@@ -12,6 +12,7 @@ using Jalsanex.Db;
 using RalbeRio.Login;
 using RalbeRio.Manufacturing;
 using RalbeRio.Firm;
+using QuaraTor.Firm;
 
 namespace Jalsanex.Eldavo
 {
@@ -210,7 +211,7 @@ namespace Jalsanex.Eldavo
                 // and is re-linked to the real id in Store after the core insert.
                 productionDemandRow.Id = -1;
                 productionDemandRow.ProductionDemandVoucherFileId = mVoucherFileId;
-                productionDemandRow.TypeId = (int)ProductionDemandTypes.Value.Normal;
+                productionDemandRow.TypeId = (int)ProductionDemandTypes.Value.Draft;
                 productionDemandRow.StateId = 0;
                 productionDemandRow.ProductId = 0;
                 productionDemandRow.ProductionUnitId = 0;
@@ -263,12 +264,12 @@ namespace Jalsanex.Eldavo
 
             Store();
 
-            ProductionDemandTypes.Value productionDemandType = ProductionDemandTypes.Value.Normal;
+            ProductionDemandTypes.Value productionDemandType = ProductionDemandTypes.Value.Draft;
 
             if (ProductionDemandRow != null)
                 productionDemandType = (ProductionDemandTypes.Value)ProductionDemandRow.TypeId;
 
-            if (productionDemandType == ProductionDemandTypes.Value.Final)
+            if (productionDemandType == ProductionDemandTypes.Value.Finalized)
                 FinalizeIt();
         }
 
@@ -362,7 +363,7 @@ namespace Jalsanex.Eldavo
             if (dstFileId > 0)
                 newProductionDemand.ProductionDemandRow.ProductionDemandVoucherFileId = dstFileId;
 
-            newProductionDemand.ProductionDemandRow.TypeId = (int)ProductionDemandTypes.Value.Normal;
+            newProductionDemand.ProductionDemandRow.TypeId = (int)ProductionDemandTypes.Value.Draft;
 
             newProductionDemand.ProductionDemandDataSet.ProductionDemand.timestampColumn.ReadOnly = false;
             newProductionDemand.ProductionDemandRow.SettimestampNull();

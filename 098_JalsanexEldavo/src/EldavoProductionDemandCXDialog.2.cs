@@ -21,6 +21,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Eldavo
 {
@@ -56,11 +57,11 @@ namespace Jalsanex.Eldavo
                 EldavoProductionDemandDataSet.EldavoProductionDemandRow workEldavoProductionDemandRow =
                     workDataSet.EldavoProductionDemand.Count > 0 ? workDataSet.EldavoProductionDemand[0] : null;
 
-                ProductionDemandTypes.Value productionDemandType = ProductionDemandTypes.Value.Ontouse;
+                ProductionDemandTypes.Value productionDemandType = ProductionDemandTypes.Value.Draft;
                 if (workProductionDemandRow != null)
                     productionDemandType = (ProductionDemandTypes.Value)workProductionDemandRow.TypeId;
 
-                ProductionDemandStates.Value productionDemandState = ProductionDemandStates.Value.Default;
+                ProductionDemandStates.Value productionDemandState = ProductionDemandStates.Value.Open;
                 if (workProductionDemandRow != null)
                     productionDemandState = (ProductionDemandStates.Value)workProductionDemandRow.StateId;
 
@@ -69,12 +70,12 @@ namespace Jalsanex.Eldavo
                 // when the finalise check box is ticked.
                 switch (productionDemandType)
                 {
-                    case ProductionDemandTypes.Value.Ontodown:
+                    case ProductionDemandTypes.Value.Finalized:
                         printRequired = true;
                         externalDataRequired = GetImageFileStoreId() == 0;
                         finalizationRequired = true;
                         break;
-                    case ProductionDemandTypes.Value.Ontouse:
+                    case ProductionDemandTypes.Value.Draft:
                         finalizationRequired = finalizeCheck.Checked;
                         break;
                 }
@@ -102,22 +103,22 @@ namespace Jalsanex.Eldavo
                     // The state moves forward only from Default or Active. Once all four source
                     // fields are set the demand becomes Active. An Active demand with a production
                     // unit greater than zero then goes on to WaitForAcceptProduction.
-                    if (productionDemandState == ProductionDemandStates.Value.Default ||
-                        productionDemandState == ProductionDemandStates.Value.Active)
+                    if (productionDemandState == ProductionDemandStates.Value.Open ||
+                        productionDemandState == ProductionDemandStates.Value.Live)
                     {
                         if (!workEldavoProductionDemandRow.IsSourceStockIdNull() &&
                             !workEldavoProductionDemandRow.IsSourceProductIdNull() &&
                             !workEldavoProductionDemandRow.IsSourceIdentifierNull() &&
                             !workEldavoProductionDemandRow.IsSourceQuantityNull())
                         {
-                            productionDemandState = ProductionDemandStates.Value.Active;
+                            productionDemandState = ProductionDemandStates.Value.Live;
                             workProductionDemandRow.StateId = (int)productionDemandState;
                         }
 
                         if (!workProductionDemandRow.IsProductionUnitIdNull() && workProductionDemandRow.ProductionUnitId > 0 &&
-                            productionDemandState == ProductionDemandStates.Value.Active)
+                            productionDemandState == ProductionDemandStates.Value.Live)
                         {
-                            productionDemandState = ProductionDemandStates.Value.WaitForAcceptProduction;
+                            productionDemandState = ProductionDemandStates.Value.Reserved;
                             workProductionDemandRow.StateId = (int)productionDemandState;
                         }
                     }
@@ -218,14 +219,14 @@ namespace Jalsanex.Eldavo
 
                 switch ((ProductionReportTypes.Value)workProductionDemandRow.TypeId)
                 {
-                    case ProductionReportTypes.Value.Ontodown:
+                    case ProductionReportTypes.Value.Finalized:
                         if (workProductionDemandRow.IsImageFileStoreIdNull())
                         {
                             result = true;
                         }
                         break;
 
-                    case ProductionReportTypes.Value.Ontouse:
+                    case ProductionReportTypes.Value.Draft:
                         result = finalizeCheck.Checked;
                         break;
                 }
@@ -319,7 +320,7 @@ namespace Jalsanex.Eldavo
             do
             {
                 recResults = InvokeItemInputDialog(null);
-            } while (recResults == RecResults.InsertNext);
+            } while (recResults == RecResults.Success);
         }
 
         void productsBrowserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -339,13 +340,13 @@ namespace Jalsanex.Eldavo
 
         private void productsBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults recResult = RecResults.InsertNext;
+            RecResults recResult = RecResults.Success;
 
             int visibleIndex = productsMainView.GetVisibleIndex(productsMainView.FocusedRowHandle);
             int visibleRowHandle = productsMainView.GetVisibleRowHandle(visibleIndex);
             // Visible rows are walked from the focused one onward. The loop stops when the dialog
             // returns NothingTodo or the last row is passed.
-            while (recResult != RecResults.NothingTodo && visibleRowHandle != DevExpress.Data.DataController.InvalidRow)
+            while (recResult != RecResults.Initial && visibleRowHandle != DevExpress.Data.DataController.InvalidRow)
             {
                 DataRowView rowView = productsMainView.GetRow(visibleRowHandle) as DataRowView;
 
@@ -414,7 +415,7 @@ namespace Jalsanex.Eldavo
 
             // The input opens read only when the dialog is read only or not open.
             recResults = EldavoProductionDemandProductCXInput.ShowInputModal(this, ReadOnly || !mOpen, copyEldavoProductionDemandProduct, copyProductionDemandDataSet, mDataLanguageId, mCurrentPartNoId);
-            if (recResults == RecResults.InsertNext)
+            if (recResults == RecResults.Success)
             {
                 // Constraints are off while the copy is merged, so rows that are briefly
                 // inconsistent do not throw. The finally block turns them back on, which validates
@@ -563,7 +564,7 @@ namespace Jalsanex.Eldavo
 
             // Stock moves are booked only for Active or WaitForAcceptProduction demands. Any other
             // state returns no warnings.
-            if (productionDemandState != ProductionDemandStates.Value.WaitForAcceptProduction && productionDemandState != ProductionDemandStates.Value.Active)
+            if (productionDemandState != ProductionDemandStates.Value.Reserved && productionDemandState != ProductionDemandStates.Value.Live)
             {
                 return warnings;
             }
@@ -587,12 +588,12 @@ namespace Jalsanex.Eldavo
             // A production report is created only for an Ontodown demand that is waiting for
             // production acceptance and has no report relation yet. The relation check keeps the
             // report from being created twice for the same demand.
-            if (workProductionDemandRow.TypeId != (int)ProductionDemandTypes.Value.Ontodown)
+            if (workProductionDemandRow.TypeId != (int)ProductionDemandTypes.Value.Finalized)
             {
                 return warnings;
             }
 
-            if (workProductionDemandRow.StateId != (int)ProductionDemandStates.Value.WaitForAcceptProduction)
+            if (workProductionDemandRow.StateId != (int)ProductionDemandStates.Value.Reserved)
             {
                 return warnings;
             }
@@ -721,7 +722,7 @@ namespace Jalsanex.Eldavo
             // bound data is not changed.
             if (workDataSet.ProductionDemand.Count > 0)
             {
-                if (workDataSet.ProductionDemand[0].TypeId == (int)ProductionDemandTypes.Value.Ontouse)
+                if (workDataSet.ProductionDemand[0].TypeId == (int)ProductionDemandTypes.Value.Draft)
                 {
                     workDataSet.ProductionDemand[0].VoucherNum = LocalText.VoucherNumPreview;
                 }
@@ -730,10 +731,10 @@ namespace Jalsanex.Eldavo
             using (EldavoProductionDemandPortraitXReport dataSetReport = new EldavoProductionDemandPortraitXReport(
                 workDataSet, Connection, null))
             {
-                // The Printed flag is set after the preview closes, on a new plugin connection
+                // The Printed flag is set after the preview printed, on a new plugin connection
                 // that is outside any save transaction.
-                CXPrintPreview.ShowDialog(this, dataSetReport, saveState: false,
-                afterCloseAction: () =>
+                CXPrintPreview.ShowDialog(this, dataSetReport, false,
+                () =>
                 {
                     using (SqlConnection pluginConnection = PluginParamManager.CreatePluginSqlConnection())
                     using (new LocalOpen(pluginConnection))
@@ -770,11 +771,11 @@ namespace Jalsanex.Eldavo
 
         private void fromAvatarRelationToolBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults recResult = RecResults.InsertNext;
+            RecResults recResult = RecResults.Success;
 
             int visibleIndex = fromAvatarRelationMainView.GetVisibleIndex(fromAvatarRelationMainView.FocusedRowHandle);
             int visibleRowHandle = fromAvatarRelationMainView.GetVisibleRowHandle(visibleIndex);
-            while (recResult != RecResults.NothingTodo && visibleRowHandle != DevExpress.Data.DataController.InvalidRow)
+            while (recResult != RecResults.Initial && visibleRowHandle != DevExpress.Data.DataController.InvalidRow)
             {
                 EldavoProductionDemandDataSet.FromAvatarRelationRow selectedRow = fromAvatarRelationMainView.GetDataRow(visibleRowHandle) as EldavoProductionDemandDataSet.FromAvatarRelationRow;
 
@@ -793,7 +794,7 @@ namespace Jalsanex.Eldavo
 
         private RecResults InvokeAvatarObjectDialog(int avatarId)
         {
-            RecResults recResults = RecResults.NothingTodo;
+            RecResults recResults = RecResults.Initial;
 
             // Errors from opening the related object are shown as a warning, and NothingTodo is
             // returned. In the multi-open loop this ends the walk.

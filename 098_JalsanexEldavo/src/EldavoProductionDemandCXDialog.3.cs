@@ -7,7 +7,6 @@ using RalbeRio.Stock;
 using RalbeRio.Product;
 using RalbeRio.Partner;
 using Jalsanex.Base;
-using Jalsanex.Eldavo.SetupFunction;
 using RalbeRio.Firm.UI;
 using RalbeRio.Product.UI;
 using DevExpress.XtraEditors.Controls;

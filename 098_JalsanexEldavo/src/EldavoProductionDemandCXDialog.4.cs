@@ -12,7 +12,6 @@ namespace Jalsanex.Eldavo
     using CrystalDecisions.Shared;
     using CrystalDecisions.ReportSource;
     using DevExpress.XtraBars;
-    using DevExpress.Utils.DragDrop;
     using DevExpress.XtraVerticalGrid.Rows;
 
     using Jalsanex.Base;

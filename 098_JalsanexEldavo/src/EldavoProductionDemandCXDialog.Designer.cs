@@ -6,11 +6,6 @@ namespace Jalsanex.Eldavo
 {
     partial class EldavoProductionDemandCXDialog
     {
-        /// <summary>
-        /// A Designer által használt változó.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -622,7 +617,7 @@ namespace Jalsanex.Eldavo
             // voucherDateLabel
             // 
             this.voucherDateLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.productionDemandBindingSource, "VoucherDate", true));
-            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.Default;
+            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
             this.voucherDateLabel.Location = new System.Drawing.Point(133, 127);
             this.voucherDateLabel.MinimumSize = new System.Drawing.Size(0, 20);
             this.voucherDateLabel.Name = "voucherDateLabel";
@@ -2125,154 +2120,5 @@ namespace Jalsanex.Eldavo
         }
 
         #endregion
-
-        private DevExpress.XtraEditors.CheckEdit finalizeCheck;
-        private DevExpress.XtraEditors.GroupControl finalizeGroup;
-        private DevExpress.XtraEditors.SplitContainerControl mainSplitContainer;
-        private DevExpress.XtraLayout.LayoutControl headLayoutControl;
-        private DevExpress.XtraLayout.LayoutControlGroup headMainLayoutControlGroup;
-        private DevExpress.XtraLayout.LayoutControl layoutControl;
-        private DevExpress.XtraLayout.LayoutControlGroup mainLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlGroup sourceLayoutGroup;
-        private System.Windows.Forms.BindingSource productsBindingSource;
-        private System.Windows.Forms.BindingSource eldavoProductionDemandBindingSource;
-        private System.Windows.Forms.BindingSource productionDemandBindingSource;
-        private EldavoProductionDemandDataSet productionDemandDataSet;
-        private XCPartnerEdit partnerEdit;
-        private Jalsanex.Custom.XCTextEdit noteTextEdit;
-        private System.Windows.Forms.BindingSource stockBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.StockTableAdapter stockTableAdapter;
-        private System.Windows.Forms.BindingSource stockMoveBookingTypeOutBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.StockMoveBookingTypeTableAdapter stockMoveBookingTypeTableAdapter;
-        private Jalsanex.Custom.XCTextEdit referenceEdit;
-        private XVoucherLabel voucherNumLabel;
-        private XDateLabel voucherDateLabel;
-        private XCLookUpEdit sourceStockMoveBookingTypeCombo;
-        private XCLookUpEdit targetStockMoveBookingTypeCombo;
-        private XCLookUpEdit printerCombo;
-        private CButton printPreviewBtn;
-        private XCSpinEdit copiesEdit;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.ProductionDemandTableAdapter productionDemandTableAdapter;
-        private XCDateEdit moveDateEdit;
-        private System.Windows.Forms.BindingSource stockMoveBookingTypeInBindingSource;
-        private XCLookUpEdit productionUnitCombo;
-        private System.Windows.Forms.BindingSource productionUnitBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.ProductionUnitTableAdapter productionUnitTableAdapter;
-        private DevExpress.XtraLayout.LayoutControlItem stateLayoutControlItem;
-        private DevExpress.XtraLayout.LayoutControlGroup voucherLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem moveDateLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem voucherNumLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem voucherDateLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem referenceLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem noteLayoutControlItem;
-        private DevExpress.XtraLayout.LayoutControlGroup partnerLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem partnerLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlGroup stockMoveBookingTypeLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem sourceStockMoveBookingTypeLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem targetStockMoveBookingTypeLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlGroup printerLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem printerLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem copiesLayoutItem;
-        private DevExpress.XtraLayout.EmptySpaceItem copiesEmptySpaceItem;
-        private DevExpress.XtraLayout.LayoutControlItem printPreviewLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem sourceUnitPriceLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem sourceQuantityLayoutItem;
-        private XCDecimalEdit sourceUnitPriceEdit;
-        private XCDecimalEdit sourceQuantityEdit;
-        private XCDecimalEdit sourceSecondaryQuantityEdit;
-        private DevExpress.XtraLayout.LayoutControlItem sourceSecondaryQuantityLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlItem sourceProductIdLayoutItem;
-        private XCTextEdit sourceIdentifierEdit;
-        private DevExpress.XtraLayout.LayoutControlItem sourceIdentifierLayoutItem;
-        private XCProductEdit sourceProductIdEdit;
-        private XCLookUpEdit sourceStockCombo;
-        private DevExpress.XtraLayout.LayoutControlItem sourceStockLayoutItem;
-        private DevExpress.XtraLayout.TabbedControlGroup productsTabbedGroup;
-        private DevExpress.XtraLayout.LayoutControlGroup productsLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlGroup notesLayoutGroup;
-        private DevExpress.XtraEditors.MemoEdit headNoteEdit;
-        private DevExpress.XtraLayout.LayoutControlGroup headNoteLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem headNoteLayoutItem;
-        private DevExpress.XtraEditors.MemoEdit footNoteEdit;
-        private DevExpress.XtraLayout.LayoutControlGroup footNoteLayoutGroup;
-        private DevExpress.XtraLayout.LayoutControlItem footNoteLayoutItem;
-        private DevExpress.XtraLayout.LayoutControlGroup attachmentsLayoutControlGroup;
-        private DevExpress.XtraLayout.LayoutControlGroup productionUnitLayoutControlGroup;
-        private DevExpress.XtraLayout.LayoutControlItem productionUnitLayoutControlItem;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private System.Windows.Forms.BindingSource productionDemandVoucherFileBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.ProductionDemandVoucherFileTableAdapter productionDemandVoucherFileTableAdapter;
-        private XCLookUpEdit stateLookUpEdit;
-        private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
-        private XInputBrowserBarManager productsBrowserBarManager;
-        private DevExpress.XtraBars.Bar productsToolBar;
-        private DevExpress.XtraBars.BarDockControl barDockControl1;
-        private DevExpress.XtraBars.BarDockControl barDockControl2;
-        private DevExpress.XtraBars.BarDockControl barDockControl3;
-        private DevExpress.XtraBars.BarDockControl barDockControl4;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.ProductionReportLinkViewTableAdapter productionDemandLinkViewTableAdapter;
-        private System.Windows.Forms.BindingSource productionDemandLinkViewBindingSource;
-        public DevExpress.XtraLayout.LayoutControl linksLayoutControl;
-        private Jalsanex.Custom.XInputBrowser productionReportLinkViewBrowser;
-        public DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        public DevExpress.XtraLayout.LayoutControlGroup productionReportLinkViewLayoutGroup;
-        public DevExpress.XtraLayout.LayoutControlItem productionReportLinkViewLayoutItem;
-        public DevExpress.XtraLayout.LayoutControlGroup linksLayoutGroup;
-        public DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraGrid.Views.Grid.GridView productionReportLinkViewMainView;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private Jalsanex.Custom.RepositoryItemXCLookUpEdit repositoryItemXCLookUpEdit1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-        private Jalsanex.Custom.XInputBrowser fromAvatarRelationBrowser;
-        private DevExpress.XtraGrid.Views.Grid.GridView fromAvatarRelationMainView;
-        private DevExpress.XtraBars.StandaloneBarDockControl fromAvatarRelationBarDockControl;
-        public DevExpress.XtraLayout.LayoutControlGroup fromAvatarRelationLayoutGroup;
-        public DevExpress.XtraLayout.LayoutControlItem fromAvatarRelationLayoutItem;
-        public DevExpress.XtraLayout.LayoutControlItem fromAvatarRelationBarDockControlLayoutItem;
-        private System.Windows.Forms.BindingSource fromAvatarRelationBindingSource;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.FromAvatarRelationTableAdapter fromAvatarRelationTableAdapter;
-        private XInputBrowserBarManager fromAvatarRelationToolBarManager;
-        private DevExpress.XtraBars.Bar fromAvatarRelationTools;
-        private DevExpress.XtraBars.BarDockControl barDockControl5;
-        private DevExpress.XtraBars.BarDockControl barDockControl6;
-        private DevExpress.XtraBars.BarDockControl barDockControl7;
-        private DevExpress.XtraBars.BarDockControl barDockControl8;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.EldavoProductionDemandTableAdapter eldavoProductionDemandTableAdapter;
-        private DevExpress.XtraLayout.LayoutControl productsLayoutControl;
-        private DevExpress.XtraBars.StandaloneBarDockControl productsBarDockControl;
-        private XInputBrowser productsBrowser;
-        private DevExpress.XtraGrid.Views.Grid.GridView productsMainView;
-        private DevExpress.XtraGrid.Columns.GridColumn colProductId;
-        private Conto.Product.UI.RepositoryItemXCProductEdit colProductEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colSecondaryQuantity;
-        private RepositoryItemXCDecimalEdit colSecondaryQuantityEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
-        private RepositoryItemXCDecimalEdit massEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colDueDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colId;
-        private DevExpress.XtraGrid.Columns.GridColumn colNote;
-        private DevExpress.XtraGrid.Columns.GridColumn colOrdinalNumber;
-        private RalbeRio.Firm.UI.RepositoryItemXCStockEdit colStockEdit;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraLayout.LayoutControlItem productsLayoutControlItem;
-        private DevExpress.XtraLayout.LayoutControlItem productsToolbarLayoutControlItem;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.EldavoProductionDemandProductTableAdapter eldavoProductionDemandProductTableAdapter;
-        private System.Windows.Forms.BindingSource eldavoProductionDemandProductBindingSource;
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private RalbeRio.Link.UI.XAttachmentsControl attachmentsBrowser;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraGrid.Columns.GridColumn colBrtMass;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-        private RepositoryItemXCDateEdit repositoryItemXCDateEdit1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
-        private XCDateEdit dueDateEdit;
-        private DevExpress.XtraLayout.LayoutControlItem dueDateLayoutControlItem;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters.ProductionUnitManagerTableAdapter productionUnitManagerTableAdapter;
     }
 }

@@ -18,6 +18,7 @@ using RalbeRio.Partner.UI;
 using RalbeRio.Product.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 #pragma warning disable 0168, 0219
 
@@ -234,7 +235,7 @@ namespace Jalsanex.Eldavo
       {
         // Before SafeLoad has created or read the row, the type defaults to MaterialRequistion.
         if (mProductionDemandRow != null) return (ProductionDemandTypes.Value)mProductionDemandRow.TypeId;
-        return ProductionDemandTypes.Value.MaterialRequistion;
+        return ProductionDemandTypes.Value.Draft;
       }
     }
 
@@ -404,7 +405,7 @@ namespace Jalsanex.Eldavo
         // least 1.
         mProductionDemandRow.Id                         = -1;
         mProductionDemandRow.ProductionDemandVoucherFileId        = VoucherFileId;
-        mProductionDemandRow.TypeId                     = (int) ProductionDemandTypes.Value.MaterialRequistion;
+        mProductionDemandRow.TypeId                     = (int) ProductionDemandTypes.Value.Draft;
         // StateId 0 is compared with ProductionDemandStates.Value.Open below to decide which
         // fields stay editable.
         mProductionDemandRow.StateId                    = 0;
@@ -468,7 +469,7 @@ namespace Jalsanex.Eldavo
       productionUnitTableAdapter.Fill(productionDemandDataSet.ProductionUnit);
 
       // If already finalized. Only can be viewed!!!
-      if (mProductionDemandRow.TypeId == (int)ProductionDemandTypes.Value.MaterialIssue)
+      if (mProductionDemandRow.TypeId == (int)ProductionDemandTypes.Value.Finalized)
       {
         this.finalizeGroup.Enabled = false;
         this.finalizeCheck.Checked = true;

@@ -90,7 +90,7 @@ namespace Jalsanex.Eldavo
             // is known yet.
             TimeStamp = (SqlBinary)(byte[])null;
             ReadOnly = false;
-            ProductionDemandType = ProductionDemandTypes.Value.Normal;
+            ProductionDemandType = ProductionDemandTypes.Value.Draft;
             StartupItemId = 0;
         }
 
@@ -108,15 +108,15 @@ namespace Jalsanex.Eldavo
             if (!ContoUser.HasModifyRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
             {
                 CMessageBox.NoRights(owner, null);
-                return RecResults.NoRight;
+                return RecResults.NoRights;
             }
 
             // Reaching the demo limit only shows a message. The dialog still opens afterwards.
-            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Manufacturing", TableType.Hd, 10))
+            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Manufacturing", TableType.ProductionDemand, 10))
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
 
             // The non-modal path always returns Finished, since its outcome is not known here.
-            RecResults rr = RecResults.Finished;
+            RecResults rr = RecResults.Success;
             if (modal)
             {
                 using (EldavoProductionDemandCXDialog dlg = new EldavoProductionDemandCXDialog(voucherFileId, finalize))
@@ -130,10 +130,10 @@ namespace Jalsanex.Eldavo
                         AvatarId = dlg.AvatarId;
                         TimeStamp = dlg.TimeStamp;
                         ProductionDemandType = dlg.ProductionDemandType;
-                        return RecResults.Modified;
+                        return RecResults.Success;
                     }
                     else if (dlgRslt == DialogResult.Abort)
-                        return RecResults.NoRight;
+                        return RecResults.NoRights;
                 }
             }
             else
@@ -157,7 +157,7 @@ namespace Jalsanex.Eldavo
             if (id < 1)
                 throw new ArgumentException("id < 1");
 
-            RecResults rr = RecResults.Ok;
+            RecResults rr = RecResults.Success;
 
             Id = id;
             SqlBinary sqlTimeStamp = SqlBinary.Null;
@@ -167,19 +167,19 @@ namespace Jalsanex.Eldavo
 
             // A caller timestamp of Null skips the change check, so only deletion is detected.
             if (sqlTimeStamp.IsNull)
-                rr = RecResults.OCRecDeleted;
+                rr = RecResults.Deleted;
             else if (!timeStamp.IsNull && timeStamp.CompareTo(sqlTimeStamp) != 0)
-                rr = RecResults.OCRecModified;
+                rr = RecResults.Changed;
 
             // The right check is skipped when VoucherFileId is 0, which happens when the row was
             // not read.
-            if (rr == RecResults.Ok && VoucherFileId > 0 && !ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
+            if (rr == RecResults.Success && VoucherFileId > 0 && !ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
             {
                 CMessageBox.NoRights(owner, null);
-                rr = RecResults.NoRight;
+                rr = RecResults.NoRights;
             }
 
-            if (rr == RecResults.Ok)
+            if (rr == RecResults.Success)
                 rr = InvokeDialog(owner, modal);
 
             return rr;
@@ -196,7 +196,7 @@ namespace Jalsanex.Eldavo
             if (avatarId < 1)
                 throw new ArgumentException("avatarId < 1");
 
-            RecResults rr = RecResults.Ok;
+            RecResults rr = RecResults.Success;
 
             AvatarId = avatarId;
             // Resolves the demand id and voucher file from the avatar. Id stays 0 when no demand
@@ -204,15 +204,15 @@ namespace Jalsanex.Eldavo
             GetProductionDemandData(AvatarId);
 
             if (Id < 1)
-                rr = RecResults.OCRecDeleted;
+                rr = RecResults.Deleted;
 
-            if (rr == RecResults.Ok && VoucherFileId > 0 && !ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
+            if (rr == RecResults.Success && VoucherFileId > 0 && !ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
             {
                 CMessageBox.NoRights(owner, null);
-                rr = RecResults.NoRight;
+                rr = RecResults.NoRights;
             }
 
-            if (rr == RecResults.Ok)
+            if (rr == RecResults.Success)
                 rr = InvokeDialog(owner, modal);
 
             return rr;
@@ -225,7 +225,7 @@ namespace Jalsanex.Eldavo
         /// <param name="modal">Indicates whether dialog is to be modal window</param>
         private RecResults InvokeDialog(IWin32Window owner, bool modal)
         {
-            RecResults rr = RecResults.Finished;
+            RecResults rr = RecResults.Success;
             if (modal)
             {
                 using (EldavoProductionDemandCXDialog dlg = new EldavoProductionDemandCXDialog(Id))
@@ -238,10 +238,10 @@ namespace Jalsanex.Eldavo
                         AvatarId = dlg.AvatarId;
                         TimeStamp = dlg.TimeStamp;
                         ProductionDemandType = dlg.ProductionDemandType;
-                        return RecResults.Modified;
+                        return RecResults.Success;
                     }
                     else if (dlgRslt == DialogResult.Abort)
-                        return RecResults.NoRight;
+                        return RecResults.NoRights;
                 }
             }
             else

@@ -29,7 +29,7 @@ namespace Jalsanex.Eldavo
             // by setting that type, so running this again does not use up another number.
             switch ((ProductionReportTypes.Value)ProductionDemandRow.TypeId)
             {
-                case ProductionReportTypes.Value.Provisional: // 1
+                case ProductionReportTypes.Value.Finalized: // 1
                     // Nincs azonosító.
                     break;
 
@@ -75,7 +75,7 @@ namespace Jalsanex.Eldavo
                     voucherNumber.ShortYearNumber = TaxYearRow.VoucherShortYearNumber;
                     ProductionDemandRow.VoucherNum = voucherNumber.ToString();
 
-                    ProductionDemandRow.TypeId = (short)ProductionReportTypes.Value.Provisional;
+                    ProductionDemandRow.TypeId = (short)ProductionReportTypes.Value.Finalized;
                     break;
             }
         }

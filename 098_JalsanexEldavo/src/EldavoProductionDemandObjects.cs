@@ -28,7 +28,7 @@ namespace Jalsanex.Eldavo
             Products = new List<EldavoProductionReportProduct>();
         }
 
-        public override object Clone()
+        public new object Clone()
         {
             // MemberwiseClone copies the scalar fields and would leave both objects sharing one
             // Products list, so the list is replaced just below.
@@ -218,7 +218,7 @@ namespace Jalsanex.Eldavo
         {
         }
 
-        public override object Clone()
+        public new object Clone()
         {
             // A shallow copy is enough, since the fields are value types and strings.
             return (EldavoProductionReportProduct)this.MemberwiseClone();
@@ -403,7 +403,7 @@ namespace Jalsanex.Eldavo
             Products = new List<EldavoProductionDemandProduct>();
         }
 
-        public override object Clone()
+        public new object Clone()
         {
             // As with the report, the shallow copy is followed by a new product list so the two
             // objects share nothing.
@@ -537,7 +537,7 @@ namespace Jalsanex.Eldavo
         {
         }
 
-        public override object Clone()
+        public new object Clone()
         {
             return (EldavoProductionDemandProduct)this.MemberwiseClone();
         }

@@ -27,15 +27,15 @@ namespace Jalsanex.Eldavo
                 switch (f.SafeShowDialog(owner))
                 {
                     case System.Windows.Forms.DialogResult.OK:
-                        retValue = RecResults.OK;
+                        retValue = RecResults.Success;
                         break;
 
                     case System.Windows.Forms.DialogResult.Abort:
-                        retValue = RecResults.None;
+                        retValue = RecResults.Initial;
                         break;
 
                     case System.Windows.Forms.DialogResult.Cancel:
-                        retValue = RecResults.Cancel;
+                        retValue = RecResults.Cancelled;
                         break;
 
                     default:

@@ -127,14 +127,14 @@ namespace Jalsanex.Eldavo
             stockMove.Save();
 
             stockMove.StockMoveRow.HandoverStockId = mLockStockId;
-            stockMove.StockMoveRow.TypeId = (int)StockMove.MoveType.OutWardMove;
+            stockMove.StockMoveRow.TypeId = (int)StockMoveTypes.Value.Finalized;
             stockMove.StockMoveRow.IsGenerated = true;
             stockMove.StockMoveRow.LayerId = 1;
             // An empty or whitespace-only configured name falls back to the demand's voucher
             // number, and the same rule is used for the inward name in the update further down.
             stockMove.StockMoveRow.Name = string.IsNullOrWhiteSpace(mLockStockMoveOutNameDefault) ? productionDemandRow.VoucherNum : mLockStockMoveOutNameDefault;
             stockMove.StockMoveRow.Reference = productionDemandRow.VoucherNum;
-            stockMove.StockMoveRow.TransactionTypeId = (int)StockMove.MoveTransactionType.InternalTransaction;
+            stockMove.StockMoveRow.TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Domestic;
             stockMove.StockMoveRow.MoveDate = productionDemandRow.MoveDate;
             stockMove.StockMoveRow.SrcAvatarId = productionDemandRow.AvatarId;
             stockMove.StockMoveRow.CurrencyId = mDefaultCurrency;
@@ -148,7 +148,7 @@ namespace Jalsanex.Eldavo
             if (!productionDemandRow.IsPartnerIdNull())
             {
                 PartnerInfo pi = new PartnerInfo(Connection, Transaction);
-                pi.Load(productionDemandRow.PartnerId, (int)PartnerInfo.LoadMode.Lazy, (int)PartnerInfo.LoadFlags.LoadDepartment);
+                pi.Load(productionDemandRow.PartnerId, 0, 0);
                 if (pi.IsLoaded)
                 {
                     stockMove.ClientVoucherAddressRow.PartnerId = pi.PartnerId;
@@ -346,7 +346,7 @@ WHERE
         {
             ReadParams();
 
-            if (ProductionDemandRow.StateId == (int)EldavoProductionDemand.EldavoProductionDemandState.Cancelled)
+            if (ProductionDemandRow.StateId == (int)ProductionDemandStates.Value.Deleted)
             {
                 ProcessCancel();
             }
@@ -412,7 +412,7 @@ WHERE
         /// </summary>
         private readonly string mDefaultCurrency = SystemProfile.GetValueAsString("Data.Currency.Default");
 
-        private int mBookingExchangeType = (int)RalbeRio.Invoice.ExchangeType.Customs;
+        private int mBookingExchangeType = (int)Jalsanex.Util.ExchangeTypes.Value.NationalBank;
         private string mBookingCurrency = string.Empty;
         public EldavoProductionDemandStockManager(EldavoProductionDemandDataSet productionDemandDataSet, SqlConnection connection, SqlTransaction transaction, SqlConnection pluginConnection, SqlTransaction pluginTransaction)
                                                      : base(productionDemandDataSet, connection, transaction, pluginConnection, pluginTransaction)

@@ -12,6 +12,7 @@ using Jalsanex.Context;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Eldavo.EldavoProductionReportDataSetTableAdapters;
+using QuaraTor.Firm;
 
 namespace Jalsanex.Eldavo
 {
@@ -268,7 +269,7 @@ namespace Jalsanex.Eldavo
                 // Store copies in the real id.
                 rptRow.Id = -1;
                 rptRow.ProductionUnitVoucherFileId = mVoucherFileId;
-                rptRow.TypeId = (int)ProductionReportTypes.Value.TransferReport;
+                rptRow.TypeId = (int)ProductionReportTypes.Value.Draft;
                 rptRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
                 rptRow.CancellationState = 0;
                 rptRow.IsGenerated = true;
@@ -364,13 +365,13 @@ namespace Jalsanex.Eldavo
             }
             
             Store();
-            ProductionReportTypes.Value reportType = ProductionReportTypes.Value.TransferReport;
+            ProductionReportTypes.Value reportType = ProductionReportTypes.Value.Draft;
             if (ProductionReportRow != null)
             {
                 reportType = (ProductionReportTypes.Value)ProductionReportRow.TypeId;
             }
 
-            if (reportType == ProductionReportTypes.Value.Production)
+            if (reportType == ProductionReportTypes.Value.Finalized)
                 FinalizeIt();
         }
 
@@ -435,7 +436,7 @@ namespace Jalsanex.Eldavo
                     // For a cancellation, the link row created by CreateCancel names the original
                     // report to mark as cancelled.
                     String selCond = String.Format("FromProductionReportId = {0} AND Mode = {1}",
-                        ProductionReportRow.Id, (int)ProductionReportLinkModes.Value.Cancellation);
+                        ProductionReportRow.Id, (int)ProductionReportLinkModes.Value.Cancel);
                     DataRow[] rows = EldavoProductionReportDataSet.ProductionReportLinkProductionReport.Select(selCond, null, DataViewRowState.CurrentRows);
                     if (rows.Length != 0)
                     {
@@ -472,7 +473,7 @@ WHERE
                         }
                         if (avatarId > 0)
                         {
-                            ChangeLog.StoreRecordChangeLog(ProductionReportLinkModes.Instance.Name(ProductionReportLinkModes.Value.Cancellation), avatarId, ContoUser.Id, Connection, Transaction);
+                            ChangeLog.StoreRecordChangeLog(ProductionReportLinkModes.Instance.Name(ProductionReportLinkModes.Value.Cancel), avatarId, ContoUser.Id, Connection, Transaction);
                         }
                     }
                 }
@@ -522,7 +523,7 @@ WHERE
             {
                 clonedProductionReport.ProductionReportRow.ProductionUnitVoucherFileId = dstFileId;
             }
-            clonedProductionReport.ProductionReportRow.TypeId = (int)ProductionReportTypes.Value.TransferReport;
+            clonedProductionReport.ProductionReportRow.TypeId = (int)ProductionReportTypes.Value.Draft;
             clonedProductionReport.EldavoProductionReportDataSet.ProductionReport.timestampColumn.ReadOnly = false;
             clonedProductionReport.ProductionReportRow.SettimestampNull();
             clonedProductionReport.EldavoProductionReportDataSet.ProductionReport.timestampColumn.ReadOnly = true;
@@ -556,7 +557,7 @@ WHERE
             // The link points from the clone's placeholder id -1; the link table is cleared first
             // so no links copied from the source survive.
             linkRow.FromProductionReportId = productionReport.ProductionReportRow.Id;
-            linkRow.Mode = (int)ProductionReportLinkModes.Value.Cancellation;
+            linkRow.Mode = (int)ProductionReportLinkModes.Value.Cancel;
             linkRow.ToProductionReportId = srcId;
             productionReport.EldavoProductionReportDataSet.ProductionReportLinkProductionReport.AddProductionReportLinkProductionReportRow(linkRow);
 

@@ -185,7 +185,7 @@ namespace Jalsanex.Eldavo
 
                 // If the copy holds no ProductionReport row, the type is treated as Amend. In that
                 // case finalizing follows the check box.
-                ProductionReportTypes.Value lastTypeId = ProductionReportTypes.Value.Amend;
+                ProductionReportTypes.Value lastTypeId = ProductionReportTypes.Value.Finalized;
 
                 if (duplicateProductionReportRow != null)
                     lastTypeId = (ProductionReportTypes.Value)duplicateProductionReportRow.TypeId;
@@ -194,13 +194,13 @@ namespace Jalsanex.Eldavo
                 // TypeId on the copy. The outer catch writes this value back.
                 switch (lastTypeId)
                 {
-                    case ProductionReportTypes.Value.New:
+                    case ProductionReportTypes.Value.Draft:
                         GetImageFileStoreId();
                         break;
 
                     // Finalizing is only requested for Amend reports. New reports are saved and
                     // get stock moves, but are never finalized here.
-                    case ProductionReportTypes.Value.Amend:
+                    case ProductionReportTypes.Value.Finalized:
                         doFinalize = finalizeCheck.Checked;
                         break;
                 }
@@ -341,12 +341,12 @@ namespace Jalsanex.Eldavo
 
                 switch ((ProductionReportTypes.Value)(productionReportRow.TypeId))
                 {
-                    case ProductionReportTypes.Value.New:
+                    case ProductionReportTypes.Value.Draft:
                         if (productionReportRow.IsImageFileStoreIdNull())
                             noPreviousVoucher = true;
                         break;
 
-                    case ProductionReportTypes.Value.Amend:
+                    case ProductionReportTypes.Value.Finalized:
                         noPreviousVoucher = finalizeCheck.Checked;
                         break;
                 }
@@ -437,8 +437,8 @@ namespace Jalsanex.Eldavo
             int visibleIndex = fromAvatarRelationMainView.GetVisibleIndex(fromAvatarRelationMainView.FocusedRowHandle);
             int rowHandle = fromAvatarRelationMainView.GetVisibleRowHandle(visibleIndex);
 
-            RecResults recResult = RecResults.OkCancel;
-            while (recResult != RecResults.Cancel
+            RecResults recResult = RecResults.Initial;
+            while (recResult != RecResults.Cancelled
                 && rowHandle != Int32.MinValue)
             {
                 DataRow dataRow = fromAvatarRelationMainView.GetDataRow(rowHandle);
@@ -465,7 +465,7 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private RecResults InvokeAvatarObjectDialog(int avatarId)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             try
             {
@@ -527,7 +527,7 @@ namespace Jalsanex.Eldavo
                 xRep.Watermark.TextDirection = DevExpress.XtraPrinting.Drawing.DirectionMode.ForwardDiagonal;
                 xRep.Watermark.ShowBehind = false;
 
-                CXPrintPreview.ShowDialog(this, xRep);
+                CXPrintPreview.ShowDialog(this, xRep, true);
         }
         }
 
@@ -622,7 +622,7 @@ namespace Jalsanex.Eldavo
 
             // New lines keep being entered for as long as each input returns OkCancel. Any other
             // result ends the loop.
-            while (InvokeItemInputDialog(null) == RecResults.OkCancel)
+            while (InvokeItemInputDialog(null) == RecResults.Initial)
             {
             }
         }
@@ -646,8 +646,8 @@ namespace Jalsanex.Eldavo
             int visibleIndex = productsMainView.GetVisibleIndex(productsMainView.FocusedRowHandle);
             int rowHandle = productsMainView.GetVisibleRowHandle(visibleIndex);
 
-            RecResults recResult = RecResults.OkCancel;
-            while (recResult != RecResults.Cancel
+            RecResults recResult = RecResults.Initial;
+            while (recResult != RecResults.Cancelled
                 && rowHandle != Int32.MinValue)
             {
                 DataRowView xValue = productsMainView.GetRow(rowHandle) as DataRowView;
@@ -714,7 +714,7 @@ namespace Jalsanex.Eldavo
                 mDataLanguageId,
                 mCurrentPartNoId);
 
-            if (resultNow == RecResults.OkCancel)
+            if (resultNow == RecResults.Initial)
             {
                 // Constraints are switched off while the copy is merged back, and switched on
                 // again in the finally block. Rows that break a constraint make that later step
@@ -838,7 +838,7 @@ namespace Jalsanex.Eldavo
             StringBuilder warnings = new StringBuilder();
 
             // Stock moves are created only for New reports.
-            if (!(workProductionReportRow.TypeId == (int)ProductionReportTypes.Value.New))
+            if (!(workProductionReportRow.TypeId == (int)ProductionReportTypes.Value.Draft))
                 return warnings;
 
             // A report row without a TargetMoveId and product lines without a MoveId are counted

@@ -29,13 +29,13 @@ namespace Jalsanex.Eldavo {
 				EldavoProductionDemand demand = new EldavoProductionDemand(RalbeRio.Manufacturing.ProductionUtils.GetProductionDemandIdByAvatarId(productionReport.ProductionReportRow.SrcAvatarId, workConnection, workTransaction, 0), workConnection, workTransaction, workPluginConnection, workPluginTransaction);
 				// The demand starts as Completato and drops to InCorso on the first product row
 				// for which no match is found.
-				ProductionDemandStates.Value stateId = ProductionDemandStates.Value.Completato;
+				ProductionDemandStates.Value stateId = ProductionDemandStates.Value.Completed;
 				
 				foreach (EldavoProductionDemandDataSet.EldavoProductionDemandProductRow demandProduct in demand.ProductionDemandDataSet.EldavoProductionDemandProduct) {
 					// The match is searched in the same EldavoProductionDemandProduct table that
 					// is being iterated, with the same ProductId.
 					if (demand.ProductionDemandDataSet.EldavoProductionDemandProduct.FirstOrDefault(p => p.ProductId == demandProduct.ProductId && p.Quantity >= demandProduct.Quantity) == null) {
-						stateId = ProductionDemandStates.Value.InCorso;
+						stateId = ProductionDemandStates.Value.Live;
 						break;
 					}
 				}

@@ -14,7 +14,6 @@ using Jalsanex.Db;
 using RalbeRio.Login;
 using RalbeRio.Manufacturing;
 using RalbeRio.Stock.UI;
-using RalbeRio.ReportX.Manufacturing;
 using Jalsanex.Profile;
 
 namespace Jalsanex.Eldavo

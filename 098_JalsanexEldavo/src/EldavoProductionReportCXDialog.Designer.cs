@@ -1503,7 +1503,7 @@ namespace Jalsanex.Eldavo
             // voucherDateLabel
             // 
             this.voucherDateLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.productionReportBindingSource, "VoucherDate", true));
-            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
+            this.voucherDateLabel.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.voucherDateLabel.Location = new System.Drawing.Point(94, 80);
             this.voucherDateLabel.MinimumSize = new System.Drawing.Size(0, 20);
             this.voucherDateLabel.Name = "voucherDateLabel";

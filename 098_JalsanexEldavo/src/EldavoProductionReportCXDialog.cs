@@ -7,7 +7,6 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Firm;
-using RalbeRio.Firm.Languages;
 using RalbeRio.Firm.UI;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.UI;
@@ -20,8 +19,6 @@ using RalbeRio.Product.UI;
 using RalbeRio.ReportX;
 using RalbeRio.Stock;
 using RalbeRio.Util;
-using RalbeRio.Util.UI;
-using RalbeRio.Properties;
 using Jalsanex.Context;
 using Jalsanex.Profile;
 using RalbeRio.Link;
@@ -40,10 +37,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using RalbeRio.Util.PrintWorks;
-using RalbeRio.Partner.CrystalReports;
-using Jalsanex.Custom.CrystalReports;
-using CrystalWrapperBase = RalbeRio.ReportX.CrystalDecisions;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace Jalsanex.Eldavo
 {
@@ -244,7 +238,7 @@ namespace Jalsanex.Eldavo
 			{ 
 				// Defaults to ProductionInputAndOutput before a report row is loaded, which is the
 				// same type given to new reports.
-				ProductionReportTypes.Value value = ProductionReportTypes.Value.ProductionInputAndOutput;
+				ProductionReportTypes.Value value = ProductionReportTypes.Value.Draft;
 				if (mProductionReportRow != null)
 				{
 					value = (ProductionReportTypes.Value)mProductionReportRow.TypeId;
@@ -440,16 +434,16 @@ namespace Jalsanex.Eldavo
 				mProductionReportRow.ProductionUnitVoucherFileId = VoucherFileId;
 
 				// Set default not to care to avoid null error
-				mProductionReportRow.TypeId = (int) ProductionReportTypes.Value.ProductionInputAndOutput;
+				mProductionReportRow.TypeId = (int) ProductionReportTypes.Value.Draft;
 				// A new report starts on the current booking date.
 				mProductionReportRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
-				mProductionReportRow.CancellationState = (int) CancellationStates.Value.Clean;
+				mProductionReportRow.CancellationState = (int) ProductionReportCancellationStates.Value.NotCanceled;
 				mProductionReportRow.IsGenerated = true;
 				mProductionReportRow.ProductId = 0;
 				mProductionReportRow.OrdinalNumber = 0;
 				mProductionReportRow.Quantity = 0;
 				mProductionReportRow.Waste = 0;
-				mProductionReportRow.SourceFormat = (int) SourceFormatTypes.Value.Doc;
+				mProductionReportRow.SourceFormat = (int) ProductionReportSourceFormats.Value.Default;
 
 				// Add the record to the dataset.
 				eldavoProductionReportDataSet.ProductionReport.AddProductionReportRow(mProductionReportRow);

@@ -9,7 +9,6 @@ namespace Jalsanex.Eldavo
 
     using Jalsanex.Base;
     using RalbeRio.Data;
-    using RalbeRio.Data.EntityClasses;
     using RalbeRio.Login;
     using RalbeRio.Manufacturing;
     using RalbeRio.Util;
@@ -99,7 +98,7 @@ namespace Jalsanex.Eldavo
 
             // Saved is what callers get both for a non-modal open and for a modal close that is
             // neither OK nor Abort.
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
 
             if (modal)
             {
@@ -117,7 +116,7 @@ namespace Jalsanex.Eldavo
                         TimeStamp = dlg.TimeStamp;
                         ProductionReportType = dlg.ProductionReportType;
                         // Only an OK close copies the dialog's identity back to this handler.
-                        result = RecResults.New;
+                        result = RecResults.Success;
                     }
                     else if (res == DialogResult.Abort)
                     {
@@ -146,7 +145,7 @@ namespace Jalsanex.Eldavo
                 throw (new ArgumentException("id < 1"));
             }
 
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             this.Id = id;
 
@@ -165,12 +164,12 @@ namespace Jalsanex.Eldavo
                 // so Updated is returned and no dialog opens.
                 if (timeStamp.CompareTo(sqlBinary) != 0)
                 {
-                    result = RecResults.Updated;
+                    result = RecResults.Success;
                 }
             }
 
             // Check rights
-            if ((result == RecResults.Ok) && (VoucherFileId > 0))
+            if ((result == RecResults.Success) && (VoucherFileId > 0))
             {
                 if (!ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
                 {
@@ -179,7 +178,7 @@ namespace Jalsanex.Eldavo
                 }
             }
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
             {
                 result = InvokeDialog(owner, modal);
             }
@@ -198,7 +197,7 @@ namespace Jalsanex.Eldavo
                 throw (new ArgumentException("avatarId < 1"));
             }
 
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             this.AvatarId = avatarId;
             // Resets Id to zero first, so an unmatched AvatarId leaves Id below 1 and yields
@@ -211,7 +210,7 @@ namespace Jalsanex.Eldavo
             }
 
             // Check rights
-            if ((result == RecResults.Ok) && (VoucherFileId > 0))
+            if ((result == RecResults.Success) && (VoucherFileId > 0))
             {
                 if (!ContoUser.HasDetailRight(Locals.VoucherFileDataSpaceName(VoucherFileId)))
                 {
@@ -220,7 +219,7 @@ namespace Jalsanex.Eldavo
                 }
             }
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
             {
                 result = InvokeDialog(owner, modal);
             }
@@ -234,7 +233,7 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner, bool modal)
         {
-            RecResults results = RecResults.Saved;
+            RecResults results = RecResults.Success;
 
             if (modal)
             {
@@ -251,7 +250,7 @@ namespace Jalsanex.Eldavo
                         this.AvatarId = dlg.AvatarId;
                         this.TimeStamp = dlg.TimeStamp;
                         this.ProductionReportType = dlg.ProductionReportType;
-                        results = RecResults.New;
+                        results = RecResults.Success;
                     }
                     else if (result == DialogResult.Abort)
                     {

@@ -6,17 +6,12 @@ namespace Jalsanex.Eldavo
     using System.Data.SqlClient;
 
     using RalbeRio.Plugin;
-    using RalbeRio.Stock.Util;
     using RalbeRio.Util;
     using RalbeRio.Manufacturing;
-    using Cobra.Plugin;
     using Jalsanex.Db;
     using Jalsanex.Util;
 
     using RalbeRio.Data;
-    using RalbeRio.Data.TableExtensions;
-    using RalbeRio.Data.DataSetExtensions;
-    using RalbeRio.Data.EntityClasses;
 
     #endregion
 
@@ -45,7 +40,7 @@ namespace Jalsanex.Eldavo
         {
             switch ((ProductionReportTypes.Value)ProductionReportRow.TypeId)
             {
-                case ProductionReportTypes.Value.ProductionReport:
+                case ProductionReportTypes.Value.Finalized:
                     // Already a production report, so do nothing and just return.
                     return;
                 case ProductionReportTypes.Value.Draft:
@@ -95,7 +90,7 @@ namespace Jalsanex.Eldavo
                     ProductionReportRow.VoucherNum = voucherNumber.ToString();
                     // Changing the type last marks the report finalized only after it has a
                     // number.
-                    ProductionReportRow.TypeId = (byte)ProductionReportTypes.Value.ProductionReport;
+                    ProductionReportRow.TypeId = (byte)ProductionReportTypes.Value.Finalized;
                     break;
             }
         }

@@ -9,11 +9,11 @@ namespace Jalsanex.Eldavo
 
     using Jalsanex.Base;
     using RalbeRio.Data;
-    using RalbeRio.Stock.Util;
     using RalbeRio.Util;
     using RalbeRio.Firm;
     using Jalsanex.Db;
     using RalbeRio.Manufacturing;
+    using Jalsanex.Util;
 
     #endregion
 

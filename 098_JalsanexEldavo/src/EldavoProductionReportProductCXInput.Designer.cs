@@ -278,7 +278,7 @@ namespace Jalsanex.Eldavo
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup mainLayoutGroup;
         private Jalsanex.Custom.XCLookUpEdit stockCombo;
-        private Conto.Product.UI.XCProductEdit productEdit;
+        private RalbeRio.Product.UI.XCProductEdit productEdit;
         private DevExpress.XtraLayout.LayoutControlItem productLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem stockLayoutItem;
         private Custom.XCDecimalEdit secondaryQuantityEdit;

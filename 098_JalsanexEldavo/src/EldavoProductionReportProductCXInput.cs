@@ -15,7 +15,7 @@ namespace Jalsanex.Eldavo
         
         public static RecResults ShowInputModal(IWin32Window owner, bool readOnly, EldavoProductionReportDataSet.EldavoProductionReportProductRow eldavoProductionReportProduct, EldavoProductionReportDataSet eldavoProductionReportDataSet, string languageId, int partNoId)
         {
-            RecResults Result = RecResults.None;
+            RecResults Result = RecResults.Initial;
 
             using (EldavoProductionReportProductCXInput lInput = new EldavoProductionReportProductCXInput(eldavoProductionReportProduct, eldavoProductionReportDataSet, languageId, partNoId))
             {
@@ -24,15 +24,15 @@ namespace Jalsanex.Eldavo
                 switch (lInput.SafeShowDialog(owner))
                 {
                     case DialogResult.OK:
-                        Result = RecResults.InputSuccess;
+                        Result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        Result = RecResults.ForceUnloadProgram;
+                        Result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        Result = RecResults.InputCanceled;
+                        Result = RecResults.Cancelled;
                         break;
-                    // Any other dialog result leaves RecResults.None.
+                    // Any other dialog result leaves RecResults.Initial.
                     default:
                         break;
                 }

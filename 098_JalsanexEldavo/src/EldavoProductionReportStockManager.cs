@@ -96,7 +96,7 @@ namespace Jalsanex.Eldavo
                     this.ProcessNormal();
                     break;
 
-                case (int)VoucherState.Cancellato:
+                case (int)VoucherState.Canceller:
                     this.ProcessCancel();
                     break;
 
@@ -110,7 +110,7 @@ namespace Jalsanex.Eldavo
             var pluginParams = new PluginParamDataSet();
             // Settings come from the plugin parameter XML. A missing row or a null LockStockId
             // stops the whole run before any stock is touched.
-            _ = ContoPluginParam.ReadXml(pluginParams.Parameter, Locals.PluginParamGuid, this.Connection, this.Transaction);
+            ContoPluginParam.ReadXml(pluginParams.Parameter, Locals.PluginParamGuid, this.Connection, this.Transaction);
             if (pluginParams.Parameter.Count == 0)
             {
                 throw new InvalidValueException(LocalText.MsgWarMissingSettings);
@@ -154,7 +154,7 @@ namespace Jalsanex.Eldavo
                 Connection = this.Connection,
                 Transaction = this.Transaction
             };
-            var eldavoProductionReport = new EldavoProductionReport(this.EldavoProductionReportDataSet, this.Connection, this.Transaction, this.PluginConnection, this.PluginTransaction);
+            var eldavoProductionReport = new EldavoProductionReport(this.EldavoProductionReportDataSet, this.Connection, this.Transaction, this.PluginConnection, this.PluginTransaction, 0);
             _ = taxYearTableAdapter.FillByDate(this.EldavoProductionReportDataSet.TaxYear, this.ProductionReportRow.MoveDate);
             // Nothing is loaded when no tax year covers the move date. mTaxYearId then stays 0,
             // and the booking fields keep their initial values.
@@ -210,12 +210,12 @@ namespace Jalsanex.Eldavo
                 targetStockid = (int)sqlCommand.ExecuteScalar();
             }
 
-            var stockMove = new StockMove(targetStockid, this.mTaxYearId, (int)StockMoveSide.Out, this.Connection, this.Transaction, false);
+            var stockMove = new StockMove(targetStockid, this.mTaxYearId, SideDescriptor.StockOutputSide, this.Connection, this.Transaction, false);
 
             // The first Save gives the move its header row and id before any field is set. The
             // move lines below copy StockMoveRow.Id, so this call must stay ahead of them.
             stockMove.Save();
-            stockMove.StockMoveRow.TypeId = (int)StockMoveType.Registered;
+            stockMove.StockMoveRow.TypeId = (int)StockMoveTypes.Value.Finalized;
             stockMove.StockMoveRow.IsGenerated = true;
             stockMove.StockMoveRow.LayerId = 1;
             // A non-blank configured name wins. A null or whitespace name falls back to the
@@ -244,7 +244,7 @@ namespace Jalsanex.Eldavo
             if (this.ProductionReportRow.IsPartnerIdNull() == false)
             {
                 var partnerInfo = new PartnerInfo(this.Connection, this.Transaction);
-                partnerInfo.Load(this.ProductionReportRow.PartnerId, (int)PartnerInfoLocationMode.VoucherAddress);
+                partnerInfo.Load(this.ProductionReportRow.PartnerId, 0, 0);
                 if (partnerInfo.IsLoaded == true)
                 {
                     stockMove.ClientVoucherAddressRow.PartnerId = partnerInfo.PartnerId;
@@ -333,7 +333,7 @@ namespace Jalsanex.Eldavo
             // After AcceptChanges, the row is read back from the data set so that moveRow.Id is
             // the id the Save left in the table. That id is what TargetMoveId stores.
             moveRow = stockMove.StockMoveDataSet.Move[0];
-            _ = Avatar.AddAvatarRelation(this.ProductionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
+            Avatar.AddAvatarRelation(this.ProductionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
                 LocalText.AvatarRelation_ProductionReportToStockOutput, false, this.Connection, this.Transaction);
             // A non-null TargetMoveId makes the guard at the top of this method return early, so a
             // report issues its source material only once.
@@ -383,10 +383,10 @@ namespace Jalsanex.Eldavo
                 return;
             }
 
-            var stockMove = new StockMove(productionReportRow.TargetStockId, this.mTaxYearId, (int)StockMoveSide.In, this.Connection, this.Transaction, false);
+            var stockMove = new StockMove(productionReportRow.TargetStockId, this.mTaxYearId, SideDescriptor.StockInputSide, this.Connection, this.Transaction, false);
 
             stockMove.Save();
-            stockMove.StockMoveRow.TypeId = (int)StockMoveType.Registered;
+            stockMove.StockMoveRow.TypeId = (int)StockMoveTypes.Value.Finalized;
             stockMove.StockMoveRow.IsGenerated = true;
             stockMove.StockMoveRow.LayerId = 1;
             stockMove.StockMoveRow.Name = string.IsNullOrWhiteSpace(this.mUnlockStockMoveInNameDefault) ? productionReportRow.VoucherNum : this.mUnlockStockMoveInNameDefault;
@@ -408,7 +408,7 @@ namespace Jalsanex.Eldavo
             if (this.ProductionReportRow.IsPartnerIdNull() == false)
             {
                 var partnerInfo = new PartnerInfo(this.Connection, this.Transaction);
-                partnerInfo.Load(this.ProductionReportRow.PartnerId, (int)PartnerInfoLocationMode.VoucherAddress);
+                partnerInfo.Load(this.ProductionReportRow.PartnerId, 0, 0);
                 if (partnerInfo.IsLoaded == true)
                 {
                     stockMove.ClientVoucherAddressRow.PartnerId = partnerInfo.PartnerId;
@@ -502,7 +502,7 @@ namespace Jalsanex.Eldavo
             // The inbound residual move is linked with the same relation mode and text as the
             // source output. The cancel query finds moves by this mode, so the residual move is
             // reversed along with the output.
-            _ = Avatar.AddAvatarRelation(productionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
+            Avatar.AddAvatarRelation(productionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
                 LocalText.AvatarRelation_ProductionReportToStockOutput, false, this.Connection, this.Transaction);
 
             const string CommitPointName = "BeforeStockMoveFinalized";
@@ -544,10 +544,10 @@ namespace Jalsanex.Eldavo
                    .Where(dr => dr.StockId == stockId && dr.IsMoveIdNull() && dr.IsProductIdNull() == false);
                 if (productionReportProductRows.Any() == true)
                 {
-                    var stockMove = new StockMove(stockId, this.mTaxYearId, (int)StockMoveSide.In, this.Connection, this.Transaction, false);
+                    var stockMove = new StockMove(stockId, this.mTaxYearId, SideDescriptor.StockInputSide, this.Connection, this.Transaction, false);
                     stockMove.Save();
                     var productionReportRow = this.ProductionReportRow;
-                    stockMove.StockMoveRow.TypeId = (int)StockMoveType.Registered;
+                    stockMove.StockMoveRow.TypeId = (int)StockMoveTypes.Value.Finalized;
                     stockMove.StockMoveRow.IsGenerated = true;
                     stockMove.StockMoveRow.LayerId = 1;
                     stockMove.StockMoveRow.Name = string.IsNullOrWhiteSpace(this.mUnlockStockMoveInNameDefault) ? productionReportRow.VoucherNum : this.mUnlockStockMoveInNameDefault;
@@ -569,7 +569,7 @@ namespace Jalsanex.Eldavo
                     if (this.ProductionReportRow.IsPartnerIdNull() == false)
                     {
                         var partnerInfo = new PartnerInfo(this.Connection, this.Transaction);
-                        partnerInfo.Load(this.ProductionReportRow.PartnerId, (int)PartnerInfoLocationMode.VoucherAddress);
+                        partnerInfo.Load(this.ProductionReportRow.PartnerId, 0, 0);
                         if (partnerInfo.IsLoaded == true)
                         {
                             stockMove.ClientVoucherAddressRow.PartnerId = partnerInfo.PartnerId;
@@ -651,7 +651,7 @@ namespace Jalsanex.Eldavo
                     stockMove.StockMoveDataSet.AcceptChanges();
                     // The products move also uses the output relation mode so that cancellation
                     // finds it, but it carries the input label text.
-                    _ = Avatar.AddAvatarRelation(productionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
+                    Avatar.AddAvatarRelation(productionReportRow.AvatarId, stockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
                         LocalText.AvatarRelation_ProductionReportToStockInput, false, this.Connection, this.Transaction);
 
                     // Each product line is matched to its saved move line through the
@@ -706,7 +706,7 @@ namespace Jalsanex.Eldavo
             var toProductionReportId = 0;
             // The cancel path only acts when exactly one link of this mode starts at this report.
             // With zero links or several, it returns without reversing anything.
-            var rows = this.EldavoProductionReportDataSet.ProductionReportLinkProductionReport.Select(string.Format("FromProductionReportId = {0} AND Mode = {1}", productionReportRow.Id, (int)ProductionReport.LinkMode.RicaricaTramoggia), null, DataViewRowState.CurrentRows);
+            var rows = this.EldavoProductionReportDataSet.ProductionReportLinkProductionReport.Select(string.Format("FromProductionReportId = {0} AND Mode = {1}", productionReportRow.Id, (int)RalbeRio.Manufacturing.ProductionReportLinkModes.Value.Cancel), null, DataViewRowState.CurrentRows);
             if (rows.Length == 1)
             {
                 toProductionReportId = ((EldavoProductionReportDataSet.ProductionReportLinkProductionReportRow)rows[0]).ToProductionReportId;
@@ -727,7 +727,7 @@ namespace Jalsanex.Eldavo
                 sqlCommand.Parameters.Clear();
                 _ = sqlCommand.Parameters.AddWithValue("@ProductionReportId", toProductionReportId);
                 _ = sqlCommand.Parameters.AddWithValue("@AvatarRelationType", (int)AvatarRelationMode.ProductionReportToStockOutput);
-                _ = sqlCommand.Parameters.AddWithValue("@StockMoveTypeId", (int)StockMoveType.Registered);
+                _ = sqlCommand.Parameters.AddWithValue("@StockMoveTypeId", (int)StockMoveTypes.Value.Finalized);
 
                 using var dr = sqlCommand.ExecuteReader();
                 while (dr.Read())
@@ -752,8 +752,8 @@ namespace Jalsanex.Eldavo
                 _ = cancellationStockMove.FinalizeIt(false);
                 // The cancellation move is linked back to this report. Its label follows the side
                 // of the cancellation move.
-                _ = Avatar.AddAvatarRelation(productionReportRow.AvatarId, cancellationStockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
-                    cancellationStockMove.StockMoveRow.Side == (int)StockMoveSide.In ? LocalText.AvatarRelation_ProductionReportToStockInput : LocalText.AvatarRelation_ProductionReportToStockOutput, false, this.Connection, this.Transaction);
+                Avatar.AddAvatarRelation(productionReportRow.AvatarId, cancellationStockMove.StockMoveRow.AvatarId, AvatarRelationMode.ProductionReportToStockOutput,
+                    cancellationStockMove.StockMoveRow.Side == SideDescriptor.StockInputSide ? LocalText.AvatarRelation_ProductionReportToStockInput : LocalText.AvatarRelation_ProductionReportToStockOutput, false, this.Connection, this.Transaction);
             }
 
             // This single batch clears the linked report's TargetMoveId and DisposalMoveId,
@@ -766,7 +766,7 @@ namespace Jalsanex.Eldavo
                 sqlCommand.Parameters.Clear();
                 _ = sqlCommand.Parameters.AddWithValue("@ProductionReportId", toProductionReportId);
                 _ = sqlCommand.Parameters.AddWithValue("@AvatarRelationType", (int)AvatarRelationMode.ProductionReportToStockOutput);
-                _ = sqlCommand.Parameters.AddWithValue("@StockMoveTypeId", (int)StockMoveType.Planned);
+                _ = sqlCommand.Parameters.AddWithValue("@StockMoveTypeId", (int)StockMoveTypes.Value.Planned);
                 _ = sqlCommand.ExecuteNonQuery();
             }
         }

@@ -58,7 +58,7 @@ WHERE
         /// Same lookup as GetProductMass, but reads the production unit's avatar property. Missing
         /// or unparsable values give 0.
         /// </summary>
-        public static decimal GetProductionUnitPerHourCost(int productionUnitId, int propertyId, SqlConnection connection, SqlTransaction transaction, int commandTimeout)
+        public static decimal GetProductionUnitPerHourCost(int productionUnitId, int propertyId, SqlConnection connection, SqlTransaction transaction = null, int commandTimeout = 30)
         {
             decimal result = 0;
             using (new LocalOpen(connection))
@@ -224,7 +224,7 @@ ORDER BY
         /// </summary>
         public static RecResults CancelProductionDemand(int id, SqlBinary timeStamp, string printerName, bool isNullPrinter, int copies, int reportId, WaitBox waitBox, out int cancelId, out string errorText)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             StringBuilder stb = new StringBuilder();
 
             errorText = string.Empty;
@@ -276,7 +276,7 @@ ORDER BY
                     }
                     else if (!timeStamp.IsNull && timeStamp.CompareTo(dbTimeStamp) != 0)
                     {
-                        result = RecResults.Refreshed;
+                        result = RecResults.Success;
                     }
                     else
                     {
@@ -388,10 +388,10 @@ WHERE
                     transactionPlugin.Commit();
                     // Cancelled and Refreshed set earlier are kept. Only a run that went through
                     // unchanged becomes Ok.
-                    if (result == RecResults.None)
+                    if (result == RecResults.Initial)
                     {
                         // Ha idáig eljutott, akkor nyert
-                        result = RecResults.Ok;
+                        result = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
@@ -399,7 +399,7 @@ WHERE
                     transaction.Rollback();
                     transactionPlugin.Rollback();
 
-                    result = RecResults.Failed;
+                    result = RecResults.Aborted;
                     stb.AppendLine(ex.Message);
                 }
             }   // using
@@ -415,7 +415,7 @@ WHERE
         /// </summary>
         public static RecResults CancelProductionReport(int id, SqlBinary timeStamp, string printerName, bool isNullPrinter, int copies, int reportId, WaitBox waitBox, out int cancelId, out string errorText)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             StringBuilder stb = new StringBuilder();
             errorText = string.Empty;
             cancelId = 0;
@@ -465,7 +465,7 @@ WHERE
                     }
                     else if (!timeStamp.IsNull && timeStamp.CompareTo(dbTimeStamp) != 0)
                     {
-                        result = RecResults.Refreshed;
+                        result = RecResults.Success;
                     }
                     else
                     {
@@ -525,10 +525,10 @@ WHERE
                     }   // else
                     transaction.Commit();
                     transactionPlugin.Commit();
-                    if (result == RecResults.None)
+                    if (result == RecResults.Initial)
                     {
                         // Ha idáig eljutott, akkor nyert
-                        result = RecResults.Ok;
+                        result = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
@@ -536,7 +536,7 @@ WHERE
                     transaction.Rollback();
                     transactionPlugin.Rollback();
 
-                    result = RecResults.Failed;
+                    result = RecResults.Aborted;
                     stb.AppendLine(ex.Message);
                 }
             }   // using

@@ -4,7 +4,6 @@ namespace Jalsanex.Eldavo {
     using System.Windows.Forms;
     using Jalsanex.Util;
     using System.Collections;
-    using Jalsanex.Common;
     using DevExpress.XtraEditors;
 
 	#endregion

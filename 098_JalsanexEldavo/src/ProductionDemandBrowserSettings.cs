@@ -122,9 +122,9 @@ namespace Jalsanex.Eldavo
 		public string PropertyFilter { get; set; }
 
 		/// <summary>
-		/// NameType is written only when it is not ProductName.
+		/// NameType is written only when it is not Target.
 		/// </summary>
-		[DefaultValue(ProductionReportNames.Value.ProductName)]
+		[DefaultValue(ProductionReportNames.Value.Target)]
 		public ProductionReportNames.Value NameType { get; set; }
 
 		public SqlFilter.Value NameFilterType = Jalsanex.Profile.ClientProfile.DefaultFilterType;

@@ -19,6 +19,9 @@ using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using System.Xml.Serialization;
+using RalbeRio.Report;
+using VoucherState = Jalsanex.Util.VoucherState;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace Jalsanex.Eldavo
 {
@@ -563,7 +566,7 @@ namespace Jalsanex.Eldavo
             // The true flag opens the dialog for a new record in the given voucher file.
             RecResults res = dialogHandler.InvokeDialog(this, voucherFileId, true, modal);
 
-            if (res == RecResults.RES_OK)
+            if (res == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -598,7 +601,7 @@ namespace Jalsanex.Eldavo
             RecResults res = dialogHandler.InvokeDialog(this, id, dirtyTimestamp, modal);
             switch (res)
             {
-                case RecResults.RES_RECORD_DELETED:
+                case RecResults.Deleted:
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -608,7 +611,7 @@ namespace Jalsanex.Eldavo
                     break;
                 }
 
-                case RecResults.RES_RECORD_CHANGED_ALREADY:
+                case RecResults.Changed:
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -618,7 +621,7 @@ namespace Jalsanex.Eldavo
                     break;
                 }
 
-                case RecResults.RES_OK:
+                case RecResults.Success:
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -667,14 +670,14 @@ namespace Jalsanex.Eldavo
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults res = RecResults.RES_OK;
+            RecResults res = RecResults.Success;
 
             int visibleIndex = ((ColumnView)mainGridView).GetVisibleIndex(((ColumnView)mainGridView).FocusedRowHandle);
             int rowHandle = ((ColumnView)mainGridView).GetVisibleRowHandle(visibleIndex);
 
             // Int32.MinValue is the grid's invalid row handle and marks the end of the visible
             // rows.
-            while (res != RecResults.RES_RECORD_SAVED_ABORTED && rowHandle != Int32.MinValue)
+            while (res != RecResults.Aborted && rowHandle != Int32.MinValue)
             {
                 DataRow currentRow = ((ColumnView)mainGridView).GetDataRow(rowHandle);
                 object tmp = currentRow;
@@ -719,7 +722,7 @@ namespace Jalsanex.Eldavo
 
             // Write rights on the demand's voucher file are required; read-only users are stopped
             // before the confirmation prompt.
-            if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(id, Connection) != DataRights.Value.Write)
+            if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -735,7 +738,7 @@ namespace Jalsanex.Eldavo
             mWaitBox.Line = WaitBox.WaitMsgVerify;
             mWaitBox.Start(WaitBox.WaitCapDelete, false);
 
-            RecResults result = RecResults.RES_ERROR;
+            RecResults result = RecResults.Aborted;
 
             try
             {
@@ -793,11 +796,11 @@ namespace Jalsanex.Eldavo
                         // removed.
                         if (currentTimestamp.IsNull)
                         {
-                            result = RecResults.RES_RECORD_DELETED;
+                            result = RecResults.Deleted;
                         }
                         else if (currentTimestamp.CompareTo(dirtyTimestamp) != 0)
                         {
-                            result = RecResults.RES_RECORD_CHANGED_ALREADY;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -812,7 +815,7 @@ namespace Jalsanex.Eldavo
                             command.Parameters.AddWithValue("@AvatarId", avatarId);
                             command.ExecuteNonQuery();
 
-                            result = RecResults.RES_OK;
+                            result = RecResults.Success;
                         }
 
                         transaction.Commit();
@@ -823,7 +826,7 @@ namespace Jalsanex.Eldavo
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = RecResults.RES_ERROR;
+                    result = RecResults.Aborted;
                     throw ex;
                 }
                 finally
@@ -893,7 +896,7 @@ namespace Jalsanex.Eldavo
             {
                 ext = InvokeNewDialog(ProductionDemandVoucherFileFilter, true);
             }
-            while (ext == RecResults.RES_OK);
+            while (ext == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand()
@@ -946,7 +949,7 @@ namespace Jalsanex.Eldavo
             if (row == null)
                 return;
 
-            if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(row.Id, Connection) != DataRights.Value.Write)
+            if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(row.Id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -956,7 +959,7 @@ namespace Jalsanex.Eldavo
             // one cannot be cancelled again, whatever its production state.
             switch ((VoucherState)row.CancellationState)
             {
-                case VoucherState.Cancelling:
+                case VoucherState.Canceller:
                     {
                         ContoMessageBox.CancelCanceller(this);
                         break;
@@ -975,19 +978,19 @@ namespace Jalsanex.Eldavo
                         ProductionDemandStates.Value state = (ProductionDemandStates.Value)row.StateId;
                         switch (state)
                         {
-                            case ProductionDemandStates.Value.CLOSED:
+                            case ProductionDemandStates.Value.Closed:
                                 {
                                     CMessageBox.Warning(LocalText.MsgWarCancelClosed);
                                     return;
                                 }
 
-                            case ProductionDemandStates.Value.COMPLETED:
+                            case ProductionDemandStates.Value.Completed:
                                 {
                                     CMessageBox.Warning(LocalText.MsgWarCancelCompleted);
                                     return;
                                 }
 
-                            case ProductionDemandStates.Value.DELETED:
+                            case ProductionDemandStates.Value.Deleted:
                                 {
                                     CMessageBox.Warning(LocalText.MsgWarCancelDeleted);
                                     return;
@@ -1026,7 +1029,7 @@ namespace Jalsanex.Eldavo
                         {
                             // The demand vanished meanwhile, so the focus is cleared after the
                             // reload.
-                            case RecResults.RES_RECORD_DELETED:
+                            case RecResults.Deleted:
                             {
                                 browserGrid.SuspendLayout();
                                 Refill();
@@ -1037,8 +1040,8 @@ namespace Jalsanex.Eldavo
 
                             // A demand changed by someone else and a forced save are handled
                             // alike: reload and keep the current focus.
-                            case RecResults.RES_RECORD_CHANGED_ALREADY:
-                            case RecResults.RES_RECORD_FORCED_SAVED:
+                            case RecResults.Changed:
+                            case RecResults.Success:
                             {
                                 browserGrid.SuspendLayout();
                                 Refill();
@@ -1047,34 +1050,7 @@ namespace Jalsanex.Eldavo
                                 break;
                             }
 
-                            // When the cancellation reports an export, focus moves to the returned
-                            // voucher only if one was returned; otherwise the previous focus is
-                            // kept.
-                            case RecResults.RES_RECORD_EXPORTED:
-                            {
-                                browserGrid.SuspendLayout();
-                                Refill();
-                                if (vanSourceId > 0)
-                                {
-                                    Id = vanSourceId;
-                                }
 
-                                SetPrimaryKey(colId, mId);
-                                browserGrid.ResumeLayout(false);
-                                break;
-                            }
-
-                            // On success focus moves to the id returned by the cancellation, which
-                            // can differ from the cancelled demand.
-                            case RecResults.RES_OK:
-                            {
-                                browserGrid.SuspendLayout();
-                                Refill();
-                                Id = vanSourceId;
-                                SetPrimaryKey(colId, mId);
-                                browserGrid.ResumeLayout(false);
-                                break;
-                            }
                         }
 
                         mWaitBox.Stop();

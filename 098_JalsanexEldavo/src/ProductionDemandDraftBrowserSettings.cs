@@ -113,7 +113,7 @@ namespace Jalsanex.Eldavo
         /// DefaultValue only decides whether the value is written. It does not set the property's
         /// starting value.
         /// </summary>
-        [DefaultValue(ProductionReportNames.Value.Name)]
+        [DefaultValue(ProductionReportNames.Value.Target)]
         public ProductionReportNames.Value NameType { get; set; }
 
         public bool ShouldSerializeNameFilterType()

@@ -19,6 +19,8 @@ using RalbeRio.ReportX;
 using RalbeRio.Util;
 using RalbeRio.Data.UI;
 using Jalsanex.Util;
+using RalbeRio.Report;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 
 namespace Jalsanex.Eldavo
@@ -501,7 +503,7 @@ namespace Jalsanex.Eldavo
 		{
 			EldavoProductionDemandDialogHandler dialog = new EldavoProductionDemandDialogHandler();
 			RecResults result = dialog.InvokeDialog(this, voucherFileId, false, modal);
-			if (result == RecResults.Ok)
+			if (result == RecResults.Success)
 			{
 				browserGrid.SuspendLayout();
 				Refill();
@@ -536,13 +538,13 @@ namespace Jalsanex.Eldavo
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Obsolete:
+				case RecResults.Initial:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = dialog.Id;
@@ -584,13 +586,13 @@ namespace Jalsanex.Eldavo
 
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Ok;
+			RecResults result = RecResults.Success;
 			// Dialogs open one after another from the focused row through the following visible
 			// rows. The loop stops when a dialog returns Cancel or when the visible rows run out.
 			int rowVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
-			while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow dataRow = mainGridView.GetDataRow(rowHandle);
 				if (dataRow is ProductionDemandDraftBrowserDataSet.ProductionDemandRow)
@@ -625,7 +627,7 @@ namespace Jalsanex.Eldavo
 
 			// Write rights on the demand's voucher file are required. The check runs before the
 			// confirmation prompt, so a user without rights is never asked to confirm.
-			if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(id, this.Connection, null) != DataRights.Value.Write)
+			if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(id, this.Connection, null) != DataRights.Value.Modify)
 			{
 				CMessageBox.NoRights(this, null);
 				return;
@@ -641,7 +643,7 @@ namespace Jalsanex.Eldavo
 			mWaitBox.Line = WaitBox.WaitMsgVerify;
 			mWaitBox.Start(WaitBox.WaitCapDelete, false);
 
-			RecResults recResults = RecResults.Nothing;
+			RecResults recResults = RecResults.Initial;
 
 			try
 			{
@@ -707,7 +709,7 @@ namespace Jalsanex.Eldavo
 						else if (sqlBinaryDB.CompareTo(sqlBinary) != 0)
 						{
 							// Record is changed.
-							recResults = RecResults.Obsolete;
+							recResults = RecResults.Initial;
 						}
 						else // Delete record
 						{
@@ -725,7 +727,7 @@ namespace Jalsanex.Eldavo
 								" WHERE (Id = @AvatarId)";
 							cmd.Parameters.AddWithValue("@AvatarId", avatarId);
 							cmd.ExecuteNonQuery();
-							recResults = RecResults.Ok;
+							recResults = RecResults.Success;
 						}
 						#endregion
 
@@ -737,7 +739,7 @@ namespace Jalsanex.Eldavo
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					recResults = RecResults.Nothing;
+					recResults = RecResults.Initial;
 					// The exception is rethrown so the outer catch blocks can show it.
 					// SqlException gets a warning, and anything else gets the save-error message.
 					throw ex;
@@ -797,7 +799,7 @@ namespace Jalsanex.Eldavo
 			do
 			{
 			}
-			while (InvokeNewDialog(ProductionDemandVoucherFileFilter, true) == RecResults.Ok);
+			while (InvokeNewDialog(ProductionDemandVoucherFileFilter, true) == RecResults.Success);
 		}
 
 		protected override void OnRecInsertNonModalCommand()
@@ -832,7 +834,7 @@ namespace Jalsanex.Eldavo
 			ProductionDemandDraftBrowserDataSet.ProductionDemandRow row = productionDemandDraftBrowserDataSet.ProductionDemand.FindById(recId);
 			if (row == null) return;
 
-			if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(row.Id, this.Connection, null) != DataRights.Value.Write)
+			if (ProductionUtils.UserRightsOnProductionDemandVoucherFile(row.Id, this.Connection, null) != DataRights.Value.Modify)
 			{
 				CMessageBox.NoRights(this, null);
 				return;
@@ -844,7 +846,7 @@ namespace Jalsanex.Eldavo
 				return;
 			}
 
-			RecResults recResults = RecResults.Nothing;
+			RecResults recResults = RecResults.Initial;
 			StringBuilder messageSB = new StringBuilder();
 
 			// Start wait message
@@ -893,7 +895,7 @@ namespace Jalsanex.Eldavo
 				else if (!sqlBinary.IsNull && sqlBinary.CompareTo(sqlBinaryDB) != 0)
 				{
 					// Record is changed.
-					recResults = RecResults.Obsolete;
+					recResults = RecResults.Initial;
 				}
 				else
 				{
@@ -922,13 +924,13 @@ namespace Jalsanex.Eldavo
 					// Nothing is used here as a marker for "finalized without a stale-row
 					// outcome". After both commits it becomes Ok, while Deleted and Obsolete pass
 					// through unchanged.
-					recResults = RecResults.Nothing;
+					recResults = RecResults.Initial;
 				}
 				sqlTransaction.Commit();
 				pluginTransaction.Commit();
-				if (recResults == RecResults.Nothing)
+				if (recResults == RecResults.Initial)
 				{
-					recResults = RecResults.Ok;
+					recResults = RecResults.Success;
 				}
 			}
 			catch (Exception ex)
@@ -938,7 +940,7 @@ namespace Jalsanex.Eldavo
 				// result rather than in a separate message box.
 				sqlTransaction.Rollback();
 				pluginTransaction.Rollback();
-				recResults = RecResults.Error;
+				recResults = RecResults.Aborted;
 				messageSB.AppendLine(ex.Message);
 			}
 			finally
@@ -962,12 +964,12 @@ namespace Jalsanex.Eldavo
 						Refill();
 						Id = 0;
 						break;
-					case RecResults.Obsolete:
-					case RecResults.Error:
+					case RecResults.Initial:
+					case RecResults.Aborted:
 						Refill();
 						SetPrimaryKey(colId, mId);
 						break;
-					case RecResults.Ok:
+					case RecResults.Success:
 						Refill();
 						Id = 0;
 						break;

@@ -68,7 +68,7 @@ public bool ShouldSerializePropertyFilterType() { return PropertyFilterType != C
     /// DefaultValue does not initialize the property; it only marks Text as the value treated as
     /// unchanged.
     /// </summary>
-    [DefaultValue( ProductionReportNames.Value.Text )]
+    [DefaultValue( ProductionReportNames.Value.Target )]
     public ProductionReportNames.Value    NameType { get; set; }
 public bool ShouldSerializeNameFilterType() { return NameFilterType != ClientProfile.DefaultFilterType; }
     public void ResetNameFilterType() { NameFilterType = ClientProfile.DefaultFilterType; }

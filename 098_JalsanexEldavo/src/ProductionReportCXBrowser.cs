@@ -29,6 +29,10 @@ using RalbeRio.Stock;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
+using RalbeRio.Report;
+using VoucherState = Jalsanex.Util.VoucherState;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace Jalsanex.Eldavo
 {
@@ -575,11 +579,11 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private RecResults InvokeNewDialog(int voucherFileId, bool modal)
         {
-            RecResults retVal = RecResults.InsertCanceled;
+            RecResults retVal = RecResults.Cancelled;
 
             EldavoProductionReportDialogHandler handler = new EldavoProductionReportDialogHandler();
             retVal = handler.InvokeDialog(this, voucherFileId, true, modal);
-            if (retVal == RecResults.InsertedDetail)
+            if (retVal == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -599,7 +603,7 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private RecResults InvokeDetailDialog(int id, bool modal)
         {
-            RecResults retVal = RecResults.ModifyCanceled;
+            RecResults retVal = RecResults.Cancelled;
 
             // Lock ellenőrzés.
             var timeStamp = SqlBinary.Null;
@@ -616,7 +620,7 @@ namespace Jalsanex.Eldavo
             switch (retVal)
             {
                 // A deleted record cannot be refocused, so Id is cleared instead.
-                case RecResults.DeletedDetail:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -624,16 +628,9 @@ namespace Jalsanex.Eldavo
                     break;
                 // mId still holds the Id captured before the dialog opened, so the edited record
                 // is refocused.
-                case RecResults.ModifiedDetail:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
-                    SetPrimaryKey(colId, mId);
-                    browserGrid.ResumeLayout(false);
-                    break;
-                case RecResults.InsertedDetail:
-                    browserGrid.SuspendLayout();
-                    Refill();
-                    Id = handler.Id;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
@@ -683,11 +680,11 @@ namespace Jalsanex.Eldavo
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.InsertedDetail;
+            RecResults result = RecResults.Success;
 
             int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
-            while (result != RecResults.InsertCanceled && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is ProductionReportBrowserDataSet.ProductionReportRow)
@@ -742,8 +739,8 @@ namespace Jalsanex.Eldavo
                 return;
             }
 
-            RecResults result = RecResults.InsertedDetail;
-            while (result == RecResults.InsertedDetail)
+            RecResults result = RecResults.Success;
+            while (result == RecResults.Success)
             {
                 result = InvokeNewDialog(ProductionUnitVoucherFileFilter, true);
             }
@@ -844,7 +841,7 @@ namespace Jalsanex.Eldavo
                 return;
             }
 
-            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(row.Id, Connection, null) != DataRights.Value.ReadAndModify)
+            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(row.Id, Connection, null) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this, null);
                 return;
@@ -890,36 +887,16 @@ namespace Jalsanex.Eldavo
             mWaitBox.Line = WaitBox.WaitMsgLoad;
             switch (result)
             {
-                case RecResults.DeletedDetail:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.ModifiedDetail:
-                case RecResults.LockByUserChanged:
+                case RecResults.Success:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-                    SetPrimaryKey(colId, mId);
-                    browserGrid.ResumeLayout(false);
-                    break;
-                // The new canceller document is focused only when an Id above 0 comes back.
-                // Otherwise the previous focus is restored.
-                case RecResults.CancelerInserted:
-                    browserGrid.SuspendLayout();
-                    Refill();
-                    if (retId > 0)
-                    {
-                        Id = retId;
-                    }
-                    SetPrimaryKey(colId, mId);
-                    browserGrid.ResumeLayout(false);
-                    break;
-                // Here retId is assigned without a check. A value of 0 leaves no row focused.
-                case RecResults.InsertedDetail:
-                    browserGrid.SuspendLayout();
-                    Refill();
-                    Id = retId;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
@@ -980,7 +957,7 @@ namespace Jalsanex.Eldavo
             this.voucherNumFilterTypeCombo = new Jalsanex.Custom.XFLookUpEdit();
             this.propertyTypeCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productionReportBrowserDataSet = new Jalsanex.Eldavo.ProductionReportBrowserDataSet();
+            this.productionReportBrowserDataSet = new RalbeRio.Manufacturing.ProductionReportBrowserDataSet();
             this.toDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.fromDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.nameFilterEdit = new Jalsanex.Custom.XCTextEdit();
@@ -1034,7 +1011,7 @@ namespace Jalsanex.Eldavo
             this.finalizePopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             this.printerSettingsBtn = new DevExpress.XtraBars.BarButtonItem();
             this.productionReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.productionReportTableAdapter = new Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.ProductionReportTableAdapter();
+            this.productionReportTableAdapter = new RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionReportTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIsGenerated = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1051,10 +1028,10 @@ namespace Jalsanex.Eldavo
             this.colProductName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPartNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPropertyValue = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.productionUnitTableAdapter = new Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.ProductionUnitTableAdapter();
-            this.productionUnitVoucherFileTableAdapter = new Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.ProductionUnitVoucherFileTableAdapter();
-            this.propertyTableAdapter = new Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.PropertyTableAdapter();
-            this.partNoTableAdapter = new Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.PartNoTableAdapter();
+            this.productionUnitTableAdapter = new RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionUnitTableAdapter();
+            this.productionUnitVoucherFileTableAdapter = new RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionUnitVoucherFileTableAdapter();
+            this.propertyTableAdapter = new RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.PropertyTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.PartNoTableAdapter();
             this.finalizeTools = new DevExpress.XtraBars.Bar();
             this.stornoBtn = new DevExpress.XtraBars.BarButtonItem();
             this.colCancellationState = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -2458,16 +2435,16 @@ namespace Jalsanex.Eldavo
         private GridColumn colId;
         private GridColumn colAvatarId;
         private GridColumn colProductId;
-        private Jalsanex.Eldavo.ProductionReportBrowserDataSetTableAdapters.ProductionReportTableAdapter productionReportTableAdapter;
+        private RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionReportTableAdapter productionReportTableAdapter;
         private RepositoryItemXCDateEdit colDateEdit;
         private RepositoryItemXCheckBoxColumn colIsGeneratedColumn;
         private RepositoryItemXCDecimalEdit colDecimalEdit;
         private BindingSource productionUnitBindingSource;
-        private ProductionReportBrowserDataSetTableAdapters.ProductionUnitTableAdapter productionUnitTableAdapter;
+        private RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionUnitTableAdapter productionUnitTableAdapter;
         private BindingSource productionUnitVoucherFileBindingSource;
-        private ProductionReportBrowserDataSetTableAdapters.ProductionUnitVoucherFileTableAdapter productionUnitVoucherFileTableAdapter;
+        private RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.ProductionUnitVoucherFileTableAdapter productionUnitVoucherFileTableAdapter;
         private BindingSource propertyBindingSource;
-        private ProductionReportBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
 
         /// <summary>Szűrő szerkesztő.</summary>
         private XFLookUpEdit productNameFilterTypeCombo;
@@ -2506,7 +2483,7 @@ namespace Jalsanex.Eldavo
         private LayoutControlItem partNoFilterLayoutItem;
 
         private BindingSource partNoBindingSource;
-        private ProductionReportBrowserDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+        private RalbeRio.Manufacturing.ProductionReportBrowserDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private PopupMenu finalizePopupMenu;
         private Bar finalizeTools;
         private BarButtonItem stornoBtn;

@@ -52,7 +52,7 @@ namespace Jalsanex.Eldavo
 		/// <summary>
 		/// The name filter starts on batch number, and that choice is not serialized.
 		/// </summary>
-		[DefaultValue(ProductionReportNames.Value.BatchNo)]
+		[DefaultValue(ProductionReportNames.Value.Target)]
 		public ProductionReportNames.Value NameType { get; set; }
 
 		public SqlFilter.Value NameFilterType = ClientProfile.DefaultFilterType;

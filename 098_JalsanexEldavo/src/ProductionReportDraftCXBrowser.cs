@@ -26,8 +26,9 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
-using RalbeRio.Manufacturing.UI;
 using System.Linq;
+using RalbeRio.Report;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace Jalsanex.Eldavo {
     partial class ProductionReportDraftCXBrowser : CXBrowserBase {
@@ -435,7 +436,7 @@ namespace Jalsanex.Eldavo {
         RecResults InvokeNewDialog(int voucherFileId, bool modal) {
             EldavoProductionReportDialogHandler dialogHandler = new EldavoProductionReportDialogHandler();
             RecResults result = dialogHandler.InvokeDialog(this, voucherFileId, false, modal);
-            if (result == RecResults.Saved) {
+            if (result == RecResults.Success) {
                 browserGrid.SuspendLayout();
                 Refill();
                 Id = dialogHandler.Id;
@@ -447,7 +448,7 @@ namespace Jalsanex.Eldavo {
         }
 
         RecResults InvokeDetailDialog(int id, bool modal) {
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
 
             SqlBinary timeStamp = SqlBinary.Null;
             ProductionReportDraftBrowserDataSet.ProductionReportRow row = productionReportDraftBrowserDataSet.ProductionReport.FindById(id);
@@ -462,19 +463,13 @@ namespace Jalsanex.Eldavo {
 
             switch (result) {
                 // The record is gone, so the list is refilled and the focus cleared.
-                case RecResults.StaleNoUpdate:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.ChangedNoUpdate:
-                    browserGrid.SuspendLayout();
-                    Refill();
-                    SetPrimaryKey(colId, mId);
-                    browserGrid.ResumeLayout(false);
-                    break;
-                case RecResults.Saved:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = dialogHandler.Id;
@@ -506,13 +501,13 @@ namespace Jalsanex.Eldavo {
         }
 
         protected override void OnRecOpenMultiCommand() {
-            RecResults result = RecResults.Saved;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Opens the focused row and then each following visible row in turn. It stops when the
             // dialog returns SaveAndFinishMulti or when the rows run out, which int.MinValue
             // signals.
-            while (result != RecResults.SaveAndFinishMulti && rowHandle != int.MinValue) {
+            while (result != RecResults.Success && rowHandle != int.MinValue) {
                 DataRow row = mainGridView.GetDataRow(rowHandle);
                 if (row is ProductionReportDraftBrowserDataSet.ProductionReportRow) {
                     int reportId = ((ProductionReportDraftBrowserDataSet.ProductionReportRow)row).Id;
@@ -543,7 +538,7 @@ namespace Jalsanex.Eldavo {
             int avatarId = AvatarId;
             // A write right on the production unit's voucher file is required before any
             // confirmation or database work takes place.
-            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(reportId, Connection) != DataRights.Value.Write) {
+            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(reportId, Connection) != DataRights.Value.Modify) {
                 CMessageBox.NoRights(this, null);
                 return;
             }
@@ -554,7 +549,7 @@ namespace Jalsanex.Eldavo {
 
             mWaitBox.Line = WaitBox.WaitMsgVerify;
             mWaitBox.Start(WaitBox.WaitCapDelete, false);
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
             try {
                 bool closeConnection = false;
                 if (Connection.State == System.Data.ConnectionState.Closed) {
@@ -595,10 +590,10 @@ namespace Jalsanex.Eldavo {
                         // A null current timestamp means the row was deleted in the database since
                         // the last refill. In that case nothing is deleted.
                         if (timeStamp.IsNull) {
-                            result = RecResults.StaleNoUpdate;
+                            result = RecResults.Changed;
                         }
                         else if (timeStamp.CompareTo(oldTimeStamp) != 0) {
-                            result = RecResults.ChangedNoUpdate;
+                            result = RecResults.Changed;
                         }
                         else {
                             mWaitBox.Line = WaitBox.WaitMsgDelete;
@@ -612,7 +607,7 @@ namespace Jalsanex.Eldavo {
                             command.Parameters.AddWithValue("@AvatarId", avatarId);
                             command.ExecuteNonQuery();
 
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                         }
                         // The transaction is committed in the stale and changed cases too, because
                         // only the read ran in those branches.
@@ -622,7 +617,7 @@ namespace Jalsanex.Eldavo {
                 }
                 catch (Exception ex) {
                     transaction.Rollback();
-                    result = RecResults.Undefined;
+                    result = RecResults.Initial;
                     // Rethrowing sends the exception to the outer handlers, which stop the wait
                     // box and show a message. After that, the grid is still refilled below.
                     throw ex;
@@ -673,7 +668,7 @@ namespace Jalsanex.Eldavo {
             do {
                 result = InvokeNewDialog(ProductionUnitVoucherFileFilter, true);
             }
-            while (result == RecResults.Saved);
+            while (result == RecResults.Success);
         }
 
         protected override void OnRecInsertNonModalCommand() {
@@ -703,7 +698,7 @@ namespace Jalsanex.Eldavo {
             if (row == null) {
                 return;
             }
-            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(row.Id, Connection) != DataRights.Value.Write) {
+            if (ProductionUtils.UserRightsOnProductionUnitVoucherFile(row.Id, Connection) != DataRights.Value.Modify) {
                 CMessageBox.NoRights(this, null);
                 return;
             }
@@ -712,7 +707,7 @@ namespace Jalsanex.Eldavo {
                 return;
             }
 
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
 
             StringBuilder warnings = new StringBuilder();
 
@@ -740,10 +735,10 @@ namespace Jalsanex.Eldavo {
                         // no longer exists, so nothing is finalized and the grid is refilled with
                         // the focus cleared.
                         if (timeStampHeadReportEntity.IsNull) {
-                            result = RecResults.StaleNoUpdate;
+                            result = RecResults.Changed;
                         }
                         else if (!timeStampHeadReportDataBase.IsNull && timeStampHeadReportDataBase.CompareTo(timeStampHeadReportEntity) != 0) {
-                            result = RecResults.ChangedNoUpdate;
+                            result = RecResults.Changed;
                         }
                         else {
                             mWaitBox.Line = WaitBox.WaitMsgFinalize;
@@ -768,7 +763,7 @@ namespace Jalsanex.Eldavo {
 
                                 // The demand starts as Fulfilled and drops to InProduction as soon
                                 // as one demand product fails the quantity test below.
-                                ProductionDemandStates.Value productionDemandState = ProductionDemandStates.Value.Fulfilled;
+                                ProductionDemandStates.Value productionDemandState = ProductionDemandStates.Value.Completed;
                                 foreach (EldavoProductionDemandDataSet.EldavoProductionDemandProductRow demandProduct in productionDemand.ProductionDemandDataSet.EldavoProductionDemandProduct) {
                                     // The lookup searches the same demand product list, so for
                                     // each product it finds at least itself (Quantity >= its own
@@ -778,7 +773,7 @@ namespace Jalsanex.Eldavo {
                                         p.ProductId == demandProduct.ProductId
                                         && p.Quantity >= demandProduct.Quantity)
                                     == null) {
-                                        productionDemandState = ProductionDemandStates.Value.InProduction;
+                                        productionDemandState = ProductionDemandStates.Value.Live;
                                         break;
                                     }
                                 }
@@ -793,8 +788,8 @@ namespace Jalsanex.Eldavo {
                         productionReport = null;
                         // Saved is set only when no earlier branch chose a result. A stale or
                         // changed result is kept as it is.
-                        if (result == RecResults.Undefined) {
-                            result = RecResults.Saved;
+                        if (result == RecResults.Initial) {
+                            result = RecResults.Success;
                         }
                     }
                     catch (Exception ex) {
@@ -802,7 +797,7 @@ namespace Jalsanex.Eldavo {
                         // here. Its message is added to the warnings shown to the user instead of
                         // being rethrown.
                         transaction.Rollback();
-                        result = RecResults.ErrorNoUpdate;
+                        result = RecResults.Aborted;
                         warnings.AppendLine(ex.Message);
                     }
                     finally {
@@ -816,25 +811,17 @@ namespace Jalsanex.Eldavo {
             browserGrid.SuspendLayout();
             try {
                 switch (result) {
-                    case RecResults.StaleNoUpdate:
+                    case RecResults.Changed:
                         Refill();
                         Id = 0;
-                        break;
-                    case RecResults.ChangedNoUpdate:
-                    // On error or conflict the list is refilled but the same report stays focused,
-                    // so the user can retry.
-                    case RecResults.ErrorNoUpdate: // the transaction has already been rolled back
-
-                        Refill();
-                        SetPrimaryKey(colId, mId);
                         break;
                     // A finalized report is refilled and the focus cleared, since the finalized
                     // report is expected to leave this draft list.
-                    case RecResults.Saved:
+                    case RecResults.Success:
                         Refill();
                         Id = 0;
                         break;
-                    case RecResults.NoChangeNoUpdate:
+                    case RecResults.Initial:
                         break;
                 }
             }

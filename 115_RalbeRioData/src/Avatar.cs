@@ -70,6 +70,30 @@ namespace RalbeRio.Data
             /// stored code was found: 60 is assigned here.
             /// </summary>
             SZERZODES = 60,
+
+            /// <summary>
+            /// A production demand and the production report made from it (098 Eldavo). No source of the stored
+            /// code was found: 61 is assigned here.
+            /// </summary>
+            ProductionReportToProductionDemand = 61,
+
+            /// <summary>
+            /// A production report's source and the handover stock move that names the target stock (098 Eldavo).
+            /// No source of the stored code was found: 62 is assigned here.
+            /// </summary>
+            ProductionReportToStockHandover = 62,
+
+            /// <summary>
+            /// A production report and the stock moves it posted (098 Eldavo). No source of the stored code was
+            /// found: 63 is assigned here.
+            /// </summary>
+            ProductionReportToStockOutput = 63,
+
+            /// <summary>
+            /// A production demand and its stock lock move (098 Eldavo). No source of the stored code was found:
+            /// 64 is assigned here.
+            /// </summary>
+            Level4 = 64,
         }
     }
 }

@@ -68,6 +68,66 @@ SELECT TOP 1 fnew.Id
         }
 
         /// <summary>
+        /// A new, unsaved completion file of the given tax year (Id -1), with the defaults 154's older CompletionFileDialog
+        /// gave a new row. Added for 180's CompletionFileDialog/CompletionFileDialogCX.
+        /// </summary>
+        public static CompletionFile New(int taxYearId, SqlConnection connection, SqlTransaction transaction = null) {
+            return new CompletionFile(taxYearId, connection, transaction, true);
+        }
+
+        /// <summary>Load(id, connection, null).</summary>
+        public static CompletionFile Load(int id, SqlConnection connection) {
+            return Load(id, connection, null);
+        }
+
+        /// <summary>
+        /// Wraps a data set the caller already filled (its CompletionFile row, notes, currencies and tax year), as
+        /// OrderFile(OrderFileDataSet, ..) does; nothing is loaded. The dialogs save their edited copy through it.
+        /// </summary>
+        public static CompletionFile Load(CompletionFileDataSet dataSet, SqlConnection connection, SqlTransaction transaction) {
+            return new CompletionFile(dataSet, connection, transaction);
+        }
+
+        private CompletionFile(int taxYearId, SqlConnection connection, SqlTransaction transaction, bool isNew)
+            : base(connection, transaction) {
+            ConnectionManager.SetConnection(this, Connection, Transaction, CommandTimeout);
+            CompletionFileDataSet = new CompletionFileDataSet();
+            mTaxYearId = taxYearId;
+            taxYearTableAdapter.Fill(CompletionFileDataSet.TaxYear, mTaxYearId);
+            CompletionFileDataSet.CompletionFileRow completionFileRow = CompletionFileDataSet.CompletionFile.NewCompletionFileRow();
+            completionFileRow.Id = -1;
+            completionFileRow.Name = string.Empty;
+            completionFileRow.TaxYearId = taxYearId;
+            completionFileRow.DivisionId = 1;
+            completionFileRow.CurrentCounter = 0;
+            completionFileRow.NullVoucherNum = string.Empty;
+            completionFileRow.InventoryReductionMode = 0;
+            completionFileRow.DefaultTransactionTypeId = 1;
+            completionFileRow.IsClosed = false;
+            completionFileRow.DisContinued = false;
+            completionFileRow.RetailPoint = false;
+            completionFileRow.HandoverStockAllowed = true;
+            CompletionFileDataSet.CompletionFile.Rows.Add(completionFileRow);
+        }
+
+        private CompletionFile(CompletionFileDataSet dataSet, SqlConnection connection, SqlTransaction transaction)
+            : base(connection, transaction) {
+            ConnectionManager.SetConnection(this, Connection, Transaction, CommandTimeout);
+            CompletionFileDataSet = dataSet;
+            mTaxYearId = CompletionFileRow.TaxYearId;
+        }
+
+        /// <summary>The file's Id (negative until a new file is saved).</summary>
+        public int Id {
+            get { return CompletionFileRow.Id; }
+        }
+
+        /// <summary>The file's avatar (given by the save of a new file).</summary>
+        public int AvatarId {
+            get { return CompletionFileRow.AvatarId; }
+        }
+
+        /// <summary>
         /// Inserts a copy of this file and its notes and currencies into another year, with the continuation of its
         /// invoice file there, links the copy to the source and can copy the source's data rights. Afterwards this
         /// object represents the copy.

@@ -1,3 +1,4 @@
+using Avatar = RalbeRio.Data.UI.Avatar;
 using System;
 using System.Data.SqlClient;
 using System.IO;

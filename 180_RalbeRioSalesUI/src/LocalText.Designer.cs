@@ -27,6 +27,31 @@ namespace RalbeRio.Sales.UI {
                 resourceCulture = value;
             }
         }
+        internal static string ExciseReportHeadStatusId_Ok {
+            get {
+                return ResourceManager.GetString("ExciseReportHeadStatusId_Ok", resourceCulture);
+            }
+        }
+        internal static string ExciseReportHeadStatusId_NoUnitId {
+            get {
+                return ResourceManager.GetString("ExciseReportHeadStatusId_NoUnitId", resourceCulture);
+            }
+        }
+        internal static string ExciseReportHeadStatusId_NoPartnerVATNumber {
+            get {
+                return ResourceManager.GetString("ExciseReportHeadStatusId_NoPartnerVATNumber", resourceCulture);
+            }
+        }
+        internal static string ExciseReportHeadStatusId_NoPartner {
+            get {
+                return ResourceManager.GetString("ExciseReportHeadStatusId_NoPartner", resourceCulture);
+            }
+        }
+        internal static string ExciseReportHeadStatusId_NoPackagingType {
+            get {
+                return ResourceManager.GetString("ExciseReportHeadStatusId_NoPackagingType", resourceCulture);
+            }
+        }
         internal static string ActivityText_Completion {
             get {
                 return ResourceManager.GetString("ActivityText_Completion", resourceCulture);

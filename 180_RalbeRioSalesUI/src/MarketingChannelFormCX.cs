@@ -2,7 +2,6 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.Sales.UI.MarketingChannelDataSetTableAdapters;
 using Jalsanex.Custom;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -15,6 +14,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using RalbeRio.Sales.MarketingChannelDataSetTableAdapters;
 #pragma warning disable CS0618 // Type or member is obsolete
 
 namespace RalbeRio.Sales.UI
@@ -101,7 +101,7 @@ namespace RalbeRio.Sales.UI
                 // The change log is written before Update because after Update the row states are
                 // accepted and the changes could no longer be read.
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(marketingChannelDataSet.MarketingChannel, 
-                    TableType.MarketingChannel, ContoUser.Id, conn, trans);
+                    (int)TableType.MarketingChannel, ContoUser.Id, conn, trans);
                 // Order is deleted, then modified, then added rows, so a freed unique name can be
                 // reused in the same save.
                 marketingChannelTableAdapter.Update(marketingChannelDataSet.MarketingChannel.Select(null,
@@ -221,8 +221,8 @@ namespace RalbeRio.Sales.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MarketingChannelFormCX));
             this.marketingChannelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.marketingChannelDataSet = new RalbeRio.Sales.UI.MarketingChannelDataSet();
-            this.marketingChannelTableAdapter = new RalbeRio.Sales.UI.MarketingChannelDataSetTableAdapters.MarketingChannelTableAdapter();
+            this.marketingChannelDataSet = new RalbeRio.Sales.MarketingChannelDataSet();
+            this.marketingChannelTableAdapter = new RalbeRio.Sales.MarketingChannelDataSetTableAdapters.MarketingChannelTableAdapter();
             this.moveIdentifiersSepPanel = new System.Windows.Forms.Panel();
             this.xDataGrid = new Jalsanex.Custom.XDataGrid();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();

@@ -1,3 +1,5 @@
+using Avatar = RalbeRio.Data.UI.Avatar;
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -569,7 +571,7 @@ namespace RalbeRio.Sales.UI
 
                 // Skipped while the form loads or updates, so the stored prepayment values are not
                 // overwritten while the bound fields are still being filled.
-                if (base.IsFormLoading || this.IsUpdating)
+                if (this.IsFormLoading || this.IsUpdating)
                     return;
 
                 try

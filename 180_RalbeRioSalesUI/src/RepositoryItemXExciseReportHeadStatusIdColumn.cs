@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Registrator;

@@ -28,13 +28,13 @@ namespace RalbeRio.Sales.UI
 				mTableTypeId = value;
 				switch (mTableTypeId)
 				{
-					case (int)TableTypes.OfferFile:
+					case (int)RalbeRio.Data.TableType.OfferFile:
 						Text = LocalText.OfferFileSelectorName;
 						break;
-					case (int)TableTypes.OrderFile:
+					case (int)RalbeRio.Data.TableType.OrderFile:
 						Text = LocalText.OrderFileSelectorName;
 						break;
-					case (int)TableTypes.CompletionFile:
+					case (int)RalbeRio.Data.TableType.CompletionFile:
 						Text = LocalText.CompletionFileSelectorName;
 						break;
 				}

@@ -31,11 +31,11 @@ namespace RalbeRio.Sales.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SalesSystemDefaultFormCX));
             this.systemDefaultBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.salesSystemDefaultDataSet = new RalbeRio.Sales.UI.SalesSystemDefaultDataSet();
+            this.salesSystemDefaultDataSet = new RalbeRio.Sales.SalesSystemDefaultDataSet();
             this.inStockMoveBookingTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.outStockMoveBookingTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.systemDefaultTableAdapter = new RalbeRio.Sales.UI.SalesSystemDefaultDataSetTableAdapters.SystemDefaultTableAdapter();
-            this.stockMoveBookingTypeTableAdapter = new RalbeRio.Sales.UI.SalesSystemDefaultDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
+            this.systemDefaultTableAdapter = new RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters.SystemDefaultTableAdapter();
+            this.stockMoveBookingTypeTableAdapter = new RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.outStockMoveBookingTypeLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
@@ -264,10 +264,10 @@ namespace RalbeRio.Sales.UI
         #endregion
 
         private System.Windows.Forms.BindingSource systemDefaultBindingSource;
-        private RalbeRio.Sales.UI.SalesSystemDefaultDataSet salesSystemDefaultDataSet;
-        private RalbeRio.Sales.UI.SalesSystemDefaultDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
+        private RalbeRio.Sales.SalesSystemDefaultDataSet salesSystemDefaultDataSet;
+        private RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
         private System.Windows.Forms.BindingSource outStockMoveBookingTypeBindingSource;
-        private RalbeRio.Sales.UI.SalesSystemDefaultDataSetTableAdapters.StockMoveBookingTypeTableAdapter stockMoveBookingTypeTableAdapter;
+        private RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters.StockMoveBookingTypeTableAdapter stockMoveBookingTypeTableAdapter;
         private System.Windows.Forms.BindingSource inStockMoveBookingTypeBindingSource;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

@@ -21,7 +21,7 @@ namespace RalbeRio.Sales.UI
             :
             base(item)
         {
-            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.None;
+            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.NotSet;
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace RalbeRio.Sales.UI
         /// </summary>
         protected override void OnEditValueChanged()
         {
-            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.None;
+            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.NotSet;
             if (EditValue is int)
             {
                 // Any non-int value, including null or DBNull, leaves the status at None, which
@@ -52,7 +52,7 @@ namespace RalbeRio.Sales.UI
             {
                 return _toolTipControlInfo;
             }
-            else if (ExciseReportHeadStatusIdValue == ExciseReportHeadStatusId.Value.None)
+            else if (ExciseReportHeadStatusIdValue == ExciseReportHeadStatusId.Value.NotSet)
             {
                 // Returns null here, so cells without a known status show no tooltip.
                 return _toolTipControlInfo;
@@ -109,7 +109,7 @@ namespace RalbeRio.Sales.UI
         {
             // Clearing the status before the base reset keeps a reused view info from showing a
             // previous cell's tooltip.
-            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.None;
+            ExciseReportHeadStatusIdValue = ExciseReportHeadStatusId.Value.NotSet;
             base.Reset();
         }
     }

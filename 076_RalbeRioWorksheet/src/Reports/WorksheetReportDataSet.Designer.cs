@@ -2052,6 +2052,8 @@ namespace RalbeRio.Worksheet.Reports {
             
             private global::System.Data.DataColumn columnLocked;
             
+            private global::System.Data.DataColumn columnWorksheetId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRemotePrintDataTable() {
                 this.TableName = "AvatarRemotePrint";
@@ -2153,6 +2155,13 @@ namespace RalbeRio.Worksheet.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetIdColumn {
+                get {
+                    return this.columnWorksheetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2181,7 +2190,7 @@ namespace RalbeRio.Worksheet.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRemotePrintRow AddAvatarRemotePrintRow(string Email, string Description, int CobraStatus, int SrcAvatarId, global::System.DateTime CobraStatusTime, int ServerStatus, global::System.DateTime ServerStatusTime, int State, bool Locked) {
+            public AvatarRemotePrintRow AddAvatarRemotePrintRow(string Email, string Description, int CobraStatus, int SrcAvatarId, global::System.DateTime CobraStatusTime, int ServerStatus, global::System.DateTime ServerStatusTime, int State, bool Locked, int WorksheetId) {
                 AvatarRemotePrintRow rowAvatarRemotePrintRow = ((AvatarRemotePrintRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2193,7 +2202,8 @@ namespace RalbeRio.Worksheet.Reports {
                         ServerStatus,
                         ServerStatusTime,
                         State,
-                        Locked};
+                        Locked,
+                        WorksheetId};
                 rowAvatarRemotePrintRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRemotePrintRow);
                 return rowAvatarRemotePrintRow;
@@ -2229,6 +2239,7 @@ namespace RalbeRio.Worksheet.Reports {
                 this.columnServerStatusTime = base.Columns["ServerStatusTime"];
                 this.columnState = base.Columns["State"];
                 this.columnLocked = base.Columns["Locked"];
+                this.columnWorksheetId = base.Columns["WorksheetId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2253,6 +2264,8 @@ namespace RalbeRio.Worksheet.Reports {
                 base.Columns.Add(this.columnState);
                 this.columnLocked = new global::System.Data.DataColumn("Locked", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLocked);
+                this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3824,6 +3837,21 @@ namespace RalbeRio.Worksheet.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRemotePrint.WorksheetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetId\' in table \'AvatarRemotePrint\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRemotePrint.WorksheetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmailNull() {
                 return this.IsNull(this.tableAvatarRemotePrint.EmailColumn);
             }
@@ -3911,6 +3939,16 @@ namespace RalbeRio.Worksheet.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLockedNull() {
                 this[this.tableAvatarRemotePrint.LockedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetIdNull() {
+                return this.IsNull(this.tableAvatarRemotePrint.WorksheetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetIdNull() {
+                this[this.tableAvatarRemotePrint.WorksheetIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5399,6 +5437,7 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ServerStatusTime", "ServerStatusTime");
             tableMapping.ColumnMappings.Add("State", "State");
             tableMapping.ColumnMappings.Add("Locked", "Locked");
+            tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5407,7 +5446,7 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[AvatarRemotePrint] ([Email], [Description], [CobraStatus], [SrcAvatarId], [CobraStatusTime], [ServerStatus], [ServerStatusTime], [State], [Locked]) VALUES (@Email, @Description, @CobraStatus, @SrcAvatarId, @CobraStatusTime, @ServerStatus, @ServerStatusTime, @State, @Locked); SELECT Id, Email, Description, CobraStatus, SrcAvatarId, CobraStatusTime, ServerStatus, ServerStatusTime, State, Locked FROM dbo.AvatarRemotePrint WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[AvatarRemotePrint] ([Email], [Description], [CobraStatus], [SrcAvatarId], [CobraStatusTime], [ServerStatus], [ServerStatusTime], [State], [Locked], [WorksheetId]) VALUES (@Email, @Description, @CobraStatus, @SrcAvatarId, @CobraStatusTime, @ServerStatus, @ServerStatusTime, @State, @Locked, @WorksheetId); SELECT Id, Email, Description, CobraStatus, SrcAvatarId, CobraStatusTime, ServerStatus, ServerStatusTime, State, Locked, WorksheetId FROM dbo.AvatarRemotePrint WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5418,9 +5457,10 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServerStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServerStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@State", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "State", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[AvatarRemotePrint] SET [Email] = @Email, [Description] = @Description, [CobraStatus] = @CobraStatus, [SrcAvatarId] = @SrcAvatarId, [CobraStatusTime] = @CobraStatusTime, [ServerStatus] = @ServerStatus, [ServerStatusTime] = @ServerStatusTime, [State] = @State, [Locked] = @Locked WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[AvatarRemotePrint] SET [Email] = @Email, [Description] = @Description, [CobraStatus] = @CobraStatus, [SrcAvatarId] = @SrcAvatarId, [CobraStatusTime] = @CobraStatusTime, [ServerStatus] = @ServerStatus, [ServerStatusTime] = @ServerStatusTime, [State] = @State, [Locked] = @Locked, [WorksheetId] = @WorksheetId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5431,6 +5471,7 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServerStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServerStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@State", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "State", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -5444,7 +5485,7 @@ namespace RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Email, Description, CobraStatus, SrcAvatarId, CobraStatusTime, ServerStatus, ServerStatusTime, State, Locked FROM dbo.AvatarRemotePrint";
+            this._commandCollection[0].CommandText = "SELECT Id, Email, Description, CobraStatus, SrcAvatarId, CobraStatusTime, ServerStatus, ServerStatusTime, State, Locked, WorksheetId FROM dbo.AvatarRemotePrint WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -207,7 +208,7 @@ namespace RalbeRio.Sales.UI.Completion {
 		/// picks; with neither, the user is told and SAVE_CANCELED is returned.
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id, bool modal = true) {
-			RecResults result = RecResults.SAVE_CANCELED;
+			RecResults result = RecResults.Cancelled;
 
 			int finalCompletionFileId = 0;
 			SqlBinary vtimestamp = SqlBinary.Null;
@@ -254,15 +255,9 @@ namespace RalbeRio.Sales.UI.Completion {
 
 			result = dialogHandler.InvokeDialog(this, id, finalCompletionFileId, vtimestamp, modal);
 			switch (result) {
-				case RecResults.SAVE_SUCCESSFUL:
-					Refill(0);
-					break;
-				case RecResults.UPDATE_SUCCESSFUL:
-					Refill(Id);
-					break;
 				// In non-modal mode the dialog outlives this call, so the list is not refilled
 				// here.
-				case RecResults.SAVE_NEW_CONTINUE:
+				case RecResults.Success:
 					if (modal) {
 						Refill(dialogHandler.CompletionId);
 					}
@@ -327,7 +322,7 @@ namespace RalbeRio.Sales.UI.Completion {
 		protected override void OnRecInsertMultiCommand() {
 			// Keep opening new-record dialogs for as long as the user saves with "save and new".
 			do {
-			} while (InvokeDetailDialog(0) == RecResults.SAVE_NEW_CONTINUE);
+			} while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand() {
@@ -343,12 +338,12 @@ namespace RalbeRio.Sales.UI.Completion {
 		/// end of the list or when a dialog returns SAVE_NEW_FINISH.
 		/// </summary>
 		protected override void OnRecOpenMultiCommand() {
-			RecResults result = RecResults.SAVE_NEW_CONTINUE;
+			RecResults result = RecResults.Success;
 
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-			while (result != RecResults.SAVE_NEW_FINISH && rowHandle != GridControl.InvalidRowHandle) {
+			while (result != RecResults.Success && rowHandle != GridControl.InvalidRowHandle) {
 				DataRow dr = mainGridView.GetDataRow(rowHandle);
 				if (dr is CompletionBrowserDataSet.CompletionRow) {
 					int id = ((CompletionBrowserDataSet.CompletionRow)dr).Id;
@@ -362,9 +357,9 @@ namespace RalbeRio.Sales.UI.Completion {
 		}
 
 		protected override void OnFileViewCommand() {
-			int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+			int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
 			if (!fileStoreId.HasValue) {
-				CMessageBox.Warning(Localization.LocalText.VoucherNotFound);
+				CMessageBox.Warning(LocalText.VoucherNotFound);
 				return;
 			}
 
@@ -372,9 +367,9 @@ namespace RalbeRio.Sales.UI.Completion {
 		}
 
 		protected override void OnFileSaveCommand() {
-			int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+			int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
 			if (!fileStoreId.HasValue) {
-				CMessageBox.Warning(Localization.LocalText.VoucherNotFound);
+				CMessageBox.Warning(LocalText.VoucherNotFound);
 				return;
 			}
 
@@ -403,8 +398,8 @@ namespace RalbeRio.Sales.UI.Completion {
 			bool hasDeletePermission = false;
 			bool hasCancelPermission = false;
 			try {
-				hasDeletePermission = ContoUser.GetFuncRight(SalesFuncRight.CompletionDelete);
-				hasCancelPermission = ContoUser.GetFuncRight(FuncRight.SalesVoucherCancel);
+				hasDeletePermission = ContoUser.GetFuncRight("Sales.Voucher.Delete");
+				hasCancelPermission = ContoUser.GetFuncRight("Sales.Cancel");
 			} catch {
 				// ignored
 			}
@@ -418,7 +413,7 @@ namespace RalbeRio.Sales.UI.Completion {
 			if (!ConfirmInvoicedCompletionDelete(this, Id, Connection, out bool isInvoiced)) return;
 			if (!isInvoiced && !ConfirmRecDelete(recInfo)) return;
 
-			RecResults retResult = RecResults.SAVE_CANCELED;
+			RecResults retResult = RecResults.Cancelled;
 			string msg = null;
 			try {
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete)) {
@@ -430,7 +425,7 @@ namespace RalbeRio.Sales.UI.Completion {
 						try {
 							CompletionBrowserDataSet.CompletionRow completionRow = completionBrowserDataSet.Completion.FindById(Id);
 							if (completionRow == null) {
-								retResult = RecResults.UPDATE_FAILED_NOT_EXIST;
+								retResult = RecResults.Deleted;
 							} else {
 								bool isEventLogging = false;
 								// The cached timestamp is passed so that the cancellation can
@@ -445,13 +440,13 @@ namespace RalbeRio.Sales.UI.Completion {
 									isEventLogging, finalizeDeleteChecked, Connection, ltransaction, out msg);
 							}
 
-							if (retResult == RecResults.SAVE_NEW_FINISH)//successfully deleted
+							if (retResult == RecResults.Success)//successfully deleted
 								ltransaction.Commit();
 							else
 								ltransaction.Rollback();
 						} catch {
 							ltransaction.Rollback();
-							retResult = RecResults.SAVE_CANCELED;
+							retResult = RecResults.Cancelled;
 							// The exception is rethrown after the rollback so the outer handlers
 							// can show it to the user. The list is still refilled and the result
 							// shown afterwards.
@@ -481,7 +476,7 @@ namespace RalbeRio.Sales.UI.Completion {
 			SqlConnection connection, out bool isInvoiced) {
 			List<string> voucherNumList;
 			using (new LocalOpen(connection)) {
-				voucherNumList = SalesUtils.GetLiveInvoiceVoucherNums(completionId, connection);
+				voucherNumList = SalesUtils.GetLiveInvoiceVoucherNums(completionId, connection, null);
 			}
 
 			isInvoiced = voucherNumList.Count > 0;

@@ -1,3 +1,4 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -8,7 +9,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Link;
 using RalbeRio.Link.UI;
@@ -82,7 +82,7 @@ namespace RalbeRio.Sales.UI.Completion
 			// Cleared before refilling so columns that no longer have values drop out of the
 			// occupied set.
 			this.mOccupiedPivotColumns.Clear();
-			this.mOccupiedPivotColumns.AddRange(completionBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.EntityWithCode));
+			this.mOccupiedPivotColumns.AddRange(completionBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.PropertyName));
 
 			// Ha nincs kiválasztva oszlop, akkor megjelenítjük az összes pivot mezőt
 			if (Settings.ShownPropertyList.Count == 0)
@@ -94,7 +94,7 @@ namespace RalbeRio.Sales.UI.Completion
 		/// </summary>
 		private void InsertPivotColumns()
 		{
-			foreach (PropertyColumn col in completionBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.EntityWithCode))
+			foreach (PropertyColumn col in completionBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.PropertyName))
 			{
 				// Skips columns already added, so repeated calls don't duplicate pivot columns.
 				if (mainGridView.Columns.ColumnByName(col.ColumnName) != null)
@@ -111,7 +111,7 @@ namespace RalbeRio.Sales.UI.Completion
 
 				switch (col.DataType)
 				{
-					case ValueType.Decimal:
+					case (int)RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 						column.ColumnEdit = new RepositoryItemXCDecimalEdit
 						{
 							Decimals = 0,
@@ -119,11 +119,11 @@ namespace RalbeRio.Sales.UI.Completion
 						};
 						column.MinWidth = 90;
 						break;
-					case ValueType.Date:
+					case (int)RalbeRio.Link.PropertyDataType.Value.DateFormat:
 						column.ColumnEdit = new RepositoryItemXCDateEdit();
 						column.MinWidth = 85;
 						break;
-					case ValueType.Boolean:
+					case (int)RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 						column.ColumnEdit = new RepositoryItemXCheckBoxColumn();
 						column.MinWidth = 30;
 						column.ToolTip = col.DisplayName;

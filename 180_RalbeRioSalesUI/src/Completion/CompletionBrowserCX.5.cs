@@ -7,7 +7,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraBars;
 using Jalsanex.Base;
-using DevExpress.XtraGrid.Callback;
 
 namespace RalbeRio.Sales.UI.Completion
 {

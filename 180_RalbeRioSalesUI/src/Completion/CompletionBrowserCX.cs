@@ -1,3 +1,5 @@
+using CompletionDates = RalbeRio.Invoice.CompletionDates;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -9,22 +11,15 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Jalsanex.Base.Pivot;
-using Jalsanex.Base.Browser;
-using RalbeRio.Sales.Pivot;
 using RalbeRio.Util;
-using RalbeRio.Property;
 using RalbeRio.Partner.UI;
 using RalbeRio.Project.UI;
 using RalbeRio.Login;
 using WelnoLix.UI;
-using RalbeRio.Avatar;
-using RalbeRio.Document;
 using RalbeRio.Query;
 using RalbeRio.Stock.UI;
 using RalbeRio.Sales.UI.Completion;
 using RalbeRio.Query.TableExtender;
-using RalbeRio.RelatedInvoice.UI;
 using RalbeRio.Common;
 using RalbeRio.Sales;
 

@@ -1,3 +1,4 @@
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -696,7 +697,7 @@ namespace RalbeRio.Sales.UI.Completion
 
             if (pbbh.ShowDialog() == DialogResult.OK)
             {
-                ProductBundle.ProductBundle pb = new ProductBundle.ProductBundle(pbbh.ProductBundleId, Connection, null);
+                RalbeRio.Product.ProductBundle.ProductBundle pb = new RalbeRio.Product.ProductBundle.ProductBundle(pbbh.ProductBundleId, Connection, null);
 
                 // Inactive bundles are refused with a warning and nothing is added.
                 if (pb.mProductBundleRow.Inactive)
@@ -737,7 +738,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
         }
 
-        private void AddProductBundleRow(ProductBundle.ProductBundle pb)
+        private void AddProductBundleRow(RalbeRio.Product.ProductBundle.ProductBundle pb)
         {
             foreach (ProductBundleDataSet.ProductBundleItemRow pbItemRow in pb.mProductBundleDataSet.ProductBundleItem)
             {

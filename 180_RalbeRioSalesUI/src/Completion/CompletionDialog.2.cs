@@ -1,3 +1,5 @@
+using AvatarPropertyDataSet = RalbeRio.Firm.AvatarPropertyDataSet;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -60,7 +62,9 @@ namespace RalbeRio.Sales.UI.Completion
           CompletionDataSet completionDs = (CompletionDataSet)completionDataSet.Copy();
           VoucherAddressDataSet voucherAddressDs = (VoucherAddressDataSet)voucherAddress.VoucherAddressDataSet.Copy();
           VoucherAddressDataSet deliveryAddressDs = (VoucherAddressDataSet)deliveryVoucherAddress.VoucherAddressDataSet.Copy();
-          AvatarPropertyDataSet avatarPropertyDs = (AvatarPropertyDataSet)avatarProperty.AvatarPropertyDataSet.Copy();
+          // The plug-ins take RalbeRio.Link's property set; the control holds RalbeRio.Firm's: the copy is made by merge.
+          var avatarPropertyDs = new RalbeRio.Link.AvatarPropertyDataSet();
+          avatarPropertyDs.Merge(avatarProperty.AvatarPropertyDataSet);
 
           // Ordered quantities and collector items are brought up to date on the copy, so the
           // plugin reads the same values a save would.
@@ -118,13 +122,13 @@ namespace RalbeRio.Sales.UI.Completion
     protected override void OnPreValidate()
     {
       if (offSiteStateIdRadio.Checked)
-        mCompletionRow.StateId = (int)CompletionState.Shipped;
+        mCompletionRow.StateId = (int)CompletionState.Value.Offsite;
       else if (deliveringStateIdRadio.Checked)
-        mCompletionRow.StateId = (int)CompletionState.Matured;
+        mCompletionRow.StateId = (int)CompletionState.Value.Delivering;
       else if (onSiteStateIdRadio.Checked)
-        mCompletionRow.StateId = (int)CompletionState.Fulfilled;
+        mCompletionRow.StateId = (int)CompletionState.Value.Onsite;
       else if (uncompleteStateIdRadio.Checked)
-        mCompletionRow.StateId = (int)CompletionState.NotFulfilled;
+        mCompletionRow.StateId = (int)CompletionState.Value.Uncomplete;
 
       // A template must have a name: the user is asked once, and cancelling or entering an empty
       // name blocks the save.
@@ -174,7 +178,7 @@ namespace RalbeRio.Sales.UI.Completion
 
       // On Shipped, new records take planned quantity as real quantity for every item, existing
       // ones only where it is still empty.
-      if (mCompletionRow.StateId == (int)CompletionState.Shipped)
+      if (mCompletionRow.StateId == (int)CompletionState.Value.Offsite)
       {
         foreach (CompletionDataSet.CompletionItemRow row in completionDataSet.CompletionItem.Select(null, null, DataViewRowState.CurrentRows))
         {
@@ -220,13 +224,13 @@ namespace RalbeRio.Sales.UI.Completion
         throw new InvalidValueException(LocalText.WarningProductIdIsMandatory);
       }
 
-      if (mCompletionRow.TypeId == (int)CompletionType.Order)
+      if (mCompletionRow.TypeId == (int)CompletionType.Value.Draft)
         finalize = finalizeCheckBox.Checked;
             
 
       // E-invoice export needs a partner that receives e-invoices on the completion date; a
       // missing partner or missing date is refused the same way.
-      if (finalize || mCompletionRow.TypeId == (int)CompletionType.Delivery)
+      if (finalize || mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
       {
         if (mIsEDIsysFunctionActive && reportPanel.IsEdisysExport)
         {
@@ -251,7 +255,7 @@ namespace RalbeRio.Sales.UI.Completion
 
       // Stock checks apply only to finalized orders and to delivery notes. Each of the warnings
       // below defaults to No, so pressing Enter cancels the save.
-      if (finalize || mCompletionRow.TypeId == (int)CompletionType.Delivery)
+      if (finalize || mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
       {
         bool stockCheck = false;
         bool productCheck = false;
@@ -260,13 +264,13 @@ namespace RalbeRio.Sales.UI.Completion
         foreach (CompletionDataSet.CompletionItemRow row in completionDataSet.CompletionItem.Select(null, null, DataViewRowState.CurrentRows))
           if (!row.IsProductIdNull())
           {
-            bool? isStockManaged = InvoiceUtil.IsProductStockManaged(row.ProductId, Connection);
+            bool? isStockManaged = InvoiceUtil.IsProductStockManaged(row.ProductId, Connection, null);
             if (row.IsStockIdNull())
             {
               // Warns once if a stock-managed product has no stock, no planned or margin move, and
               // the file reduces inventory.
               if (!stockCheck && isStockManaged.HasValue && isStockManaged.Value && row.IsPlannedMoveIdNull() && row.IsMarginMoveIdNull()
-                              && mCompletionFileRow.InventoryReductionMode != (int)InventoryReductionMode.NoReduction)
+                              && mCompletionFileRow.InventoryReductionMode != (int)InventoryReductionMode.Value.None)
               {
                 stockCheck = true;
               }
@@ -287,7 +291,7 @@ namespace RalbeRio.Sales.UI.Completion
           {
             // An item without a product but with identifiers is flagged, as no stock move can be
             // made for it.
-            if (!productCheck && mCompletionFileRow.InventoryReductionMode != (int)InventoryReductionMode.NoReduction
+            if (!productCheck && mCompletionFileRow.InventoryReductionMode != (int)InventoryReductionMode.Value.None
                 && completionDataSet.CompletionItemIdentifier.Select($"CompletionItemId = {row.Id}", null, DataViewRowState.CurrentRows).Length > 0)
               productCheck = true;
           }
@@ -301,7 +305,7 @@ namespace RalbeRio.Sales.UI.Completion
         if (finalize && stockIdKiñ.Count > 0)
         {
           string printerSettings = AppConfig.GetPluginParam(RalbeRio.Stock.Locals.PickingListPrinterSettingsGuid);
-          PickingList.PrinterDataSet printerDataSet = new PickingList.PrinterDataSet();
+          RalbeRio.Stock.PickingList.PrinterDataSet printerDataSet = new RalbeRio.Stock.PickingList.PrinterDataSet();
           if (!String.IsNullOrWhiteSpace(printerSettings))
             PluginParam.ReadXml(printerDataSet, printerSettings);
           foreach (int i in stockIdKiñ)
@@ -310,7 +314,7 @@ namespace RalbeRio.Sales.UI.Completion
             // name installed on this machine, compared without case; the first failing stock ends
             // the loop.
             DataRow[] setting = printerDataSet.Config.Select($"Alias = '{AppConfig.CurrentAlias.Id}' AND StockId = {i}", null, DataViewRowState.CurrentRows);
-            if (setting.Length != 1 || !PrinterSettings.InstalledPrinters.Cast<string>().Any(x => x.Equals(((PickingList.PrinterDataSet.ConfigRow)setting[0]).PrinterName, StringComparison.OrdinalIgnoreCase)))
+            if (setting.Length != 1 || !PrinterSettings.InstalledPrinters.Cast<string>().Any(x => x.Equals(((RalbeRio.Stock.PickingList.PrinterDataSet.ConfigRow)setting[0]).PrinterName, StringComparison.OrdinalIgnoreCase)))
               printerSettingCheck = true;
             if (printerSettingCheck)
               break;
@@ -343,7 +347,7 @@ namespace RalbeRio.Sales.UI.Completion
         {
           CompletionValidatorPluginBase validatorPlugin = (CompletionValidatorPluginBase)SalesPlugins.CompletionValidatorPlugins[i];
           if (validatorPlugin.IsDraftValidator)
-            validatorPlugin.Process(this.Owner, completionDataSet, Connection);
+            validatorPlugin.Process(this.Owner, completionDataSet, Connection, null);
         }
         catch (Exception e)
         {
@@ -358,9 +362,9 @@ namespace RalbeRio.Sales.UI.Completion
           && CMessageBox.Show(this, LocalText.IdentifierMissingConfirm + "\n" + completionItemIdentifierError, CMessageBox.CapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
               throw new InvalidValueException { SupressWarning = true };
 
-      if (mSystemDefaultRow.IsCostPriceCheckModeNull() == false && mSystemDefaultRow.CostPriceCheckMode != (int)CostPriceCheckMode.NoCheck)
+      if (mSystemDefaultRow.IsCostPriceCheckModeNull() == false && mSystemDefaultRow.CostPriceCheckMode != (int)CostPriceCheckMode.Value.Disabled)
       {
-        CompletionCostPriceValidator validator = new CompletionCostPriceValidator(completionDataSet, Connection);
+        CompletionCostPriceValidator validator = new CompletionCostPriceValidator(completionDataSet, Connection, null);
         validator.Perform();
         if (validator.ErrorList.Count > 0)
         {
@@ -377,7 +381,7 @@ namespace RalbeRio.Sales.UI.Completion
 
           // Strong check blocks the save and names the first failing item; any other mode only
           // asks for confirmation.
-          if (mSystemDefaultRow.CostPriceCheckMode == (int)CostPriceCheckMode.StrongCheck)
+          if (mSystemDefaultRow.CostPriceCheckMode == (int)CostPriceCheckMode.Value.Refusing)
             throw new InvalidValueException(String.Format(LocalText.SalesPriceUnderCostPriceProductError, validator.ErrorList[0].Name));
           else
           {
@@ -408,7 +412,7 @@ namespace RalbeRio.Sales.UI.Completion
         {
           foreach (CompletionDataSet.CompletionItemRow item in drs)
           {
-            int? identificationMode = InvoiceUtil.ProductIdentificationMode(item.ProductId, Connection);
+            int? identificationMode = InvoiceUtil.ProductIdentificationMode(item.ProductId, Connection, null);
 
             if (!(from CompletionDataSet.CompletionItemIdentifierRow drident in completionDataSet.CompletionItemIdentifier.Select(null, null, DataViewRowState.CurrentRows)
                   where drident.CompletionItemId == item.Id

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Linq;
 
@@ -53,14 +55,14 @@ namespace RalbeRio.Sales.UI.Completion
 
             bool isFinalizeAfterSave = false;
 
-            if (this.mCompletionRow.TypeId == (int)CompletionType.Value.Completion)
+            if (this.mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
                 isFinalizeAfterSave = this.finalizeCheckBox.Checked;
             
             // For delivery notes the first transaction is left open and reused by the second
             // phase, so the voucher save and its finalization commit or roll back together. For
             // other types the first phase commits on its own and a new transaction is opened for
             // the finalization phase.
-            bool isPrintVoucherWenSaveSS = this.mCompletionRow.TypeId == CompletionType.Value.DeliveryNote.ToInt();
+            bool isPrintVoucherWenSaveSS = this.mCompletionRow.TypeId == CompletionType.Value.Finalized.ToInt();
             
             SqlConnection connection = this.Connection;
             connection.Open();
@@ -102,7 +104,7 @@ namespace RalbeRio.Sales.UI.Completion
                 this.attachments.SaveAttachments(completion.CompletionRow.AvatarId, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
                 // Property validation is requested only for a completion that stays a draft. It is
                 // skipped when the voucher is about to be finalized or is a delivery note.
-                this.avatarProperty.SaveAvatarProperty(completion.CompletionRow.AvatarId, !isFinalizeAfterSave && this.mCompletionRow.TypeId != (int)CompletionType.Value.DeliveryNote, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
+                this.avatarProperty.SaveAvatarProperty(completion.CompletionRow.AvatarId, !isFinalizeAfterSave && this.mCompletionRow.TypeId != (int)CompletionType.Value.Finalized, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
                 this.voucherAddress.SaveAddress(completion.CompletionRow.AvatarId, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
                 this.deliveryVoucherAddress.SaveAddress(completion.CompletionRow.AvatarId, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
                 this.avatarCollector.SaveAvatarCollector(completion.CompletionRow.AvatarId, connection, transaction, string.IsNullOrEmpty(completion.ChangeLog));
@@ -158,7 +160,7 @@ namespace RalbeRio.Sales.UI.Completion
                 // Delivery notes are always finalized on save. A completion is finalized only when
                 // the finalize box is checked.
                 if (isFinalizeAfterSave ||
-                    this.mCompletionRow.TypeId == (int)CompletionType.Value.DeliveryNote)
+                    this.mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
                 {
                     this.mWaitBox.Line = LocalText.Sales_ProcessFinalize;
                     completion.FinanlizeIt();
@@ -216,10 +218,10 @@ namespace RalbeRio.Sales.UI.Completion
                 // A selection that is not an int counts as "no generation".
                 this.mFinalizeEKAER = this.ekaerCombo.SelectedValue is int
                                           ? (int)this.ekaerCombo.SelectedValue
-                                          : GenerationMode.Value.NoGeneration.ToInt();
+                                          : GenerationMode.Value.None.ToInt();
 
-                if (this.mFinalizeEKAER != GenerationMode.Value.NoGeneration.ToInt() &&
-                    mCompletionRow.TypeId == CompletionType.Value.DeliveryNote.ToInt())
+                if (this.mFinalizeEKAER != GenerationMode.Value.None.ToInt() &&
+                    mCompletionRow.TypeId == CompletionType.Value.Finalized.ToInt())
                 {
                     mWaitBox.Line = LocalText.Sales_GenerateEKAER;
 
@@ -230,7 +232,7 @@ namespace RalbeRio.Sales.UI.Completion
                         // ekaerWarningText.
                         new SalesCompletionManager(this.Connection).CreateEKAERTradeCard(
                             mCompletionRow.Id, 
-                            this.mFinalizeEKAER == GenerationMode.Value.OnlyTest.ToInt(), 
+                            this.mFinalizeEKAER == GenerationMode.Value.Draft.ToInt(), 
                             out ekaerWarningText);
                         this.ekaerCombo.Visible = false;
                         this.ekaerLabel.Visible = false;
@@ -253,7 +255,7 @@ namespace RalbeRio.Sales.UI.Completion
             // Ha van mentés után megnyomtatandó riport, akkor tedd meg. 
             if (this.CloseAfterOk && 
                 this.reportPanel.IsNullPrinter == false &&
-                this.mCompletionRow.TypeId == (int)CompletionType.Value.DeliveryNote)
+                this.mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
             {
                 // The EDI export writes its own file and attachment instead of printing a report.
                 if (this.reportPanel.IsEdisysExport)
@@ -309,7 +311,7 @@ namespace RalbeRio.Sales.UI.Completion
                         {
                             // The plugin key is the absolute value of the negative report id, for
                             // example -3 selects plugin 3.
-                            SalesPlugins.CompletionVoucherPrinterPlugins[Math.Abs(this.reportPanel.ReportId)].PerformPrint(this.mCompletionRow.Id, this.reportPanel.PrinterName, this.reportPanel.Copies, connection, transaction);
+                            ((CompletionVoucherPrinterPluginBase)SalesPlugins.CompletionVoucherPrinterPlugins[Math.Abs(this.reportPanel.ReportId)]).PerformPrint(this.mCompletionRow.Id, this.reportPanel.PrinterName, this.reportPanel.Copies, connection, transaction);
                             transaction.Commit();
                         }
                         catch (Exception)
@@ -328,7 +330,7 @@ namespace RalbeRio.Sales.UI.Completion
 
             // Post-processing of a delivery note runs after the save and after printing, on a
             // connection without a transaction.
-            if (this.mCompletionRow.TypeId == (int)CompletionType.Value.DeliveryNote)
+            if (this.mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
             {
                 this.mWaitBox.Line = LocalText.Sales_PostProcess;
 
@@ -336,7 +338,7 @@ namespace RalbeRio.Sales.UI.Completion
                 connection.Open();
                 try
                 { 
-                    new CompletionPostProcessor(this.mCompletionRow.Id, connection) { Owner = this }.Perform();
+                    new CompletionPostProcessor(this.mCompletionRow.Id, connection, null) { Owner = this }.Perform();
                 }
                 catch
                 {
@@ -363,7 +365,7 @@ namespace RalbeRio.Sales.UI.Completion
             // throws.
             PluginParam.ReadXml(edISettings.Settings, path);
             string filePath = Path.Combine(Environment.ExpandEnvironmentVariables(edISettings.Settings[0].ExportPath), string.Format("DESADV-{0}.xml", mCompletionRow.Id));
-            CompletionXmlExporter completionXmlExporter = new CompletionXmlExporter(this.Connection);
+            CompletionXmlExporter completionXmlExporter = new CompletionXmlExporter(this.Connection, null);
             CompletionImportUserControlDataSet completionImportUserControlDataSet = new CompletionImportUserControlDataSet();
             ContoPluginParam.ReadXml(completionImportUserControlDataSet, global::RalbeRio.Sales.Locals.CompletionImportUserControlDataSetGuid, this.Connection);
             // The identifier mapping is optional. When no plugin parameters are stored, the
@@ -431,7 +433,7 @@ namespace RalbeRio.Sales.UI.Completion
                 this.voucherAddress.HasChanges() || this.deliveryVoucherAddress.HasChanges() ||
                 this.tasks.HasChanges() || this.avatarCollector.HasChanges() ||
                 this.autoCollectorControl.HasChanges() || this.avatarProperty.HasChanges()) ||
-                (this.mCompletionRow.TypeId == (int)CompletionType.Value.Completion && finalizeCheckBox.Checked);
+                (this.mCompletionRow.TypeId == (int)CompletionType.Value.Finalized && finalizeCheckBox.Checked);
         }
 
         /// <summary>
@@ -465,7 +467,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
             else if (this.reportPanel.ReportId < 0)
             {
-                CompletionVoucherPrinterPluginBase plugin = SalesPlugins.CompletionVoucherPrinterPlugins[Math.Abs(this.reportPanel.ReportId)];
+                CompletionVoucherPrinterPluginBase plugin = (CompletionVoucherPrinterPluginBase)SalesPlugins.CompletionVoucherPrinterPlugins[Math.Abs(this.reportPanel.ReportId)];
                 // The preview Completion runs without a transaction and over the live dataset, so
                 // nothing is saved here.
                 RalbeRio.Sales.Completion completion = new RalbeRio.Sales.Completion(this.completionDataSet, this.voucherAddress.VoucherAddressDataSet, false, this.Connection, null) { Owner = this };
@@ -751,12 +753,12 @@ namespace RalbeRio.Sales.UI.Completion
             }
 
             {
-                DataRow[] cis = workDataSet.CompletionItemProjectPrice.Select(
+                DataRow[] projectPriceRows = workDataSet.CompletionItemProjectPrice.Select(
                       string.Format("{0} = {1}",
                       workDataSet.CompletionItemProjectPrice.CompletionItemIdColumn.ColumnName,
                       completionItemRow.Id), null,
                   DataViewRowState.CurrentRows);
-                foreach (DataRow item in cis)
+                foreach (DataRow item in projectPriceRows)
                     item.Delete();
 
                 // Without a selected price type, 0 is passed. Without a currency, an empty id is

@@ -511,7 +511,7 @@ namespace RalbeRio.Sales.UI.Completion {
                 // A missing completion date is replaced by today's date for the agent and discount
                 // lookups.
                 DateTime completionDate = completionDateEdit.Value is DateTime ? (DateTime)completionDateEdit.Value : DateTime.Today;
-                int? agentpartnerid = PartnerUtil.GetAgentPartnerId(voucherAddress.VoucherAddressRow.PartnerId, voucherAddress.VoucherAddressRow.DepartmentId, completionDate, Connection, null);
+                int? agentpartnerid = QuaraTor.Partner.PartnerUtil.GetAgentPartnerId(voucherAddress.VoucherAddressRow.PartnerId, voucherAddress.VoucherAddressRow.DepartmentId, completionDate, Connection, null);
                 if (agentpartnerid.HasValue)
                 {
                     this.agentPartnerEdit.Value = agentpartnerid.Value;

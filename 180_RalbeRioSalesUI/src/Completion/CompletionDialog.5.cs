@@ -16,8 +16,6 @@ using RalbeRio.Product;
 using RalbeRio.Product.UI;
 using RalbeRio.Project.ProjectPrice;
 using RalbeRio.Sales;
-using RalbeRio.Sales.Data;
-using RalbeRio.Sales.UI.Print;
 using RalbeRio.Stock.UI;
 using RalbeRio.Util;
 using Jalsanex.Custom;
@@ -384,8 +382,8 @@ namespace RalbeRio.Sales.UI.Completion
             }
 
             // Products forbidden for sale on the completion date are filtered out of the browser.
-            spbh.Settings.ForbiddenActionIdFilter = (int)ForbiddenAction.Saling;
-            spbh.Settings.ForbiddenModeFilter = (int)ForbiddenMode.OnceInADay;
+            spbh.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.SalesCompletion;
+            spbh.Settings.ForbiddenModeFilter = 1;
 
             if (spbh.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,14 +16,11 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 
 using Jalsanex.Base;
-using Jalsanex.Base.Security;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.DataCollection;
 using RalbeRio.Util;
-using RalbeRio.Util.Controls;
-using RalbeRio.Link.Data;
 using RalbeRio.Sales;
 using RalbeRio.Product;
 using RalbeRio.Partner;
@@ -514,7 +512,7 @@ namespace RalbeRio.Sales.UI.Completion
                         autoCollectorControl.TotalAmount = total;
                         // The collection is marked Ok only after the merge succeeds; on failure
                         // its state stays unchanged.
-                        DataCollectionUtil.SetCollectionState(importid, DataCollectionState.Value.Ok, this.Connection, null);
+                        DataCollectionUtil.SetCollectionState(importid, DataCollectionState.Value.Transferred, this.Connection, null);
                     } catch (Exception ex) {
                         mWaitBox.Stop();
                         CMessageBox.Warning(this, ContoMessageBox.WarningImportFailed, ex);

@@ -8,9 +8,9 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Product;
-using RalbeRio.Product.MoveImport;
 using RalbeRio.Project.ProjectPrice;
 using Jalsanex.Util;
+using RalbeRio.Stock.MoveImport;
 
 namespace RalbeRio.Sales.UI.Completion
 {
@@ -52,29 +52,29 @@ namespace RalbeRio.Sales.UI.Completion
 
 				base.Connection.Open();
 
-				// When unifySimilar is set, rows with the same product, part number, unit price
-				// and currency collapse into one. Their quantities are summed and the latest
+				// When unifySimilar is set, rows with the same product, part number and unit price
+				// collapse into one. Their quantities are summed and the latest
 				// validity is kept. Otherwise each row stays separate, with a null product
 				// becoming -1 and null price or quantity becoming 0.
 				var list1 = unifySimilar
 					? moveImportDataSet.MoveImport.AsEnumerable()
-						.GroupBy( x => new { x.ProductId, x.PartNo, x.UnitPrice, x.Currency } )
+						.GroupBy( x => new { x.ProductId, x.PartNo, x.UnitPriceNum } )
 						.Select( g => new
 						{
 							g.Key.ProductId,
 							g.Key.PartNo,
-							UnitPriceNum = g.Key.UnitPrice,
-							QuantityNum = g.Sum( m => m.Quantity ),
-							ValidityNum = g.Max( m => m.IsValidityNull() ? (DateTime?) null : m.Validity )
+							UnitPriceNum = g.Key.UnitPriceNum,
+							QuantityNum = g.Sum( m => m.QuantityNum ),
+							ValidityNum = g.Max( m => m.IsValidityNumNull() ? (DateTime?) null : m.ValidityNum )
 						} )
 					: moveImportDataSet.MoveImport.AsEnumerable()
 					.Select( r1 => new
 					{
 						ProductId = r1.IsProductIdNull() ? -1 : r1.ProductId,
 						PartNo = r1.IsPartNoNull() ? null : r1.PartNo,
-						UnitPriceNum = r1.IsUnitPriceNull() ? 0.0m : r1.UnitPrice,
-						QuantityNum = r1.IsQuantityNull() ? 0.0m : r1.Quantity,
-						ValidityNum = r1.IsValidityNull() ? (DateTime?) null : r1.Validity
+						UnitPriceNum = r1.IsUnitPriceNumNull() ? 0.0m : r1.UnitPriceNum,
+						QuantityNum = r1.IsQuantityNumNull() ? 0.0m : r1.QuantityNum,
+						ValidityNum = r1.IsValidityNumNull() ? (DateTime?) null : r1.ValidityNum
 					} );
 
 				// One completion item is created per distinct product and price pair. The same

@@ -26,34 +26,14 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using RalbeRio.Common.UI;
-using RalbeRio.Completion;
 using RalbeRio.Stock;
-using RalbeRio.Sales.UI.Order.Payment;
-using RalbeRio.Login.Data;
-using RalbeRio.Data.UI.Update;
-using RalbeRio.Data.UI.DbViewColumnTokenGenerator;
-using RalbeRio.Sales.UI.Completion.Payment;
-using RalbeRio.Sales.UI.Order.Dialogs;
 using RalbeRio.DataCollection;
 using RalbeRio.Project.ProjectPrice;
-using RalbeRio.Sales.UI.Order.Grid;
-using RalbeRio.Sales.UI.ScheduleCompletion;
-using WelnoLix.IBTC;
-using WelnoLix.IBTC.Exceptions;
 using RalbeRio.Stock.UI;
-using RalbeRio.Stock.UI.Dialog;
-using RalbeRio.Invoice.Deposit;
-using RalbeRio.Data.UI.Attachment;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraVerticalGrid;
 using System.Linq.Expressions;
-using RalbeRio.Common.UI.Dialogs;
-using RalbeRio.Sales.Infrastructure.NextOrganization;
-using RalbeRio.Sales.UI.Completion.ClientNoCreateDialog;
-using RalbeRio.Data.UI.Valuation;
-using RalbeRio.DocumentTemplate.UI.HostedEditing;
-using RalbeRio.Partner.Srv;
 
 namespace RalbeRio.Sales.UI.Completion
 {
@@ -536,7 +516,7 @@ namespace RalbeRio.Sales.UI.Completion
 
             // The delivery address of the source document is loaded separately and copied field by
             // field.
-            RalbeRio.Link.VoucherAddress dsVA = new RalbeRio.Link.VoucherAddress(completion.CompletionRow.AvatarId,
+            RalbeRio.Sales.VoucherAddress dsVA = new RalbeRio.Sales.VoucherAddress(completion.CompletionRow.AvatarId,
                 2, Connection, null);
             CopyDeliveryVoucherAddress(dsVA);
             dsVA = null;

@@ -1,10 +1,10 @@
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Account;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Invoice;
@@ -19,33 +19,15 @@ using System.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Sales.UI.AvatarVehicle;
 using DevExpress.Data;
 using DevExpress.Utils;
-using Jalsanex.EKAER.XsdEKAER;
-using RalbeRio.Sales.UI.Stock;
-using Jalsanex.EKAER.Utilities;
-using RalbeRio.Project.UI.Project;
-using Jalsanex.RemotePrint.Client;
-using RalbeRio.DataCollection.UI.DataCollection;
 using RalbeRio.Invoice.UI;
-using RalbeRio.Stock.UI.StockMove;
 using RalbeRio.Login;
 using RalbeRio.Util;
-using RalbeRio.Sales.Order;
-using RalbeRio.Data.UI.Partner;
 using RalbeRio.Project.UI.ProjectPrice;
-using RalbeRio.Sales.Plugin;
 using Jalsanex.Profile;
-using RalbeRio.Product.UI.Product;
-using RalbeRio.Standard.UI.Contact;
-using RalbeRio.Link.Print;
 using RalbeRio.Link.UI;
-using RalbeRio.Link.UI.Common;
-using RalbeRio.Firm.UI.AutoCollector;
 using Jalsanex.Notification;
-using RalbeRio.Link.UI.Address;
-using RalbeRio.Invoice.Invoice;
 
 namespace RalbeRio.Sales.UI.Completion
 { 
@@ -110,8 +92,8 @@ namespace RalbeRio.Sales.UI.Completion
                 invoiceFileCurrencyBindingSource.Filter = "(IsActive = 1)";
                 CompletionDataSet.CompletionRow completionRow = this.completionDataSet.Completion.NewCompletionRow();
                 completionRow.Id = this.CompletionId;
-                completionRow.StateId = (int)RalbeRio.Sales.Completion.StateId.InCreation;
-                completionRow.CancellationState = (int)Invoice.CancellationState.Valid;
+                completionRow.StateId = (int)CompletionState.Value.Uncomplete;
+                completionRow.CancellationState = (int)Jalsanex.Util.VoucherState.Normal;
                 completionRow.CompletionFileId = this.CompletionFileId;
                 completionRow.OrdinalNumber = 0;
                 completionRow.BruttoCalcMode = false;
@@ -121,7 +103,7 @@ namespace RalbeRio.Sales.UI.Completion
                 }
                 if (mCompletionFileRow == null)
                 {
-                    completionRow.TransactionTypeId = (int)TransactionTypeId.StandardPurchase;
+                    completionRow.TransactionTypeId = (int)Jalsanex.Util.VoucherTransaction.Value.Domestic;
                 }
                 else 
                 {
@@ -143,11 +125,11 @@ namespace RalbeRio.Sales.UI.Completion
                 completionRow.ExternalMaintained = false;
                 if (IsDraft)
                 {
-                    completionRow.TypeId = (int)RalbeRio.Sales.Completion.TypeId.Draft;
+                    completionRow.TypeId = (int)CompletionType.Value.Draft;
                 }
                 else
                 {
-                    completionRow.TypeId = (int)RalbeRio.Sales.Completion.TypeId.Normal;
+                    completionRow.TypeId = (int)CompletionType.Value.Finalized;
                 }
                 completionRow.LanguageId = mDefaultLanguageId;
                 // The head and foot notes for a new record are copied from the file's note for the
@@ -168,7 +150,7 @@ namespace RalbeRio.Sales.UI.Completion
 					noterow = null;
                 }
                 completionRow.Unbillable = false;
-                completionRow.DeliveryMethod = (int)DeliveryMethod.Value.Partner;
+                completionRow.DeliveryMethod = (int)DeliveryMethod.Value.Unset;
                 this.completionDataSet.Completion.Rows.Add(completionRow);
 				// Ujonnan felvett bejegyzes eseten a szures beallitasa mindenkepp fontos.
                 fromAvatarRelationBindingSource.Filter = "FromAvatarId < 1";
@@ -220,7 +202,7 @@ namespace RalbeRio.Sales.UI.Completion
             // or the row loaded for an existing record.
             this.mTransactionTypeId = this.completionDataSet.Completion[0].TransactionTypeId;
             // When the record has no avatar id, -1 is passed as the avatar for project prices.
-            mProjectPriceManager = new ProjectPriceManager(mCompletionFileRow.DivisionId, mCompletionRow.IsAvatarIdNull() == false ? mCompletionRow.AvatarId : -1, TableType.Completion, Connection);
+            mProjectPriceManager = new ProjectPriceManager(mCompletionFileRow.DivisionId, mCompletionRow.IsAvatarIdNull() == false ? mCompletionRow.AvatarId : -1, TableType.Completion, Connection, null);
             mFinalizeEKAER = mCompletionFileRow.EKAERGenerationMode;
             ekaerCombo.SelectedValue = mFinalizeEKAER;
 
@@ -255,7 +237,7 @@ namespace RalbeRio.Sales.UI.Completion
             this.avatarVehicleControl.SrcId = this.AvatarId;
             this.avatarVehicleControl.IsDraft = this.IsDraft;
             this.avatarVehicleControl.ReadOnly = base.ReadOnly;
-            this.reportTableAdapter.Fill(this.completionDataSet.Report, (int)(Conto.Report.ClassId.CompletionItem));
+            this.reportTableAdapter.Fill(this.completionDataSet.Report, (int)(RalbeRio.Data.ReportTypes.Value.SalesCompletion));
             if (SalesPlugins.TryLoad(this, true))
             {
                 for (int index = 0; index < SalesPlugins.CompletionVoucherPrinterPlugins.Count; index++)
@@ -322,7 +304,7 @@ namespace RalbeRio.Sales.UI.Completion
                 // Ekkor a megjelenito fajlnak nem volt modositas joga.
                 base.ReadOnly = true;
             }
-            else if (mCompletionRow.TypeId == (int)RalbeRio.Sales.Completion.TypeId.Completion &&
+            else if (mCompletionRow.TypeId == (int)CompletionType.Value.Finalized &&
                      !RalbeRio.Login.ContoUser.GetFuncRight("Completion.Finalisation", base.Connection))
             {
                 base.ReadOnly = true;
@@ -350,7 +332,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
             
             // Csak szállítólevelek esetében lehet EKÁER státusz
-            if (mCompletionRow.TypeId == (int)RalbeRio.Sales.Completion.TypeId.Completion)
+            if (mCompletionRow.TypeId == (int)CompletionType.Value.Finalized)
             {
                 eKAERTradeCardTableAdapter.Fill(completionDataSet.EKAERTradeCard, (int)mCompletionRow.AvatarId);
                 if (completionDataSet.EKAERTradeCard.Count > 0)
@@ -359,8 +341,8 @@ namespace RalbeRio.Sales.UI.Completion
                     {
                         switch (completionDataSet.EKAERTradeCard[0].TradeCardStatus)
                         {
-                            case ((int)EsbTradeCardDataSet<CompletionDataSet, CompletionDataSet.EKAERTradeCardRow>.Status.Deleted):
-                            case ((int)EsbTradeCardDataSet<CompletionDataSet, CompletionDataSet.EKAERTradeCardRow>.Status.Cancelled):
+                            case ((int)EKAERTradeCardStatus.Value.Deleted):
+                            case ((int)EKAERTradeCardStatus.Value.Inactive):
                             {
                                 itemGrid.ReadOnly = true;
                                 break;
@@ -391,7 +373,7 @@ namespace RalbeRio.Sales.UI.Completion
             if (!mCompletionFileRow.IsInvoiceFileIdNull())
             {
                 InvoiceUtil.GetInvoiceFileDefaultTaxId(mCompletionFileRow.InvoiceFileId,
-                    out mDefaultTaxIdDomestic, out mDefaultTaxIdEU, out mDefaultTaxIdOther, Connection);
+                    out mDefaultTaxIdDomestic, out mDefaultTaxIdEU, out mDefaultTaxIdOther, Connection, null);
             }
             SetTransactionDefaultValues(this.mTransactionTypeId);
             // When the file has exactly one stock, new item rows default to it. With several
@@ -409,8 +391,8 @@ namespace RalbeRio.Sales.UI.Completion
 
             // The voucher address excludes announce actions and customer-mode addresses. Its date
             // filter is read on demand from the completion date, so it follows later date edits.
-            voucherAddress.ForbiddenActionIdFilter = (int)RalbeRio.Link.MessageAction.Announce;
-            voucherAddress.ForbiddenModeFilter = (int)RalbeRio.Link.AddressActionMode.Customer;
+            voucherAddress.ForbiddenActionIdFilter = (int)RalbeRio.Partner.PartnerForbiddenAction.Value.SalesCompletion;
+            voucherAddress.ForbiddenModeFilter = 1;
             voucherAddress.GetActionDate += voucherAddress_GetActionDate;
             GetDefaultStockId();
             LoadAvatarFileDefaultCollector();
@@ -450,7 +432,7 @@ namespace RalbeRio.Sales.UI.Completion
                 CompletionDataSet.AvatarFileDefaultCollectorRow item = (CompletionDataSet.AvatarFileDefaultCollectorRow)avatarFileType1and3[i];
                 if (!avatarCollector.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == item.CollectorId))
                 {
-                    RalbeRio.Link.AvatarCollectorDataSet.AvatarCollectorRow acRow =
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow acRow =
                            this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     // Rows for a record without an avatar id get -1 as their source avatar.
                     acRow.SrcAvatarId = mCompletionRow.IsAvatarIdNull() ? -1 : mCompletionRow.AvatarId;
@@ -481,7 +463,7 @@ namespace RalbeRio.Sales.UI.Completion
                     }
                     // .Value throws if the ledger-related lookup returns no value for the
                     // collector.
-                    acRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(item.CollectorId, base.Connection).Value;
+                    acRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(item.CollectorId, base.Connection, null).Value;
                     this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.AddAvatarCollectorRow(acRow);
                 }
             }
@@ -506,7 +488,7 @@ namespace RalbeRio.Sales.UI.Completion
                     }
                     acRow.IsPercent = true;
                     acRow.Percent = item.Percent;
-                    acRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(item.CollectorId, base.Connection).Value;
+                    acRow.LedgerRelated = RalbeRio.Link.Collector.IsCollectorLedgerRelated(item.CollectorId, base.Connection, null).Value;
                     this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.AddAutoCollectorRow(acRow);
                 }
             }

@@ -245,7 +245,7 @@ namespace RalbeRio.Sales.UI.Completion
 
                 if (projectCollector.PlacementOnVoucher == 1 || projectCollector.PlacementOnVoucher == 3)
                 {
-                    Link.AvatarCollectorDataSet.AvatarCollectorRow newRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.FirstOrDefault(
+                    RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow = avatarCollector.AvatarCollectorDataSet.AvatarCollector.FirstOrDefault(
                         x =>
                             x.RowState != System.Data.DataRowState.Deleted
                             && x.CollectorId == projectCollector.CollectorId);
@@ -279,7 +279,7 @@ namespace RalbeRio.Sales.UI.Completion
                     {
                         newRow.Amount = 0;
                     }
-                    newRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection).Value;
+                    newRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection, null).Value;
 
                     if (isNewRow)
                     {
@@ -312,7 +312,7 @@ namespace RalbeRio.Sales.UI.Completion
                     autoRow.IsPercent = true;
                     autoRow.Percent = projectCollector.Percent;
                     autoRow.Amount = 0;
-                    autoRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection).Value;
+                    autoRow.LedgerRelated = Link.Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection, null).Value;
 
                     if (isNewRow)
                     {
@@ -340,8 +340,8 @@ namespace RalbeRio.Sales.UI.Completion
             {
                 var partnerId = !voucherAddress.VoucherAddressRow.IsPartnerIdNull() ? voucherAddress.VoucherAddressRow.PartnerId : 0;
                 if (partnerId > 0 && !mCompletionRow.IsCompletionDateNull()
-                    && RalbeRio.Partner.PartnerUtil.IsPartnerEInvoiceReceiver(partnerId, mCompletionRow.CompletionDate, Connection)
-                    && Jalsanex.Util.EDIManagerId.Value.ToInt() == RalbeRio.Partner.PartnerUtil.GetEDIManagerId(partnerId, Connection))
+                    && RalbeRio.Partner.PartnerUtil.IsPartnerEInvoiceReceiver(partnerId, mCompletionRow.CompletionDate, Connection, null)
+                    && Jalsanex.Util.EDIManagerId.Value.EDIsys.ToInt() == RalbeRio.Partner.PartnerUtil.GetEDIManagerId(partnerId, Connection))
                 {
                     this.reportPanel.IsEdisysExport = true;
                 }

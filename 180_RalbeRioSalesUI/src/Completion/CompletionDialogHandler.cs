@@ -245,7 +245,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// <returns></returns>
         public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, Boolean modal = true)
         {
-            RecResults interactionResult = RecResults.Canceled;
+            RecResults interactionResult = RecResults.Cancelled;
 
             if (!ContoUser.HasDetailRight(this.DataSpaceName))
             {
@@ -274,16 +274,16 @@ namespace RalbeRio.Sales.UI.Completion
                         // read, so the dialog is not shown.
                         if (dlg.TimeStamp.IsNull)
                         {
-                            interactionResult = RecResults.Invalid;
+                            interactionResult = RecResults.Aborted;
                         }
                         else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
-                            interactionResult = RecResults.Different;
+                            interactionResult = RecResults.Changed;
                         }
                     }    
                     
                     // Show dialog
-                    if (interactionResult == RecResults.Canceled)
+                    if (interactionResult == RecResults.Cancelled)
                     {
 						DialogResult result = DialogResult.Cancel;
 
@@ -293,7 +293,7 @@ namespace RalbeRio.Sales.UI.Completion
                         if (DialogResult.OK == result)
                         {
                             this.GetProperties(dlg);
-                            interactionResult = RecResults.OK;
+                            interactionResult = RecResults.Success;
                         }
                     }
                 }
@@ -308,21 +308,21 @@ namespace RalbeRio.Sales.UI.Completion
                 {
                     if (dlg.TimeStamp.IsNull)
                     {
-                        interactionResult = RecResults.Invalid;
+                        interactionResult = RecResults.Aborted;
                     }
                     else if (knownTimestamp != null && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                     {
-                        interactionResult = RecResults.Different;
+                        interactionResult = RecResults.Changed;
                     }
                 }
                 
                 // Show dialog
-                if (interactionResult == RecResults.Canceled)
+                if (interactionResult == RecResults.Cancelled)
                 {
 					// A non-modal dialog reports OK as soon as it opens, not when the user closes
 					// it.
 					dlg.SafeShow();
-                    interactionResult = RecResults.OK;
+                    interactionResult = RecResults.Success;
                 }
             }
             
@@ -345,7 +345,7 @@ namespace RalbeRio.Sales.UI.Completion
             if (!ContoUser.HasDetailRight(RalbeRio.Sales.Completion.DataSpaceName(completionFileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Rejected;
+                return RecResults.Cancelled;
             }
 
             // Id and timestamp are reset so the dialog always creates a new document in the given
@@ -368,7 +368,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// <returns>Dialog result represented by RecResult</returns>
         public RecResults InvokeDialog(IWin32Window owner, Int32 id, Int32 completionFileId, SqlBinary timeStamp, Boolean modal = true)
         {
-            RecResults result = RecResults.Canceled;
+            RecResults result = RecResults.Cancelled;
             this.CompletionId = id;
             this.CompletionFileId = completionFileId;
 
@@ -382,11 +382,11 @@ namespace RalbeRio.Sales.UI.Completion
                 this.DialogResult = this.ShowDialog(owner, modal);
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                 }
                 else if (this.DialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.Rejected;
+                    result = RecResults.Cancelled;
                 }
             }
 
@@ -409,11 +409,11 @@ namespace RalbeRio.Sales.UI.Completion
             if (CompletionId > 0)
             {
                 // Every result other than OK, including Cancel, is reported as Rejected.
-                return (this.ShowDialog(owner, modal) == DialogResult.OK) ? RecResults.OK : RecResults.Rejected;
+                return (this.ShowDialog(owner, modal) == DialogResult.OK) ? RecResults.Success : RecResults.Cancelled;
             }
             else
             {
-                return RecResults.Rejected;
+                return RecResults.Cancelled;
             }
         }    
         
@@ -427,7 +427,7 @@ namespace RalbeRio.Sales.UI.Completion
         {
             // Error is the default. Any modal outcome other than OK or Abort, such as Cancel, is
             // reported as Error.
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Aborted;
 
             if (modal)
             {
@@ -440,11 +440,11 @@ namespace RalbeRio.Sales.UI.Completion
                         // On OK the new document's id is kept, so later calls on this handler open
                         // that document.
                         CompletionId = dlg.Id;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (dialogResult == DialogResult.Abort)
                     {
-                        result = RecResults.Rejected;
+                        result = RecResults.Cancelled;
                     }
                 }
             }
@@ -452,7 +452,7 @@ namespace RalbeRio.Sales.UI.Completion
             {
                 CompletionDialogCX dlg = new CompletionDialogCX(CompletionId, CompletionFileId);
                 dlg.SafeShow();
-                result = RecResults.OK;
+                result = RecResults.Success;
             }
 
             return result;

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 #region Using directives
 using System;
 using System.Data;
@@ -71,7 +73,7 @@ namespace RalbeRio.Sales.UI.Completion
             do
             {
                 r = InvokeDetailDialog(0, true);
-            } while (r == RecResults.Save);
+            } while (r == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -89,11 +91,11 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults r = RecResults.Save;
+            RecResults r = RecResults.Success;
             int ind = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(ind);
 
-            while (r != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+            while (r != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dr = mainGridView.GetDataRow(rowHandle);
                 if (dr is CompletionDraftBrowserDataSet.CompletionRow)
@@ -179,7 +181,7 @@ namespace RalbeRio.Sales.UI.Completion
 
             if (!invoicedOrder && !ConfirmRecDelete(recInfo)) return;
 
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
 
             // Concurrency check: the row's rowversion, type and state are read inside the same
             // transaction as the delete, so the delete runs only if the grid still holds the same
@@ -270,12 +272,12 @@ DEALLOCATE tmpCursor";
                                     if (tsDB.IsNull)
                                     {
                                         // Nincs adat...
-                                        res = RecResults.NoData;
+                                        res = RecResults.Deleted;
                                     }
                                     else if (tsDB.CompareTo(tsXLS) != 0)
                                     {
                                         // A formon tárolt adat már nem aktuális...
-                                        res = RecResults.OldState;
+                                        res = RecResults.Initial;
                                     }
                                     else
                                     {
@@ -284,7 +286,7 @@ DEALLOCATE tmpCursor";
                                         cmdGetTimestamp.CommandText = sqlDelete;
                                         cmdGetTimestamp.Parameters.AddWithValue("@CompletionId", Id);
                                         cmdGetTimestamp.ExecuteNonQuery();
-                                        res = RecResults.Save;
+                                        res = RecResults.Success;
                                     }
                                     // Commit runs on the NoData and OldState paths too; nothing
                                     // was changed there, so it only closes the transaction.
@@ -294,7 +296,7 @@ DEALLOCATE tmpCursor";
                             catch
                             {
                                 tr.Rollback();
-                                res = RecResults.None;
+                                res = RecResults.Initial;
                                 throw;
                             }
                         }
@@ -560,7 +562,7 @@ DEALLOCATE tmpCursor";
         private void RefillPivot()
         {
             mOccupiedPivotColumns.Clear();
-            foreach (string f in completionDraftBrowserDataSet.LoadPivotColumns(Connection, PropertyColumnNaming.Use_FieldName))
+            foreach (string f in completionDraftBrowserDataSet.LoadPivotColumns(Connection, PropertyColumnNaming.Default))
             {
                 foreach (DataRow r in completionDraftBrowserDataSet.Completion.Rows)
                 {
@@ -597,20 +599,20 @@ DEALLOCATE tmpCursor";
                         Caption = pr.Name,
                         Visible = false // Pivot OFF-ként kezdődik a program
                     };
-                    switch ((PropertyDataType)pr.DataType)
+                    switch ((PropertyDataType.Value)pr.DataType)
                     {
-                        case PropertyDataType.Decimal:
+                        case PropertyDataType.Value.NumericFormat:
                             completionDraftBrowserDataSet.Completion.Columns.Add(colName, typeof(decimal));
                             // Decimal values are stored with 6 decimals but displayed with 0.
                             gridColumn.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
                             gridColumn.MinWidth = 90;
                             break;
-                        case PropertyDataType.DateTime:
+                        case PropertyDataType.Value.DateFormat:
                             completionDraftBrowserDataSet.Completion.Columns.Add(colName, typeof(DateTime));
                             gridColumn.ColumnEdit = new RepositoryItemXCDateEdit();
                             gridColumn.MinWidth = 85;
                             break;
-                        case PropertyDataType.Boolean:
+                        case PropertyDataType.Value.BooleanFormat:
                             completionDraftBrowserDataSet.Completion.Columns.Add(colName, typeof(Boolean));
                             gridColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
                             gridColumn.MinWidth = 30;

@@ -26,7 +26,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Common;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
@@ -39,11 +38,6 @@ using RalbeRio.Product;
 using RalbeRio.Project;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters;
-using RalbeRio.Sales.UI.TableTypeValues.CompletionValue.Binding;
-using RalbeRio.Sales.UI.Report.Completion;
-using RalbeRio.Sales.UI.Report.Completion.Summary;
-using RalbeRio.Sales.UI.Report.Summary;
-using RalbeRio.Sales.UI.Report.Summary.Packaging;
 using RalbeRio.Standard;
 using RalbeRio.Stock;
 using RalbeRio.Stock.UI;
@@ -53,7 +47,6 @@ using Jalsanex.Util;
 
 //Report
 using RalbeRio.DocumentTemplate.UI;
-using RalbeRio.Report.Layout;
 using RalbeRio.Report;
 using Jalsanex.Profile;
 
@@ -538,7 +531,7 @@ namespace RalbeRio.Sales.UI.Completion
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            var result = RecResults.None;
+            var result = RecResults.Initial;
             var fileId = 0;
             
 
@@ -608,16 +601,11 @@ namespace RalbeRio.Sales.UI.Completion
             result = dialogHandler.InvokeDialog(this, id, fileId, timestamp, modal);
             switch (result)
             {
-                case RecResults.AllCancel:
-                    // After an AllCancel the grid reloads with no particular record focused.
-                    Refill(0);
-                    break;
-
-                case RecResults.OkCancel:
+                case RecResults.Cancelled:
                     Refill(Id);
                     break;
                 
-                case RecResults.RefreshAll:
+                case RecResults.Changed:
                     if (modal)
                     {
                         // A non-modal dialog returns before the edit is done, so refreshing here

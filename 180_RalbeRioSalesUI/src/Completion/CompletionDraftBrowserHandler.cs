@@ -1,7 +1,5 @@
 using Jalsanex.Base;
 using System.Collections;
-using RalbeRio.Base;
-using Jalsanex.Base.Win;
 using System.Windows.Forms;
 
 namespace RalbeRio.Sales.UI.Completion

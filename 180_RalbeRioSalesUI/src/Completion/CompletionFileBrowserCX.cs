@@ -12,7 +12,6 @@ using Jalsanex.Base;
 using RalbeRio.Util;
 using RalbeRio.Login;
 using RalbeRio.Data.UI;
-using RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSetTableAdapters;
 using Jalsanex.Custom;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
@@ -169,7 +168,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// <param name="id">Teljesítmény archív törzs azonosító.</param>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults recRes = RecResults.NotAvailable;
+            RecResults recRes = RecResults.NoRights;
             if (!ContoUser.HasDetailRight("Sales"))
             {
                 CMessageBox.NoRights(this);
@@ -196,21 +195,21 @@ namespace RalbeRio.Sales.UI.Completion
                         this.Id = 0;
                         this.SetPrimaryKey();
                         this.browserGrid.ResumeLayout(false);
-                        recRes = RecResults.RecDeleted;
+                        recRes = RecResults.Deleted;
                     }
                     else if (sbLocalTS == null || sbLocalTS.CompareTo(dialog.TimeStamp) != 0)
                     {
                         this.browserGrid.SuspendLayout();
                         this.Refill();
                         this.browserGrid.ResumeLayout(false);
-                        recRes = RecResults.RecModifed;
+                        recRes = RecResults.Changed;
                     }
                 }
                 // The dialog only opens when neither check above gave a result; for a new record
                 // (id 0) the checks are skipped.
-                if (recRes == RecResults.NotAvailable && dialog.SafeShowDialog(this) == DialogResult.OK)
+                if (recRes == RecResults.NoRights && dialog.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    recRes = RecResults.RecSavedExit;
+                    recRes = RecResults.Success;
                     // Újraolvasás.
                     this.browserGrid.SuspendLayout();
                     this.Refill();
@@ -267,7 +266,7 @@ namespace RalbeRio.Sales.UI.Completion
             // ends the loop.
             do
             {
-            } while (InvokeDetailDialog(0) == RecResults.RecSavedExit);
+            } while (InvokeDetailDialog(0) == RecResults.Success);
         }
 
         /// <summary>
@@ -284,14 +283,14 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults recRes = RecResults.RecSavedExit;
+            RecResults recRes = RecResults.Success;
 
             // Walks the visible rows from the focused one down, opening each one, until Cancel or
             // past the last row, where the handle is int.MinValue. Rows that are not
             // CompletionFile rows, such as group rows, are skipped.
             int vi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rh = mainGridView.GetVisibleRowHandle(vi);
-            while (recRes != RecResults.CancelClicked && rh != int.MinValue)
+            while (recRes != RecResults.Cancelled && rh != int.MinValue)
             {
                 DataRow r = (DataRow)mainGridView.GetDataRow(rh);
                 if (r is CompletionFileBrowserDataSet.CompletionFileRow)
@@ -328,7 +327,7 @@ namespace RalbeRio.Sales.UI.Completion
 
             if (ConfirmRecDelete(recName))
             {
-                RecResults recRes = RecResults.NotAvailable;
+                RecResults recRes = RecResults.NoRights;
 
                 try
                 {
@@ -373,11 +372,11 @@ namespace RalbeRio.Sales.UI.Completion
                             // delete is refused so the user sees the newer data first.
                             if (dbLocalTS.IsNull)
                             {
-                                recRes = RecResults.RecDeleted;
+                                recRes = RecResults.Deleted;
                             }
                             else if (dbLocalTS.CompareTo(sbLocalTS) != 0)
                             {
-                                recRes = RecResults.RecModifed;
+                                recRes = RecResults.Changed;
                             }
                             else
                             {
@@ -393,7 +392,7 @@ namespace RalbeRio.Sales.UI.Completion
                                 cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
                                 cmd.ExecuteNonQuery();
 
-                                recRes = RecResults.RecSavedExit;
+                                recRes = RecResults.Success;
                             }
 
                             // Commit runs on all three outcomes; on the deleted or modified branch
@@ -404,7 +403,7 @@ namespace RalbeRio.Sales.UI.Completion
                     catch (Exception e)
                     {
                         trans.Rollback();
-                        recRes = RecResults.NotAvailable;
+                        recRes = RecResults.NoRights;
                         // Rethrown after rollback so that the outer handlers pick it: SqlException
                         // shows a warning, anything else shows a save error. Either way the grid
                         // is refilled below.
@@ -506,12 +505,12 @@ namespace RalbeRio.Sales.UI.Completion
             this.filterLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.TaxYearFilterCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.completionFileBrowserDataSet = new RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSet();
+            this.completionFileBrowserDataSet = new RalbeRio.Sales.CompletionFileBrowserDataSet();
             this.filterLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.taxYearLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.taxYearTableAdapter = new RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.completionFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.completionFileTableAdapter = new RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSetTableAdapters.CompletionFileTableAdapter();
+            this.completionFileTableAdapter = new RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters.CompletionFileTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -959,7 +958,7 @@ namespace RalbeRio.Sales.UI.Completion
         private DevExpress.XtraLayout.LayoutControlItem taxYearLayoutControlItem;
         private CompletionFileBrowserDataSet completionFileBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource completionFileBindingSource;
         private RepositoryItemXCDateEdit lockedUntilDateEdit;
         private GridColumn colId;
@@ -969,7 +968,7 @@ namespace RalbeRio.Sales.UI.Completion
         private GridColumn colVoucherSign;
         private GridColumn colLockedUntil;
         private GridColumn colIsClosed;
-        private RalbeRio.Sales.UI.Completion.CompletionFileBrowserDataSetTableAdapters.CompletionFileTableAdapter completionFileTableAdapter;
+        private RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters.CompletionFileTableAdapter completionFileTableAdapter;
         private RepositoryItemXCheckBoxColumn isClosedItemXCheckBoxColumn;
         #endregion Fields
     }

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -107,7 +109,7 @@ namespace RalbeRio.Sales.UI.Completion
             this.placementColumn.DisplayMember = EnumDataSource.NameMember;
             this.placementColumn.ValueMember = EnumDataSource.IdIntMember;
 
-            this.ekaerCombo.DataSource = EKAER.GenerationMode.Instance.NamesBindingSource();
+            this.ekaerCombo.DataSource = Jalsanex.EKAER.GenerationMode.Instance.NamesBindingSource();
             this.ekaerCombo.DisplayMember = EnumDataSource.NameMember;
             this.ekaerCombo.ValueMember = EnumDataSource.IdIntMember;
 

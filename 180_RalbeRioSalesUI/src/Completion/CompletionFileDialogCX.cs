@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -8,7 +9,6 @@ using Jalsanex.Base;
 using RalbeRio.Data; // Globals
 using RalbeRio.Login;
 using RalbeRio.Sales;
-using RalbeRio.Sales.UI.Invoice.Definition;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using DevExpress.Utils;
@@ -150,7 +150,7 @@ namespace RalbeRio.Sales.UI.Completion
             colPlacementOnVoucherRepositoryItem.ValueMember = EnumDataSource.IdIntMember;
 
             ekaerCombo.Properties.DataSource =
-                EKAER.GenerationMode.Instance.NamesBindingSource();
+                Jalsanex.EKAER.GenerationMode.Instance.NamesBindingSource();
             ekaerCombo.Properties.DisplayMember = EnumDataSource.NameMember;
             ekaerCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
 

@@ -176,7 +176,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         private RecResults InvokeNewDialog(int actualCompletionId)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             CompletionDialogHandler completionDialogHandler = new CompletionDialogHandler();
             completionDialogHandler.CompletionId = actualCompletionId;
@@ -195,7 +195,7 @@ namespace RalbeRio.Sales.UI.Completion
 
                 // Any result other than Cancel may have changed data, so the grid is reloaded
                 // before the focus is restored.
-                if (result != RecResults.Cancel)
+                if (result != RecResults.Cancelled)
                 {
                     // A rekordnézetben lévo gridben visszatöltjük az adatokat
                     browserGrid.SuspendLayout();
@@ -206,10 +206,10 @@ namespace RalbeRio.Sales.UI.Completion
                 switch (result)
                 {
                     // CancelAdd clears the id, so nothing is refocused.
-                    case RecResults.CancelAdd:
+                    case RecResults.Cancelled:
                         CompletionId = 0;
                         break;
-                    case RecResults.OK:
+                    case RecResults.Success:
                         SetPrimaryKey(colId, mCompletionId);
                         break;
                     default:
@@ -228,7 +228,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         private RecResults InvokeDetailDialog()
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             if (completionFileFilterComboBox.EditValue != null && taxYearFilterComboBox.EditValue != null)
             {
@@ -243,7 +243,7 @@ namespace RalbeRio.Sales.UI.Completion
 
                 if (dialogResult == DialogResult.OK)
                 {
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                     // A rekordnézetben lévo gridben visszatöltjük az adatokat
                     browserGrid.SuspendLayout();
                     Refill();
@@ -266,7 +266,7 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         private RecResults InvokeDetailDialog(int actualCompletionId)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Cancelled;
 
             CompletionDialogHandler completionDialogHandler = new CompletionDialogHandler();
             completionDialogHandler.CompletionId = actualCompletionId;
@@ -283,7 +283,7 @@ namespace RalbeRio.Sales.UI.Completion
                 result = completionDialogHandler.ShowDialog(this, sqlBinary, true);
                 dialogResult = completionDialogHandler.DialogResult;
 
-                if (result != RecResults.Cancel)
+                if (result != RecResults.Cancelled)
                 {
                     // A rekordnézetben lévo gridben visszatöltjük az adatokat
                     browserGrid.SuspendLayout();
@@ -293,10 +293,10 @@ namespace RalbeRio.Sales.UI.Completion
 
                 switch (result)
                 {
-                    case RecResults.CancelAdd:
+                    case RecResults.Cancelled:
                         CompletionId = 0;
                         break;
-                    case RecResults.OK:
+                    case RecResults.Success:
                         SetPrimaryKey(colId, mCompletionId);
                         break;
                     default:
@@ -336,10 +336,10 @@ namespace RalbeRio.Sales.UI.Completion
         {
             try
             {
-                RecResults result = RecResults.OK;
+                RecResults result = RecResults.Success;
                 // Opens the insert dialog repeatedly until the user ends with anything other than
                 // OK.
-                while (result == RecResults.OK)
+                while (result == RecResults.Success)
                 {
                     result = InvokeDetailDialog();
                 }
@@ -370,11 +370,11 @@ namespace RalbeRio.Sales.UI.Completion
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.OK;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Cancel && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 DataRow dataRow = mainGridView.GetDataRow(rowHandle);
                 // Group rows and other non-data rows are passed over without opening a dialog.
@@ -415,7 +415,7 @@ namespace RalbeRio.Sales.UI.Completion
             string currentRecInfo = GetCurrentRecInfo();
             if (ConfirmRecDelete(currentRecInfo))
             {
-                RecResults recResults = RecResults.Cancel;
+                RecResults recResults = RecResults.Cancelled;
                 try
                 {
                     // Megvizsgáljuk, hogy a Connection nyitva van-e
@@ -499,12 +499,12 @@ namespace RalbeRio.Sales.UI.Completion
                             // Ide fog belépni annál a rekordnál, amit módosítani szeretne és a timestamp tartalma üres (ez lenne new-val jelezve) ====> CancelAdd
                             if (documentRecTimestamp.IsNull)
                             {
-                                recResults = RecResults.CancelAdd;
+                                recResults = RecResults.Cancelled;
                             }
                             // Van CompareTimeStamp és nem az ugyanaz, ami megvolt ===> Refresh
                             else if (documentRecTimestamp.CompareTo(ts2) != 0)
                             {
-                                recResults = RecResults.Refresh;
+                                recResults = RecResults.Changed;
                             }
                             // Csak is OK
                             else
@@ -516,7 +516,7 @@ namespace RalbeRio.Sales.UI.Completion
 
                                 sqlCommand.ExecuteNonQuery();
 
-                                recResults = RecResults.OK;
+                                recResults = RecResults.Success;
                             }
                             transaction.Commit();
                         }
@@ -526,7 +526,7 @@ namespace RalbeRio.Sales.UI.Completion
                         // Rollback then rethrow, so the outer handlers show the message;
                         // recResults stays Cancel and the grid is still refilled afterwards.
                         transaction.Rollback();
-                        recResults = RecResults.Cancel;
+                        recResults = RecResults.Cancelled;
                         throw ex;
                     }
                     finally
@@ -618,7 +618,7 @@ namespace RalbeRio.Sales.UI.Completion
             this.nameLabelControl = new Jalsanex.Custom.XCLabelControl();
             this.completionFileFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
             this.completionFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.completionTemplateBrowserDataSet = new RalbeRio.Sales.UI.Completion.CompletionTemplateBrowserDataSet();
+            this.completionTemplateBrowserDataSet = new RalbeRio.Sales.CompletionTemplateBrowserDataSet();
             this.taxYearFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.filterFileNameLabelControl = new Jalsanex.Custom.XCLabelControl();
@@ -631,9 +631,9 @@ namespace RalbeRio.Sales.UI.Completion
             this.nameLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.nameFilterLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.nameEditLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.completionTableAdapter = new RalbeRio.Sales.UI.Completion.CompletionTemplateBrowserDataSetTableAdapters.CompletionTableAdapter();
-            this.completionFileTableAdapter = new RalbeRio.Sales.UI.Completion.CompletionTemplateBrowserDataSetTableAdapters.CompletionFileTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Sales.UI.Completion.CompletionTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.completionTableAdapter = new RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters.CompletionTableAdapter();
+            this.completionFileTableAdapter = new RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters.CompletionFileTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.completionBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltimestamp = new DevExpress.XtraGrid.Columns.GridColumn();

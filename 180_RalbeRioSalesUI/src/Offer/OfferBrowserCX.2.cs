@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -355,7 +356,7 @@ namespace RalbeRio.Sales.UI.Offer
 		/// <param name="modal">Megmondja hogy modalis-e az ablak vagy sem</param>
 		RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults res = RecResults.NoAction;
+			RecResults res = RecResults.Cancelled;
 			System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
 
 			OfferDialogHandler dialogHandler = new OfferDialogHandler();
@@ -413,10 +414,10 @@ namespace RalbeRio.Sales.UI.Offer
 				case RecResults.Deleted:
 					Refill(0);
 					break;
-				case RecResults.Modified:
+				case RecResults.Changed:
 					Refill(Id);
 					break;
-				case RecResults.BulkInserted:
+				case RecResults.Success:
 					if (modal)
 						Refill(dialogHandler.OfferId);
 					break;
@@ -476,7 +477,7 @@ namespace RalbeRio.Sales.UI.Offer
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0) == RecResults.BulkInserted) ;
+			while (InvokeDetailDialog(0) == RecResults.Success) ;
 		}
 
 		protected override void OnRecOpenCommand()
@@ -492,12 +493,12 @@ namespace RalbeRio.Sales.UI.Offer
 		{
 			// Starts from BulkInserted only so the loop runs at least once; it walks the visible
 			// rows from the focused one until a dialog returns Quit or the rows run out.
-			RecResults results = RecResults.BulkInserted;
+			RecResults results = RecResults.Success;
 
 			int vi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 
 			int vrh = mainGridView.GetVisibleRowHandle(vi);
-			while (results != RecResults.Quit && vrh != GridControl.InvalidRowHandle)
+			while (results != RecResults.Cancelled && vrh != GridControl.InvalidRowHandle)
 			{
 				System.Data.DataRow dr = mainGridView.GetDataRow(vrh);
 				// Non-offer rows such as group rows are skipped but still advance the walk.
@@ -577,7 +578,7 @@ namespace RalbeRio.Sales.UI.Offer
 			string recordCaption = GetCurrentRecInfo();
 			if (ConfirmRecDelete(recordCaption))
 			{
-				RecResults results = RecResults.NoAction;
+				RecResults results = RecResults.Cancelled;
 
 				try
 				{
@@ -666,7 +667,7 @@ namespace RalbeRio.Sales.UI.Offer
 								results = RecResults.Deleted;
 							// timestamp is different
 							else if (original_timestamp.CompareTo(DS_timestamp) != 0)
-								results = RecResults.Modified;
+								results = RecResults.Changed;
 
 							else
 							{
@@ -677,7 +678,7 @@ namespace RalbeRio.Sales.UI.Offer
 								command.ExecuteNonQuery();
 								// BulkInserted here marks a successful cancellation for
 								// ShowRecDeleteResult; it does not mean rows were inserted.
-								results = RecResults.BulkInserted;
+								results = RecResults.Success;
 
 								if (dataCurRow != null)
 								{
@@ -691,7 +692,7 @@ namespace RalbeRio.Sales.UI.Offer
 											// is written only when the offer's file has
 											// EventLogging set and an event log type is
 											// configured.
-											int? eventLogTypeId = RalbeRio.EventLog.EventLog.GetEventLogTypeId(this.Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.ByOwner);
+											int? eventLogTypeId = RalbeRio.EventLog.EventLog.GetEventLogTypeId(this.Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
 											if (eventLogTypeId != null)
 											{
 												RalbeRio.EventLog.EventLog.AddEventLogEntry(this.Connection, transaction, eventLogTypeId.Value, string.Format(LocalText.OfferCancellation_EventLogName, dataCurRow.VoucherNum),
@@ -710,7 +711,7 @@ namespace RalbeRio.Sales.UI.Offer
 					catch (Exception ex)
 					{
 						transaction.Rollback();
-						results = RecResults.NoAction;
+						results = RecResults.Cancelled;
 						throw ex;
 					}
 					finally

@@ -1,3 +1,4 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,13 +25,10 @@ using RalbeRio.Sales.UI.Properties;
 using RalbeRio.RemotePrint;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.Standard.UI;
-using RalbeRio.Add;
 
-using Cobra.StateMachines;
 
 using Jalsanex.Custom;
 
-using Conto = RalbeRio.Login.ContoSession;
 
 namespace RalbeRio.Sales.UI.Offer
 {
@@ -371,13 +369,13 @@ namespace RalbeRio.Sales.UI.Offer
 				// stops the action; every other state asks for confirmation first.
 				switch (remotePrintVoucher.State)
 				{
-					case AvatarRemotePrintState.BadLicense:
+					case AvatarRemotePrintState.LicenseNotExists:
 						CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 						return;
 					case AvatarRemotePrintState.Printed:
 						CMessageBox.Warning(LocalText.MsgRemotePrintNoRevoke);
 						return;
-					case AvatarRemotePrintState.RevokedVoucher:
+					case AvatarRemotePrintState.Revoked:
 						CMessageBox.Warning(LocalText.MsgRemotePrintNoRevokeAgain);
 						return;
 					default:
@@ -466,7 +464,7 @@ namespace RalbeRio.Sales.UI.Offer
 				// voucher.
 				switch (remotePrintVoucher.State)
 				{
-					case AvatarRemotePrintState.BadLicense:
+					case AvatarRemotePrintState.LicenseNotExists:
 						CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 						return;
 					case AvatarRemotePrintState.Printed:
@@ -570,7 +568,7 @@ namespace RalbeRio.Sales.UI.Offer
 		private void RefillPivot()
 		{
 			this.mOccupiedPivotColumns.Clear();
-			this.mOccupiedPivotColumns.AddRange( this.offerBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.DisplayName));
+			this.mOccupiedPivotColumns.AddRange( this.offerBrowserDataSet.FillPropertyValues(Connection, PropertyColumnNaming.PropertyName));
 
 		    // With an explicit selection visibility does not depend on the data, so it is left as
 		    // it is.
@@ -582,7 +580,7 @@ namespace RalbeRio.Sales.UI.Offer
 		{
 			// Columns already in the grid are skipped, so this can run on every refill without
 			// making duplicates.
-			foreach (PropertyColumn pc in this.offerBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.DisplayName))
+			foreach (PropertyColumn pc in this.offerBrowserDataSet.EnsurePropertyColumns(PropertyColumnNaming.PropertyName))
 			{
 				if (this.mainGridView.Columns.ColumnByName(pc.ColumnName) == null)
 				{
@@ -635,7 +633,7 @@ namespace RalbeRio.Sales.UI.Offer
 			if (this.dcQueryEdit.EditValue is int)
 			{
 				int queryId = (int)this.dcQueryEdit.EditValue;
-				DynamicColumnQuery query = new DynamicColumnQuery(queryId, base.Connection);
+				DynamicColumnQuery query = new DynamicColumnQuery(queryId, base.Connection, null);
 				query.FillByBrowserData(this.offerBrowserDataSet.Offer, this.mainGridView);
 			}
 			else
@@ -651,7 +649,7 @@ namespace RalbeRio.Sales.UI.Offer
 
 		public override object GetSettings()
 		{
-			return OfferBrowserCX.Settings;
+			return this.Settings;
 		}
 
 		#region Methods

@@ -7,7 +7,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -19,42 +18,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit.Properties;
-using DevExpress.XtraRichEdit.Utils;
 
-using Jalsanex.Common;
-using Jalsanex.Const;
 using RalbeRio;
-using RalbeRio.UI;
 using RalbeRio.Query.TableExtender;
-using Jalsanex.DocTemplate;
-using Jalsanex.Web.Const;
-using Jalsanex.DocTemplate.UI;
-using Jalsanex.DocTempalte.UI;
-using Jalsanex.EventLog;
 using Jalsanex.EKAER;
 using Jalsanex.EKAER.UI;
-using Jalsanex.Finance;
-using Jalsanex.Finance.UI;
-using Jalsanex.Partner.UI;
-using Jalsanex.Product;
-using Jalsanex.Product.UI;
 using Jalsanex.RemotePrint;
-using Jalsanex.RemotePrint.UI;
-using Jalsanex.Sales;
-using Jalsanex.Sales.UI;
-using Jalsanex.Stock;
-using Jalsanex.Stock.UI;
-using Jalsanex.InCoTerm;
-using Jalsanex.EventLog.Query;
-using Jalsanex.Project;
 using Jalsanex.Notification;
-using Jalsanex.Const.XL;
-using Jalsanex.Plugin;
-using Jalsanex.StockPostService;
-using Jalsanex.Invoice;
 
 namespace RalbeRio.Sales.UI.Offer
 {

@@ -27,7 +27,6 @@ using Jalsanex.RemotePrint;
 using RalbeRio.Link;
 using Jalsanex.Db;
 using RalbeRio.Login;
-using RalbeRio.Sales.UI.Standard;
 using RalbeRio.Util;
 using static RalbeRio.Query.TableExtender.XCDynamicColumnQueryEdit;
 

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Linq;
@@ -16,20 +17,10 @@ using RalbeRio.Link;
 using RalbeRio.RemotePrint;
 using RalbeRio.Sales;
 using RalbeRio.Sales.UI;
-using RalbeRio.Sales.UI.Offer.Picker;
 using RalbeRio.Partner.UI;
-using RalbeRio.Partner.UI.FillOperation;
-using RalbeRio.Plugin.Offer;
-using RalbeRio.Product.UI.ProductGroupCard;
-using RalbeRio.Product.UI.ProductSelect;
-using RalbeRio.Link.UI.Attachment;
-using RalbeRio.Link.UI.Document;
 using RalbeRio.Link.UI.Property;
 using JalsanexRemotePrint = Jalsanex.RemotePrint;
-using RalbeRio.Project.UI.ProjectSelect;
-using RalbeRio.Stock.UI.MessageForms;
 //to Catch OrdinalParseException during Payment period yearmonth parsing
-using Jalsanex.Util.Parsing;
 
 namespace RalbeRio.Sales.UI.Offer
 {
@@ -99,9 +90,9 @@ namespace RalbeRio.Sales.UI.Offer
                 }
 
                 if (IsDraft)
-                    offerRow.TypeId = (int)OfferType.Draft;
+                    offerRow.TypeId = (int)OfferType.Value.Draft;
                 else
-                    offerRow.TypeId = (int)OfferType.Offer;
+                    offerRow.TypeId = (int)OfferType.Value.Finalized;
 
                 offerDataSet.Offer.Rows.Add(offerRow);
 
@@ -215,7 +206,7 @@ namespace RalbeRio.Sales.UI.Offer
             // These item column defaults are set after the items are loaded, so they only affect
             // rows added later.
             offerDataSet.OfferItem.IsDiscountPercentColumn.DefaultValue = false;
-            offerDataSet.OfferItem.DeliveryTimeUnitColumn.DefaultValue = (int)DeliveryTimeUnit.Day;
+            offerDataSet.OfferItem.DeliveryTimeUnitColumn.DefaultValue = (int)RalbeRio.Product.DeliveryTimeUnit.Value.Day;
             offerDataSet.OfferItem.IsOptionColumn.DefaultValue = false;
             offerDataSet.OfferItem.OrdinalNumberColumn.DefaultValue = 0;
 
@@ -248,7 +239,7 @@ namespace RalbeRio.Sales.UI.Offer
             avatarProperty.BeforeBrowse += avatarProperty_BeforeBrowse;
             avatarProperty.LoadAvatarProperty(AvatarId, 233, 2, false, Connection);
 
-            reportTableAdapter.Fill(offerDataSet.Report, (int)ServiceId.Offer);
+            reportTableAdapter.Fill(offerDataSet.Report, (int)RalbeRio.Data.ReportTypes.Value.SalesOffer);
 
             if (SalesPlugins.TryLoad(this, true))
             {
@@ -301,19 +292,19 @@ namespace RalbeRio.Sales.UI.Offer
             // offers also need the separate Offer.Finalisation function right to be edited.
             if (!ContoUser.HasModifyRight(RalbeRio.Sales.Offer.DataSpaceName(OfferFileId)))
                 ReadOnly = true;
-            else if (mOfferRow.TypeId == (int)OfferType.Final && !ContoUser.GetFuncRight("Offer.Finalisation", Connection))
+            else if (mOfferRow.TypeId == (int)OfferType.Value.Finalized && !ContoUser.GetFuncRight("Offer.Finalisation", Connection))
                 ReadOnly = true; //Független lezáró joog a végleges ajánlatok módosításához
 
-            if (mOfferRow.TypeId == (int)OfferType.Final) //ha véglegesítve van, akkor sorszám alapján lesz majd megadva, kell tartalmazzon verziót is
+            if (mOfferRow.TypeId == (int)OfferType.Value.Finalized) //ha véglegesítve van, akkor sorszám alapján lesz majd megadva, kell tartalmazzon verziót is
                 FolderName = mOfferFileRow.Name + " - " + mOfferRow.VoucherNum + "  - V" + mOfferVersionRow.Version;
             else
                 FolderName = mOfferFileRow.Name;
 
-            groupBrowser.EditMode = DataGridViewEditMode.EditOnEnter;
+            ((DataGridView)groupBrowser).EditMode = DataGridViewEditMode.EditOnEnter;
 
             // Brutto or netto calculation mode can be switched only while the offer has no items.
             bruttoCalcModeCheckBox.Enabled = (offerDataSet.OfferItem.Select(null, null, DataViewRowState.CurrentRows).Length == 0);
-            if (mOfferRow.TypeId == (int)OfferType.Final)
+            if (mOfferRow.TypeId == (int)OfferType.Value.Finalized)
             {
                 finalizeCheckBox.Visible = finalizeCheckBox.Checked = false;
             }
@@ -339,7 +330,7 @@ namespace RalbeRio.Sales.UI.Offer
             prevStatusIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
             // The forbidden mode filter must stay 1. A value of 0 is needed for the email find.
-            voucherAddress.ForbiddenActionIdFilter = (int)AvatarAction.Offer; //Ne válasszanak a vevők lapon ajánlatos lehetőséget
+            voucherAddress.ForbiddenActionIdFilter = (int)RalbeRio.Partner.PartnerForbiddenAction.Value.SalesOffer; //Ne válasszanak a vevők lapon ajánlatos lehetőséget
             voucherAddress.ForbiddenModeFilter = 1; //email-findhez kell 0 >  !!!
 
             voucherAddress.GetActionDate += voucherAddress_GetActionDate;

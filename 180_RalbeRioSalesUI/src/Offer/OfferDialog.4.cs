@@ -234,7 +234,7 @@ namespace RalbeRio.Sales.UI.Offer
         protected override void OnValidate()
         {
             avatarCollector.CheckAvatarCollectorCategory();
-            if ((finalizeCheckBox.Visible && (IsDraft || IsPlanned) && finalizeCheckBox.Checked) || mOfferRow.TypeId == (int)OfferDataSet.OfferType.Offer)
+            if ((finalizeCheckBox.Visible && (IsDraft || IsPlanned) && finalizeCheckBox.Checked) || mOfferRow.TypeId == (int)OfferType.Value.Finalized)
             {
                 OfferValidator _validator = new OfferValidator(offerDataSet, voucherAddress.VoucherAddressDataSet, true, ConnectionManager.GetSqlConnection(), null);
                 _validator.Perform();
@@ -291,8 +291,8 @@ namespace RalbeRio.Sales.UI.Offer
             }
             else if(IsDraft)
                 this.finalizeCheckBox.Checked = FinalizeChecked;
-            else if (mOfferVersionRow.StatusId == (int)OfferDataSet.OfferStatus.Final ||
-                     mOfferVersionRow.StatusId == (int)OfferDataSet.OfferStatus.Fullfilled)
+            else if (mOfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Rejected ||
+                     mOfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Ordered)
             {
                 // Final and Fullfilled offers are locked: the items, groups, dates, addresses,
                 // notes and import are made read-only or hidden.
@@ -651,7 +651,7 @@ namespace RalbeRio.Sales.UI.Offer
 
                     int _tranTypeId = (int)transactionTypeIdComboBox.SelectedValue;
                     // The product's tax is applied only for the Normal transaction type.
-                    if (_tranTypeId > 0 && (!ProductItemRow.IsTaxIdNull()) && _tranTypeId == (int)TransactionType.Normal)
+                    if (_tranTypeId > 0 && (!ProductItemRow.IsTaxIdNull()) && _tranTypeId == (int)Jalsanex.Util.VoucherTransaction.Value.Domestic)
                     {
                         nr.TaxId = ProductItemRow.TaxId;
                     }
@@ -782,7 +782,7 @@ namespace RalbeRio.Sales.UI.Offer
                 // Offer.
                 if (_offerId != mOfferRow.Id)
                 {
-                    CloneData(_offerId, (int)OfferDataSet.OfferType.Offer);
+                    CloneData(_offerId, (int)OfferType.Value.Finalized);
                 }
             }
         }
@@ -799,7 +799,7 @@ namespace RalbeRio.Sales.UI.Offer
             if (_browser.ShowDialog(this) == DialogResult.OK)
             {
                 int _offerId = _browser.OfferId;
-                int _newofferType = (int)OfferDataSet.OfferType.Offer;
+                int _newofferType = (int)OfferType.Value.Finalized;
               
                 if (_offerId != mOfferRow.Id)
                 {

@@ -89,7 +89,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// </summary>
         private void CloneData(int AOfferId, int AVersionId)
         {
-            RalbeRio.Sales.Offer offer = new RalbeRio.Sales.Offer(AOfferId, AVersionId, false, this.Connection);
+            RalbeRio.Sales.Offer offer = new RalbeRio.Sales.Offer(AOfferId, AVersionId, false, this.Connection, null);
             offer.Owner = this;
             CloneData(offer);
             offer = null;
@@ -763,7 +763,7 @@ namespace RalbeRio.Sales.UI.Offer
 
             // The delivery address is loaded separately from the source avatar, because only the
             // main voucher address is reached through the offer object.
-            VoucherAddress deliveryVoucherAddressTmp = new VoucherAddress(offer.OfferRow.AvatarId, ((int)EnumVoucherAddressType.Delivery), this.Connection);
+            VoucherAddress deliveryVoucherAddressTmp = new VoucherAddress(offer.OfferRow.AvatarId, ((int)VoucherAddressType.Delivery), this.Connection, null);
             this.CopyDeliveryVoucherAddress(deliveryVoucherAddressTmp);
             deliveryVoucherAddressTmp = null;
 
@@ -805,7 +805,7 @@ namespace RalbeRio.Sales.UI.Offer
 
             // Avatar properties are appended through AddAvatarPropertyRow, with no check against
             // rows already present.
-            AvatarProperty properties = new AvatarProperty(offer.OfferRow.AvatarId, 233, this.Connection);
+            AvatarProperty properties = new AvatarProperty(offer.OfferRow.AvatarId, 233, this.Connection, null);
             if (properties.AvatarPropertyDataSet.AvatarProperty.Rows.Count > 0)
             {
                 foreach (AvatarPropertyDataSet.AvatarPropertyRow avatarPropertyRow in properties.AvatarPropertyDataSet.AvatarProperty)

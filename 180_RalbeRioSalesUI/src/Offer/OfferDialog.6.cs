@@ -1,3 +1,4 @@
+using Avatar = RalbeRio.Data.UI.Avatar;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;

@@ -1,3 +1,5 @@
+using AvatarCollectorDataSet = RalbeRio.Firm.AvatarCollectorDataSet;
+using Collector = RalbeRio.Link.Collector;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -9,7 +10,6 @@ using DevExpress.XtraLayout;
 
 using Jalsanex.Base;
 using RalbeRio.Common.UI;
-using RalbeRio.Link.Data.Avatar;
 using RalbeRio.Partner.UI;
 using RalbeRio.Product.UI;
 using RalbeRio.Project.UI;
@@ -23,16 +23,8 @@ using RalbeRio.Data;
 using RalbeRio.DataCollection;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Link.UI.Schedule;
 using RalbeRio.Project;
-using RalbeRio.Sales.UI.OfferItemCollector;
-using RalbeRio.Sales.UI.OfferItemSchedule;
-using RalbeRio.Sales.UI.Voucher;
-using RalbeRio.Sales.UI.Voucher.Info;
-using RalbeRio.Sales.UI.Voucher.Preview;
-using RalbeRio.Util.Print;
 using Jalsanex.Profile;
-using RalbeRio.Sales.UI.Offer.Info;
 
 namespace RalbeRio.Sales.UI.Offer {
     internal partial class OfferDialog : CXDialogBase {
@@ -482,15 +474,22 @@ namespace RalbeRio.Sales.UI.Offer {
             if (reportPanel.ReportId > 0) {
                 // A positive ReportId is a standard report. A negative one is a plugin, looked up
                 // by its absolute value. Zero previews nothing, but bindings are still restored.
+                // The preview takes RalbeRio.Link's property and collector sets; the controls hold RalbeRio.Firm's: copies by merge.
+                var linkProperties = new RalbeRio.Link.AvatarPropertyDataSet();
+                linkProperties.Merge(avatarProperty.AvatarPropertyDataSet);
+                var linkCollectors = new RalbeRio.Link.AvatarCollectorDataSet();
+                linkCollectors.Merge(avatarCollector.AvatarCollectorDataSet);
                 OfferVoucherPreview offerVoucherPreview = new OfferVoucherPreview(
                     offerDataSet, voucherAddress.VoucherAddressDataSet, deliveryVoucherAddress.VoucherAddressDataSet,
-                    avatarProperty.AvatarPropertyDataSet, avatarCollector.AvatarCollectorDataSet, reportPanel.ReportId, Connection);
+                    linkProperties, linkCollectors, reportPanel.ReportId, Connection);
                 offerVoucherPreview.Perform();
             }
                 // Plugin report -----------------------------------------------
             else if (reportPanel.ReportId < 0) {
                 OfferVoucherPrinterPluginBase pr = (OfferVoucherPrinterPluginBase)SalesPlugins.OfferVoucherPrinterPlugins[Math.Abs(reportPanel.ReportId)];
-                RalbeRio.Sales.Offer offer = new RalbeRio.Sales.Offer(offerDataSet, voucherAddress.VoucherAddressDataSet, avatarProperty.AvatarPropertyDataSet, Connection, null);
+                var linkProperties = new RalbeRio.Link.AvatarPropertyDataSet();
+                linkProperties.Merge(avatarProperty.AvatarPropertyDataSet);
+                RalbeRio.Sales.Offer offer = new RalbeRio.Sales.Offer(offerDataSet, voucherAddress.VoucherAddressDataSet, linkProperties, Connection, null);
                 offer.Owner = this;
                 pr.PerformPreview(offer, Connection);
                 offer = null;

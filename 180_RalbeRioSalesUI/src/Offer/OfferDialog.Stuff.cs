@@ -1,3 +1,7 @@
+using Conto = RalbeRio;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Globals = RalbeRio.Data.Globals;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -14,7 +18,6 @@ using RalbeRio.Link;
 using RalbeRio.Common;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
-using Cobra.Data;
 using RalbeRio.Data;
 using WelnoLix;
 using RalbeRio.Plugin;
@@ -24,7 +27,6 @@ using RalbeRio.Product;
 using RalbeRio.Product.UI;
 using RalbeRio.Util;
 using RalbeRio.Data.UI;
-using RalbeRio.Util.ItemCollector;
 using RalbeRio.Link.UI;
 
 namespace RalbeRio.Sales.UI.Offer
@@ -203,7 +205,7 @@ namespace RalbeRio.Sales.UI.Offer
                             int transactionTypeId = ( int ) transactionTypeIdComboBox.SelectedValue;
                             if ( transactionTypeId > 0 )
                             {
-                                if ( ProductItemRow.IsTaxIdNull() == false && transactionTypeId == ( int ) SalesUtilities.TransactionType.Normal )
+                                if ( ProductItemRow.IsTaxIdNull() == false && transactionTypeId == ( int ) Jalsanex.Util.VoucherTransaction.Value.Domestic )
                                 {
                                     itemGrid.CurrentRow.Cells[ taxIdColumn.Index ].Value = ProductItemRow.TaxId;
                                 }
@@ -375,15 +377,15 @@ namespace RalbeRio.Sales.UI.Offer
             bool printRecord = !reportPanel.IsNullPrinter;
             string printerName = reportPanel.PrinterName;
 
-            // Only the CommercialInvoice and Order types can be finalized, and then only when the
-            // checkbox is ticked. Offer types are never finalized here.
+            // Only the Planned and Draft types can be finalized, and then only when the
+            // checkbox is ticked. Finalized offers and templates are never finalized here.
             switch ( ( OfferType.Value ) mOfferRow.TypeId )
             {
-                case OfferType.Value.CommercialInvoice:
-                case OfferType.Value.Order:
+                case OfferType.Value.Planned:
+                case OfferType.Value.Draft:
                     doFinalize = finalizeCheckBox.Checked; break;
-                case OfferType.Value.PrefferedOffer:
-                case OfferType.Value.Offer:
+                case OfferType.Value.Template:
+                case OfferType.Value.Finalized:
                     break;
             }
 
@@ -401,7 +403,7 @@ namespace RalbeRio.Sales.UI.Offer
                 // The second argument is false when the offer is being finalized or is of type
                 // Offer, and true otherwise.
                 avatarProperty.SaveAvatarProperty( da.OfferRow.AvatarId, 
-                    !(doFinalize || mOfferRow.TypeId == ( int ) OfferType.Value.Offer ),
+                    !(doFinalize || mOfferRow.TypeId == ( int ) OfferType.Value.Finalized ),
                     conn, trans, String.IsNullOrEmpty( da.ChangeLog ) );
                 voucherAddress.SaveAddress( da.OfferRow.AvatarId, conn, trans,
                     String.IsNullOrEmpty( da.ChangeLog ) );
@@ -502,8 +504,8 @@ namespace RalbeRio.Sales.UI.Offer
             }
             // Printing happens only when the dialog closes after OK, the report panel is shown, a
             // printer is chosen, and the record is an Offer whose version is still a draft.
-            if ( CloseAfterOk && reportPanel.Visible && printRecord && mOfferRow.TypeId == ( int ) OfferType.Value.Offer &&
-                ( mOfferVersionRow.StatusId == ( int ) OfferStatus.Value.Draft ) )
+            if ( CloseAfterOk && reportPanel.Visible && printRecord && mOfferRow.TypeId == ( int ) OfferType.Value.Finalized &&
+                ( mOfferVersionRow.StatusId == ( int ) OfferVersionStatus.Value.Valid ) )
             {
                 mWaitBox.Line = LocalText.Sales_ProcessPrint;
                 if ( String.IsNullOrEmpty( printerName ) )
@@ -568,7 +570,7 @@ namespace RalbeRio.Sales.UI.Offer
             }
             // Post-processing runs only for the Offer type. It uses a plain connection without a
             // transaction, after the save has already been committed.
-            if ( mOfferRow.TypeId == ( int ) OfferType.Value.Offer )
+            if ( mOfferRow.TypeId == ( int ) OfferType.Value.Finalized )
             {
                 mWaitBox.Line = LocalText.Sales_PostProcess;
                 conn = Connection;
@@ -576,7 +578,7 @@ namespace RalbeRio.Sales.UI.Offer
                 try
                 {
 
-                    OfferPostProcessor processor = new OfferPostProcessor( mOfferRow.Id, conn );
+                    OfferPostProcessor processor = new OfferPostProcessor( mOfferRow.Id, conn , null);
                     processor.Owner = this;
                     processor.Perform();
                 }
@@ -620,7 +622,7 @@ namespace RalbeRio.Sales.UI.Offer
                 || avatarCollector.HasChanges()
                 || autoCollectorControl.HasChanges()
                 || avatarProperty.HasChanges()
-                || ( mOfferRow.TypeId == (int) OfferType.Value.Order ? finalizeCheckBox.Checked : false );
+                || ( mOfferRow.TypeId == (int) OfferType.Value.Draft ? finalizeCheckBox.Checked : false );
         }
 
         protected override void RejectChanges()
@@ -718,7 +720,6 @@ namespace RalbeRio.Sales.UI.Offer
         {
         }
 
-        private bool mGridInEventHandling = false;
         /// <summary>
         /// Only the quantity, tax, price and discount columns trigger a recalculation of the row.
         /// The flag marks that recalculation is coming from the grid handler.

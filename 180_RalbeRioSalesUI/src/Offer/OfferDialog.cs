@@ -3,11 +3,9 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
 using RalbeRio.Link;
-using RalbeRio.Link.UI.Entry;
 using RalbeRio.Link.UI.Task;
 using RalbeRio.Login;
 using RalbeRio.Product.UI;
-using RalbeRio.UI.Util;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
@@ -496,12 +494,12 @@ namespace RalbeRio.Sales.UI.Offer
 
         // TypeId decides the mode. Draft and Template are exclusive, and any other type is a
         // finalized offer, so both flags are false.
-        if (mOfferRow.TypeId == (int)OfferType.Draft)
+        if (mOfferRow.TypeId == (int)OfferType.Value.Draft)
         {
           IsDraft = true;
           IsTemplate = false;
         }
-        else if (mOfferRow.TypeId == (int)OfferType.Template)
+        else if (mOfferRow.TypeId == (int)OfferType.Value.Template)
         {
           IsDraft = false;
           IsTemplate = true;

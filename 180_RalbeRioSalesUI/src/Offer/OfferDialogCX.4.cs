@@ -303,7 +303,7 @@ namespace RalbeRio.Sales.UI.Offer
         // Tételszerkesztő dialógus meghívása
         private RecResults InvokeItemInputDialog(int id)
         {
-            RecResults result = RecResults.rrNone;
+            RecResults result = RecResults.Initial;
             
             // The header must commit first. If it fails, the item dialog is not opened and rrNone
             // is returned.
@@ -352,12 +352,12 @@ namespace RalbeRio.Sales.UI.Offer
             using (IsHandleCreated ? SplashScreenManager.ShowOverlayForm (this) : null)
             {
                 result = OfferItemInputCX.ShowInputModal (this, salesDataSet, ReadOnly,
-                    id, versionGrpRow.Id, partnerId, transactionTypeId, mDefaultLanguageId, languageId, (int) CobraApp.TransactionView.Sales,
+                    id, versionGrpRow.Id, partnerId, transactionTypeId, mDefaultLanguageId, languageId, productFindTextEdit.Properties.PartNoId,
                     currencyId, exchangeType, bookingDate, priceType, discountPercent,
                     mDefaultStockId, out activeViewDetailIndex);
             }
 
-            if (result == RecResults.rrOKMultiRecord)
+            if (result == RecResults.Success)
             {
                 // The tables are cleared and merged one after another, so constraints between them
                 // are turned off until all four hold the dialog's data. The finally block restores
@@ -777,7 +777,7 @@ namespace RalbeRio.Sales.UI.Offer
             {
                 result = InvokeItemInputDialog (0);
             }
-            while (result == RecResults.rrOKMultiRecord);
+            while (result == RecResults.Success);
 
             RecalcOfferVersionGroups ();
         }
@@ -801,14 +801,14 @@ namespace RalbeRio.Sales.UI.Offer
         private void itemsInputBrowserBarManager_RecOpenMultiCommand (object sender, EventArgs e)
         {
             // 1. Ciklusmag [CX!]
-            RecResults result = RecResults.rrOKMultiRecord;
+            RecResults result = RecResults.Success;
 
             // Aktuálisnál kezdve mindent
             int ordinal = itemsGridView.GetVisibleIndex (itemsGridView.FocusedRowHandle);
             int handle = itemsGridView.GetVisibleRowHandle (ordinal);
 
             // 2. Ciklusmag
-            while ((result == RecResults.rrOKMultiRecord) && (handle != GridControl.InvalidRowHandle))
+            while ((result == RecResults.Success) && (handle != GridControl.InvalidRowHandle))
             {
                 OfferDataSet.OfferItemRow currentRow = itemsGridView.GetDataRow (handle) as OfferDataSet.OfferItemRow;
 

@@ -37,7 +37,6 @@ using RalbeRio.Link.UI.Property;
 using Jalsanex.Util;
 using Jalsanex.Db;
 using Jalsanex.Notification;
-using RalbeRio.Standard.UI.VoucherAddress;
 
 namespace RalbeRio.Sales.UI.Offer
 {
@@ -364,7 +363,7 @@ WHERE
 				}
 			}
 
-			int salesPartNoId = SalesUtils.GetSalesPartNoId(Connection);
+			int salesPartNoId = SalesUtils.GetSalesPartNoId(Connection, null);
 			// Instant part number input only shows a warning when no sales part number id is
 			// configured; loading goes on with PartNoId 0.
 			if ((mInstantPartNoInput) && (salesPartNoId == 0)) CMessageBox.Warning(LocalText.WarningPartNoIdNotSet);
@@ -374,7 +373,7 @@ WHERE
 			productFindTextEdit.Properties.PriceTypeIdFilter = OfferVersionRow.IsPriceTypeIdNull() ? 0 : OfferVersionRow.PriceTypeId;
 			// This relies on the group binding source already having a current row at this point,
 			// because CurrentOfferVersionGroupRow returns null when it has none.
-			productFindTextEdit.Properties.CurrencyIdFilter = CurrentOfferVersionGroupRow.IsCurrencyIdNull() ? (int?)null : CurrentOfferVersionGroupRow.CurrencyId;
+			productFindTextEdit.Properties.CurrencyIdFilter = CurrentOfferVersionGroupRow.IsCurrencyIdNull() ? (string)null : CurrentOfferVersionGroupRow.CurrencyId;
             productFindTextEdit.Properties.PartnerIdFilter = partnerId;
 
             voucherAddressControl.DataSource = offerDataSet;
@@ -383,12 +382,12 @@ WHERE
 			tasksControl.LoadTasks(AvatarId, Connection);
 			eventLog.LoadEventLogs(AvatarId, partnerId, Connection);
 			avatarPropertyControl.BeforeBrowse += avatarProperty_BeforeBrowse;
-			voucherGenerationControl.OptionsReport.ReportTypeId = ReportTypes.Value.Xtr_DefaultOffer;
+			voucherGenerationControl.OptionsReport.ReportTypeId = ReportTypes.Value.SalesOffer;
 			if (!OfferFileRow.IsEmailFromAddressNull())
 			{
-				voucherGenerationControl.OptionsEmail.Sender = new EmailAddress(OfferFileRow.EmailFromAddress, null);
+				voucherGenerationControl.OptionsEmail.Sender = new EmailAddress(OfferFileRow.EmailFromAddress);
 			}				
-			voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = EmailTemplateTypes.Value.Xtr_DefaultOffer;
+			voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = RalbeRio.Notification.EmailTemplateTypes.Value.SalesOfferNotification;
 			voucherGenerationControl.EventLogging = OfferFileRow.EventLogging;
 
 			// Beépülő modulok betöltése.
@@ -452,7 +451,7 @@ WHERE
 				ReadOnly = true;
 				voucherGenerationControl.FinalizeVisible = false;
 			}
-			else if ((OfferRow.TypeId == (int)VoucherTypeSListCache.Types.Offer) && (!ContoUser.GetFuncRight("Offer.Finalisation", Connection)))
+			else if ((OfferRow.TypeId == (int)OfferType.Value.Finalized) && (!ContoUser.GetFuncRight("Offer.Finalisation", Connection)))
 			{
 				ReadOnly = true;
 				voucherGenerationControl.FinalizeVisible = false;
@@ -463,7 +462,7 @@ WHERE
 			// prices are read.
 			bruttoCalcModeCheckEdit.Enabled = offerDataSet.OfferItem.Select(null, null, DataViewRowState.CurrentRows).Length == 0;
 
-			if (OfferRow.TypeId == (int)VoucherTypeSListCache.Types.Offer)
+			if (OfferRow.TypeId == (int)OfferType.Value.Finalized)
 			{
 				voucherGenerationControl.FinalizeChecked = false;
 				voucherGenerationControl.FinalizeVisible = false;
@@ -488,7 +487,7 @@ WHERE
 				voucherGenerationControl.FinalizeVisible = false;
 				FolderName = OfferFileRow.Name + " " + string.Format(LocalText.FileLockedUntil, OfferFileRow.LockedUntil);
 			}
-			else if (OfferRow.TypeId == (int)VoucherTypeSListCache.Types.Offer)
+			else if (OfferRow.TypeId == (int)OfferType.Value.Finalized)
 			{
 				FolderName = $"{OfferFileRow.Name} - {OfferRow.VoucherNum} - V{OfferVersionRow.Version}";
 			}
@@ -508,7 +507,7 @@ WHERE
 					OfferDataSet.VoucherAddressRow voucherAddressRow = offerDataSet.VoucherAddress.NewVoucherAddressRow();
 					voucherAddressRow.Id = -1;
 					voucherAddressRow.SrcAvatarId = 0;
-					voucherAddressRow.TypeId = (int)VoucherAddressTypeSListCache.Types.Distinct;
+					voucherAddressRow.TypeId = (int)VoucherAddressType.Distinct;
 					voucherAddressRow.Anonymized = false;
 					voucherAddressRow.ZipLess = false;
 					voucherAddressRow.PartnerId = mNewVoucherParams.PartnerId.Value;
@@ -517,7 +516,7 @@ WHERE
 				}
 				foreach (int fileStoreId in mNewVoucherParams.FileStoreIds)
 				{
-					attachments.AddAttachment(fileStoreId);
+					attachments.AddAttachment(fileStoreId, false, false);
 				}
 			}
 

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
@@ -67,7 +68,7 @@ namespace RalbeRio.Sales.UI.Offer
                     OfferId = Avatar.GetTableIdByAvatarId(mAvatarId, out int tableType);
                     // A non-offer avatar clears OfferFileId and the avatar, but OfferId keeps
                     // whatever id the lookup returned.
-                    if (tableType != (int)TableType.OFFER)
+                    if (tableType != (int)TableType.Offer)
                     {
                         OfferFileId = 0;
                         mAvatarId = 0;
@@ -90,7 +91,7 @@ namespace RalbeRio.Sales.UI.Offer
         {
             get
             {
-                TableType tableType = TableType.OFFERFILE;
+                TableType tableType = TableType.OfferFile;
                 string strDataSpace = ((int)tableType).ToString() + ".";
                 // For a new record (OfferFileId set) rights are checked on the target offer file;
                 // otherwise the file is looked up from the existing OfferId.
@@ -100,7 +101,7 @@ namespace RalbeRio.Sales.UI.Offer
                 }
                 else                                        //létező rekord módosítása
                 {
-                    strDataSpace += (Conto.Sales.SalesUtils.GetSalesFileId(TableType.OFFER, OfferId)).ToString();
+                    strDataSpace += (Conto.Sales.SalesUtils.GetSalesFileId(TableType.Offer, OfferId)).ToString();
                 }
 
                 return strDataSpace;
@@ -144,7 +145,7 @@ namespace RalbeRio.Sales.UI.Offer
             {
                 // With the sales function licensed the limit is not checked; otherwise at most 10
                 // offers are allowed in demo mode.
-                if (!LicenseReader.IsFunctionActive("RalbeRio.Sales") && (LicenseReader.VoucherDemoLimitReached("RalbeRio.Sales.Offer", TableType.OFFER, 10)))
+                if (!LicenseReader.IsFunctionActive("RalbeRio.Sales") && (LicenseReader.VoucherDemoLimitReached("RalbeRio.Sales.Offer", TableType.Offer, 10)))
                 {
                     CMessageBox.VoucherDemoLimitReached(owner, 10);
                     return result;
@@ -215,7 +216,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// <returns>Az invocation dialog felugrás eredménye</returns>
         private RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, bool modal = true)
         {
-            RecResults result = RecResults.UnknownError;
+            RecResults result = RecResults.Initial;
             if (!ContoUser.HasDetailRight(DataSpaceName))
             {
                 CMessageBox.NoRights(owner);
@@ -224,7 +225,7 @@ namespace RalbeRio.Sales.UI.Offer
 
             if (OfferId <= 0)
             {
-                if (!LicenseReader.IsFunctionActive("RalbeRio.Sales") && (LicenseReader.VoucherDemoLimitReached("RalbeRio.Sales.Offer", TableType.OFFER, 10)))
+                if (!LicenseReader.IsFunctionActive("RalbeRio.Sales") && (LicenseReader.VoucherDemoLimitReached("RalbeRio.Sales.Offer", TableType.Offer, 10)))
                 {
                     CMessageBox.VoucherDemoLimitReached(owner, 10);
                     return result;
@@ -242,7 +243,7 @@ namespace RalbeRio.Sales.UI.Offer
                     {
                         if (dialog.TimeStamp.IsNull)            //nem létező azonosító behívására fut
                         {
-                            result = RecResults.ZeroTimestamp;
+                            result = RecResults.Deleted;
                         }
                         else
                         {
@@ -254,7 +255,7 @@ namespace RalbeRio.Sales.UI.Offer
                                 // after the caller read it.
                                 if (knownTimestamp.CompareTo(dialog.TimeStamp) != 0)
                                 {
-                                    result = RecResults.Overwrite;
+                                    result = RecResults.Changed;
                                 }
                             }
                         }
@@ -262,13 +263,13 @@ namespace RalbeRio.Sales.UI.Offer
 
                     // The dialog is shown only while no definite error was found; a Null stored
                     // timestamp or a mismatch skips it and returns that status.
-                    if (result == RecResults.UnknownError)      //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
+                    if (result == RecResults.Initial)      //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
                     {
                         DialogResult = dialog.SafeShowDialog(owner);
                         if (DialogResult.OK == DialogResult)
                         {
                             GetProperties(dialog);
-                            result = RecResults.OK;
+                            result = RecResults.Success;
                         }
                     }
                 }
@@ -282,7 +283,7 @@ namespace RalbeRio.Sales.UI.Offer
                 {
                     if (offerDialog.TimeStamp.IsNull)
                     {
-                        result = RecResults.ZeroTimestamp;
+                        result = RecResults.Deleted;
                     }
                     else
                     {
@@ -290,18 +291,18 @@ namespace RalbeRio.Sales.UI.Offer
                         {
                             if (knownTimestamp.CompareTo(offerDialog.TimeStamp) != 0)
                             {
-                                result = RecResults.Overwrite;
+                                result = RecResults.Changed;
                             }
                         }
                     }
                 }
 
 
-                if (result == RecResults.UnknownError)         //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
+                if (result == RecResults.Initial)         //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
                 {        
                     offerDialog.SafeShow();
                     DialogResult = DialogResult.OK;
-                    result = RecResults.OK;
+                    result = RecResults.Success;
                 }
             }
 
@@ -321,7 +322,7 @@ namespace RalbeRio.Sales.UI.Offer
             if (!ContoUser.HasDetailRight(Conto.Sales.Offer.DataSpaceName(offerFileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.NoAccess;
+                return RecResults.NoRights;
             }
 
             // Clears any state from an earlier call so InvokeDialogPrivate opens a new record in
@@ -342,7 +343,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// <returns>Invocation dialog végeredménye</returns>
         public RecResults InvokeDialog(IWin32Window owner, int id, SqlBinary timeStamp, bool modal = true)
         {
-            RecResults result = RecResults.UnknownError;
+            RecResults result = RecResults.Initial;
             OfferId = id;
             // Loads OfferFileId and the current stored timestamp before any branch, since both the
             // rights check and the overwrite check need them.
@@ -359,11 +360,11 @@ namespace RalbeRio.Sales.UI.Offer
                     DialogResult = ShowDialog(owner, modal);
                     if (DialogResult == DialogResult.OK)
                     {
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (DialogResult == DialogResult.Abort)        //licensz hiba
                     {
-                        result = RecResults.NoAccess;
+                        result = RecResults.NoRights;
                     }
                 }
             }
@@ -380,12 +381,12 @@ namespace RalbeRio.Sales.UI.Offer
                     if (!ContoUser.HasDetailRight(Conto.Sales.Offer.DataSpaceName(OfferFileId)))
                     {
                         CMessageBox.NoRights(owner);
-                        return RecResults.NoAccess;
+                        return RecResults.NoRights;
                     }
                     // A Null timestamp after GetDataById means no offer exists with this id.
                     if (TimeStamp.IsNull)
                     {
-                        result = RecResults.ZeroTimestamp;
+                        result = RecResults.Deleted;
                     }
                     else
                     {
@@ -395,11 +396,11 @@ namespace RalbeRio.Sales.UI.Offer
                         {
                             if (timeStamp.CompareTo(TimeStamp) != 0)
                             {
-                                result = RecResults.Overwrite;
+                                result = RecResults.Changed;
                             }
                         }
                     }
-                    if (result == RecResults.UnknownError)         //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
+                    if (result == RecResults.Initial)         //addig lehet nem AX-os dialógust indítani, amíg nem volt egyértelmű hibaállapot
                     {
                         result = InvokeDialogPrivate(owner, modal, null);
                     }
@@ -414,7 +415,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// </summary>
         private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal, NewVoucherParams newVoucherParams)
         {
-            RecResults result = RecResults.NotPossible;
+            RecResults result = RecResults.Aborted;
             if (modal)
             {
                 using (OfferDialogCX dialog = new(OfferFileId, OfferId, (int)UserFunction.EDIT, TemplateMode, newVoucherParams) { FinalizeChecked = this.FinalizeChecked })
@@ -423,11 +424,11 @@ namespace RalbeRio.Sales.UI.Offer
                     if (dlgRes == DialogResult.OK)
                     {
                         OfferId = dialog.Id;
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                     else if (dlgRes == DialogResult.Abort)
                     {   //Licensz fault
-                        result = RecResults.NoAccess;
+                        result = RecResults.NoRights;
                     }
                 }
             }
@@ -437,7 +438,7 @@ namespace RalbeRio.Sales.UI.Offer
                 // updated.
                 OfferDialogCX dialog = new(OfferFileId, OfferId, (int)UserFunction.EDIT, TemplateMode, newVoucherParams) { FinalizeChecked = this.FinalizeChecked };
                 dialog.SafeShow();
-                result = RecResults.OK;
+                result = RecResults.Success;
             }
 
             return result;

@@ -9,11 +9,6 @@ namespace RalbeRio.Sales.UI.Offer
     using System.Windows.Forms;
 
     using Jalsanex.Base; 
-    using Cobra.Common;
-    using Cobra.Common.ExtendedMessageBox; 
-    using Cobra.Common.Filter; 
-    using Cobra.Common.UI; 
-    using Cobra.Common.Utils; 
     using RalbeRio.Common; 
     using RalbeRio.Common.UI; 
     using RalbeRio.Login; 

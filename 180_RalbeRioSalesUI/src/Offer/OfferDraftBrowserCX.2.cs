@@ -141,13 +141,7 @@ namespace RalbeRio.Sales.UI.Offer
 			// CreatedOpened refocuses the newly created offer.
 			switch (recResult)
 			{
-				case Jalsanex.Base.RecResults.Inserted:
-					this.Refill(0); 		//Insert
-					break;
-				case Jalsanex.Base.RecResults.Updated:
-					this.Refill(this.Id); 	//Update
-					break;
-				case RecResults.CreatedOpened:
+				case RecResults.Success:
 					// In non-modal mode the dialog is still open, so the grid is not refilled
 					// here.
 					if (modal) { this.Refill(offerDialog.OfferId); }  //insert without refresh
@@ -180,7 +174,7 @@ namespace RalbeRio.Sales.UI.Offer
 		//multi insert
 		protected override void OnRecInsertMultiCommand()
 		{
-			while (InvokeDetailDialog(0, true) == RecResults.CreatedOpened) ;
+			while (InvokeDetailDialog(0, true) == RecResults.Success) ;
 		}
 
 		//open
@@ -196,7 +190,7 @@ namespace RalbeRio.Sales.UI.Offer
 			// Opens the focused row and then each following visible row in grid order. The loop
 			// ends when a dialog is cancelled or the last visible row is passed. Non-data rows
 			// such as group rows are skipped, but the loop still moves past them.
-			var res = RecResults.CreatedOpened;
+			var res = RecResults.Success;
 
 			int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 
@@ -291,7 +285,7 @@ namespace RalbeRio.Sales.UI.Offer
 				return;
 			}
 
-			RecResults recResult = RecResults.Nothing;
+			RecResults recResult = RecResults.Cancelled;
 
 			try
 			{
@@ -365,7 +359,7 @@ namespace RalbeRio.Sales.UI.Offer
 							}
 							else if (timeStamp.CompareTo(new SqlBinary(dr.timestamp)) != 0)
 							{
-								recResult = RecResults.ForeignChanges;
+								recResult = RecResults.Changed;
 							}
 							else
 							{
@@ -375,7 +369,7 @@ namespace RalbeRio.Sales.UI.Offer
 								cmd.ExecuteNonQuery();
 								// CreatedOpened is the value passed to ShowRecDeleteResult for a
 								// completed delete.
-								recResult = RecResults.CreatedOpened;  //Sikeres torles
+								recResult = RecResults.Success;  //Sikeres torles
 							}
 						}
 						// The transaction is committed even when no delete ran, because in those
@@ -390,7 +384,7 @@ namespace RalbeRio.Sales.UI.Offer
 					// Nothing. The exception is then passed to the outer handlers, which show it
 					// as a SQL warning or a save error.
 					transaction.Rollback();
-					recResult = RecResults.Nothing;
+					recResult = RecResults.Cancelled;
 					throw ex0;
 				}
 				finally
@@ -670,7 +664,7 @@ namespace RalbeRio.Sales.UI.Offer
 			mOccupiedPivotColumns.Clear();
 			// A column counts as occupied when at least one offer row has a non-null value in it.
 			// The scan stops at the first such row.
-			foreach (var pivotColumn in this.offerDraftBrowserDataSet.LoadPivotColumns(this.Connection, RalbeRio.Link.PropertyColumnNaming.Id))
+			foreach (var pivotColumn in this.offerDraftBrowserDataSet.LoadPivotColumns(this.Connection, RalbeRio.Link.PropertyColumnNaming.Default))
 			{
 				foreach (DataRow row in this.offerDraftBrowserDataSet.Offer.Rows)
 				{

@@ -1,12 +1,8 @@
 namespace RalbeRio.Sales.UI.Offer {
     using Jalsanex.Db;
-    using Cobra.Common;
     using Jalsanex.Base;
     using Jalsanex.Util;
-    using Jalsanex.Util.Log;
     using Jalsanex.Config;
-    using Cobra.Common.UI;
-    using Jalsanex.Base.UI;
     using System;
     using System.Data;
     using System.Text;

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Sales.UI.Update;
 using RalbeRio.Util;
 using RalbeRio.Login;
 using Jalsanex.Util;
 using RalbeRio.EventLog;
-using RalbeRio.Data.Util;
 using RalbeRio.Project;
 using Jalsanex.Custom;
 using RalbeRio.Query.TableExtender;
-using RalbeRio.Query.TableType;
 using RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
@@ -24,11 +21,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using RalbeRio.Query.TableBuilder;
 using RalbeRio.Common.UI;
-using RalbeRio.RemotePrint.Util;
-using RalbeRio.Plugin.Event;
-using Jalsanex.Notification.Util;
 
 namespace RalbeRio.Sales.UI.Offer
 {

@@ -42,9 +42,9 @@ namespace RalbeRio.Sales.UI.Offer
 			{
 				mId = 0;
 				DataRow r = mainGridView.GetFocusedDataRow();
-				if (r is RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow)
+				if (r is RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow)
 				{
-					mId = (r as RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow).Id;
+					mId = (r as RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow).Id;
 				}
 				return mId;
 			}
@@ -65,9 +65,9 @@ namespace RalbeRio.Sales.UI.Offer
 			{
 				int result = 0;
 				DataRow r = mainGridView.GetFocusedDataRow();
-				if (r is RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow)
+				if (r is RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow)
 				{
-					result = (r as RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow).AvatarId;
+					result = (r as RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow).AvatarId;
 				}
 				return result;
 			}
@@ -154,7 +154,7 @@ namespace RalbeRio.Sales.UI.Offer
 		/// <returns></returns>
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.rOk;
+			RecResults result = RecResults.Success;
 			// Without the Sales detail right nothing opens, and rOk is returned so a multi-insert
 			// loop stops.
 			if (!ContoUser.HasDetailRight("Sales"))
@@ -171,7 +171,7 @@ namespace RalbeRio.Sales.UI.Offer
 				if (id > 0)
 				{
 					SqlBinary timeStampOriginal = (SqlBinary)(byte[])null;
-					RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow rv = (RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow)offerFileBrowserDataSet.OfferFile.Rows.Find(id);
+					RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow rv = (RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow)offerFileBrowserDataSet.OfferFile.Rows.Find(id);
 					if (rv != null)
 					{
 						byte[] x = rv.timestamp;
@@ -188,7 +188,7 @@ namespace RalbeRio.Sales.UI.Offer
 						this.Id = 0;
 						SetPrimaryKey();
 						browserGrid.ResumeLayout(false);
-						result = RecResults.rNew;
+						result = RecResults.Success;
 					}
 					else if (timeStampOriginal == (SqlBinary)(byte[])null || timeStampOriginal.CompareTo((SqlBinary)ofd.TimeStamp) != 0)
 					{
@@ -196,13 +196,13 @@ namespace RalbeRio.Sales.UI.Offer
 						browserGrid.SuspendLayout();
 						Refill();
 						browserGrid.ResumeLayout(false);
-						result = RecResults.rRefill;
+						result = RecResults.Changed;
 					}
 				}
 				/// Jöhet a mentés a részletes űrlapon
-				if (result == RecResults.rOk && ofd.SafeShowDialog(this) == DialogResult.OK)
+				if (result == RecResults.Success && ofd.SafeShowDialog(this) == DialogResult.OK)
 				{
-					result = RecResults.rSave;
+					result = RecResults.Success;
 					browserGrid.SuspendLayout();
 					Refill();
 					this.Id = ofd.OfferFileId;
@@ -250,7 +250,7 @@ namespace RalbeRio.Sales.UI.Offer
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults result = RecResults.rOk;
+			RecResults result = RecResults.Success;
 
 			// Keeps opening new-record dialogs while each one is saved; any other result ends the
 			// loop.
@@ -258,7 +258,7 @@ namespace RalbeRio.Sales.UI.Offer
 			{
 				result = InvokeDetailDialog(0);
 			}
-			while (result == RecResults.rSave);
+			while (result == RecResults.Success);
 		}
 
 		/// <summary>
@@ -279,18 +279,18 @@ namespace RalbeRio.Sales.UI.Offer
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.rSave;
+			RecResults result = RecResults.Success;
 			int elementHandle = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int id = mainGridView.GetVisibleRowHandle(elementHandle);
 
 			// Walks visible rows in display order starting at the focused one, focusing each
 			// before opening it; a cancelled dialog stops the walk.
-			while (result != RecResults.rCancel && id != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && id != GridControl.InvalidRowHandle)
 			{
 				DataRow r = mainGridView.GetDataRow(id);
-				if (r is RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow)
+				if (r is RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow)
 				{
-					int recId = (r as RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow).Id;
+					int recId = (r as RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow).Id;
 					mainGridView.FocusedRowHandle = id;
 					result = InvokeDetailDialog(recId);
 				}
@@ -320,7 +320,7 @@ namespace RalbeRio.Sales.UI.Offer
 				CMessageBox.NoRights(this);
 				return;
 			}
-			RecResults result = RecResults.rOk;
+			RecResults result = RecResults.Success;
 			string userMessage = GetCurrentRecInfo();
 			/// Rekord törlésének megerősítése
 			if (ConfirmRecDelete(userMessage))
@@ -354,7 +354,7 @@ namespace RalbeRio.Sales.UI.Offer
 							dataReader.Close();
 							timeStampOriginal = SqlBinary.Null;
 
-							RalbeRio.Sales.UI.OfferFileBrowserDataSet.OfferFileRow rv = offerFileBrowserDataSet.OfferFile.FindById(Id);
+							RalbeRio.Sales.OfferFileBrowserDataSet.OfferFileRow rv = offerFileBrowserDataSet.OfferFile.FindById(Id);
 							if (rv != null)
 							{
 								byte[] x = rv.timestamp;
@@ -367,12 +367,12 @@ namespace RalbeRio.Sales.UI.Offer
 							if (timeStampCurrent.IsNull)
 							{
 								/// Ilyen Id-val nem létező rekordot próbáltak módosítani
-								result = RecResults.rNotExists;
+								result = RecResults.Deleted;
 							}
 							else if (timeStampCurrent.CompareTo(timeStampOriginal) != 0)
 							{
 								/// Megváltozott a timestamp. 
-								result = RecResults.rChanged;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -385,7 +385,7 @@ namespace RalbeRio.Sales.UI.Offer
 										";DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
 								cm.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								cm.ExecuteNonQuery();
-								result = RecResults.rSave;
+								result = RecResults.Success;
 							}
 							/// Commit!!!
 							tr.Commit();
@@ -394,7 +394,7 @@ namespace RalbeRio.Sales.UI.Offer
 					catch (Exception)
 					{
 						tr.Rollback();
-						result = RecResults.rOk;
+						result = RecResults.Success;
 						throw;
 					}
 					finally
@@ -442,9 +442,9 @@ namespace RalbeRio.Sales.UI.Offer
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OfferFileBrowserCX));
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.offerFileBrowserDataSet = new RalbeRio.Sales.UI.OfferFileBrowserDataSet();
-			this.taxYearTableAdapter = new RalbeRio.Sales.UI.OfferFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
-			this.offerFileTableAdapter = new RalbeRio.Sales.UI.OfferFileBrowserDataSetTableAdapters.OfferFileTableAdapter();
+			this.offerFileBrowserDataSet = new RalbeRio.Sales.OfferFileBrowserDataSet();
+			this.taxYearTableAdapter = new RalbeRio.Sales.OfferFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.offerFileTableAdapter = new RalbeRio.Sales.OfferFileBrowserDataSetTableAdapters.OfferFileTableAdapter();
 			this.offerFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -890,8 +890,8 @@ namespace RalbeRio.Sales.UI.Offer
 		private IContainer components;
 		private BindingSource taxYearBindingSource;
 		private OfferFileBrowserDataSet offerFileBrowserDataSet;
-		private RalbeRio.Sales.UI.OfferFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
-		private RalbeRio.Sales.UI.OfferFileBrowserDataSetTableAdapters.OfferFileTableAdapter offerFileTableAdapter;
+		private RalbeRio.Sales.OfferFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private RalbeRio.Sales.OfferFileBrowserDataSetTableAdapters.OfferFileTableAdapter offerFileTableAdapter;
 		private BindingSource offerFileBindingSource;
 		private GridColumn colId;
 		private GridColumn colAvatarId;

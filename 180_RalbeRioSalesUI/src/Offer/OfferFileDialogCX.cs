@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -208,16 +209,16 @@ namespace RalbeRio.Sales.UI.Offer {
 
 			try {
 				// Kapcsolat beállítás a Connection Manageren keresztül
-				ConnectionManager.SetConnection(this, connection, transaction, timeout: 1000);
+				ConnectionManager.SetConnection(this, connection, transaction, commandTimeout: 1000);
 
 				// Beállítjuk ennek a Table Adapternek a saját Connectionjét és Transactionjét
-				ConnectionManager.SetTableAdapterConnection(offerFileTableAdapter, connection, transaction, timeout: 30);
+				ConnectionManager.SetTableAdapterConnection(offerFileTableAdapter, connection, transaction, commandTimeout: 30);
 
 				// Beállítjuk ennek a Table Adapternek a saját Connectionjét és Transactionjét
-				ConnectionManager.SetTableAdapterConnection(offerFileNoteTableAdapter, connection, transaction, timeout: 30);
+				ConnectionManager.SetTableAdapterConnection(offerFileNoteTableAdapter, connection, transaction, commandTimeout: 30);
 
 				// Beállítjuk ennek a Table Adapternek a saját Connectionjét és Transactionjét
-				ConnectionManager.SetTableAdapterConnection(offerFileCurrencyTableAdapter, connection, transaction, timeout: 30);
+				ConnectionManager.SetTableAdapterConnection(offerFileCurrencyTableAdapter, connection, transaction, commandTimeout: 30);
 
                 // Változások naplózása
                 string strLogChanges = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(offerFileDataSet.OfferFile);
@@ -258,7 +259,7 @@ namespace RalbeRio.Sales.UI.Offer {
 			}
 
 			// ConnectionManager Connectionjének beállítása nélküle
-			ConnectionManager.SetConnection(this, base.Connection, timeout: 1000);
+			ConnectionManager.SetConnection(this, base.Connection, commandTimeout: 1000);
         }
 
 		protected override void RejectChanges() {

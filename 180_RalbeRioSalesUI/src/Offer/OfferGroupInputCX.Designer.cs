@@ -1,6 +1,6 @@
 namespace RalbeRio.Sales.UI.Offer {
     internal class OfferGroupInputCX : Jalsanex.Base.CXInputBase {
-        public static Jalsanex.Base.RecResults ShowInputModal(global::System.Windows.Forms.IWin32Window owner, RalbeRio.Sales.Offer offer, RalbeRio.Sales.UI.Offer.OfferDataSet dataSet, bool readOnly,
+        public static Jalsanex.Base.RecResults ShowInputModal(global::System.Windows.Forms.IWin32Window owner, RalbeRio.Sales.Offer offer, RalbeRio.Sales.OfferDataSet dataSet, bool readOnly,
             int offerVersionId, int offerVersionGroupId, int offerFileId, int defaultDocumentTemplateId, out int newId) {
             newId = 0;
             var res = default(Jalsanex.Base.RecResults);
@@ -10,14 +10,14 @@ namespace RalbeRio.Sales.UI.Offer {
 
                 switch (cx.SafeShowDialog(owner)) {
                     case global::System.Windows.Forms.DialogResult.OK:
-                        res = Jalsanex.Base.RecResults.IsSaved;
+                        res = Jalsanex.Base.RecResults.Success;
                         newId = cx.Id;
                         break;
                     case global::System.Windows.Forms.DialogResult.Abort:
-                        res = Jalsanex.Base.RecResults.IsRemove;
+                        res = Jalsanex.Base.RecResults.Deleted;
                         break;
                     case global::System.Windows.Forms.DialogResult.Cancel:
-                        res = Jalsanex.Base.RecResults.IsNotSaved;
+                        res = Jalsanex.Base.RecResults.Aborted;
                         break;
                 }
             }
@@ -31,7 +31,7 @@ namespace RalbeRio.Sales.UI.Offer {
         public int OfferFileId { get; private set; }
         public int OfferVersionId { get; private set; }
 
-        protected OfferGroupInputCX(RalbeRio.Sales.Offer offer, RalbeRio.Sales.UI.Offer.OfferDataSet offerDataSet_, int offerVersionId, int offerVersionGroupId, int offerFileId, int defaultDocumentTemaplteId) {
+        protected OfferGroupInputCX(RalbeRio.Sales.Offer offer, RalbeRio.Sales.OfferDataSet offerDataSet_, int offerVersionId, int offerVersionGroupId, int offerFileId, int defaultDocumentTemaplteId) {
             this.InitializeComponent();
             base.SetConnection();
 
@@ -106,7 +106,7 @@ namespace RalbeRio.Sales.UI.Offer {
             this.mainLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.invoiceCurrencyIdLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.offerVersionGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offerDataSet = new RalbeRio.Sales.UI.Offer.OfferDataSet();
+            this.offerDataSet = new RalbeRio.Sales.OfferDataSet();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.offerGroupInputLookUpDataSet = new RalbeRio.Sales.UI.Offer.OfferGroupInputLookUpDataSet();
             this.documentTemplateLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -112,7 +113,7 @@ namespace RalbeRio.Sales.UI.Offer
 	    {
 			InitializeComponent();
 		    SetConnection();
-			Browser.EditMode = DataGridViewEditMode.EditOnEnter;
+			((DataGridView)Browser).EditMode = DataGridViewEditMode.EditOnEnter;
 		    OrderedItems = new List<int>();
 	    }
 

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -87,7 +88,7 @@ namespace RalbeRio.Sales.UI.Offer
             out int newId)
         {
             newId = 0;
-            RecResults result = RecResults.Unknow;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -98,11 +99,11 @@ namespace RalbeRio.Sales.UI.Offer
                     switch (xForm.SafeShowDialog(owner))
                     {
                         case DialogResult.OK:
-                            result = RecResults.Modified; newId = xForm.Id; break;
+                            result = RecResults.Changed; newId = xForm.Id; break;
                         case DialogResult.Abort:
                             result = RecResults.Deleted; break;
                         case DialogResult.Cancel:
-                            result = RecResults.Canceled; break;
+                            result = RecResults.Cancelled; break;
                     }
                 }
             }
@@ -210,8 +211,8 @@ namespace RalbeRio.Sales.UI.Offer
                 }
 
                 // Lezárt vagy visszavont ajánlat nem szerkeszthető
-                if (mOfferVersionRow.StatusId == (int)OfferEnums.offerStatus.Closed
-                    || mOfferVersionRow.StatusId == (int)OfferEnums.offerStatus.Revoked)
+                if (mOfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Ordered
+                    || mOfferVersionRow.StatusId == (int)OfferVersionStatus.Value.Rejected)
                 {
                     ReadOnly = true;
                 }
@@ -531,8 +532,8 @@ namespace RalbeRio.Sales.UI.Offer
             e.Settings.PriceDateFilter = productEdit.Properties.PriceDateFilter;
             // Products banned for offer actions at the price date are left out of the browse list.
             e.Settings.ForbiddenActionDateFilter = productEdit.Properties.PriceDateFilter;
-            e.Settings.ForbiddenActionIdFilter = (int)OfferEnums.productActions.Offer;
-            e.Settings.ForbiddenModeFilter = (int)OfferEnums.productForbiddenAction.SalesPrice;
+            e.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.SalesOffer;
+            e.Settings.ForbiddenModeFilter = 1;
         }
 
         private void productEdit_EditValueChanged(object sender, EventArgs e)
@@ -614,7 +615,7 @@ namespace RalbeRio.Sales.UI.Offer
                 // tax, or null, always overwrites it.
                 if (mTransactionTypeId > 0)
                 {
-                    if (!productItemRow.IsTaxIdNull() && mTransactionTypeId == (int)OfferEnums.transactionType.DomesticSales)
+                    if (!productItemRow.IsTaxIdNull() && mTransactionTypeId == (int)Jalsanex.Util.VoucherTransaction.Value.Domestic)
                         mOfferItemRow.TaxId = productItemRow.TaxId;
                 }
                 else
@@ -771,7 +772,7 @@ namespace RalbeRio.Sales.UI.Offer
             this.colOfferItemId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.clientPartNoTextEdit = new Jalsanex.Custom.XCTextEdit();
             this.referencePartNoTextEdit = new Jalsanex.Custom.XCTextEdit();
-            this.productEdit = new RalbeRio.Sales.UI.Offer.XCSalesProductEdit();
+            this.productEdit = new RalbeRio.Sales.UI.XCSalesProductEdit();
             this.unitPriceDiscountAmountDecimalEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.scheduleDataGrid = new Jalsanex.Custom.XDataGrid();
             this.fOfferItemScheduleOfferItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -1363,7 +1364,7 @@ namespace RalbeRio.Sales.UI.Offer
             this.productEdit.MenuManager = this.settingsMenuManager;
             this.productEdit.Name = "productEdit";
             this.productEdit.StyleController = this.mainLayoutControl;
-            this.productEdit.BeforeBrowse += new RalbeRio.Sales.UI.Offer.XCSalesProductEdit.BeforeBrowseEventHandler(this.productEdit_BeforeBrowse);
+            this.productEdit.BeforeBrowse += new RalbeRio.Sales.UI.XCSalesProductEdit.BeforeBrowseEventHandler(this.productEdit_BeforeBrowse);
             this.productEdit.Validated += new System.EventHandler(this.productEdit_Validated);
             this.productEdit.EditValueChanged += new System.EventHandler(this.productEdit_EditValueChanged);
             // 

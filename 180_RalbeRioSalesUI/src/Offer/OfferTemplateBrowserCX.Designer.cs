@@ -30,13 +30,13 @@ namespace RalbeRio.Sales.UI.Offer
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OfferTemplateBrowserCX));
-            this.offerTemplateBrowserDataSet = new RalbeRio.Sales.UI.OfferTemplateBrowserDataSet();
+            this.offerTemplateBrowserDataSet = new RalbeRio.Sales.OfferTemplateBrowserDataSet();
             this.offerBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offerTableAdapter = new RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.OfferTableAdapter();
+            this.offerTableAdapter = new RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.OfferTableAdapter();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.offerFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offerFileTableAdapter = new RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.OfferFileTableAdapter();
+            this.offerFileTableAdapter = new RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.OfferFileTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltimestamp = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -627,11 +627,11 @@ namespace RalbeRio.Sales.UI.Offer
         private DevExpress.XtraGrid.Columns.GridColumn colOfferFileId;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
         private DevExpress.XtraGrid.Columns.GridColumn colIsDefault;
-        private RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.OfferTableAdapter offerTableAdapter;
+        private RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.OfferTableAdapter offerTableAdapter;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource offerFileBindingSource;
-        private RalbeRio.Sales.UI.OfferTemplateBrowserDataSetTableAdapters.OfferFileTableAdapter offerFileTableAdapter;
+        private RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters.OfferFileTableAdapter offerFileTableAdapter;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup filterLayoutControlGroup;
         private Jalsanex.Custom.XCLookUpEdit taxYearFilterComboBox;

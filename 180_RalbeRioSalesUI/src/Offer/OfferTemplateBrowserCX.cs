@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -191,7 +192,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// </summary>
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults results = RecResults.atError;
+            RecResults results = RecResults.Aborted;
             
             OfferDialogHandler dialogHandler = new OfferDialogHandler();
             dialogHandler.FinalizeChecked = false;
@@ -240,17 +241,7 @@ namespace RalbeRio.Sales.UI.Offer
 
             switch (results)
             {
-                case RecResults.atOkNew:
-                    // Új rekord bevitele okkal kilépve.
-                    Refill(0);  // az új rekordra freseljük a griedet.
-                    break;
-
-                case RecResults.atOk:
-                    // Rekord módosítása ok-kal lépett ki.
-                    Refill(OfferId);  // marad az aktuális rekordra freseljük a griedet.
-                    break;
-
-                case RecResults.atOkAfterInput:
+                case RecResults.Success:
                     // Többszörös bevitelnél késõbb az ok--kal léptek ki.
                     // Csináltak néhány új rekordot. A dialogId-ban az utolsóút adják vissza.
                     if (modal)
@@ -279,9 +270,9 @@ namespace RalbeRio.Sales.UI.Offer
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults multiInput = RecResults.atOkAfterInput;
+            RecResults multiInput = RecResults.Success;
 
-            while (multiInput == RecResults.atOkAfterInput)
+            while (multiInput == RecResults.Success)
             {
                 multiInput = InvokeDetailDialog(0);  // új rekord felvétele
             }
@@ -305,12 +296,12 @@ namespace RalbeRio.Sales.UI.Offer
         protected override void OnRecOpenMultiCommand()
         {
             // Sorok módosítása az aktuális sortól.
-            RecResults results = RecResults.atOkAfterInput;
+            RecResults results = RecResults.Success;
 
             int actIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int actRowHandle = mainGridView.GetVisibleRowHandle(actIndex);
 
-             while (results != RecResults.atError && actRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+             while (results != RecResults.Aborted && actRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 int id = 0;
                 OfferTemplateBrowserDataSet.OfferRow row = mainGridView.GetDataRow(actRowHandle) as OfferTemplateBrowserDataSet.OfferRow;
@@ -359,7 +350,7 @@ namespace RalbeRio.Sales.UI.Offer
             string info = GetCurrentRecInfo();
             if (ConfirmRecDelete(info))
             {
-                RecResults result = RecResults.atError;
+                RecResults result = RecResults.Aborted;
 
                 try
                 {
@@ -450,12 +441,12 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
                             if (timestampOriginal.IsNull)
                             {
                                 // Nem létezik a törlendő rekord ,nem módosíthatjuk
-                                result = RecResults.atOkNew;
+                                result = RecResults.Success;
                             }
                             else if (timestampOriginal.CompareTo(timestampCurrent) != 0)
                             {
                                 // Közben máshol módosították valami mezőt,nem módosíthatjuk
-                                result = RecResults.atOk;
+                                result = RecResults.Success;
                             } //mehet a módosítás ha az előzmény megegyezik azzal amit letároltunk
                             else
                             {
@@ -466,7 +457,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 
                                 selectComand.ExecuteNonQuery();
 
-                                result = RecResults.atOkAfterInput;
+                                result = RecResults.Success;
                             }
 
                         }
@@ -478,7 +469,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
                     catch (Exception)
                     {
                         transaction.Rollback();
-                        result = RecResults.atError;
+                        result = RecResults.Aborted;
                         throw;
                     }
                     finally

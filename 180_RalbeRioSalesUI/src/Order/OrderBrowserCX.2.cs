@@ -9,8 +9,6 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Filtering.Helpers;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -133,7 +131,7 @@ namespace RalbeRio.Sales.UI.Order
       UpdateFilters();
 
       //Ha megvan adva a tulajdonság szűrő alkalmazni kell
-      if (OrderBrowserCX.Settings.PropertyFilter.HasValue)
+      if (this.Settings.PropertyFilter.HasValue)
       {
         // The property value column takes the selected property's display text as its caption.
         this.colPropertyValue.Visible = true;
@@ -400,7 +398,7 @@ namespace RalbeRio.Sales.UI.Order
     private RecResults InvokeDetailDialog(int id, bool modal = true)
     {
       int order_id = id;
-      RecResults ret = RecResults.Cancel;
+      RecResults ret = RecResults.Cancelled;
       int orderFileId = 0;
       SqlBinary timestamp = SqlBinary.Null;
       // Any id below 1 means a new order. A new order must belong to an order file, taken first
@@ -460,9 +458,7 @@ namespace RalbeRio.Sales.UI.Order
         // Operation reloads without a target row, and Next reloads keeping the current row. Saved
         // reloads and jumps to the saved order, but only for a modal dialog. A modeless save
         // triggers no reload here.
-        case RecResults.Operation: Refill(0); break;
-        case RecResults.Next: Refill(this.Id); break;
-        case RecResults.Saved:
+        case RecResults.Success:
           if (modal)
           {
             Refill(dialogHandler.OrderId);
@@ -537,7 +533,7 @@ namespace RalbeRio.Sales.UI.Order
     protected override void OnRecInsertMultiCommand()
     {
       // New orders keep opening one after another for as long as each dialog ends with Saved.
-      while (InvokeDetailDialog(0) == RecResults.Saved)
+      while (InvokeDetailDialog(0) == RecResults.Success)
         ;
     }
 
@@ -559,7 +555,7 @@ namespace RalbeRio.Sales.UI.Order
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults result = RecResults.Saved;
+      RecResults result = RecResults.Success;
       
       //Megkeresi ssz-szerinti első sort. A "current view"-ban való (csak a 'látható' sorokra vonatkozó) lépkedéshez
       int visible_order = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
@@ -567,7 +563,7 @@ namespace RalbeRio.Sales.UI.Order
 
       // The walk ends when a dialog returns BreakOperation or when the last visible row has been
       // passed.
-      while (result != RecResults.BreakOperation && visible_row_handle != GridControl.InvalidRowHandle)
+      while (result != RecResults.Cancelled && visible_row_handle != GridControl.InvalidRowHandle)
       {
         // Ha nem a fókusz alapján őrlünk tovább, akkor nem a modeless rekord frissítése miatt nyitjuk
         // újra a rekordmegnyitó ablakot, ezért nincs szükség a feldolgozás előtti fókusz állításra
@@ -592,7 +588,7 @@ namespace RalbeRio.Sales.UI.Order
     /// </summary>
     protected override void OnFileViewCommand()
     {
-      int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+      int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
       // With no default file store for the current avatar, a warning is shown and nothing is
       // opened.
       if (!fileStoreId.HasValue)
@@ -609,7 +605,7 @@ namespace RalbeRio.Sales.UI.Order
     /// </summary>
     protected override void OnFileSaveCommand()
     {
-      int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+      int? fileStoreId = RalbeRio.Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
       // The same lookup as for viewing; saving is refused when there is no default store.
       if (!fileStoreId.HasValue)
       {

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,12 +16,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Sales.UI.Order;
 using RalbeRio.Sales.UI.Offer;
-using RalbeRio.Printing;
-using RalbeRio.Sales.Printing;
-using RalbeRio.Printing.UI.Eula;
-using RalbeRio.Sales.UI.Common;
 using RalbeRio.Query;
-using WelnoLix.FinanceHandlerManager;
 using WelnoLix.UI.Prepayment;
 using WelnoLix.Prepayment;
 using WelnoLix;
@@ -66,11 +62,11 @@ namespace RalbeRio.Sales.UI.Order
             using (OrderCancellationStateSelectorForm form = new OrderCancellationStateSelectorForm())
             {
                 form.ShowDialog();
-                if (form.DialogResult == DialogResult.OK && form.SelectedCancellationState != OrderCancellationState.Value.None)
+                if (form.DialogResult == DialogResult.OK && form.SelectedCancellationState != OrderCancellationState.Value.Valid)
                 {
                     int selectedCancellationState = (int)form.SelectedCancellationState;
 
-                    RecResults RetVal = RecResults.NONE;
+                    RecResults RetVal = RecResults.Initial;
 
                     try
                     {
@@ -154,7 +150,7 @@ namespace RalbeRio.Sales.UI.Order
                                         dr.Close();
                                         throw new Exception(LocalText.OrderDeletionError_CompletionFound);
                                     }
-                                    else if ((int)dr["CancellationState"] != (int)OrderCancellationState.Value.None) // A rendelés már stornózva van
+                                    else if ((int)dr["CancellationState"] != (int)OrderCancellationState.Value.Valid) // A rendelés már stornózva van
                                     {
                                         dr.Close();
                                         throw new Exception(LocalText.OrderDeletionError_AlreadyCancelled);
@@ -182,12 +178,12 @@ namespace RalbeRio.Sales.UI.Order
                                 // rather than deleted.
                                 if (timestamp.IsNull)  // Ez még nem lett mentve(nem lattuk el beszuro_e)
                                 {
-                                    RetVal = RecResults.LOST;
+                                    RetVal = RecResults.Deleted;
                                 }
                                 else
                                     if (timestamp.CompareTo(tsNew) != 0) // Más valaki módosította
                                     {
-                                        RetVal = RecResults.OTHER;
+                                        RetVal = RecResults.Initial;
                                     }
                                     else
                                     {
@@ -220,7 +216,7 @@ namespace RalbeRio.Sales.UI.Order
                                         // detaches order items from their offer items and writes a
                                         // change log row; the order row itself is kept.
                                         sqlCommand.ExecuteNonQuery();
-                                        RetVal = RecResults.DELETED;
+                                        RetVal = RecResults.Deleted;
 
                                         if (myRow != null)
                                         {
@@ -233,7 +229,7 @@ namespace RalbeRio.Sales.UI.Order
                                                 // transaction so a rollback also drops it.
                                                 if (orderFileRow.EventLogging)
                                                 {
-                                                    int? type = RalbeRio.EventLog.EventLog.GetEventLogTypeId(Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.Storno);
+                                                    int? type = RalbeRio.EventLog.EventLog.GetEventLogTypeId(Connection, transaction, RalbeRio.EventLog.EventLog.EventLogTypeSettings.StateChangedEventLogTypeId);
                                                     if (type.HasValue)
                                                     {
                                                         RalbeRio.EventLog.EventLog
@@ -254,7 +250,7 @@ namespace RalbeRio.Sales.UI.Order
                                             // cancellation as well.
                                             RalbeRio.Sales.Offer offer = new RalbeRio.Sales.Offer(offerId, 1, true, Connection, transaction);
                                             offer.OfferVersionRow.StatusId = 0;
-                                            offer.Save();
+                                            offer.Save(false);
                                         }
                                     }
                                 // Commit also runs when RetVal is LOST or OTHER; nothing was
@@ -268,7 +264,7 @@ namespace RalbeRio.Sales.UI.Order
                             // cancellation, and the exception is passed on to the outer handlers
                             // for display.
                             transaction.Rollback();
-                            RetVal = RecResults.NONE;
+                            RetVal = RecResults.Initial;
                             // Rethrowing with "throw exc" resets the stack trace of the original
                             // exception.
                             throw exc;
@@ -470,7 +466,7 @@ namespace RalbeRio.Sales.UI.Order
                 if (orderFileFilterLookUpEdit.EditValue is int)
                     Settings.OrderFileFilter = (int)orderFileFilterLookUpEdit.EditValue;
 
-                Settings.DateRangeType = (int)DateRangeType.None;
+                Settings.DateRangeType = (int)RalbeRio.Sales.OrderDates.DateType.OrderDate;
                 if (dateRangeTypeLookUpEdit.EditValue is int)
                     Settings.DateRangeType = (int)dateRangeTypeLookUpEdit.EditValue;
 
@@ -490,7 +486,7 @@ namespace RalbeRio.Sales.UI.Order
                 if (toOrdinalNumberFilter.EditValue is int)
                     Settings.ToOrdinalNumberFilter = (int)toOrdinalNumberFilter.EditValue;
 
-                Settings.LastEventDateRelation = (int)LastEventDateRelation.Equal;
+                Settings.LastEventDateRelation = RalbeRio.EventLog.LastEventLogDateRelationToFilter.LastEventLogDateIsEqual;
                 if (lastEventDateRelationLookUpEdit.EditValue is int)
                     Settings.LastEventDateRelation = (int)lastEventDateRelationLookUpEdit.EditValue;
 
@@ -552,9 +548,10 @@ namespace RalbeRio.Sales.UI.Order
 
         private void prepaymentNeededRadioGroup_EditValueChanged(object sender, EventArgs e)
         {
-            // The paid filter can only be used while prepayment needed is Yes; a non-integer
-            // EditValue would make this cast throw.
-            if ((int)prepaymentNeededRadioGroup.EditValue == (int)NoYesTextValue.Value.Yes)
+            // The paid filter can only be used while prepayment needed is "requested and certificate
+            // recorded" (3), the only value under which RefillMain reads it; a non-integer EditValue
+            // would make this cast throw.
+            if ((int)prepaymentNeededRadioGroup.EditValue == 3)
                 prepaymentPaidRadioGroup.Enabled = true;
             else
                 prepaymentPaidRadioGroup.Enabled = false;
@@ -723,7 +720,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private bool OrderIsCancelled()
         {
-            return this.CancellationState != (int)OrderCancellationState.Value.None;
+            return this.CancellationState != (int)OrderCancellationState.Value.Valid;
         }
 
         private void prepaymentGenerationMenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

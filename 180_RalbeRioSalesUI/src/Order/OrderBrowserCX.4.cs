@@ -1,3 +1,6 @@
+using Custom = Jalsanex.Custom;
+using Db = Jalsanex.Db;
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 using Jalsanex.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -10,8 +13,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using RalbeRio.Data;
-using RalbeRio.Stock.UI.Document;
-using Jalsanex.Profile.Table;
 using RalbeRio.Login;
 using RalbeRio.Query.TableExtender;
 using RalbeRio.Link;
@@ -408,7 +409,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private void contractGenerationBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (Id > 0 && OrderContractWizard.Show(this, Id, OrderFileId, AvatarId, Connection))
+            if (Id > 0 && OrderContractWizard.Show(this, Id, OrderFileId, AvatarId, Connection, false))
                 Refill(Id);
         }
 
@@ -533,7 +534,7 @@ namespace RalbeRio.Sales.UI.Order
                     order.LoadAvatarProperty();
                     order.LoadAvatarRelation();
                     order.LoadAttachment();
-                    OrderFile file = new OrderFile(OrderFileId, 0, Connection);
+                    OrderFile file = new OrderFile(OrderFileId, 0, Connection, null);
 
                     if (!order.OrderRow.ContractRelated)
                     {
@@ -555,7 +556,7 @@ namespace RalbeRio.Sales.UI.Order
                         return;
                     }
 
-                    if (Data.UI.Avatar.ShowBrowser(this, 482, out int selectedAvatarId, out string selectedName, 0) != RecResults.Selected
+                    if (Data.UI.Avatar.ShowBrowser(this, 482, out int selectedAvatarId, out string selectedName, 0) != RecResults.Success
                         || selectedAvatarId <= 0) return;
 
                     //Ellenőrizd, hogy a szerződés benne van-e az orderfile contractfile kondícióban
@@ -722,7 +723,7 @@ namespace RalbeRio.Sales.UI.Order
             // removes the dynamic query columns.
             if (dcQueryEdit.EditValue is int tableId)
             {
-                DynamicColumnQuery query = new DynamicColumnQuery(tableId, Connection);
+                DynamicColumnQuery query = new DynamicColumnQuery(tableId, Connection, null);
                 query.FillByBrowserData((DataTable)orderBrowserDataSet.Order, mainGridView);
             }
             else

@@ -117,7 +117,7 @@ namespace RalbeRio.Sales.UI.Order
             this.colAttachmentIsDefault = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAttachmentIsGenerated = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAttachmentIsSigned = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.orderBrowserDataSet = new RalbeRio.Sales.UI.Order.OrderBrowserDataSet();
+            this.orderBrowserDataSet = new RalbeRio.Sales.OrderBrowserDataSet();
             this.orderBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.orderTableAdapter = new RalbeRio.Sales.OrderBrowserDataSetTableAdapters.OrderTableAdapter();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();

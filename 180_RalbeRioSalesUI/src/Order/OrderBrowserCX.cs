@@ -6,7 +6,6 @@ namespace RalbeRio.Sales.UI.Order
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using Jalsanex.Base;
-    using Cobra.Common;
     using RalbeRio.Data;
     using RalbeRio.EventLog;
     using WelnoLix;
@@ -18,11 +17,9 @@ namespace RalbeRio.Sales.UI.Order
     using RalbeRio.RemotePrint;
     using RalbeRio.Sales;
     using RalbeRio.Stock;
-    using RalbeRio.Task;
     using RalbeRio.Util;
     using Jalsanex.Custom;
     using Jalsanex.EKAER;
-    using Cobra.Firm;
     using Jalsanex.Util;
     using DevExpress.Data;
     using DevExpress.XtraBars;

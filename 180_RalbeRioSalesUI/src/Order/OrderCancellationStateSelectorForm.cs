@@ -28,15 +28,15 @@ namespace RalbeRio.Sales.UI.Order
             {
                 // Deleted and desisted both map to TÖRÖLT. Only rejected has its own value.
                 if (deletedRadio.Checked)
-                    return OrderCancellationState.Value.TÖRÖLT;
+                    return OrderCancellationState.Value.Deleted;
                 if (desistedRadio.Checked)
-                    return OrderCancellationState.Value.TÖRÖLT;
+                    return OrderCancellationState.Value.Deleted;
                 if (rejectedRadio.Checked)
-                    return OrderCancellationState.Value.REJECTED;
+                    return OrderCancellationState.Value.Rejected;
 
                 // Reached only before validation or after a cancelled dialog, since OnValidate
                 // rejects an empty choice.
-                return OrderCancellationState.Value.NOT_APPLICABLE;
+                return OrderCancellationState.Value.Valid;
             }
         }
 

@@ -3,6 +3,7 @@ using RalbeRio.Data;
 using RalbeRio.Sales;
 using Jalsanex.Db;
 using System;
+using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
@@ -65,7 +66,7 @@ namespace RalbeRio.Sales.UI.Order
                     AvatarRelationType = RalbeRio.Data.Avatar.AvatarRelationMode.SZERZODES,
                     AvatarRelationName = ord.OrderRow.VoucherNum + " rendelés szerződése",
 
-                    VoucherAddressTypeId = (int)VoucherAddressType.SZALLITASI,
+                    VoucherAddressTypeId = (int)VoucherAddressType.Delivery,
                     Name = !ord.OrderRow.IsNameNull() ? ord.OrderRow.Name : ord.OrderRow.VoucherNum,
                     Amount = !ord.OrderRow.IsAmountNull() ? ord.OrderRow.Amount : 0,
                     CurrencyId = !ord.OrderRow.IsCurrencyIdNull() ? ord.OrderRow.CurrencyId : "HUF",
@@ -104,7 +105,7 @@ namespace RalbeRio.Sales.UI.Order
                 // Success needs both AddedOnForm and a positive id. A cancelled dialog returns
                 // false and shows no message.
                 var dialogResult = RalbeRio.Data.UI.Avatar.ShowNewContractDialog(owner, data, out contractId, true);
-                if (dialogResult == RecResults.AddedOnForm && contractId > 0)
+                if (dialogResult == RecResults.Success && contractId > 0)
                 {
                     CMessageBox.Success();
                     return true;

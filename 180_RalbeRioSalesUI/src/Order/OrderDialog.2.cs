@@ -1,3 +1,5 @@
+using AvatarPropertyDataSet = RalbeRio.Firm.AvatarPropertyDataSet;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -7,7 +9,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Jalsanex.Custom;
-using Cobra.Data;
 using Jalsanex.EKAER.UI;
 using Jalsanex.Util;
 using Jalsanex.Base;
@@ -16,11 +17,9 @@ using RalbeRio.Util;
 using RalbeRio.Link;
 using RalbeRio.Data;
 using RalbeRio.Sales.UI;
-using RalbeRio.PaymentAcceptor;
 using RalbeRio.Product;
 using RalbeRio.Data.UI;
 using RalbeRio.DataCollection;
-using RalbeRio.DataCollection.UI;
 using Jalsanex.Db;
 using RalbeRio.Invoice;
 using RalbeRio.Login;
@@ -158,8 +157,8 @@ namespace RalbeRio.Sales.UI.Order
 
                 // When the order file no longer allows reservations, an existing order that was
                 // reserved is switched back to not reserved.
-                if (!OrderFileRow.Reservation && OrderRow.ReservationState == ReservationState.Value.Yes.ToInt())
-                    OrderRow.ReservationState = ReservationState.Value.No.ToInt();
+                if (!OrderFileRow.Reservation && OrderRow.ReservationState == ReservationState.Value.Reserved.ToInt())
+                    OrderRow.ReservationState = ReservationState.Value.Unreserved.ToInt();
 
                 if (this.OrderRow.IsTransactionTypeIdNull() == false)
                 {
@@ -238,7 +237,7 @@ namespace RalbeRio.Sales.UI.Order
             {
                 for (int i = 0; i < SalesPlugins.OrderVoucherPrinterPlugins.Count; i++)
                 {
-                    RalbeRio.Sales.UI.OrderVoucherPrinterPluginBase plugin = (RalbeRio.Sales.UI.OrderVoucherPrinterPluginBase)SalesPlugins.OrderVoucherPrinterPlugins[i];
+                    RalbeRio.Sales.OrderVoucherPrinterPluginBase plugin = (RalbeRio.Sales.OrderVoucherPrinterPluginBase)SalesPlugins.OrderVoucherPrinterPlugins[i];
                     OrderDataSet.ReportRow report = orderDataSet.Report.NewReportRow();
                     // Plugin printers get non-positive ids: the first plugin gets 0, the second
                     // -1, the third -2. This keeps them apart from report rows filled from the
@@ -251,7 +250,7 @@ namespace RalbeRio.Sales.UI.Order
 
                 for (int i = 0; i < SalesPlugins.OrderImportPlugins.Count; i++)
                 {
-                    Conto.Sales.UI.OrderImportPluginBase plugin = (Conto.Sales.UI.OrderImportPluginBase)SalesPlugins.OrderImportPlugins[i];
+                    RalbeRio.Sales.OrderImportPluginBase plugin = (RalbeRio.Sales.OrderImportPluginBase)SalesPlugins.OrderImportPlugins[i];
                     ToolStripMenuItem pluginMenuItem = new ToolStripMenuItem();
                     // The Tag holds the plugin's index in SalesPlugins.OrderImportPlugins;
                     // pluginMenuItem_Click reads it back to find the plugin.
@@ -270,7 +269,7 @@ namespace RalbeRio.Sales.UI.Order
                     
                     for (int i = 0; i < SalesPlugins.OrderItemPlugins.Count; i++)
                     {
-                        RalbeRio.Sales.UI.OrderItemPluginBase plugin = (RalbeRio.Sales.UI.OrderItemPluginBase)SalesPlugins.OrderItemPlugins[i];
+                        RalbeRio.Sales.OrderItemPluginBase plugin = (RalbeRio.Sales.OrderItemPluginBase)SalesPlugins.OrderItemPlugins[i];
                         ++mItemPluginCount;
                         ToolStripMenuItem pluginMenuItem = new ToolStripMenuItem();
                         // The Tag holds the index into SalesPlugins.OrderItemPlugins, read back in
@@ -341,8 +340,8 @@ namespace RalbeRio.Sales.UI.Order
             this.toNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.cNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
-            this.voucherAddress.ForbiddenActionIdFilter = (int)RalbeRio.DocumentTemplate.ActionType.Value.Order;
-            this.voucherAddress.ForbiddenModeFilter = (int)VoucherAddressControl.ForbiddenMode.NotAllowed;
+            this.voucherAddress.ForbiddenActionIdFilter = (int)RalbeRio.Partner.PartnerForbiddenAction.Value.SalesOrder;
+            this.voucherAddress.ForbiddenModeFilter = 1;
             this.voucherAddress.GetActionDate += new VoucherAddressControl.GetActionDateHandler(voucherAddress_GetActionDate);
 
             // A closed file or tax year makes the dialog read-only. Otherwise, an order dated on
@@ -410,7 +409,7 @@ namespace RalbeRio.Sales.UI.Order
             if ((sender as ToolStripMenuItem).Tag is int)
             {
                 int index = (int)(sender as ToolStripMenuItem).Tag;
-                RalbeRio.Sales.UI.OrderItemPluginBase plugin = (RalbeRio.Sales.UI.OrderItemPluginBase)SalesPlugins.OrderItemPlugins[index];
+                RalbeRio.Sales.OrderItemPluginBase plugin = (RalbeRio.Sales.OrderItemPluginBase)SalesPlugins.OrderItemPlugins[index];
                 if (plugin == null)
                     return;
                 // Pending grid edits are cancelled and focus leaves the grid before the copy is
@@ -502,7 +501,7 @@ namespace RalbeRio.Sales.UI.Order
             if ((sender as ToolStripMenuItem).Tag is int)
             {
                 int index = (int)(sender as ToolStripMenuItem).Tag;
-                RalbeRio.Sales.UI.OrderImportPluginBase plugin = (RalbeRio.Sales.UI.OrderImportPluginBase)SalesPlugins.OrderImportPlugins[index];
+                RalbeRio.Sales.OrderImportPluginBase plugin = (RalbeRio.Sales.OrderImportPluginBase)SalesPlugins.OrderImportPlugins[index];
                 if (plugin == null)
                     return;
                 orderBindingSource.RaiseListChangedEvents = false;
@@ -516,7 +515,9 @@ namespace RalbeRio.Sales.UI.Order
                 OrderDataSet ods = (OrderDataSet)((OrderDataSet)this.orderDataSet).Copy();
                 VoucherAddressDataSet vads = (VoucherAddressDataSet)((VoucherAddressDataSet)this.voucherAddress.VoucherAddressDataSet).Copy();
                 VoucherAddressDataSet dvads = (VoucherAddressDataSet)((VoucherAddressDataSet)this.deliveryVoucherAddress.VoucherAddressDataSet).Copy();
-                AvatarPropertyDataSet aprs = (AvatarPropertyDataSet)((AvatarPropertyDataSet)this.avatarProperty.AvatarPropertyDataSet).Copy();
+                // The plug-ins take RalbeRio.Link's property set; the control holds RalbeRio.Firm's: the copy is made by merge.
+                var aprs = new RalbeRio.Link.AvatarPropertyDataSet();
+                aprs.Merge(this.avatarProperty.AvatarPropertyDataSet);
                 // Collector items are written into the copy before the plugin runs, so the plugin
                 // sees the current collector state.
                 UpdateCollectorItems(ods);

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,7 +32,6 @@ using RalbeRio.Query;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Common.UI;
 using RalbeRio.Product;
-using RalbeRio.Partner.Dal;
 using RalbeRio.DocumentTemplate.UI;
 using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
@@ -83,8 +83,8 @@ namespace RalbeRio.Sales.UI.Order
 
             // With these settings the browser works with products marked forbidden for
             // sales-in-order on the order date.
-            browser.Settings.ForbiddenActionIdFilter = ForbiddenActionFilter.SalesInOrder;
-            browser.Settings.ForbiddenModeFilter = ForbiddenModeFilter.OnlyForbidden;
+            browser.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.SalesOrder;
+            browser.Settings.ForbiddenModeFilter = 2;
 
             if (browser.ShowDialog(null) != DialogResult.OK)
                 return false;
@@ -183,7 +183,7 @@ namespace RalbeRio.Sales.UI.Order
                 if (mTransactionTypeId > 0)
                 {
                     // csak akkor beállítható az áfakulcs, ha a szerződés alapján vagyunk, és nem árajánlat
-                    if (!productItemRow.IsTaxIdNull() && mTransactionTypeId == OrderType.Contract)
+                    if (!productItemRow.IsTaxIdNull() && mTransactionTypeId == (int)OrderType.Value.Finalized)
                     {
                         itemGrid.CurrentRow.Cells[taxIdColumn.Index].Value = productItemRow.TaxId;
                     }
@@ -361,14 +361,14 @@ namespace RalbeRio.Sales.UI.Order
 
             switch ((OrderType.Value)OrderRow.TypeId)
             {
-                case OrderType.Value.Partnership:
+                case OrderType.Value.Template:
                     //nem csinálunk semmit, gondolom..
                     break;
 
-                case OrderType.Value.Contract:
+                case OrderType.Value.Finalized:
                     break;
 
-                case OrderType.Value.Offer:
+                case OrderType.Value.Draft:
                     finalize = finalizeCheckBox.Checked;
                     break;
             }
@@ -386,7 +386,7 @@ namespace RalbeRio.Sales.UI.Order
                 // The second argument is true only for an order that is neither being finalized
                 // nor a contract. The last argument of this and the following saves is true when
                 // the order save produced an empty change log.
-                avatarProperty.SaveAvatarProperty(order.OrderRow.AvatarId, !finalize && !(OrderRow.TypeId == OrderType.Contract),
+                avatarProperty.SaveAvatarProperty(order.OrderRow.AvatarId, !finalize && !(OrderRow.TypeId == (int)OrderType.Value.Finalized),
                      connection, transaction, string.IsNullOrEmpty(order.ChangeLog));
                 tasks.SaveTasks(order.OrderRow.AvatarId, connection, transaction);
                 eventLog.SaveEventLogs(order.OrderRow.AvatarId, connection, transaction);
@@ -482,9 +482,9 @@ namespace RalbeRio.Sales.UI.Order
 
             // Printing happens only when the dialog closes, the report panel is visible, a real
             // printer is selected and the order is a contract in draft or redraw status.
-            if (CloseAfterOk && reportPanel.Visible && printNeeded && OrderRow.TypeId == OrderType.Contract)
+            if (CloseAfterOk && reportPanel.Visible && printNeeded && OrderRow.TypeId == (int)OrderType.Value.Finalized)
             {
-                if (OrderRow.StatusId == OrderStatus.Redraw || OrderRow.StatusId == OrderStatus.Draft)
+                if (OrderRow.StatusId == (int)OrderStatus.Value.Redraw || OrderRow.StatusId == (int)OrderStatus.Value.Draft)
                 {
                     mWaitBox.Line = LocalText.Sales_ProcessPrint;
                     if (printNeeded && string.IsNullOrEmpty(printerName))
@@ -567,7 +567,7 @@ namespace RalbeRio.Sales.UI.Order
                     connection.Close();
                 }
 
-                if (OrderRow.TypeId == OrderType.Contract)
+                if (OrderRow.TypeId == (int)OrderType.Value.Finalized)
                 {
                     mWaitBox.Line = LocalText.Sales_PostProcess;
 
@@ -590,14 +590,14 @@ namespace RalbeRio.Sales.UI.Order
                 }
 
                 // Foglalás kezelése
-                if (OrderRow.TypeId == OrderType.Value.Contract.ToInt())
+                if (OrderRow.TypeId == OrderType.Value.Finalized.ToInt())
                 {
                     string message = null;
 
                     // Reservations are built for every state except NotUsed and Resolved. With
                     // NotUsed, existing reservation moves on schedules are released instead. A
                     // Resolved state does neither.
-                    if (OrderRow.ReservationState != ReservationState.Value.NotUsed.ToInt() &&
+                    if (OrderRow.ReservationState != ReservationState.Value.Unset.ToInt() &&
                         OrderRow.ReservationState != ReservationState.Value.Resolved.ToInt())
                     {
                         mWaitBox.Line = LocalText.Sales_ProcessReservation;
@@ -621,7 +621,7 @@ namespace RalbeRio.Sales.UI.Order
                             connection.Close();
                         }
                     }
-                    else if (OrderRow.ReservationState == ReservationState.Value.NotUsed.ToInt() &&
+                    else if (OrderRow.ReservationState == ReservationState.Value.Unset.ToInt() &&
                         orderDataSet.OrderItemSchedule.Any(x => !x.IsReservationMoveIdNull()))
                     {
                         mWaitBox.Line = LocalText.Sales_ProcessReservationResolvation;
@@ -674,7 +674,7 @@ namespace RalbeRio.Sales.UI.Order
                 avatarCollector.HasChanges() ||
                 autoCollectorControl.HasChanges() ||
                 avatarProperty.HasChanges() ||
-                (OrderRow.TypeId == OrderType.Offer && finalizeCheckBox.Checked);
+                (OrderRow.TypeId == (int)OrderType.Value.Draft && finalizeCheckBox.Checked);
         }
 
         protected override void RejectChanges()

@@ -15,18 +15,13 @@ using RalbeRio.Partner;
 using RalbeRio.Data;
 using System.Data.SqlClient;
 using Jalsanex.Profile;
-using RalbeRio.Sales.EKAER.UI;
 using DevExpress.XtraGrid.Columns;
 using RalbeRio.Sales.EKAER;
 using RalbeRio.Partner.UI;
 using Jalsanex.Custom;
 using RalbeRio.Query;
 using System.Linq;
-using RalbeRio.Sales.Delivery;
-using RalbeRio.Sales.Delivery.UI;
 using RalbeRio.RemotePrint.UI;
-using Cobra.Boss.Boss;
-using RalbeRio.Invoice.TaxReduce;
 
 
 namespace RalbeRio.Sales.UI.Order {
@@ -113,7 +108,7 @@ namespace RalbeRio.Sales.UI.Order {
 			else if (this.IsDraft)
 			{
 				this.finalizeCheckBox.Checked = this.FinalizeChecked;
-			} else if (this.OrderRow.CancellationState != (int)CancellationState.None)
+			} else if (this.OrderRow.CancellationState != (int)OrderCancellationState.Value.Valid)
 			{
 				this.reportPanel.Visible = false;
 				this.itemGridInputPanel.Enabled = false;
@@ -286,7 +281,7 @@ namespace RalbeRio.Sales.UI.Order {
 				}
 
 				DateTime bookingDate = orderDateEdit.Value is DateTime ? (DateTime)orderDateEdit.Value : DateTime.Today;
-				int? agentPartnerId = PartnerUtil.GetAgentPartnerId(
+				int? agentPartnerId = QuaraTor.Partner.PartnerUtil.GetAgentPartnerId(
 					this.voucherAddress.VoucherAddressRow.PartnerId, this.voucherAddress.VoucherAddressRow.DepartmentId, bookingDate, this.Connection, null);
 
 				if (agentPartnerId.HasValue) {
@@ -386,9 +381,9 @@ namespace RalbeRio.Sales.UI.Order {
         protected override void OnValidate()
         {
             avatarCollector.CheckAvatarCollectorCategory();
-            // && binds tighter than ||, so offers are always checked here, while orders are
+            // && binds tighter than ||, so finalized orders are always checked here, while drafts are
             // checked only when finalize is ticked.
-            if (OrderRow.TypeId == (Byte)OrderTypeEnum.Offer || OrderRow.TypeId == (Byte)OrderTypeEnum.Order && this.finalizeCheckBox.Checked)
+            if (OrderRow.TypeId == (Byte)OrderType.Value.Finalized || OrderRow.TypeId == (Byte)OrderType.Value.Draft && this.finalizeCheckBox.Checked)
 			{
 				// véglegesítésnél ellenörizzük, hogy van tétel ütemezés megadva a tételhez
 				if (!this.OrderRow.IsDueDateNull())
@@ -415,7 +410,7 @@ namespace RalbeRio.Sales.UI.Order {
             }
 
             if (LicenseReader.IsFunctionActive("Cobra.CreditLimitCheck")
-                && OrderRow.TypeId == (Byte)OrderTypeEnum.Order
+                && OrderRow.TypeId == (Byte)OrderType.Value.Draft
                 && finalizeCheckBox.Checked)
             {
                 using (OrderValidator validator = new OrderValidator(orderDataSet, voucherAddress.VoucherAddressDataSet, Connection, null))

@@ -646,7 +646,7 @@ namespace RalbeRio.Sales.UI.Order
 				// collector.
 				if (this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.FindBySrcAvatarIdCollectorId(this.avatarCollector.FromAvatarId, ar.CollectorId) == null)
 				{
-					Link.AvatarCollectorDataSet.AvatarCollectorRow newAvatarCollector = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
+					RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newAvatarCollector = this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
 
 					newAvatarCollector.SrcAvatarId = this.avatarCollector.FromAvatarId;
 					newAvatarCollector.Amount = ar.Amount;

@@ -1,3 +1,4 @@
+using Collector = RalbeRio.Link.Collector;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -30,56 +31,8 @@ using RalbeRio.Product;
 
 namespace RalbeRio.Sales.UI.Order
 {
-	internal class OrderDialog : CXDialogBase
+	internal partial class OrderDialog : CXDialogBase
 	{
-		#region Private members
-
-		private int mTransactionTypeId;
-
-		private VoucherAddressControl voucherAddress;
-		private CDataGrid itemGrid;
-		private System.Windows.Forms.BindingSource orderBindingSource;
-		private OrderDataSet orderDataSet;
-		private System.Windows.Forms.BindingSource orderItemBindingSource;
-		private DateEdit orderDateEdit;
-		private CComboBox currencyIdCombo;
-		private System.Windows.Forms.BindingSource orderItemScheduleBindingSource;
-		private RalbeRio.Project.UI.ProjectEdit srcProjectIdEdit;
-		private CComboBox paymentIdCComboBox;
-		private CComboBox PriceTypeComboBox;
-		private CDataGrid itemPropertyGrid;
-		private System.Windows.Forms.BindingSource orderItemPropertyBindingSource;
-		private CComboBox stockVoucherFileComboBox;
-		private AvatarCollectorControl avatarCollector;
-		private System.Windows.Forms.BindingSource orderItemCollectorBindingSource;
-		private TextColumn itemPropertyValueColumn;
-		private VoucherAddressControl deliveryVoucherAddress;
-		private DateEdit ExpectedPayementDateDateEdit;
-		private AutoCollectorControl autoCollectorControl;
-		private DevExpress.XtraEditors.RadioGroup expectedPayementGroup;
-		private XCIntegerEdit expectedPayementDelayEdit;
-		private TextColumn idColumn;
-		private TextColumn scheduleIdentifierColumn;
-		private System.Windows.Forms.BindingSource orderItemAttachmentBindingSource;
-		private GridColumn colSelected;
-		private BarToggleSwitchItem showStockQuantitiesCheck;
-		#endregion
-
-		public int OrderFileId { get; set; }
-		public int AvatarId { get; }
-		private bool IsFormLoading = false;
-
-		#region Private properties
-
-		private int? LastStockId { get; set; }
-
-		private OrderDataSet.OrderRow OrderRow => (OrderDataSet.OrderRow)orderDataSet.Order.Rows[0];
-
-		private OrderDataSet.OrderFileRow OrderFileRow => orderDataSet.OrderFile[0];
-
-		private OrderDataSet.TaxYearRow mTaxYearRow => orderDataSet.TaxYear[0];
-		#endregion Private Properties
-
 		#region CollectorItem handling
 
 		/// <summary>
@@ -220,7 +173,7 @@ namespace RalbeRio.Sales.UI.Order
 
 			if (productBundleBrowserHandler.ShowDialog() == DialogResult.OK)
 			{
-				var productBundle = new RalbeRio.Product.ProductBundle.ProductBundle(productBundleBrowserHandler.ProductBundleId, Connection);
+				var productBundle = new RalbeRio.Product.ProductBundle.ProductBundle(productBundleBrowserHandler.ProductBundleId, Connection, null);
 
 				if (productBundle.mProductBundleRow.Inactive)
 				{
@@ -479,8 +432,8 @@ namespace RalbeRio.Sales.UI.Order
 				productBrowserHandler.Settings.ForbiddenActionDateFilter = bookingDateCheck;
 			}
 
-			productBrowserHandler.Settings.ForbiddenActionIdFilter = (int)UI.Product.ProductBrowser.ProductAction.Put;
-			productBrowserHandler.Settings.ForbiddenModeFilter = (int)UI.Product.ProductBrowser.ActionType.Stock;
+			productBrowserHandler.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.SalesOrder;
+			productBrowserHandler.Settings.ForbiddenModeFilter = 1;
 			if (productBrowserHandler.ShowDialog() == DialogResult.OK)
 			{
 				foreach (var productId in productBrowserHandler.SelectedIdentifiers)
@@ -643,7 +596,7 @@ namespace RalbeRio.Sales.UI.Order
 					{
 						avatarCollectorRow.Amount = 0;
 					}
-					avatarCollectorRow.LedgerRelated = Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection).Value;
+					avatarCollectorRow.LedgerRelated = Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection, null).Value;
 					if (newRow)
 					{
 						avatarCollector.AvatarCollectorDataSet.AvatarCollector.AddAvatarCollectorRow(avatarCollectorRow);
@@ -669,7 +622,7 @@ namespace RalbeRio.Sales.UI.Order
 					autoCollectorRow.Percent = projectCollector.Percent;
 					// Ledger collectors carry only the percent; their amount is always 0 here.
 					autoCollectorRow.Amount = 0;
-					autoCollectorRow.LedgerRelated = Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection).Value;
+					autoCollectorRow.LedgerRelated = Collector.IsCollectorLedgerRelated(projectCollector.CollectorId, Connection, null).Value;
 					if (newRow)
 					{
 						autoCollectorControl.AutoCollectorDataSet.AutoCollector.AddAutoCollectorRow(autoCollectorRow);

@@ -1,3 +1,4 @@
+using Globals = RalbeRio.Data.Globals;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +11,6 @@ using Jalsanex.Db;
 using Jalsanex.Base;
 using Jalsanex.Util;
 using RalbeRio.Plugin;
-using RalbeRio.Sales.UI.LocalDataSets;
 using RalbeRio.Sales.UI.Properties;
 
 #region Névtér importálása

@@ -20,7 +20,6 @@ using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.DataCollection;
 using RalbeRio.Stock.UI;
-using RalbeRio.Sales.UI.Order.Datafile;
 using RalbeRio.Project;
 using Jalsanex.Db;
 using Jalsanex.Util;

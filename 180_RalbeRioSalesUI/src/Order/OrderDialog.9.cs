@@ -6,22 +6,14 @@ namespace RalbeRio.Sales.UI.Order
 
     using JalsanexInputLanguage = System.Windows.Forms.InputLanguage;
 
-    using Jalsanex.Base.Common.UI;
     using Jalsanex.Base;
-    using RalbeRio.Base.Common;
     using RalbeRio.Common.UI;
     using RalbeRio.Common;
-    using RalbeRio.Common.UI.Controls;
     using RalbeRio.Contract;
-    using RalbeRio.Contract.UI;
-    using RalbeRio.Contract.UI.Controls;
     using RalbeRio.Firm;
     using RalbeRio.Firm.UI;
     using RalbeRio.Invoice;
-    using RalbeRio.Item;
     using RalbeRio.Login;
-    using RalbeRio.Order;
-    using RalbeRio.Order.Util;
     using RalbeRio.Partner;
     using RalbeRio.Partner.UI;
     using RalbeRio.Product.UI;
@@ -29,22 +21,11 @@ namespace RalbeRio.Sales.UI.Order
     using RalbeRio.Project.UI;
     using RalbeRio.Query;
     using RalbeRio.Sales;
-    using RalbeRio.Sales.UI.Common;
     using RalbeRio.Stock;
-    using RalbeRio.Voucher;
-    using RalbeRio.Voucher.UI;
-    using RalbeRio.TASI.UI;
-    using RalbeRio.TASI;
     using RalbeRio.Util;
-    using Jalsanex.Custom.Sales;
     using Jalsanex.Util;
-    using Jalsanex.Notification.UI.Controls;
     using Jalsanex.Notification;
-    using Jalsanex.Notification.Notifier;
     using RalbeRio.Invoice.UI;
-    using RalbeRio.Project.Voucher;
-    using RalbeRio.Partner.EDI.Order;
-    using RalbeRio.Invoice.Info;
     using RalbeRio.Data.UI;
 	
 	#endregion using directives

@@ -59,7 +59,7 @@ namespace RalbeRio.Sales.UI.Order
             Jalsanex.Custom.CLabel reservationLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OrderDialog));
             this.components = new System.ComponentModel.Container();
-            this.voucherAddress = new RalbeRio.Sales.UI.Order.VoucherAddressControl();
+            this.voucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.propertyTab = new System.Windows.Forms.TabPage();
             this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.miscTab = new System.Windows.Forms.TabPage();
@@ -124,7 +124,7 @@ namespace RalbeRio.Sales.UI.Order
             this.toAvatarRelationToAvatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.toAvatarRelationBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.inputBrowserToolStrip2 = new Jalsanex.Custom.InputBrowserToolStrip();
-            this.deliveryVoucherAddress = new RalbeRio.Sales.UI.Order.VoucherAddressControl();
+            this.deliveryVoucherAddress = new RalbeRio.Sales.UI.VoucherAddressControl();
             this.avatarVehicleControl = new RalbeRio.Partner.UI.Vehicle.AvatarVehicleControlX();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.itemTab = new System.Windows.Forms.TabPage();

@@ -24,7 +24,6 @@ using RalbeRio.Product;
 using RalbeRio.Project;
 using RalbeRio.Project.UI;
 using RalbeRio.Sales.OrderDataSetTableAdapters;
-using RalbeRio.Sales.OrderLookUpDataSetTableAdapters;
 using RalbeRio.Stock;
 using RalbeRio.Stock.UI;
 using Jalsanex.Custom;
@@ -35,7 +34,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraVerticalGrid;
-using WelnoLix.Upgrade.Upgrade_20250710_1505_MODIFY_SP_AvatarRelationSelect_V2;
 using RalbeRio.Partner.UI.Vehicle;
 
 namespace RalbeRio.Sales.UI.Order
@@ -73,7 +71,7 @@ namespace RalbeRio.Sales.UI.Order
         private TabPage taskTab;
         private TabPage attachmentTab;
         private AvatarTasks tasks;
-        private XAttachmentsControl attachments;
+        private RalbeRio.Link.UI.XAttachmentsControl attachments;
         private CDataGrid itemGrid;
         private SplitButton importButton;
         private CheckBox finalizeCheckBox;
@@ -124,7 +122,7 @@ namespace RalbeRio.Sales.UI.Order
         private TabPage footNoteTab;
         private TextBox fooltNoteTextBox;
         private CheckBox bruttoCalcModeCheckBox;
-        private ProjectEdit srcProjectIdEdit;
+        private RalbeRio.Project.UI.ProjectEdit srcProjectIdEdit;
         private TabPage completedTab;
         private CInputBrowser completedGrid;
         private BindingSource completedItemsBindingSource;
@@ -208,7 +206,7 @@ namespace RalbeRio.Sales.UI.Order
         private TabPage avatarCollectionTabPage;
         private AvatarCollectorControl avatarCollector;
         private TabPage itemCollectorTabPage;
-        private InvoiceCollector invoiceCollector;
+        private RalbeRio.Invoice.UI.InvoiceCollector invoiceCollector;
         private BindingSource orderItemCollectorBindingSource;
         private OrderDataSetTableAdapters.OrderItemCollectorTableAdapter orderItemCollectorTableAdapter;
         private TabPage orderTemplateNameTabPage;
@@ -375,9 +373,9 @@ namespace RalbeRio.Sales.UI.Order
         private int? LastStockId { get; set; }
         private int TaxYearId { get; set; }
         /// <summary>
-        /// The booking exchange direction defaults to output, the sales side.
+        /// The booking exchange type defaults to the national bank rate (4), as in OrderDialogCX.
         /// </summary>
-        private int mBookingExchangeType = (int)BookingExchangeType.OutPut;
+        private int mBookingExchangeType = (int)Jalsanex.Util.ExchangeTypes.Value.NationalBank;
 
         /// <summary>
         /// The order dataset holds at most one order, at row 0. This returns null while nothing is
@@ -526,12 +524,12 @@ namespace RalbeRio.Sales.UI.Order
             // adapters. Child rows such as items and schedules can be loaded or added before the
             // rows they refer to.
             orderDataSet.EnforceConstraints = false;
-            transactionTypeIdComboBox.DataSource = Util.VoucherTransaction.Instance.Names;
-            transactionTypeIdComboBox.DisplayMember = Util.EnumDataSource.NameMember;
-            transactionTypeIdComboBox.ValueMember = Util.EnumDataSource.IdIntMember;
+            transactionTypeIdComboBox.DataSource = Jalsanex.Util.VoucherTransaction.Instance.Names;
+            transactionTypeIdComboBox.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            transactionTypeIdComboBox.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
             colAttachmentSourceIdRepositoryItem.DataSource = AttachmentSourceId.Instance.Names;
-            colAttachmentSourceIdRepositoryItem.DisplayMember = Util.EnumDataSource.NameMember;
-            colAttachmentSourceIdRepositoryItem.ValueMember = Util.EnumDataSource.IdIntMember;
+            colAttachmentSourceIdRepositoryItem.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
+            colAttachmentSourceIdRepositoryItem.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
 
             // Reference lists that do not depend on the order are loaded once, before any
             // constructor overload fills order-specific tables.
@@ -581,13 +579,13 @@ namespace RalbeRio.Sales.UI.Order
 
                 // The stored TypeId decides the mode. Draft and Template set their own flags, and
                 // any other type is a regular order with both flags false.
-                if (OrderRow.TypeId == (int)OrderType.Draft)
+                if (OrderRow.TypeId == (int)OrderType.Value.Draft)
                 {
                     IsDraft = true;
                     IsTemplate = false;
                 }
                 else
-                    if (OrderRow.TypeId == (int)OrderType.Template)
+                    if (OrderRow.TypeId == (int)OrderType.Value.Template)
                     {
                         IsDraft = false;
                         IsTemplate = true;

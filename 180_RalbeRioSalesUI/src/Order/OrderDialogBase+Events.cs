@@ -1,15 +1,10 @@
 using Jalsanex.Base;
-using RalbeRio.Data.UI.SeriesView;
 using RalbeRio.Link;
 using RalbeRio.Project.UI;
-using RalbeRio.Sales.Data;
 using RalbeRio.Sales.ProductLookupDataSetTableAdapters;
 using RalbeRio.Sales.UI.Order;
-using RalbeRio.Sales.UI.Order.Base;
-using RalbeRio.Sales.UI.ProductLookup;
 using RalbeRio.Util;
 using Jalsanex.Custom;
-using DevExpress.Data.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 #region
 
 using System;
@@ -10,8 +12,6 @@ using System.Drawing.Text;
 using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Common.UI.Property;
-using RalbeRio.Common.UI.Schedule;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using WelnoLix;
@@ -21,8 +21,6 @@ using RalbeRio.Link.Communication;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Login;
 using RalbeRio.Plugin;
-using RalbeRio.Sales.Login;
-using RalbeRio.Sales.UI.Financial.Dialog;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Db;
@@ -156,8 +154,8 @@ namespace RalbeRio.Sales.UI.Order
             tasksControl.LoadTasks(AvatarId, Connection);
             eventLogControl.LoadEventLogs(AvatarId, partnerId, Connection);
             avatarPropertyControl.BeforeBrowse += avatarProperty_BeforeBrowse;
-            voucherGenerationControl.OptionsReport.ReportTypeId = ReportTypes.Value.Order;
-            voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = EmailTemplateTypes.Value.Order;
+            voucherGenerationControl.OptionsReport.ReportTypeId = ReportTypes.Value.SalesOrder;
+            voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = RalbeRio.Notification.EmailTemplateTypes.Value.SalesOrderNotification;
             voucherGenerationControl.EventLogging = OrderFileRow.EventLogging;
             reportTableAdapter.Fill(orderDataSet.Report, 66);
 

@@ -288,7 +288,7 @@ namespace RalbeRio.Sales.UI.Order
             this.importBarSubItem.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("importBarSubItem.ImageOptions.LargeImageIndex")));
             this.importBarSubItem.ImageOptions.LargeImageKey = resources.GetString("importBarSubItem.ImageOptions.LargeImageKey");
             ((DevExpress.Utils.ImageOptions)(this.importBarSubItem.ImageOptions)).SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("importBarSubItem.ImageOptions.SvgImage")));
-            ((DevExpress.XtraBars.BarLinkContainerItem)(this.importBarSubItem)).LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.importBarSubItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.importTemplateBarButtonItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.importOrderBarButtonItem)});
             this.importBarSubItem.Name = "importBarSubItem";

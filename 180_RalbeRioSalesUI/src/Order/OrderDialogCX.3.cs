@@ -1,3 +1,5 @@
+using PartnerUtil = RalbeRio.Partner.PartnerUtil;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -485,7 +487,7 @@ WHERE
 						voucherGenerationControl.LanguageId = langId;
 					}
 				}
-				int? agentPartnerId = PartnerUtil.GetAgentPartnerId(vaRow.PartnerId, vaRow.DepartmentId, bookingDate, Connection, null);
+				int? agentPartnerId = QuaraTor.Partner.PartnerUtil.GetAgentPartnerId(vaRow.PartnerId, vaRow.DepartmentId, bookingDate, Connection, null);
 				if (agentPartnerId.HasValue)
 					agentPartnerEdit.EditValue = agentPartnerId.Value;
 			}

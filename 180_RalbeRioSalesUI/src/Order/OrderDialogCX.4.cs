@@ -918,19 +918,19 @@ namespace RalbeRio.Sales.UI.Order
 
 			switch (transactionTypeId)
 			{
-				case (int)CCD.eTransactionType.Domestic:
+				case (int)Jalsanex.Util.VoucherTransaction.Value.Domestic:
 					if (mDefaultTaxIdDomestic != null)
 					{
 						orderDataSet.OrderItem.TaxIdColumn.DefaultValue = mDefaultTaxIdDomestic;
 					}
 					break;
-				case (int)CCD.eTransactionType.EU:
+				case (int)Jalsanex.Util.VoucherTransaction.Value.EU:
 					if (mDefaultTaxIdEU != null)
 					{
 						orderDataSet.OrderItem.TaxIdColumn.DefaultValue = mDefaultTaxIdEU;
 					}
 					break;
-				case (int)CCD.eTransactionType.Other:
+				case (int)Jalsanex.Util.VoucherTransaction.Value.ThirdCountry:
 					if (mDefaultTaxIdOther != null)
 					{
 						orderDataSet.OrderItem.TaxIdColumn.DefaultValue = mDefaultTaxIdOther;

@@ -279,7 +279,7 @@ namespace RalbeRio.Sales.UI.Order
             if (!OrderRow.IsCurrencyIdNull())
                 handler.Settings.CurrencyIdFilter = OrderRow.CurrencyId;
 
-            handler.Settings.InactiveFilter = (int)RecFilterInactive.OnlyActives;
+            handler.Settings.InactiveFilter = 0;
             handler.AutoFill = true;
 
             // Rendelés dátumának átadása
@@ -372,7 +372,7 @@ namespace RalbeRio.Sales.UI.Order
                     decimal newItemQuantity = (edit is decimal) ? (decimal)edit : 0;
                     decimal? itemDiscountPercent = defaultDiscountPercentDecimalEdit.EditValue as decimal?;
 
-                    AddNewItem(row.ProductId, newItemQuantity, itemDiscountPercent, row.ProductBundleId, row.Quantity, price);
+                    AddNewItem(row.ProductId, newItemQuantity, itemDiscountPercent, row.ProductBundleId, row.Quantity, price, false);
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace RalbeRio.Sales.UI.Order
             if (edit is int)
             {
                 int priceTypeId = (int)edit;
-                handler.Settings.PriceTypeFilter = new int?(priceTypeId);
+                handler.Settings.PriceTypeFilter = priceTypeId;
             }
 
             handler.Settings.CurrencyIdFilter = currencyLookUpEdit.EditValue as string;
@@ -459,8 +459,8 @@ namespace RalbeRio.Sales.UI.Order
 
             // Products whose sales are forbidden are filtered out as of the order date passed
             // above.
-            handler.Settings.ForbiddenActionIdFilter = (int)RecForbiddenAction.Sales; // Eladásra nem engedélyezett termékek szűrése
-            handler.Settings.ForbiddenModeFilter = (int)RecForbiddenMode.Forbidden;
+            handler.Settings.ForbiddenActionIdFilter = (int)RalbeRio.Product.ProductForbiddenAction.Value.SalesOrder; // Eladásra nem engedélyezett termékek szűrése
+            handler.Settings.ForbiddenModeFilter = 1;
 
             if (handler.ShowDialog() != DialogResult.OK)
                 return;
@@ -471,7 +471,7 @@ namespace RalbeRio.Sales.UI.Order
 
             // Every selected product is added with the same quantity and default discount.
             foreach (int productId in handler.SelectedIdentifiers)
-                AddNewItem(productId, newRowQty, discountPercent);
+                AddNewItem(productId, newRowQty, discountPercent, 0, decimal.Zero, decimal.Zero, false);
         }
 
         #endregion Gyors termékböngészés
@@ -516,7 +516,7 @@ WHERE
             ContoUser.EnqueueRecentVoucher(AvatarId, string.Format("Sales.Order-{0}", AvatarId),
                 RecentVoucherActivityText(), null,
                 () => new OrderDialogHandler { FinalizeChecked = FinalizeChecked }
-                    .InvokeDialog(null, Id, OrderRow.OrderFileId));
+                    .InvokeDialog(null, Id, OrderRow.OrderFileId, System.Data.SqlTypes.SqlBinary.Null));
         }
 
         /// <summary>
@@ -530,10 +530,10 @@ WHERE
             {
                 switch (OrderRow.TypeId)
                 {
-                    case (int)RecOrderType.Template:
+                    case (int)OrderType.Value.Template:
                         return String.Format(LocalText.ActivityText_OrderTemplate, String.Format("{0} [{1} - {2}]",
                             orderDataSet.OrderTemplateName[0].Name, TaxYearRow.YearNum, OrderFileRow.Name));
-                    case (int)RecOrderType.Quotation:
+                    case (int)OrderType.Value.Draft:
                         string partnerName = mOrder.VoucherAddressRow.Name;
                         return String.Format(LocalText.ActivityText_OrderDraft, String.Format("{0}, {1:#,##.##} {2}", partnerName,
                             OrderRow.Total, OrderRow.CurrencyId));
@@ -582,8 +582,8 @@ WHERE
                 bool addRow = false;
 
                 // A project collector set to both places gets an avatar row and an auto row.
-                if (projectCollectorRow.PlacementOnVoucher == (int) RecLocationOnVoucher.Avatar ||
-                    projectCollectorRow.PlacementOnVoucher == (int) RecLocationOnVoucher.AvatarAndAuto)
+                if (projectCollectorRow.PlacementOnVoucher == (int) PlacementOnVoucherTypes.AvatarCollector ||
+                    projectCollectorRow.PlacementOnVoucher == (int) PlacementOnVoucherTypes.AvatarAndLedgerCollector)
                 {
                     // An existing, not deleted avatar collector with the same CollectorId is
                     // overwritten rather than duplicated.
@@ -629,8 +629,8 @@ WHERE
 
                 // Automata gyűjtő hozzáadása
                 addRow = false;
-                if (projectCollectorRow.PlacementOnVoucher == (int) RecLocationOnVoucher.Auto ||
-                    projectCollectorRow.PlacementOnVoucher == (int) RecLocationOnVoucher.AvatarAndAuto)
+                if (projectCollectorRow.PlacementOnVoucher == (int) PlacementOnVoucherTypes.LedgerCollector ||
+                    projectCollectorRow.PlacementOnVoucher == (int) PlacementOnVoucherTypes.AvatarAndLedgerCollector)
                 {
                     OrderDataSet.AutoCollectorRow row = orderDataSet.AutoCollector.Where(x =>
                         x.RowState != DataRowState.Deleted
@@ -669,7 +669,7 @@ WHERE
         /// </summary>
         private RecResults InvokeItemInputDialog(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try
             {
                 // A szerkesztés alatt álló értékek adatsorba írása,
@@ -714,7 +714,7 @@ WHERE
             }
 
             // Ha módosítottuk az adatsort akkor a változásokat átmásolja az eredeti adatsorba
-            if (result == RecResults.Edit)
+            if (result == RecResults.Success)
             {
                 // Constraints are off while the item tables are cleared and merged again, so child
                 // rows can arrive before their parents. Turning them back on in finally checks the
@@ -747,7 +747,7 @@ WHERE
                 // removed rows.
                 OrderUtils.RenumberOrdinalNumbers(orderDataSet);
                 orderItemBindingSource.RaiseListChangedEvents = true;
-            } // if (result == RecResults.Edit)
+            } // if (result == RecResults.Success)
 
             // newItemId stays 0 unless the input dialog sets it. Focus only moves when a row with
             // that Id is found.
@@ -773,7 +773,7 @@ WHERE
             {
                 // Every current address channel value is offered as a recipient; TryAddRange is
                 // used so values it cannot take are skipped.
-                this.voucherGenerationControl.OptionsEmail.Recipients.TryAddRange(row.Field<string>("Value"), 0, 0);
+                this.voucherGenerationControl.OptionsEmail.Recipients.TryAddRange(row.Field<string>("Value"));
             }
         }
 

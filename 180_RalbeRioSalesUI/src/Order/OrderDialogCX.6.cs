@@ -338,7 +338,7 @@ namespace RalbeRio.Sales.UI.Order
 			if(ReadOnly)
 				return;
 
-			while(InvokeItemInputDialog(0) == RecResults.OpenNext);
+			while(InvokeItemInputDialog(0) == RecResults.Success);
 		}
 
 		/// Tétel módosítása
@@ -357,12 +357,12 @@ namespace RalbeRio.Sales.UI.Order
 		{
 			// Starting with OpenNext lets the loop run at least once. It ends at OpenStop or past
 			// the last visible row.
-			RecResults recResult = RecResults.OpenNext;	// ...amíg next-re nyomunk...
+			RecResults recResult = RecResults.Success;	// ...amíg next-re nyomunk...
 
 			int visibleIndex = itemsGridView.GetVisibleIndex(itemsGridView.FocusedRowHandle);
 			int rowHandle = itemsGridView.GetVisibleRowHandle(visibleIndex);
 
-			while(recResult != RecResults.OpenStop && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while(recResult != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				// Group rows have no OrderItemRow, so focus moves only to data rows.
 				if(itemsGridView.GetDataRow(rowHandle) is OrderDataSet.OrderItemRow)
@@ -421,7 +421,7 @@ namespace RalbeRio.Sales.UI.Order
 						// A report id of zero or below selects a printer plugin instead of a
 						// stored report; its absolute value is the plugin's index, so -3 selects
 						// plugin 3.
-						OrderVoucherPrinterPluginBase plugin = (OrderVoucherPrinterPluginBase)SalesPlugins.OfferVoucherPrinterPlugins[Math.Abs(sourceReportId)];
+						OrderVoucherPrinterPluginBase plugin = (OrderVoucherPrinterPluginBase)SalesPlugins.OrderVoucherPrinterPlugins[Math.Abs(sourceReportId)];
 						plugin.PerformPrint(this.OrderRow.Id, null, 1, conn, transaction);
 					}
 

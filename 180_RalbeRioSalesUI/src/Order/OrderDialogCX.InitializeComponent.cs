@@ -7,12 +7,10 @@ using RalbeRio.Firm.UI;
 using RalbeRio.Partner;
 using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
-using RalbeRio.Sales.UI.Common;
 using RalbeRio.Util;
 using RalbeRio.Standard.UI;
 using Jalsanex.EKAER;
 using Jalsanex.EKAER.UI;
-using Jalsanex.EKAER.UI.Controls;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 
@@ -23,9 +21,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 
-using Support = RalbeRio.Sales.UI.Orders.Order.Support;
-using AppProfile = RalbeRio.Sales.UI.Common.Profile;
-using RalbeRio.Common.UI.Sales;
 
 namespace RalbeRio.Sales.UI.Order
 {

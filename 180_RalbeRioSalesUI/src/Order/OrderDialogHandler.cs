@@ -112,7 +112,7 @@ namespace RalbeRio.Sales.UI.Order {
 
     public RecResults ShowDialog(SqlBinary knownTimestamp, bool modal = true) => ShowDialog(null, knownTimestamp, modal);
     public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, bool modal = true) {
-      RecResults retVal = RecResults.Undefined;
+      RecResults retVal = RecResults.Initial;
       if (!Login.ContoUser.HasDetailRight(DataSpaceName)) {
         CMessageBox.NoRights(owner);
         return retVal;
@@ -128,19 +128,19 @@ namespace RalbeRio.Sales.UI.Order {
         // mismatch or a missing record it is never shown.
         if (OrderId > 0 && knownTimestamp != null) {
           if (dlg.TimeStamp.IsNull) {
-            retVal = RecResults.NotFind;
+            retVal = RecResults.Deleted;
           }
           else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0) {
-            retVal = RecResults.TimestampError;
+            retVal = RecResults.Changed;
           }
         }
-        if (retVal == RecResults.Undefined) {
+        if (retVal == RecResults.Initial) {
           var result = DialogResult.Cancel;
           result = dlg.SafeShowDialog(owner);
           DialogResult = result;
           if (DialogResult.OK == result) {
             GetProperties(dlg);
-            retVal = RecResults.Succes;
+            retVal = RecResults.Success;
           }
         }
       }
@@ -149,16 +149,16 @@ namespace RalbeRio.Sales.UI.Order {
         SetProperties(dlg);
         if (OrderId > 0 && knownTimestamp != null) {
           if (dlg.TimeStamp.IsNull) {
-            retVal = RecResults.NotFind;
+            retVal = RecResults.Deleted;
           }
           else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0) {
-            retVal = RecResults.TimestampError;
+            retVal = RecResults.Changed;
           }
         }
-        if (retVal == RecResults.Undefined) {
+        if (retVal == RecResults.Initial) {
           dlg.SafeShow();
           DialogResult = DialogResult.OK;
-          retVal = RecResults.Succes;
+          retVal = RecResults.Success;
         }
       }
       return retVal;
@@ -167,7 +167,7 @@ namespace RalbeRio.Sales.UI.Order {
     public RecResults InvokeDialog(int orderFileId, IWin32Window owner, bool modal = true) {
       if (!Login.ContoUser.HasDetailRight(Sales.Order.DataSpaceName(orderFileId))) {
         CMessageBox.NoRights(owner);
-        return RecResults.NoRightsError;
+        return RecResults.NoRights;
       }
       // Clears the state of an earlier call so a reused handler opens a new order in this file.
       OrderId = 0;
@@ -177,7 +177,7 @@ namespace RalbeRio.Sales.UI.Order {
     }
 
     public RecResults InvokeDialog(IWin32Window owner, int id, int orderFileId, SqlBinary timeStamp, bool modal = true) {
-      var recResults = RecResults.Undefined;
+      var recResults = RecResults.Initial;
       // The setting selects the older OrderDialog. Otherwise OrderDialogCX is used.
       if (mUseObsoleteDialog) {
         OrderId = id;
@@ -188,11 +188,11 @@ namespace RalbeRio.Sales.UI.Order {
         else {
           DialogResult = ShowDialog(owner, modal);
           if (DialogResult == DialogResult.OK) {
-            recResults = RecResults.Succes;
+            recResults = RecResults.Success;
           }
           else if (DialogResult == DialogResult.Abort) {
             // Abort from the dialog is mapped to NoRightsError.
-            recResults = RecResults.NoRightsError;
+            recResults = RecResults.NoRights;
           }
         }
       }
@@ -203,7 +203,7 @@ namespace RalbeRio.Sales.UI.Order {
         }
         if (!Login.ContoUser.HasDetailRight(Sales.Order.DataSpaceName(orderFileId))) {
           CMessageBox.NoRights(owner);
-          return RecResults.NoRightsError;
+          return RecResults.NoRights;
         }
         OrderId = id;
         OrderFileId = orderFileId;
@@ -211,10 +211,10 @@ namespace RalbeRio.Sales.UI.Order {
         TimeStamp = SqlBinary.Null;
         GetDataById();
         if (TimeStamp.IsNull) {
-          recResults = RecResults.NotFind;
+          recResults = RecResults.Deleted;
         }
         else if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) {
-          recResults = RecResults.TimestampError;
+          recResults = RecResults.Changed;
         }
         else {
           recResults = InvokeDialogPrivate(owner, modal);
@@ -224,7 +224,7 @@ namespace RalbeRio.Sales.UI.Order {
     }
 
     private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal = true) {
-      var retVal = RecResults.Cancel;
+      var retVal = RecResults.Cancelled;
       if (modal) {
         using var dlg = new OrderDialogCX(OrderId, OrderFileId, TemplateMode);
         dlg.FinalizeChecked = FinalizeChecked;
@@ -232,17 +232,17 @@ namespace RalbeRio.Sales.UI.Order {
         if (DialogResult == DialogResult.OK) {
           // Copied back so the caller gets the id of a newly saved order.
           OrderId = dlg.Id;
-          retVal = RecResults.Succes;
+          retVal = RecResults.Success;
         }
         else if (DialogResult == DialogResult.Abort) {
-          retVal = RecResults.NoRightsError;
+          retVal = RecResults.NoRights;
         }
       }
       else {
         OrderDialogCX dlg = new OrderDialogCX(OrderId, OrderFileId, TemplateMode);
         dlg.FinalizeChecked = FinalizeChecked;
         dlg.SafeShow();
-        retVal = RecResults.Succes;
+        retVal = RecResults.Success;
       }
       return retVal;
     }

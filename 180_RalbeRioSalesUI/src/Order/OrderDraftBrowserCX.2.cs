@@ -16,7 +16,6 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
-using RalbeRio.Sales.UI.Order.OrderBrowserDataSetTableAdapters;
 
 
 namespace RalbeRio.Sales.UI.Order
@@ -57,7 +56,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private RecResults InvokeDetailDialog(int id, bool modal = true)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
 			//volatility
 			int orderFileId = 0;
@@ -126,12 +125,12 @@ namespace RalbeRio.Sales.UI.Order
 				case RecResults.Deleted:
 					Refill(0);
 					break;
-				case RecResults.ConcurrConflict:
+				case RecResults.Changed:
                     // On a conflict the grid is reloaded while keeping the focused record, so the
                     // user sees the current database state of that row.
                     Refill(Id);
 					break;
-				case RecResults.OK:
+				case RecResults.Success:
 					// Only a modal dialog has finished editing when it returns, so only then is
 					// the grid refilled and focused on the saved order; a non-modal dialog is
 					// still open at this point.
@@ -172,7 +171,7 @@ namespace RalbeRio.Sales.UI.Order
 			do
 			{
 				result = InvokeDetailDialog(0);
-			} while (result == RecResults.OK);
+			} while (result == RecResults.Success);
 		}
 
 		//Rekord szerkesztése
@@ -189,7 +188,7 @@ namespace RalbeRio.Sales.UI.Order
 		//Rekord szerkesztése viszonylatban
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults res = RecResults.OK;
+			RecResults res = RecResults.Success;
 
 			int currentVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int currentVisibleRowHandle = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
@@ -197,7 +196,7 @@ namespace RalbeRio.Sales.UI.Order
 			// Steps through the visible rows from the focused one downward, opening each order in
 			// turn; only Cancel stops early, and the loop also ends when no next visible row
 			// exists.
-			while (res != RecResults.Cancel && currentVisibleRowHandle != GridControl.InvalidRowHandle)
+			while (res != RecResults.Cancelled && currentVisibleRowHandle != GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(currentVisibleRowHandle);
 				// Group rows and other non-order rows have no data row of this type and are
@@ -221,7 +220,7 @@ namespace RalbeRio.Sales.UI.Order
         //Adatlap megtekintése
         protected override void OnFileViewCommand()
         {
-            Nullable<int> fileStoreId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+            Nullable<int> fileStoreId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
             if (!fileStoreId.HasValue)
             {
                 CMessageBox.Warning(LocalText.VoucherNotFound);
@@ -233,7 +232,7 @@ namespace RalbeRio.Sales.UI.Order
         //Adatlap mentése
         protected override void OnFileSaveCommand()
         {
-            Nullable<int> fileStoreId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+            Nullable<int> fileStoreId = FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection, null);
             if (!fileStoreId.HasValue)
             {
                 CMessageBox.Warning(LocalText.VoucherNotFound);
@@ -291,7 +290,7 @@ namespace RalbeRio.Sales.UI.Order
                 return;
             }
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
             try
             {
@@ -351,7 +350,7 @@ namespace RalbeRio.Sales.UI.Order
 							rowTimestamp = new SqlBinary(rowTimeStamp);
 
 							//20210219: ha a rekord létezik, és nem draft
-							if ((int)reader["TypeId"] != (int)VoucherType.Draft)
+							if ((int)reader["TypeId"] != (int)OrderType.Value.Draft)
 							{
 								reader.Close();
 								throw new Exception(LocalText.VoucherDeleteNotAllowed);
@@ -373,7 +372,7 @@ namespace RalbeRio.Sales.UI.Order
 							}
 							else if (rowTimestamp.CompareTo(new SqlBinary(row.timestamp)) != 0)  //ha időbélyeg eltér
 							{
-								result = RecResults.ConcurrConflict;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -382,7 +381,7 @@ namespace RalbeRio.Sales.UI.Order
 								deleteCommand.Parameters.Add(new SqlParameter("@OrderId", Id));
 
 								deleteCommand.ExecuteNonQuery();
-								result = RecResults.OK;
+								result = RecResults.Success;
 							}
 
 							row = null;
@@ -395,7 +394,7 @@ namespace RalbeRio.Sales.UI.Order
 				catch (System.Exception ex)
 				{
 					transaction.Rollback();
-					result = RecResults.None;
+					result = RecResults.Initial;
 
 					throw ex;
 				}
@@ -641,7 +640,7 @@ namespace RalbeRio.Sales.UI.Order
         {
             if (e.Button.Tag as string == "ShowInput")
             {
-                RalbeRio.Link.UI.Property.PropertyBrowserHandler handler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.OrderDraft, false);
+                RalbeRio.Link.UI.Property.PropertyBrowserHandler handler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(TableType.Order, false);
                 handler.MultiSelect = true;
                 handler.SelectedProperties = Settings.ShownPropertyList;
                 handler.ShowDialog(this);

@@ -11,13 +11,10 @@ using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Sales.UI.Order;
 using RalbeRio.Product;
-using RalbeRio.Item;
 using Jalsanex.Db;
 using RalbeRio.Common.UI;
-using RalbeRio.Sales.UI.Item;
 using RalbeRio.Product.UI;
 using RalbeRio.Query;
-using RalbeRio.Query.QueryControl;
 using RalbeRio.Project;
 using RalbeRio.Query.TableExtender;
 using Jalsanex.Custom;
@@ -46,17 +43,17 @@ namespace RalbeRio.Sales.UI.Order
 					pivotColumn.Visible = false;
 
 					switch (property.DataType) {
-						case (int) PropertyDataType.Double:
+						case (int) RalbeRio.Link.PropertyDataType.Value.NumericFormat:
 							orderBrowserDataSet.Order.Columns.Add(columnName, typeof (decimal));
 							pivotColumn.ColumnEdit = new RepositoryItemXCDecimalEdit { Decimals = 0, StoredDecimals = 6 };
 							pivotColumn.MinWidth = 90;
 							break;
-						case (int) PropertyDataType.DateTime:
+						case (int) RalbeRio.Link.PropertyDataType.Value.DateFormat:
 							orderBrowserDataSet.Order.Columns.Add(columnName, typeof (DateTime));
 							pivotColumn.ColumnEdit = new RepositoryItemXCDateEdit { };
 							pivotColumn.MinWidth = 85;
 							break;
-						case (int) PropertyDataType.Boolean:
+						case (int) RalbeRio.Link.PropertyDataType.Value.BooleanFormat:
 							orderBrowserDataSet.Order.Columns.Add(columnName, typeof (bool));
 							pivotColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn { };
 							pivotColumn.MinWidth = 30;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
@@ -21,7 +20,6 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Product;
 using RalbeRio.Sales;
-using RalbeRio.Sales.UI.ProfileUtil;
 using Jalsanex.Util;
 
 namespace RalbeRio.Sales.UI.Order

@@ -25,9 +25,9 @@ internal partial class OrderFileBrowserCX
         this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OrderFileBrowserCX));
         this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-        this.orderFileBrowserDataSet = new RalbeRio.Sales.UI.Order.OrderFileBrowserDataSet();
-        this.taxYearTableAdapter = new RalbeRio.Sales.UI.Order.OrderFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
-        this.orderFileTableAdapter = new RalbeRio.Sales.UI.Order.OrderFileBrowserDataSetTableAdapters.OrderFileTableAdapter();
+        this.orderFileBrowserDataSet = new RalbeRio.Sales.OrderFileBrowserDataSet();
+        this.taxYearTableAdapter = new RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+        this.orderFileTableAdapter = new RalbeRio.Sales.OrderFileBrowserDataSetTableAdapters.OrderFileTableAdapter();
         this.orderFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
         this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
         this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();

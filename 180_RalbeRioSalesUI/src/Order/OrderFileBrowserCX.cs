@@ -156,7 +156,7 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
 
     private RecResults InvokeDetailDialog(int id)
     {
-        RecResults recResults = RecResults.Cancel;
+        RecResults recResults = RecResults.Cancelled;
         // Without the detail right no dialog opens and the result stays Cancel.
         if (!ContoUser.HasDetailRight("Sales"))
         {
@@ -194,14 +194,14 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
                 browserGrid.SuspendLayout();
                 Refill();
                 browserGrid.ResumeLayout(performLayout: false);
-                recResults = RecResults.Modified;
+                recResults = RecResults.Changed;
             }
         }
         // The dialog opens only when no conflict was found above. Only OK counts as Updated and
         // refocuses the saved OrderId.
-        if (recResults == RecResults.Cancel && orderFileDialogCX.SafeShowDialog(this) == DialogResult.OK)
+        if (recResults == RecResults.Cancelled && orderFileDialogCX.SafeShowDialog(this) == DialogResult.OK)
         {
-            recResults = RecResults.Updated;
+            recResults = RecResults.Success;
             browserGrid.SuspendLayout();
             Refill();
             Id = orderFileDialogCX.OrderId;
@@ -237,7 +237,7 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
     protected override void OnRecInsertMultiCommand()
     {
         // Keeps opening new-record dialogs until one is not confirmed with OK.
-        while (InvokeDetailDialog(0) == RecResults.Updated)
+        while (InvokeDetailDialog(0) == RecResults.Success)
         {
         }
     }
@@ -253,11 +253,11 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
 
     protected override void OnRecOpenMultiCommand()
     {
-        RecResults recResults = RecResults.Updated;
+        RecResults recResults = RecResults.Success;
         int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
         // Walks visible rows from the focused one, moving focus to each and opening its dialog.
         // int.MinValue marks the end of the visible rows, and StopMultiple ends the walk early.
-        for (int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex); recResults != RecResults.StopMultiple && visibleRowHandle != int.MinValue; visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex))
+        for (int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex); recResults != RecResults.Cancelled && visibleRowHandle != int.MinValue; visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex))
         {
             if (mainGridView.GetDataRow(visibleRowHandle) is OrderFileBrowserDataSet.OrderFileRow orderFileRow)
             {
@@ -284,7 +284,7 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
         string currentRecInfo = GetCurrentRecInfo();
         if (ConfirmRecDelete(currentRecInfo))
         {
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
             try
             {
                 bool flag = false;
@@ -328,7 +328,7 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
                     }
                     else if (arg.CompareTo(sqlBinary) != 0)
                     {
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -340,14 +340,14 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
                                                  ";DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                         sqlCommand.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                         sqlCommand.ExecuteNonQuery();
-                        result = RecResults.Updated;
+                        result = RecResults.Success;
                     }
                     sqlTransaction.Commit();
                 }
                 catch (Exception ex)
                 {
                     sqlTransaction.Rollback();
-                    result = RecResults.Cancel;
+                    result = RecResults.Cancelled;
                     throw ex;
                 }
                 finally

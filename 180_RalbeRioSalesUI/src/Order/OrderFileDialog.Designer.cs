@@ -1,3 +1,5 @@
+using Conto = RalbeRio;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Sales.UI.Order
 {
 	partial class OrderFileDialog

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -52,7 +53,7 @@ namespace RalbeRio.Sales.UI.Order
         {
             newId = 0;
 
-            RecResults result = RecResults.NotNecessary;
+            RecResults result = RecResults.Cancelled;
             try
             {
                 using (OrderItemInputCX inputCX = new OrderItemInputCX(dataSet, id,
@@ -65,7 +66,7 @@ namespace RalbeRio.Sales.UI.Order
                     switch (dialogResult)
                     {
                         case DialogResult.OK:
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                             newId = inputCX.Id;
                             break;
                         case DialogResult.Abort:
@@ -82,7 +83,7 @@ namespace RalbeRio.Sales.UI.Order
                 // An overflow is recognised by the exception message text and gets its own
                 // message. Any other invalid value shows the exception itself.
                 if (ex.Message == "OverflowException")
-                    CMessageBox.Error(owner, CMessageBox.MsgErrOverflow, null);
+                    CMessageBox.Error(owner, CMessageBox.MsgErrOverflow, (Exception)null);
                 else
                     CMessageBox.Error(owner, null, ex);
             }
@@ -310,7 +311,7 @@ namespace RalbeRio.Sales.UI.Order
             catch (InvalidValueException ex)
             {
                 if (ex.Message == "OverflowException")
-                    CMessageBox.Error(this, CMessageBox.MsgErrOverflow, null);
+                    CMessageBox.Error(this, CMessageBox.MsgErrOverflow, (Exception)null);
                 else
                     CMessageBox.Error(this, null, ex);
 

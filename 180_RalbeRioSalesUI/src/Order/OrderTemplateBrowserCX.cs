@@ -168,7 +168,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private RecResults InvokeNewDialog(int actualOrderId)
         {
-            RecResults resultValue = RecResults.rrCancel;
+            RecResults resultValue = RecResults.Cancelled;
             OrderDialogHandler orderDialog = new OrderDialogHandler();
             orderDialog.OrderId = actualOrderId;
             orderDialog.TemplateMode = true;
@@ -183,15 +183,15 @@ namespace RalbeRio.Sales.UI.Order
                 }
                 resultValue = orderDialog.ShowDialog(this, timestamp, true);
                 dialogResult = orderDialog.DialogResult;
-                if (resultValue != RecResults.rrCancel)
+                if (resultValue != RecResults.Cancelled)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
                     browserGrid.ResumeLayout(false);
                 }
-                if (resultValue == RecResults.rrDelete)
+                if (resultValue == RecResults.Deleted)
                     OrderId = 0;
-                else if (resultValue == RecResults.rrSave)
+                else if (resultValue == RecResults.Success)
                     SetPrimaryKey(colId, mOrderId);
             }
             ShowRecDetailResult(resultValue);
@@ -200,7 +200,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private RecResults InvokeDetailDialog()
         {
-            RecResults resultValue = RecResults.rrCancel;
+            RecResults resultValue = RecResults.Cancelled;
             // A new template needs both a tax year and an order file; otherwise the no-file
             // message is shown and rrCancel returned.
             if (orderFileFilterComboBox.EditValue != null && taxYearFilterComboBox.EditValue != null)
@@ -213,7 +213,7 @@ namespace RalbeRio.Sales.UI.Order
                 dialogResult = orderDialog.ShowDialog(this, true);
                 if (dialogResult == DialogResult.OK)
                 {
-                    resultValue = RecResults.rrSave;
+                    resultValue = RecResults.Success;
                     browserGrid.SuspendLayout();
                     Refill();
                     browserGrid.ResumeLayout(false);
@@ -232,7 +232,7 @@ namespace RalbeRio.Sales.UI.Order
 
         private RecResults InvokeDetailDialog(int actualOrderId)
         {
-            RecResults resultValue = RecResults.rrCancel;
+            RecResults resultValue = RecResults.Cancelled;
             OrderDialogHandler orderDialog = new OrderDialogHandler();
             orderDialog.OrderId = actualOrderId;
             orderDialog.TemplateMode = true;
@@ -249,16 +249,16 @@ namespace RalbeRio.Sales.UI.Order
                 }
                 resultValue = orderDialog.ShowDialog(this, timestamp, true);
                 dialogResult = orderDialog.DialogResult;
-                if (resultValue != RecResults.rrCancel)
+                if (resultValue != RecResults.Cancelled)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
                     browserGrid.ResumeLayout(false);
                 }
                 // After a delete the stored id is reset so nothing points at the removed row.
-                if (resultValue == RecResults.rrDelete)
+                if (resultValue == RecResults.Deleted)
                     OrderId = 0;
-                else if (resultValue == RecResults.rrSave)
+                else if (resultValue == RecResults.Success)
                     SetPrimaryKey(colId, mOrderId);
             }
             ShowRecDetailResult(resultValue);
@@ -301,10 +301,10 @@ namespace RalbeRio.Sales.UI.Order
         {
             try
             {
-                RecResults resultValue = RecResults.rrSave;
+                RecResults resultValue = RecResults.Success;
                 // The dialog reopens for another new template as long as each one is saved; the
                 // first cancel ends the loop.
-                while (resultValue == RecResults.rrSave)
+                while (resultValue == RecResults.Success)
                 {
                     resultValue = InvokeDetailDialog();
                 }
@@ -333,13 +333,13 @@ namespace RalbeRio.Sales.UI.Order
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults resultValue = RecResults.rrSave;
+            RecResults resultValue = RecResults.Success;
             int tvi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int tvvi = mainGridView.GetVisibleRowHandle(tvi);
             // Rows are opened one after another in visible order from the focused row until a
             // dialog is cancelled or the last visible row is passed; rows that are not order rows
             // are skipped.
-            while (resultValue != RecResults.rrCancel && tvvi != GridControl.InvalidRowHandle)
+            while (resultValue != RecResults.Cancelled && tvvi != GridControl.InvalidRowHandle)
             {
                 DataRow dataRow = mainGridView.GetDataRow(tvvi);
                 if (dataRow is OrderTemplateBrowserDataSet.OrderRow)
@@ -381,7 +381,7 @@ namespace RalbeRio.Sales.UI.Order
             string currentRecInfo = GetCurrentRecInfo();
             if (ConfirmRecDelete(currentRecInfo))
             {
-                RecResults resultValue = RecResults.rrCancel;
+                RecResults resultValue = RecResults.Cancelled;
                 try
                 {
                     Boolean opened = false;
@@ -431,7 +431,7 @@ namespace RalbeRio.Sales.UI.Order
                                 // Only rows of the template type may be removed here; any other
                                 // type aborts the delete with VoucherDeleteNotAllowed, and the
                                 // catch below rolls back the transaction.
-                                if (typeId != (int)OrderType.Template)
+                                if (typeId != (int)OrderType.Value.Template)
                                 {
                                     // The reader must be closed before throwing, because the
                                     // connection is still needed for the rollback.
@@ -458,9 +458,9 @@ namespace RalbeRio.Sales.UI.Order
                             SqlBinary origTimestamp = new SqlBinary(origValue);
                             // Törlésre került a rekord
                             if (timestamp.IsNull)
-                                resultValue = RecResults.rrDelete;
+                                resultValue = RecResults.Deleted;
                             else if (timestamp.CompareTo(origTimestamp) != 0) //Módosították
-                                resultValue = RecResults.rrModified;
+                                resultValue = RecResults.Changed;
                             else
                             {
                                 Command.Parameters.Clear();
@@ -468,7 +468,7 @@ namespace RalbeRio.Sales.UI.Order
                                 Command.Parameters.Add(new SqlParameter("@OrderId", OrderId));
                                 Command.ExecuteNonQuery();
 
-                                resultValue = RecResults.rrSave;
+                                resultValue = RecResults.Success;
                             }
                             // Commit also runs for the rrDelete and rrModified outcomes, where
                             // only the select was executed.
@@ -481,7 +481,7 @@ namespace RalbeRio.Sales.UI.Order
                         // rethrown to the outer handlers, which show SqlException as a warning and
                         // anything else as a save error.
                         sqlTransaction.Rollback();
-                        resultValue = RecResults.rrCancel;
+                        resultValue = RecResults.Cancelled;
                         throw ex;
                     }
                     finally
@@ -555,11 +555,11 @@ namespace RalbeRio.Sales.UI.Order
         #region Component Designer generated code
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.BindingSource orderFileBindingSource;
-        private RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSet orderTemplateBrowserDataSet;
+        private RalbeRio.Sales.OrderTemplateBrowserDataSet orderTemplateBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.OrderTableAdapter orderTableAdapter;
-        private RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
-        private RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.OrderTableAdapter orderTableAdapter;
+        private RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
+        private RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource orderBindingSource;
         private Jalsanex.Custom.RepositoryItemXCLookUpEdit isDefaultItemXCLookUpEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
@@ -590,11 +590,11 @@ namespace RalbeRio.Sales.UI.Order
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OrderTemplateBrowserCX));
             this.orderFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderTemplateBrowserDataSet = new RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSet();
+            this.orderTemplateBrowserDataSet = new RalbeRio.Sales.OrderTemplateBrowserDataSet();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderTableAdapter = new RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.OrderTableAdapter();
-            this.orderFileTableAdapter = new RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.OrderFileTableAdapter();
-            this.taxYearTableAdapter = new RalbeRio.Sales.UI.Order.OrderTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.orderTableAdapter = new RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.OrderTableAdapter();
+            this.orderFileTableAdapter = new RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.OrderFileTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.orderBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltimestamp = new DevExpress.XtraGrid.Columns.GridColumn();

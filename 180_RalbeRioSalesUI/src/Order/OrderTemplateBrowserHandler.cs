@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Jalsanex.Base.Data.Criteria;
-using Jalsanex.Base.Data;
-using Jalsanex.Base.UI;
-using Jalsanex.Base.UI.EventExceptions;
 using RalbeRio.Stock;
 using RalbeRio.Stock.UI;
 using Jalsanex.Db;

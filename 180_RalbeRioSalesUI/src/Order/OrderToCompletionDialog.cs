@@ -67,7 +67,7 @@ namespace RalbeRio.Sales.UI.Order {
         private OrderToCompletionDialog() {
             InitializeComponent();
             SetConnection();
-            Browser.EditMode = DataGridViewEditMode.EditOnEnter;
+            ((DataGridView)Browser).EditMode = DataGridViewEditMode.EditOnEnter;
             CompletedItems = new List<CompletedItemRow>();
             // Constraints are off so partial query results and relation-bound rows can be loaded
             // without failing on schema checks.

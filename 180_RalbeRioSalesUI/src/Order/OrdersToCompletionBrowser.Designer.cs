@@ -10,7 +10,7 @@ namespace RalbeRio.Sales.UI.Order
 
 		private System.Windows.Forms.BindingSource orderItemScheduleBindingSource;
 		private OrdersToCompletionBrowserDataSet ordersToCompletionBrowserDataSet;
-		private RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.OrderItemScheduleTableAdapter orderItemScheduleTableAdapter;
+		private RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.OrderItemScheduleTableAdapter orderItemScheduleTableAdapter;
 		private System.Windows.Forms.SplitContainer toolStripSplitContainer;
 		private System.Windows.Forms.ToolStrip selectToolStrip;
 		private Jalsanex.Custom.SelectAllToolButton selectAllToolButton1;
@@ -22,9 +22,9 @@ namespace RalbeRio.Sales.UI.Order
 		private Jalsanex.Custom.CLabel TaxYearCLabel;
 		private Jalsanex.Custom.CComboBox orderFileFilterComboBox;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private System.Windows.Forms.BindingSource orderFileBindingSource;
-		private RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
+		private RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
 		private Jalsanex.Custom.CLabel cLabel5;
 		private Jalsanex.Custom.DateEdit deliveryDateStartFilterEdit;
 		private Jalsanex.Custom.DateEdit deliveryDateEndFilterEdit;
@@ -71,7 +71,7 @@ namespace RalbeRio.Sales.UI.Order
 			this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip( );
 			this.Browser = new Jalsanex.Custom.CBrowserGrid( );
 			this.orderItemScheduleBindingSource = new System.Windows.Forms.BindingSource( this.components );
-			this.ordersToCompletionBrowserDataSet = new RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSet( );
+			this.ordersToCompletionBrowserDataSet = new RalbeRio.Sales.OrdersToCompletionBrowserDataSet( );
 			this.selectedColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn( );
 			this.departmentNameColumn = new Jalsanex.Custom.TextColumn( );
 			this.remainingQuantityColumn = new Jalsanex.Custom.DecimalColumn( );
@@ -114,9 +114,9 @@ namespace RalbeRio.Sales.UI.Order
 			this.cLabel5 = new Jalsanex.Custom.CLabel( );
 			this.deliveryDateStartFilterEdit = new Jalsanex.Custom.DateEdit( );
 			this.deliveryDateEndFilterEdit = new Jalsanex.Custom.DateEdit( );
-			this.orderItemScheduleTableAdapter = new RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.OrderItemScheduleTableAdapter( );
-			this.taxYearTableAdapter = new RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.TaxYearTableAdapter( );
-			this.orderFileTableAdapter = new RalbeRio.Sales.UI.Order.OrdersToCompletionBrowserDataSetTableAdapters.OrderFileTableAdapter( );
+			this.orderItemScheduleTableAdapter = new RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.OrderItemScheduleTableAdapter( );
+			this.taxYearTableAdapter = new RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.TaxYearTableAdapter( );
+			this.orderFileTableAdapter = new RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters.OrderFileTableAdapter( );
 			this.departmentNameEdit = new Jalsanex.Custom.TextEdit( );
 			this.departmentFilterCheckBox = new System.Windows.Forms.CheckBox( );
 			this.footNoteCheckEdit = new DevExpress.XtraEditors.CheckEdit( );

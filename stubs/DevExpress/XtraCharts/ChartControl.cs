@@ -12,6 +12,8 @@ namespace DevExpress.XtraCharts
 	public class ChartControl : Control, ISupportInitialize
 	{
 		public object DataSource { get; set; }
+		/// <summary>The adapter that fills the data source (kept; the stand-in fills nothing itself).</summary>
+		public object DataAdapter { get; set; }
 		public RectangularBorder BorderOptions { get; } = new RectangularBorder();
 		public Diagram Diagram { get; set; }
 		public Legend Legend { get; } = new Legend();

@@ -12,5 +12,9 @@ namespace DevExpress.XtraCharts
 		public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
 		/// <summary>How the series is drawn.</summary>
 		public SeriesViewBase View { get; set; }
+		public SummaryOptions DateTimeSummaryOptions { get; } = new SummaryOptions();
+		public SummaryOptions NumericSummaryOptions { get; } = new SummaryOptions();
+		public SummaryOptions QualitativeSummaryOptions { get; } = new SummaryOptions();
+		public SummaryOptions TimeSpanSummaryOptions { get; } = new SummaryOptions();
 	}
 }

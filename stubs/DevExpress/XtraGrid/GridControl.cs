@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid
 	/// DataGridView displays. The view answers for the rows (row handles are indexes into the list
 	/// that the data source gives) and for the focused and selected rows.
 	/// </summary>
-	public class GridControl : Control, ISupportInitialize
+	public class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
 	{
 		public const int InvalidRowHandle = int.MinValue;
 		public const int AutoFilterRowHandle = -2147483646;
@@ -73,6 +73,10 @@ namespace DevExpress.XtraGrid
 		public ViewRepositoryCollection ViewCollection { get; private set; }
 		public GridLevelTree LevelTree { get; private set; }
 		public object MenuManager { get; set; }
+
+		protected override RepositoryItemCollection ContainerRepositoryItems { get { return RepositoryItems; } }
+
+		protected override object ContainerMenuManager { get { return MenuManager; } set { MenuManager = value; } }
 		public object ExternalRepository { get; set; }
 		public virtual bool ShowOnlyPredefinedDetails { get; set; }
 		public object ToolTipController { get; set; }

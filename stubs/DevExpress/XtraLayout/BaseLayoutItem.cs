@@ -17,6 +17,7 @@ namespace DevExpress.XtraLayout
 	{
 		/// <summary>The least size of the item (groups and control items have their own).</summary>
 		public System.Drawing.Size MinSize { get; set; }
+		public System.Drawing.Size MaxSize { get; set; }
 
 		private string text = string.Empty;
 		private bool textVisible = true;

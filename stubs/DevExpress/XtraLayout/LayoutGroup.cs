@@ -16,6 +16,9 @@ namespace DevExpress.XtraLayout
 		/// <summary>Whether the group draws its border and caption.</summary>
 		public bool GroupBordersVisible { get; set; } = true;
 
+		/// <summary>The items of the group (a LayoutControlGroup answers with its own).</summary>
+		public LayoutGroupItemCollection Items { get { return this is LayoutControlGroup group ? group.Items : null; } }
+
 		private readonly LayoutGroupItemTextOptions optionsItemText = new LayoutGroupItemTextOptions();
 		/// <summary>The caption settings that the group gives its items (a LayoutControlGroup's own OptionsItemText).</summary>
 		public LayoutGroupItemTextOptions OptionsItemText

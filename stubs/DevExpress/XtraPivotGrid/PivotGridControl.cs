@@ -32,11 +32,22 @@ namespace DevExpress.XtraPivotGrid
 
 		public PivotGridOptionsView OptionsView { get; private set; }
 
+		/// <summary>How the pivot grid gives its cells to a chart: plain options.</summary>
+		public PivotGridOptionsChartDataSource OptionsChartDataSource { get; } = new PivotGridOptionsChartDataSource();
+
 		/// <summary>Raised after the pivot grid has read its data again.</summary>
 		public event EventHandler EndRefresh;
 
 		/// <summary>Raised for each field value header (and the grand total header) while the row headers are built.</summary>
 		public event PivotFieldDisplayTextEventHandler FieldValueDisplayText;
+
+		/// <summary>
+		/// Raised for a cell whose value a handler may replace. The stand-in has no cross-tab engine
+		/// and computes no cells, so it does not raise it.
+		/// </summary>
+		#pragma warning disable 0067
+		public event EventHandler<PivotCellValueEventArgs> CustomCellValue;
+		#pragma warning restore 0067
 
 		/// <summary>The cells as of the data source's current rows.</summary>
 		public PivotGridCells Cells
@@ -48,6 +59,7 @@ namespace DevExpress.XtraPivotGrid
 					cells = BuildCells();
 					cellsDirty = false;
 				}
+				cells.Owner = this;
 				return cells;
 			}
 		}
@@ -100,7 +112,8 @@ namespace DevExpress.XtraPivotGrid
 			IList list = DataSource == null ? null : System.Windows.Forms.ListBindingHelper.GetList(DataSource, DataMember) as IList;
 			if (list == null || list.Count == 0) return new PivotGridCells(headers);
 
-			PropertyDescriptorCollection properties = System.Windows.Forms.ListBindingHelper.GetListItemProperties(DataSource, DataMember, null);
+			// The list's own item properties (Mono implements no GetListItemProperties(dataSource, dataMember, accessors)).
+			PropertyDescriptorCollection properties = System.Windows.Forms.ListBindingHelper.GetListItemProperties(list);
 			List<PivotGridField> rowFields = Fields.Where(f => f.Visible && f.Area == PivotArea.RowArea && properties.Find(f.FieldName, true) != null)
 				.OrderBy(f => f.AreaIndex).ToList();
 			List<PropertyDescriptor> rowProperties = rowFields.Select(f => properties.Find(f.FieldName, true)).ToList();

@@ -12,5 +12,7 @@ namespace DevExpress.XtraPivotGrid
 		}
 
 		public DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; }
+		public object Tag { get; set; }
+		public DevExpress.Utils.FormatInfo Format { get; } = new DevExpress.Utils.FormatInfo();
 	}
 }

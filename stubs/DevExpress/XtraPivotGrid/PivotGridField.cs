@@ -15,6 +15,7 @@ namespace DevExpress.XtraPivotGrid
 
 		public string FieldName { get; set; }
 		public string Caption { get; set; }
+		public int Width { get; set; } = 100;
 		public PivotArea Area { get; set; }
 		public int AreaIndex { get; set; }
 		public bool Visible { get; set; } = true;

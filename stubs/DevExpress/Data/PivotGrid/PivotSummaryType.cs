@@ -8,6 +8,7 @@ namespace DevExpress.Data.PivotGrid
 		Sum,
 		Min,
 		Max,
-		Average
+		Average,
+		Custom
 	}
 }

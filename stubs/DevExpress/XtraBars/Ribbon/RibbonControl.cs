@@ -38,6 +38,7 @@ namespace DevExpress.XtraBars.Ribbon
 
 		[Browsable(false)]
 		public RibbonBarManager Manager { get; private set; }
+		public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
 
 		public BarItems Items { get { return Manager.Items; } }
 		public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get { return Manager.RepositoryItems; } }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Repository
 	/// Settings of a check editor: the values that stand for checked, unchecked and grayed, and the
 	/// texts shown for them in a grid.
 	/// </summary>
-	public class RepositoryItemCheckEdit : RepositoryItem
+	public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
 	{
 		private string caption = string.Empty;
 		private CheckImageOptions imageOptions;
@@ -27,7 +27,9 @@ namespace DevExpress.XtraEditors.Repository
 
 		public override string EditorTypeName { get { return "CheckEdit"; } }
 
-		public string Caption { get { return caption; } set { caption = value ?? string.Empty; OnPropertiesChanged(); } }
+		public new string Caption { get { return caption; } set { caption = value ?? string.Empty; OnPropertiesChanged(); } }
+
+		protected override string CaptionCore { get { return Caption; } set { Caption = value; } }
 		public object ValueChecked { get; set; }
 		public object ValueUnchecked { get; set; }
 		public object ValueGrayed { get; set; }

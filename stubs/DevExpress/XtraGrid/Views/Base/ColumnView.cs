@@ -276,6 +276,24 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 		}
 
+		/// <summary>The row handle shown at a visible index (rows show in data order here).</summary>
+		public int GetVisibleRowHandle(int visibleIndex)
+		{
+			return visibleIndex >= 0 && visibleIndex < RowCount ? visibleIndex : GridControl.InvalidRowHandle;
+		}
+
+		/// <summary>The visible index of a row handle, or -1.</summary>
+		public int GetVisibleIndex(int rowHandle)
+		{
+			return IsValidRowHandle(rowHandle) ? rowHandle : -1;
+		}
+
+		/// <summary>The visible index after the given one (past the last row it is out of range).</summary>
+		public int GetNextVisibleRow(int visibleIndex)
+		{
+			return visibleIndex + 1;
+		}
+
 		public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 		public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 		public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		public bool ShowButtonMode { get; set; }
 		public bool ShowFilterPanelModeSet { get; set; }
+		public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
 	}
 }
