@@ -1,4 +1,5 @@
 using System;
+using Custom = Jalsanex.Custom;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

@@ -18,6 +18,8 @@ using RalbeRio.Link.UI.Task;
 using RalbeRio.Asset.UI;
 using Jalsanex.Util;
 using Jalsanex.Custom;
+using DateEdit = DevExpress.XtraEditors.DateEdit;
+using TextEdit = DevExpress.XtraEditors.TextEdit;
 
 namespace RalbeRio.EIS {
     internal partial class CollectorOccurenceX : XtraUserControl {
@@ -198,11 +200,11 @@ namespace RalbeRio.EIS {
                 // that differs from the handler's means the record changed since the grid was
                 // filled, so it is reported as a collision without opening the dialog.
                 if (handler.TimeStamp.IsNull)
-                    result = RecResults.Fail;
+                    result = RecResults.Aborted;
                 else if (!timeStamp.IsNull && timeStamp.CompareTo(handler.TimeStamp) != 0)
-                    result = RecResults.Collide;
+                    result = RecResults.Changed;
                 else
-                    result = handler.ShowDialog(this) == DialogResult.OK ? RecResults.Succeed : RecResults.Cancel;
+                    result = handler.ShowDialog(this) == DialogResult.OK ? RecResults.Success : RecResults.Cancelled;
             } catch (InvalidValueException ex) {
                 CMessageBox.Warning(this, ex.Message);
                 return;
@@ -348,8 +350,8 @@ namespace RalbeRio.EIS {
             // Any outcome other than Cancel, including failure or collision, reloads the active
             // page, because the record may have changed or vanished. The result message is shown
             // in every case.
-            if (result != RecResults.Cancel)
-                RefillActivePage(refresh: true);
+            if (result != RecResults.Cancelled)
+                RefillActivePage(force: true);
             CMessageBox.ShowRecDetailResult(this, result);
         }
 
@@ -430,51 +432,51 @@ namespace RalbeRio.EIS {
             }
         }
 
-        private static void SetBookingCaptions(GridColumn column, GridColumn summaryColumn) {
+        private void SetBookingCaptions(GridColumn column, GridColumn summaryColumn) {
             column.Caption = LocalText.CollectorOccurence_BookingCurrencyCaption;
             if (summaryColumn != null)
                 summaryColumn.Caption = LocalText.CollectorOccurence_BookingCurrencyCaption;
         }
 
-        private static void SetDateTypes(LookUpEdit edit, object dataSource) {
+        private void SetDateTypes(LookUpEdit edit, object dataSource) {
             edit.Properties.DataSource = dataSource;
             edit.Properties.ForceInitialize();
             edit.ItemIndex = 0;
         }
 
-        private static void SetLookUpSource(RepositoryItemLookUpEdit properties, object dataSource, string valueMember, string displayMember) {
+        private void SetLookUpSource(RepositoryItemLookUpEdit properties, object dataSource, string valueMember, string displayMember) {
             properties.DataSource = dataSource;
             properties.ValueMember = valueMember;
             properties.DisplayMember = displayMember;
             properties.ForceInitialize();
         }
 
-        private static int LookupInt(LookUpEdit edit, int defaultValue) {
+        private int LookupInt(LookUpEdit edit, int defaultValue) {
             // Null or DBNull lookups fall back to the given default. Other values are converted
             // with Convert.ToInt32.
             return edit.EditValue != null && !(edit.EditValue is DBNull) ? Convert.ToInt32(edit.EditValue) : defaultValue;
         }
 
-        private static int RadioInt(RadioGroup radioGroup, int defaultValue) {
+        private int RadioInt(RadioGroup radioGroup, int defaultValue) {
             // Only an int EditValue counts. Anything else yields the default.
             return radioGroup.EditValue is int value ? value : defaultValue;
         }
 
-        private static DateTime? FromDate(DateEdit edit) {
+        private DateTime? FromDate(DateEdit edit) {
             return edit.EditValue is DateTime value ? value : (DateTime?)null;
         }
 
-        private static DateTime? ToDate(DateEdit edit) {
+        private DateTime? ToDate(DateEdit edit) {
             // The upper bound is moved to the end of its day so records on the chosen last day are
             // included.
             return edit.EditValue is DateTime value ? DateUtils.EndOfDay(value) : (DateTime?)null;
         }
 
-        private static string TextFilter(XFLookUpEdit filterType, TextEdit filterText) {
+        private string TextFilter(XFLookUpEdit filterType, TextEdit filterText) {
             return SqlFilter.BuildFilter(filterType.FilterType, filterText.Text);
         }
 
-        private static int? IntOf(DataRow row, string columnName) {
+        private int? IntOf(DataRow row, string columnName) {
             // Returns null for a missing row or a DBNull cell, which the Open methods treat as
             // nothing to open.
             return row != null && !row.IsNull(columnName) ? Convert.ToInt32(row[columnName]) : (int?)null;
@@ -485,12 +487,12 @@ namespace RalbeRio.EIS {
             return !row.IsNull(columnName) ? Convert.ToDecimal(row[columnName]) : 0m;
         }
 
-        private static int SideOf(DataRow row) {
+        private int SideOf(DataRow row) {
             // A missing side counts as 0, which is neither in nor out.
             return IntOf(row, SideColumnName) ?? 0;
         }
 
-        private static SqlBinary TimeStampOf(DataRow row, string columnName = "TimeStamp") {
+        private SqlBinary TimeStampOf(DataRow row, string columnName = "TimeStamp") {
             // A missing timestamp gives SqlBinary.Null, which the dialogs receive unchanged.
             return row != null && !row.IsNull(columnName) ? new SqlBinary((Byte[])row[columnName]) : SqlBinary.Null;
         }

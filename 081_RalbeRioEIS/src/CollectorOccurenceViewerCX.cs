@@ -1,4 +1,5 @@
 using System;
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -41,7 +42,7 @@ namespace RalbeRio.EIS
 
 		private void CollectorOccurenceViewerCX_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (VirtualKeyMap.GetKeyCode(e.KeyData) == VirtualKeyCode.VK_F5)
+			if (VirtualKeyMap.GetKeyCode(e.KeyData) == VirtualKeyCode.VKC_REFRESH)
 			{
 				// Marked handled so F5 is not processed again after this handler.
 				e.Handled = true;

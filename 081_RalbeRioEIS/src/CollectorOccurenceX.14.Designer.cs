@@ -6,11 +6,8 @@ namespace RalbeRio.EIS {
     using System.Text;
     using System.Windows.Forms;
     using Jalsanex.Util;
-    using JalsanexBll;
-    using JalsanexProfile;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraExport;
     using DevExpress.XtraLayout;
 
     internal partial class CollectorOccurenceX : XtraUserControl {

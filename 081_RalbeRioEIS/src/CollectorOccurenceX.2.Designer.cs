@@ -279,7 +279,7 @@ namespace RalbeRio.EIS {
             this.attachmentCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.attachmentMainView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAttachmentFileExtension = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.attachmentFiletypeRepositoryItem = new RalbeRio.Link.UI.RepositoryItemXFileTypeColumn();
+            this.attachmentFiletypeRepositoryItem = new RalbeRio.Link.RepositoryItemXFileTypeColumn();
             this.colAttachmentCreateDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.attachmentDateRepositoryItem = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colAttachmentName = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -29,6 +29,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
+using AccountSide = RalbeRio.Firm.AccountSide;
+using FinanceMixedDates = WelnoLix.Mixed.FinanceMixedDates;
+using FinanceMixedKind = WelnoLix.Mixed.FinanceMixedKind;
+using VituperativeResult = RalbeRio.Link.VituperativeResult;
 
 namespace RalbeRio.EIS
 {
@@ -185,7 +189,7 @@ namespace RalbeRio.EIS
             this.SetLookUpSource(this.financeBankBankTransactionTypeRepositoryItem, BankTransactionType.Instance.Names, EnumDataSource.IdIntMember, EnumDataSource.NameMember);
             this.SetLookUpSource(this.financeBankBankItemTypeRepositoryItem, BankItemType.Instance.Names, EnumDataSource.IdIntMember, EnumDataSource.NameMember);
             this.SetBookingCaptions(this.colFinanceBankBookingAmount, this.colFinanceBankSummarySumBookingAmount);
-            this.SetLookUpSource(this.financeCashCashSideRepositoryItem, Finance.VoucherSide.CashNamesBindingSource, VoucherSide.ValueMember, VoucherSide.DisplayMember);
+            this.SetLookUpSource(this.financeCashCashSideRepositoryItem, VoucherSide.CashNamesBindingSource, VoucherSide.ValueMember, VoucherSide.DisplayMember);
             this.SetBookingCaptions(colFinanceCashBookingAmount, colFinanceCashSummarySumBookingAmount);
             this.SetDateTypes(this.financeMixedDateTypeLookUpEdit, FinanceMixedDates.NamesBindingSource);
             this.SetLookUpSource(this.financeMixedGeneratedLookUpEdit.Properties, MixedGenerated.NamesBindingSource, MixedGenerated.ValueMember, MixedGenerated.DisplayMember);
@@ -197,7 +201,7 @@ namespace RalbeRio.EIS
             this.SetDateTypes(this.invoiceDateTypeLookUpEdit, InvoiceDates.Names);
             this.SetBookingCaptions(this.colInvoiceBookingAmount, this.colInvoiceSummarySumBookingAmount);
             this.stockMoveSideLookUpEdit.Properties.DataSource = StockMoveSides.Instance.Names;
-            this.stockMoveVoucherAddressTypeLookUpEdit.Properties.DataSource = VoucherAddressTypes.Instance.Names;
+            this.stockMoveVoucherAddressTypeLookUpEdit.Properties.DataSource = VoucherAddressTypes.Names;
             this.SetLookUpSource(this.stockMoveStockMoveSideRepositoryItem, StockMoveSides.Instance.Names, EnumDataSource.IdIntMember, EnumDataSource.NameMember);
             // Initial filter values for the stock move tab: 0 for stock and side, 1 for voucher
             // address type.

@@ -13,6 +13,8 @@ using RalbeRio.Sales.UI.Offer;
 using RalbeRio.Stock.UI;
 using RalbeRio.Worksheet.UI;
 using Jalsanex.Custom;
+using FinanceMixedDialogHandler = WelnoLix.FinanceMixedDialogHandler;
+using InvoiceDialogHandler = RalbeRio.Invoice.InvoiceDialogHandler;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -321,9 +323,9 @@ namespace RalbeRio.EIS
             if (!currentId.HasValue)
                 return;
 
-            // The result starts as DATABASE_ERROR, so AfterDialog receives that value if
+            // The result starts as Aborted, so AfterDialog receives that value if
             // ShowDialog never assigns one.
-            RecResults results = RecResults.DATABASE_ERROR;
+            RecResults results = RecResults.Aborted;
 
             try
             {

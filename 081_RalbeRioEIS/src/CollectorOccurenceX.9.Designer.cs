@@ -7,9 +7,7 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid;
 using System.Collections.Generic;
 
-using Jalsanex.Common;
 
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using System.ComponentModel;
 using System;

@@ -1198,7 +1198,7 @@ namespace RalbeRio.EIS
         /// <summary>
         /// The file extension is rendered by a file type repository item.
         /// </summary>
-        private RepositoryItemXFileTypeColumn attachmentFiletypeRepositoryItem;
+        private RalbeRio.Link.RepositoryItemXFileTypeColumn attachmentFiletypeRepositoryItem;
         private GridColumn colAttachmentCreateDate;
         private RepositoryItemXCDateEdit attachmentDateRepositoryItem;
         private GridColumn colAttachmentName;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Base;
 using RalbeRio.Firm;
 using Jalsanex.Custom;

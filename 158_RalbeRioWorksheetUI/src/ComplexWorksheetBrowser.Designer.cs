@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using Jalsanex.Util;
 
 namespace RalbeRio.Worksheet.UI
@@ -125,7 +126,7 @@ namespace RalbeRio.Worksheet.UI
             this.typeNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.worksheetFileIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.emailColumn = new Jalsanex.Custom.TextColumn();
-            this.statusColumn = new RalbeRio.Worksheet.UI.WorksheetRowStateColumn();
+            this.statusColumn = new RalbeRio.Worksheet.WorksheetRowStateColumn();
             this.invoiceAvatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.isToBillColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.propertyValueColumn = new Jalsanex.Custom.TextColumn();

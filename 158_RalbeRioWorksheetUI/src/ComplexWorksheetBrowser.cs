@@ -1,9 +1,10 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Conto = RalbeRio;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Invoice.UI.Browsers;
@@ -12,7 +13,6 @@ using RalbeRio.Notification.UI;
 using RalbeRio.Report;
 using RalbeRio.RemotePrint;
 using RalbeRio.RemotePrint.UI;
-using RalbeRio.UI;
 using RalbeRio.Util;
 using RalbeRio.Worksheet.UI.Reports;
 using Jalsanex.Custom;
@@ -311,9 +311,8 @@ namespace RalbeRio.Worksheet.UI
                 if (WorksheetFileCombo.SelectedValue == null)
                 {
                     // A F√ºzet ki√∫t√°si lista megnyit√°sa
-                    WorksheetFileSelectBrowserCX dlg = new WorksheetFileSelectBrowserCX();
+                    WorksheetFileSelectBrowserCX dlg = new WorksheetFileSelectBrowserCX(false);
                     dlg.TaxYearId = (int)TaxYearCombo.SelectedValue;
-                    dlg.IsSimple = false;
                     if (dlg.SafeShowDialog() == DialogResult.OK && dlg.WorksheetFileId > 0)
                     {
                         // The picked file is stored in the combo so that the next insert and the
@@ -345,7 +344,7 @@ namespace RalbeRio.Worksheet.UI
             // rr is always None when tested below, so an OK result counts as Insert for both new
             // and edited records. The method returns true only on OK, which is what keeps the
             // multi-insert loop going.
-            RecResults rr = RecResults.None;
+            RecResults rr = RecResults.Initial;
             ComplexWorksheetDialogHandler detailDialog = new ComplexWorksheetDialogHandler();
             detailDialog.WorksheetId = IWorksheetId;
             detailDialog.WorksheetFileId = worksheetFileId;
@@ -354,9 +353,9 @@ namespace RalbeRio.Worksheet.UI
             // Kept in a field because Browser_RecOpenMultiCommand tests it for Abort after each
             // call.
             dialogResult = detailDialog.ShowDialog(this);
-            if ((rr == RecResults.None) && (dialogResult == DialogResult.OK))
+            if ((rr == RecResults.Initial) && (dialogResult == DialogResult.OK))
             {
-                rr = RecResults.Insert;
+                rr = RecResults.Success;
                 // Stored in the field, not the property, so that SetPrimaryKey can reselect the
                 // saved record after Refill. Nothing between this line and SetPrimaryKey reads the
                 // WorksheetId getter, which would overwrite it.
@@ -368,7 +367,7 @@ namespace RalbeRio.Worksheet.UI
             SetPrimaryKey();
             Browser.ResumeLayout(false);
             ShowRecDetailResult(rr);
-            return rr == RecResults.Insert;
+            return rr == RecResults.Success;
         }
 
         private void SetPrimaryKey()
@@ -451,7 +450,7 @@ namespace RalbeRio.Worksheet.UI
             string info = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(info))
             {
-                RecResults rr = RecResults.None;
+                RecResults rr = RecResults.Initial;
 
                 try
                 {
@@ -485,14 +484,14 @@ namespace RalbeRio.Worksheet.UI
 
                             // rr is set before Commit; the catch resets it to None, so a failed
                             // commit is reported as no change.
-                            rr = RecResults.Delete;
+                            rr = RecResults.Deleted;
                             transaction.Commit();
                         }
                     }
                     catch (Exception e3)
                     {
                         transaction.Rollback();
-                        rr = RecResults.None;
+                        rr = RecResults.Initial;
                         throw e3;
                     }
                     finally
@@ -703,7 +702,7 @@ namespace RalbeRio.Worksheet.UI
             string voucherNumStr = null;
             DateTime? voucherDate = null;
 
-            var worksheetInvoicing = new WorksheetInvoicing(Connection);
+            var worksheetInvoicing = new WorksheetInvoicing(Connection, null);
             RalbeRio.Invoice.InvoiceBuilder.InvoiceWriter InvoiceWriter =
                 worksheetInvoicing.MakeInvoiceFeed(worksheetId, invoiceFileId, taxYearId, payment, bankAccountId);
 
@@ -730,7 +729,7 @@ namespace RalbeRio.Worksheet.UI
                 }
 
                 SqlTransaction trans = connection.BeginTransaction();
-                if (new WorksheetInvoicing(Connection).Attach_Deprecated(true,
+                if (new WorksheetInvoicing(Connection, null).Attach_Deprecated(true,
                     false, false, worksheetId, newAvatarId, voucherNumStr, voucherDate,
                     connection, trans))
                 {

@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Conto = RalbeRio;
 using System;
 using System.Text;
 using System.Windows.Forms;
@@ -219,7 +221,7 @@ namespace RalbeRio.Worksheet.UI
 			if ((WorksheetType == 1 && finalizeCheck.Checked) || WorksheetType == 2)
 			{
 				if (worksheetDataSet.VoucherAddress[0].IsPartnerIdNull()) throw new InvalidValueException(LocalText.PartnerMustToGive);
-				if (Conto.Partner.PartnerUtil.IsPartnerForbidden(worksheetDataSet.VoucherAddress[0].PartnerId, 13, worksheetDataSet.Worksheet[0].AnnouncingDate, Connection))
+				if (Conto.Partner.PartnerUtil.IsPartnerForbidden(worksheetDataSet.VoucherAddress[0].PartnerId, 13, worksheetDataSet.Worksheet[0].AnnouncingDate, Connection, null))
 				{
 					throw new InvalidValueException(string.Format(Partner.PartnerUtil.MsgWarIsPartnerForbidden, worksheetDataSet.VoucherAddress[0].Name));
 				}
@@ -333,7 +335,7 @@ WHERE
 						if (categoryIdValue is int) collectorPlacementId = (int)categoryIdValue;
 
 						// Head collector
-						if (collectorPlacementId == (int)ExpectedCollectorPlacement.Head || collectorPlacementId == (int)ExpectedCollectorPlacement.All)
+						if (collectorPlacementId == RalbeRio.Firm.CollectorPlacement.Head || collectorPlacementId == RalbeRio.Firm.CollectorPlacement.HeadAndItems)
 						{
 							decimal categoryTotalCollectorAmount = 0;
 							foreach (System.Data.DataRow collectorRow in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.Select())
@@ -356,7 +358,7 @@ WHERE
 						}
 
 						// Item collector
-						if (collectorPlacementId == (int)ExpectedCollectorPlacement.Item || collectorPlacementId == (int)ExpectedCollectorPlacement.All)
+						if (collectorPlacementId == RalbeRio.Firm.CollectorPlacement.Items || collectorPlacementId == RalbeRio.Firm.CollectorPlacement.HeadAndItems)
 						{
 							// With placement Item or All, every item is checked, including items
 							// that have no allocation of any category.

@@ -1,5 +1,4 @@
 using Jalsanex.Base;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Link;
@@ -20,7 +19,6 @@ using Jalsanex.Profile;
 using Jalsanex.RemotePrint;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using System;
@@ -36,6 +34,8 @@ using RalbeRio.EventLog;
 
 namespace RalbeRio.Worksheet.UI
 {
+    using AvatarProperty = RalbeRio.Link.AvatarProperty;
+    using AvatarPropertyDataSet = RalbeRio.Link.AvatarPropertyDataSet;
 	internal partial class ComplexWorksheetDialog : XDialogBase
 	{
 		private void FillAddressData()
@@ -537,70 +537,70 @@ namespace RalbeRio.Worksheet.UI
 			// SrcAvatarId is set to 0 and the address type is taken from the source without a null
 			// check; the other address fields are copied only when present.
 			newVoucherAddressRow.SrcAvatarId = 0;
-			newVoucherAddressRow.TypeId = complexWorksheet.VoucherAddressRow.TypeId;
+			newVoucherAddressRow.TypeId = complexWorksheet.InvoiceAddressRow.TypeId;
 
-			if (!complexWorksheet.VoucherAddressRow.IsPartnerIdNull())
-				newVoucherAddressRow.PartnerId = complexWorksheet.VoucherAddressRow.PartnerId;
+			if (!complexWorksheet.InvoiceAddressRow.IsPartnerIdNull())
+				newVoucherAddressRow.PartnerId = complexWorksheet.InvoiceAddressRow.PartnerId;
 
-			if (!complexWorksheet.VoucherAddressRow.IsDepartmentIdNull())
-				newVoucherAddressRow.DepartmentId = complexWorksheet.VoucherAddressRow.DepartmentId;
+			if (!complexWorksheet.InvoiceAddressRow.IsDepartmentIdNull())
+				newVoucherAddressRow.DepartmentId = complexWorksheet.InvoiceAddressRow.DepartmentId;
 
-			if (!complexWorksheet.VoucherAddressRow.IsContactIdNull())
-				newVoucherAddressRow.ContactId = complexWorksheet.VoucherAddressRow.ContactId;
+			if (!complexWorksheet.InvoiceAddressRow.IsContactIdNull())
+				newVoucherAddressRow.ContactId = complexWorksheet.InvoiceAddressRow.ContactId;
 
-			if (!complexWorksheet.VoucherAddressRow.IsNameNull())
-				newVoucherAddressRow.Name = complexWorksheet.VoucherAddressRow.Name;
+			if (!complexWorksheet.InvoiceAddressRow.IsNameNull())
+				newVoucherAddressRow.Name = complexWorksheet.InvoiceAddressRow.Name;
 
-			if (!complexWorksheet.VoucherAddressRow.IsCountryIdNull())
-				newVoucherAddressRow.CountryId = complexWorksheet.VoucherAddressRow.CountryId;
+			if (!complexWorksheet.InvoiceAddressRow.IsCountryIdNull())
+				newVoucherAddressRow.CountryId = complexWorksheet.InvoiceAddressRow.CountryId;
 
-			if (!complexWorksheet.VoucherAddressRow.IsStreetNull())
-				newVoucherAddressRow.Street = complexWorksheet.VoucherAddressRow.Street;
+			if (!complexWorksheet.InvoiceAddressRow.IsStreetNull())
+				newVoucherAddressRow.Street = complexWorksheet.InvoiceAddressRow.Street;
 
-			if (!complexWorksheet.VoucherAddressRow.IsCityNull())
-				newVoucherAddressRow.City = complexWorksheet.VoucherAddressRow.City;
+			if (!complexWorksheet.InvoiceAddressRow.IsCityNull())
+				newVoucherAddressRow.City = complexWorksheet.InvoiceAddressRow.City;
 
-			if (!complexWorksheet.VoucherAddressRow.IsRegionNull())
-				newVoucherAddressRow.Region = complexWorksheet.VoucherAddressRow.Region;
+			if (!complexWorksheet.InvoiceAddressRow.IsRegionNull())
+				newVoucherAddressRow.Region = complexWorksheet.InvoiceAddressRow.Region;
 
-			if (!complexWorksheet.VoucherAddressRow.IsZipNull())
-				newVoucherAddressRow.Zip = complexWorksheet.VoucherAddressRow.Zip;
+			if (!complexWorksheet.InvoiceAddressRow.IsZipNull())
+				newVoucherAddressRow.Zip = complexWorksheet.InvoiceAddressRow.Zip;
 
 			// The Contact text is copied only when the source ContactId is not null.
-			if (!complexWorksheet.VoucherAddressRow.IsContactIdNull())
-				newVoucherAddressRow.Contact = complexWorksheet.VoucherAddressRow.Contact;
+			if (!complexWorksheet.InvoiceAddressRow.IsContactIdNull())
+				newVoucherAddressRow.Contact = complexWorksheet.InvoiceAddressRow.Contact;
 
-			if (!complexWorksheet.VoucherAddressRow.IsAddressNull())
-				newVoucherAddressRow.Address = complexWorksheet.VoucherAddressRow.Address;
+			if (!complexWorksheet.InvoiceAddressRow.IsAddressNull())
+				newVoucherAddressRow.Address = complexWorksheet.InvoiceAddressRow.Address;
 
-			if (!complexWorksheet.VoucherAddressRow.IsPublicPlaceNameNull())
-				newVoucherAddressRow.PublicPlaceName = complexWorksheet.VoucherAddressRow.PublicPlaceName;
+			if (!complexWorksheet.InvoiceAddressRow.IsPublicPlaceNameNull())
+				newVoucherAddressRow.PublicPlaceName = complexWorksheet.InvoiceAddressRow.PublicPlaceName;
 
-			if (!complexWorksheet.VoucherAddressRow.IsPublicPlaceKindNull())
-				newVoucherAddressRow.PublicPlaceKind = complexWorksheet.VoucherAddressRow.PublicPlaceKind;
+			if (!complexWorksheet.InvoiceAddressRow.IsPublicPlaceKindNull())
+				newVoucherAddressRow.PublicPlaceKind = complexWorksheet.InvoiceAddressRow.PublicPlaceKind;
 
-			if (!complexWorksheet.VoucherAddressRow.IsPublicPlaceNumberNull())
-				newVoucherAddressRow.PublicPlaceNumber = complexWorksheet.VoucherAddressRow.PublicPlaceNumber;
+			if (!complexWorksheet.InvoiceAddressRow.IsPublicPlaceNumberNull())
+				newVoucherAddressRow.PublicPlaceNumber = complexWorksheet.InvoiceAddressRow.PublicPlaceNumber;
 
-			if (!complexWorksheet.VoucherAddressRow.IsBuildingNull())
-				newVoucherAddressRow.Building = complexWorksheet.VoucherAddressRow.Building;
+			if (!complexWorksheet.InvoiceAddressRow.IsBuildingNull())
+				newVoucherAddressRow.Building = complexWorksheet.InvoiceAddressRow.Building;
 
-			if (!complexWorksheet.VoucherAddressRow.IsStoreyNull())
-				newVoucherAddressRow.Storey = complexWorksheet.VoucherAddressRow.Storey;
+			if (!complexWorksheet.InvoiceAddressRow.IsStoreyNull())
+				newVoucherAddressRow.Storey = complexWorksheet.InvoiceAddressRow.Storey;
 
-			if (!complexWorksheet.VoucherAddressRow.IsStairWayNull())
-				newVoucherAddressRow.StairWay = complexWorksheet.VoucherAddressRow.StairWay;
+			if (!complexWorksheet.InvoiceAddressRow.IsStairWayNull())
+				newVoucherAddressRow.StairWay = complexWorksheet.InvoiceAddressRow.StairWay;
 
-			if (!complexWorksheet.VoucherAddressRow.IsDoorNumberNull())
-				newVoucherAddressRow.DoorNumber = complexWorksheet.VoucherAddressRow.DoorNumber;
+			if (!complexWorksheet.InvoiceAddressRow.IsDoorNumberNull())
+				newVoucherAddressRow.DoorNumber = complexWorksheet.InvoiceAddressRow.DoorNumber;
 
-			if (!complexWorksheet.VoucherAddressRow.IsDistrictNull())
-				newVoucherAddressRow.District = complexWorksheet.VoucherAddressRow.District;
+			if (!complexWorksheet.InvoiceAddressRow.IsDistrictNull())
+				newVoucherAddressRow.District = complexWorksheet.InvoiceAddressRow.District;
 
 			worksheetDataSet.VoucherAddress.Rows.Add(newVoucherAddressRow);
 
 			//AVATARPROPERTY
-			AvatarProperty avatarProps = new AvatarProperty(complexWorksheet.WorksheetRow.AvatarId, Avatar.IdENUM.Munkalap, Connection, null);
+			AvatarProperty avatarProps = new AvatarProperty(complexWorksheet.WorksheetRow.AvatarId, Connection, null);
 			// Properties are read from the source order's avatar and added to this dialog's own
 			// avatarProperty table, keeping each property id, value and report flag.
 			if (avatarProps.AvatarPropertyDataSet.AvatarProperty.Rows.Count > 0)

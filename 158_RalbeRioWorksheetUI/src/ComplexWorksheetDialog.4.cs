@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Firm;
@@ -8,12 +9,10 @@ using RalbeRio.Partner.UI;
 using RalbeRio.Product;
 using RalbeRio.Product.UI;
 using RalbeRio.Project.UI;
-using RalbeRio.Project.UI.Helper;
 using RalbeRio.Report;
 using RalbeRio.Stock;
 using RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters;
 using Jalsanex.Custom;
-using Jalsanex.Db.Mssql;
 using Jalsanex.Notification;
 using Jalsanex.Profile;
 using Jalsanex.Util;
@@ -182,13 +181,13 @@ namespace RalbeRio.Worksheet.UI
         {
             // Only item worksheets mirror the finalize check into IsClosed. For other types the
             // checkbox leaves the row unchanged.
-            if (WorksheetType == (int)CWorksheetType.Item &&
+            if (WorksheetType == (int)WorksheetTypes.Value.Draft &&
                 this.finalizeCheck.Checked)
             {
                 this.worksheetDataSet.Worksheet.Rows[0][this.worksheetDataSet.Worksheet.IsClosedColumn] = true;
             }
 
-            if (WorksheetType == (int)CWorksheetType.Item &&
+            if (WorksheetType == (int)WorksheetTypes.Value.Draft &&
                 !this.finalizeCheck.Checked)
             {
                 this.worksheetDataSet.Worksheet.Rows[0][this.worksheetDataSet.Worksheet.IsClosedColumn] = false;
@@ -203,24 +202,23 @@ namespace RalbeRio.Worksheet.UI
             WorksheetPartnerProductBrowserHandler browser = new WorksheetPartnerProductBrowserHandler();
             if (PartnerSearchEdit.Value is int)
             {
-                browser.PartnerNameFilter = PartnerNameTextBox.Text;
-                browser.PartnerId = PartnerSearchEdit.PartnerId;
-                browser.DepartmentId = PartnerSearchEdit.DepartmentId;
+                browser.Settings.PartnerId = PartnerSearchEdit.PartnerId;
+                browser.Settings.DepartmentId = PartnerSearchEdit.DepartmentId;
             }
 
             // A registered item is only added when one was picked and it is not already among the
             // subjects that are not deleted. Deleted rows are skipped, so an item that was removed
             // can be attached again.
-            if (browser.ShowDialog() == DialogResult.OK && browser.WorksheetPartnerProductId > 0 &&
-                    worksheetDataSet.WorksheetSubject.Where(a => a.RowState != DataRowState.Deleted && a.WorksheetPartnerProductId == browser.WorksheetPartnerProductId).Count() == 0)
+            if (browser.ShowDialog() == DialogResult.OK && browser.Id > 0 &&
+                    worksheetDataSet.WorksheetSubject.Where(a => a.RowState != DataRowState.Deleted && a.WorksheetPartnerProductId == browser.Id).Count() == 0)
             {
 
                 // Column default values feed the row that AddNew creates. The optional columns are
                 // only set when they are not null, so a default left by an earlier pick can carry
                 // over into the new row.
                 worksheetDataSet.WorksheetSubject.WorksheetIdColumn.DefaultValue = WorksheetId;
-                worksheetDataSet.WorksheetSubject.WorksheetPartnerProductIdColumn.DefaultValue = browser.WorksheetPartnerProductId;
-                worksheetPartnerProductTableAdapter.FillById(worksheetDataSet.WorksheetPartnerProduct, browser.WorksheetPartnerProductId);
+                worksheetDataSet.WorksheetSubject.WorksheetPartnerProductIdColumn.DefaultValue = browser.Id;
+                worksheetPartnerProductTableAdapter.FillById(worksheetDataSet.WorksheetPartnerProduct, browser.Id);
                 worksheetDataSet.WorksheetSubject.PartnerIdColumn.DefaultValue = worksheetDataSet.WorksheetPartnerProduct[0].PartnerId;
                 worksheetDataSet.WorksheetSubject.DepartmentIdColumn.DefaultValue = worksheetDataSet.WorksheetPartnerProduct[0].DepartmentId;
                 worksheetDataSet.WorksheetSubject.NameColumn.DefaultValue = worksheetDataSet.WorksheetPartnerProduct[0].Name;
@@ -518,13 +516,13 @@ namespace RalbeRio.Worksheet.UI
                 string subject;
                 switch (mWorksheetRow.WorksheetType)
                 {
-                    case (int)CWorksheetType.Template:
+                    case (int)WorksheetTypes.Value.Template:
                         return string.Format(LocalText.ActivityText_ComplexWorkSheetTemplate, string.Format("{0} [{1} - {2}]",
                                 worksheetDataSet.WorksheetTemplateName[0].Name,
                                 worksheetDataSet.TaxYear[0].YearNum,
                                 worksheetDataSet.WorksheetFile[0].Name
                                 ));
-                    case (int)CWorksheetType.Draft:
+                    case (int)WorksheetTypes.Value.Draft:
                         // "Nincs megadva" is used when the subject is null or empty, and the
                         // partner part is added only when the address has a name.
                         subject = !mWorksheetRow.IsSubjectNull() && !string.IsNullOrEmpty(mWorksheetRow.Subject) ? mWorksheetRow.Subject : "Nincs megadva";

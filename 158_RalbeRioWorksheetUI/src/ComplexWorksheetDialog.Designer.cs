@@ -1,9 +1,5 @@
 namespace RalbeRio.Worksheet.UI {
     partial class ComplexWorksheetDialog {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -1646,8 +1642,8 @@ namespace RalbeRio.Worksheet.UI {
             // 
             this.ToDeadlineDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.ToDeadlineDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.worksheetBindingSource, "ToDeadLine", true));
-            this.ToDeadlineDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
-            this.ToDeadlineDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+            this.ToDeadlineDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.ToDeadlineDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.ToDeadlineDateEdit.ForeColor = System.Drawing.SystemColors.WindowText;
             resources.ApplyResources(this.ToDeadlineDateEdit, "ToDeadlineDateEdit");
             this.ToDeadlineDateEdit.Name = "ToDeadlineDateEdit";
@@ -1656,8 +1652,8 @@ namespace RalbeRio.Worksheet.UI {
             // 
             this.FromDeadlineDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.FromDeadlineDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.worksheetBindingSource, "FromDeadLine", true));
-            this.FromDeadlineDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
-            this.FromDeadlineDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DefaultDate;
+            this.FromDeadlineDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.FromDeadlineDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
             this.FromDeadlineDateEdit.ForeColor = System.Drawing.SystemColors.WindowText;
             resources.ApplyResources(this.FromDeadlineDateEdit, "FromDeadlineDateEdit");
             this.FromDeadlineDateEdit.Name = "FromDeadlineDateEdit";

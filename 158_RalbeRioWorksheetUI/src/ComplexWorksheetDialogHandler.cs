@@ -80,7 +80,7 @@ namespace RalbeRio.Worksheet.UI
 
 			// The demo limit only blocks creating records; editing an existing one (id not 0) is
 			// still allowed.
-			if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.ComplexWorksheet, 10) && this.WorksheetId == 0)
+			if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.Worksheet, 10) && this.WorksheetId == 0)
 			{
 				CMessageBox.VoucherDemoLimitReached(owner, 10);
 				return;
@@ -120,7 +120,7 @@ namespace RalbeRio.Worksheet.UI
 
 			// Abort, not Cancel, lets the caller tell the demo limit apart from a missing right or
 			// a cancelled dialog.
-			if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.ComplexWorksheet, 10) && this.WorksheetId == 0)
+			if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.Worksheet, 10) && this.WorksheetId == 0)
 			{
 				CMessageBox.VoucherDemoLimitReached(owner, 10);
 				return System.Windows.Forms.DialogResult.Abort;
@@ -158,7 +158,7 @@ namespace RalbeRio.Worksheet.UI
 		/// </summary>
 		public RecResults ShowDialog(System.Windows.Forms.IWin32Window owner, SqlBinary knownTimestamp)
 		{
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 
 			if (false == ContoUser.HasDetailRight(DataSpaceName))
 			{
@@ -184,13 +184,13 @@ namespace RalbeRio.Worksheet.UI
 					else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
 						//Datasatz wurde von einem anderen User geändert
-						recResult = RecResults.Modified;
+						recResult = RecResults.Changed;
 					}
 				}
 
 				// The dialog is shown only when the record was neither deleted nor modified;
 				// otherwise the caller gets that result without an edit.
-				if (recResult == RecResults.None)
+				if (recResult == RecResults.Initial)
 				{
 					System.Windows.Forms.DialogResult dr = System.Windows.Forms.DialogResult.Cancel;
 
@@ -200,7 +200,7 @@ namespace RalbeRio.Worksheet.UI
 					if (System.Windows.Forms.DialogResult.OK == dr)
 					{
 						GetProperties(dlg);
-						recResult = RecResults.OK;
+						recResult = RecResults.Success;
 					}
 				}
 			}	//	using

@@ -1,5 +1,6 @@
 namespace RalbeRio.Worksheet.UI
 {
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -131,7 +132,7 @@ namespace RalbeRio.Worksheet.UI
                 WorksheetFileCombo.SelectedIndex = -1;
             }
 
-            emailTemplateControl.TemplateTypeId = (int)Partner.EEmailType.ComplexWorksheetOrderAck;
+            emailTemplateControl.TemplateTypeId = (int)RalbeRio.Notification.EmailTemplateTypes.Value.WorksheetOrderSending;
             emailTemplateControl.LoadEmailTamplate(Connection);
 
             WorkerCombo.SelectedIndex = -1;
@@ -248,9 +249,8 @@ namespace RalbeRio.Worksheet.UI
             {
                 if (WorksheetFileCombo.SelectedValue == null)
                 {
-                    WorksheetFileSelectBrowserCX dlg = new WorksheetFileSelectBrowserCX();
+                    WorksheetFileSelectBrowserCX dlg = new WorksheetFileSelectBrowserCX(false);
                     dlg.TaxYearId = (int)TaxYearCombo.SelectedValue;
-                    dlg.IsSimple = false;
                     if (dlg.SafeShowDialog() == DialogResult.OK && dlg.WorksheetFileId > 0)
                     {
                         WorksheetFileCombo.SelectedValue = dlg.WorksheetFileId;
@@ -280,9 +280,9 @@ namespace RalbeRio.Worksheet.UI
 
             dialogResult = detailDialog.ShowDialog(this);
 
-            if (results == RecResults.Normal && dialogResult == DialogResult.OK)
+            if (results == RecResults.Initial && dialogResult == DialogResult.OK)
             {
-                results = RecResults.DbWrite;
+                results = RecResults.Success;
                 mWorksheetId = detailDialog.WorksheetId;
             }
 
@@ -291,7 +291,7 @@ namespace RalbeRio.Worksheet.UI
             SetPrimaryKey();
             Browser.ResumeLayout(false);
             ShowRecDetailResult(results);
-            return results == RecResults.DbWrite;
+            return results == RecResults.Success;
         }
 
         private void SetPrimaryKey()
@@ -362,7 +362,7 @@ namespace RalbeRio.Worksheet.UI
                 return;
             }
 
-            RecResults results = RecResults.Normal;
+            RecResults results = RecResults.Initial;
             try
             {
                 bool wasClosed = false;
@@ -386,7 +386,7 @@ namespace RalbeRio.Worksheet.UI
                         updCmd.CommandText = "DELETE FROM [dbo].[AvatarRelation] WHERE ([ToAvatarId] = @ToAvatarId)";
                         updCmd.Parameters.Add(new SqlParameter("@ToAvatarId", avatarId));
                         updCmd.ExecuteNonQuery();
-                        results = RecResults.DbWrite;
+                        results = RecResults.Success;
 
                         updCmd.Parameters.Clear();
                         updCmd.CommandText = "DELETE FROM [dbo].[Worksheet] WHERE ([Id] = @Id)";
@@ -402,9 +402,9 @@ namespace RalbeRio.Worksheet.UI
                         updCmd.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                         updCmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                         updCmd.ExecuteNonQuery();
-                        results = RecResults.DbWrite;
+                        results = RecResults.Success;
 
-                        results = RecResults.DbWrite;
+                        results = RecResults.Success;
                         trans.Commit();
 
                     }
@@ -412,7 +412,7 @@ namespace RalbeRio.Worksheet.UI
                 catch (Exception ex)
                 {
                     trans.Rollback();
-                    results = RecResults.Normal;
+                    results = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -497,7 +497,7 @@ namespace RalbeRio.Worksheet.UI
                 worksheetFileUpdateTableAdapter.Update(worksheetDataSet.WorksheetFile);
 
                 worksheetDataSet.Worksheet.Rows[0]["OrdinalNumber"] = currentCounter;
-                worksheetDataSet.Worksheet.Rows[0]["WorksheetType"] = WorksheetTypes.Value.Final;
+                worksheetDataSet.Worksheet.Rows[0]["WorksheetType"] = WorksheetTypes.Value.Finalized;
 
                 VoucherNumber vn = new VoucherNumber();
                 ComplexWorksheetDataSet.TaxYearRow tyr = (ComplexWorksheetDataSet.TaxYearRow)worksheetDataSet.TaxYear.Rows[0];
@@ -564,7 +564,7 @@ namespace RalbeRio.Worksheet.UI
                 MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
 
             EmailAddressCollection manualto = new EmailAddressCollection();
-            manualto.AddRange((string)Browser.CurrentRow.Cells[emailColumn.Index].Value, 0);
+            manualto.AddRange((string)Browser.CurrentRow.Cells[emailColumn.Index].Value);
 
             WorksheetEmail worksheetEmail = new WorksheetEmail(Connection, null);
 
@@ -675,7 +675,7 @@ namespace RalbeRio.Worksheet.UI
             this.emailColumn = new Jalsanex.Custom.TextColumn();
             this.worksheetFileIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.voucherNumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.statusColumn = new RalbeRio.Worksheet.UI.WorksheetRowStateColumn();
+            this.statusColumn = new RalbeRio.Worksheet.WorksheetRowStateColumn();
             this.propertyValueColumn = new Jalsanex.Custom.TextColumn();
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();

@@ -134,9 +134,8 @@ namespace RalbeRio.Worksheet.UI
         }
         if (WorksheetFileCombo.SelectedValue == null)
         {
-          WorksheetFileSelectBrowserCX selectBrowser = new WorksheetFileSelectBrowserCX();
+          WorksheetFileSelectBrowserCX selectBrowser = new WorksheetFileSelectBrowserCX(false);
           selectBrowser.TaxYearId = (int)TaxYearCombo.SelectedValue;
-          selectBrowser.IsSimple = false;
           if (selectBrowser.SafeShowDialog() != DialogResult.OK)
           {
             return false;
@@ -163,14 +162,14 @@ namespace RalbeRio.Worksheet.UI
         worksheetFileId = (int)Browser.CurrentRow.Cells[worksheetFileIdColumn.Index].Value;
       }
 
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       ComplexWorksheetDialogHandler handler = new ComplexWorksheetDialogHandler();
       handler.WorksheetId = AWorksheetId;
       handler.WorksheetFileId = worksheetFileId;
       handler.WorksheetType = 0;
       if (handler.ShowDialog(this) == DialogResult.OK)
       {
-        result = RecResults.Ok;
+        result = RecResults.Success;
         // Keep the id the dialog reports, so SetPrimaryKey can select that row again after the
         // reload.
         mWorksheetId = handler.WorksheetId;
@@ -181,7 +180,7 @@ namespace RalbeRio.Worksheet.UI
       SetPrimaryKey();
       Browser.ResumeLayout(false);
       base.ShowRecDetailResult(result);
-      return result == RecResults.Ok;
+      return result == RecResults.Success;
     }
 
     private void SetPrimaryKey()
@@ -237,7 +236,7 @@ namespace RalbeRio.Worksheet.UI
       {
         return;
       }
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       try
       {
         // The connection is opened only if it was closed, and only then closed again, so a
@@ -266,7 +265,7 @@ namespace RalbeRio.Worksheet.UI
               command.CommandText = "DELETE FROM [dbo].[WorksheetAdditionalItem] WHERE ([WorksheetId] = @Id)";
               command.Parameters.Add(new SqlParameter("@Id", WorksheetId));
               command.ExecuteNonQuery();
-              result = RecResults.Ok;
+              result = RecResults.Success;
               transaction.Commit();
             }
           }
@@ -275,7 +274,7 @@ namespace RalbeRio.Worksheet.UI
             // Roll back, reset the result and rethrow, so the outer handlers show the message and
             // the result is reported as not done.
             transaction.Rollback();
-            result = RecResults.None;
+            result = RecResults.Initial;
             throw;
           }
         }

@@ -38,7 +38,7 @@ namespace RalbeRio.Worksheet.UI
 		{
             // Only order-letter templates are listed. ClearBeforeFill replaces earlier rows on
             // each reload.
-            emailTemplateTableAdapter.Fill(orderLetterEmailActionDataSet.EmailTemplate, (int)EmailTemplateType.OrderLetterEmailTemplate); 
+            emailTemplateTableAdapter.Fill(orderLetterEmailActionDataSet.EmailTemplate, (int)RalbeRio.MailSender.EmailTemplateTypes.Value.WorksheetOrderSending); 
 		}
 
         protected override void OnValidate()
@@ -61,7 +61,7 @@ namespace RalbeRio.Worksheet.UI
                 {
                     // A false result keeps the dialog open so the user can pick another template
                     // and retry.
-                    CMessageBox.Warning(this, Worksheet.LocalText.IncorrectOrMissingEmailParam);
+                    CMessageBox.Warning(this, RalbeRio.Worksheet.LocalText.IncorrectOrMissingEmailParam);
                     return;
                 }
 

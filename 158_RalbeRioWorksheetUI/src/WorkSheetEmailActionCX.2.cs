@@ -79,7 +79,6 @@ namespace RalbeRio.Worksheet.UI
                                           (int)reportLookUpEdit.EditValue,
                                           (int)emptyLinesCountEdit.EditValue,
                                            postWorkCheckBox.Checked,
-                                           additionalDataCheckBox.Checked,
                                            stripingCheckBox.Checked
                                           ))
         {

@@ -51,7 +51,7 @@ namespace RalbeRio.Worksheet.UI {
 
                 // The change log is written in the same transaction before the updates, while the
                 // rows still hold their original and current values.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.WorksheetAccountType, TableType.WorksheetAccountType, ContoUser.Id, con, trans);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(ds.WorksheetAccountType, (int)TableType.WorksheetAccountType, ContoUser.Id, con, trans);
 
                 // Deleted rows go first, then modified, then added, so a row that frees a value is
                 // written before a row that takes it.

@@ -5,8 +5,8 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Data.UI;
 using RalbeRio.Data;
-using RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters;
 using System.Data.SqlClient;
+using RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters;
 
 namespace RalbeRio.Worksheet.UI
 {

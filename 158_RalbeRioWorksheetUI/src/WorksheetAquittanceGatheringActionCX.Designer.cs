@@ -1,3 +1,4 @@
+using RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters;
 namespace RalbeRio.Worksheet.UI
 {
     using System;
@@ -14,7 +15,6 @@ namespace RalbeRio.Worksheet.UI
     using RalbeRio.Data;
     using RalbeRio.Worksheet.UI;
     using RalbeRio.Worksheet;
-    using RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters;
     using Jalsanex.Custom;
     using DevExpress.XtraEditors;
     using Jalsanex.Db;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Worksheet.UI
 {
     partial class WorksheetBrowser
@@ -49,7 +50,7 @@ namespace RalbeRio.Worksheet.UI
             this.worksheetFileIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.emailColumn = new Jalsanex.Custom.TextColumn();
             this.propertyValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.statusColumn = new RalbeRio.Worksheet.UI.WorksheetRowStateColumn();
+            this.statusColumn = new RalbeRio.Worksheet.WorksheetRowStateColumn();
             this.invoiceAvatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.isToBillColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.partnerIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

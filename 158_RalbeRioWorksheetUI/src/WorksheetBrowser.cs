@@ -1,8 +1,15 @@
+using RalbeRio.Invoice;
+using RalbeRio.Link.UI.Communication;
+using RalbeRio.Partner.UI;
+using RalbeRio.Report;
 namespace RalbeRio.Worksheet.UI
 {
     #region Using Directives
 
     using Jalsanex.Base;
+    using LocalText = RalbeRio.Worksheet.LocalText;
+    using Globals = RalbeRio.Data.Globals;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     using RalbeRio.Data;
     using RalbeRio.Login;
     using RalbeRio.Plugin;
@@ -349,9 +356,9 @@ namespace RalbeRio.Worksheet.UI
                 return false;
             }
 
-            WorksheetDialogHandler frm = new WorksheetDialogHandler();
+            WorksheetDialogHandler frm = new WorksheetDialogHandler(true, false);
             RecResults result = frm.InvokeDialog(this, id, SqlBinary.Null, true);
-            if (result == RecResults.Committed)
+            if (result == RecResults.Success)
             {
                 // Only a committed dialog updates the remembered id. On cancel, the refill
                 // repositions to whatever was last remembered.
@@ -365,7 +372,7 @@ namespace RalbeRio.Worksheet.UI
             this.SetPrimaryKey();
             this.Browser.ResumeLayout(false);
             ShowRecDetailResult(result);
-            return result == RecResults.Committed;
+            return result == RecResults.Success;
         }
 
         /// <summary>
@@ -585,7 +592,7 @@ namespace RalbeRio.Worksheet.UI
 
             if (this.ConfirmRecDelete(kiir))
             {
-                RecResults result = RecResults.Failed;
+                RecResults result = RecResults.Aborted;
                 try
                 {
 
@@ -615,7 +622,7 @@ namespace RalbeRio.Worksheet.UI
 
                             command.ExecuteNonQuery();
 
-                            result = RecResults.Committed;
+                            result = RecResults.Success;
                             transaction.Commit();
                         }
                     }
@@ -624,7 +631,7 @@ namespace RalbeRio.Worksheet.UI
                         // The rollback happens here, and the exception is then passed on to the
                         // outer handlers, which show it as a message. The result remains Failed.
                         transaction.Rollback();
-                        result = RecResults.Failed;
+                        result = RecResults.Aborted;
                         throw ex;
                     }
                     finally
@@ -1182,7 +1189,7 @@ IF @VOUCHERNUM IS NOT NULL UPDATE dbo.WorkSheet SET InvoiceVoucherNum = @VOUCHER
             this.mPrinterName = reportBox.PrinterName;
             this.mCopies = reportBox.Copies;
 
-            workSheetVoucherPrinterPlugin.PerformPrint(this.Id, this.mPrinterName, this.mCopies, Connection);
+            workSheetVoucherPrinterPlugin.PerformPrint(this.Id, this.mPrinterName, this.mCopies, Connection, null);
 
         }
 
@@ -1259,13 +1266,13 @@ IF @VOUCHERNUM IS NOT NULL UPDATE dbo.WorkSheet SET InvoiceVoucherNum = @VOUCHER
                 // reloads the log.
                 switch (Voucher.State)
                 {
-                    case AvatarRemotePrintState.NotAllowed:
+                    case AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
                     case AvatarRemotePrintState.Printed:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNoRevoke);
                         return;
-                    case AvatarRemotePrintState.RevokedManually:
+                    case AvatarRemotePrintState.Revoked:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNoRevokeAgain);
                         return;
                     default:
@@ -1315,7 +1322,7 @@ IF @VOUCHERNUM IS NOT NULL UPDATE dbo.WorkSheet SET InvoiceVoucherNum = @VOUCHER
                     case AvatarRemotePrintState.None:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNotPrintedYet);
                         return;
-                    case AvatarRemotePrintState.NotAllowed:
+                    case AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
                     case AvatarRemotePrintState.Printed:

@@ -1,3 +1,5 @@
+using RalbeRio.Invoice;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -139,9 +141,9 @@ namespace RalbeRio.Worksheet.UI
         private RecResults InvokeNewDialog(int fileId, bool modal = true)
         {
             var dialog = new WorksheetDialogHandler(IsSimple, true);
-            var result = dialog.InvokeDialog(this, fileId, WorksheetTypes.Value.Step, modal);
+            var result = dialog.InvokeDialog(this, fileId, WorksheetTypes.Value.Draft, modal);
 
-            if (result == RecResults.New)
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -176,7 +178,7 @@ namespace RalbeRio.Worksheet.UI
 
             switch (result)
             {
-                case RecResults.DeleteError:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
 
@@ -187,8 +189,7 @@ namespace RalbeRio.Worksheet.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.ChangeError:
-                case RecResults.Error:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
 
@@ -197,7 +198,7 @@ namespace RalbeRio.Worksheet.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.New:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
 
@@ -208,7 +209,7 @@ namespace RalbeRio.Worksheet.UI
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     break;
             }
 
@@ -250,7 +251,7 @@ namespace RalbeRio.Worksheet.UI
 
             // The new-record dialog opens again as long as each one ends by creating a record. Any
             // other result ends the series.
-            while (InvokeNewDialog(WorksheetFileId) == RecResults.New)
+            while (InvokeNewDialog(WorksheetFileId) == RecResults.Success)
             {
                 // Nothing is to be done here
             }
@@ -288,7 +289,7 @@ namespace RalbeRio.Worksheet.UI
 
         protected override void OnRecOpenMultiCommand()
         {
-            var result = RecResults.New;
+            var result = RecResults.Success;
             // Iteration runs over visible indexes rather than row handles, so grouping, sorting
             // and filtering are respected. GetVisibleRowHandle returns int.MinValue past the last
             // row, which ends the loop.
@@ -296,7 +297,7 @@ namespace RalbeRio.Worksheet.UI
             int rh = mainGridView.GetVisibleRowHandle(i);
 
             // Closing a dialog stops the walk. Any other result moves on to the next visible row.
-            while ((result != RecResults.Close) && (rh != int.MinValue))
+            while ((result != RecResults.Cancelled) && (rh != int.MinValue))
             {
                 var row = mainGridView.GetDataRow(rh) as WorksheetBrowserDataSet.WorksheetRow;
 
@@ -349,7 +350,7 @@ namespace RalbeRio.Worksheet.UI
 
             if (ConfirmRecDelete(recInfo))
             {
-                var result = RecResults.Delete;
+                var result = RecResults.Deleted;
 
                 try
                 {
@@ -372,7 +373,7 @@ namespace RalbeRio.Worksheet.UI
                             // delete error.
                             if (currentTimestamp.IsNull)
                             {
-                                result = RecResults.DeleteError;
+                                result = RecResults.Aborted;
                             }
                             else
                             {
@@ -386,7 +387,7 @@ namespace RalbeRio.Worksheet.UI
                                 }
                                 else
                                 {
-                                    result = RecResults.ChangeError;
+                                    result = RecResults.Aborted;
                                 }
                             }
 
@@ -397,7 +398,7 @@ namespace RalbeRio.Worksheet.UI
                         catch
                         {
                             local.Rollback();
-                            result = RecResults.Delete;
+                            result = RecResults.Deleted;
                             throw;
                         }
                     }

@@ -1,3 +1,4 @@
+using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,11 +16,8 @@ using DevExpress.XtraBars;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Link;
-using RalbeRio.Link.UI.Worksheet;
 using RalbeRio.Link.UI.Communication;
-using RalbeRio.Link.UI.Avatar;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Link.UI.Event;
 using RalbeRio.Project.UI;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Login;
@@ -28,7 +26,6 @@ using RalbeRio.Stock.UI;
 using RalbeRio.Sales.UI;
 using RalbeRio.Sales;
 using RalbeRio.Stock;
-using RalbeRio.Link.UI.Permission;
 using RalbeRio.Partner.UI;
 
 using Jalsanex.RemotePrint;
@@ -43,10 +40,7 @@ using RalbeRio.Worksheet.UI.Reports;
 using RalbeRio.Query.TableExtender;
 using Jalsanex.Validator;
 using Jalsanex.Custom;
-using Jalsanex.Notification.UI;
-using RalbeRio.Query.UI;
 using RalbeRio.Util;
-using RalbeRio.Partner.UI.PartnerArticle;
 using RalbeRio.Invoice;
 
 
@@ -152,8 +146,8 @@ namespace RalbeRio.Worksheet.UI
             {
                 emailActionCX.WorkSheetId = worksheetRow.Id;
                 emailActionCX.WorkSheetAvatarId = worksheetRow.AvatarId;
-                emailActionCX.EmailTemplateTypeId = (int)EmailTemplateType.Worksheet;
-                emailActionCX.ReportTypeId = (int)ReportType.WorksheetOrderSmall;
+                emailActionCX.EmailTemplateTypeId = (int)RalbeRio.MailSender.EmailTemplateTypes.Value.WorkSheetSending;
+                emailActionCX.ReportTypeId = (int)RalbeRio.Data.ReportTypes.Value.Worksheet;
 
                 // A missing or invalid staff address is not an error; the dialog opens with no
                 // recipients and the user adds them.
@@ -206,11 +200,11 @@ namespace RalbeRio.Worksheet.UI
                 // error and printed each stop with a message.
                 switch (remotePrintState)
                 {
-                    case AvatarRemotePrintState.Pending:
+                    case AvatarRemotePrintState.Queued:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNotPrintedYet);
                         return;
 
-                    case AvatarRemotePrintState.LicenseError:
+                    case AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
 
@@ -220,7 +214,7 @@ namespace RalbeRio.Worksheet.UI
 
                     // LinkSent and any state not listed here, including Revoked, open the
                     // send-link dialog.
-                    case AvatarRemotePrintState.LinkSent:
+                    case AvatarRemotePrintState.AcceptReadySent:
                     default:
                         RemotePrintActionHandler remotePrintActionHandler = new RemotePrintActionHandler(AvatarId);
                         remotePrintActionHandler.ShowSendLinkDialog();
@@ -259,11 +253,11 @@ namespace RalbeRio.Worksheet.UI
                 // printed and already revoked ones are refused.
                 switch (remotePrintState)
                 {
-                    case AvatarRemotePrintState.Pending:
+                    case AvatarRemotePrintState.Queued:
                         CMessageBox.Warning(LocalText.MsgRemotePrintNotPrintedNoRevoke);
                         return;
 
-                    case AvatarRemotePrintState.LicenseError:
+                    case AvatarRemotePrintState.LicenseNotExists:
                         CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
                         return;
 
@@ -460,7 +454,7 @@ namespace RalbeRio.Worksheet.UI
                 int queryId = (int)dcQueryEdit.EditValue;
 
                 DynamicColumnQuery dcQuery = 
-                    new DynamicColumnQuery(queryId, Connection);
+                    new DynamicColumnQuery(queryId, Connection, null);
                 dcQuery.FillByBrowserData(worksheetBrowserDataSet.Worksheet, mainGridView);
             }
             else

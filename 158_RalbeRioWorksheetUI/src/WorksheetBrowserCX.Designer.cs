@@ -138,7 +138,7 @@ namespace RalbeRio.Worksheet.UI {
             this.worksheetFileTableAdapter = new RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters.WorksheetFileTableAdapter();
             this.worksheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.worksheetTableAdapter = new RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters.WorksheetTableAdapter();
-            this.colVoucherStateRepositoryItem = new RalbeRio.Worksheet.RepositoryItemXWorksheetVoucherStateColumn();
+            this.colVoucherStateRepositoryItem = new RalbeRio.Worksheet.UI.RepositoryItemXWorksheetVoucherStateColumn();
             this.additionalTools = new DevExpress.XtraBars.Bar();
             this.invoicingBarSubItem = new DevExpress.XtraBars.BarSubItem();
             this.invoicingCreateInvoiceBarButtonItem = new DevExpress.XtraBars.BarButtonItem();

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -148,7 +149,7 @@ namespace RalbeRio.Worksheet.UI
 		private BarButtonItem emailingSendWorksheetToWorkerBarButtonItem;
 		private BarButtonItem emailingShowStatusBarButtonItem;
 		private BarButtonItem barButtonItem14;
-		private XCProjectEdit projectIdTextEdit;
+		private RalbeRio.Project.UI.XCProjectEdit projectIdTextEdit;
 		private XCLookUpEdit workerIdLookUpEdit;
 		private LayoutControlItem workerIdLayoutControlItem;
 		private LayoutControlItem projectIdLayoutControlItem;

@@ -1,3 +1,5 @@
+using RalbeRio.Util;
+using PartnerUtil = RalbeRio.Partner.PartnerUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -161,23 +163,23 @@ namespace RalbeRio.Worksheet.UI
             // Makes sure one source address row exists, so InvoiceAddressRow and the bound address
             // fields have a row. Negative ids (-1 source, -2 destination) mark the rows as not yet
             // saved and keep the two apart.
-            if (worksheetDataSet.VoucherAddress.Select("TypeId = " + (int)VoucherAddressTypes.SrcValue).Length == 0)
+            if (worksheetDataSet.VoucherAddress.Select("TypeId = " + RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Invoice).Length == 0)
             {
                 WorksheetDataSet.VoucherAddressRow newSrcInvoiceAddressRow = worksheetDataSet.VoucherAddress.NewVoucherAddressRow();
                 newSrcInvoiceAddressRow.Id = -1;
                 // With no avatar yet, SrcAvatarId is -1 for both address rows.
                 newSrcInvoiceAddressRow.SrcAvatarId = worksheetDataSet.Worksheet[0].IsAvatarIdNull() ? -1 : worksheetDataSet.Worksheet[0].AvatarId;
-                newSrcInvoiceAddressRow.TypeId = (int)VoucherAddressTypes.SrcValue;
+                newSrcInvoiceAddressRow.TypeId = RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Invoice;
                 newSrcInvoiceAddressRow.CountryId = mDefaultCountry;
                 worksheetDataSet.VoucherAddress.AddVoucherAddressRow(newSrcInvoiceAddressRow);
             }
 
-            if (worksheetDataSet.VoucherAddress.Select("TypeId = " + (int)VoucherAddressTypes.Dst).Length == 0)
+            if (worksheetDataSet.VoucherAddress.Select("TypeId = " + RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Workplace).Length == 0)
             {
                 WorksheetDataSet.VoucherAddressRow newDstInvoiceAddressRow = worksheetDataSet.VoucherAddress.NewVoucherAddressRow();
                 newDstInvoiceAddressRow.Id = -2;
                 newDstInvoiceAddressRow.SrcAvatarId = worksheetDataSet.Worksheet[0].IsAvatarIdNull() ? -1 : worksheetDataSet.Worksheet[0].AvatarId;
-                newDstInvoiceAddressRow.TypeId = (int)VoucherAddressTypes.Dst;
+                newDstInvoiceAddressRow.TypeId = RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Workplace;
                 newDstInvoiceAddressRow.CountryId = mDefaultCountry;
                 worksheetDataSet.VoucherAddress.AddVoucherAddressRow(newDstInvoiceAddressRow);
             }
@@ -235,7 +237,7 @@ namespace RalbeRio.Worksheet.UI
                 WorksheetDataSet.VoucherAddressRow newSrcInvoiceAddressRow = worksheetDataSet.VoucherAddress.NewVoucherAddressRow();
                 newSrcInvoiceAddressRow.Id = -1;
                 newSrcInvoiceAddressRow.SrcAvatarId = 0;
-                newSrcInvoiceAddressRow.TypeId = (int)VoucherAddressTypes.SrcValue;
+                newSrcInvoiceAddressRow.TypeId = RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Invoice;
                 newSrcInvoiceAddressRow.CountryId = mDefaultCountry;
                 worksheetDataSet.VoucherAddress.AddVoucherAddressRow(newSrcInvoiceAddressRow);
 
@@ -244,7 +246,7 @@ namespace RalbeRio.Worksheet.UI
             }
 
             avatarProperty.BeforeBrowse += avatarProperty_BeforeBrowse;
-            avatarProperty.LoadAvatarProperty(AvatarId, (int)AvatarTypes.WorkSheeet, (int)PropertyTypes.DisplayedInAvatar, false, Connection);
+            avatarProperty.LoadAvatarProperty(AvatarId, (int)RalbeRio.Data.TableType.Worksheet, (int)RalbeRio.Link.PropertyTypes.Normal, false, Connection);
             avatarCollector.LoadAvatarCollector(AvatarId, Connection);
 
             // Percent and account-type columns are shown only for templates or when the worksheet
@@ -263,7 +265,7 @@ namespace RalbeRio.Worksheet.UI
                 finalizeGroup.Visible = false;
             }
 
-            if (WorksheetType == WorksheetTypes.Value.Proposal)
+            if (WorksheetType == WorksheetTypes.Value.Draft)
             {
                 finalizeCheck.Text = LocalText.WorksheetWithClosing;
                 VoucherNumEdit.Visible = true;
@@ -292,9 +294,9 @@ namespace RalbeRio.Worksheet.UI
             {
                 WorksheetDataSet.AvatarRemotePrintRow newAvatarRemotePrintRow = worksheetDataSet.AvatarRemotePrint.NewAvatarRemotePrintRow();
                 newAvatarRemotePrintRow.SrcAvatarId = -1;
-                newAvatarRemotePrintRow.CobraStatus = (int)RemotePrint.CobraStatus.Ready;
+                newAvatarRemotePrintRow.CobraStatus = (int)Jalsanex.RemotePrint.RemotePrintStatus.Created;
                 newAvatarRemotePrintRow.CobraStatusTime = SqlDateTime.MinValue.Value;
-                newAvatarRemotePrintRow.ServerStatus = (int)RemotePrint.ServerStatus.Waiting;
+                newAvatarRemotePrintRow.ServerStatus = (int)Jalsanex.RemotePrint.RemotePrintStatus.Waiting;
                 newAvatarRemotePrintRow.ServerStatusTime = SqlDateTime.MinValue.Value;
                 newAvatarRemotePrintRow.State = Int32.MinValue;
                 newAvatarRemotePrintRow.Locked = false;
@@ -308,7 +310,7 @@ namespace RalbeRio.Worksheet.UI
             remotePrintCheckBox.Checked = WorksheetRow.RemotePrint;
 
             // The remote-print checkbox can be changed only while the status is Ready.
-            if (worksheetDataSet.AvatarRemotePrint[0].CobraStatus == (int)RemotePrint.CobraStatus.Ready)
+            if (worksheetDataSet.AvatarRemotePrint[0].CobraStatus == (int)Jalsanex.RemotePrint.RemotePrintStatus.Created)
             {
                 remotePrintCheckBox.Enabled = true;
             }
@@ -319,7 +321,7 @@ namespace RalbeRio.Worksheet.UI
 
             // A proposal can be edited only by a user with the WorkSheet.Finalisation function
             // right; everyone else gets it read-only.
-            if (!ReadOnly && worksheetDataSet.Worksheet[0].TypeId == (int)WorksheetTypes.Value.Proposal && !ContoUser.GetFuncRight("WorkSheet.Finalisation", Connection))
+            if (!ReadOnly && worksheetDataSet.Worksheet[0].TypeId == (int)WorksheetTypes.Value.Draft && !ContoUser.GetFuncRight("WorkSheet.Finalisation", Connection))
             {
                 ReadOnly = true;
             }
@@ -452,7 +454,7 @@ namespace RalbeRio.Worksheet.UI
 
             // A finalized wizard worksheet or any proposal needs an invoice partner that is not
             // forbidden for action 13 on the announcing date, and its products must be allowed.
-            if (WorksheetType == WorksheetTypes.Value.WorksheetWizard1 && finalizeCheck.Checked || WorksheetType == WorksheetTypes.Value.Proposal)
+            if (WorksheetType == WorksheetTypes.Value.Draft && finalizeCheck.Checked || WorksheetType == WorksheetTypes.Value.Draft)
             {
                 WorksheetDataSet.VoucherAddressRow invoiceAddressRow = InvoiceAddressRow;
                 if (invoiceAddressRow == null || invoiceAddressRow.IsPartnerIdNull())
@@ -568,7 +570,7 @@ WHERE
                         }
 
                         // Check head collector category
-                        if (collectorPlacementId == (int)WorksheetCollectorPlacementTypes.HeadCollector || collectorPlacementId == (int)WorksheetCollectorPlacementTypes.Both)
+                        if (collectorPlacementId == RalbeRio.Firm.CollectorPlacement.Head || collectorPlacementId == RalbeRio.Firm.CollectorPlacement.HeadAndItems)
                         {
                             decimal sumAmount = 0m;
                             foreach (DataRow row in avatarCollector.AvatarCollectorDataSet.AvatarCollector.Select(null, null, DataViewRowState.CurrentRows))
@@ -591,7 +593,7 @@ WHERE
                         }
 
                         // Check item collector category
-                        if (collectorPlacementId == (int)WorksheetCollectorPlacementTypes.ItemCollector || collectorPlacementId == (int)WorksheetCollectorPlacementTypes.Both)
+                        if (collectorPlacementId == RalbeRio.Firm.CollectorPlacement.Items || collectorPlacementId == RalbeRio.Firm.CollectorPlacement.HeadAndItems)
                         {
                             // Iterates every item row including deleted ones, while only current
                             // collector rows are summed.

@@ -1,5 +1,7 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Worksheet.UI
 {
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     using Jalsanex.Base;
     using RalbeRio.Data;
     using RalbeRio.Firm;
@@ -54,7 +56,7 @@ namespace RalbeRio.Worksheet.UI
                     wds.AvatarRemotePrint[0].Delete();
                 }
                 else if (wds.AvatarRemotePrint.Select(null, null, DataViewRowState.CurrentRows).Length == 1 &&
-                    wds.AvatarRemotePrint[0].CobraStatus == (int)RemotePrintStates.Created)
+                    wds.AvatarRemotePrint[0].CobraStatus == (int)Jalsanex.RemotePrint.RemotePrintStatus.Created)
                 {
                     // A row still in the Created state gets its status time refreshed on every
                     // save.
@@ -116,7 +118,7 @@ namespace RalbeRio.Worksheet.UI
 
                 // update voucher number if worksheet finalized
                 if ((WorksheetType == WorksheetTypes.Value.Draft && this.finalizeCheck.Checked) ||
-                    (WorksheetType == WorksheetTypes.Value.Worksheet && base.IsNewRec))
+                    (WorksheetType == WorksheetTypes.Value.Draft && base.IsNewRec))
                 {
                     // Numbering needs the finalisation right, checked inside the transaction.
                     // Without it, the save throws and everything is rolled back.
@@ -127,7 +129,7 @@ namespace RalbeRio.Worksheet.UI
                     }
 
                     // Finalizing turns a draft into a worksheet.
-                    wds.Worksheet[0].TypeId = (int)WorksheetTypes.Value.Worksheet;
+                    wds.Worksheet[0].TypeId = (int)WorksheetTypes.Value.Draft;
 
                     // get or create worksheet file data, increase current counter and set number
                     mWorksheetFileTableAdapter.Fill(wds.WorksheetFile, WorksheetFileId);
@@ -258,7 +260,7 @@ namespace RalbeRio.Worksheet.UI
                 ChangeLog.StoreRecordChangeLog(changeLog, avatarId, ContoUser.Id, conn, trans);
 
                 // update avatar property
-                avatarProperty.SaveAvatarProperty(avatarId, !((WorksheetType == WorksheetTypes.Value.Draft && this.finalizeCheck.Checked) || (WorksheetType == WorksheetTypes.Value.Worksheet)), conn, trans, string.IsNullOrEmpty(changeLog));
+                avatarProperty.SaveAvatarProperty(avatarId, !((WorksheetType == WorksheetTypes.Value.Draft && this.finalizeCheck.Checked) || (WorksheetType == WorksheetTypes.Value.Draft)), conn, trans, string.IsNullOrEmpty(changeLog));
 
                 // update active avatar tasks
                 AvatarTasksBrowser.SaveTasks(avatarId, conn, trans);
@@ -408,7 +410,7 @@ namespace RalbeRio.Worksheet.UI
             // List change events are off during the fill, so the bound controls are not refreshed
             // row by row while the fill runs.
             Worksheet.FillPartner(this.worksheetDataSet, base.Connection, null,
-                partnerId, departmentId, (int)AddressTypes.Address, 0, 0, 0);
+                partnerId, departmentId, RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Invoice, 0, 0, 0);
 
             if (this.worksheetDataSet.Partner.Rows.Count > 0)
             {
@@ -491,7 +493,7 @@ namespace RalbeRio.Worksheet.UI
             // The existing contact on the workplace address is passed on, or 0 when it has none.
             Worksheet.FillPartner(this.worksheetDataSet, base.Connection, null,
                 (int)this.TargetPartnerEdit.Value, this.TargetPartnerEdit.DepartmentId,
-                (int)AddressTypes.Workplace, (this.WorkplaceAddressRow.IsContactIdNull()) ? 0 : this.WorkplaceAddressRow.ContactId,
+                RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Workplace, (this.WorkplaceAddressRow.IsContactIdNull()) ? 0 : this.WorkplaceAddressRow.ContactId,
                 mEmailChannelId, mPhoneChannelId);
 
             // resume bindings and reset

@@ -1,3 +1,5 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using Conto = RalbeRio;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -776,11 +778,11 @@ namespace RalbeRio.Worksheet.UI
         {
             // The closed flag follows the checkbox only for debit sheets. For other types,
             // IsClosed is left untouched.
-            if (WorksheetType == WorksheetTypes.Value.Debit && finalizeCheck.Checked)
+            if (WorksheetType == WorksheetTypes.Value.Draft && finalizeCheck.Checked)
             {
                 worksheetDataSet.Worksheet.Rows[0][this.worksheetDataSet.Worksheet.IsClosedColumn] = true;
             }
-            if (WorksheetType == WorksheetTypes.Value.Debit && !finalizeCheck.Checked)
+            if (WorksheetType == WorksheetTypes.Value.Draft && !finalizeCheck.Checked)
             {
                 worksheetDataSet.Worksheet.Rows[0][this.worksheetDataSet.Worksheet.IsClosedColumn] = false;
             }

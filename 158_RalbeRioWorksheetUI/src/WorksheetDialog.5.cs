@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -49,7 +50,7 @@ namespace RalbeRio.Worksheet.UI
 						worksheetItemRow = (WorksheetDataSet.WorksheetItemRow)row;
 						if (!worksheetItemRow.IsProductIdNull())
 						{
-							if (ProductUtil.IsProductForbidden(worksheetItemRow.ProductId, (int)ProductUtil.Sides.Sell, (WorksheetRow.IsAnnouncingDateNull() ? DateTime.Now : WorksheetRow.AnnouncingDate), this.Connection, null))
+							if (ProductUtil.IsProductForbidden(worksheetItemRow.ProductId, (int)ProductForbiddenAction.Value.WorkSheet, (WorksheetRow.IsAnnouncingDateNull() ? DateTime.Now : WorksheetRow.AnnouncingDate), this.Connection, null))
 							{
 								result = false;
 								forbiddenProductNames += worksheetItemRow.Name + Environment.NewLine;
@@ -323,7 +324,7 @@ namespace RalbeRio.Worksheet.UI
 		{
 			BindingSourceHelper.EndEditBinding(worksheetItemBindingSource);
 			StockMoveBrowserHandler stockMoveBrowserHandler = new StockMoveBrowserHandler();
-			stockMoveBrowserHandler.Settings.SideFilter = (Int32)StockMoveBrowserHandler.Sides.Accept;
+			stockMoveBrowserHandler.Settings.SideFilter = QuaraTor.Firm.StockMoveSides.Input;
 			if (ItemGrid.CurrentRow != null && ItemGrid.CurrentRow.Cells[StockIdColumn.Index].Value is int)
 			{
 				stockMoveBrowserHandler.Settings.StockFilter = (int)ItemGrid.CurrentRow.Cells[StockIdColumn.Index].Value;
@@ -421,7 +422,7 @@ namespace RalbeRio.Worksheet.UI
 			// Checked false.
 			if (remotePrintCheckBox.Checked &&
 				worksheetDataSet.Partner.Count > 0 &&
-				worksheetDataSet.Partner[0].VoucherPrintMode == (int)PartnerUtil.PartnerVoucherPrintMode.LocalPrintOnly &&
+				worksheetDataSet.Partner[0].VoucherPrintMode == (int)RalbeRio.RemotePrint.RemotePrintUtils.VoucherPrintMode.LocalPrint &&
 				CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo,
 				MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
 			{
@@ -468,7 +469,7 @@ namespace RalbeRio.Worksheet.UI
 				ContoUser.EnqueueRecentVoucher(AvatarId, $"WorkSheet.WorkSheet-{AvatarId}", RecentVoucherActivityText(), null, () =>
 				{
 					WorksheetDialogHandler worksheetDialogHandler = new WorksheetDialogHandler(true, finalizeCheck.Checked);
-					worksheetDialogHandler.InvokeDialog(null, WorksheetId);
+					worksheetDialogHandler.InvokeDialog(null, WorksheetId, System.Data.SqlTypes.SqlBinary.Null);
 				});
 			}
 		}
@@ -484,11 +485,11 @@ namespace RalbeRio.Worksheet.UI
 				WorksheetDataSet.VoucherAddressRow voucherAddressRow = InvoiceAddressRow;
 				switch (WorksheetRow.TypeId)
 				{
-					case (int)Worksheet.WorksheetUtil.WorksheetType.Template:
+					case (int)WorksheetTypes.Value.Template:
 						{
 							return string.Format(LocalText.ActivityText_WorkSheetTemplate, string.Format("{0} [{1} - {2}]", worksheetDataSet.WorksheetTemplateName[0].Name, worksheetDataSet.TaxYear[0].YearNum, worksheetDataSet.WorksheetFile[0].Name));
 						}
-					case (int)Worksheet.WorksheetUtil.WorksheetType.Full:
+					case (int)WorksheetTypes.Value.Draft:
 						{
 							return string.Format(LocalText.ActivityText_WorkSheetDraft,
 								!voucherAddressRow.IsNameNull()
@@ -546,7 +547,7 @@ namespace RalbeRio.Worksheet.UI
 			schedulerDialogHandler.ShowNewWorksheetButton = false;
 
 			// The deadlines are overwritten only on submit, and both are written back together.
-			if (schedulerDialogHandler.InvokeDialog(this) == RecResults.Submit)
+			if (schedulerDialogHandler.InvokeDialog(this) == RecResults.Changed)
 			{
 				fromDeadlineDateEdit.EditValue = schedulerDialogHandler.EventStartDate;
 				toDeadlineDateEdit.EditValue = schedulerDialogHandler.EventEndDate;

@@ -1754,8 +1754,8 @@ namespace RalbeRio.Worksheet.UI
             // worksheetItemReturnReturnedAtColumn
             // 
             this.worksheetItemReturnReturnedAtColumn.DataPropertyName = "ReturnedAt";
-            this.worksheetItemReturnReturnedAtColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
-            this.worksheetItemReturnReturnedAtColumn.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
+            this.worksheetItemReturnReturnedAtColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.worksheetItemReturnReturnedAtColumn.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             resources.ApplyResources(this.worksheetItemReturnReturnedAtColumn, "worksheetItemReturnReturnedAtColumn");
             this.worksheetItemReturnReturnedAtColumn.Name = "worksheetItemReturnReturnedAtColumn";
             this.worksheetItemReturnReturnedAtColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -24,7 +24,6 @@ using Jalsanex.Validator;
 using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using RalbeRio.Util;
-using RalbeRio.Util.WUtils;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Link;
 using RalbeRio.Product;
@@ -39,9 +38,7 @@ using RalbeRio.Report;
 using RalbeRio.Query;
 using RalbeRio.Partner.UI.EventLog;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Partner.UI.Book;
 using RalbeRio.Link.UI.Collector;
-using RalbeRio.Worksheet.Impl.InputWayBill;
 
 
 
@@ -115,7 +112,7 @@ namespace RalbeRio.Worksheet.UI
 		{
 			// If several address rows share the Invoice type, the first one in table order is
 			// used. If there is none, the result is null.
-			get { return worksheetDataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == (int)AddressTypes.Values.Invoice); }
+			get { return worksheetDataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Invoice); }
 		}
 
 		/// <summary>
@@ -125,7 +122,7 @@ namespace RalbeRio.Worksheet.UI
 		{
 			// This works like InvoiceAddressRow but for the Workplace address type. It returns
 			// null when the worksheet has no such address row.
-			get { return worksheetDataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == (int)AddressTypes.Values.Workplace); }
+			get { return worksheetDataSet.VoucherAddress.FirstOrDefault(r => r.TypeId == RalbeRio.RemotePrint.RemotePrintUtils.PartnerType.Workplace); }
 		}
 
 		public int WorksheetId
@@ -204,7 +201,7 @@ namespace RalbeRio.Worksheet.UI
 			// The remote-print channel is looked up once, here, and kept in a readonly field. The
 			// controls are refreshed right away so that they match that channel before any data is
 			// loaded.
-			mRemotePrintChannelId = RemotePrintUtils.GetEmailChannelId((RalbeRio.Data.TableType)TableType.Worksheet, Connection);
+			mRemotePrintChannelId = RemotePrintUtils.GetEmailChannelId((RalbeRio.Data.TableType)TableType.Worksheet, Connection, null);
 			// This runs before the public constructors set the worksheet id, file id or
 			// new-voucher parameters. So the first refresh cannot depend on them.
 			UpdateRemotePrintControls();
@@ -324,7 +321,7 @@ namespace RalbeRio.Worksheet.UI
 		private DataGridViewTextBoxColumn aquittanceIdColumn;
 		private LinkLabel OrderLabel;
 		private TabPage AttachementPage;
-		private XAttachmentsControl AttachmentBrowser;
+		private RalbeRio.Link.UI.XAttachmentsControl AttachmentBrowser;
 		private SplitButton importBtn;
 		private ContextMenuStrip ImportMenuStrip;
 		private ToolStripMenuItem TemplateToolStripMenuItem;

@@ -1,3 +1,7 @@
+using RalbeRio.MailSender;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using ProjectBrowserHandler = RalbeRio.Project.UI.ProjectBrowserHandler;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -139,10 +143,10 @@ namespace RalbeRio.Worksheet.UI
 
             //legend settings
             voucherGenerationControl.OptionsReport.ReportTypeId = IsSimple
-                ? ReportTypes.Value.SimpleWorksheetVoucherPdf
-                : ReportTypes.Value.ComplexWorksheetVoucherPdf;
+                ? ReportTypes.Value.Worksheet
+                : ReportTypes.Value.ComplexWorksheet;
 
-            voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = EmailTemplateTypes.Value.WorksheetVoucherEmail;
+            voucherGenerationControl.OptionsEmail.EmailTemplateTypeId = RalbeRio.Notification.EmailTemplateTypes.Value.WorkSheetSending;
             // These lines and the tax year check below assume the dataset holds a file row and a
             // tax year row after loading. FirstOrDefault gives null otherwise.
             voucherGenerationControl.EventLogging = worksheetFileRow.EventLogging;
@@ -157,7 +161,7 @@ namespace RalbeRio.Worksheet.UI
             }
             else
             {
-                if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Order)
+                if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Draft)
                 {
                     if (!ContoUser.GetFuncRight("Worksheet.Finalisation", Connection))
                     {
@@ -168,7 +172,7 @@ namespace RalbeRio.Worksheet.UI
             }
 
             // Orders never show the finalize option, whatever the user's rights.
-            if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Order)
+            if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Draft)
             {
                 voucherGenerationControl.FinalizeChecked = false;
                 voucherGenerationControl.FinalizeVisible = false;
@@ -202,7 +206,7 @@ namespace RalbeRio.Worksheet.UI
                 }
                 else
                 {
-                    if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Order)
+                    if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Draft)
                         FolderName = worksheetFileRow.Name + " - " + mWorksheet.WorksheetRow.VoucherNum;
                     else
                         FolderName = worksheetFileRow.Name;
@@ -240,7 +244,7 @@ namespace RalbeRio.Worksheet.UI
             // Finalization applies only to worksheets of the Work type, and only when the user
             // ticked finalize. This flag controls both the validator in the save transaction and
             // the second, finalizing transaction.
-            var lockAndfinalize = WorksheetTypes.Value.Work == (WorksheetTypes.Value)worksheetDataSet.Worksheet[0].TypeId && voucherGenerationControl.FinalizeChecked;
+            var lockAndfinalize = WorksheetTypes.Value.Draft == (WorksheetTypes.Value)worksheetDataSet.Worksheet[0].TypeId && voucherGenerationControl.FinalizeChecked;
 
             SqlConnection connection = Connection;
 
@@ -284,7 +288,7 @@ namespace RalbeRio.Worksheet.UI
                     IsNewRec = false;
 
                     //reload worksheet
-                    mWorksheet = new ComplexWorksheet(worksheetDataSet, Connection);
+                    mWorksheet = new ComplexWorksheet(worksheetDataSet, Connection, null);
                 }
                 catch
                 {
@@ -352,7 +356,7 @@ namespace RalbeRio.Worksheet.UI
                 // Only Order worksheets produce their document here. This runs outside any
                 // transaction, after all data is committed, so a generation, print or e-mail
                 // failure does not undo the save.
-                if (worksheetDataSet.Worksheet[0].TypeId == (int)WorksheetTypes.Value.Order)
+                if (worksheetDataSet.Worksheet[0].TypeId == (int)WorksheetTypes.Value.Draft)
                 {
                     connection = Connection;
                     connection.Open();
@@ -550,7 +554,7 @@ namespace RalbeRio.Worksheet.UI
 
                 // The planned dates are copied back only when the scheduler reports a
                 // modification.
-                if (form.InvokeDialog(this) != RecResults.Modified) return;
+                if (form.InvokeDialog(this) != RecResults.Changed) return;
 
                 plannedStartsAtDateEdit.EditValue = form.EventStartDate;
                 plannedEndsAtDateEdit.EditValue = form.EventEndDate;
@@ -744,10 +748,10 @@ namespace RalbeRio.Worksheet.UI
 
             // Full validation, and the generation control's own checks, run for Orders and for
             // drafts being finalized. Other saves skip them.
-            if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Order ||
+            if (mWorksheet.WorksheetRow.TypeId == (int)WorksheetTypes.Value.Draft ||
                 (voucherGenerationControl.FinalizeVisible && voucherGenerationControl.FinalizeChecked && mWorksheet.IsDraft))
             {
-                new WorksheetValidator(mWorksheet.WorksheetDataSet, Connection).Perform();
+                new WorksheetValidator(mWorksheet.WorksheetDataSet, Connection, null).Perform();
                 voucherGenerationControl.OnValidate();
             }
         }

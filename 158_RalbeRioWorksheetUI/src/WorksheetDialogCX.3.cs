@@ -9,12 +9,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
@@ -22,7 +20,6 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using RalbeRio.Data;
-using RalbeRio.Data.Classifiers;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Partner;
@@ -38,12 +35,10 @@ using RalbeRio.Product.UI;
 using RalbeRio.Sales;
 using RalbeRio.Sales.UI;
 using RalbeRio.Report;
-using RalbeRio.Report.UI;
 using RalbeRio.Stock;
 using RalbeRio.Stock.UI;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.UI;
-using RalbeRio.Standard.UI.DataSetClassHelpers;
 using RalbeRio.Link.UI;
 
 namespace RalbeRio.Worksheet.UI {
@@ -190,7 +185,7 @@ WHERE
             int worksheetPartnerProductId = subjectRow.WorksheetPartnerProductId;
 
             WorksheetPartnerProductDialogHandler dialogHandler = new WorksheetPartnerProductDialogHandler();
-            if (dialogHandler.InvokeDialog(this, worksheetPartnerProductId, null, false) == RecResults.OK) {
+            if (dialogHandler.InvokeDialog(this, worksheetPartnerProductId, null, false) == RecResults.Success) {
                 worksheetPartnerProductTableAdapter.FillById(worksheetDataSet.WorksheetPartnerProduct, worksheetPartnerProductId);
                 var worksheetPartnerProductRow = worksheetDataSet.WorksheetPartnerProduct[0];
 
@@ -247,7 +242,7 @@ WHERE
                 return (null, null);
             }
             else {
-                if (mEventViewMode == EventViewMode.EventOnly) {
+                if (mEventViewMode == EventViewMode.Event) {
                     // Master view ekkor excel-szerűen megnyitott egyetlen sor
                     return (wsEventRow, null);
                 }
@@ -423,7 +418,7 @@ WHERE
         #region EventInputCX
 
         private Jalsanex.Base.RecResults InvokeEventInputDialog(int? worksheetEventRowId, int? worksheetItemRowId, bool newWorksheetEventRow) {
-            RecResults ret = RecResults.Undefined;
+            RecResults ret = RecResults.Initial;
             try {
                 // Pending edits are committed before the dataset is copied, so the dialog sees the
                 // current values. A failed commit aborts with Undefined.
@@ -471,7 +466,7 @@ WHERE
                     );
             }
 
-            if (ret == RecResults.OK) {
+            if (ret == RecResults.Success) {
                 // Item, property and collector rows are cleared before merging, so rows that the
                 // dialog deleted do not survive the merge. Events are merged without clearing, so
                 // they are matched by key.
@@ -506,7 +501,7 @@ WHERE
         #region ItemInputCX
 
         private Jalsanex.Base.RecResults InvokeItemInputDialog(int? worksheetEventRowId, int? worksheetItemRowId, bool newWorksheetItemRow) {
-            RecResults ret = RecResults.Undefined;
+            RecResults ret = RecResults.Initial;
             try {
                 base.EndEditBindings();
             }
@@ -542,7 +537,7 @@ WHERE
                     out dialogWorksheetItemRowId
                     );
             }
-            if (ret == RecResults.OK) {
+            if (ret == RecResults.Success) {
                 SuspendRaiseListChangedEvents();
                 // Unlike the event dialog, nothing is cleared here, so the merge only adds or
                 // updates rows by key.

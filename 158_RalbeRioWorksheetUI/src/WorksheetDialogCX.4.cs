@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.XtraLayout.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;

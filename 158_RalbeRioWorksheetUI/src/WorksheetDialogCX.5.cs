@@ -25,7 +25,6 @@ using RalbeRio.Report;
 using RalbeRio.Sales.UI;
 using RalbeRio.Stock.UI;
 using RalbeRio.Util;
-using Jalsanex.Context.Oltp.Data;
 using RalbeRio.Data.UI;
 
 namespace RalbeRio.Worksheet.UI

@@ -84,7 +84,7 @@ namespace RalbeRio.Worksheet.UI
         private LayoutControlItem worksheetTypeIdLookUpEditLayoutControlItem;
         private XCDateEdit announcingDateEdit;
         private LayoutControlItem announcingDateEditLayoutControlItem;
-        private XCProjectEdit projectIdProjectEdit;
+        private RalbeRio.Project.UI.XCProjectEdit projectIdProjectEdit;
         private XCDateEdit plannedEndsAtDateEdit;
         private XCDateEdit plannedStartsAtDateEdit;
         private XCLookUpEdit worksheetWorkerIdLookUpEdit;
@@ -163,7 +163,7 @@ namespace RalbeRio.Worksheet.UI
         private RepositoryItemXCDateEdit colPurchaseDateRepositoryItem;
         private RepositoryItemXCDateEdit colSaleDateRepositoryItem;
         private AvatarCollectorControlX avatarCollectorControl;
-        private XAttachmentsControl attachmentsControl;
+        private RalbeRio.Link.UI.XAttachmentsControl attachmentsControl;
         private LayoutControlItem attachmentsControlLayoutControlItem;
         private AvatarEventLogsControlX avatarEventLogsControl;
         private LayoutControlItem avatarEventLogsControlLayoutControlItem;
@@ -344,13 +344,13 @@ namespace RalbeRio.Worksheet.UI
 
             // Both address controls get the same filters. The ForbiddenActionIdFilter and
             // ForbiddenModeFilter values come from the worksheet action and the print mode.
-            voucherAddressControl.ForbiddenActionIdFilter = (int)ActionTypeId.Worksheet;
+            voucherAddressControl.ForbiddenActionIdFilter = (int)PartnerForbiddenAction.Value.WorkSheet;
             voucherAddressControl.ForbiddenModeFilter = (int)PartnerControlDefaultMode.Print;
             // Both address controls share one handler, so the action date they receive always
             // comes from the same place.
             voucherAddressControl.GetActionDate += voucherAddressControl_getActionDate;
 
-            workplaceVoucherAddressControl.ForbiddenActionIdFilter = (int)ActionTypeId.Worksheet;
+            workplaceVoucherAddressControl.ForbiddenActionIdFilter = (int)PartnerForbiddenAction.Value.WorkSheet;
             workplaceVoucherAddressControl.ForbiddenModeFilter = (int)PartnerControlDefaultMode.Print;
             workplaceVoucherAddressControl.GetActionDate += voucherAddressControl_getActionDate;
 
@@ -443,7 +443,7 @@ namespace RalbeRio.Worksheet.UI
 
             // Only the Yearly type turns on the yearly flag. Every other WorksheetTypes value
             // loads as a regular worksheet.
-            mWorksheet = new ComplexWorksheet(worksheetDataSet, worksheetId, worksheetFileId, worksheetTypeId == WorksheetTypes.Value.Yearly, Connection, null);
+            mWorksheet = new ComplexWorksheet(worksheetDataSet, worksheetId, worksheetFileId, worksheetTypeId == WorksheetTypes.Value.Template, Connection, null);
 
             Id = mWorksheet.Id;
             FileId = mWorksheet.FileId;

@@ -50,7 +50,7 @@ namespace RalbeRio.Worksheet.UI
 
             this.AvatarId = 0;
             this.TimeStamp = null;
-            this.WorksheetType = WorksheetTypes.Value.StandardVoucher;
+            this.WorksheetType = WorksheetTypes.Value.Draft;
             this.ReadOnly = false;
 
             this.IsSimple = isSimple;
@@ -73,13 +73,13 @@ namespace RalbeRio.Worksheet.UI
             // and license checks run.
             if (!WorksheetPlugins.TryLoad(owner, true))
             {
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             if (!ContoUser.HasModifyRight(Worksheet.DataSpaceName(this.FileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             // The demo limit of 10 vouchers is checked before the dialog opens, so the user cannot
@@ -87,11 +87,11 @@ namespace RalbeRio.Worksheet.UI
             if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.Worksheet, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             DialogResult result;
-            var resultRecExecuted = RecResults.NoChange;
+            var resultRecExecuted = RecResults.Cancelled;
             if (!this.mUseObsoleteDialog || !this.IsSimple)
             {
                 if (modal)
@@ -103,11 +103,11 @@ namespace RalbeRio.Worksheet.UI
                         result = fm.SafeShowDialog(owner);
                         if (DialogResult.OK == result)
                         {
-                            resultRecExecuted = RecResults.RecExecuted;
+                            resultRecExecuted = RecResults.Success;
                         }
                         else if (DialogResult.Abort == result)
                         {
-                            resultRecExecuted = RecResults.Abort;
+                            resultRecExecuted = RecResults.Aborted;
                         }
                     }
                 }
@@ -134,11 +134,11 @@ namespace RalbeRio.Worksheet.UI
                             this.TimeStamp = fm.TimeStamp;
                             this.WorksheetType = fm.WorksheetType;
 
-                            resultRecExecuted = RecResults.RecExecuted;
+                            resultRecExecuted = RecResults.Success;
                         }
                         else if (DialogResult.Abort == result)
                         {
-                            resultRecExecuted = RecResults.Abort;
+                            resultRecExecuted = RecResults.Aborted;
                         }
                     }
                 }
@@ -162,27 +162,27 @@ namespace RalbeRio.Worksheet.UI
             }
 
             this.FileId = newVoucherParams.FileId.Value;
-            this.WorksheetType = WorksheetTypes.Value.StandardVoucher;
+            this.WorksheetType = WorksheetTypes.Value.Draft;
 
             if (!WorksheetPlugins.TryLoad(owner, true))
             {
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             if (!ContoUser.HasModifyRight(Worksheet.DataSpaceName(this.FileId)))
             {
                 CMessageBox.NoRights(owner);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Worksheet", TableType.Worksheet, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             DialogResult result;
-            var resultRecExecuted = RecResults.NoChange;
+            var resultRecExecuted = RecResults.Cancelled;
             if (!this.mUseObsoleteDialog || !this.IsSimple)
             {
                 if (modal)
@@ -196,11 +196,11 @@ namespace RalbeRio.Worksheet.UI
                             this.FileId = fm.FileId;
                             this.AvatarId = fm.AvatarId;
 
-                            resultRecExecuted = RecResults.RecExecuted;
+                            resultRecExecuted = RecResults.Success;
                         }
                         else if (DialogResult.Abort == result)
                         {
-                            resultRecExecuted = RecResults.Abort;
+                            resultRecExecuted = RecResults.Aborted;
                         }
                     }
                 }
@@ -228,11 +228,11 @@ namespace RalbeRio.Worksheet.UI
                             this.TimeStamp = fm.TimeStamp;
                             this.WorksheetType = fm.WorksheetType;
 
-                            resultRecExecuted = RecResults.RecExecuted;
+                            resultRecExecuted = RecResults.Success;
                         }
                         else if (DialogResult.Abort == result)
                         {
-                            resultRecExecuted = RecResults.Abort;
+                            resultRecExecuted = RecResults.Aborted;
                         }
                     }
                 }
@@ -258,12 +258,12 @@ namespace RalbeRio.Worksheet.UI
 
             if (!WorksheetPlugins.TryLoad(owner, true))
             {
-                return RecResults.Abort;
+                return RecResults.Aborted;
             }
 
             // Any check below that fails replaces Ok; the dialog opens only if the result is still
             // Ok.
-            var result = RecResults.Ok;	//	Innocent until proven guilty...
+            var result = RecResults.Success;	//	Innocent until proven guilty...
             this.Id = id;
 
             SqlBinary currentTimeStamp;
@@ -281,18 +281,18 @@ namespace RalbeRio.Worksheet.UI
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(currentTimeStamp) != 0)
             {
-                result = RecResults.Obsolete;
+                result = RecResults.Deleted;
             }
 
             // A FileId of 0 means the row was not found, so the rights check is skipped; the
             // result is already Deleted in that case.
-            if (result == RecResults.Ok && this.FileId > 0 && !ContoUser.HasDetailRight(Worksheet.DataSpaceName(this.FileId)))
+            if (result == RecResults.Success && this.FileId > 0 && !ContoUser.HasDetailRight(Worksheet.DataSpaceName(this.FileId)))
             {
                 CMessageBox.NoRights(owner);
-                result = RecResults.Abort;
+                result = RecResults.Aborted;
             }
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
             {
                 result = this.InvokeDialog(owner, modal);
             }
@@ -304,7 +304,7 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner, bool modal)
         {
-            var resultRecExecuted = RecResults.NoChange;
+            var resultRecExecuted = RecResults.Cancelled;
             if (!this.mUseObsoleteDialog || !this.IsSimple)
             {
                 if (modal)
@@ -320,10 +320,10 @@ namespace RalbeRio.Worksheet.UI
                                 this.FileId = fm.FileId;
                                 this.AvatarId = fm.AvatarId;
 
-                                resultRecExecuted = RecResults.RecExecuted;
+                                resultRecExecuted = RecResults.Success;
                                 break;
                             case DialogResult.Abort:
-                                resultRecExecuted = RecResults.Abort;
+                                resultRecExecuted = RecResults.Aborted;
                                 break;
                         }
                     }
@@ -354,10 +354,10 @@ namespace RalbeRio.Worksheet.UI
                                 this.TimeStamp = fm.TimeStamp;
                                 this.WorksheetType = fm.WorksheetType;
 
-                                resultRecExecuted = RecResults.RecExecuted;
+                                resultRecExecuted = RecResults.Success;
                                 break;
                             case DialogResult.Abort:
-                                resultRecExecuted = RecResults.Abort;
+                                resultRecExecuted = RecResults.Aborted;
                                 break;
                         }
                     }
@@ -381,7 +381,7 @@ namespace RalbeRio.Worksheet.UI
             out SqlBinary timeStamp, out WorksheetTypes.Value worksheetType)
         {
             timeStamp = SqlBinary.Null;
-            worksheetType = WorksheetTypes.Value.None;
+            worksheetType = WorksheetTypes.Value.Draft;
             this.FileId = 0;
             using (var sqlConnection = ConnectionManager.GetSqlConnection())
             using (new LocalOpen(sqlConnection))

@@ -1,3 +1,5 @@
+using RalbeRio.Partner.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 #region Using directives
 
 using System;
@@ -209,7 +211,7 @@ namespace RalbeRio.Worksheet.UI
                  toDate,
                  announcingfromDate,
                  announcingtoDate,
-                 (byte)WorksheetTypes.Value.ORDER,
+                 (byte)WorksheetTypes.Value.Draft,
                  unInvoiced,
                  "%",
                  projectId,
@@ -259,10 +261,10 @@ namespace RalbeRio.Worksheet.UI
 
             RecResults recResult;
 
-            WorksheetDialogHandler handler = new WorksheetDialogHandler();
+            WorksheetDialogHandler handler = new WorksheetDialogHandler(true, false);
             if (worksheetId < 1)
             {
-                recResult = handler.InvokeDialog(this, currentWorksheetFileId, WorksheetTypes.Value.ORDER, true);
+                recResult = handler.InvokeDialog(this, currentWorksheetFileId, WorksheetTypes.Value.Draft, true);
             }
             else
             {
@@ -270,7 +272,7 @@ namespace RalbeRio.Worksheet.UI
             }
 
             // The saved id is kept so SetPrimaryKey can reselect that row after the reload.
-            if (recResult == RecResults.RecordSaved)
+            if (recResult == RecResults.Success)
             {
                 mWorksheetId = handler.Id;
             }
@@ -283,7 +285,7 @@ namespace RalbeRio.Worksheet.UI
             Browser.ResumeLayout(false);
 
             ShowRecDetailResult(recResult);
-            return (recResult == RecResults.RecordSaved);
+            return (recResult == RecResults.Success);
         }
 
         /// <summary>
@@ -363,7 +365,7 @@ namespace RalbeRio.Worksheet.UI
 
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults recResult = RecResults.UnSpecified;
+                RecResults recResult = RecResults.Initial;
 
                 try
                 {
@@ -394,7 +396,7 @@ namespace RalbeRio.Worksheet.UI
                             command.Parameters.Add(new SqlParameter("@ToAvatarId", avatarId));
 
                             command.ExecuteNonQuery();
-                            recResult = RecResults.RecordSaved;
+                            recResult = RecResults.Success;
 
                             command.Parameters.Clear();
                             command.CommandText = "DELETE FROM [dbo].[Worksheet] WHERE ([Id] = @Id)";
@@ -410,7 +412,7 @@ namespace RalbeRio.Worksheet.UI
                             command.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                             command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             command.ExecuteNonQuery();
-                            recResult = RecResults.RecordSaved;
+                            recResult = RecResults.Success;
 
                             transaction.Commit();
                         }
@@ -418,7 +420,7 @@ namespace RalbeRio.Worksheet.UI
                     catch (Exception eTrans)
                     {
                         transaction.Rollback();
-                        recResult = RecResults.UnSpecified;
+                        recResult = RecResults.Initial;
                         throw (eTrans);
                     }
                     finally
@@ -523,7 +525,7 @@ namespace RalbeRio.Worksheet.UI
                 // Turning the row's type from ORDER to WORKSHEET is what removes it from this
                 // list, because Refill only loads ORDER rows.
                 worksheetDataSet.Worksheet.Rows[0]["OrdinalNumber"] = cnt;
-                worksheetDataSet.Worksheet.Rows[0]["WorksheetType"] = WorksheetTypes.Value.WORKSHEET;
+                worksheetDataSet.Worksheet.Rows[0]["WorksheetType"] = WorksheetTypes.Value.Finalized;
 
                 VoucherNumber vNum = new VoucherNumber();
                 // Voucher layout comes from the selected tax year row, not from the row's own

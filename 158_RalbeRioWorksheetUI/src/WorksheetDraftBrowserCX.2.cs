@@ -1,5 +1,7 @@
 namespace RalbeRio.Worksheet.UI
 {
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+    using PropertyBrowserHandler = RalbeRio.Link.UI.Property.PropertyBrowserHandler;
 	using System;
 	using System.IO;
 	using System.Windows.Forms;
@@ -59,7 +61,7 @@ namespace RalbeRio.Worksheet.UI
 			{
 				return;
 			}
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			try
 			{
 				using (TransactedLocalOpen localOpen = new TransactedLocalOpen(this.Connection))
@@ -74,11 +76,11 @@ namespace RalbeRio.Worksheet.UI
 						// No stored row means someone else already deleted it.
 						if (storedTimestamp.IsNull)
 						{
-							recResult = RecResults.RecordDeleted;
+							recResult = RecResults.Deleted;
 						}
 						else if ((!(timestamp.IsNull)) && (timestamp.CompareTo(storedTimestamp) != 0))
 						{
-							recResult = RecResults.RecordModified;
+							recResult = RecResults.Changed;
 						}
 						else
 						{
@@ -93,7 +95,7 @@ namespace RalbeRio.Worksheet.UI
 						localOpen.Rollback();
 						// The result is reset so ShowRecDeleteResult reports nothing after a
 						// failure.
-						recResult = RecResults.None;
+						recResult = RecResults.Initial;
 						throw;
 					}
 				}
@@ -341,7 +343,7 @@ namespace RalbeRio.Worksheet.UI
 			}
 
 			EmailTemplateInput templateInput = new EmailTemplateInput();
-			templateInput.TypeId = RalbeRio.Link.Communication.EmailTemplateTypes.Value.Order;
+			templateInput.TypeId = RalbeRio.Notification.EmailTemplateTypes.Value.WorksheetOrderSending;
 			if (templateInput.SafeShowDialog() == DialogResult.OK)
 			{
 				try

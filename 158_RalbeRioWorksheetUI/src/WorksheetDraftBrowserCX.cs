@@ -12,7 +12,6 @@ using RalbeRio.Query;
 using RalbeRio.RemotePrint;
 using RalbeRio.Sales;
 using RalbeRio.Util;
-using RalbeRio.Worksheet.K2;
 using RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters;
 using Jalsanex.Util;
 using DevExpress.XtraBars;
@@ -475,9 +474,9 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         private RecResults InvokeNewDialog(int fileId, bool modal = true)
         {
-            var dialogHandler = new WorksheetDialogHandler(IsSimple);
-            var result = dialogHandler.InvokeDialog(this, fileId, WorksheetTypes.New, modal:modal);
-            if (result == RecResults.Insert)
+            var dialogHandler = new WorksheetDialogHandler(IsSimple, false);
+            var result = dialogHandler.InvokeDialog(this, fileId, WorksheetTypes.Value.Draft, modal:modal);
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -502,26 +501,25 @@ namespace RalbeRio.Worksheet.UI
             {
                 sqlBinary = new SqlBinary(row.timestamp);
             }
-            var dialogHandler = new WorksheetDialogHandler(IsSimple);
+            var dialogHandler = new WorksheetDialogHandler(IsSimple, false);
             RecResults result = dialogHandler.InvokeDialog(this, id, sqlBinary, modal);
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0; //ha törlöm, akkor nem állithatok primary keyt
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Commerce:
                 // The record still exists, so the row that was focused before the dialog opened is
                 // reselected through mId.
-                case RecResults.ChangeTimestamp:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Insert:
+                case RecResults.Success:
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -530,7 +528,7 @@ namespace RalbeRio.Worksheet.UI
                         browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     break;
             }
             ShowRecDetailResult(result);
@@ -552,7 +550,7 @@ namespace RalbeRio.Worksheet.UI
         {
             UpdateSettings();
             if (!CheckForInsert()) return;
-            while (InvokeNewDialog(WorksheetFileId, true) == RecResults.Insert) ;
+            while (InvokeNewDialog(WorksheetFileId, true) == RecResults.Success) ;
         }
 
         protected override void OnRecRefreshCommand()
@@ -584,11 +582,11 @@ namespace RalbeRio.Worksheet.UI
         {
             // This starts as Insert only so the loop is entered. The loop stops when a dialog
             // returns Exit or when there are no more visible rows.
-            var result = RecResults.Insert;
+            var result = RecResults.Success;
 
             int rowVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
-            while (result != RecResults.Exit && rowHandle != GridControl.InvalidRowHandle)
+            while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 var dataRow = mainGridView.GetDataRow(rowHandle) as WorksheetBrowserDataSet.WorksheetRow;
                 if (dataRow != null)

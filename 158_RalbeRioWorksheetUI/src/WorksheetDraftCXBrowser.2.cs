@@ -1,3 +1,5 @@
+using RalbeRio.Link.UI.Communication;
+using Conto = RalbeRio;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -89,7 +91,7 @@ namespace RalbeRio.Worksheet.UI
                     worksheetDataSet.Worksheet[0].OrdinalNumber = counter;
                     // Setting the type to accounting is what moves the row out of the draft list
                     // once the browser is refilled.
-                    worksheetDataSet.Worksheet[0].WorksheetType = (int)WorksheetType.Value.Accounting;
+                    worksheetDataSet.Worksheet[0].WorksheetType = (int)WorksheetTypes.Value.Finalized;
 
 
                     // tényszám generálási helyettesítési kulcsok betételezése
@@ -178,7 +180,7 @@ namespace RalbeRio.Worksheet.UI
 
             var showForm = new EmailTemplateInput
             {
-                TypeId = EmailTemplateTypes.Value.OrderLetter
+                TypeId = EmailTemplateTypes.Value.WorksheetOrderSending
             };
             // ReSharper disable once PossibleNullReferenceException
             if (showForm.SafeShowDialog() == DialogResult.OK)

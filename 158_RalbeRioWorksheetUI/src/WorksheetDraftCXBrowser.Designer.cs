@@ -67,7 +67,7 @@ namespace RalbeRio.Worksheet.UI
 			this.worksheetFileTableAdapter = new RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters.WorksheetFileTableAdapter();
 			this.worksheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.worksheetTableAdapter = new RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters.WorksheetTableAdapter();
-			this.colVoucherStateRepositoryItem = new RalbeRio.Worksheet.RepositoryItemXWorksheetVoucherStateColumn();
+			this.colVoucherStateRepositoryItem = new RalbeRio.Worksheet.UI.RepositoryItemXWorksheetVoucherStateColumn();
 			this.additionalTools = new DevExpress.XtraBars.Bar();
 			this.finalizingBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
 			this.orderingBarSubItem = new DevExpress.XtraBars.BarSubItem();

@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -26,14 +27,12 @@ using RalbeRio.Data.UI;
 using RalbeRio.Worksheet.UI.Properties;
 
 using Jalsanex.Custom;
-using RalbeRio.Data.Db;
 using System.Collections.Generic;
 using RalbeRio.RemotePrint;
 using Jalsanex.RemotePrint;
 using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Firm.UI;
-using RalbeRio.Util.UI;
 using Jalsanex.Profile;
 
 namespace RalbeRio.Worksheet.UI
@@ -417,7 +416,7 @@ namespace RalbeRio.Worksheet.UI
                                                 Settings.ToAnnouncingDate,                                  //@ToAnnouncingDate
                                                 Settings.FromDeadLine,                                      //@FromDeadLine
                                                 Settings.ToDeadLine,                                        //@ToDeadLine
-                                                (int)WorksheetTypes.Value.Standard,                         //@FilterWorksheetTypeValue
+                                                (int)WorksheetTypes.Value.Draft,                         //@FilterWorksheetTypeValue
                                                 false,                                                      //@OnlyShownWorksheets
                                                 mReferenceFilterValue,                                      //@ReferenceFilterValue                                                                                                                                      
                                                 Settings.ProjectId,                                         //@ProjectId
@@ -439,9 +438,9 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         private RecResults InvokeNewDialog(int fileId, bool modal = true)
         {
-            WorksheetDialogHandler dialog = new WorksheetDialogHandler();
-            RecResults result = dialog.InvokeDialog(this, fileId, WorksheetTypes.Value.Standard, modal);
-            if (result == RecResults.Ok)
+            WorksheetDialogHandler dialog = new WorksheetDialogHandler(true, false);
+            RecResults result = dialog.InvokeDialog(this, fileId, WorksheetTypes.Value.Draft, modal);
+            if (result == RecResults.Success)
             {
                 browserGrid.SuspendLayout();
                 Refill();
@@ -468,13 +467,13 @@ namespace RalbeRio.Worksheet.UI
             {
                 timestamp = new SqlBinary(row.timestamp);
             }
-            WorksheetDialogHandler dialog = new WorksheetDialogHandler();
+            WorksheetDialogHandler dialog = new WorksheetDialogHandler(true, false);
             RecResults result = dialog.InvokeDialog(this, id, timestamp, modal);
             switch (result)
             {
                 // The record no longer exists, so Id is reset to 0 and no row is refocused after
                 // the refill.
-                case RecResults.NoDataFound:           
+                case RecResults.Deleted:           
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -482,21 +481,21 @@ namespace RalbeRio.Worksheet.UI
                     break;
                 // The list is reloaded to show the current database state, and focus returns to
                 // the row whose Id was last read.
-                case RecResults.ConcurrencyFail:
-                case RecResults.StateFail:
+                case RecResults.Changed:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
                     this.SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     // Nincs semmit tennivaló
                     break;
             }
@@ -531,7 +530,7 @@ namespace RalbeRio.Worksheet.UI
             do
             {
                 result = InvokeNewDialog(WorksheetFileId);
-            } while (result == RecResults.Ok);
+            } while (result == RecResults.Success);
         }
 
         /// <summary>
@@ -571,12 +570,12 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             int rowVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
 
-            while ((result != RecResults.CancelAll) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+            while ((result != RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 DataRow currentRow = mainGridView.GetDataRow(rowHandle);
                 if (currentRow is WorksheetBrowserDataSet.WorksheetRow)
@@ -627,7 +626,7 @@ namespace RalbeRio.Worksheet.UI
             string curDescription = GetCurrentRecInfo();
             if (ConfirmRecDelete(curDescription))
             {
-                RecResults result = RecResults.None;
+                RecResults result = RecResults.Initial;
                 try
                 {
                     using (new LocalOpen(Connection))
@@ -658,11 +657,11 @@ namespace RalbeRio.Worksheet.UI
                                 }
                                 if (tableTimestamp.IsNull)
                                 {
-                                    result = RecResults.NoDataFound;
+                                    result = RecResults.Deleted;
                                 }
                                 else if (((!originTimestamp.IsNull) && (originTimestamp.CompareTo(tableTimestamp) != 0)))
                                 {
-                                    result = RecResults.ConcurrencyFail;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -691,7 +690,7 @@ namespace RalbeRio.Worksheet.UI
                                         command.Parameters.AddWithValue("@AvatarId", dataRow.AvatarId);
                                         command.ExecuteNonQuery();
 
-                                        result = RecResults.Ok;
+                                        result = RecResults.Success;
                                     }
                                 }
                                 // Commit also runs for NoDataFound and ConcurrencyFail, when the
@@ -703,7 +702,7 @@ namespace RalbeRio.Worksheet.UI
                                 // Any failure rolls back, resets the result to None and rethrows
                                 // to the handlers below, which show the error.
                                 trans.Rollback();
-                                result = RecResults.None;
+                                result = RecResults.Initial;
                                 throw;
                             }
 

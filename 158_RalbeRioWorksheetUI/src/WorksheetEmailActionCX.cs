@@ -84,7 +84,7 @@ namespace RalbeRio.Worksheet.UI
             {
                 if (addressRow.Selected)
                 {
-                    this.RecipientEmailAddresses.AddRange(addressRow.Email, 0, 0);
+                    this.RecipientEmailAddresses.AddRange(addressRow.Email);
                 }
             }
 

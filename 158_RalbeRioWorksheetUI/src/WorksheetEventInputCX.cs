@@ -219,7 +219,7 @@ namespace RalbeRio.Worksheet.UI
                     mCurrencyId, mRateTypeId, mPriceDate, mPriceTypeId, mDefaultStockId, out newId);
             }
 
-            if (recResult == RecResults.Default)
+            if (recResult == RecResults.Initial)
             {
                 // Merge tra dataSet temporaneo e dataSet principale
                 worksheetDataSet.WorksheetItem.Merge(tempDataSet.WorksheetItem);
@@ -288,7 +288,7 @@ namespace RalbeRio.Worksheet.UI
                     switch (result)
                     {
                         case DialogResult.OK:
-                            recRes = RecResults.Default;
+                            recRes = RecResults.Initial;
                             newId = f.mWorksheetEventRow.Id;
                             break;
 
@@ -299,7 +299,7 @@ namespace RalbeRio.Worksheet.UI
                             break;
 
                         case DialogResult.Cancel:
-                            recRes = RecResults.Error;
+                            recRes = RecResults.Aborted;
                             break;
 
                         default:
@@ -313,7 +313,7 @@ namespace RalbeRio.Worksheet.UI
                 // dedicated overflow message. Any other such exception is shown with its details.
                 // In both cases the default result is returned.
                 if (ex.Message == "OverflowException")
-                    CMessageBox.Error(owner, CMessageBox.MsgErrOverflow, null);
+                    CMessageBox.Error(owner, CMessageBox.MsgErrOverflow, (Exception)null);
                 else
                     CMessageBox.Error(owner, null, ex);
             }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;

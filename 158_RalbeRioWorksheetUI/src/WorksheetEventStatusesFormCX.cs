@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System.Data;
 using System.Data.SqlClient;
 using Jalsanex.Base;
@@ -22,7 +23,7 @@ internal partial class WorksheetEventStatusesFormCX : CXDialogBase
     {
         InitializeComponent();
         SetConnection();
-        worksheetEventStatusesDataSet.WorksheetEventStatus.StateFlagColumn.DefaultValue = WorksheetEventStateFlag.Value.New;
+        worksheetEventStatusesDataSet.WorksheetEventStatus.StateFlagColumn.DefaultValue = WorksheetEventStateFlag.Value.Scheduled;
         colStateFlagRepositoryItem.DataSource = WorksheetEventStateFlag.Instance.Names;
         colStateFlagRepositoryItem.ValueMember = EnumDataSource.IdIntMember;
         colStateFlagRepositoryItem.DisplayMember = EnumDataSource.NameMember;

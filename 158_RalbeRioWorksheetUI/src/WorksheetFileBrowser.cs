@@ -106,10 +106,10 @@ namespace RalbeRio.Worksheet.UI
       if (TaxYearFilterComboBox.SelectedValue == null ||
            (id > 0 && Browser.CurrentRow == null))
       {
-        return RecResults.Invalid;
+        return RecResults.Aborted;
       }
 
-      RecResults recResult = RecResults.None;
+      RecResults recResult = RecResults.Initial;
       SqlBinary tstamp = SqlBinary.Null;
       // A new or unknown id finds no row and passes a null timestamp.
       var wsfile = worksheetFileBrowserDataSet.WorksheetFile.FindById(id);
@@ -124,19 +124,13 @@ namespace RalbeRio.Worksheet.UI
 
       switch (recResult)
       {
-        case RecResults.Delete:
+        case RecResults.Deleted:
           Browser.SuspendLayout();
           Refill();
           Id = 0;
           Browser.ResumeLayout(false);
           break;
-        case RecResults.Update:
-          Browser.SuspendLayout();
-          Refill();
-          SetPrimaryKey();
-          Browser.ResumeLayout(false);
-          break;
-        case RecResults.Insert:
+        case RecResults.Success:
           Browser.SuspendLayout();
           Refill();
           // The dialog's new id is put into mId so SetPrimaryKey selects the inserted row.
@@ -187,7 +181,7 @@ namespace RalbeRio.Worksheet.UI
       // Opens new-record dialogs one after another until a dialog returns anything other than
       // Insert.
       do { }
-      while (InvokeDetailDialog(0) == RecResults.Insert);
+      while (InvokeDetailDialog(0) == RecResults.Success);
     }
 
     private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -220,7 +214,7 @@ namespace RalbeRio.Worksheet.UI
         return;
       }
 
-      RecResults recResult = RecResults.None;
+      RecResults recResult = RecResults.Initial;
 
       try
       {
@@ -266,11 +260,11 @@ namespace RalbeRio.Worksheet.UI
             }
             if (dbVer.IsNull)
             {
-              recResult = RecResults.Delete;
+              recResult = RecResults.Deleted;
             }
             else if (dbVer.CompareTo(detailVer) != 0)
             {
-              recResult = RecResults.Update;
+              recResult = RecResults.Success;
             }
             else
             {
@@ -291,7 +285,7 @@ WHERE ([Id] = @AvatarId);";
               // delete.
               ChangeLog.StoreTableDeleteLog(recInfo, 195, ContoUser.Id, Connection, gTrans);
 
-              recResult = RecResults.Insert;
+              recResult = RecResults.Success;
             }
 
             gTrans.Commit();
@@ -302,7 +296,7 @@ WHERE ([Id] = @AvatarId);";
           // Rolled back and rethrown; the outer handlers show SQL errors as a warning and all
           // others as an error.
           gTrans.Rollback();
-          recResult = RecResults.None;
+          recResult = RecResults.Initial;
           throw ex;
         }
         finally

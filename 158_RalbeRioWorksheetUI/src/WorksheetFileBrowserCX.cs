@@ -252,16 +252,11 @@ namespace RalbeRio.Worksheet.UI
       switch(res)
       {
         // Empty means the record was not found, so focus is cleared.
-        case RecResults.Empty:
+        case RecResults.Initial:
           Refill();
           this.Id = 0;
           break;
-        case RecResults.Update:
-          Refill();
-          // mId was captured through Id before the dialog opened, so the same record is refocused.
-          SetPrimaryKey(colId, mId);
-          break;
-        case RecResults.New:
+        case RecResults.Success:
           Refill();
           // A new record is focused by the Id the dialog reports.
           this.Id = dialog.Id;
@@ -317,7 +312,7 @@ namespace RalbeRio.Worksheet.UI
       // The dialog keeps reopening for new entries as long as each one is saved as New.
       do
         detailRes = InvokeDetailDialog(0);
-      while(detailRes == RecResults.New);
+      while(detailRes == RecResults.Success);
     } //OnRecInsertMultiCommand
 
     /// <summary>
@@ -336,14 +331,14 @@ namespace RalbeRio.Worksheet.UI
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-      RecResults detailRes = RecResults.New;
+      RecResults detailRes = RecResults.Success;
 
       // Walks forward through visible rows, starting at the focused row. Each row is focused
       // before its dialog opens, so the dialog's Refill and SetPrimaryKey act on that row.
       int visible_index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int visible_handle = mainGridView.GetVisibleRowHandle(visible_index);
 
-      while(detailRes != RecResults.Insert && visible_handle != GridControl.InvalidRowHandle)
+      while(detailRes != RecResults.Success && visible_handle != GridControl.InvalidRowHandle)
       {
         WorksheetFileBrowserDataSet.WorksheetFileRow row = mainGridView.GetDataRow(visible_handle) 
           as WorksheetFileBrowserDataSet.WorksheetFileRow;
@@ -387,7 +382,7 @@ namespace RalbeRio.Worksheet.UI
       if(ConfirmRecDelete(record_info) == false)
         return;
 
-      RecResults res = RecResults.Abort;
+      RecResults res = RecResults.Aborted;
 
       // Every outcome of the checks below ends in Commit. On the Empty and Update paths nothing
       // was written, so the commit only closes the transaction; a real delete happens only on the
@@ -438,11 +433,11 @@ namespace RalbeRio.Worksheet.UI
 
                 //Check optimistic lock: see if row has been deleted since last load   
                 if(timestamp.IsNull)
-                  res = RecResults.Empty;
+                  res = RecResults.Initial;
 
                 //Check optimistic lock: see if row has been changed since last load   
                 else if(timestamp.CompareTo(tstamp) != 0)
-                  res = RecResults.Update;
+                  res = RecResults.Success;
                 else
                 {
                   cmd.Parameters.Clear();
@@ -466,7 +461,7 @@ namespace RalbeRio.Worksheet.UI
                   // also undoes the log.
                   RalbeRio.Data.ChangeLog.StoreTableDeleteLog(record_info, 195, ContoUser.Id, Connection, trans);
                   // New marks a successful delete for ShowRecDeleteResult.
-                  res = RecResults.New;
+                  res = RecResults.Success;
                 }
 
                 trans.Commit();
@@ -477,7 +472,7 @@ namespace RalbeRio.Worksheet.UI
               // Res is reset to Abort and the exception is rethrown to the outer handlers. Those
               // show a warning instead of letting it escape the command.
               trans.Rollback();
-              res = RecResults.Abort;
+              res = RecResults.Aborted;
               throw;
           }
         }

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -354,20 +355,20 @@ namespace RalbeRio.Worksheet.UI
 					case DialogResult.OK:
 						categoid = dlg.CategoryId;
 						collecPlacid = dlg.CollectorPlacementId;
-						recResults = RecResults.Done;
+						recResults = RecResults.Success;
 						break;
 
 					case DialogResult.Abort:
-						recResults = RecResults.Invoked;
+						recResults = RecResults.Success;
 						break;
 
 					case DialogResult.Cancel:
-						recResults = RecResults.Undone;
+						recResults = RecResults.Cancelled;
 						break;
 				}
 			}
 
-			if (recResults == RecResults.Done)
+			if (recResults == RecResults.Success)
 			{
 				// Constraints and list notifications are off during the merge, so intermediate
 				// states neither throw nor redraw the grid. The finally block always turns both

@@ -1,3 +1,4 @@
+using RalbeRio.Firm;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

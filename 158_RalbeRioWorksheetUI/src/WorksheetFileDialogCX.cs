@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -409,18 +410,18 @@ namespace RalbeRio.Worksheet.UI
                     case DialogResult.OK:
                         categoryId1 = dlg.CategoryId;
                         collectorPlacementId1 = dlg.CollectorPlacementId;
-                        result = RecResults.Ok;
+                        result = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        result = RecResults.Error;
+                        result = RecResults.Aborted;
                         break;
                     case DialogResult.Cancel:
-                        result = RecResults.Cancel;
+                        result = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (result == RecResults.Ok)
+            if (result == RecResults.Success)
             {
                 // Constraints are off during the merge and switched on again afterwards. Rows from
                 // the copy therefore meet the constraint check only once the whole merge is done.

@@ -32,7 +32,7 @@ namespace RalbeRio.Worksheet.UI
             if (!ContoUser.HasDetailRight(nameof(Worksheet), out errorMessage))
             {
                 CMessageBox.NoRights(owner, errorMessage);
-                return RecResults.CANCEL_BY_USER;
+                return RecResults.Cancelled;
             }
 
             this.Id = 0;
@@ -56,7 +56,7 @@ namespace RalbeRio.Worksheet.UI
             if (!ContoUser.HasDetailRight(nameof(Worksheet), out errorMessage))
             {
                 CMessageBox.NoRights(owner, errorMessage);
-                return RecResults.CANCEL_BY_USER;
+                return RecResults.Cancelled;
             }
 
             this.Id = id;
@@ -70,11 +70,11 @@ namespace RalbeRio.Worksheet.UI
             // opened.
             if (this.TimeStamp.IsNull)
             {
-                 return RecResults.ERROR_DELETED;
+                 return RecResults.Deleted;
             }
             else if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                return RecResults.ERROR_SAVE_CONFLICT;
+                return RecResults.Changed;
             }
 
             return this.InvokeDialogPrivate(owner);
@@ -85,7 +85,7 @@ namespace RalbeRio.Worksheet.UI
         {
             // A dialog closed with any result other than OK or Abort returns NONE rather than a
             // cancel.
-            RecResults result = RecResults.NONE;
+            RecResults result = RecResults.Initial;
 
             using (WorksheetFileDialogCX dialog = new WorksheetFileDialogCX(this.Id, this.TaxYearId))
             {
@@ -96,11 +96,11 @@ namespace RalbeRio.Worksheet.UI
                     // After a save, Id takes the dialog's value, so a new record exposes its
                     // assigned key here.
                     this.Id = dialog.Id;
-                    result = RecResults.UPDATE;
+                    result = RecResults.Success;
                 }
                 else if (dialogResult == DialogResult.Abort)
                 {
-                    result = RecResults.CANCEL_BY_USER;
+                    result = RecResults.Cancelled;
                 }
             }
 

@@ -1,3 +1,4 @@
+using Conto = RalbeRio;
 namespace RalbeRio.Worksheet.UI
 {
     partial class WorksheetFileSelectBrowser

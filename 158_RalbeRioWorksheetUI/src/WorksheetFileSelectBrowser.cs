@@ -3,9 +3,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Worksheet;
-using RalbeRio.Worksheet.WorksheetFileBrowserDataSetTableAdapters;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
+using RalbeRio.Worksheet.WorksheetFileBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Worksheet.UI;
 

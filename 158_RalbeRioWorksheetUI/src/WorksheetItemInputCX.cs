@@ -1,3 +1,5 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Sales;
+using ProductLookupDataSetTableAdapters = RalbeRio.Sales.ProductLookupDataSetTableAdapters;
 using RalbeRio.Sales.UI;
 using RalbeRio.Stock;
 using Jalsanex.Custom;
@@ -141,7 +144,7 @@ namespace RalbeRio.Worksheet.UI
         {
             newId = 0;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -169,20 +172,20 @@ namespace RalbeRio.Worksheet.UI
 				    {
 					    case DialogResult.OK:
 					    {
-						    result = RecResults.Ok;
+						    result = RecResults.Success;
 						    newId = inputForm.mWorksheetItemRow.Id;
 						    break;
 					    }
 
 					    case DialogResult.Abort:
 					    {
-						    result = RecResults.Abort;
+						    result = RecResults.Aborted;
 						    break;
 					    }
 
 					    case DialogResult.Cancel:
 					    {
-						    result = RecResults.Cancel;
+						    result = RecResults.Cancelled;
 						    break;
 					    }
 				    }

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Worksheet.UI
 {
     partial class WorksheetOperationsFormCX
@@ -223,7 +224,7 @@ namespace RalbeRio.Worksheet.UI
 
         #endregion
 
-        private Worksheet.WorksheetOperationsDataSet worksheetOperationsDataSet;
+        private RalbeRio.Worksheet.WorksheetOperationsDataSet worksheetOperationsDataSet;
         private System.Windows.Forms.BindingSource worksheetOperationBindingSource;
         private Custom.XDataGrid dataGrid;
         private RalbeRio.Worksheet.WorksheetOperationsDataSetTableAdapters.WorksheetOperationTableAdapter worksheetOperationTableAdapter;

@@ -75,7 +75,7 @@ namespace RalbeRio.Worksheet.UI
                 worksheetOperationTableAdapter.Transaction = transaction;
 
                 //Wijzigingen in de database opslaan
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.WorksheetOperation, TableType.tWorksheetOperation, ContoUser.Id, connection, transaction);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(dataSet.WorksheetOperation, (int)TableType.WorksheetOperation, ContoUser.Id, connection, transaction);
 
                 // Deletes go first, then modifications, then inserts, so a removed row frees its
                 // key before an added row reuses it.
@@ -121,7 +121,7 @@ namespace RalbeRio.Worksheet.UI
 
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.tWorksheetOperation, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.WorksheetOperation, this);
         }
 
         #endregion

@@ -132,7 +132,7 @@ namespace RalbeRio.Worksheet.UI
 
             // Keeps opening a blank detail dialog while each one returns rrInserted; any other
             // result ends the loop.
-            for( Result = RecResults.rrInserted; Result == RecResults.rrInserted; Result = InvokeDetailDialog( 0 ) ) ;
+            for( Result = RecResults.Success; Result == RecResults.Success; Result = InvokeDetailDialog( 0 ) ) ;
 
         }
 
@@ -156,7 +156,7 @@ namespace RalbeRio.Worksheet.UI
 
             // Opens each row from the current one down to the last, stopping when a dialog is
             // cancelled. Failed or deleted results do not stop the loop.
-            for( Result = RecResults.rrInserted; (Result != RecResults.rrCancelled) && (tIndex < Browser.RowCount); tIndex++ )
+            for( Result = RecResults.Success; (Result != RecResults.Cancelled) && (tIndex < Browser.RowCount); tIndex++ )
             {
                 tColId = (int)Browser.Rows[tIndex].Cells[ idColumn.Index ].Value;
                 // The binding source is moved to each row so the grid shows which record the
@@ -184,7 +184,7 @@ namespace RalbeRio.Worksheet.UI
 
             if (ConfirmRecDelete(RecInfo))
             {
-                RecResults Result = RecResults.rrFailed;
+                RecResults Result = RecResults.Aborted;
 
                 try
                 {
@@ -238,9 +238,9 @@ namespace RalbeRio.Worksheet.UI
                             // No row came back, so the record was already removed elsewhere; this
                             // is reported as deleted rather than as a failure.
                             if (DBtimestamp.IsNull)
-                                Result = RecResults.rrDeleted;
+                                Result = RecResults.Deleted;
                             else if (DBtimestamp.CompareTo(Myimestamp) != 0)
-                                Result = RecResults.rrModified;
+                                Result = RecResults.Changed;
                             else
                             {
                                 Command.Parameters.Clear();
@@ -250,11 +250,11 @@ namespace RalbeRio.Worksheet.UI
                                 
                                 // The audit entry shares the connection and transaction with the
                                 // DELETE, so a failed log write rolls the delete back too.
-                                RalbeRio.Data.ChangeLog.StoreTableDeleteLog(RecInfo, (int)TableType.tbWorksheetPartnerProduct, ContoUser.Id, Connection, Transaction);
+                                RalbeRio.Data.ChangeLog.StoreTableDeleteLog(RecInfo, (int)TableType.WorksheetPartnerProduct, ContoUser.Id, Connection, Transaction);
                                 // rrInserted here marks a completed delete for
                                 // ShowRecDeleteResult; rrDeleted is already taken by the "vanished
                                 // elsewhere" case above.
-                                Result = RecResults.rrInserted;
+                                Result = RecResults.Success;
                             }
 
                             // Commit also runs on the rrDeleted and rrModified paths, where only
@@ -265,7 +265,7 @@ namespace RalbeRio.Worksheet.UI
                     catch (Exception E)
                     {
                         Transaction.Rollback();
-                        Result = RecResults.rrFailed;
+                        Result = RecResults.Aborted;
                         throw E;
                     }
                     finally
@@ -304,7 +304,7 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         private RecResults InvokeDetailDialog(int AWorksheetPartnerProductId)
         {
-            RecResults Result = RecResults.rrFailed;
+            RecResults Result = RecResults.Aborted;
 
             System.Data.SqlTypes.SqlBinary tTimestamp = System.Data.SqlTypes.SqlBinary.Null;
             WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow row = worksheetPartnerProductBrowserDataSet.WorksheetPartnerProduct.FindById(AWorksheetPartnerProductId);
@@ -320,15 +320,16 @@ namespace RalbeRio.Worksheet.UI
             // department.
             if (AWorksheetPartnerProductId == 0 && PartnerIdFilter > 0)
             {
-                DialogHandler.PartnerId = PartnerIdFilter;
-                DialogHandler.DepartmentId = DepartmentIdFilter;
+                Result = DialogHandler.InvokeDialog(this, PartnerIdFilter, DepartmentIdFilter, false);
             }
-
-            Result = DialogHandler.InvokeDialog(this, AWorksheetPartnerProductId, tTimestamp);
+            else
+            {
+                Result = DialogHandler.InvokeDialog(this, AWorksheetPartnerProductId, tTimestamp, false);
+            }
 
             switch (Result)
             {
-                case RecResults.rrDeleted:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     // Clears the remembered Id so no row is reselected for the deleted record.
@@ -336,14 +337,14 @@ namespace RalbeRio.Worksheet.UI
                     Browser.ResumeLayout( false );
                     break;
 
-                case RecResults.rrModified:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout( false );
                     break;
 
-                case RecResults.rrInserted:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     // The new record's Id comes from the dialog, so the fresh row can be selected
@@ -362,7 +363,7 @@ namespace RalbeRio.Worksheet.UI
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.tbWorksheetPartnerProduct, null);
+            ChangeLog.ShowTableChangeLog(TableType.WorksheetPartnerProduct, null);
         }
 
         private void Browser_RecSelectCommand(object sender, EventArgs e)

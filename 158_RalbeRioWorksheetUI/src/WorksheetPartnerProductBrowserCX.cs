@@ -198,7 +198,7 @@ namespace RalbeRio.Worksheet.UI
 				if (!ContoUser.HasDetailRight("Worksheet", out text))
 				{
 					CMessageBox.NoRights(this, text);
-					return RecResults.Cancel;
+					return RecResults.Cancelled;
 				}
 				SqlBinary sqlBinary = SqlBinary.Null;
 				WorksheetPartnerProductDialogHandler worksheetPartnerProductDialogHandler = new WorksheetPartnerProductDialogHandler();
@@ -215,7 +215,7 @@ namespace RalbeRio.Worksheet.UI
 				}
 				switch (recResults)
 				{
-				case RecResults.NotFound:
+				case RecResults.Deleted:
 					base.browserGrid.SuspendLayout();
 					this.Refill();
 					// The opened record no longer exists, so the stored Id is reset to 0 rather
@@ -223,7 +223,7 @@ namespace RalbeRio.Worksheet.UI
 					this.Id = 0;
 					base.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Expired:
+				case RecResults.Changed:
 					base.browserGrid.SuspendLayout();
 					this.Refill();
 					// mId still holds the Id that was focused before the dialog, so the same row
@@ -231,7 +231,7 @@ namespace RalbeRio.Worksheet.UI
 					base.SetPrimaryKey(this.colId, this.mId);
 					base.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					base.browserGrid.SuspendLayout();
 					this.Refill();
 					// The handler's Id is the record saved by the dialog, which is new in the
@@ -277,7 +277,7 @@ namespace RalbeRio.Worksheet.UI
 				{
 					recResults = this.InvokeDetailDialog(0);
 				}
-				while (recResults == RecResults.Ok);
+				while (recResults == RecResults.Success);
 			}
 			protected override void OnRecOpenCommand()
 			{
@@ -294,10 +294,10 @@ namespace RalbeRio.Worksheet.UI
 			/// </summary>
 			protected override void OnRecOpenMultiCommand()
 			{
-				RecResults recResults = RecResults.Ok;
+				RecResults recResults = RecResults.Success;
 				int num = base.mainGridView.GetVisibleIndex(base.mainGridView.FocusedRowHandle);
 				int visibleRowHandle = base.mainGridView.GetVisibleRowHandle(num);
-				while (recResults != RecResults.None && visibleRowHandle != int.MinValue)
+				while (recResults != RecResults.Initial && visibleRowHandle != int.MinValue)
 				{
 					WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow worksheetPartnerProductRow = base.mainGridView.GetDataRow(visibleRowHandle) as WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow;
 					if (worksheetPartnerProductRow != null)
@@ -329,7 +329,7 @@ namespace RalbeRio.Worksheet.UI
 				{
 					return;
 				}
-				RecResults recResults = RecResults.None;
+				RecResults recResults = RecResults.Initial;
 				try
 				{
 					using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -371,7 +371,7 @@ namespace RalbeRio.Worksheet.UI
 									// deleted elsewhere and nothing is deleted here.
 									if (sqlBinary.IsNull)
 									{
-										recResults = RecResults.NotFound;
+										recResults = RecResults.Deleted;
 									}
 									else
 									{
@@ -382,7 +382,7 @@ namespace RalbeRio.Worksheet.UI
 										// is against a null binary, so the delete is also refused.
 										if (sqlBinary.CompareTo(sqlBinary2) != 0)
 										{
-											recResults = RecResults.Expired;
+											recResults = RecResults.Changed;
 										}
 										else
 										{
@@ -390,7 +390,7 @@ namespace RalbeRio.Worksheet.UI
 											sqlCommand.CommandText = "DELETE FROM [dbo].[WorksheetPartnerProduct] WHERE ([Id] = @Id)";
 											sqlCommand.Parameters.AddWithValue("@Id", id);
 											sqlCommand.ExecuteNonQuery();
-											recResults = RecResults.Ok;
+											recResults = RecResults.Success;
 										}
 									}
 								}
@@ -402,7 +402,7 @@ namespace RalbeRio.Worksheet.UI
 								// result to None before rethrowing, so the outer handlers show the
 								// error and the delete result reflects that nothing happened.
 								sqlTransaction.Rollback();
-								recResults = RecResults.None;
+								recResults = RecResults.Initial;
 								throw;
 							}
 						}

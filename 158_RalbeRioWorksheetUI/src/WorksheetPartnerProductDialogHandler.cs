@@ -77,7 +77,7 @@ namespace RalbeRio.Worksheet.UI
             if (!ContoUser.HasDetailRight("Worksheet", out string message))
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
 
             Id = 0;
@@ -103,7 +103,7 @@ namespace RalbeRio.Worksheet.UI
             if (!ContoUser.HasDetailRight("Worksheet", out string message))
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
 
             if (id <= 0)
@@ -127,7 +127,7 @@ namespace RalbeRio.Worksheet.UI
             // No row was found for this Id, so the record has been deleted by another user.
             if (this.TimeStamp.IsNull)
             {
-                return RecResults.Missing;
+                return RecResults.Deleted;
             }
 
             // A null stamp from the caller skips the concurrency check; any other stamp must match
@@ -135,7 +135,7 @@ namespace RalbeRio.Worksheet.UI
             // read it.
             if (!timeStamp.IsNull && timeStamp.CompareTo(this.TimeStamp) != 0)
             {
-                return RecResults.Conflict;
+                return RecResults.Changed;
             }
 
             return this.InvokeDialogPrivate(owner);
@@ -151,7 +151,7 @@ namespace RalbeRio.Worksheet.UI
         /// <returns>Return AddOrUpdate if record has been saved, else Ignore if the user has canceled.</returns>
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            RecResults result = RecResults.Ignore;
+            RecResults result = RecResults.Cancelled;
 
             // An Id above zero opens the dialog on the existing record; otherwise it opens in add
             // mode for the given partner and department.
@@ -167,13 +167,13 @@ namespace RalbeRio.Worksheet.UI
                     this.Id = cx.Id;
                     this.PartnerId = cx.PartnerId;
                     this.DepartmentId = cx.DepartmentId;
-                    return RecResults.AddOrUpdate;
+                    return RecResults.Success;
                 }
                 else if (cxResult == DialogResult.Abort)
                 {
                     // Abort from the dialog is reported as Error; any result other than OK or
                     // Abort counts as a cancel and returns Ignore.
-                    result = RecResults.Error;
+                    result = RecResults.Aborted;
                 }
             }
 

@@ -1,3 +1,5 @@
+using Custom = Jalsanex.Custom;
+using Base = Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Worksheet;

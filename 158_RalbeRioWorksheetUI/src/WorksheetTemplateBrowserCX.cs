@@ -1,3 +1,4 @@
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,9 +13,9 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
-using RalbeRio.Worksheet.WorksheetTemplateBrowserDataSetTableAdapters;
 
 using Jalsanex.Util;
+using RalbeRio.Worksheet.WorksheetTemplateBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Worksheet.UI
 {
@@ -185,7 +186,7 @@ namespace RalbeRio.Worksheet.UI
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            while (InvokeNewDialog() == RecResults.OKNew) ;
+            while (InvokeNewDialog() == RecResults.Success) ;
         }
 
         /// <summary>
@@ -227,12 +228,12 @@ namespace RalbeRio.Worksheet.UI
         {
             // Seeded with OKNew only so the loop body runs the first time; any non-Abort result
             // continues to the next row.
-            RecResults dr = RecResults.OKNew; // Csak első belépéshez.
+            RecResults dr = RecResults.Success; // Csak első belépéshez.
             // Walks visible rows from the focused one downward; GetVisibleRowHandle returns
             // int.MinValue past the last row, which ends the loop.
             int rowIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(rowIndex);
-            while (dr != RecResults.Abort && rowHandle != int.MinValue)
+            while (dr != RecResults.Aborted && rowHandle != int.MinValue)
             {
                 WorksheetTemplateBrowserDataSet.WorksheetTemplateNameRow dr1 =
                     this.mainGridView.GetDataRow(rowHandle) as WorksheetTemplateBrowserDataSet.WorksheetTemplateNameRow;
@@ -294,7 +295,7 @@ namespace RalbeRio.Worksheet.UI
 
             string recInfo = this.GetCurrentRecInfo();
             if(!this.ConfirmRecDelete(recInfo)) { return; }
-            RecResults r = RecResults.Cancel;
+            RecResults r = RecResults.Cancelled;
 
             /******** Munkatáblában: Worksheet, WorksheetAdditionalItem: DELETE *********/
 
@@ -332,7 +333,7 @@ namespace RalbeRio.Worksheet.UI
                             // transaction as the check.
                             if (NewTimestamp.IsNull)
                             {
-                                r = RecResults.Removed;
+                                r = RecResults.Deleted;
                             }
                             else if (!DbTimestamp.IsNull && DbTimestamp.CompareTo(NewTimestamp) != 0)
                             {
@@ -356,7 +357,7 @@ namespace RalbeRio.Worksheet.UI
                                     cmd.Parameters.Add(new SqlParameter("@Id", this.WorksheetId));
                                     cmd.ExecuteNonQuery();
 
-                                    r = RecResults.OKNew;
+                                    r = RecResults.Success;
                                 }
                             }
 
@@ -365,7 +366,7 @@ namespace RalbeRio.Worksheet.UI
                         catch
                         {
                             trn.Rollback();
-                            r = RecResults.Cancel;
+                            r = RecResults.Cancelled;
                             throw;
                         }
                     }
@@ -397,7 +398,7 @@ namespace RalbeRio.Worksheet.UI
             if (this.taxYearLookUpEdit.EditValue == null)
             {
                 CMessageBox.Warning(this, LocalText.TaxYearNotSelected);
-                return RecResults.Cancel;
+                return RecResults.Cancelled;
             }
 
             // Előbb kell munkalap file-jjal foglalkozni
@@ -419,7 +420,7 @@ namespace RalbeRio.Worksheet.UI
                 }
                 else
                 {
-                    return RecResults.Cancel;
+                    return RecResults.Cancelled;
                 }
             }
             else
@@ -428,8 +429,8 @@ namespace RalbeRio.Worksheet.UI
             }
 
             WorksheetDialogHandler newWorksheet = new WorksheetDialogHandler(this.IsSimple, false);
-            RecResults dr = newWorksheet.InvokeDialog(this, worksheetFileId, WorksheetTypes.Value.None, modal);
-            if (dr == RecResults.OKNew)
+            RecResults dr = newWorksheet.InvokeDialog(this, worksheetFileId, WorksheetTypes.Value.Draft, modal);
+            if (dr == RecResults.Success)
             {
                 this.browserGrid.SuspendLayout();
                 this.Refill();
@@ -464,7 +465,7 @@ namespace RalbeRio.Worksheet.UI
             RecResults r = newWorksheet.InvokeDialog(this, id, dbTimestamp, modal);
             switch (r)
             {
-                case RecResults.Removed:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The record is gone, so no row is refocused after the refill.
@@ -472,7 +473,6 @@ namespace RalbeRio.Worksheet.UI
                     this.browserGrid.ResumeLayout(false);
                     break;
                 case RecResults.Changed:
-                case RecResults.Modified:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // mWorksheetId holds the value last read by the getter before the dialog, so
@@ -480,14 +480,13 @@ namespace RalbeRio.Worksheet.UI
                     this.SetPrimaryKey(this.colWorksheetId, mWorksheetId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.OKNew:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     this.WorksheetId = newWorksheet.Id;
                     this.SetPrimaryKey(this.colWorksheetId, mWorksheetId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.OK: break;
                 default: break;
             }
             this.ShowRecDetailResult(r);

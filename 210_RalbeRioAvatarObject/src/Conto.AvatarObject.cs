@@ -6,7 +6,7 @@ using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Data;
-using RalbeRio.Data.UI.Avatar;
+using static RalbeRio.Data.UI.Avatar;
 using RalbeRio.Util;
 using System.Data;
 using System.Data.SqlClient;

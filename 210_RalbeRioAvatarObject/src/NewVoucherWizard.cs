@@ -18,7 +18,7 @@ using System.Windows.Forms;
 
 namespace RalbeRio.AvatarObject
 {
-	internal class NewVoucherWizard : Base.CXBaseForm
+	internal class NewVoucherWizard : Jalsanex.Base.CXBaseForm
 	{
 		private readonly NewVoucherParams mNewVoucherParams;
 		private readonly List<EnumComboItem> mNewVoucherFiles;

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -27,7 +28,7 @@ namespace RalbeRio.Worksheet.UI.Reports
 
         private NumericUpDown emptyLinesNumericUpDown;
 
-        private Label emptyLinesLabel;
+        private System.Windows.Forms.Label emptyLinesLabel;
 
         private CheckBox postWorkCheckBox;
 
@@ -64,7 +65,7 @@ namespace RalbeRio.Worksheet.UI.Reports
             SetConnection();
             mWorksheetId = wsId;
             mVoucherNum = wsNum;
-            mReportType = ReportTypes.Value.COMPLEX_WORKSHEET;
+            mReportType = ReportTypes.Value.ComplexWorksheet;
         }
 
         private void ReportDialog_Load(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -6,6 +7,7 @@ using RalbeRio.Report;
 using RalbeRio.Login;
 using RalbeRio.Report.Reports;
 using RalbeRio.Worksheet.Reports;
+using OrderLetterPrintingDataSetTableAdapters = RalbeRio.Worksheet.Reports.OrderLetterPrintingDataSetTableAdapters;
 using RalbeRio.Data;
 using ContoFirmData = RalbeRio.Data.FirmData;
 using Jalsanex.Profile;
@@ -52,7 +54,7 @@ namespace RalbeRio.Worksheet.UI.Reports
             SetConnection();
             mWorksheetId = wsId;
             mVoucherNum = wsNum;
-            mReportType = ReportTypes.Value.ORDER_LETTER;
+            mReportType = ReportTypes.Value.WorksheetOrderLetter;
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using RalbeRio.Firm;
 #region Using Directives
 
 using System;
@@ -30,7 +32,7 @@ namespace RalbeRio.Worksheet.UI.Reports
         {            
             InitializeComponent();
             SetConnection();
-            mReportType = RalbeRio.Data.ReportTypes.Value.PayoffPrint;
+            mReportType = RalbeRio.Report.ReportTypes.Value.WorksheetPayoff;
             mFuncSpaceName = "RalbeRio.Worksheet.Reports";            
         }
 

@@ -1,3 +1,7 @@
+using RalbeRio.Firm;
+using ReportTypes = RalbeRio.Report.ReportTypes;
+using Conto = RalbeRio;
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 using System.Data;
 using RalbeRio.Data;
@@ -16,7 +20,7 @@ namespace RalbeRio.Worksheet.UI.Reports
     {
         #region Field Members
 
-        private readonly string mUserLanguage = Profile.ClientProfile.LanguageId;
+        private readonly string mUserLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
         private readonly string mDefaultLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private readonly int mDefaultTaxYear = Conto.Data.Globals.CurrentTaxYearId;
 
@@ -34,7 +38,7 @@ namespace RalbeRio.Worksheet.UI.Reports
             InitializeComponent();
             SetConnection();
 
-            mReportType = ReportTypes.Value.WorksheetItemizedList;
+            mReportType = ReportTypes.Value.WorksheetItemized;
             mFuncSpaceName = "RalbeRio.Worksheet.Reports";
         }
 

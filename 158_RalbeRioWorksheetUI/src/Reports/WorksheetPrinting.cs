@@ -1,9 +1,11 @@
+using ReportTypes = RalbeRio.Report.ReportTypes;
 using System;
 using System.Windows.Forms;
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using Jalsanex.Profile;
 using RalbeRio.Worksheet.Reports;
+using WorksheetReportDataSetTableAdapters = RalbeRio.Worksheet.Reports.WorksheetReportDataSetTableAdapters;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
@@ -45,7 +47,7 @@ namespace RalbeRio.Worksheet.UI.Reports
 
             mWorksheetId = worksheetId;
             mVoucherNum = voucherNum;
-            mReportType = ReportTypes.Value.Worksheet_Worksheet;    
+            mReportType = ReportTypes.Value.Worksheet;    
         }
 
         private bool RemotePrintMode {
@@ -81,11 +83,11 @@ namespace RalbeRio.Worksheet.UI.Reports
 
                 this.worksheetReportDataSet.AvatarRemotePrint.AddAvatarRemotePrintRow(avatarRemotePrintRow);
 
-                int? emailChannelId = RemotePrintUtils.GetEmailChannelId(TableType.WORKSHEET, base.Connection, null);
+                int? emailChannelId = RemotePrintUtils.GetEmailChannelId(TableType.Worksheet, base.Connection, null);
                 // The client's department e-mail is looked up only when remote print is licensed,
                 // not excluded for worksheets, an e-mail channel exists and the worksheet has a
                 // partner. In every other case the e-mail stays null.
-                if (RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.WORKSHEET) && emailChannelId.HasValue && !this.worksheetReportDataSet.Worksheet[0].IsPartnerIdNull()) {
+                if (RemotePrintUtils.IsRemotePrintLicensed && !RemotePrintUtils.IsRemotePrintExcluded(TableType.Worksheet) && emailChannelId.HasValue && !this.worksheetReportDataSet.Worksheet[0].IsPartnerIdNull()) {
                     string email = PartnerUtil.GetDepartmentChannelValue(this.worksheetReportDataSet.Worksheet[0].PartnerId, this.worksheetReportDataSet.Worksheet[0].DepartmentId, emailChannelId.Value, base.Connection, null);
                     if (!string.IsNullOrWhiteSpace(email)) {
                         this.worksheetReportDataSet.AvatarRemotePrint[0].Email = email;
@@ -119,7 +121,7 @@ namespace RalbeRio.Worksheet.UI.Reports
             // The remote print choice can be changed only while nothing has been sent. After that
             // the box is locked and the resend box appears, so a new send needs an explicit
             // resend.
-            if (this.worksheetReportDataSet.AvatarRemotePrint[0].CobraStatus == (int)AvatarStatus.Codes.NotSent) {
+            if (this.worksheetReportDataSet.AvatarRemotePrint[0].CobraStatus == (int)Jalsanex.RemotePrint.RemotePrintStatus.PendingLinkSend) {
                 this.remotePrintCheckBox.Enabled = true;
                 this.remotePrintResendCheckBox.Visible = false;
             }

@@ -1,3 +1,4 @@
+using Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using RalbeRio.MailSender;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -207,7 +208,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 			{
 				int contactId = (int)contactEdit.EditValue;
 				mContactId = contactId;
-				mContact = new Contact(mContactId, Connection);
+				mContact = new Contact(mContactId, Connection, null);
 				if (mContact.ContactRow != null)
 				{
 					mIsActiveAppUser = mContact.ContactRow.IsActiveAppUser;
@@ -491,7 +492,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 							var dr = mContact.contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(item.PartnerId, item.DepartmentId, mContactId);
 							if (dr != null)
 							{
-								dr.AppUserRole = item.AppUserRole;
+								dr.AppUserRole = item.AppUserRole.ToString();
 							}
 						}
 						mContact.Save();

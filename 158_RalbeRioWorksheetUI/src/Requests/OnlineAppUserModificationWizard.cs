@@ -211,7 +211,7 @@ namespace RalbeRio.Worksheet.UI.Requests
                             RalbeRio.Partner.ContactDataSet.DepartmentContactRow dcr = mContact.contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(mdc.PartnerId, mdc.DepartmentId, mContactId);
                             if (dcr != null)
                             {
-                                dcr.AppUserRole = mdc.AppUserRole;
+                                dcr.AppUserRole = mdc.AppUserRole.ToString();
                             }
                         }
                         mContact.Save();
@@ -330,7 +330,7 @@ namespace RalbeRio.Worksheet.UI.Requests
             dr["PartnerList"] = sb.ToString();
             dt.Rows.Add(dr);
 
-            RalbeRio.Link.Communication.EmailTemplateMerger merger = new RalbeRio.Link.Communication.EmailTemplateMerger(
+            RalbeRio.MailSender.EmailTemplateMerger merger = new RalbeRio.MailSender.EmailTemplateMerger(
                 (int)emailTemplateLookUpEdit.EditValue,
                 mDataLanguage,
                 conn, trans);

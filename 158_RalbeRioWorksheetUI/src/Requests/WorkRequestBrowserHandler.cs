@@ -25,7 +25,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 			this.AvatarId = 0;
 			this.Settings = new WorkRequestBrowserSettings();
 			// By default the browser shows only requests with status New.
-			this.Settings.SelectedStatusList.Add((int)RalbeRio.Worksheet.Requests.WorkRequest.StatusId.New);
+			this.Settings.SelectedStatusList.Add(RalbeRio.Worksheet.Requests.WorkRequestStatus.UjBejelentes);
 			this.AutoFill = false;
 			this.MultiSelect = false;
 			this.SelectedIdentifiers = null;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Threading.Tasks;
 using System.ComponentModel;
@@ -82,7 +83,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 		protected override void SafeLoad()
 		{
-            mWorkRequest = new WorkRequest(Id, Connection);
+            mWorkRequest = new WorkRequest(Id, Connection, null);
 
             // A new request may only become final or rejected; any other status is locked to
             // itself in the list.

@@ -1,3 +1,4 @@
+using Db = Jalsanex.Db;
 using System;
 using System.Data.SqlTypes;
 using System.Threading.Tasks;
@@ -40,7 +41,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 		/// </summary>
 		public RecResults InvokeDialog(IWin32Window owner, Boolean modal = true)
 		{
-			if (!WorksheetPlugins.TryLoad(owner))
+			if (!WorksheetPlugins.TryLoad(owner, true))
 			{
 				return RecResults.Aborted;
 			}
@@ -59,7 +60,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 				return RecResults.Aborted;
 			}
 
-			RecResults retVal = RecResults.Cancel;
+			RecResults retVal = RecResults.Cancelled;
 			if (modal)
 			{
 				using (WorkRequestDialogCX dialog = new WorkRequestDialogCX(this.Id))
@@ -68,7 +69,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 					if (dialogResult == DialogResult.OK)
 					{
 						this.Id = dialog.Id;
-						retVal = RecResults.Ok;
+						retVal = RecResults.Success;
 					}
 					else if (dialogResult == DialogResult.Abort)
 					{
@@ -98,7 +99,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 				throw new ArgumentException("id < 1");
 			}
 
-			if (!WorksheetPlugins.TryLoad(owner))
+			if (!WorksheetPlugins.TryLoad(owner, true))
 			{
 				return RecResults.Aborted;
 			}
@@ -110,7 +111,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 				return RecResults.Aborted;
 			}
 
-			RecResults retVal = RecResults.Error;
+			RecResults retVal = RecResults.Aborted;
 
 			this.Id = id;
 
@@ -124,7 +125,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 			// someone else and the dialog is not opened.
 			if (invokeTimeStamp.IsNull)
 			{
-				retVal = RecResults.Removed;
+				retVal = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(invokeTimeStamp) != 0)
 			{
@@ -133,7 +134,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 			// Error here is only the "no conflict found" marker; it becomes the dialog's real
 			// result below.
-			if (retVal == RecResults.Error)
+			if (retVal == RecResults.Aborted)
 			{
 				retVal = InvokeDialogPrivate(owner, modal);
 			}
@@ -149,7 +150,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 				{
 					if (mTenantRegistrationNr != null)
 					{
-						var webRequestHandler = new RalbeRio.Worksheet.Requests.WebRequestHandler(this.mAPIBaseUrl, (Guid)this.mTenantRegistrationNr, this.mAPIKey);
+						var webRequestHandler = new RalbeRio.Worksheet.Requests.WebRequestHandler(this.mAPIBaseUrl, ((Guid)this.mTenantRegistrationNr).ToString(), this.mAPIKey);
 
 						// This value is computed but not used further in this method.
 						bool isNew = this.mRemoteStatusId != null && (int)this.mRemoteStatusId == mStatusId;
@@ -197,7 +198,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 		RecResults InvokeDialogPrivate(IWin32Window owner, Boolean modal)
 		{
-			RecResults retVal = RecResults.Cancel;
+			RecResults retVal = RecResults.Cancelled;
 			if (modal)
 			{
 				using (WorkRequestDialogCX dialog = new WorkRequestDialogCX(this.Id))
@@ -207,7 +208,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 					{
 						case DialogResult.OK:
 							this.Id = dialog.Id;
-							retVal = RecResults.Ok;
+							retVal = RecResults.Success;
 
 							break;
 						case DialogResult.Abort:
@@ -229,7 +230,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 						// The worksheet browser is opened only when the worksheet dialog ended
 						// with OK, filtered to that worksheet's voucher number.
-						if (recResult == RecResults.Ok)
+						if (recResult == RecResults.Success)
 						{
 							WorksheetBrowserHandler wbh = new WorksheetBrowserHandler(isSimpleWorksheet);
 

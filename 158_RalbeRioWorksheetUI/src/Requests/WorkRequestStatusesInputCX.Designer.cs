@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Jalsanex.Base;
