@@ -21,10 +21,10 @@ namespace RalbeRio.AvatarObject
     {
       // Both outcome holders start at None so the mapping after the switch can tell which kind of
       // handler ran.
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       DialogResult dialogResult = DialogResult.None;
 
-      // Ids below 1 are never looked up. The caller gets RecResults.None without any dialog or
+      // Ids below 1 are never looked up. The caller gets RecResults.Initial without any dialog or
       // database call.
       if (avatarId < 1) return result;
 
@@ -58,31 +58,31 @@ namespace RalbeRio.AvatarObject
           }.ShowDialog(owner);
           break;
         case (int)TableType.FinanceReceivable:
-          dialogResult = new Finance.UI.Receivable.FinanceReceivableDialogHandler { FinanceReceivableId = tableId }.ShowDialog(owner, modal);
+          dialogResult = new WelnoLix.UI.Receivable.FinanceReceivableDialogHandler { FinanceReceivableId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.FinancePayable:
-          dialogResult = new Finance.UI.Payable.FinancePayableDialogHandler { FinancePayableId = tableId }.ShowDialog(owner, modal);
+          dialogResult = new WelnoLix.UI.Payable.FinancePayableDialogHandler { FinancePayableId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.FinanceCash:
-          dialogResult = new Finance.UI.Cash.FinanceCashDialogHandler { FinanceCashId = tableId }.ShowDialog(owner);
+          dialogResult = new WelnoLix.UI.Cash.FinanceCashDialogHandler { FinanceCashId = tableId }.ShowDialog(owner);
           break;
         case (int)TableType.FinanceBank:
-          result = new Finance.UI.Bank.FinanceBankDialogHandler().InvokeDialog(owner, tableId, SqlBinary.Null, modal, 0);
+          result = new WelnoLix.UI.Bank.FinanceBankDialogHandler().InvokeDialog(owner, tableId, SqlBinary.Null, modal, 0);
           break;
         case (int)TableType.FinanceBankTransaction:
-          dialogResult = new Finance.UI.FinanceBankTransactionDialogHandler { FinanceBankTransactionId = tableId }.ShowDialog(owner);
+          dialogResult = new WelnoLix.UI.FinanceBankTransactionDialogHandler { FinanceBankTransactionId = tableId }.ShowDialog(owner);
           break;
         case (int)TableType.FinanceMixed:
           // FinanceMixed is opened by the avatar id, not the table id from the lookup; the
           // trailing note says FinanceMixedValues.Id must be given the Avatar.Id. Passing tableId
           // here would open the wrong record.
-          result = new Finance.UI.Mixed.FinanceMixedDialogHandler().InvokeDialog(owner, avatarId, SqlBinary.Null, modal);///A FinanceMixedValues.Id-nél az Avatar.Id-t kell megadni!!!
+          result = new WelnoLix.FinanceMixedDialogHandler().InvokeDialog(owner, avatarId, SqlBinary.Null, modal);///A FinanceMixedValues.Id-nél az Avatar.Id-t kell megadni!!!
           break;
         case (int)TableType.Prepayment:
-          dialogResult = new Finance.UI.Prepayment.PrepaymentDialogHandler { PrepaymentId = tableId }.ShowDialog(owner, modal);
+          dialogResult = new WelnoLix.UI.Prepayment.PrepaymentDialogHandler { PrepaymentId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.FinanceLiability:
-          result = new Finance.UI.Liability.FinanceLiabilityDialogHandler().InvokeDialog(owner, tableId, SqlBinary.Null, modal);
+          result = new WelnoLix.UI.Liability.FinanceLiabilityDialogHandler().InvokeDialog(owner, tableId, SqlBinary.Null, modal);
           break;
         case (int)TableType.Asset:
           dialogResult = new Asset.UI.AssetDialogHandler(tableId).ShowDialog(owner);
@@ -111,7 +111,7 @@ namespace RalbeRio.AvatarObject
         case (int)TableType.PurchaseOrder:
           dialogResult = new Purchase.UI.PurchaseOrderDialogHandler { PurchaseOrderId = tableId }.ShowDialog(owner, modal);
           break;
-        case (int)TableType.PurchaseCompletion:
+        case (int)TableType.PurchaseComletion:
           dialogResult = new Purchase.UI.PurchaseCompletionDialogHandler { CompletionId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.Registrar:
@@ -166,18 +166,18 @@ namespace RalbeRio.AvatarObject
           CMessageBox.UnderConstruction();
           // Unsupported types show the under-construction message and return Abort. Because result
           // is then no longer None, the DialogResult mapping below is skipped.
-          result = RecResults.Abort;
+          result = RecResults.Aborted;
           break;
       }
 
       // Handlers that return RecResults set result directly. Handlers that return DialogResult
       // leave result at None, and here OK, Cancel and Abort are mapped across. Any other
-      // DialogResult, such as None or Yes, stays as RecResults.None.
-      if (result == RecResults.None)
+      // DialogResult, such as None or Yes, stays as RecResults.Initial.
+      if (result == RecResults.Initial)
       {
-        if (dialogResult == DialogResult.OK) result = RecResults.Ok;
-        else if (dialogResult == DialogResult.Cancel) result = RecResults.Cancel;
-        else if (dialogResult == DialogResult.Abort) result = RecResults.Abort;
+        if (dialogResult == DialogResult.OK) result = RecResults.Success;
+        else if (dialogResult == DialogResult.Cancel) result = RecResults.Cancelled;
+        else if (dialogResult == DialogResult.Abort) result = RecResults.Aborted;
       }
 
       return result;
@@ -189,7 +189,7 @@ namespace RalbeRio.AvatarObject
     /// </summary>
     public RecResults ShowAttachments(IWin32Window owner, int avatarId, Guid globalRowId, bool modal)
     {
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
 
       if (avatarId < 1) return result;
 
@@ -215,7 +215,7 @@ namespace RalbeRio.AvatarObject
       avatarId = 0;
       tag = null;
 
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       DialogResult dialogResult = DialogResult.None;
 
       switch (tableTypeId)
@@ -236,7 +236,7 @@ namespace RalbeRio.AvatarObject
           avatarId = completionBrowserHandler.AvatarId;
           break;
         case (int)TableType.Invoice:
-          var invoiceBrowserHandler = new RalbeRio.Invoice.UI.Browsers.InvoiceBrowserHandler();
+          var invoiceBrowserHandler = new RalbeRio.Invoice.InvoiceBrowserHandler();
           dialogResult = invoiceBrowserHandler.ShowDialog(owner);
           avatarId = invoiceBrowserHandler.AvatarId;
           break;
@@ -264,7 +264,7 @@ namespace RalbeRio.AvatarObject
           avatarId = financeCashBrowserHandler.AvatarId;
           break;
         case (int)TableType.FinanceBank:
-          var financeBankBrowserHandler = new WelnoLix.UI.Bank.FinanceBankBrowserHandler();
+          var financeBankBrowserHandler = new WelnoLix.FinanceBankBrowserHandler();
           dialogResult = financeBankBrowserHandler.ShowDialog(owner);
           avatarId = financeBankBrowserHandler.AvatarId;
           break;
@@ -299,7 +299,7 @@ namespace RalbeRio.AvatarObject
           avatarId = partnerBrowserHandler.AvatarId;
           break;
         case (int)TableType.Account:
-          var accountBrowserHandler = new RalbeRio.Firm.UI.AccountBrowserHandler();
+          var accountBrowserHandler = new RalbeRio.Firm.AccountBrowserHandler();
           dialogResult = accountBrowserHandler.ShowDialog(owner);
           avatarId = accountBrowserHandler.AvatarId;
           break;
@@ -328,7 +328,7 @@ namespace RalbeRio.AvatarObject
           dialogResult = purchaseOrderBrowserHandler.ShowDialog(owner);
           avatarId = purchaseOrderBrowserHandler.AvatarId;
           break;
-        case (int)TableType.PurchaseCompletion:
+        case (int)TableType.PurchaseComletion:
           var purchaseCompletionBrowserHandler = new RalbeRio.Purchase.UI.Completion.PurchaseCompletionBrowserHandler();
           dialogResult = purchaseCompletionBrowserHandler.ShowDialog(owner);
           avatarId = Sql.GetIntId(string.Format("SELECT AvatarId FROM PurchaseCompletion WHERE Id = {0}", purchaseCompletionBrowserHandler.PrimaryId), null);
@@ -348,7 +348,7 @@ namespace RalbeRio.AvatarObject
         case (int)TableType.Worksheet:
           // A subtype of 0 is turned into true for the worksheet list, and any other value into
           // false.
-          var worksheetBrowserHandler = new RalbeRio.Worksheet.UI.WorksheetBrowserHandler(subtype == 0);
+          var worksheetBrowserHandler = new RalbeRio.Worksheet.WorksheetBrowserHandler(subtype == 0);
           dialogResult = worksheetBrowserHandler.ShowDialog(owner);
           avatarId = worksheetBrowserHandler.AvatarId;
           break;
@@ -399,22 +399,22 @@ namespace RalbeRio.AvatarObject
           break;
         default:
           CMessageBox.UnderConstruction();
-          result = RecResults.Abort;
+          result = RecResults.Aborted;
           break;
       }
 
       // Same DialogResult-to-RecResults mapping as in ShowDialog. An explicit Abort from the
       // default case is kept as it is.
-      if (result == RecResults.None)
+      if (result == RecResults.Initial)
       {
-        if (dialogResult == DialogResult.OK) result = RecResults.Ok;
-        else if (dialogResult == DialogResult.Cancel) result = RecResults.Cancel;
-        else if (dialogResult == DialogResult.Abort) result = RecResults.Abort;
+        if (dialogResult == DialogResult.OK) result = RecResults.Success;
+        else if (dialogResult == DialogResult.Cancel) result = RecResults.Cancelled;
+        else if (dialogResult == DialogResult.Abort) result = RecResults.Aborted;
       }
 
       // The tag is read only for a confirmed selection with a positive avatar id, so a cancelled
       // list never triggers a query.
-      if (result == RecResults.Ok && avatarId > 0)
+      if (result == RecResults.Success && avatarId > 0)
       {
         tag = Sql.GetString(string.Format("SELECT Tag FROM Avatar WHERE Id = {0}", avatarId), null);
       }
@@ -439,7 +439,7 @@ namespace RalbeRio.AvatarObject
     /// </summary>
     public RecResults ShowNewVoucherWizard(IWin32Window owner, NewVoucherParams newVoucherParams, out int newAvatarId, bool modal, Action completionAction = null)
     {
-      var result = RecResults.None;
+      var result = RecResults.Initial;
       newAvatarId = 0;
       // completionAction is handed to the wizard and may be null.
       var wizard = new NewVoucherWizard(newVoucherParams, completionAction);
@@ -447,7 +447,7 @@ namespace RalbeRio.AvatarObject
       {
         if (wizard.SafeShowDialog(owner) == DialogResult.OK)
         {
-          result = RecResults.Ok;
+          result = RecResults.Success;
         }
       }
       else
