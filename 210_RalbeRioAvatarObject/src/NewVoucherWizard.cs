@@ -72,7 +72,7 @@ namespace RalbeRio.AvatarObject
 			// value.
 			va.Id = -1;
 			va.SrcAvatarId = 0;
-			va.TypeId = (int)VoucherAddressTypeId.VoucherOwner;
+			va.TypeId = (int)VoucherAddressTypes.Value.Client;
 			va.Anonymized = false;
 			va.ZipLess = false;
 			if (mNewVoucherParams.PartnerId != null)
@@ -201,7 +201,7 @@ namespace RalbeRio.AvatarObject
 					var dlg = new FinancePayableDialogHandler();
 					// The editors open non-modal, so the wizard closes while the editor stays
 					// open.
-					dlg.InvokeDialog(this, mNewVoucherParams, showModal: false);
+					dlg.InvokeDialog(this, mNewVoucherParams, modal: false);
 					break;
 				}
 				case TableType.FinanceReceivable:
@@ -212,31 +212,31 @@ namespace RalbeRio.AvatarObject
 						PartnerId = mNewVoucherParams.PartnerId,
 						DepartmentId = mNewVoucherParams.DepartmentId
 					};
-					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, showModal: false);
+					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, modal: false);
 					break;
 				}
 				case TableType.Offer:
 				{
 					var dlg = new OfferDialogHandler();
-					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, showModal: false, mNewVoucherParams);
+					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, modal: false, mNewVoucherParams);
 					break;
 				}
 				case TableType.Order:
 				{
 					var dlg = new OrderDialogHandler();
-					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, showModal: false);
+					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, modal: false);
 					break;
 				}
 				case TableType.Completion:
 				{
 					var dlg = new CompletionDialogHandler();
-					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, showModal: false);
+					dlg.InvokeDialog(mNewVoucherParams.FileId.Value, null, modal: false);
 					break;
 				}
 				case TableType.Worksheet:
 				{
 					var dlg = new WorksheetDialogHandler(false, true);
-					dlg.InvokeDialog(null, mNewVoucherParams, showModal: false);
+					dlg.InvokeDialog(null, mNewVoucherParams, modal: false);
 					break;
 				}
 			}
