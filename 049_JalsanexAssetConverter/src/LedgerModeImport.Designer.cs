@@ -144,7 +144,7 @@ namespace Jalsanex.AssetConverter
             // headRibbon
             // 
             this.headRibbon.ExpandCollapseItem.Id = 0;
-            this.headRibbon.Search.EditValue = "";
+            this.headRibbon.SearchEditItem.EditValue = "";
             this.headRibbon.Toolbar.ShowCustomizeItem = false;
             this.headRibbon.Size = new System.Drawing.Size(447, 50);
             // 

@@ -5,6 +5,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using RalbeRio.Firm;
 
 namespace Jalsanex.AssetConverter
 {
@@ -51,7 +52,7 @@ namespace Jalsanex.AssetConverter
             // empty.
             this.ccwConnection = new SqlConnection(ConnectionManager.BuildConnectionString
                 (false, SqlManager.ServerName, ccwCatalog,
-                30, ConnectionManager.AuthenticationMode.UseSqalmeRexAuthentication, "ccnuser", "<password>", false, 3, 8));
+                30, ConnectionManager.AuthenticationMode.SpecifiedUser, "ccnuser", "<password>", false, 3, 8));
 
             tordeZo_CEG_RECTableAdapter.Connection = ccwConnection;
             tordeZo_CEG_RECTableAdapter.Fill(assetImportFormCCWDataSet.TORDEZO_CEG_REC);

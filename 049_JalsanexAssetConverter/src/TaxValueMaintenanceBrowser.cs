@@ -7,6 +7,7 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Asset;
 using Jalsanex.Db;
+using RalbeRio.Asset.UI;
 
 namespace Jalsanex.AssetConverter
 {

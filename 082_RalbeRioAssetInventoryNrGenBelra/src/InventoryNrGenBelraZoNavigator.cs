@@ -40,7 +40,7 @@ namespace RalbeRio.Asset.InventoryNrGenBelraZo
 
     public override NavigatorPlugin.PluggableMenu Menu
     {
-      get { return NavigatorPlugin.PluggableMenu.VIEW; }
+      get { return NavigatorPlugin.PluggableMenu.Settings; }
     }
 
     public override string Path

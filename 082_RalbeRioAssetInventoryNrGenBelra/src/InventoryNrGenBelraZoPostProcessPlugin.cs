@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using RalbeRio.Util;
-using Jalsanex.ContoDBModell;
 using Jalsanex.Context;
 using Jalsanex.Validator;
 

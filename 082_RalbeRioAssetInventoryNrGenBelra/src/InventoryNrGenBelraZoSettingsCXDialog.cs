@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using Jalsanex.ContoDBModell;
 using RalbeRio.Util;
-using Jalsanex.Data;
 using Jalsanex.Base;
 
 namespace RalbeRio.Asset.InventoryNrGenBelraZo

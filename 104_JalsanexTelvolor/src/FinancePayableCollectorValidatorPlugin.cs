@@ -9,6 +9,7 @@ using RalbeRio.Util;
 using Jalsanex.Db;
 using DevExpress.XtraBars;
 using WelnoLix.Payable;
+using WelnoLix;
 using System.Data;
 using RalbeRio.Firm;
 

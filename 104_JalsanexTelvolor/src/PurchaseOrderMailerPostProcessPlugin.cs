@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Jalsanex.Base.Tools;
 using RalbeRio.Util;
 using Jalsanex.Db;
 

@@ -15,6 +15,9 @@ namespace Jalsanex.BelraZo
   {
     public InventoryNrGenSettings()
     {
+      // The serializer leaves out values equal to [DefaultValue], so they must be set here too.
+      Prefix = "BELRAZO";
+      Padding = 6;
     }
 
     public InventoryNrGenSettings ShallowCopy()

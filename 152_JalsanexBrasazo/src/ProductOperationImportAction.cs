@@ -11,7 +11,6 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Util;
 using System.Data;
-using RalbeRio.Product.ProductOperation;
 
 namespace Jalsanex.Brasazo
 {
@@ -1114,7 +1113,7 @@ namespace Jalsanex.Brasazo
                         .Where(componentProductRow => componentProductRow.ParentPartNoValue == importProductRow.PartNoValue);
 
                     Int32 mainProductId = product.mProductRow.Id;
-                    RalbeRio.Product.ProductOperation.ProductOperation operation = new Conto.Product.ProductOperation.ProductOperation(mainProductId, Connection, transaction);
+                    RalbeRio.Product.ProductOperation operation = new RalbeRio.Product.ProductOperation(mainProductId, Connection, transaction);
                     operation.ProductOperationRow.ProductId = mainProductId;
                     operation.ProductOperationRow.Name = importProductRow.ProductName;
                     operation.ProductOperationRow.CurrencyId = product.mProductRow.StockCurrencyId;

@@ -82,8 +82,8 @@ namespace RalbeRio.Purchase.ImportExtension
         {
             get
             {
-                // Puts the entry in the Tools menu, under the position given by Path.
-                return NavigatorPlugin.PluggableMenu.Tools;
+                // Puts the entry in the Settings menu, under the position given by Path.
+                return NavigatorPlugin.PluggableMenu.Settings;
             }
         }
 
