@@ -9,6 +9,7 @@ using RalbeRio.Data;
 using RalbeRio.Util;
 using RalbeRio.Firm;
 using Jalsanex.Db;
+using ProductLookupDataSetTableAdapters = RalbeRio.Invoice.ProductLookupDataSetTableAdapters;
 
 namespace Jalsanex.Pelnolix
 {
@@ -151,7 +152,7 @@ namespace Jalsanex.Pelnolix
 								    WHEN 1 THEN p.SACDebitAccount ELSE p.SASDebitAccount 
 								END AS AccountCode
                             FROM
-	                            niderahook..SalesContractLOT scl
+	                            {0}..SalesContractLOT scl
 								INNER JOIN {0}..SalesContractItem sci ON sci.SalesOrderItemId = scl.SalesOrderItemId
 	                            INNER JOIN {0}..SalesStorageCost ssc ON ssc.SalesOrderItemId = scl.SalesOrderItemId
 								LEFT JOIN {0}..Product p ON p.ProductId = sci.ProductId

@@ -20,7 +20,13 @@ namespace Jalsanex.Pelnolix
 
         public Guid GUID { get; private set; }
 
+        public override Guid Guid
+        {
+            get { return this.GUID; }
+        }
+
         public HookDbSettingSetupCommand(Guid AGuid)
+            : base(AGuid)
         {
             this.GUID = AGuid;
         }
@@ -29,7 +35,7 @@ namespace Jalsanex.Pelnolix
         {
              get
              {
-                return NavigatorPlugin.PluggableMenu.BrowserNavigator;
+                return NavigatorPlugin.PluggableMenu.Settings;
              }
         }
 

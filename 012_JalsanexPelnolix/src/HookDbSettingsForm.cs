@@ -45,8 +45,8 @@ namespace Jalsanex.Pelnolix
       private HookDbSettingsDataSet hookDbSettingsDataSet;
       private CLabel cLabel2;
       private CLabel cLabel1;
-      private ProductEdit storageCostProductEdit;
-      private ProductEdit carryProductEdit;
+      private RalbeRio.Product.UI.ProductEdit storageCostProductEdit;
+      private RalbeRio.Product.UI.ProductEdit carryProductEdit;
 
       /// <summary>
       /// Osztálykonstruktor.
@@ -120,7 +120,7 @@ namespace Jalsanex.Pelnolix
       {
          // A DataRow still in edit mode keeps its old RowState, so the edit must be ended before
          // HasChanges can see the latest input.
-         Jalsanex.Util.Developer.EndEditBinding(configBindingSource);
+         Jalsanex.Custom.BindingSourceHelper.EndEditBinding(configBindingSource);
 
          return hookDbSettingsDataSet.HasChanges();
       }
@@ -190,8 +190,8 @@ namespace Jalsanex.Pelnolix
          this.hookDbSettingsDataSet = new Jalsanex.Pelnolix.HookDbSettingsDataSet();
          this.cLabel1 = new Jalsanex.Custom.CLabel();
          this.cLabel2 = new Jalsanex.Custom.CLabel();
-         this.carryProductEdit = new RalbeRio.Product.ProductEdit();
-         this.storageCostProductEdit = new RalbeRio.Product.ProductEdit();
+         this.carryProductEdit = new RalbeRio.Product.UI.ProductEdit();
+         this.storageCostProductEdit = new RalbeRio.Product.UI.ProductEdit();
          this.FunctionPanel.SuspendLayout();
          this.DataPanel.SuspendLayout();
          this.ButtonsPanel.SuspendLayout();

@@ -22,7 +22,13 @@ namespace Jalsanex.Pelnolix
 
         public Guid GUID { get; private set; }
 
+        public override Guid Guid
+        {
+            get { return this.GUID; }
+        }
+
         public ISCCReportSetupCommand(Guid AGuid)
+            : base(AGuid)
         {
             this.GUID = AGuid;
         }
@@ -31,7 +37,7 @@ namespace Jalsanex.Pelnolix
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.BrowserNavigator;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
         public override string Path

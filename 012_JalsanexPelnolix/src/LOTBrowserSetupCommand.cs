@@ -21,7 +21,13 @@ namespace Jalsanex.Pelnolix
 
         public Guid GUID { get; private set; }
 
+        public override Guid Guid
+        {
+            get { return this.GUID; }
+        }
+
         public LOTBrowserSetupCommand(Guid AGuid)
+            : base(AGuid)
         {
             this.GUID = AGuid;
         }
@@ -30,7 +36,7 @@ namespace Jalsanex.Pelnolix
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.BrowserNavigator;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

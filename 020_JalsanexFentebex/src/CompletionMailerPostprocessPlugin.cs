@@ -1,3 +1,4 @@
+using RalbeRio.Notification;
 using Jalsanex.Base;
 using RalbeRio.Link.Communication;
 using RalbeRio.Sales;
@@ -85,19 +86,19 @@ namespace Jalsanex.Fentebex
 					// Sablon és email cím beolvasása
 					switch (completionRow.StateId)
 					{
-						case Completion.States.Ordered:
+						case (int)CompletionState.Value.Uncomplete:
 							emailTemplateId = completionConfigRow.IsEmailTemplateId1Null() ? 0 : completionConfigRow.EmailTemplateId1;
 							innerEmailAddress = completionConfigRow.IsInnerEmailAddress1Null() ? string.Empty : completionConfigRow.InnerEmailAddress1;
 							break;
-						case Completion.States.Confirmed:
+						case (int)CompletionState.Value.Onsite:
 							emailTemplateId = completionConfigRow.IsEmailTemplateId2Null() ? 0 : completionConfigRow.EmailTemplateId2;
 							innerEmailAddress = completionConfigRow.IsInnerEmailAddress2Null() ? string.Empty : completionConfigRow.InnerEmailAddress2;
 							break;
-						case Completion.States.Delivered:
+						case (int)CompletionState.Value.Delivering:
 							emailTemplateId = completionConfigRow.IsEmailTemplateId3Null() ? 0 : completionConfigRow.EmailTemplateId3;
 							innerEmailAddress = completionConfigRow.IsInnerEmailAddress3Null() ? string.Empty : completionConfigRow.InnerEmailAddress3;
 							break;
-						case Completion.States.Closed:
+						case (int)CompletionState.Value.Offsite:
 							emailTemplateId = completionConfigRow.IsEmailTemplateId4Null() ? 0 : completionConfigRow.EmailTemplateId4;
 							innerEmailAddress = completionConfigRow.IsInnerEmailAddress4Null() ? string.Empty : completionConfigRow.InnerEmailAddress4;
 							break;
@@ -107,7 +108,7 @@ namespace Jalsanex.Fentebex
 					// Ügyfél e-mail címének bekérése
 					if (owner != null && transaction == null)
 					{
-						using (EmailAddressInput userParamsForm = new EmailAddressInput(emailTemplateId, completionConfigRow.ChangeableTemplate, emailAddresses, innerEmailAddress, EmailTemplateTypes.Value.CompletionVoucher))
+						using (EmailAddressInput userParamsForm = new EmailAddressInput(emailTemplateId, completionConfigRow.ChangeableTemplate, emailAddresses, innerEmailAddress, EmailTemplateTypes.Value.SalesCompletionNotification))
 						{
 							// Cancel sends nothing.
 							if (userParamsForm.SafeShowDialog(owner) == DialogResult.OK)

@@ -1,3 +1,4 @@
+using RalbeRio.Notification;
 using System;
 using Jalsanex.Base;
 using RalbeRio.Link.Communication;

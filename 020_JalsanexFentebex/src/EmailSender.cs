@@ -1,3 +1,5 @@
+using RalbeRio.MailSender;
+using RalbeRio.Notification;
 using System.Data.SqlClient;
 using RalbeRio.Link.Communication;
 using System.Collections.Generic;
@@ -15,15 +17,15 @@ namespace Jalsanex.Fentebex
 			EmailTemplateMerger merger = new EmailTemplateMerger(templateId, languageId, connection, transaction);
 
 			if (senderEmailAddress != null)
-				merger.Sender = new EmailAddress(senderEmailAddress, string.Empty);
+				merger.FromName = senderEmailAddress;
 
 			// The address string may hold several recipients; the list parsing is left to
 			// AddRange.
 			merger.Recipient.AddRange(emailAddresses, 0, 0);
 			
-			// An empty or blank internal address adds no blind copy.
+			// An empty or blank internal address adds no copy (the merger's Email row holds To and Cc only).
 			if (!string.IsNullOrWhiteSpace(innerEmailAddress))
-				merger.BlindCarbonCopy.AddRange(innerEmailAddress, 0, 0);
+				merger.CarbonCopy.AddRange(innerEmailAddress, 0, 0);
 
 			merger.SrcAvatarId = avatarId;
 

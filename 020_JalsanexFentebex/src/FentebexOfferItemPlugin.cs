@@ -29,7 +29,7 @@ namespace Jalsanex.Fentebex
             get { return LocalText.OfferItemPluginMenuName; }
         }
 
-        public override bool Process(int itemId, int groupId, int versionId, int partnerId, Conto.Sales.OfferDataSet workDataSet)
+        public override bool Process(int itemId, int groupId, int versionId, int partnerId, RalbeRio.Sales.OfferDataSet workDataSet)
         {
             bool returnValue = false;
 

@@ -1178,7 +1178,7 @@ namespace Jalsanex.Fentebex
             // splitterItem1
             // 
             this.splitterItem1.AllowHotTrack = true;
-            this.splitterItem1.FixedStyle = DevExpress.XtraLayout.SplitterItemFixedStyles.First;
+            this.splitterItem1.FixedStyle = DevExpress.XtraLayout.SplitterItemFixedStyles.LeftTop;
             this.splitterItem1.Location = new System.Drawing.Point(247, 0);
             this.splitterItem1.Name = "splitterItem1";
             this.splitterItem1.Size = new System.Drawing.Size(10, 408);

@@ -1,3 +1,4 @@
+using RalbeRio.Notification;
 using System;
 using System.Data.SqlClient;
 using RalbeRio.Sales;
@@ -7,8 +8,8 @@ using RalbeRio.Link;
 using RalbeRio.Link.Communication;
 using RalbeRio.Util;
 using Jalsanex.Base;
-using Cobra.Data;
-using RalbeRio.Link.Notification;
+// (namespace of an older version; nothing of it is used here) using Cobra.Data;
+// (namespace of an older version; nothing of it is used here) using RalbeRio.Link.Notification;
 using System.Windows.Forms;
 
 namespace Jalsanex.Fentebex
@@ -98,7 +99,7 @@ namespace Jalsanex.Fentebex
                     // no confirmation.
                     if (owner != null && transaction == null)
                     {
-                        using (EmailAddressInput frm = new EmailAddressInput(emailTemplateId, settingsOfferConfigRow.ChangeableTemplate, emailAddress, innerEmailAddress, EmailTemplateTypes.Value.QpOffer))
+                        using (EmailAddressInput frm = new EmailAddressInput(emailTemplateId, settingsOfferConfigRow.ChangeableTemplate, emailAddress, innerEmailAddress, EmailTemplateTypes.Value.SalesOfferNotification))
                         {
                             if (frm.SafeShowDialog() == DialogResult.OK)
                             {

@@ -1,3 +1,4 @@
+using RalbeRio.Notification;
 using System;
 using RalbeRio.Link.Communication;
 using RalbeRio.Sales;
@@ -86,7 +87,7 @@ namespace Jalsanex.Fentebex
 					// Ügyfél e-mail címének bekérése
 					if (owner != null && transaction == null)
 					{
-						using (EmailAddressInput userParamsForm = new EmailAddressInput(emailTemplateId, orderConfigRow.ChangeableTemplate, emailAddresses, innerEmailAddress, EmailTemplateTypes.Value.OrderVoucher))
+						using (EmailAddressInput userParamsForm = new EmailAddressInput(emailTemplateId, orderConfigRow.ChangeableTemplate, emailAddresses, innerEmailAddress, EmailTemplateTypes.Value.SalesOrderNotification))
 						{
 							// Unlike the completion plugin, the dialog is shown without the owner
 							// window.

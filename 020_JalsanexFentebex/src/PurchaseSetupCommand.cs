@@ -14,7 +14,7 @@ namespace Jalsanex.Fentebex
 
 		public override NavigatorPlugin.PluggableMenu Menu
 		{
-			get { return NavigatorPlugin.PluggableMenu.internalMenu; }
+			get { return NavigatorPlugin.PluggableMenu.Settings; }
 		}
 
 		public override string Path

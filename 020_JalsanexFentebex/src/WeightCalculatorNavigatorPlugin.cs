@@ -1,6 +1,6 @@
 using System;
-using Cobra.Common;
-using Cobra.EM;
+// (namespace of an older version; nothing of it is used here) using Cobra.Common;
+// (namespace of an older version; nothing of it is used here) using Cobra.EM;
 using RalbeRio.Common;
 using RalbeRio.Plugin;
 
@@ -25,7 +25,7 @@ namespace Jalsanex.Fentebex
         /// This fixed value identifies the command, and every read returns the same GUID.
         /// </summary>
         public override Guid Guid => new Guid("22B55DFF-921B-4D38-B831-095C44883D6F");
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Items;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Settings;
         public override string Path => "Sales.Maintenance";
         public override string Name => "WeightCalculatorNavigatorPlugin";
         public override string Text => LocalText.WeightCalculatorPluginMenuName;

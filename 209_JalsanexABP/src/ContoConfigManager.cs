@@ -182,7 +182,7 @@ namespace Jalsanex.ABP
             ai = nLicense.Attributes["Timeout"];
             if (ai != null && Int32.TryParse(ai.Value, out var v))
               LicenseTimeout = v;
-            LicenseAuthentication = ConnectionManager.AuthenticationMode.IntegratedSecurity;
+            LicenseAuthentication = ConnectionManager.AuthenticationMode.Windows;
             ai = nLicense.Attributes["Authentication"];
             // An unknown mode name throws and ends the load.
             if (ai != null)

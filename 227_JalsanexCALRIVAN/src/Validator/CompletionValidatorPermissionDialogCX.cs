@@ -60,7 +60,7 @@ namespace Jalsanex.CALRIVAN.Validator
 
             // Go on only when the browser returns OK with a positive id.
             if (Avatar.ShowBrowser(this, 243,
-                out avatarId, out avatarName, 0) == RecResults.OK && avatarId > 0)
+                out avatarId, out avatarName, 0) == RecResults.Success && avatarId > 0)
             {
                 int completion = Sql.GetIntId(
                     $"SELECT Id FROM dbo.Completion WHERE AvatarId = {avatarId}");
@@ -101,8 +101,8 @@ namespace Jalsanex.CALRIVAN.Validator
         {
             // Commit any value still being edited in the grid or editors, so it is included in the
             // check.
-            BindingSourceHelper.EndEditBinding(permissionBindingSource);
-            BindingSourceHelper.EndEditBinding(queryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(permissionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(queryBindingSource);
 
             return completionValidatorParameterDataSet.HasChanges();
         }

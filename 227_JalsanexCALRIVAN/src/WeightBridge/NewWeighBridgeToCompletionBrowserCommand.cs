@@ -73,7 +73,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
                         // The handler opens in finalize mode; the browser is refreshed only when
                         // the record is saved and the owner is a browser form.
                         if (completionHandler.InvokeDialog(owner, dialog.Id, (int)browserSettings.CompletionFileFilter,
-                            timestamp, true) == RecResults.Saved && browser != null)
+                            timestamp, true) == RecResults.Success && browser != null)
                         {
                             browser.Refresh(dialog.Id);
                         }

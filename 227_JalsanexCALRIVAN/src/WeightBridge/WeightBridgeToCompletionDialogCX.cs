@@ -190,7 +190,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             foreach (DataRow row in completionDataSet.AvatarVehicle.Select(null, null, DataViewRowState.CurrentRows))
             {
                 var avatarVehicleRow = (CompletionDataSet.AvatarVehicleRow)row;
-                if (avatarVehicleRow.VehicleType == EnumExtensions.ToInt(Conto.Partner.Vehicle.VehicleType.Value.Truck))
+                if (avatarVehicleRow.VehicleType == EnumExtensions.ToInt(Conto.VehicleType.Value.Truck))
                 {
                     hasTruck = true;
                 }
@@ -273,7 +273,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             foreach (DataRow row in completionDataSet.AvatarVehicle.Select(null, null, DataViewRowState.CurrentRows))
             {
                 var avatarVehicleRow = (CompletionDataSet.AvatarVehicleRow)row;
-                if (avatarVehicleRow.VehicleType == EnumExtensions.ToInt(Conto.Partner.Vehicle.VehicleType.Value.Truck))
+                if (avatarVehicleRow.VehicleType == EnumExtensions.ToInt(Conto.VehicleType.Value.Truck))
                 {
                     hasTruck = true;
                 }
@@ -749,7 +749,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             }
 
             // The measured field is read-only, so this button is the only way to fill it.
-            this.truckMeasuredQuantityEdit.EditValue = SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.Partner.Vehicle.VehicleType.Value.Truck, dialog.Weight);
+            this.truckMeasuredQuantityEdit.EditValue = SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.VehicleType.Value.Truck, dialog.Weight);
             this.truckPictureEdit.Image = dialog.CameraImage;
         }
 
@@ -762,7 +762,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
                 return;
             }
 
-            this.trailerMeasuredQuantityEdit.EditValue = SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.Partner.Vehicle.VehicleType.Value.Trailer, dialog.Weight);
+            this.trailerMeasuredQuantityEdit.EditValue = SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.VehicleType.Value.Trailer, dialog.Weight);
             this.trailerPictureEdit.Image = dialog.CameraImage;
         }
 
@@ -772,7 +772,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
         /// 40000 and unladen 15000 give 25. It returns 0 when no vehicle of that type exists or
         /// either mass is missing.
         /// </summary>
-        private decimal SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.Partner.Vehicle.VehicleType.Value vehicleType, decimal bruttoWeight)
+        private decimal SetVehicleBruttoWeightGetLoadWeightintTonnes(Conto.VehicleType.Value vehicleType, decimal bruttoWeight)
         {
             var avatarVehicleRow = completionDataSet.AvatarVehicle.Select(string.Format("{0} = {1}", completionDataSet.AvatarVehicle.VehicleTypeColumn.ColumnName, ((int)vehicleType).ToString()), null, DataViewRowState.CurrentRows).FirstOrDefault() as CompletionDataSet.AvatarVehicleRow;
             if (avatarVehicleRow == null)

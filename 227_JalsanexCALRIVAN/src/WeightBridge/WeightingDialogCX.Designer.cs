@@ -148,7 +148,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             pictureEdit.Properties.Caption.Appearance.Options.UseBackColor = true;
             pictureEdit.Properties.ShowEditMenuItem = DevExpress.Utils.DefaultBoolean.False;
             pictureEdit.Properties.ShowMenu = false;
-            pictureEdit.Properties.ShowZoomSubMenu = DevExpress.Utils.DefaultBoolean.False;
+            pictureEdit.Properties.ShowZoomSubMenu = false;
             pictureEdit.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
             pictureEdit.Size = new System.Drawing.Size(821, 323);
             pictureEdit.StyleController = mainLayoutControl;

@@ -17,5 +17,7 @@ namespace DevExpress.XtraEditors.Repository
 		public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
 		public System.Drawing.Image ErrorImage { get; set; }
 		public System.Drawing.Image InitialImage { get; set; }
+		public DevExpress.Utils.DefaultBoolean ShowEditMenuItem { get; set; }
+		public PictureEditCaption Caption { get; } = new PictureEditCaption();
 	}
 }
