@@ -1088,6 +1088,18 @@ namespace RalbeRio.Stock {
                 return ResourceManager.GetString("MsgWarProductNotIdentified", resourceCulture);
             }
         }
+        
+        internal static string SameTaxYearError {
+            get {
+                return ResourceManager.GetString("SameTaxYearError", resourceCulture);
+            }
+        }
+        
+        internal static string TaxYearInstanceCopy {
+            get {
+                return ResourceManager.GetString("TaxYearInstanceCopy", resourceCulture);
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -159,5 +159,16 @@ namespace RalbeRio.Contract.UI {
             }
         }
         
+        internal static string SameTaxYearError {
+            get {
+                return ResourceManager.GetString("SameTaxYearError", resourceCulture);
+            }
+        }
+        
+        internal static string TaxYearInstanceCopy {
+            get {
+                return ResourceManager.GetString("TaxYearInstanceCopy", resourceCulture);
+            }
+        }
     }
 }

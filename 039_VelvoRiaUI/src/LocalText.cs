@@ -473,6 +473,24 @@ namespace VelvoRia.UI {
                 return ResourceManager.GetString("APIProviderConfiguration_ValueNotSet", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A megnevezés nincs megadva..
+        /// </summary>
+        internal static string APIProvider_NameNotSet {
+            get {
+                return ResourceManager.GetString("APIProvider_NameNotSet", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A típus nincs megadva..
+        /// </summary>
+        internal static string APIProvider_TypeNotSet {
+            get {
+                return ResourceManager.GetString("APIProvider_TypeNotSet", resourceCulture);
+            }
+        }
     
     }
 }

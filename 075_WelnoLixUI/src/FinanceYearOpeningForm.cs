@@ -126,7 +126,7 @@ namespace WelnoLix.UI
 			// The OK button is hidden and Cancel acts as OK, so the screen has a single close
 			// button. Each step commits on its own.
 			OkBtn.Visible = false;
-			CancelBtn.Kind = CButton.Kinds.OK;
+			CancelBtn.Kind = CButton.Kinds.Ok;
 
             taxYearTableAdapter.Fill(financeYearOpeningFormDataSet.TaxYear);
             // No year is preselected, so nothing is loaded until the user commits a choice.

@@ -83,6 +83,35 @@ namespace RalbeRio.Purchase
 
         #endregion
 
+        #region GetPurchaseCompletionFileIdByAncestor
+
+        /// <summary>
+        /// The Id of the completion file that continues the given one in the given tax year (the tax year
+        /// instance that the year opening linked to it), or null when there is none.
+        /// </summary>
+        public static int? GetPurchaseCompletionFileIdByAncestor(int ancestorPurchaseCompletionFileId, int childTaxYearId, SqlConnection connection, SqlTransaction transaction)
+        {
+            using (SqlCommand command = new SqlCommand())
+            {
+                command.CommandText = @"
+SELECT TOP 1 fnew.Id
+  FROM dbo.PurchaseCompletionFile fold
+  INNER JOIN dbo.AvatarRelation ar ON fold.AvatarId = ar.FromAvatarId
+  INNER JOIN dbo.PurchaseCompletionFile fnew ON ar.ToAvatarId = fnew.AvatarId
+  WHERE fnew.TaxYearId = @TaxYearId AND fold.Id = @PurchaseCompletionFileId";
+                command.Connection = connection;
+                command.Transaction = transaction;
+                command.Parameters.Add("@TaxYearId", SqlDbType.Int).Value = childTaxYearId;
+                command.Parameters.Add("@PurchaseCompletionFileId", SqlDbType.Int).Value = ancestorPurchaseCompletionFileId;
+                using (new LocalOpen(connection))
+                {
+                    return command.ExecuteScalar() as int?;
+                }
+            }
+        }
+
+        #endregion
+
         #region PurchaseCompletionFileRow
 
         /// <summary>

@@ -36,5 +36,18 @@ namespace RalbeRio.Link {
 				return result;
 			}
 		}
+
+		/// <summary>
+		/// Opens the category browser without waiting for it, as the frame's menu does.
+		/// </summary>
+		public void Show(IWin32Window owner = null) {
+			if (!ContoUser.HasAccessRight("Link")) {
+				CMessageBox.NoRights(owner);
+				return;
+			}
+			var form = new CategoryCXBrowser(TableTypeId);
+			form.Id = Id;
+			form.SafeShow(owner);
+		}
 	}
 }

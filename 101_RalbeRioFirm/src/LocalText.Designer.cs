@@ -97,6 +97,15 @@ namespace RalbeRio.Firm {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Error occured while copying the tax types.
+        /// </summary>
+        internal static string TaxTypeChartCopy_ErrorOccured {
+            get {
+                return ResourceManager.GetString("TaxTypeChartCopy_ErrorOccured", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Change parent question.
         /// </summary>
         internal static string AccountHierarchyForm_ChangeParentQuestion {

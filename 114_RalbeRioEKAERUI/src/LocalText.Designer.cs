@@ -261,5 +261,41 @@ namespace RalbeRio.EKAER.UI
                 return ResourceManager.GetString("TradeCardLinkTableType_Completion", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Trade type.
+        /// </summary>
+        internal static string TradeTypeInput_Caption {
+            get {
+                return ResourceManager.GetString("TradeTypeInput_Caption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Trade type:.
+        /// </summary>
+        internal static string TradeTypeInput_TradeType {
+            get {
+                return ResourceManager.GetString("TradeTypeInput_TradeType", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Trade card print options.
+        /// </summary>
+        internal static string TradeCardReportParams_Caption {
+            get {
+                return ResourceManager.GetString("TradeCardReportParams_Caption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Print the items' values and sums.
+        /// </summary>
+        internal static string TradeCardReportParams_ItemValuesVisible {
+            get {
+                return ResourceManager.GetString("TradeCardReportParams_ItemValuesVisible", resourceCulture);
+            }
+        }
     }
 }

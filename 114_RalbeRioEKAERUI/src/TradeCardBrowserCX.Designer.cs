@@ -223,7 +223,7 @@ namespace RalbeRio.EKAER.UI
             this.mainGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.mainGridView.OptionsView.EnableAppearanceEvenRow = true;
             this.mainGridView.OptionsView.ShowAutoFilterRow = true;
-            this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlwaysSearch;
+            this.mainGridView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlways;
             this.mainGridView.OptionsView.ShowGroupPanel = false;
             this.mainGridView.OptionsView.ShowIndicator = false;
             this.mainGridView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {

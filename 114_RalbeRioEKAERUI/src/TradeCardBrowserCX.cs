@@ -30,6 +30,7 @@ using RalbeRio.Data;
 using RalbeRio.EKAER.Browsers;
 
 using LocalText = RalbeRio.EKAER.UI.LocalText;
+using Conto = RalbeRio;
 using EKAERTradeCardRow = RalbeRio.EKAER.Browsers.TradeCardBrowserDataSet.EKAERTradeCardRow;
 
 namespace RalbeRio.EKAER.UI
@@ -82,14 +83,14 @@ namespace RalbeRio.EKAER.UI
         }
         
 		/// <summary>
-		/// With no focused row, ModificationAllowed is returned, not a "none" value; callers check
+		/// With no focused row, Active is returned, not a "none" value; callers check
 		/// Id first.
 		/// </summary>
 		public EKAERTradeCardStatus.Value TradeCardStatus
 		{
 			get
 			{
-				EKAERTradeCardStatus.Value result = EKAERTradeCardStatus.Value.ModificationAllowed;
+				EKAERTradeCardStatus.Value result = EKAERTradeCardStatus.Value.Active;
 				EKAERTradeCardRow row = mainGridView.GetFocusedDataRow() as EKAERTradeCardRow;
 				if (row != null)
 					result = EKAERTradeCardStatus.FromInt(row.TradeCardStatus);
@@ -345,7 +346,7 @@ namespace RalbeRio.EKAER.UI
 
 			switch (result)
 			{
-				case RecResults.Removed:
+				case RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					this.Id = 0;
@@ -359,7 +360,7 @@ namespace RalbeRio.EKAER.UI
 					browserGrid.ResumeLayout(false);
 					break;
 					
-				case RecResults.Saved:
+				case RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					this.Id = dialog.Id;
@@ -393,14 +394,14 @@ namespace RalbeRio.EKAER.UI
 		}
 
 		/// <summary>
-		/// Keeps opening new-record dialogs until one returns anything but Saved.
+		/// Keeps opening new-record dialogs until one returns anything but Success.
 		/// </summary>
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults result = RecResults.Break;
+			RecResults result = RecResults.Aborted;
 			do
 				result = InvokeDetailDialog(0);
-			while (result == RecResults.Saved);
+			while (result == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -418,10 +419,10 @@ namespace RalbeRio.EKAER.UI
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.Saved;
+			RecResults result = RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-			while (result != RecResults.Break && visibleRowHandle != int.MinValue)
+			while (result != RecResults.Aborted && visibleRowHandle != int.MinValue)
 			{
 				EKAERTradeCardRow row = mainGridView.GetDataRow(visibleRowHandle) as EKAERTradeCardRow;
 				if (row != null)
@@ -515,7 +516,7 @@ namespace RalbeRio.EKAER.UI
 		{
 			// The chosen printer, copies and null-printer flag are kept only in fields of this
 			// form; PrinterName also updates the menu label.
-			RalbeRio.ReportX.PrinterBox reportPrinterDialog = new RalbeRio.ReportX.PrinterBox(PrinterName, mCopies, true, mIsNullPrinter);
+			RalbeRio.Report.PrinterBox reportPrinterDialog = new RalbeRio.Report.PrinterBox(PrinterName, mCopies, true, mIsNullPrinter);
 			if (reportPrinterDialog.ShowDialog(this) == DialogResult.OK)
 			{
 				PrinterName = reportPrinterDialog.PrinterName;
@@ -543,9 +544,9 @@ namespace RalbeRio.EKAER.UI
 				return;
 			}
 
-			// Arrival can be reported only for reports in the Final status, and only for
+			// Arrival can be reported only for reports in the Finalized status, and only for
 			// non-export reports (checked below).
-			if (TradeCardStatus != EKAERTradeCardStatus.Value.Final)
+			if (TradeCardStatus != EKAERTradeCardStatus.Value.Finalized)
 			{
 				CMessageBox.Warning(this, LocalText.MsgWarFinalizeNotActive);
 				return;
@@ -573,9 +574,9 @@ namespace RalbeRio.EKAER.UI
 			{
 				CDateTimeField nameField = new CDateTimeField
 				{
-					DisplayFormat = CDateTimeField.DisplayFormats.General,
+					DisplayFormat = CDateTimeField.DisplayFormats.dfGeneral,
 					DisplayPattern = "g",
-					EditFormat = CDateTimeField.DisplayFormats.General,
+					EditFormat = CDateTimeField.DisplayFormats.dfGeneral,
 					EditPattern = "g",
 				};
 				DialogResult dialogResult = CInputBox.Show(this, LocalText.ArrivalDateCaption, LocalText.ArrivalDatePrompt, ref nameField, ArrivalDateValidation);
@@ -622,7 +623,7 @@ namespace RalbeRio.EKAER.UI
 			// VoucherNum is read again from the focused row, so focus must not change between the
 			// checks and this line.
 			string tradeCardNum = VoucherNum;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			string errorText = string.Empty;
 			string caption = string.Format(LocalText.MsgWarFinalizeFailed, tradeCardNum);
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
@@ -631,16 +632,16 @@ namespace RalbeRio.EKAER.UI
 			}
 			switch (result)
 			{
-				case RecResults.Removed:
+				case RecResults.Deleted:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
 					break;
 				case RecResults.Changed:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
 					break;
-				case RecResults.Failed:
+				case RecResults.Aborted:
 					CMessageBox.Warning(this, errorText);
 					break;
-				case RecResults.Saved:
+				case RecResults.Success:
 					{
 						CMessageBox.Success(this);
 					}
@@ -650,13 +651,13 @@ namespace RalbeRio.EKAER.UI
 
 		/// <summary>
 		/// Reports goods arrival to the online system for one report and stores the returned report
-		/// data. Result: Removed, Changed, Failed or Saved.
+		/// data. Result: Deleted, Changed, Aborted or Success.
 		/// </summary>
 		private RecResults PerformFinalize(int id, string tradeCardNumber, EKAERSettings settings,
 			DateTime? arrivalDate, WaitOverlay waitOverlay, string errorHeadLine, out string errorText)
 		{
 			errorText = null;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			SqlConnection connection = this.Connection;
 			using (LocalOpen localOpen = new LocalOpen(connection))
 			{
@@ -682,7 +683,7 @@ namespace RalbeRio.EKAER.UI
 					// deleted and no remote call is made.
 					if (savedTimeStamp.IsNull)
 					{	// Az aktuális rekord törlésre került
-						result = RecResults.Removed;
+						result = RecResults.Deleted;
 					}
 					else
 					{
@@ -708,7 +709,7 @@ namespace RalbeRio.EKAER.UI
 							}
 							else
 							{
-								result = RecResults.Failed;
+								result = RecResults.Aborted;
 								errorText = errorHeadLine + Environment.NewLine + errors;
 							}
 							
@@ -721,22 +722,22 @@ namespace RalbeRio.EKAER.UI
 							tradeCard.Save();
 
 							TradeCardUtil.StoreEKAEROperation(id, EKAERTradeCardOperation.Value.Finalize,
-								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Ok : OperationState.Value.OkWithWarning) : OperationState.Value.Error,
+								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Okay : OperationState.Value.Warning) : OperationState.Value.Error,
 								errors, connection, transaction);
 						}
 					}
-					// Commit also runs on Removed, Changed and Failed; in those cases it commits
+					// Commit also runs on Deleted, Changed and Aborted; in those cases it commits
 					// only what was written before.
 					transaction.Commit();
 					tradeCard = null;
-					// None here means no branch set an outcome, so the whole run counts as Saved.
-					if (result == RecResults.None)
-						result = RecResults.Saved;
+					// Initial here means no branch set an outcome, so the whole run counts as Success.
+					if (result == RecResults.Initial)
+						result = RecResults.Success;
 				}
 				catch (Exception e)
 				{
 					transaction.Rollback();
-					result = RecResults.Failed;
+					result = RecResults.Aborted;
 					errorText = ErrorLog.CreateDetails(e, false,
 						errorHeadLine, "InnerException:");
 				}
@@ -751,15 +752,15 @@ namespace RalbeRio.EKAER.UI
 			{
 				switch (result)
 				{
-					case RecResults.Removed:
+					case RecResults.Deleted:
 						Refill();
 						// Setting Id to 0 clears the remembered key, so a deleted record is not
 						// refocused.
 						this.Id = 0;
 						break;
 					case RecResults.Changed:
-					case RecResults.Saved:
-					case RecResults.Failed:
+					case RecResults.Success:
+					case RecResults.Aborted:
 						Refill();
 						// mId is last written by the Id getter before the operation, so this
 						// refocuses the row that was selected at the start.
@@ -796,11 +797,11 @@ namespace RalbeRio.EKAER.UI
 
 			var currentEkaerStatus = TradeCardStatus;
 			// A state query is refused while the report is unsent, deactivated, closed or still
-			// modifiable; it is allowed in Final and in any status not listed here.
-			if (currentEkaerStatus == EKAERTradeCardStatus.Value.ReadError
-				|| currentEkaerStatus == EKAERTradeCardStatus.Value.New
-				|| currentEkaerStatus == EKAERTradeCardStatus.Value.ModificationAllowed
-				|| currentEkaerStatus == EKAERTradeCardStatus.Value.Inactive || currentEkaerStatus == EKAERTradeCardStatus.Value.Closed)
+			// modifiable; it is allowed in Finalized and in any status not listed here.
+			if (currentEkaerStatus == EKAERTradeCardStatus.Value.None
+				|| currentEkaerStatus == EKAERTradeCardStatus.Value.None
+				|| currentEkaerStatus == EKAERTradeCardStatus.Value.Active
+				|| currentEkaerStatus == EKAERTradeCardStatus.Value.Inactive || currentEkaerStatus == EKAERTradeCardStatus.Value.Deleted)
 			{
 				CMessageBox.Warning(this, LocalText.MsgWarGetStateInvalidStatus);
 				return;
@@ -816,7 +817,7 @@ namespace RalbeRio.EKAER.UI
 
 			SettingsLoader loader = new SettingsLoader(this.Connection);
 			loader.Load();
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			string errorText = string.Empty;
 			string caption = string.Format(LocalText.MsgWarGetStateFailed, tradeCardNum);
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
@@ -825,16 +826,16 @@ namespace RalbeRio.EKAER.UI
 			}
 			switch (result)
 			{
-				case RecResults.Removed:
+				case RecResults.Deleted:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
 					break;
 				case RecResults.Changed:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
 					break;
-				case RecResults.Failed:
+				case RecResults.Aborted:
 					CMessageBox.Warning(this, errorText);
 					break;
-				case RecResults.Saved:
+				case RecResults.Success:
 					{
 						CMessageBox.Success(this);
 					}
@@ -850,7 +851,7 @@ namespace RalbeRio.EKAER.UI
 			string errorHeadLine, out string errorText)
 		{
 			errorText = null;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			SqlConnection connection = this.Connection;
 			using (LocalOpen localOpen = new LocalOpen(connection))
 			{
@@ -871,7 +872,7 @@ namespace RalbeRio.EKAER.UI
 						savedTimeStamp = new SqlBinary(savedRow.timestamp);
 					if (savedTimeStamp.IsNull)
 					{	// Az aktuális rekord törlésre került
-						result = RecResults.Removed;
+						result = RecResults.Deleted;
 					}
 					else
 					{
@@ -895,7 +896,7 @@ namespace RalbeRio.EKAER.UI
 							}
 							else
 							{
-								result = RecResults.Failed;
+								result = RecResults.Aborted;
 								errorText = errorHeadLine + Environment.NewLine + errors;
 							}
 							
@@ -905,19 +906,19 @@ namespace RalbeRio.EKAER.UI
 							tradeCard.Save();
 
 							TradeCardUtil.StoreEKAEROperation(id, EKAERTradeCardOperation.Value.Finalize,
-								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Ok : OperationState.Value.OkWithWarning) : OperationState.Value.Error,
+								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Okay : OperationState.Value.Warning) : OperationState.Value.Error,
 								errors, connection, transaction);
 						}
 					}
 					transaction.Commit();
 					tradeCard = null;
-					if (result == RecResults.None)
-						result = RecResults.Saved;
+					if (result == RecResults.Initial)
+						result = RecResults.Success;
 				}
 				catch (Exception e)
 				{
 					transaction.Rollback();
-					result = RecResults.Failed;
+					result = RecResults.Aborted;
 					errorText = ErrorLog.CreateDetails(e, false,
 						errorHeadLine, "InnerException:");
 				}
@@ -930,13 +931,13 @@ namespace RalbeRio.EKAER.UI
 			{
 				switch (result)
 				{
-					case RecResults.Removed:
+					case RecResults.Deleted:
 						Refill();
 						this.Id = 0;
 						break;
 					case RecResults.Changed:
-					case RecResults.Saved:
-					case RecResults.Failed:
+					case RecResults.Success:
+					case RecResults.Aborted:
 						Refill();
 						SetPrimaryKey(colId, this.mId);
 						break;
@@ -963,9 +964,9 @@ namespace RalbeRio.EKAER.UI
 			}
 
 			var currentStatus = TradeCardStatus;
-			// Only ModificationAllowed and Final reports can be deactivated.
-			if (currentStatus != EKAERTradeCardStatus.Value.ModificationAllowed
-				&& currentStatus != EKAERTradeCardStatus.Value.Final)
+			// Only Active and Finalized reports can be deactivated.
+			if (currentStatus != EKAERTradeCardStatus.Value.Active
+				&& currentStatus != EKAERTradeCardStatus.Value.Finalized)
 			{
 				CMessageBox.Warning(this, LocalText.MsgWarDeleteNotActive);
 				return;
@@ -1005,7 +1006,7 @@ namespace RalbeRio.EKAER.UI
 			string tradeCardNum = VoucherNum;
 			var currentRow = tradeCardBrowserDataSet.EKAERTradeCard.FindById(currentId);
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			string errorText = string.Empty;
 			string caption = string.Format(LocalText.MsgWarDeleteFailed, tradeCardNum);
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
@@ -1014,16 +1015,16 @@ namespace RalbeRio.EKAER.UI
 			}
 			switch (result)
 			{
-				case RecResults.Removed:
+				case RecResults.Deleted:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
 					break;
 				case RecResults.Changed:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
 					break;
-				case RecResults.Failed:
+				case RecResults.Aborted:
 					CMessageBox.Warning(this, errorText);
 					break;
-				case RecResults.Saved:
+				case RecResults.Success:
 					{
 						CMessageBox.Success(this);
 					}
@@ -1040,7 +1041,7 @@ namespace RalbeRio.EKAER.UI
 			WaitOverlay waitOverlay, string errorHeadLine, out string errorText)
 		{
 			errorText = null;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			SqlConnection connection = this.Connection;
 			using (LocalOpen localOpen = new LocalOpen(connection))
 			{
@@ -1058,7 +1059,7 @@ namespace RalbeRio.EKAER.UI
 						savedTimeStamp = new SqlBinary(savedRow.timestamp);
 					if (savedTimeStamp.IsNull)
 					{	// Az aktuális rekord törlésre került
-						result = RecResults.Removed;
+						result = RecResults.Deleted;
 					}
 					else
 					{
@@ -1082,7 +1083,7 @@ namespace RalbeRio.EKAER.UI
 							}
 							else
 							{
-								result = RecResults.Failed;
+								result = RecResults.Aborted;
 								errorText = errorHeadLine + Environment.NewLine + errors;
 							}
 							
@@ -1092,19 +1093,19 @@ namespace RalbeRio.EKAER.UI
 							tradeCard.Save();
 
 							TradeCardUtil.StoreEKAEROperation(id, EKAERTradeCardOperation.Value.Finalize,
-								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Ok : OperationState.Value.OkWithWarning) : OperationState.Value.Error,
+								operationSuccess ? (string.IsNullOrEmpty(errors) ? OperationState.Value.Okay : OperationState.Value.Warning) : OperationState.Value.Error,
 								errors, connection, transaction);
 						}
 					}
 					transaction.Commit();
 					tradeCard = null;
-					if (result == RecResults.None)
-						result = RecResults.Saved;
+					if (result == RecResults.Initial)
+						result = RecResults.Success;
 				}
 				catch (Exception e)
 				{
 					transaction.Rollback();
-					result = RecResults.Failed;
+					result = RecResults.Aborted;
 					errorText = ErrorLog.CreateDetails(e, false,
 						errorHeadLine, "InnerException:");
 				}
@@ -1117,13 +1118,13 @@ namespace RalbeRio.EKAER.UI
 			{
 				switch (result)
 				{
-					case RecResults.Removed:
+					case RecResults.Deleted:
 						Refill();
 						this.Id = 0;
 						break;
 					case RecResults.Changed:
-					case RecResults.Saved:
-					case RecResults.Failed:
+					case RecResults.Success:
+					case RecResults.Aborted:
 						Refill();
 						SetPrimaryKey(colId, this.mId);
 						break;
@@ -1165,11 +1166,11 @@ namespace RalbeRio.EKAER.UI
 				return;
 			}
 
-			RalbeRio.ReportX.PrinterBox reportPrinterDialog = new RalbeRio.ReportX.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter);
+			RalbeRio.Report.PrinterBox reportPrinterDialog = new RalbeRio.Report.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter);
 			if (reportPrinterDialog.ShowDialog(this, voucherNum) != DialogResult.OK)
 				return;
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			string errorText = null;
 			string caption = string.Format(CMessageBox.MsgErrSave, voucherNum);
 
@@ -1181,7 +1182,7 @@ namespace RalbeRio.EKAER.UI
 
 			switch (result)
 			{
-				case RecResults.Removed:
+				case RecResults.Deleted:
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
 					break;
 					
@@ -1189,11 +1190,11 @@ namespace RalbeRio.EKAER.UI
 					CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
 					break;
 
-				case RecResults.Saved:
+				case RecResults.Success:
 					CMessageBox.Success(this);
 					break;
 
-				// Failed and any other non-listed result land here, where errorText carries the
+				// Aborted and any other non-listed result land here, where errorText carries the
 				// details; on None it would be null.
 				default:
 					CMessageBox.Warning(this, errorText);
@@ -1208,7 +1209,7 @@ namespace RalbeRio.EKAER.UI
 		private RecResults PerformPrint(int id, byte[] binnaryTimeStamp, Jalsanex.Base.WaitOverlay waitOverlay, string errorHeadLine, out string errorText)
 		{
 			errorText = null;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			SqlConnection connection = this.Connection;
 			using (LocalOpen localOpen = new LocalOpen(connection))
@@ -1227,7 +1228,7 @@ namespace RalbeRio.EKAER.UI
 						savedTimeStamp = new SqlBinary(savedRow.timestamp);
 					if (savedTimeStamp.IsNull)
 					{	// Az aktuális rekord törlésre került
-						result = RecResults.Removed;
+						result = RecResults.Deleted;
 					}
 					else
 					{
@@ -1254,15 +1255,15 @@ namespace RalbeRio.EKAER.UI
 						}
 					}
 					transaction.Commit();
-					// A printer exception is caught below and turned into Failed with details;
-					// Saved means the print ran without throwing.
-					if (result == RecResults.None)
-						result = RecResults.Saved;
+					// A printer exception is caught below and turned into Aborted with details;
+					// Success means the print ran without throwing.
+					if (result == RecResults.Initial)
+						result = RecResults.Success;
 				}
 				catch (Exception e)
 				{
 					transaction.Rollback();
-					result = RecResults.Failed;
+					result = RecResults.Aborted;
 					errorText = ErrorLog.CreateDetails(e, false,
 						errorHeadLine, "InnerException:");
 				}
@@ -1275,14 +1276,14 @@ namespace RalbeRio.EKAER.UI
 			{
 				switch (result)
 				{
-					case RecResults.Removed:
+					case RecResults.Deleted:
 						Refill();
 						this.Id = 0;
 						break;
 
 					case RecResults.Changed:
-					case RecResults.Saved:
-					case RecResults.Failed:
+					case RecResults.Success:
+					case RecResults.Aborted:
 						Refill();
 						SetPrimaryKey(colId, this.mId);
 						break;

@@ -69,7 +69,7 @@ namespace RalbeRio.EKAER.UI
             AvatarId = 0;
             Number = null;
             Status = EKAERTradeCardStatus.Value.None;
-            TradeType = EKAERTradeType.Value.None;
+            TradeType = EKAERTradeType.Value.All;
             Settings = new TradeCardBrowserSettings();
             AutoFill = false;
             MultiSelect = false;

@@ -21,6 +21,8 @@ using RalbeRio.EKAER.UI;
 using RalbeRio.EKAER.Reports;
 using RalbeRio.ReportX;
 using RalbeRio.ReportX.Reports;
+using RalbeRio.Data;
+using Conto = RalbeRio;
 #endregion
 
 namespace RalbeRio.EKAER.UI {
@@ -37,7 +39,7 @@ namespace RalbeRio.EKAER.UI {
             avatarVehicleInfoTableAdapter.Fill(voucherLookupDataSet.AvatarVehicleInfo,avatarId);
             // Only the first row of the Vehicle type is used. Any further vehicle rows for the
             // same voucher are ignored, and with none found the fields stay unchanged.
-            DataRow[] rows = voucherLookupDataSet.AvatarVehicleInfo.Select(String.Format("VehicleType = {0}", (int)VehicleType.Value.Vehicle), null, DataViewRowState.CurrentRows);
+            DataRow[] rows = voucherLookupDataSet.AvatarVehicleInfo.Select(String.Format("VehicleType = {0}", (int)VehicleType.Value.Truck), null, DataViewRowState.CurrentRows);
             if (rows != null && rows.Length > 0) {
                 VoucherLookupDataSet.AvatarVehicleInfoRow row = (VoucherLookupDataSet.AvatarVehicleInfoRow)rows[0];
                 if (row != null) {
@@ -73,31 +75,31 @@ namespace RalbeRio.EKAER.UI {
 
         /// <summary>
         /// Opens the edit dialog of a linked voucher by its table type. The trade card is rebuilt
-        /// only when the dialog reports NewRow; a table type not listed leaves the result at
-        /// NoUpdate and nothing happens.
+        /// only when the dialog reports Success; a table type not listed leaves the result at
+        /// Initial and nothing happens.
         /// </summary>
         private void InvokeLinkVoucher(int avatarId, int tableTypeId) {
-            RecResults rc = RecResults.NoUpdate;
+            RecResults rc = RecResults.Initial;
             switch (tableTypeId) {
-                case TableType.StockMove:
+                case (int)TableType.StockMove:
                     rc = new Conto.Stock.UI.StockMoveDialogHandler().InvokeDialog(this, avatarId, true, true, true);
                     break;
-                case TableType.StockTrans:
+                case (int)TableType.StockTrans:
                     rc = new Conto.Stock.UI.StockMoveDialogHandler().InvokeDialog(this, avatarId, false, true, true);
                     break;
-                case TableType.PurchaseCompletion:
+                case (int)TableType.PurchaseComletion:
                     Conto.Purchase.UI.PurchaseCompletionDialogHandler purchaseCompletionDialogHandler = new Conto.Purchase.UI.PurchaseCompletionDialogHandler();
                     purchaseCompletionDialogHandler.AvatarId = avatarId;
-                    // The purchase dialog returns a DialogResult, so OK is mapped to NewRow to
+                    // The purchase dialog returns a DialogResult, so OK is mapped to Success to
                     // trigger the same rebuild as the other voucher kinds.
-                    rc = purchaseCompletionDialogHandler.ShowDialog(this, true) == DialogResult.OK ? RecResults.NewRow : RecResults.NoRow;
+                    rc = purchaseCompletionDialogHandler.ShowDialog(this, true) == DialogResult.OK ? RecResults.Success : RecResults.Cancelled;
                     break;
-                case TableType.SalesCompletion:
+                case (int)TableType.Completion:
                     rc = new Conto.Sales.UI.Completion.CompletionDialogHandler().InvokeDialog(this, avatarId, true);
                     break;
             }
 
-            if (rc == RecResults.NewRow) {
+            if (rc == RecResults.Success) {
                 UpdateTradeCardInfo();
             }
         }
@@ -314,8 +316,8 @@ namespace RalbeRio.EKAER.UI {
                 // Pending edits are pushed into the data set first so the preview shows what is on
                 // screen. If ending an edit fails, for example through validation, the preview is
                 // cancelled.
-                BindingSourceHelper.EndEditBinding(tradeCardBindingSource);
-                BindingSourceHelper.EndEditBinding(fTradeCardLinkTradeCardBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(tradeCardBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fTradeCardLinkTradeCardBindingSource);
             } catch (Exception ex) {
                 CMessageBox.Warning(this, ex);
                 return;
@@ -346,7 +348,7 @@ namespace RalbeRio.EKAER.UI {
                 tradeCardXReport.Watermark.TextTransparency = 90;
                 tradeCardXReport.Watermark.TextDirection = DevExpress.XtraPrinting.Drawing.DirectionMode.ForwardDiagonal;
                 tradeCardXReport.Watermark.ShowBehind = false;
-                CXPrintPreview.ShowDialog(this, tradeCardXReport);
+                CXPrintPreview.ShowDialog(this, tradeCardXReport, true);
             }
         }
 
@@ -381,16 +383,16 @@ namespace RalbeRio.EKAER.UI {
             // collection. Each link adds its voucher items to the same trade card object.
             foreach (TradeCardDataSet.EKAERTradeCardLinkRow linkRow in ((DataTable)tradeCardDataSet.EKAERTradeCardLink).Select().Cast<TradeCardDataSet.EKAERTradeCardLinkRow>()) {
                 switch (linkRow.TableTypeId) {
-                    case TableType.StockMove:
-                    case TableType.StockTrans:
+                    case (int)TableType.StockMove:
+                    case (int)TableType.StockTrans:
                         Conto.Stock.EKAER.EKAERManager stockMoveEKAERManager = new Conto.Stock.EKAER.EKAERManager(settingsLoader.Settings, Connection, null);
                         stockMoveEKAERManager.AddStockMove(tradeCardObject, linkRow.AvatarId, tradeReason);
                         break;
-                    case TableType.SalesCompletion:
+                    case (int)TableType.Completion:
                         Conto.Sales.EKAER.EKAERManager salesEKAERManager = new Conto.Sales.EKAER.EKAERManager(settingsLoader.Settings, Connection, null);
                         salesEKAERManager.AddSalesCompletionByAvatarId(tradeCardObject, linkRow.AvatarId, tradeReason);
                         break;
-                    case TableType.PurchaseCompletion:
+                    case (int)TableType.PurchaseComletion:
                         Conto.Purchase.EKAER.EKAERManager purchaseCompletionEKAERManager = new Conto.Purchase.EKAER.EKAERManager(settingsLoader.Settings, Connection, null);
                         purchaseCompletionEKAERManager.AddPurchaseCompletionByAvatarId(tradeCardObject, linkRow.AvatarId, tradeReason);
                         break;

@@ -680,8 +680,8 @@ WHERE
         protected override bool HasChanges()
         {
             // Pending edits in the bound editors are ended first so they count as changes.
-            BindingSourceHelper.EndEditBinding(this.tradeCardBindingSource);
-            BindingSourceHelper.EndEditBinding(this.fTradeCardLinkTradeCardBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.tradeCardBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.fTradeCardLinkTradeCardBindingSource);
 
             // Attachments are checked separately because they are not held in the dataset.
             return this.tradeCardDataSet.HasChanges() || this.attachments.HasChanges();
@@ -692,7 +692,7 @@ WHERE
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         #endregion

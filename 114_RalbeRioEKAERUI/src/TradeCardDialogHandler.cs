@@ -52,14 +52,14 @@ namespace RalbeRio.EKAER.UI
             if (!ContoUser.HasModifyRight("EKAER.Management", out var message))
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.NotSaved;
+                return RecResults.Aborted;
             }
 
             // Verzió limit ellenőrzése
             if (LicenseReader.VoucherDemoLimitReached("Cobra.EKAER", TableType.EKAERTradeCard, 10))
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
-                return RecResults.NotSaved;
+                return RecResults.Aborted;
             }
 
             // Alapértelmezett értékek
@@ -67,13 +67,13 @@ namespace RalbeRio.EKAER.UI
             AvatarId = 0;
             TimeStamp = SqlBinary.Null;
 
-            var recResult = RecResults.NotSaved;
+            var recResult = RecResults.Aborted;
             EKAERTradeType.Value tradeType;
 
-            if (TradeTypeInputCX.ShowInputModal(owner, out tradeType) == RecResults.Saved)
+            if (TradeTypeInputCX.ShowInputModal(owner, out tradeType) == RecResults.Success)
             {
-                // Saving stays the result if the form closes with anything other than OK or Abort.
-                recResult = RecResults.Saving;
+                // Cancelled stays the result if the form closes with anything other than OK or Abort.
+                recResult = RecResults.Cancelled;
 
                 using (var dialog = new TradeCardDialogCX(tradeType))
                 {
@@ -85,12 +85,12 @@ namespace RalbeRio.EKAER.UI
                     {
                         Id = dialog.Id;
 
-                        recResult = RecResults.Saved;
+                        recResult = RecResults.Success;
                     }
                     // Ha megszakították, akkor rollback van
                     else if (result == DialogResult.Abort)
                     {
-                        recResult = RecResults.NotSaved;
+                        recResult = RecResults.Aborted;
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace RalbeRio.EKAER.UI
             if (!ContoUser.HasDetailRight("EKAER.Management", out var message))
             {
                 CMessageBox.NoRights(owner, message);
-                return RecResults.NotSaved;
+                return RecResults.Aborted;
             }
 
             // Alapértelmezett értékek
@@ -123,9 +123,9 @@ namespace RalbeRio.EKAER.UI
             // TimeStamp kiolvasása
             GetTradeCardDataById();
 
-            // NotFound is returned when no row with this Id exists, because TimeStamp then stays
+            // Deleted is returned when no row with this Id exists, because TimeStamp then stays
             // null.
-            var recResult = RecResults.NotFound;
+            var recResult = RecResults.Deleted;
 
             if (!TimeStamp.IsNull)
             {
@@ -133,7 +133,7 @@ namespace RalbeRio.EKAER.UI
                 // version must match exactly, or the result is Changed and the form is not opened.
                 if (timeStamp.IsNull || timeStamp.CompareTo(TimeStamp) == 0)
                 {
-                    recResult = RecResults.Saving;
+                    recResult = RecResults.Cancelled;
 
                     using (var dialog = new TradeCardDialogCX(Id))
                     {
@@ -145,12 +145,12 @@ namespace RalbeRio.EKAER.UI
                         {
                             Id = dialog.Id;
 
-                            recResult = RecResults.Saved;
+                            recResult = RecResults.Success;
                         }
                         // Ha megszakították, akkor rollback van
                         else if (result == DialogResult.Abort)
                         {
-                            recResult = RecResults.NotSaved;
+                            recResult = RecResults.Aborted;
                         }
                     }
                 }

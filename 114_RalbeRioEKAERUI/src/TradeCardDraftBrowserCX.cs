@@ -145,14 +145,14 @@ namespace RalbeRio.EKAER.UI {
 					(DateTime)this.fromLoadDateEdit.EditValue : (DateTime?)null;
 				Settings.ToLoadDate = this.toLoadDateEdit.EditValue is DateTime ?
 					(DateTime)this.toLoadDateEdit.EditValue : (DateTime?)null;
-				// EmptyInvalid means no filter; it is the value sent to Fill whenever the combo
+				// All means no filter; it is the value sent to Fill whenever the combo
 				// holds no valid selection.
-				Settings.TradeTypeFilter = EKAERTradeType.Value.EmptyInvalid;
+				Settings.TradeTypeFilter = EKAERTradeType.Value.All;
 				if (this.tradeTypeCombo.EditValue is EKAERTradeType.Value) {
 					EKAERTradeType.Value filter = (EKAERTradeType.Value)this.tradeTypeCombo.EditValue;
 					Settings.TradeTypeFilter = filter;
 				}
-				Settings.PartnerType = EKAERPartnerType.Value.EmptyInvalid;
+				Settings.PartnerType = EKAERPartnerType.Value.All;
 				if (this.partnerTypeCombo.EditValue is EKAERPartnerType.Value) {
 					EKAERPartnerType.Value filter = (EKAERPartnerType.Value)this.partnerTypeCombo.EditValue;
 					Settings.PartnerType = filter;
@@ -194,14 +194,14 @@ namespace RalbeRio.EKAER.UI {
 			TradeCardDialogHandler dialogHandler = new TradeCardDialogHandler();
 			RecResults lastResult = dialogHandler.InvokeDialog(this, id, timestamp);
 			switch (lastResult) {
-				case RecResults.NotFound:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// The record is gone, so no row is left to refocus.
 					this.Id = 0;
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.LockError:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
@@ -264,7 +264,7 @@ namespace RalbeRio.EKAER.UI {
 			// Walks the visible rows from the focused one downward and opens each in turn; Abort
 			// from a dialog stops the walk. Each dialog refills the grid, so the next visible
 			// index refers to the refreshed view.
-			while (result != RecResults.Abort && rowHandle != GridControl.InvalidRowHandle) {
+			while (result != RecResults.Aborted && rowHandle != GridControl.InvalidRowHandle) {
 				TradeCardDraftBrowserDataSet.EKAERTradeCardRow row =
 					mainGridView.GetDataRow(rowHandle) as TradeCardDraftBrowserDataSet.EKAERTradeCardRow;
 				if (row != null) {
@@ -290,12 +290,12 @@ namespace RalbeRio.EKAER.UI {
 			if (!ConfirmRecDelete(recInfo))
 				return;
 			int avatarId = AvatarId;
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			string errorText = null;
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify)) {
 				result = PerformRecDelete(id, avatarId, recInfo, waitOverlay, out errorText);
 			}
-			if (result == RecResults.None && !string.IsNullOrEmpty(errorText)) {
+			if (result == RecResults.Initial && !string.IsNullOrEmpty(errorText)) {
 				CMessageBox.Warning(this, CMessageBox.MsgErrSave, errorText);
 			} else {
 				ShowRecDeleteResult(result, recInfo);
@@ -304,13 +304,13 @@ namespace RalbeRio.EKAER.UI {
 
 		/// <summary>
 		/// Deletes the link rows and the Avatar row in one transaction, but only when the stored
-		/// timestamp still equals the one loaded into the grid. A missing record gives NotFound, a
-		/// different version gives LockError. Database errors are turned into message text and
+		/// timestamp still equals the one loaded into the grid. A missing record gives Deleted, a
+		/// different version gives Changed. Database errors are turned into message text and
 		/// result None, and the grid is refilled in every case.
 		/// </summary>
 		private RecResults PerformRecDelete(int id, int avatarId, string recInfo, WaitOverlay waitOverlay, out string message) {
 			message = null;
-			var result = RecResults.None;
+			var result = RecResults.Initial;
 			try {
 				using (LocalOpen open = new LocalOpen(Connection)) {
 					SqlTransaction transaction = Connection.BeginTransaction();
@@ -341,9 +341,9 @@ namespace RalbeRio.EKAER.UI {
 
 							// Ellenőrzés
 							if (actual.IsNull)
-								result = RecResults.NotFound;
+								result = RecResults.Deleted;
 							else if (actual.CompareTo(expected) != 0)
-								result = RecResults.LockError;
+								result = RecResults.Changed;
 							else {
 								if (waitOverlay != null)
 									waitOverlay.Text = WaitBox.WaitMsgDelete;
@@ -365,7 +365,7 @@ namespace RalbeRio.EKAER.UI {
 						// Rollback then rethrow: the outer catches turn the exception into the
 						// message text, which OnRecDeleteCommand shows because the result is None.
 						transaction.Rollback();
-						result = RecResults.None;
+						result = RecResults.Initial;
 						throw;
 					}
 				}
@@ -459,7 +459,7 @@ namespace RalbeRio.EKAER.UI {
 				}
 			}
 
-			RecResults lastResult = RecResults.None;
+			RecResults lastResult = RecResults.Initial;
 			string errorText = null;
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify)) {
 				// Passes the timestamp as loaded into the grid, which PerformFinalize compares
@@ -478,11 +478,11 @@ namespace RalbeRio.EKAER.UI {
 		/// Finalizes one draft in a single transaction: reloads it, compares its row version with
 		/// the one the grid showed, builds and serializes the declaration from its links, submits
 		/// it and optionally prints, then commits. Any exception rolls everything back, including
-		/// the print step, and is reported as SaveError with its text.
+		/// the print step, and is reported as FinalizationFailed with its text.
 		/// </summary>
 		private RecResults PerformFinalize(int id, byte[] timestamp, WaitOverlay waitOverlay, out string errorText) {
 			errorText = null;
-			var result = RecResults.None;
+			var result = RecResults.Initial;
 			SqlConnection connection = Connection;
 			using (LocalOpen localOpen = new LocalOpen(connection)) {
 				SqlTransaction transaction = connection.BeginTransaction();
@@ -499,9 +499,9 @@ namespace RalbeRio.EKAER.UI {
 					}
 					// Ellenőrzés
 					if (actual.IsNull)
-						result = RecResults.NotFound;
+						result = RecResults.Deleted;
 					else if (!expected.IsNull && expected.CompareTo(actual) != 0)
-						result = RecResults.LockError;
+						result = RecResults.Changed;
 					else {
 						var tradeCardInfo = tradeCard.CreateTradeCardInfo();
 
@@ -569,19 +569,19 @@ namespace RalbeRio.EKAER.UI {
 					}
 					transaction.Commit();
 					tradeCard = null;
-					// LockError and NotFound stay as they are; only the path that really finalized
+					// Changed and Deleted stay as they are; only the path that really finalized
 					// reaches Success here. Those two paths still commit, but nothing has been
 					// written by then.
-					if (result == RecResults.None) {
+					if (result == RecResults.Initial) {
 						result = RecResults.Success;
 					}
 				} catch (VoucherHandlerException e) {
 					transaction.Rollback();
-					result = RecResults.SaveError;
+					result = RecResults.FinalizationFailed;
 					errorText = e.Message;
 				} catch (Exception e) {
 					transaction.Rollback();
-					result = RecResults.SaveError;
+					result = RecResults.FinalizationFailed;
 					errorText = ErrorLog.CreateDetails(e, false, null, "InnerException:");
 				}
 			}
@@ -591,12 +591,12 @@ namespace RalbeRio.EKAER.UI {
 			this.browserGrid.SuspendLayout();
 			try {
 				switch (result) {
-					case RecResults.NotFound:
+					case RecResults.Deleted:
 						Refill();
 						Id = 0;
 						break;
-					case RecResults.LockError:
-					case RecResults.SaveError:
+					case RecResults.Changed:
+					case RecResults.FinalizationFailed:
 						Refill();
 						SetPrimaryKey(colId, mId);
 						break;
@@ -606,7 +606,7 @@ namespace RalbeRio.EKAER.UI {
 						Refill();
 						Id = 0;
 						break;
-					case RecResults.Failure:
+					case RecResults.Aborted:
 						break;
 				}
 			} finally {
@@ -623,7 +623,7 @@ namespace RalbeRio.EKAER.UI {
 		private void PrinterSettingsBtn_ItemClick(object sender, ItemClickEventArgs e) {
 			// The dialog starts from the current printer, number of copies and null-printer flag,
 			// and they change only when it returns OK.
-			PrinterBox dialog = new PrinterBox(this.mPrinterName, this.mCopies, true, this.mIsNullPrinter, null);
+			RalbeRio.Report.PrinterBox dialog = new RalbeRio.Report.PrinterBox(this.mPrinterName, this.mCopies, true, this.mIsNullPrinter, null);
 			if (dialog.ShowDialog(this, null) == DialogResult.OK) {
 				this.PrinterName = dialog.PrinterName;
 				this.mCopies = dialog.Copies;

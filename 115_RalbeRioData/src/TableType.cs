@@ -623,6 +623,18 @@ namespace RalbeRio.Data
         /// The sales system defaults (180's SalesSystemDefaultFormCX logs its changes under it). No source
         /// of the stored code was found: 571 is assigned here.
         /// </summary>
-        SalesSystemDefault = 571
+        SalesSystemDefault = 571,
+        /// <summary>
+        /// The category and property browsers of the frame's settings menu (183 ContoFrame.2) open on
+        /// Normal; the contract categories (183 ContoFrame.Main) on Partner_Contract. No source of the
+        /// stored codes was found: 572-573 are assigned here.
+        /// </summary>
+        Normal = 572,
+        Partner_Contract = 573,
+        /// <summary>
+        /// A stock transfer linked to an EKAER trade card (114's trade card dialog opens it with the stock move dialog in
+        /// transfer mode). No source of the stored code was found: 574 is assigned here.
+        /// </summary>
+        StockTrans = 574
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 using System.Data.SqlClient;
 using Jalsanex.Db;
 using Jalsanex.GALREFEN;
@@ -22,6 +24,74 @@ namespace RalbeRio.GALREFEN
         public GALREFENSettingsLoader(SqlConnection connection, SqlTransaction transaction) : base(connection, transaction)
         {
             Settings = new GALREFENSettings { TestMode = true };
+        }
+
+        /// <summary>
+        /// On the frame's own connection (its status bar and GALREFEN statistics activity).
+        /// </summary>
+        public GALREFENSettingsLoader() : this(ConnectionManager.GetSqlConnection(), null)
+        {
+        }
+
+        /// <summary>
+        /// The states of the firm's invoices in the online invoice reporting (dbo.InvoiceGALREFEN rows of
+        /// the loaded test or live mode, counted by State): the text and image the frame's status bar
+        /// shows. True when an invoice needs attention (failed, error, warning, stuck).
+        /// </summary>
+        public bool GetGALREFENStateStatistics(out string message, out string imageUri)
+        {
+            LoadGALREFENSettings();
+            var counts = new Dictionary<GALREFENState.Value, int>();
+            using (new LocalOpen(Connection))
+            using (SqlCommand command = CreateSqlCommand())
+            {
+                command.CommandText = @"SELECT ISNULL(State, 0) AS State, COUNT(*) AS StateCount
+FROM dbo.InvoiceGALREFEN
+WHERE TestMode = @TestMode
+GROUP BY ISNULL(State, 0);";
+                command.Parameters.AddWithValue("@TestMode", Settings.TestMode);
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        counts[GALREFENState.FromInt(Convert.ToInt32(reader["State"]))] = Convert.ToInt32(reader["StateCount"]);
+                    }
+                }
+            }
+
+            return FormatGALREFENStateStatistics(counts, out message, out imageUri);
+        }
+
+        private static readonly GALREFENState.Value[] sAttentionStates = { GALREFENState.Value.Failed, GALREFENState.Value.Error, GALREFENState.Value.Warning, GALREFENState.Value.Stucked };
+        private static readonly GALREFENState.Value[] sPendingStates = { GALREFENState.Value.Initial, GALREFENState.Value.Processing };
+
+        /// <summary>
+        /// One "state: count" line for each state that needs attention or is still pending; the warning
+        /// image when any needs attention.
+        /// </summary>
+        internal static bool FormatGALREFENStateStatistics(IDictionary<GALREFENState.Value, int> counts, out string message, out string imageUri)
+        {
+            var text = new StringBuilder();
+            bool warning = false;
+            foreach (GALREFENState.Value state in sAttentionStates)
+            {
+                if (counts.TryGetValue(state, out int count) && count > 0)
+                {
+                    warning = true;
+                    text.AppendLine(GALREFENState.Instance.Name(state) + ": " + count);
+                }
+            }
+            foreach (GALREFENState.Value state in sPendingStates)
+            {
+                if (counts.TryGetValue(state, out int count) && count > 0)
+                {
+                    text.AppendLine(GALREFENState.Instance.Name(state) + ": " + count);
+                }
+            }
+
+            message = text.Length > 0 ? text.ToString().TrimEnd() : RalbeRio.M2M.UI.LocalText.GALREFENStateStatistics_AllDone;
+            imageUri = warning ? "outlook%20inspired/highimportance" : "Apply";
+            return warning;
         }
 
         public void LoadGALREFENSettings()

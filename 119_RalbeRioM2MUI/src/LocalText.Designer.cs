@@ -501,5 +501,14 @@ namespace RalbeRio.M2M.UI {
                 return ResourceManager.GetString("MsgWarM2MDocumentCannotResume", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Every invoice has been reported to the online invoice system.
+        /// </summary>
+        internal static string GALREFENStateStatistics_AllDone {
+            get {
+                return ResourceManager.GetString("GALREFENStateStatistics_AllDone", resourceCulture);
+            }
+        }
     }
 }

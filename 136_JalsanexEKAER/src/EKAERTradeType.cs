@@ -18,7 +18,13 @@ namespace Jalsanex.EKAER
             All = 0,
             Import = 1,
             Export = 2,
-            Domestic = 3
+            Domestic = 3,
+            /// <summary>
+            /// Trade types on which 114's trade card dialog locks the load date (and, for Sample, the trade reason); they
+            /// are not offered in the list. No stored codes were found: 4 and 5 are the next free numbers.
+            /// </summary>
+            ReceiptOfDelivery = 4,
+            Sample = 5
         }
 
         #region Original

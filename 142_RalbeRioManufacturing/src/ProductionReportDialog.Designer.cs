@@ -57,7 +57,7 @@ namespace RalbeRio.Manufacturing
         private TabPage identifiersTabPage;
         private Panel moveIdentifiersSepPanel;
         private TabPage collectorsTabPage;
-        private Stock.MoveCollector moveCollector;
+        private Stock.UI.MoveCollector moveCollector;
         private Panel itemsSepPanel;
         private TabControl moveTabControl;
         private TabPage moveBillPriceTabPage;
@@ -112,7 +112,7 @@ namespace RalbeRio.Manufacturing
         private Jalsanex.Custom.CLabel noteLabel;
         private TextBox footNoteEdit;
         private Jalsanex.Custom.CLabel footNoteLabel;
-        private Product.ProductEdit productEdit;
+        private Product.UI.ProductEdit productEdit;
         private TabPage namesTabPage;
         private TabPage moveTypesTabPage;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
@@ -186,7 +186,7 @@ namespace RalbeRio.Manufacturing
             this.cLabel4 = new Jalsanex.Custom.CLabel();
             this.quantityEdit = new Jalsanex.Custom.DecimalEdit();
             this.quantityLabel = new Jalsanex.Custom.CLabel();
-            this.productEdit = new RalbeRio.Product.ProductEdit();
+            this.productEdit = new RalbeRio.Product.UI.ProductEdit();
             this.rateValueLabel = new Jalsanex.Custom.DecimalLabel();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
             this.rateToCurrencyLabel = new Jalsanex.Custom.CLabel();
@@ -241,7 +241,7 @@ namespace RalbeRio.Manufacturing
             this.identifiersTabPage = new System.Windows.Forms.TabPage();
             this.moveIdentifiersSepPanel = new System.Windows.Forms.Panel();
             this.collectorsTabPage = new System.Windows.Forms.TabPage();
-            this.moveCollector = new RalbeRio.Stock.MoveCollector();
+            this.moveCollector = new RalbeRio.Stock.UI.MoveCollector();
             this.itemsSepPanel = new System.Windows.Forms.Panel();
             this.moveTabControl = new System.Windows.Forms.TabControl();
             this.moveBillPriceTabPage = new System.Windows.Forms.TabPage();
@@ -864,7 +864,7 @@ namespace RalbeRio.Manufacturing
             // 
             this.voucherViewBtn.Image = ((System.Drawing.Image)(resources.GetObject("voucherViewBtn.Image")));
             this.voucherViewBtn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.voucherViewBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileView;
             this.voucherViewBtn.Location = new System.Drawing.Point(6, 26);
             this.voucherViewBtn.Name = "voucherViewBtn";
             this.voucherViewBtn.Size = new System.Drawing.Size(30, 30);

@@ -14,6 +14,7 @@ namespace RalbeRio.Firm.UI
 		public string TaxTypeName { get; private set; }
 		public int TaxYearFilter { get; set; }
 		public bool TaxYearLocked { get; set; }
+		public bool AutoFill { get; set; }
 
 		public ExtraChargeTypeBrowserHandler()
 		{
@@ -21,6 +22,27 @@ namespace RalbeRio.Firm.UI
 			this.TaxTypeName = string.Empty;
 			this.TaxYearFilter = 0;
 			this.TaxYearLocked = false;
+		}
+
+		/// <summary>
+		/// Opens the browser modeless (the frame's menu), as TaxTypeBrowserHandler.Show does.
+		/// </summary>
+		public void Show(IWin32Window owner = null)
+		{
+			string unauthorized;
+			if (!ContoUser.HasAccessRight("Firm", out unauthorized))
+			{
+				CMessageBox.NoRights(owner, unauthorized);
+				return;
+			}
+			ExtraChargeTypeBrowserCX frm = new ExtraChargeTypeBrowserCX()
+			{
+				Id = this.TaxTypeId,
+				TaxYearFilter = this.TaxYearFilter,
+				TaxYearLocked = this.TaxYearLocked
+			};
+			frm.AutoFill = this.AutoFill || frm.TaxYearFilter > 0;
+			frm.SafeShow(owner);
 		}
 
 		public DialogResult ShowDialog(IWin32Window owner = null)

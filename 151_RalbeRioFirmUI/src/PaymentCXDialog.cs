@@ -19,6 +19,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Custom = Jalsanex.Custom;
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using PaymentsPromptRelationType = QuaraTor.Firm.PaymentsPromptRelationType;
+using InvoiceAcquittanceMode = QuaraTor.Firm.InvoiceAcquittanceMode;
 
 namespace RalbeRio.Firm.UI
 {

@@ -19,6 +19,7 @@ using Jalsanex.Base;
 using RalbeRio.Standard.UI;
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using PaymentsPromptRelationType = QuaraTor.Firm.PaymentsPromptRelationType;
+using InvoiceAcquittanceMode = QuaraTor.Firm.InvoiceAcquittanceMode;
 
 namespace RalbeRio.Firm.UI
 {

@@ -178,6 +178,24 @@ namespace RalbeRio.ScheduledInvoice {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to An item's tax type has no tax type of the same name in the destination tax year..
+        /// </summary>
+        internal static string NoTaxTypeToTaxYear {
+            get {
+                return ResourceManager.GetString("NoTaxTypeToTaxYear", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Moved into the new tax year..
+        /// </summary>
+        internal static string YearOpeningDone {
+            get {
+                return ResourceManager.GetString("YearOpeningDone", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Open.
         /// </summary>
         internal static string Open {

@@ -7,28 +7,24 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Jalsanex.Base;
-using Cobra.Common;
 using Jalsanex.Config;
 using Jalsanex.Context;
 using Jalsanex.Context.UI;
 using RalbeRio.Asset;
 using RalbeRio.Common.UI;
 using RalbeRio.AvatarObject;
-using RalbeRio.AvatarObject.AvatarPartner;
-using RalbeRio.Contract.Invoice;
 using RalbeRio.Data;
-using RalbeRio.Data.BOM;
 using RalbeRio.DocumentTemplate.UI;
 using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using RalbeRio.Frame;
-using RalbeRio.Frame.Asset;
 using RalbeRio.Intrastat;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.GALREFEN;
 using RalbeRio.Invoice.UI;
-using RalbeRio.Link.UI.Category;
+using CategoryBrowserHandler = RalbeRio.Link.CategoryBrowserHandler;
 using RalbeRio.Link.UI.Collector;
+using RalbeRio.Notification.UI;
 using RalbeRio.Link.UI.Communication;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Login;
@@ -41,44 +37,27 @@ using RalbeRio.Partner.UI.EventLog;
 using RalbeRio.Partner.UI.Vehicle;
 using RalbeRio.NAV.EVAT.UI;
 using RalbeRio.Project.UI.Withholding;
-using RalbeRio.PurchaseTicket.External;
-using RalbeRio.Registrar.Regulation.UI;
 using RalbeRio.ReportX.Reports;
 using RalbeRio.RemotePrint.UI;
-using RalbeRio.Sales.ClientOrder;
-using RalbeRio.Sales.UI.RoadWaybill;
 using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using RalbeRio.Worksheet.UI;
 using RalbeRio.Label;
-using Jalsanex.CashBook.UI;
-using RalbeRio.Invoice.Partner.UI;
 using RalbeRio.Purchase.UI;
-using RalbeRio.Purchase.UI.Receipt;
-using RalbeRio.Sales.UI.Invoice;
-using RalbeRio.Sales.UI.SalesSheet;
-using RalbeRio.ReportX.HiveReport;
-using RalbeRio.Sales.UI.PriceReview;
 using RalbeRio.GALREFEN;
 using RalbeRio.Sales.UI;
 using RalbeRio.Stock;
 using RalbeRio.Stock.UI;
-using RalbeRio.Stock.UI.DamageOrder;
 using RalbeRio.Stock.UI.Inventory;
-using RalbeRio.Stock.UI.Loss;
-using RalbeRio.Stock.UI.Movement;
-using RalbeRio.Eshop.UI;
-using RalbeRio.Intrastat.Administration;
-using RalbeRio.Master.UI;
-using RalbeRio.Master.UI.Partner;
-using RalbeRio.Sales.UI.Processing;
-using RalbeRio.Sales.UI.Processing.ServiceBoardHandlers;
-using Cobra.Env;
-using Cobra.Localize;
 using Jalsanex.GALREFEN;
 using Jalsanex.Profile;
 using Jalsanex.Util;
 using Jalsanex.Widget;
+using InvoiceGALREFENManager = RalbeRio.Invoice.GALREFEN.InvoiceGALREFENManager;
+using VehicleBrowserHandler = RalbeRio.Partner.UI.Vehicle.VehicleBrowserHandler;
+using DefaultInterestFormHandler = RalbeRio.Firm.UI.DefaultInterestFormHandler;
+using ChannelsFormHandler = RalbeRio.Firm.UI.ChannelsFormHandler;
+using SystemDefaultDialogHandler = RalbeRio.Firm.UI.SystemDefaultDialogHandler;
 
 namespace RalbeRio
 {
@@ -86,8 +65,6 @@ namespace RalbeRio
 	{
 		#region members
 
-		private GALREFENAutomat mGALREFENAutomat = null;
-		private readonly WaitBox mWaitBox = new WaitBox();
 
         #endregion members
 
@@ -141,7 +118,7 @@ namespace RalbeRio
                     // already retrieved.
                     if (!mWaitBox.Aborted)
                     {
-                        if (status == GALREFENInvoiceStatus.Value.Success)
+                        if (status == GALREFENInvoiceStatus.Value.NotSet)
                         {
                             // The count decides between the success text and the nothing-to-query
                             // text.

@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using RalbeRio.Project.UI;
 using RalbeRio.Project.UI.ProjectPrice;
+using PlanDataReportDialog = RalbeRio.Balance.PlanDataReportDialog;
 
 namespace RalbeRio
 {

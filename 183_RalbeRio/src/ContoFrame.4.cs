@@ -9,11 +9,17 @@ using WelnoLix.UI.Payable;
 using WelnoLix.UI.Receivable;
 using WelnoLix.UI.Reports;
 using WelnoLix.UI.TaxDeclaration;
-using WelnoLix.UI.VatReturn;
 using RalbeRio.Frame;
 using Jalsanex.Widget;
 using System;
 using System.Windows.Forms;
+using FinanceMixedDraftBrowserHandler = WelnoLix.FinanceMixedDraftBrowserHandler;
+using FinanceMixedTemplateBrowserHandler = WelnoLix.FinanceMixedTemplateBrowserHandler;
+using FinanceTaxDeclarationTaxTypeBrowserHandler = WelnoLix.FinanceTaxDeclarationTaxTypeBrowserHandler;
+using FinanceCashFlowReportDialog = WelnoLix.Reports.FinanceCashFlowReportDialog;
+using GroupTaxMemberFormHandler = WelnoLix.VatReturn.GroupTaxMemberFormHandler;
+using CollectorSheetReportDialog = RalbeRio.Ledger.UI.Reports.CollectorSheetReportDialog;
+using FinanceItemTemplateSettings = WelnoLix.Browsers.FinanceItemTemplateBrowserSettings;
 
 
 namespace RalbeRio
@@ -51,20 +57,20 @@ namespace RalbeRio
                     // between these two cases would swap what the two menu entries do.
                     return () => new FinanceReceivableFinalizationBrowserHandler { DeleteMode = true, TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "41d8bce1-0623-404e-8f0d-cf8644cb890d": /* Pénznemben */
-                    return () => new Finance.UI.Payable.FinancePayableBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "bc03031f-ed18-4a26-a137-eee855efe98c": /* Piszkozatok */
-                    return () => new Finance.UI.Payable.FinancePayableDraftBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableDraftBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "6b70c5ac-069e-4070-9b99-ef29c91e2b4a": /* Könyvelés */
-                    return () => new Finance.UI.Payable.FinancePayableFinalizationBrowserHandler { DeleteMode = false, TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableFinalizationBrowserHandler { DeleteMode = false, TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "2f3d09ed-b5ef-4743-8e22-7939cd30580f": /* Könyvelés visszavonása */
-                    return () => new Finance.UI.Payable.FinancePayableFinalizationBrowserHandler { DeleteMode = true, TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableFinalizationBrowserHandler { DeleteMode = true, TaxYearId = Globals.CurrentTaxYearId }.Show();
                     /* Bank */
                 case "3da384d4-2035-426d-ada4-0016d05b8d7c": /* Bank */
                     // The nested initializer sets TaxYearId on the Settings object the handler
                     // already holds; it does not assign a new Settings. This relies on the
                     // constructor leaving Settings non-null, otherwise this line throws
                     // NullReferenceException when the delegate runs.
-                    return () => new WelnoLix.UI.Bank.FinanceBankBrowserHandler { Settings = { TaxYearId = Globals.CurrentTaxYearId } }.Show();
+                    return () => new WelnoLix.FinanceBankBrowserHandler { Settings = { TaxYearId = Globals.CurrentTaxYearId } }.Show();
                 case "061ea5ff-e3a4-42b6-8d8e-793a98ad3e48": /* Bank tranzakciók */
                     return () => new FinanceBankTransactionBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "86799363-70d2-4bac-b850-da3cc954f818": /* Hitel átértékelése */
@@ -73,7 +79,7 @@ namespace RalbeRio
                     // This and the report dialog further down carry the same menu label but open
                     // different types: a browser here and a report dialog there. Their identifiers
                     // must not be merged.
-                    return () => new Finance.UI.Reports.PartnerCheckingAccountSheetBrowser().SafeShow();
+                    return () => new WelnoLix.UI.Reports.PartnerCheckingAccountSheetBrowser().SafeShow();
                     /* Pénztár */
                 case "1c962f70-624b-4f72-9076-77da82f102aa": /* Pénztár */
                     return () => new FinanceCashBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
@@ -176,10 +182,10 @@ namespace RalbeRio
                     // As with the bank browser, the year goes onto the existing Settings object
                     // through a nested initializer. Settings must already be non-null after
                     // construction.
-                    return () => new Finance.UI.Liability.FinanceLiabilityBrowserHandler { Settings = { TaxYearFilter = Globals.CurrentTaxYearId } }.Show();
+                    return () => new WelnoLix.UI.Liability.FinanceLiabilityBrowserHandler { Settings = { TaxYearFilter = Globals.CurrentTaxYearId } }.Show();
                 /* Előlegek */
                 case "a6d99d20-5aef-488b-b4ae-b48cc821e49e":
-                    return () => new Finance.UI.Prepayment.PrepaymentBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Prepayment.PrepaymentBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "96331e15-15dc-4bb7-89d9-79a77c34fad7":
                     return () => new Project.UI.Withholding.WithholdingBrowserHandler().Show();
                     /* ÁFA bevallás */
@@ -236,21 +242,21 @@ namespace RalbeRio
                     return () => new FinanceTaxEUReportDialog().SafeShow();
                     /* Csoportos ÁFA bevallás */
                 case "c35045d9-966b-44d2-89b7-eab6ae70a91b": /* Bevallás */
-                    return () => new Finance.UI.GroupTax.GroupTaxDeclarationBrowserHandler().Show();
+                    return () => new WelnoLix.UI.GroupTax.GroupTaxDeclarationBrowserHandler().Show();
                 case "d7062622-811f-4399-a99b-706759070e9d": /* EU bevallás */
-                    return () => new Finance.UI.GroupTax.EUGroupTaxDeclarationBrowserHandler().Show();
+                    return () => new WelnoLix.UI.GroupTax.EUGroupTaxDeclarationBrowserHandler().Show();
                 case "5dc01fcb-9eae-48ba-9eaa-a4df0d4f0827": /* Bevallás kiíratása */
                     return () =>
                     {
                         // Two statements share one line here. Settings.TaxYear is still assigned
                         // before Show, which the order depends on.
-                        var act = new Finance.UI.GroupTax.GroupTaxDeclarationActionHandler(); act.Settings.TaxYear = RalbeRio.Data.Globals.CurrentTaxYearId;
+                        var act = new WelnoLix.UI.GroupTax.GroupTaxDeclarationActionHandler(); act.Settings.TaxYear = RalbeRio.Data.Globals.CurrentTaxYearId;
                         act.Show();
                     };
                 case "b4758a2f-f3f5-43f3-a839-2047ce5b9c60": /* EU bevallás kiíratása */
                     // This is the same construct, set and show sequence as the group declaration
                     // above, written on one line. The assignment must stay ahead of Show.
-                    return () => { var act = new Finance.UI.GroupTax.EUGroupTaxDeclarationActionHandler(); act.Settings.TaxYear = RalbeRio.Data.Globals.CurrentTaxYearId; act.Show(); };
+                    return () => { var act = new WelnoLix.UI.GroupTax.EUGroupTaxDeclarationActionHandler(); act.Settings.TaxYear = RalbeRio.Data.Globals.CurrentTaxYearId; act.Show(); };
                 case "188322e0-ae08-4960-8902-753da0ffce60": /* Csoporttagok */
                     // The member form is modal and owned by the frame.
                     return () => new GroupTaxMemberFormHandler().ShowDialog(this);
@@ -261,11 +267,11 @@ namespace RalbeRio
                     return () => new DirectDebitImportFailedActionHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                     /* Átutalások */
                 case "05b662e5-b3c3-4d40-a383-c4f377a2b1a0":
-                    return () => new Finance.UI.Banking.BankTransferExportActionHandler().Show();
+                    return () => new WelnoLix.UI.Banking.BankTransferExportActionHandler().Show();
                 case "6af4e266-2f65-4b6e-8523-de1e17ddaddb":
-                    return () => new Finance.UI.Banking.BankTransferLiabilityExportActionHandler().Show();
+                    return () => new WelnoLix.UI.Banking.BankTransferLiabilityExportActionHandler().Show();
                 case "c93a1d32-62e1-4e36-9fbb-615b93642873":
-                    return () => new Finance.UI.Banking.BankTransferWageExportActionHandler().Show();
+                    return () => new WelnoLix.UI.Banking.BankTransferWageExportActionHandler().Show();
                     /* Késedelmi kamat */
                 case "8e9b5497-f91b-4262-817c-c2dfa37f7c74":
                     // Disposal relies on SafeShowDialog being modal. The using block disposes the
@@ -280,19 +286,19 @@ namespace RalbeRio
                     return () => { using (var action = new DelayCostLumpDisclaimerPayablesAction()) { action.SafeShowDialog(this); } };
                     /* Sablonok */
                 case "8a16c0e6-20a9-40d9-a093-40389f788eb2": /* Banki sablonok */
-                    return () => new Finance.UI.Bank.BankItemTemplateBrowserHandler().Show();
+                    return () => new WelnoLix.UI.Bank.BankItemTemplateBrowserHandler().Show();
                 case "e4a44985-292b-4589-a2d6-00d3ec38464b": /* Pénzügyi sablonok */
                     // SideFilter None is set together with the year on the existing Settings
                     // object. Both values go into one initializer, so Settings must be non-null.
                     return () => new FinanceItemTemplateBrowserHandler { Settings = { TaxYearFilter = Globals.CurrentTaxYearId, SideFilter = FinanceItemTemplateSettings.SideType.None } }.Show();
                 case "d599d363-c2af-4040-9f81-21d1576cdf4a": /* Pénztári sablonok */
-                    return () => new Finance.UI.Cash.FinanceCashTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Cash.FinanceCashTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "1d0df212-74ac-48d4-b924-0c068ebb9d01": /* Vegyes sablonok */
                     return () => new FinanceMixedTemplateBrowserHandler { TaxYearFilter = Globals.CurrentTaxYearId }.Show();
                 case "b87857f0-a6ef-4143-a4fa-0baf5759d1c1": /* Követelés sablonok */
                     return () => new FinanceReceivableTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "c33a6232-2f3e-4b17-b374-87fd645ca5a8": /* Tartozás sablonok */
-                    return () => new Finance.UI.Payable.FinancePayableTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "ecb23a25-7d79-46f0-949c-df96a0417ad5": /* GALREFEN Emlékeztető */
                     // This is a static Show call with no instance created. The first argument is
                     // passed as null and the second is the current tax year.
@@ -305,7 +311,7 @@ namespace RalbeRio
                     // This identifier opens the same type with the same year as the "Pénztári
                     // sablonok" entry above. Two menu entries lead to one screen, and deleting
                     // either case leaves its menu item without a target.
-                    return () => new Finance.UI.Cash.FinanceCashTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Cash.FinanceCashTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "e176ec79-7dac-475b-b91d-037b5dddd18e": /* Vegyes sablonok */
                     // This is a second identifier for the mixed template browser already mapped
                     // above, with the same filter.
@@ -317,21 +323,21 @@ namespace RalbeRio
                 case "12044145-9b7b-4921-b329-0b0b60f7b31a": /* Tartozás sablonok */
                     // This is a second identifier for the payable template browser, with the same
                     // year setting as the earlier case.
-                    return () => new Finance.UI.Payable.FinancePayableTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableTemplateBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show();
                 case "41b26cee-c5fc-4e28-83d4-64bf7063c677":
                     return () => new FinanceSystemDefaultFormHandler().ShowDialog(this);
                 case "460ad3df-a5e2-4206-af85-3f88c5f1ca46":
                     return () => new FinanceReceivableFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
                 case "01127366-8142-41f9-80d6-539086014ce7":
-                    return () => new Finance.UI.Payable.FinancePayableFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Payable.FinancePayableFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
                 case "1ba850f0-7e2f-475a-b844-6a2c58d632a1":
                     return () => new FinanceMixedFileBrowserHandler { TaxYearFilter = Globals.CurrentTaxYearId }.Show();
                 case "7d2dc811-d70e-4e95-891b-3ff0a55ca5d8":
-                    return () => new Finance.UI.Bank.FinanceBankFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Bank.FinanceBankFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
                 case "d4ff09c4-ce87-4ca3-8828-5963b397b71b":
-                    return () => new Finance.UI.Cash.FinanceCashFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.UI.Cash.FinanceCashFileBrowserHandler { TaxYearIdFilter = Globals.CurrentTaxYearId }.Show();
                 case "26b5d97c-6c70-485b-ac0d-71885ac3a254":
-                    return () => new Finance.UI.Prepayment.PrepaymentFileBrowserHandler { TaxYearFilter = Globals.CurrentTaxYearId }.Show();
+                    return () => new WelnoLix.PrepaymentFileBrowserHandler { TaxYearFilter = Globals.CurrentTaxYearId }.Show();
                 case "4b212591-e5aa-4ce7-8391-6005b0fb7ebd":
                     return () => new Firm.UI.AutoAccountBrowserHandler { TaxYearFilter = Globals.CurrentTaxYearId }.Show();
                 case "e668f2bd-949e-482d-b037-248dd12c9c0c":
@@ -339,7 +345,7 @@ namespace RalbeRio
                 case "a357a645-5d9f-416d-98c9-f3194d6cde84":
                     return () => new IncorrectCashAquittanceCheckingBrowser().SafeShow();
                 case "a3becbeb-8d21-4df1-ac77-667c05775dbc":
-                    return () => new Finance.UI.Reports.FinanceLedgerCoordinationBrowser().SafeShow();
+                    return () => new WelnoLix.Reports.FinanceLedgerCoordinationReportDialog().SafeShow();
                 case "87a94ca5-1e18-477a-bf93-9c91ae66e8c8": /* Bevallási módok*/
                     // No year is passed, even though this entry sits among year-specific settings.
                     return () => new TaxYearFinanceTaxBrowserHandler().Show();
@@ -352,7 +358,7 @@ namespace RalbeRio
                     // which passes the frame in. The others call Show() with no argument.
                     return () => new CurrencyRevaluationBrowserHandler { TaxYearId = Globals.CurrentTaxYearId }.Show(this);
                 case "2bcc2929-739b-4d6c-86c1-1bb7a0f366e1": 
-                    return () => new Finance.UI.Notification.PartnerAccountNotificationLetterTextBrowserHandler().Show();
+                    return () => new WelnoLix.UI.Notification.PartnerAccountNotificationLetterTextBrowserHandler().Show();
                 case "2a60ee4e-3ac7-443c-83c8-83aff557624b":
                     // The settings form is shown modally with the frame as owner and gets no tax
                     // year.
@@ -366,7 +372,7 @@ namespace RalbeRio
                     // initializers. Settings must already be non-null.
                     return () => new FinancePayableItemToPurchaseCompletionItemBrowserHandler { Settings = { TaxYearFilter = Globals.CurrentTaxYearId } }.Show();
                 case "f5af5b9c-eadf-43cc-a414-b063f01daff8":
-                    return () => new Finance.UI.Collector.FinanceItemCollectorCoverageBrowserHandler {Settings ={TaxYearFilter = Globals.CurrentTaxYearId} }.Show();
+                    return () => new WelnoLix.UI.Collector.FinanceItemCollectorCoverageBrowserHandler {Settings ={TaxYearFilter = Globals.CurrentTaxYearId} }.Show();
                 // An identifier not listed here gives null instead of a delegate, so callers must
                 // check for null before invoking the result. Moving an entry to another switch
                 // also means this method stops answering for it.

@@ -4,7 +4,6 @@ using Jalsanex.Base;
 using Jalsanex.Config;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
-using RalbeRio.Partner.UI.Excel;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Invoice.UI.Browsers;
 using RalbeRio.Invoice.UI.EDI;
@@ -18,27 +17,20 @@ using RalbeRio.Purchase.UI.Reports;
 using WelnoLix.UI;
 using WelnoLix.UI.FileProcessing;
 using WelnoLix.UI.Reports;
-using WelnoLix.UI.Browsers;
-using WelnoLix.UI.Download;
-using WelnoLix.UI.Upload;
-using WelnoLix.UI.Conciliation;
 using RalbeRio.Firm.UI;
 using RalbeRio.GALREFEN.UI;
 using RalbeRio.Worksheet.UI;
 using RalbeRio.Link.UI;
 using RalbeRio.Ledger.UI;
 
-using Jalsanex.Base.Visualize;
 using RalbeRio.Invoice.UI.AATKOD;
 using RalbeRio.Invoice.UI.NAVExport;
-using RalbeRio.GALREFEN.UI.Browsers;
 using RalbeRio.NAV.EVAT.UI;
 using RalbeRio.PurchaseTicket.UI;
 using RalbeRio.Sales.UI;
-using RalbeRio.Sales.UI.Browsers;
 using RalbeRio.ScheduledInvoice;
-using RalbeRio.ScheduledInvoice.UI;
-using RalbeRio.Data.Subscription;
+using InvoiceBrowserHandler = RalbeRio.Invoice.InvoiceBrowserHandler;
+using EcoTaxInvoiceDescriptionForm = RalbeRio.Invoice.EcoTaxInvoiceDescriptionForm;
 
 
 namespace RalbeRio

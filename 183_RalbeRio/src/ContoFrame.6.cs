@@ -37,7 +37,6 @@ using Jalsanex.Widget;
 using RalbeRio.Stock.UI.Reports;
 using RalbeRio.Link.UI;
 using RalbeRio.Link.UI.Property;
-using RalbeRio.Link.UI.Query;
 using RalbeRio.Product.UI.Report;
 using RalbeRio.Worksheet.UI.Reports;
 using RalbeRio.Stock.UI.Intrastat;
@@ -46,20 +45,20 @@ using RalbeRio.Stock.UI.Inventory;
 using RalbeRio.Stock.UI.MKVK;
 using RalbeRio.Worksheet.UI.Requests;
 using RalbeRio.ReportX;
-using RalbeRio.ReportX.UI;
 using RalbeRio.NAV.EVAT.UI;
 using RalbeRio.Ledger.UI;
-using RalbeRio.Ledger.UI.AuxiliaryLedger;
 using RalbeRio.EKAER.UI;
-using RalbeRio.Product.UI.ActionExecutor;
 using RalbeRio.Product.UI.Booking;
-using RalbeRio.Partner.UI.PaymentMethodActionExecutor;
 using RalbeRio.Product.UI.ProductBundle;
 using RalbeRio.Product.UI.ProductOperation;
 using RalbeRio.Stock.UI.PickingList;
-using RalbeRio.Stock.UI.ProductStandardCost;
-using RalbeRio.Stock.UI.StockMove;
 using RalbeRio.Product.UI.ForbiddenAction;
+using MinimumStockpileBrowserHandler = RalbeRio.Purchase.MinimumStockpileBrowserHandler;
+using WorksheetBrowserHandler = RalbeRio.Worksheet.WorksheetBrowserHandler;
+using ManufacturerBrowserHandler = QuaraTor.Product.ManufacturerBrowserHandler;
+using EcoTaxCategoryBrowserHandler = QuaraTor.Product.EcoTaxCategoryBrowserHandler;
+using ProductBookingGroupFormHandler = RalbeRio.Product.ProductBookingGroupFormHandler;
+using ContoUser = RalbeRio.Login.ContoUser;
 
 namespace RalbeRio
 {

@@ -48,7 +48,7 @@ namespace RalbeRio
         {
             // Widget settings are stored on the user only while logged in; otherwise the layout is
             // dropped without an error.
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 return;
             }

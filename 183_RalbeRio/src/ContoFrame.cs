@@ -27,6 +27,7 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using GALREFENAutomat = RalbeRio.Invoice.GALREFEN.GALREFENAutomat;
 
 
 namespace RalbeRio
@@ -319,7 +320,7 @@ namespace RalbeRio
             }
             if (isGALREFENObserver)
             {
-                GALREFENStatusLabel = AddStatusBarItem(LocalText.GALREFEN, null, "GALREFEN", null, null, true);
+                GALREFENStatusLabel = AddStatusBarItem(LocalText.GALREFEN, (string)null, "GALREFEN", null, null, true);
                 bool isWarning = UpdateGALREFENStatusLabel();
                 if (isWarning)
                 {
@@ -567,7 +568,7 @@ namespace RalbeRio
                 return;
             // The profile is saved only after a normal login, so aborted sessions leave the stored
             // favorites, tax year and skin unchanged.
-            if (mUserProfileLoaded && ContoUser.LoginStates.Normal == ContoUser.LoginState)
+            if (mUserProfileLoaded && ContoUser.LoginStates.Active == ContoUser.LoginState)
             {
                 SaveNavigatorFavorites();
                 SaveNavigatorRecentMenu();
@@ -589,24 +590,24 @@ namespace RalbeRio
             {
                 if (CMessageBox.Show(this, LocalText.GALREFEN_SendInvoiceStart, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) == DialogResult.Yes)
                 {
-                    // status starts as Online so that a send aborted before any call is not
-                    // reported as offline.
-                    Jalsanex.GALREFEN.GALREFENCobraStatus.Value status = Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Online;
+                    // status starts as NotSet (nothing left to send) so that a send aborted before any
+                    // call is not reported as failed.
+                    GALREFENJalsanexStatus.Value status = GALREFENJalsanexStatus.Value.NotSet;
                     int count = 0;
                     try
                     {
                         mWaitBox.Line = LocalText.GALREFEN_SendInvoice;
                         mWaitBox.Start(WaitBox.WaitCapProcess, true);
-                        // Invoices are processed one at a time until the manager reports Online
-                        // (nothing left) or Offline (communication failed), or until the user
+                        // Invoices are processed one at a time until the manager reports NotSet
+                        // (nothing left) or SendError (communication failed), or until the user
                         // aborts. The count goes up once for each other status, e.g. three
-                        // invoices followed by Online gives 3.
+                        // invoices followed by NotSet gives 3.
                         while (!mWaitBox.Aborted)
                         {
                             status = manager.ProcessNextInvoice();
-                            if (status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Online)
+                            if (status == GALREFENJalsanexStatus.Value.NotSet)
                                 break;
-                            if (status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Offline)
+                            if (status == GALREFENJalsanexStatus.Value.SendError)
                                 break;
                             mWaitBox.Line = string.Format("{0}{1}{2}", LocalText.GALREFEN_SendInvoice, Environment.NewLine, (count += 1));
                         }
@@ -618,7 +619,7 @@ namespace RalbeRio
                     // No result message is shown when the user aborted the wait box.
                     if (!mWaitBox.Aborted)
                     {
-                        if (status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Online)
+                        if (status == GALREFENJalsanexStatus.Value.NotSet)
                         {
                             if (count > 0)
                             {
@@ -629,7 +630,7 @@ namespace RalbeRio
                                 CMessageBox.Show(this, LocalText.GALREFEN_SendInvoiceEmpty, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, null);
                             }
                         }
-                        else if (status == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Offline)
+                        else if (status == GALREFENJalsanexStatus.Value.SendError)
                         {
                             CMessageBox.Warning(this, LocalText.GALREFEN_SendInvoiceError);
                         }

@@ -50,7 +50,7 @@ namespace RalbeRio
             {
                 // Keeps only items with Id above zero, so the two blank entries (-1 and 0) are
                 // left out of task lists.
-                return new BindingSource() { DataSource = Names.Cast<CustomComboBoxItem>().Where(n => n.Id > 0) };
+                return new BindingSource() { DataSource = Names.Cast<CustomComboBoxItem>().Where(n => n.Id > 0).ToList() };
             }
         }
 

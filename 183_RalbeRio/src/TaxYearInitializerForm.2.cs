@@ -180,7 +180,7 @@ namespace RalbeRio
         private void TaxYearInitializerForm_Load(object sender, EventArgs e)
         {
             this.OkBtn.Visible = false;
-            this.CancelBtn.Kind = CButton.Kinds.Close;
+            this.CancelBtn.Kind = CButton.Kinds.Exit;
 
             // Both styles take their family and size from the first grid's font. Applying bold
             // later therefore changes only the weight of the new-name cells.

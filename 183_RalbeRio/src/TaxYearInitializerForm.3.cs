@@ -48,7 +48,7 @@ namespace RalbeRio
                         {
                             continue;
                         }
-                        Finance.Receivable.FinanceReceivableFile financeReceivableFile = new Finance.Receivable.FinanceReceivableFile(financeReceivableFileRow.Id, 0, sqlConnection, transaction);
+                        WelnoLix.Receivable.FinanceReceivableFile financeReceivableFile = new WelnoLix.Receivable.FinanceReceivableFile(financeReceivableFileRow.Id, 0, sqlConnection, transaction);
                         if (financeReceivableFileRow.Task == 1)
                         {
                             // A carried ledger needs a non-blank new name. A null, empty or
@@ -256,7 +256,7 @@ namespace RalbeRio
                         {
                             continue;
                         }
-                        Finance.Payable.FinancePayableFile financePayableFile = new Finance.Payable.FinancePayableFile(financePayableFileRow.Id, 0, sqlConnection, transaction);
+                        WelnoLix.Payable.FinancePayableFile financePayableFile = new WelnoLix.Payable.FinancePayableFile(financePayableFileRow.Id, 0, sqlConnection, transaction);
                         if (financePayableFileRow.Task == 1)
                         {
                             if (!financePayableFileRow.IsNewNameNull() && !string.IsNullOrWhiteSpace(financePayableFileRow.NewName))
@@ -429,7 +429,7 @@ namespace RalbeRio
                         {
                             continue;
                         }
-                        Finance.Bank.FinanceBankFile financeBankFile = new Finance.Bank.FinanceBankFile(financeBankFileRow.Id, 0, sqlConnection, transaction);
+                        WelnoLix.Bank.FinanceBankFile financeBankFile = new WelnoLix.Bank.FinanceBankFile(financeBankFileRow.Id, 0, sqlConnection, transaction);
                         if (financeBankFileRow.Task == 1)
                         {
                             if (!financeBankFileRow.IsNewNameNull() && !string.IsNullOrWhiteSpace(financeBankFileRow.NewName))
@@ -595,7 +595,7 @@ namespace RalbeRio
                         {
                             continue;
                         }
-                        Finance.Cash.FinanceCashFile financeCashFile = new Finance.Cash.FinanceCashFile(financeCashFileRow.Id, 0, sqlConnection, transaction);
+                        WelnoLix.Cash.FinanceCashFile financeCashFile = new WelnoLix.Cash.FinanceCashFile(financeCashFileRow.Id, 0, sqlConnection, transaction);
                         if (financeCashFileRow.Task == 1)
                         {
                             if (!financeCashFileRow.IsNewNameNull() && !string.IsNullOrWhiteSpace(financeCashFileRow.NewName))
@@ -728,7 +728,7 @@ namespace RalbeRio
 
         private void prepaymentFileGrid_LookupCommand(object sender, System.EventArgs e)
         {
-            WelnoLix.UI.Prepayment.PrepaymentFileBrowserHandler prepaymentFileBrowserHandler = new WelnoLix.UI.Prepayment.PrepaymentFileBrowserHandler();
+            WelnoLix.PrepaymentFileBrowserHandler prepaymentFileBrowserHandler = new WelnoLix.PrepaymentFileBrowserHandler();
             // This browser's filter property is TaxYearFilter, not TaxYearIdFilter as on the other
             // browsers, but it is given the same current tax year id.
             prepaymentFileBrowserHandler.TaxYearFilter = Data.Globals.CurrentTaxYearId;

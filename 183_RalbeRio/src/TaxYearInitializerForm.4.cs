@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Jalsanex.Base;
-using Jalsanex.Base.UC;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 
@@ -20,7 +19,6 @@ using RalbeRio.Invoice.UI.Browsers;
 using RalbeRio.Label;
 using RalbeRio.Query;
 using RalbeRio.RemotePrint;
-using RalbeRio.ReportX.UI;
 using WelnoLix;
 using RalbeRio.Worksheet;
 using RalbeRio.Worksheet.UI;
@@ -250,7 +248,7 @@ namespace RalbeRio
 
 		private void invoiceFileGrid_LookupCommand(object sender, EventArgs e)
 		{
-			InvoiceFileBrowserHandler handler = new InvoiceFileBrowserHandler();
+			RalbeRio.Invoice.UI.Browsers.InvoiceFileBrowserHandler handler = new RalbeRio.Invoice.UI.Browsers.InvoiceFileBrowserHandler();
 			handler.TaxYearId = Globals.CurrentTaxYearId;
 			handler.ShowDialog(this);
 
@@ -465,7 +463,7 @@ namespace RalbeRio
 							// Stock voucher series are copied without checking or setting NewName.
 							// The copy is saved with the name the loaded series already has, and
 							// the new name typed in the grid is not used.
-							StockVoucherFile stockVoucherFile = new StockVoucherFile(stockVoucherFileRow.Id, sqlConnection, sqlTransaction);
+							RalbeRio.Stock.StockVoucherFile stockVoucherFile = new RalbeRio.Stock.StockVoucherFile(stockVoucherFileRow.Id, sqlConnection, sqlTransaction);
 							if (stockVoucherFileRow.Task == 1)
 							{
 								stockVoucherFile.SaveToNewYear(GetDestinationTaxYearId(), copyRegRights);

@@ -1,3 +1,5 @@
+using Conto = RalbeRio;
+using Base = Jalsanex.Base;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -16,15 +18,12 @@ using RalbeRio.M2M.UI;
 using RalbeRio.Purchase.UI;
 using RalbeRio.Sales.UI;
 using RalbeRio.ScheduledInvoice;
-using RalbeRio.ScheduledInvoice.UI;
 using Jalsanex.Db;
-using Jalsanex.GALREFEN.Common;
 using Jalsanex.Util;
 using RalbeRio.Firm.UI;
 using RalbeRio.Worksheet;
 using RalbeRio.Worksheet.UI;
 using Jalsanex.Custom;
-using RalbeRio.Worksheet.MeterReading;
 using VelvoRia;
 using Jalsanex.CashBook;
 using Jalsanex.Profile;
@@ -32,8 +31,6 @@ using RalbeRio.GALREFEN;
 using DevExpress.XtraBars.Helpers;
 using RalbeRio.NAV.EVAT;
 using RalbeRio.ReportX;
-using RalbeRio.Label.UI;
-using DevExpress.Data.PivotGrid.GridExporting;
 
 namespace RalbeRio
 {
@@ -143,7 +140,7 @@ namespace RalbeRio
                 // Commits any pending cell edit to the grid and then to the data rows. Without
                 // this, a value still being typed would be missing from the rows read below.
                 procurementFileGrid.EndEdit();
-                BindingSourceHelper.EndEditBinding(procurementFileBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(procurementFileBindingSource);
                 bool copyBasicData = procurementFileRightsCheckBox.Checked;
                 SqlConnection cn = ConnectionManager.GetSqlConnection();
                 cn.Open();
@@ -342,7 +339,7 @@ namespace RalbeRio
                 // Finish editing before reading the rows. Otherwise a name being typed would be
                 // lost.
                 enquiryFileGrid.EndEdit();
-                BindingSourceHelper.EndEditBinding(enquiryFileBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(enquiryFileBindingSource);
                 bool copyBasicData = enquiryFileRightsCheckBox.Checked;
                 SqlConnection cn = ConnectionManager.GetSqlConnection();
                 cn.Open();
@@ -514,7 +511,7 @@ namespace RalbeRio
             try
             {
                 purchaseOrderFileGrid.EndEdit();
-                BindingSourceHelper.EndEditBinding(purchaseOrderFileBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(purchaseOrderFileBindingSource);
                 bool copyBasicData = purchaseOrderFileRightsCheckBox.Checked;
                 SqlConnection cn = ConnectionManager.GetSqlConnection();
                 cn.Open();
@@ -679,7 +676,7 @@ namespace RalbeRio
             try
             {
                 purchaseCompletionFileGrid.EndEdit();
-                BindingSourceHelper.EndEditBinding(purchaseCompletionFileBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(purchaseCompletionFileBindingSource);
                 bool copyBasicData = purchaseCompletionFileRightsCheckBox.Checked;
                 SqlConnection cn = ConnectionManager.GetSqlConnection();
                 cn.Open();

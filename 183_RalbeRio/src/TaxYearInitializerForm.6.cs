@@ -677,7 +677,7 @@ namespace RalbeRio
                             else if (row.Task == 3)
                             {
                                 //kivezetés esetén DisConinued miatt mentés
-                                RalbeRio.FinancePayableRegister.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFileRow voucher = file.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFile.FindById(row.FinancePayableRegisterFileId);
+                                RalbeRio.FinancePayableRegister.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFileRow voucher = file.FinancePayableRegisterFileDataSet.FinancePayableRegisterVoucherFile.FindById(row.Id);
                                 // If no voucher row with that id is found, nothing is saved and
                                 // the row is skipped without an error.
                                 if (voucher != null)

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Config;
 using Jalsanex.Db;
-using Jalsanex.M2M;
 using Jalsanex.GALREFEN;
 using Jalsanex.Context.UI;
 using Jalsanex.Widget;

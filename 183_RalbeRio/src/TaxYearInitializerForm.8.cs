@@ -5,14 +5,12 @@ using Jalsanex.Config;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 
-using Jalsanex.M2M;
 
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Context;
 
-using CConfig = Jalsanex.Config.Config;
 using System.Data;
 
 
@@ -23,32 +21,6 @@ namespace RalbeRio
 {
     public partial class TaxYearInitializerForm : XInputBase
     {
-        /// <summary>
-        /// Each state column binds to the same "Task" field as its task combo column but is
-        /// read-only, so it shows the chosen task without letting the user edit it there.
-        /// </summary>
-        private TaxYearInitializationStateColumn financeMixedStateColumn;
-        private TaxYearInitializationStateColumn financeReceivableFileStateColumn;
-        private TaxYearInitializationStateColumn financePayableFileStateColumn;
-        private TaxYearInitializationStateColumn financeBankFileStateColumn;
-        private TaxYearInitializationStateColumn financeCashFileStateColumn;
-        private TaxYearInitializationStateColumn prepaymentFileStateColumn;
-        private TaxYearInitializationStateColumn stockVoucherFileStateColumn;
-        private TaxYearInitializationStateColumn invoiceFileStateColumn;
-        private TaxYearInitializationStateColumn scheduledInvoiceFileStateColumn;
-        private TaxYearInitializationStateColumn workSheetFileStateColumn;
-        private TaxYearInitializationStateColumn purchaseCompletionFileStateColumn;
-        private TaxYearInitializationStateColumn purchaseOrderFileStateColumn;
-        private TaxYearInitializationStateColumn enquiryFileStateColumn;
-        private TaxYearInitializationStateColumn procurementFileStateColumn;
-        private TaxYearInitializationStateColumn completionFileStateColumn;
-        private TaxYearInitializationStateColumn orderFileStateColumn;
-        private TaxYearInitializationStateColumn offerFileStateColumn;
-        private TaxYearInitializationStateColumn registrarFileStateColumn;
-        private TaxYearInitializationStateColumn financePayableVoucherFileStateColumn;
-        private TaxYearInitializationStateColumn assetFileStateColumn;
-        private TaxYearInitializationStateColumn purchaseTicketVoucherFileTaxYearInitializationStateColumn;
-        private TaxYearInitializationStateColumn contractVoucherFileTaxYearInitializationStateColumn;
 
 
         /// <summary>

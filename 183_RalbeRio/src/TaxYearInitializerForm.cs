@@ -1,3 +1,6 @@
+using Custom = Jalsanex.Custom;
+using Conto = RalbeRio;
+using Base = Jalsanex.Base;
 using Jalsanex.Base;
 using Jalsanex.Context;
 

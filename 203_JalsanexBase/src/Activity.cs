@@ -61,6 +61,17 @@ namespace Jalsanex.Base
             this.DestinationClass = destinationclass;
         }
         /// <summary>
+        /// Creates an activity with its action and adds it to the ActivityRepository (the frame's
+        /// menu entries of the user's custom queries); Add's checks apply.
+        /// </summary>
+        public static Activity CreateActivity(Guid guid, string path, string name, string text, Action action)
+        {
+            var activity = new Activity(guid, path, name, text, action: action);
+            ActivityRepository.Add(activity);
+            return activity;
+        }
+
+        /// <summary>
         /// Allows the Assigned Action be Executed.
         /// </summary>
         public void Execute()

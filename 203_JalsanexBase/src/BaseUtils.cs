@@ -234,7 +234,7 @@ namespace Jalsanex.Base
         /// <param name="owner">El control que abre el proceso.</param>
         /// <param name="url">La dirección.</param>
         /// <param name="showError">Si muestra un mensaje en caso de error.</param>
-        public static void StartBrowser(IWin32Window owner, string url, bool showError)
+        public static void StartBrowser(IWin32Window owner, string url, bool showError = true)
         {
             try
             {

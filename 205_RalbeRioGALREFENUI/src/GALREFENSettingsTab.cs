@@ -9,6 +9,12 @@ namespace RalbeRio.GALREFEN.UI
         Settings,
         ContoUserSettings,
         OPGSettings,
-        EVATSettings
+        EVATSettings,
+        /// <summary>
+        /// The frame's "GALREFEN adatok" (Login) and program settings (Advanced) activities open these;
+        /// GetTabPage lists neither, so both open the global settings tab.
+        /// </summary>
+        Login,
+        Advanced
     }
 }

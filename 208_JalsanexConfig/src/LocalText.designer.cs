@@ -210,5 +210,23 @@ namespace Jalsanex.Config {
                 return ResourceManager.GetString("MsgWarNoScanners", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   ABEV program folder.
+        /// </summary>
+        internal static string AbevFolderInput_Caption {
+            get {
+                return ResourceManager.GetString("AbevFolderInput_Caption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Folder.
+        /// </summary>
+        internal static string AbevFolderInput_Folder {
+            get {
+                return ResourceManager.GetString("AbevFolderInput_Folder", resourceCulture);
+            }
+        }
     }
 }

@@ -47,7 +47,7 @@ namespace RalbeRio.AvatarObject
           dialogResult = new Sales.UI.Completion.CompletionDialogHandler { CompletionId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.Invoice:
-          dialogResult = new Invoice.UI.InvoiceDialogHandler { InvoiceId = tableId }.ShowDialog(owner, modal);
+          dialogResult = new Invoice.InvoiceDialogHandler { InvoiceId = tableId }.ShowDialog(owner, modal);
           break;
         case (int)TableType.ScheduledInvoice:
           // TypeId is fixed at 2 for this dialog, and modal is not passed, unlike most cases.
@@ -241,7 +241,7 @@ namespace RalbeRio.AvatarObject
           avatarId = invoiceBrowserHandler.AvatarId;
           break;
         case (int)TableType.ScheduledInvoice:
-          var scheduledInvoiceBrowserHandler = new RalbeRio.ScheduledInvoice.ScheduledInvoiceBrowserHandler(RalbeRio.ScheduledInvoice.ScheduledInvoiceTypes.ScheduledInvoice_Issued);
+          var scheduledInvoiceBrowserHandler = new RalbeRio.ScheduledInvoice.ScheduledInvoiceBrowserHandler(RalbeRio.ScheduledInvoice.ScheduledInvoiceTypes.Value.Finalized);
           dialogResult = scheduledInvoiceBrowserHandler.ShowDialog(owner);
           // This browser exposes only the row id, so the avatar id is read from the table. Other
           // cases in this form, such as the bank-transaction, completion, registrar,

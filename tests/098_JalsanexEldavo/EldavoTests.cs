@@ -10,6 +10,8 @@ using Jalsanex.Eldavo;
 using RalbeRio.Manufacturing;
 using RalbeRio.Plugin;
 using Xunit;
+using ProductionReportBrowserHandler = Jalsanex.Eldavo.ProductionReportBrowserHandler;
+using ProductionReportDraftBrowserHandler = Jalsanex.Eldavo.ProductionReportDraftBrowserHandler;
 
 namespace Tests.JalsanexEldavo
 {

@@ -13,6 +13,8 @@ namespace RalbeRio.Contract.UI.Contract
 	{
 		public int Id { get; set; }
 		public string ContractNum { get; private set; }
+		/// <summary>Avatar of the contract chosen in ShowDialog; 0 until one is chosen.</summary>
+		public int AvatarId { get; private set; }
 		public bool AutoFill { get; set; } = true;
 		public ContractBrowserSettings Settings { get; } = new ContractBrowserSettings();
 
@@ -42,6 +44,7 @@ namespace RalbeRio.Contract.UI.Contract
 				{
 					Id = browserCX.Id;
 					ContractNum = browserCX.ContractNum;
+					AvatarId = browserCX.AvatarId;
 				}
 				return result;
 			}

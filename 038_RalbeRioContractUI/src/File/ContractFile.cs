@@ -3,8 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 
+using Jalsanex.Base;
 using Jalsanex.Db;
 using RalbeRio.Data;
+using RalbeRio.Util;
 using RalbeRio.Login;
 using RalbeRio.Contract.UI.File.ContractFileDataSetTableAdapters;
 
@@ -26,6 +28,7 @@ namespace RalbeRio.Contract.UI.File
 		private readonly ContractFileTaskTemplateTableAdapter contractFileTaskTemplateTableAdapter = new ContractFileTaskTemplateTableAdapter();
 		private readonly ContractFileInvoiceFileTableAdapter contractFileInvoiceFileTableAdapter = new ContractFileInvoiceFileTableAdapter();
 		private readonly ContractFileTemplateTableAdapter contractFileTemplateTableAdapter = new ContractFileTemplateTableAdapter();
+		private readonly ContractFileLookupDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter = new ContractFileLookupDataSetTableAdapters.TaxYearTableAdapter();
 
 		public ContractFileDataSet ContractFileDataSet { get; private set; }
 
@@ -111,6 +114,77 @@ namespace RalbeRio.Contract.UI.File
 				if (row != null && row.RowState != DataRowState.Detached && !row.IsAvatarIdNull())
 				{
 					ChangeLog.StoreRecordChangeLog(changeLogDbString, row.AvatarId, ContoUser.Id, Connection, Transaction);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Date of opening: adds to the file the voucher series of the destination tax year, made from the
+		/// given series (its sign and closed state, numbering from 1, the null number from the destination
+		/// year), saves the file, links the new series to the source as its tax year instance and, when
+		/// asked, copies the users' rights on it.
+		/// </summary>
+		public void SaveToNewYear(int contractVoucherFileId, int destinationTaxYearId, bool copyUserRights)
+		{
+			ContractFileDataSet.ContractVoucherFileRow sourceRow = ContractFileDataSet.ContractVoucherFile.FindById(contractVoucherFileId);
+			if (sourceRow.TaxYearId == destinationTaxYearId)
+			{
+				throw new InvalidValueException(LocalText.SameTaxYearError);
+			}
+			// A file has one series a year (as the series input checks).
+			if (ContractFileDataSet.ContractVoucherFile.Select(string.Format("TaxYearId = {0}", destinationTaxYearId), null, DataViewRowState.CurrentRows).Length != 0)
+			{
+				throw new InvalidValueException(ContoMessageBox.MsgWarVoucherFileDuplicate);
+			}
+
+			ContractFileLookupDataSet lookup = new ContractFileLookupDataSet();
+			using (new LocalOpen(Connection))
+			{
+				taxYearTableAdapter.Fill(lookup.TaxYear);
+			}
+			ContractFileLookupDataSet.TaxYearRow taxYearRow = lookup.TaxYear.FindById(destinationTaxYearId);
+
+			ContractFileDataSet.ContractVoucherFileRow newRow = ContractFileDataSet.ContractVoucherFile.NewContractVoucherFileRow();
+			newRow.ContractFileId = sourceRow.ContractFileId;
+			newRow.TaxYearId = destinationTaxYearId;
+			newRow.YearNum = taxYearRow.YearNum;
+			newRow.YearName = taxYearRow.Name;
+			newRow.IsClosed = sourceRow.IsClosed;
+			newRow.Discontinued = false;
+			newRow.InitialCounter = 1;
+			newRow.CurrentCounter = 0;
+			if (!sourceRow.IsVoucherSignNull())
+			{
+				newRow.VoucherSign = sourceRow.VoucherSign;
+			}
+			// Equal year numbers would give the new series the source's voucher numbers: its sign gets the
+			// one-character extension then.
+			if (sourceRow.YearNum == newRow.YearNum)
+			{
+				string extension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+				string sign = sourceRow.IsVoucherSignNull() ? string.Empty : sourceRow.VoucherSign;
+				if (sign.Length >= 5)
+				{
+					sign = sign.Substring(0, 4);
+				}
+				newRow.VoucherSign = SystemProfile.GetValueAsBool("VoucherFile.YearOpening.VoucherSignExtension.Ahead") ? extension + sign : sign + extension;
+			}
+			newRow.NullVoucherNum = string.Format("{0}{1}", newRow.YearNum, newRow.IsVoucherSignNull() ? null : newRow.VoucherSign);
+			ContractFileDataSet.ContractVoucherFile.AddContractVoucherFileRow(newRow);
+
+			Save();
+
+			using (new LocalOpen(Connection))
+			using (SqlCommand command = new SqlCommand("SELECT AvatarId FROM dbo.ContractVoucherFile WHERE Id = @Id", Connection, Transaction))
+			{
+				command.Parameters.Add("@Id", SqlDbType.Int).Value = sourceRow.Id;
+				int sourceAvatarId = (int)command.ExecuteScalar();
+				command.Parameters["@Id"].Value = newRow.Id;
+				int destinationAvatarId = (int)command.ExecuteScalar();
+				Avatar.AddAvatarRelation(sourceAvatarId, destinationAvatarId, Avatar.AvatarRelationMode.TaxYearInstance, LocalText.TaxYearInstanceCopy, true, Connection, Transaction);
+				if (copyUserRights)
+				{
+					DataRight.CopyDataRights(sourceAvatarId, destinationAvatarId, true, Connection, Transaction);
 				}
 			}
 		}

@@ -188,7 +188,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 		switch (result)
 		{
 			// The record no longer exists, so the selection is cleared instead of restored.
-			case RecResults.NoRecord:
+			case RecResults.Deleted:
 				browserGrid.SuspendLayout();
 				Refill();
 				Id = 0;
@@ -196,7 +196,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 				break;
 
 			// The record changed elsewhere; reload and keep focus on the same key.
-			case RecResults.NoLock:
+			case RecResults.Changed:
 				browserGrid.SuspendLayout();
 				Refill();
 				SetPrimaryKey(colId, mId);
@@ -204,7 +204,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 				break;
 
 			// For an insert, the dialog reports the new key, so focus moves to the saved record.
-			case RecResults.Ok:
+			case RecResults.Success:
 				browserGrid.SuspendLayout();
 				Refill();
 				Id = dialogHandler.Id;
@@ -252,13 +252,13 @@ internal class APIProviderBrowserCX : CXBrowserBase
 	/// </summary>
 	protected override void OnRecOpenMultiCommand()
 	{
-		var result = RecResults.Ok;
+		var result = RecResults.Success;
 
 		int visIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 
 		int visRowHandle = mainGridView.GetVisibleRowHandle(visIndex);
 
-		while (result != RecResults.DialogClose && visRowHandle != GridControl.InvalidRowHandle)
+		while (result != RecResults.Cancelled && visRowHandle != GridControl.InvalidRowHandle)
 		{
 			var theRow = mainGridView.GetDataRow(visRowHandle) as ApiProviderBrowserDataSet.APIProviderRow;
 
@@ -297,7 +297,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 			return;
 		}
 
-		var result = RecResults.Nothing;
+		var result = RecResults.Initial;
 
 		try
 		{
@@ -347,11 +347,11 @@ internal class APIProviderBrowserCX : CXBrowserBase
 							// either way nothing is deleted.
 							if (theDBTimestamp.IsNull)
 							{
-								result = RecResults.NoRecord;
+								result = RecResults.Deleted;
 							}
 							else if (theDBTimestamp.CompareTo(dataTimestamp) != 0)
 							{
-								result = RecResults.NoLock;
+								result = RecResults.Changed;
 							}
 							else
 							{
@@ -363,16 +363,16 @@ internal class APIProviderBrowserCX : CXBrowserBase
 								// The audit entry is attributed to the logged-in user when there
 								// is one, otherwise to the database log type. It is written in the
 								// same transaction, so a failed log write also undoes the delete.
-								if (ContoUser.LoginState == ContoUser.LoginStates.LoggedIn && ContoUser.Id > 0)
+								if (ContoUser.LoginState == ContoUser.LoginStates.Active && ContoUser.Id > 0)
 								{
 									ChangeLog.StoreTableDeleteLog(theText, TableId, ContoUser.Id, Connection, theTransaction);
 								}
 								else
 								{
-									ChangeLog.StoreTableDeleteLog(theText, TableId, ChangeLog.TypeId.Database, Connection, theTransaction);
+									ChangeLog.StoreTableDeleteLog(theText, TableId, ChangeLog.TypeId.Admin, Connection, theTransaction);
 								}
 
-								result = RecResults.Ok;
+								result = RecResults.Success;
 							}
 
 							theTransaction.Commit();
@@ -383,7 +383,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 						// Rolled back and rethrown so the outer handlers report the error; the
 						// grid below is still refilled.
 						theTransaction.Rollback();
-						result = RecResults.Nothing;
+						result = RecResults.Initial;
 						throw;
 					}
 				}

@@ -52,7 +52,7 @@ namespace VelvoRia.UI.APIProvider
 			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(owner);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 
 			Id = 0;
@@ -91,14 +91,14 @@ namespace VelvoRia.UI.APIProvider
 			// opening the dialog.
 			if (TimeStamp.IsNull)
 			{
-				result = RecResults.NoRecMod;
+				result = RecResults.Deleted;
 			}
 			else if (timeStamp.IsNull == false && timeStamp.CompareTo(TimeStamp) != 0)
 			{
 				// The caller's timestamp differs from the stored one, so the row changed since the
 				// caller read it. NewRec tells the caller to reload. A null caller timestamp skips
 				// this check.
-				result = RecResults.NewRec;
+				result = RecResults.Changed;
 			}
 			else
 			{
@@ -120,7 +120,7 @@ namespace VelvoRia.UI.APIProvider
 		{
 			// Stays Error unless the dialog closes with OK or Abort. Cancel and any other result
 			// are reported as Error.
-			RecResults recResult = RecResults.Error;
+			RecResults recResult = RecResults.Aborted;
 			using (APIProviderDialogCX invoked = new APIProviderDialogCX(id))
 			{
 				DialogResult invokeResult = invoked.SafeShowDialog(owner);
@@ -129,11 +129,11 @@ namespace VelvoRia.UI.APIProvider
 					// Taken from the dialog so the key of a newly inserted record reaches the
 					// caller.
 					Id = invoked.Id;
-					recResult = RecResults.Ok;
+					recResult = RecResults.Success;
 				}
 				else if (invokeResult == DialogResult.Abort)
 				{
-					recResult = RecResults.Abort;
+					recResult = RecResults.Aborted;
 				}
 			}
 

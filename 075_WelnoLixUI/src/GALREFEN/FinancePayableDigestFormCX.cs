@@ -59,7 +59,7 @@ namespace WelnoLix.UI.GALREFEN
             FinanceCashSettled = 2
         }
 
-        public static void Show(IWin32Window owner, int taxYearId, int fileId)
+        public static void Show(IWin32Window owner, int taxYearId, int fileId = 0)
         {
             new FinancePayableDigestFormCX(taxYearId, fileId).SafeShow(owner);
         }

@@ -49,7 +49,7 @@ namespace WelnoLix.UI.GALREFEN
         /// <param name="owner">Tulaljdonos</param>
         /// <param name="taxYearId">Adóév azonosító</param>
         /// <param name="fileId">Fájl azonosító</param>
-        public static void Show(IWin32Window owner, int taxYearId, int fileId)
+        public static void Show(IWin32Window owner, int taxYearId, int fileId = 0)
         {
             new FinanceReceivableDigestFormCX(taxYearId, fileId).SafeShow(owner);
         }

@@ -128,7 +128,7 @@ namespace WelnoLix.UI.TaxDeclaration
             EUTaxDeclarationActionDataSet.TaxYearRow taxYearRow = taxDeclarationActionDataSet.TaxYear.FindById(Settings.TaxYear);
             if (taxYearRow == null) return;
 
-            if (taxYearRow.GroupTaxMembership == (int)GroupTax.TaxMemberships.Representative)
+            if (taxYearRow.GroupTaxMembership == (int)RalbeRio.Firm.GroupTaxMembership.Representative)
             {
                 CMessageBox.Show(this, LocalText.MsgInfExportSettingsForRepresentative, CMessageBox.CapInformation, MessageBoxButtons.OK,
                     MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, null);
@@ -476,7 +476,7 @@ namespace WelnoLix.UI.TaxDeclaration
 
             // A representative hands the return over to its own database without an alias, so the
             // folder and alias are checked only for other memberships.
-            if (taxYearRow.GroupTaxMembership != (int)GroupTax.TaxMemberships.Representative)
+            if (taxYearRow.GroupTaxMembership != (int)RalbeRio.Firm.GroupTaxMembership.Representative)
             {
                 switch (ExportSettings.ExportMode)
                 {
@@ -634,7 +634,7 @@ namespace WelnoLix.UI.TaxDeclaration
             // A file name is built only for non-representative members exporting to a file. For
             // the representative and for handover it stays null, and the cleanup after a failure
             // then finds no file to delete.
-            if (taxYearRow.GroupTaxMembership != (int)GroupTax.TaxMemberships.Representative && ExportSettings.ExportMode == TaxDeclarationExportMode.Value.File)
+            if (taxYearRow.GroupTaxMembership != (int)RalbeRio.Firm.GroupTaxMembership.Representative && ExportSettings.ExportMode == TaxDeclarationExportMode.Value.File)
             {
                 string returnFormKey = TaxEUReturnForm.Instance.IsValidId(Settings.ReturnFormId) ? TaxEUReturnForm.Instance.Name(Settings.ReturnFormId) : "xxxxx";
                 string sFileDate = Validator.VATNumberHU.VATRegNo(mFirmData.VATNumber);
@@ -719,7 +719,7 @@ namespace WelnoLix.UI.TaxDeclaration
             EUTaxDeclarationActionDataSet.TaxYearRow taxYearRow = taxDeclarationActionDataSet.TaxYear.FindById(Settings.TaxYear);
             // Membership decides before export mode: a representative always hands over with a
             // null alias, whatever mode is stored.
-            if (taxYearRow.GroupTaxMembership == (int)GroupTax.TaxMemberships.Representative)
+            if (taxYearRow.GroupTaxMembership == (int)RalbeRio.Firm.GroupTaxMembership.Representative)
             {
                 HandoverTaxDeclaration(data, null);
                 return;

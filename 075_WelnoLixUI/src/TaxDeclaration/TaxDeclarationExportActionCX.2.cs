@@ -252,7 +252,7 @@ namespace WelnoLix.UI.TaxDeclaration
             }
             // Export-target checks apply only when GroupTaxMembership is not 2, matching the
             // branch in PerformExport. For FILE mode the folder must already exist, because it is
-            // never created here. For TUDOSZOLG mode the alias must name a catalog.
+            // never created here. For Alias mode the alias must name a catalog.
             if (taxYearRow.GroupTaxMembership != 2)
             {
                 switch (ExportSettings.ExportMode)
@@ -265,7 +265,7 @@ namespace WelnoLix.UI.TaxDeclaration
                             throw new NoNullAllowedException(LocalText.MsgWarTaxDeclarationCheckExportSettings);
                         }
                         break;
-                    case TaxDeclarationExportMode.Value.TUDOSZOLG:
+                    case TaxDeclarationExportMode.Value.Alias:
                         if (string.IsNullOrWhiteSpace(ExportSettings.Alias.Catalog))
                         {
                             throw new NoNullAllowedException(LocalText.MsgWarTaxDeclarationCheckExportSettings);
@@ -514,11 +514,11 @@ namespace WelnoLix.UI.TaxDeclaration
                 case TaxDeclarationExportMode.Value.File:
                     StringWriterWithEncoding.SerializeToXmlFile(groupTaxDeclaration, fileName, null, true, false);
                     break;
-                case TaxDeclarationExportMode.Value.TUDOSZOLG:
+                case TaxDeclarationExportMode.Value.Alias:
                     HandoverTaxDeclaration(groupTaxDeclaration, ExportSettings.Alias);
                     break;
-                case TaxDeclarationExportMode.Value.REMOTE_PRINT:
-                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.REMOTE_PRINT));
+                case TaxDeclarationExportMode.Value.Service:
+                    CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Service));
                     break;
             }
         }

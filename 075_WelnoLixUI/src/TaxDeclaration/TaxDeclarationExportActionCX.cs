@@ -302,7 +302,7 @@ namespace WelnoLix.UI.TaxDeclaration {
 
 			// A representative files for several taxpayers, so the single-taxpayer export target
 			// is not offered at all.
-			if (taxYearRow.GroupTaxMembership == (int)FinanceVatReturnType.Value.Representative) {
+			if (taxYearRow.GroupTaxMembership == (int)RalbeRio.Firm.GroupTaxMembership.Representative) {
 				// Onda se prijava pravi za vise obveznika a ne za samog sebe. Ne dozvoljavam ni da se podese parametri.
 				CMessageBox.Show(this, LocalText.MsgInfExportSettingsForRepresentative, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, null);
 				return;
@@ -319,7 +319,7 @@ namespace WelnoLix.UI.TaxDeclaration {
 			var mode = ExportSettings.ExportMode;
 
 			switch (mode) {
-				case TaxDeclarationExportMode.Value.FileSystem:
+				case TaxDeclarationExportMode.Value.File:
 					// The current folder is preselected; cancelling the dialog leaves
 					// ExportSettings.Folder unchanged.
 					using (XtraFolderBrowserDialog xtraFolderBrowserDialog = new XtraFolderBrowserDialog()) {
@@ -329,14 +329,14 @@ namespace WelnoLix.UI.TaxDeclaration {
 						}
 					}
 					break;
-				case TaxDeclarationExportMode.Value.DatabaseConnection:
+				case TaxDeclarationExportMode.Value.Alias:
 					// The alias object is passed in as held by ExportSettings, and the result is
 					// not assigned back here.
 					DbAliasDialogCX.SetupAlias(this, ExportSettings.Alias);
 					break;
 
-				case TaxDeclarationExportMode.Value.WebPortal:
-					CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.WebPortal));
+				case TaxDeclarationExportMode.Value.Service:
+					CMessageBox.UnderConstruction(this, TaxDeclarationExportMode.Instance.Name(TaxDeclarationExportMode.Value.Service));
 					break;
 			}
 		}

@@ -32,7 +32,7 @@ namespace WelnoLix.UI.TaxDeclaration
                 CMessageBox.NoRights(owner, txt);
                 return;
             }
-            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, rightCheck: 1) == RecResults.Success)
+            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 1) == RecResults.Success)
             {
                 // A period with no end date is treated like one before the minimum and falls
                 // through to the same warning.
@@ -65,7 +65,7 @@ namespace WelnoLix.UI.TaxDeclaration
                 return ret;
             }
 
-            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, rightCheck: 1) == RecResults.Success)
+            if (TaxDeclarationScheduleInputCX.ShowInputModal(owner, Settings, 1) == RecResults.Success)
             {
                 if (Settings.ToDate.HasValue)
                 {

@@ -18,6 +18,7 @@ using FinanceVatReturnXmlWriter1765 = WelnoLix.Reports.FinanceVatReturnXmlWriter
 using FinanceVatReturnXmlWriter1865 = WelnoLix.Reports.FinanceVatReturnXmlWriter1865;
 using FinanceVatReturnXmlWriter1965 = WelnoLix.Reports.FinanceVatReturnXmlWriter1965;
 using FinanceVatReturnXmlWriter2065 = WelnoLix.Reports.FinanceVatReturnXmlWriter2065;
+using TaxAuthorityIdentification = QuaraTor.Firm.TaxAuthorityIdentification;
 namespace WelnoLix.UI.VatReturn
 {
     using TaxReturnForm = WelnoLix.Tax.TaxReturnForm;
@@ -506,7 +507,7 @@ namespace WelnoLix.UI.VatReturn
                     break;
 
                 case 4:
-                    new FinanceVatReturnXmlWriter1565(Connection)
+                    new FinanceVatReturnXmlWriter1565(Connection, null)
                     {
                         VatReturnDataSet = financeVatReturnDataSet,
                         TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,
@@ -519,7 +520,7 @@ namespace WelnoLix.UI.VatReturn
                     break;
 
                 case 5:
-                    new FinanceVatReturnXmlWriter1665(Connection)
+                    new FinanceVatReturnXmlWriter1665(Connection, null)
                     {
                         VatReturnDataSet = financeVatReturnDataSet,
                         TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,
@@ -532,7 +533,7 @@ namespace WelnoLix.UI.VatReturn
                     break;
 
                 case 6:
-                    new FinanceVatReturnXmlWriter1765(Connection)
+                    new FinanceVatReturnXmlWriter1765(Connection, null)
                     {
                         VatReturnDataSet = financeVatReturnDataSet,
                         TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,
@@ -545,7 +546,7 @@ namespace WelnoLix.UI.VatReturn
                     break;
 
                 case 7:
-                    new FinanceVatReturnXmlWriter1865(Connection)
+                    new FinanceVatReturnXmlWriter1865(Connection, null)
                     {
                         VatReturnDataSet = financeVatReturnDataSet,
                         TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,
@@ -558,7 +559,7 @@ namespace WelnoLix.UI.VatReturn
                     break;
 
                 case 8:
-                    new FinanceVatReturnXmlWriter1965(Connection)
+                    new FinanceVatReturnXmlWriter1965(Connection, null)
                     {
                         VatReturnDataSet = financeVatReturnDataSet,
                         TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,
@@ -575,7 +576,7 @@ namespace WelnoLix.UI.VatReturn
                     // matches the tables that were loaded.
                     if (Settings.ToDate.Value < new DateTime(2020, 7, 1))
                     {
-                        new FinanceVatReturnXmlWriter2065(Connection)
+                        new FinanceVatReturnXmlWriter2065(Connection, null)
                         {
                             VatReturnDataSet = financeVatReturnDataSet,
                             TaxAuthorityIdentificationDataSet = taxAuthorityIdentificationDataSet,

@@ -1,3 +1,4 @@
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
 using FinanceTaxSide = WelnoLix.Tax.FinanceTaxSide;
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;

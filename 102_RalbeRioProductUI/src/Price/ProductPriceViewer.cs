@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Product.Price;
@@ -107,7 +109,38 @@ namespace RalbeRio.Product.UI.Price
                 languageStr,
                 true
                 ) ;
+            if (MinimalPrice) {
+                KeepMinimalPrices(productPriceViewerDataSet.ProductPrice);
+            }
             Browser.ResumeLayout(false) ;
+        }
+
+        /// <summary>
+        /// Lists only each product's lowest price in each currency (the minimal price browser).
+        /// </summary>
+        public bool MinimalPrice { get; set; }
+
+        /// <summary>
+        /// Keeps, of the price rows of one product in one currency, the one with the lowest price; a row
+        /// without a price stays only where no row of that product and currency has one.
+        /// </summary>
+        public static void KeepMinimalPrices(ProductPriceViewerDataSet.ProductPriceDataTable table) {
+            Dictionary<string, ProductPriceViewerDataSet.ProductPriceRow> lowest = new Dictionary<string, ProductPriceViewerDataSet.ProductPriceRow>();
+            foreach (ProductPriceViewerDataSet.ProductPriceRow row in table.Rows.Cast<ProductPriceViewerDataSet.ProductPriceRow>().ToList()) {
+                string key = row.ProductId + "|" + row.CurrencyId;
+                ProductPriceViewerDataSet.ProductPriceRow kept;
+                if (!lowest.TryGetValue(key, out kept)) {
+                    lowest[key] = row;
+                }
+                else if (!row.IsPriceNull() && (kept.IsPriceNull() || row.Price < kept.Price)) {
+                    kept.Delete();
+                    lowest[key] = row;
+                }
+                else {
+                    row.Delete();
+                }
+            }
+            table.AcceptChanges();
         }
         private void Browser_RecRefreshCommand(object sender, System.EventArgs e) {
             Refill() ;

@@ -36,6 +36,14 @@ namespace WelnoLix.Browsers
         [DefaultValue(0)]
         public int SideFilter { get; set; }
 
+        /// <summary>
+        /// Values of SideFilter (AccountSide: Debit 1, Credit -1); None (0) filters no side.
+        /// </summary>
+        public static class SideType
+        {
+            public const int None = 0;
+        }
+
         [DefaultValue(false)]
         public bool SideLocked { get; set; }
 

@@ -1004,6 +1004,10 @@ namespace WelnoLix.TaxDeclaration {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnTaxRate;
+            
+            private global::System.Data.DataColumn columnItemCount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseTicketItemCountDataTable() {
                 this.TableName = "PurchaseTicketItemCount";
@@ -1032,6 +1036,20 @@ namespace WelnoLix.TaxDeclaration {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxRateColumn {
+                get {
+                    return this.columnTaxRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemCountColumn {
+                get {
+                    return this.columnItemCount;
                 }
             }
             
@@ -1094,12 +1112,18 @@ namespace WelnoLix.TaxDeclaration {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnTaxRate = base.Columns["TaxRate"];
+                this.columnItemCount = base.Columns["ItemCount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnTaxRate = new global::System.Data.DataColumn("TaxRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxRate);
+                this.columnItemCount = new global::System.Data.DataColumn("ItemCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemCount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1180,6 +1204,46 @@ namespace WelnoLix.TaxDeclaration {
                 set {
                     this[this.tablePurchaseTicketItemCount.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseTicketItemCount.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'PurchaseTicketItemCount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseTicketItemCount.TaxRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemCount {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseTicketItemCount.ItemCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCount\' in table \'PurchaseTicketItemCount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseTicketItemCount.ItemCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tablePurchaseTicketItemCount.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemCountNull() {
+                return this.IsNull(this.tablePurchaseTicketItemCount.ItemCountColumn);
             }
             
         }
@@ -6190,6 +6254,8 @@ namespace WelnoLix.TaxDeclaration.TaxDeclarationActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PurchaseTicketItemCount";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("TaxRate", "TaxRate");
+            tableMapping.ColumnMappings.Add("ItemCount", "ItemCount");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6203,7 +6269,7 @@ namespace WelnoLix.TaxDeclaration.TaxDeclarationActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM PurchaseTicketItemCount WHERE (FinanceTaxDeclarationScheduleId = @FinanceTaxDeclarationScheduleId)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxRate, ItemCount FROM PurchaseTicketItemCount WHERE (FinanceTaxDeclarationScheduleId = @FinanceTaxDeclarationScheduleId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceTaxDeclarationScheduleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -8,7 +8,7 @@ namespace WelnoLix.TaxDeclaration
     /// A common base for the root document types, adding nothing to SerializableBase.
     /// </summary>
     [Serializable]
-    public class TaxDeclarationBase : SerializableBase
+    public class TaxDeclarationBase : Jalsanex.ANYK.TaxDeclarationBase
     {
         public TaxDeclarationBase()
             : base()

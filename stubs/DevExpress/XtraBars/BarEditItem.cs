@@ -10,8 +10,23 @@ namespace DevExpress.XtraBars
 	/// An item that shows an editor made from its Edit repository item; the editor's value and the
 	/// item's EditValue follow each other.
 	/// </summary>
-	public class BarEditItem : BarItem
+	public class BarEditItem : BarItem, IBindableComponent
 	{
+		private ControlBindingsCollection dataBindings;
+		private BindingContext bindingContext;
+
+		/// <summary>Bindings of the item's properties (such as EditValue) to data.</summary>
+		public ControlBindingsCollection DataBindings
+		{
+			get { return dataBindings ?? (dataBindings = new ControlBindingsCollection(this)); }
+		}
+
+		public BindingContext BindingContext
+		{
+			get { return bindingContext ?? (bindingContext = new BindingContext()); }
+			set { bindingContext = value; }
+		}
+
 		private object editValue;
 		private RepositoryItem edit;
 

@@ -102,6 +102,6 @@ namespace DevExpress.XtraEditors
 		public string ToolTipTitle { get; set; }
 		public SuperToolTip SuperTip { get; set; }
 		public bool ShowFocus { get; set; } = true;
-		public bool AllowHtmlDraw { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
 	}
 }

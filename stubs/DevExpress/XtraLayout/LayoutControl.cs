@@ -96,6 +96,20 @@ namespace DevExpress.XtraLayout
 			if (tabs != null) foreach (var page in tabs.TabPages) Collect(page, items);
 		}
 
+		/// <summary>Removes every item of Root (and the hidden items when asked), disposing the items' controls when asked.</summary>
+		public void Clear(bool clearHiddenItems, bool disposeItemsControls)
+		{
+			var items = Items.Where(item => item != root).ToList();
+			if (clearHiddenItems) { items.AddRange(HiddenItems); HiddenItems.Clear(); }
+			BeginUpdate();
+			root.Items.Clear();
+			foreach (var control in items.OfType<LayoutControlItem>().Select(item => item.Control).Where(control => control != null))
+			{
+				Controls.Remove(control);
+				if (disposeItemsControls) control.Dispose();
+			}
+			EndUpdate();
+		}
 		public void BeginInit() { updateCount++; }
 		public void EndInit() { EndUpdate(); }
 		public void BeginUpdate() { updateCount++; }

@@ -201,6 +201,13 @@ namespace DevExpress.XtraLayout
 			return item;
 		}
 
+		/// <summary>Adds an item (a control item or a group) at the end of the group.</summary>
+		public BaseLayoutItem Add(BaseLayoutItem item)
+		{
+			Items.Add(item);
+			return item;
+		}
+
 		public LayoutControlItem AddItem()
 		{
 			var item = new LayoutControlItem();

@@ -11,5 +11,6 @@ namespace DevExpress.XtraLayout
 		public bool AllowFocusReadonlyEditors { get; set; } = true;
 		public bool AllowFocusTabbedGroups { get; set; } = true;
 		public bool MoveFocusRightToLeft { get; set; }
+		public bool ActivateSelectedControlOnGotFocus { get; set; } = true;
 	}
 }
