@@ -20,9 +20,11 @@ namespace RalbeRio.Stock {
         
         private ProductOperationInputProductDataTable tableProductOperationInputProduct;
         
-        private FromStockVoucherFileDataTable tableFromStockVoucherFile;
+        private InputProductStockVoucherFileDataTable tableInputProductStockVoucherFile;
         
-        private ToStockVoucherFileDataTable tableToStockVoucherFile;
+        private MainProductStockVoucherFileDataTable tableMainProductStockVoucherFile;
+        
+        private ByProductStockVoucherFileDataTable tableByProductStockVoucherFile;
         
         private StockMoveBookingTypeInDataTable tableStockMoveBookingTypeIn;
         
@@ -31,6 +33,14 @@ namespace RalbeRio.Stock {
         private StockDataTable tableStock;
         
         private CheckStockMoveDataTable tableCheckStockMove;
+        
+        private CurrencyDataTable tableCurrency;
+        
+        private ProductOperationByProductDataTable tableProductOperationByProduct;
+        
+        private CheckByProductDataTable tableCheckByProduct;
+        
+        private MoveIdentifierByValidityDataTable tableMoveIdentifierByValidity;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductManufacturingDataSet() {
@@ -78,18 +88,27 @@ namespace RalbeRio.Stock {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public FromStockVoucherFileDataTable FromStockVoucherFile {
+        public InputProductStockVoucherFileDataTable InputProductStockVoucherFile {
             get {
-                return this.tableFromStockVoucherFile;
+                return this.tableInputProductStockVoucherFile;
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ToStockVoucherFileDataTable ToStockVoucherFile {
+        public MainProductStockVoucherFileDataTable MainProductStockVoucherFile {
             get {
-                return this.tableToStockVoucherFile;
+                return this.tableMainProductStockVoucherFile;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ByProductStockVoucherFileDataTable ByProductStockVoucherFile {
+            get {
+                return this.tableByProductStockVoucherFile;
             }
         }
         
@@ -126,6 +145,42 @@ namespace RalbeRio.Stock {
         public CheckStockMoveDataTable CheckStockMove {
             get {
                 return this.tableCheckStockMove;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CurrencyDataTable Currency {
+            get {
+                return this.tableCurrency;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductOperationByProductDataTable ProductOperationByProduct {
+            get {
+                return this.tableProductOperationByProduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CheckByProductDataTable CheckByProduct {
+            get {
+                return this.tableCheckByProduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MoveIdentifierByValidityDataTable MoveIdentifierByValidity {
+            get {
+                return this.tableMoveIdentifierByValidity;
             }
         }
         
@@ -167,16 +222,22 @@ namespace RalbeRio.Stock {
                     this.tableProductOperationInputProduct.InitVars();
                 }
             }
-            this.tableFromStockVoucherFile = ((FromStockVoucherFileDataTable)(base.Tables["FromStockVoucherFile"]));
+            this.tableInputProductStockVoucherFile = ((InputProductStockVoucherFileDataTable)(base.Tables["InputProductStockVoucherFile"]));
             if ((initTable == true)) {
-                if ((this.tableFromStockVoucherFile != null)) {
-                    this.tableFromStockVoucherFile.InitVars();
+                if ((this.tableInputProductStockVoucherFile != null)) {
+                    this.tableInputProductStockVoucherFile.InitVars();
                 }
             }
-            this.tableToStockVoucherFile = ((ToStockVoucherFileDataTable)(base.Tables["ToStockVoucherFile"]));
+            this.tableMainProductStockVoucherFile = ((MainProductStockVoucherFileDataTable)(base.Tables["MainProductStockVoucherFile"]));
             if ((initTable == true)) {
-                if ((this.tableToStockVoucherFile != null)) {
-                    this.tableToStockVoucherFile.InitVars();
+                if ((this.tableMainProductStockVoucherFile != null)) {
+                    this.tableMainProductStockVoucherFile.InitVars();
+                }
+            }
+            this.tableByProductStockVoucherFile = ((ByProductStockVoucherFileDataTable)(base.Tables["ByProductStockVoucherFile"]));
+            if ((initTable == true)) {
+                if ((this.tableByProductStockVoucherFile != null)) {
+                    this.tableByProductStockVoucherFile.InitVars();
                 }
             }
             this.tableStockMoveBookingTypeIn = ((StockMoveBookingTypeInDataTable)(base.Tables["StockMoveBookingTypeIn"]));
@@ -203,6 +264,30 @@ namespace RalbeRio.Stock {
                     this.tableCheckStockMove.InitVars();
                 }
             }
+            this.tableCurrency = ((CurrencyDataTable)(base.Tables["Currency"]));
+            if ((initTable == true)) {
+                if ((this.tableCurrency != null)) {
+                    this.tableCurrency.InitVars();
+                }
+            }
+            this.tableProductOperationByProduct = ((ProductOperationByProductDataTable)(base.Tables["ProductOperationByProduct"]));
+            if ((initTable == true)) {
+                if ((this.tableProductOperationByProduct != null)) {
+                    this.tableProductOperationByProduct.InitVars();
+                }
+            }
+            this.tableCheckByProduct = ((CheckByProductDataTable)(base.Tables["CheckByProduct"]));
+            if ((initTable == true)) {
+                if ((this.tableCheckByProduct != null)) {
+                    this.tableCheckByProduct.InitVars();
+                }
+            }
+            this.tableMoveIdentifierByValidity = ((MoveIdentifierByValidityDataTable)(base.Tables["MoveIdentifierByValidity"]));
+            if ((initTable == true)) {
+                if ((this.tableMoveIdentifierByValidity != null)) {
+                    this.tableMoveIdentifierByValidity.InitVars();
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -219,10 +304,12 @@ namespace RalbeRio.Stock {
             base.Tables.Add(this.tableGetSumOutAmount);
             this.tableProductOperationInputProduct = new ProductOperationInputProductDataTable();
             base.Tables.Add(this.tableProductOperationInputProduct);
-            this.tableFromStockVoucherFile = new FromStockVoucherFileDataTable();
-            base.Tables.Add(this.tableFromStockVoucherFile);
-            this.tableToStockVoucherFile = new ToStockVoucherFileDataTable();
-            base.Tables.Add(this.tableToStockVoucherFile);
+            this.tableInputProductStockVoucherFile = new InputProductStockVoucherFileDataTable();
+            base.Tables.Add(this.tableInputProductStockVoucherFile);
+            this.tableMainProductStockVoucherFile = new MainProductStockVoucherFileDataTable();
+            base.Tables.Add(this.tableMainProductStockVoucherFile);
+            this.tableByProductStockVoucherFile = new ByProductStockVoucherFileDataTable();
+            base.Tables.Add(this.tableByProductStockVoucherFile);
             this.tableStockMoveBookingTypeIn = new StockMoveBookingTypeInDataTable();
             base.Tables.Add(this.tableStockMoveBookingTypeIn);
             this.tableStockMoveBookingTypeOut = new StockMoveBookingTypeOutDataTable();
@@ -231,6 +318,14 @@ namespace RalbeRio.Stock {
             base.Tables.Add(this.tableStock);
             this.tableCheckStockMove = new CheckStockMoveDataTable();
             base.Tables.Add(this.tableCheckStockMove);
+            this.tableCurrency = new CurrencyDataTable();
+            base.Tables.Add(this.tableCurrency);
+            this.tableProductOperationByProduct = new ProductOperationByProductDataTable();
+            base.Tables.Add(this.tableProductOperationByProduct);
+            this.tableCheckByProduct = new CheckByProductDataTable();
+            base.Tables.Add(this.tableCheckByProduct);
+            this.tableMoveIdentifierByValidity = new MoveIdentifierByValidityDataTable();
+            base.Tables.Add(this.tableMoveIdentifierByValidity);
         }
         
         public delegate void PluginParamRowChangeEventHandler(object sender, PluginParamRowChangeEvent e);
@@ -241,9 +336,11 @@ namespace RalbeRio.Stock {
         
         public delegate void ProductOperationInputProductRowChangeEventHandler(object sender, ProductOperationInputProductRowChangeEvent e);
         
-        public delegate void FromStockVoucherFileRowChangeEventHandler(object sender, FromStockVoucherFileRowChangeEvent e);
+        public delegate void InputProductStockVoucherFileRowChangeEventHandler(object sender, InputProductStockVoucherFileRowChangeEvent e);
         
-        public delegate void ToStockVoucherFileRowChangeEventHandler(object sender, ToStockVoucherFileRowChangeEvent e);
+        public delegate void MainProductStockVoucherFileRowChangeEventHandler(object sender, MainProductStockVoucherFileRowChangeEvent e);
+        
+        public delegate void ByProductStockVoucherFileRowChangeEventHandler(object sender, ByProductStockVoucherFileRowChangeEvent e);
         
         public delegate void StockMoveBookingTypeInRowChangeEventHandler(object sender, StockMoveBookingTypeInRowChangeEvent e);
         
@@ -252,6 +349,14 @@ namespace RalbeRio.Stock {
         public delegate void StockRowChangeEventHandler(object sender, StockRowChangeEvent e);
         
         public delegate void CheckStockMoveRowChangeEventHandler(object sender, CheckStockMoveRowChangeEvent e);
+        
+        public delegate void CurrencyRowChangeEventHandler(object sender, CurrencyRowChangeEvent e);
+        
+        public delegate void ProductOperationByProductRowChangeEventHandler(object sender, ProductOperationByProductRowChangeEvent e);
+        
+        public delegate void CheckByProductRowChangeEventHandler(object sender, CheckByProductRowChangeEvent e);
+        
+        public delegate void MoveIdentifierByValidityRowChangeEventHandler(object sender, MoveIdentifierByValidityRowChangeEvent e);
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -331,18 +436,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRow AddPluginParamRow(decimal Value) {
-                PluginParamRow rowPluginParamRow = ((PluginParamRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        Value};
-                rowPluginParamRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowPluginParamRow);
-                return rowPluginParamRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRow FindById(int Id) {
+            public PluginParamRow FindById(global::System.Guid Id) {
                 return ((PluginParamRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -367,15 +461,12 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -430,86 +521,6 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePluginParamRow(PluginParamRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PluginParamRow : global::System.Data.DataRow {
-            
-            private PluginParamDataTable tablePluginParam;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal PluginParamRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePluginParam = ((PluginParamDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tablePluginParam.IdColumn]));
-                }
-                set {
-                    this[this.tablePluginParam.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal Value {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablePluginParam.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PluginParam\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePluginParam.ValueColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tablePluginParam.ValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tablePluginParam.ValueColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PluginParamRowChangeEvent : global::System.EventArgs {
-            
-            private PluginParamRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRowChangeEvent(PluginParamRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PluginParamRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -609,19 +620,6 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductNameRow AddProductNameRow(int ProductOperationCurrencyId, string Wage, string Sign) {
-                ProductNameRow rowProductNameRow = ((ProductNameRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        ProductOperationCurrencyId,
-                        Wage,
-                        Sign};
-                rowProductNameRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowProductNameRow);
-                return rowProductNameRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductNameRow FindById(int Id) {
                 return ((ProductNameRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -651,9 +649,9 @@ namespace RalbeRio.Stock {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnProductOperationCurrencyId = new global::System.Data.DataColumn("ProductOperationCurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnProductOperationCurrencyId = new global::System.Data.DataColumn("ProductOperationCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductOperationCurrencyId);
-                this.columnWage = new global::System.Data.DataColumn("Wage", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnWage = new global::System.Data.DataColumn("Wage", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWage);
                 this.columnSign = new global::System.Data.DataColumn("Sign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSign);
@@ -720,136 +718,6 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ProductNameRow : global::System.Data.DataRow {
-            
-            private ProductNameDataTable tableProductName;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductNameRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableProductName = ((ProductNameDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductName.IdColumn]));
-                }
-                set {
-                    this[this.tableProductName.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ProductOperationCurrencyId {
-                get {
-                    try {
-                        return ((int)(this[this.tableProductName.ProductOperationCurrencyIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductOperationCurrencyId\' in table \'ProductName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductName.ProductOperationCurrencyIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Wage {
-                get {
-                    try {
-                        return ((string)(this[this.tableProductName.WageColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Wage\' in table \'ProductName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductName.WageColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Sign {
-                get {
-                    try {
-                        return ((string)(this[this.tableProductName.SignColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sign\' in table \'ProductName\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductName.SignColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProductOperationCurrencyIdNull() {
-                return this.IsNull(this.tableProductName.ProductOperationCurrencyIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProductOperationCurrencyIdNull() {
-                this[this.tableProductName.ProductOperationCurrencyIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWageNull() {
-                return this.IsNull(this.tableProductName.WageColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetWageNull() {
-                this[this.tableProductName.WageColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSignNull() {
-                return this.IsNull(this.tableProductName.SignColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSignNull() {
-                this[this.tableProductName.SignColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProductNameRowChangeEvent : global::System.EventArgs {
-            
-            private ProductNameRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductNameRowChangeEvent(ProductNameRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductNameRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -858,9 +726,9 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnCurrencyId;
+            private global::System.Data.DataColumn columnValue;
             
-            private global::System.Data.DataColumn columnMoveItemAmount;
+            private global::System.Data.DataColumn columnRate;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GetSumOutAmountDataTable() {
@@ -894,16 +762,16 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CurrencyIdColumn {
+            public global::System.Data.DataColumn ValueColumn {
                 get {
-                    return this.columnCurrencyId;
+                    return this.columnValue;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MoveItemAmountColumn {
+            public global::System.Data.DataColumn RateColumn {
                 get {
-                    return this.columnMoveItemAmount;
+                    return this.columnRate;
                 }
             }
             
@@ -936,18 +804,6 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GetSumOutAmountRow AddGetSumOutAmountRow(string CurrencyId, decimal MoveItemAmount) {
-                GetSumOutAmountRow rowGetSumOutAmountRow = ((GetSumOutAmountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        CurrencyId,
-                        MoveItemAmount};
-                rowGetSumOutAmountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowGetSumOutAmountRow);
-                return rowGetSumOutAmountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GetSumOutAmountRow FindById(int Id) {
                 return ((GetSumOutAmountRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -968,18 +824,18 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnCurrencyId = base.Columns["CurrencyId"];
-                this.columnMoveItemAmount = base.Columns["MoveItemAmount"];
+                this.columnValue = base.Columns["Value"];
+                this.columnRate = base.Columns["Rate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCurrencyId);
-                this.columnMoveItemAmount = new global::System.Data.DataColumn("MoveItemAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMoveItemAmount);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1043,111 +899,6 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class GetSumOutAmountRow : global::System.Data.DataRow {
-            
-            private GetSumOutAmountDataTable tableGetSumOutAmount;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal GetSumOutAmountRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableGetSumOutAmount = ((GetSumOutAmountDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableGetSumOutAmount.IdColumn]));
-                }
-                set {
-                    this[this.tableGetSumOutAmount.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string CurrencyId {
-                get {
-                    try {
-                        return ((string)(this[this.tableGetSumOutAmount.CurrencyIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'GetSumOutAmount\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGetSumOutAmount.CurrencyIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal MoveItemAmount {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableGetSumOutAmount.MoveItemAmountColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MoveItemAmount\' in table \'GetSumOutAmount\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGetSumOutAmount.MoveItemAmountColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCurrencyIdNull() {
-                return this.IsNull(this.tableGetSumOutAmount.CurrencyIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCurrencyIdNull() {
-                this[this.tableGetSumOutAmount.CurrencyIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMoveItemAmountNull() {
-                return this.IsNull(this.tableGetSumOutAmount.MoveItemAmountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMoveItemAmountNull() {
-                this[this.tableGetSumOutAmount.MoveItemAmountColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class GetSumOutAmountRowChangeEvent : global::System.EventArgs {
-            
-            private GetSumOutAmountRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GetSumOutAmountRowChangeEvent(GetSumOutAmountRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GetSumOutAmountRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -1159,6 +910,8 @@ namespace RalbeRio.Stock {
             private global::System.Data.DataColumn columnInputProductId;
             
             private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnStockCurrencyId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductOperationInputProductDataTable() {
@@ -1206,6 +959,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockCurrencyIdColumn {
+                get {
+                    return this.columnStockCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1234,18 +994,6 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationInputProductRow AddProductOperationInputProductRow(int InputProductId, decimal Quantity) {
-                ProductOperationInputProductRow rowProductOperationInputProductRow = ((ProductOperationInputProductRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        InputProductId,
-                        Quantity};
-                rowProductOperationInputProductRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowProductOperationInputProductRow);
-                return rowProductOperationInputProductRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductOperationInputProductRow FindById(int Id) {
                 return ((ProductOperationInputProductRow)(this.Rows.Find(new object[] {
                             Id})));
@@ -1268,6 +1016,7 @@ namespace RalbeRio.Stock {
                 this.columnId = base.Columns["Id"];
                 this.columnInputProductId = base.Columns["InputProductId"];
                 this.columnQuantity = base.Columns["Quantity"];
+                this.columnStockCurrencyId = base.Columns["StockCurrencyId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1278,6 +1027,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnInputProductId);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
+                this.columnStockCurrencyId = new global::System.Data.DataColumn("StockCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1341,131 +1092,28 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ProductOperationInputProductRow : global::System.Data.DataRow {
-            
-            private ProductOperationInputProductDataTable tableProductOperationInputProduct;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ProductOperationInputProductRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableProductOperationInputProduct = ((ProductOperationInputProductDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductOperationInputProduct.IdColumn]));
-                }
-                set {
-                    this[this.tableProductOperationInputProduct.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InputProductId {
-                get {
-                    try {
-                        return ((int)(this[this.tableProductOperationInputProduct.InputProductIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'InputProductId\' in table \'ProductOperationInputProduct\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductOperationInputProduct.InputProductIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal Quantity {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableProductOperationInputProduct.QuantityColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'ProductOperationInputProduct\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductOperationInputProduct.QuantityColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsInputProductIdNull() {
-                return this.IsNull(this.tableProductOperationInputProduct.InputProductIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetInputProductIdNull() {
-                this[this.tableProductOperationInputProduct.InputProductIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQuantityNull() {
-                return this.IsNull(this.tableProductOperationInputProduct.QuantityColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetQuantityNull() {
-                this[this.tableProductOperationInputProduct.QuantityColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProductOperationInputProductRowChangeEvent : global::System.EventArgs {
-            
-            private ProductOperationInputProductRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationInputProductRowChangeEvent(ProductOperationInputProductRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationInputProductRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class FromStockVoucherFileDataTable : global::System.Data.TypedTableBase<FromStockVoucherFileRow> {
+        public partial class InputProductStockVoucherFileDataTable : global::System.Data.TypedTableBase<InputProductStockVoucherFileRow> {
             
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTaxYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileDataTable() {
-                this.TableName = "FromStockVoucherFile";
+            public InputProductStockVoucherFileDataTable() {
+                this.TableName = "InputProductStockVoucherFile";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FromStockVoucherFileDataTable(global::System.Data.DataTable table) {
+            internal InputProductStockVoucherFileDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
                     this.CaseSensitive = table.CaseSensitive;
@@ -1495,6 +1143,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1503,58 +1158,48 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRow this[int index] {
+            public InputProductStockVoucherFileRow this[int index] {
                 get {
-                    return ((FromStockVoucherFileRow)(this.Rows[index]));
+                    return ((InputProductStockVoucherFileRow)(this.Rows[index]));
                 }
             }
             
-            public event ProductManufacturingDataSet.FromStockVoucherFileRowChangeEventHandler FromStockVoucherFileRowChanging;
+            public event ProductManufacturingDataSet.InputProductStockVoucherFileRowChangeEventHandler InputProductStockVoucherFileRowChanging;
             
-            public event ProductManufacturingDataSet.FromStockVoucherFileRowChangeEventHandler FromStockVoucherFileRowChanged;
+            public event ProductManufacturingDataSet.InputProductStockVoucherFileRowChangeEventHandler InputProductStockVoucherFileRowChanged;
             
-            public event ProductManufacturingDataSet.FromStockVoucherFileRowChangeEventHandler FromStockVoucherFileRowDeleting;
+            public event ProductManufacturingDataSet.InputProductStockVoucherFileRowChangeEventHandler InputProductStockVoucherFileRowDeleting;
             
-            public event ProductManufacturingDataSet.FromStockVoucherFileRowChangeEventHandler FromStockVoucherFileRowDeleted;
+            public event ProductManufacturingDataSet.InputProductStockVoucherFileRowChangeEventHandler InputProductStockVoucherFileRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddFromStockVoucherFileRow(FromStockVoucherFileRow row) {
+            public void AddInputProductStockVoucherFileRow(InputProductStockVoucherFileRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRow AddFromStockVoucherFileRow(int TaxYearId) {
-                FromStockVoucherFileRow rowFromStockVoucherFileRow = ((FromStockVoucherFileRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        TaxYearId};
-                rowFromStockVoucherFileRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowFromStockVoucherFileRow);
-                return rowFromStockVoucherFileRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRow FindById(int Id) {
-                return ((FromStockVoucherFileRow)(this.Rows.Find(new object[] {
+            public InputProductStockVoucherFileRow FindById(int Id) {
+                return ((InputProductStockVoucherFileRow)(this.Rows.Find(new object[] {
                             Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
-                FromStockVoucherFileDataTable cln = ((FromStockVoucherFileDataTable)(base.Clone()));
+                InputProductStockVoucherFileDataTable cln = ((InputProductStockVoucherFileDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
-                return new FromStockVoucherFileDataTable();
+                return new InputProductStockVoucherFileDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1563,6 +1208,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1573,135 +1220,55 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRow NewFromStockVoucherFileRow() {
-                return ((FromStockVoucherFileRow)(this.NewRow()));
+            public InputProductStockVoucherFileRow NewInputProductStockVoucherFileRow() {
+                return ((InputProductStockVoucherFileRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new FromStockVoucherFileRow(builder);
+                return new InputProductStockVoucherFileRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(FromStockVoucherFileRow);
+                return typeof(InputProductStockVoucherFileRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.FromStockVoucherFileRowChanged != null)) {
-                    this.FromStockVoucherFileRowChanged(this, new FromStockVoucherFileRowChangeEvent(((FromStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.InputProductStockVoucherFileRowChanged != null)) {
+                    this.InputProductStockVoucherFileRowChanged(this, new InputProductStockVoucherFileRowChangeEvent(((InputProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.FromStockVoucherFileRowChanging != null)) {
-                    this.FromStockVoucherFileRowChanging(this, new FromStockVoucherFileRowChangeEvent(((FromStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.InputProductStockVoucherFileRowChanging != null)) {
+                    this.InputProductStockVoucherFileRowChanging(this, new InputProductStockVoucherFileRowChangeEvent(((InputProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.FromStockVoucherFileRowDeleted != null)) {
-                    this.FromStockVoucherFileRowDeleted(this, new FromStockVoucherFileRowChangeEvent(((FromStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.InputProductStockVoucherFileRowDeleted != null)) {
+                    this.InputProductStockVoucherFileRowDeleted(this, new InputProductStockVoucherFileRowChangeEvent(((InputProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.FromStockVoucherFileRowDeleting != null)) {
-                    this.FromStockVoucherFileRowDeleting(this, new FromStockVoucherFileRowChangeEvent(((FromStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.InputProductStockVoucherFileRowDeleting != null)) {
+                    this.InputProductStockVoucherFileRowDeleting(this, new InputProductStockVoucherFileRowChangeEvent(((InputProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveFromStockVoucherFileRow(FromStockVoucherFileRow row) {
+            public void RemoveInputProductStockVoucherFileRow(InputProductStockVoucherFileRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class FromStockVoucherFileRow : global::System.Data.DataRow {
-            
-            private FromStockVoucherFileDataTable tableFromStockVoucherFile;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal FromStockVoucherFileRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableFromStockVoucherFile = ((FromStockVoucherFileDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableFromStockVoucherFile.IdColumn]));
-                }
-                set {
-                    this[this.tableFromStockVoucherFile.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    try {
-                        return ((int)(this[this.tableFromStockVoucherFile.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'FromStockVoucherFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFromStockVoucherFile.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tableFromStockVoucherFile.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tableFromStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class FromStockVoucherFileRowChangeEvent : global::System.EventArgs {
-            
-            private FromStockVoucherFileRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRowChangeEvent(FromStockVoucherFileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FromStockVoucherFileRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -1710,22 +1277,24 @@ namespace RalbeRio.Stock {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class ToStockVoucherFileDataTable : global::System.Data.TypedTableBase<ToStockVoucherFileRow> {
+        public partial class MainProductStockVoucherFileDataTable : global::System.Data.TypedTableBase<MainProductStockVoucherFileRow> {
             
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTaxYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileDataTable() {
-                this.TableName = "ToStockVoucherFile";
+            public MainProductStockVoucherFileDataTable() {
+                this.TableName = "MainProductStockVoucherFile";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ToStockVoucherFileDataTable(global::System.Data.DataTable table) {
+            internal MainProductStockVoucherFileDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
                     this.CaseSensitive = table.CaseSensitive;
@@ -1755,6 +1324,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1763,58 +1339,48 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRow this[int index] {
+            public MainProductStockVoucherFileRow this[int index] {
                 get {
-                    return ((ToStockVoucherFileRow)(this.Rows[index]));
+                    return ((MainProductStockVoucherFileRow)(this.Rows[index]));
                 }
             }
             
-            public event ProductManufacturingDataSet.ToStockVoucherFileRowChangeEventHandler ToStockVoucherFileRowChanging;
+            public event ProductManufacturingDataSet.MainProductStockVoucherFileRowChangeEventHandler MainProductStockVoucherFileRowChanging;
             
-            public event ProductManufacturingDataSet.ToStockVoucherFileRowChangeEventHandler ToStockVoucherFileRowChanged;
+            public event ProductManufacturingDataSet.MainProductStockVoucherFileRowChangeEventHandler MainProductStockVoucherFileRowChanged;
             
-            public event ProductManufacturingDataSet.ToStockVoucherFileRowChangeEventHandler ToStockVoucherFileRowDeleting;
+            public event ProductManufacturingDataSet.MainProductStockVoucherFileRowChangeEventHandler MainProductStockVoucherFileRowDeleting;
             
-            public event ProductManufacturingDataSet.ToStockVoucherFileRowChangeEventHandler ToStockVoucherFileRowDeleted;
+            public event ProductManufacturingDataSet.MainProductStockVoucherFileRowChangeEventHandler MainProductStockVoucherFileRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddToStockVoucherFileRow(ToStockVoucherFileRow row) {
+            public void AddMainProductStockVoucherFileRow(MainProductStockVoucherFileRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRow AddToStockVoucherFileRow(int TaxYearId) {
-                ToStockVoucherFileRow rowToStockVoucherFileRow = ((ToStockVoucherFileRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        TaxYearId};
-                rowToStockVoucherFileRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowToStockVoucherFileRow);
-                return rowToStockVoucherFileRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRow FindById(int Id) {
-                return ((ToStockVoucherFileRow)(this.Rows.Find(new object[] {
+            public MainProductStockVoucherFileRow FindById(int Id) {
+                return ((MainProductStockVoucherFileRow)(this.Rows.Find(new object[] {
                             Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
-                ToStockVoucherFileDataTable cln = ((ToStockVoucherFileDataTable)(base.Clone()));
+                MainProductStockVoucherFileDataTable cln = ((MainProductStockVoucherFileDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
-                return new ToStockVoucherFileDataTable();
+                return new MainProductStockVoucherFileDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1823,6 +1389,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1833,135 +1401,236 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRow NewToStockVoucherFileRow() {
-                return ((ToStockVoucherFileRow)(this.NewRow()));
+            public MainProductStockVoucherFileRow NewMainProductStockVoucherFileRow() {
+                return ((MainProductStockVoucherFileRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ToStockVoucherFileRow(builder);
+                return new MainProductStockVoucherFileRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(ToStockVoucherFileRow);
+                return typeof(MainProductStockVoucherFileRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ToStockVoucherFileRowChanged != null)) {
-                    this.ToStockVoucherFileRowChanged(this, new ToStockVoucherFileRowChangeEvent(((ToStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.MainProductStockVoucherFileRowChanged != null)) {
+                    this.MainProductStockVoucherFileRowChanged(this, new MainProductStockVoucherFileRowChangeEvent(((MainProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ToStockVoucherFileRowChanging != null)) {
-                    this.ToStockVoucherFileRowChanging(this, new ToStockVoucherFileRowChangeEvent(((ToStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.MainProductStockVoucherFileRowChanging != null)) {
+                    this.MainProductStockVoucherFileRowChanging(this, new MainProductStockVoucherFileRowChangeEvent(((MainProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ToStockVoucherFileRowDeleted != null)) {
-                    this.ToStockVoucherFileRowDeleted(this, new ToStockVoucherFileRowChangeEvent(((ToStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.MainProductStockVoucherFileRowDeleted != null)) {
+                    this.MainProductStockVoucherFileRowDeleted(this, new MainProductStockVoucherFileRowChangeEvent(((MainProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ToStockVoucherFileRowDeleting != null)) {
-                    this.ToStockVoucherFileRowDeleting(this, new ToStockVoucherFileRowChangeEvent(((ToStockVoucherFileRow)(e.Row)), e.Action));
+                if ((this.MainProductStockVoucherFileRowDeleting != null)) {
+                    this.MainProductStockVoucherFileRowDeleting(this, new MainProductStockVoucherFileRowChangeEvent(((MainProductStockVoucherFileRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveToStockVoucherFileRow(ToStockVoucherFileRow row) {
+            public void RemoveMainProductStockVoucherFileRow(MainProductStockVoucherFileRow row) {
                 this.Rows.Remove(row);
             }
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
+        ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class ToStockVoucherFileRow : global::System.Data.DataRow {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ByProductStockVoucherFileDataTable : global::System.Data.TypedTableBase<ByProductStockVoucherFileRow> {
             
-            private ToStockVoucherFileDataTable tableToStockVoucherFile;
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ToStockVoucherFileRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableToStockVoucherFile = ((ToStockVoucherFileDataTable)(this.Table));
+            public ByProductStockVoucherFileDataTable() {
+                this.TableName = "ByProductStockVoucherFile";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            internal ByProductStockVoucherFileDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return ((int)(this[this.tableToStockVoucherFile.IdColumn]));
-                }
-                set {
-                    this[this.tableToStockVoucherFile.IdColumn] = value;
+                    return this.columnId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
+            public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
-                    try {
-                        return ((int)(this[this.tableToStockVoucherFile.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'ToStockVoucherFile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableToStockVoucherFile.TaxYearIdColumn] = value;
+                    return this.columnTaxYearId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tableToStockVoucherFile.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tableToStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ToStockVoucherFileRowChangeEvent : global::System.EventArgs {
-            
-            private ToStockVoucherFileRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRowChangeEvent(ToStockVoucherFileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ToStockVoucherFileRow Row {
+            public global::System.Data.DataColumn TaxYearNameColumn {
                 get {
-                    return this.eventRow;
+                    return this.columnTaxYearName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
                 get {
-                    return this.eventAction;
+                    return this.Rows.Count;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ByProductStockVoucherFileRow this[int index] {
+                get {
+                    return ((ByProductStockVoucherFileRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductManufacturingDataSet.ByProductStockVoucherFileRowChangeEventHandler ByProductStockVoucherFileRowChanging;
+            
+            public event ProductManufacturingDataSet.ByProductStockVoucherFileRowChangeEventHandler ByProductStockVoucherFileRowChanged;
+            
+            public event ProductManufacturingDataSet.ByProductStockVoucherFileRowChangeEventHandler ByProductStockVoucherFileRowDeleting;
+            
+            public event ProductManufacturingDataSet.ByProductStockVoucherFileRowChangeEventHandler ByProductStockVoucherFileRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddByProductStockVoucherFileRow(ByProductStockVoucherFileRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ByProductStockVoucherFileRow FindById(int Id) {
+                return ((ByProductStockVoucherFileRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ByProductStockVoucherFileDataTable cln = ((ByProductStockVoucherFileDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ByProductStockVoucherFileDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ByProductStockVoucherFileRow NewByProductStockVoucherFileRow() {
+                return ((ByProductStockVoucherFileRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ByProductStockVoucherFileRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ByProductStockVoucherFileRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ByProductStockVoucherFileRowChanged != null)) {
+                    this.ByProductStockVoucherFileRowChanged(this, new ByProductStockVoucherFileRowChangeEvent(((ByProductStockVoucherFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ByProductStockVoucherFileRowChanging != null)) {
+                    this.ByProductStockVoucherFileRowChanging(this, new ByProductStockVoucherFileRowChangeEvent(((ByProductStockVoucherFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ByProductStockVoucherFileRowDeleted != null)) {
+                    this.ByProductStockVoucherFileRowDeleted(this, new ByProductStockVoucherFileRowChangeEvent(((ByProductStockVoucherFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ByProductStockVoucherFileRowDeleting != null)) {
+                    this.ByProductStockVoucherFileRowDeleting(this, new ByProductStockVoucherFileRowChangeEvent(((ByProductStockVoucherFileRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveByProductStockVoucherFileRow(ByProductStockVoucherFileRow row) {
+                this.Rows.Remove(row);
             }
         }
         
@@ -1973,6 +1642,8 @@ namespace RalbeRio.Stock {
         public partial class StockMoveBookingTypeInDataTable : global::System.Data.TypedTableBase<StockMoveBookingTypeInRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeInDataTable() {
@@ -2002,6 +1673,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2054,12 +1732,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2123,61 +1804,6 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class StockMoveBookingTypeInRow : global::System.Data.DataRow {
-            
-            private StockMoveBookingTypeInDataTable tableStockMoveBookingTypeIn;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal StockMoveBookingTypeInRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableStockMoveBookingTypeIn = ((StockMoveBookingTypeInDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableStockMoveBookingTypeIn.IdColumn]));
-                }
-                set {
-                    this[this.tableStockMoveBookingTypeIn.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class StockMoveBookingTypeInRowChangeEvent : global::System.EventArgs {
-            
-            private StockMoveBookingTypeInRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveBookingTypeInRowChangeEvent(StockMoveBookingTypeInRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveBookingTypeInRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -2185,6 +1811,8 @@ namespace RalbeRio.Stock {
         public partial class StockMoveBookingTypeOutDataTable : global::System.Data.TypedTableBase<StockMoveBookingTypeOutRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeOutDataTable() {
@@ -2214,6 +1842,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2266,12 +1901,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2335,61 +1973,6 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class StockMoveBookingTypeOutRow : global::System.Data.DataRow {
-            
-            private StockMoveBookingTypeOutDataTable tableStockMoveBookingTypeOut;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal StockMoveBookingTypeOutRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableStockMoveBookingTypeOut = ((StockMoveBookingTypeOutDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableStockMoveBookingTypeOut.IdColumn]));
-                }
-                set {
-                    this[this.tableStockMoveBookingTypeOut.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class StockMoveBookingTypeOutRowChangeEvent : global::System.EventArgs {
-            
-            private StockMoveBookingTypeOutRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveBookingTypeOutRowChangeEvent(StockMoveBookingTypeOutRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveBookingTypeOutRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -2397,6 +1980,8 @@ namespace RalbeRio.Stock {
         public partial class StockDataTable : global::System.Data.TypedTableBase<StockRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
@@ -2426,6 +2011,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2478,12 +2070,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2543,61 +2138,6 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveStockRow(StockRow row) {
                 this.Rows.Remove(row);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class StockRow : global::System.Data.DataRow {
-            
-            private StockDataTable tableStock;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal StockRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableStock = ((StockDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableStock.IdColumn]));
-                }
-                set {
-                    this[this.tableStock.IdColumn] = value;
-                }
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class StockRowChangeEvent : global::System.EventArgs {
-            
-            private StockRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRowChangeEvent(StockRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
             }
         }
         
@@ -2676,17 +2216,6 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCheckStockMoveRow(CheckStockMoveRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CheckStockMoveRow AddCheckStockMoveRow(int TypeId) {
-                CheckStockMoveRow rowCheckStockMoveRow = ((CheckStockMoveRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        TypeId};
-                rowCheckStockMoveRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowCheckStockMoveRow);
-                return rowCheckStockMoveRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2782,6 +2311,1307 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CurrencyDataTable : global::System.Data.TypedTableBase<CurrencyRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyDataTable() {
+                this.TableName = "Currency";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CurrencyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow this[int index] {
+                get {
+                    return ((CurrencyRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductManufacturingDataSet.CurrencyRowChangeEventHandler CurrencyRowChanging;
+            
+            public event ProductManufacturingDataSet.CurrencyRowChangeEventHandler CurrencyRowChanged;
+            
+            public event ProductManufacturingDataSet.CurrencyRowChangeEventHandler CurrencyRowDeleting;
+            
+            public event ProductManufacturingDataSet.CurrencyRowChangeEventHandler CurrencyRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCurrencyRow(CurrencyRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow FindById(string Id) {
+                return ((CurrencyRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CurrencyDataTable cln = ((CurrencyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CurrencyDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow NewCurrencyRow() {
+                return ((CurrencyRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CurrencyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CurrencyRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CurrencyRowChanged != null)) {
+                    this.CurrencyRowChanged(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CurrencyRowChanging != null)) {
+                    this.CurrencyRowChanging(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CurrencyRowDeleted != null)) {
+                    this.CurrencyRowDeleted(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CurrencyRowDeleting != null)) {
+                    this.CurrencyRowDeleting(this, new CurrencyRowChangeEvent(((CurrencyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCurrencyRow(CurrencyRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ProductOperationByProductDataTable : global::System.Data.TypedTableBase<ProductOperationByProductRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnMainProductId;
+            
+            private global::System.Data.DataColumn columnByProductId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductDataTable() {
+                this.TableName = "ProductOperationByProduct";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductOperationByProductDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MainProductIdColumn {
+                get {
+                    return this.columnMainProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductIdColumn {
+                get {
+                    return this.columnByProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductRow this[int index] {
+                get {
+                    return ((ProductOperationByProductRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductManufacturingDataSet.ProductOperationByProductRowChangeEventHandler ProductOperationByProductRowChanging;
+            
+            public event ProductManufacturingDataSet.ProductOperationByProductRowChangeEventHandler ProductOperationByProductRowChanged;
+            
+            public event ProductManufacturingDataSet.ProductOperationByProductRowChangeEventHandler ProductOperationByProductRowDeleting;
+            
+            public event ProductManufacturingDataSet.ProductOperationByProductRowChangeEventHandler ProductOperationByProductRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddProductOperationByProductRow(ProductOperationByProductRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductRow FindById(int Id) {
+                return ((ProductOperationByProductRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProductOperationByProductDataTable cln = ((ProductOperationByProductDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ProductOperationByProductDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnMainProductId = base.Columns["MainProductId"];
+                this.columnByProductId = base.Columns["ByProductId"];
+                this.columnQuantity = base.Columns["Quantity"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnMainProductId = new global::System.Data.DataColumn("MainProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMainProductId);
+                this.columnByProductId = new global::System.Data.DataColumn("ByProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductRow NewProductOperationByProductRow() {
+                return ((ProductOperationByProductRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProductOperationByProductRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProductOperationByProductRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ProductOperationByProductRowChanged != null)) {
+                    this.ProductOperationByProductRowChanged(this, new ProductOperationByProductRowChangeEvent(((ProductOperationByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ProductOperationByProductRowChanging != null)) {
+                    this.ProductOperationByProductRowChanging(this, new ProductOperationByProductRowChangeEvent(((ProductOperationByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ProductOperationByProductRowDeleted != null)) {
+                    this.ProductOperationByProductRowDeleted(this, new ProductOperationByProductRowChangeEvent(((ProductOperationByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ProductOperationByProductRowDeleting != null)) {
+                    this.ProductOperationByProductRowDeleting(this, new ProductOperationByProductRowChangeEvent(((ProductOperationByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveProductOperationByProductRow(ProductOperationByProductRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CheckByProductDataTable : global::System.Data.TypedTableBase<CheckByProductRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnByProductId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductDataTable() {
+                this.TableName = "CheckByProduct";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CheckByProductDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductIdColumn {
+                get {
+                    return this.columnByProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductRow this[int index] {
+                get {
+                    return ((CheckByProductRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductManufacturingDataSet.CheckByProductRowChangeEventHandler CheckByProductRowChanging;
+            
+            public event ProductManufacturingDataSet.CheckByProductRowChangeEventHandler CheckByProductRowChanged;
+            
+            public event ProductManufacturingDataSet.CheckByProductRowChangeEventHandler CheckByProductRowDeleting;
+            
+            public event ProductManufacturingDataSet.CheckByProductRowChangeEventHandler CheckByProductRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCheckByProductRow(CheckByProductRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductRow FindById(int Id) {
+                return ((CheckByProductRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CheckByProductDataTable cln = ((CheckByProductDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CheckByProductDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnByProductId = base.Columns["ByProductId"];
+                this.columnQuantity = base.Columns["Quantity"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnByProductId = new global::System.Data.DataColumn("ByProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductRow NewCheckByProductRow() {
+                return ((CheckByProductRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CheckByProductRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CheckByProductRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CheckByProductRowChanged != null)) {
+                    this.CheckByProductRowChanged(this, new CheckByProductRowChangeEvent(((CheckByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CheckByProductRowChanging != null)) {
+                    this.CheckByProductRowChanging(this, new CheckByProductRowChangeEvent(((CheckByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CheckByProductRowDeleted != null)) {
+                    this.CheckByProductRowDeleted(this, new CheckByProductRowChangeEvent(((CheckByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CheckByProductRowDeleting != null)) {
+                    this.CheckByProductRowDeleting(this, new CheckByProductRowChangeEvent(((CheckByProductRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCheckByProductRow(CheckByProductRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class MoveIdentifierByValidityDataTable : global::System.Data.TypedTableBase<MoveIdentifierByValidityRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnIdentifierIn;
+            
+            private global::System.Data.DataColumn columnPrimaryStockpile;
+            
+            private global::System.Data.DataColumn columnSecondaryStockpile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityDataTable() {
+                this.TableName = "MoveIdentifierByValidity";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MoveIdentifierByValidityDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierInColumn {
+                get {
+                    return this.columnIdentifierIn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrimaryStockpileColumn {
+                get {
+                    return this.columnPrimaryStockpile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondaryStockpileColumn {
+                get {
+                    return this.columnSecondaryStockpile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityRow this[int index] {
+                get {
+                    return ((MoveIdentifierByValidityRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductManufacturingDataSet.MoveIdentifierByValidityRowChangeEventHandler MoveIdentifierByValidityRowChanging;
+            
+            public event ProductManufacturingDataSet.MoveIdentifierByValidityRowChangeEventHandler MoveIdentifierByValidityRowChanged;
+            
+            public event ProductManufacturingDataSet.MoveIdentifierByValidityRowChangeEventHandler MoveIdentifierByValidityRowDeleting;
+            
+            public event ProductManufacturingDataSet.MoveIdentifierByValidityRowChangeEventHandler MoveIdentifierByValidityRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddMoveIdentifierByValidityRow(MoveIdentifierByValidityRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityRow FindById(int Id) {
+                return ((MoveIdentifierByValidityRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MoveIdentifierByValidityDataTable cln = ((MoveIdentifierByValidityDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new MoveIdentifierByValidityDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnIdentifierIn = base.Columns["IdentifierIn"];
+                this.columnPrimaryStockpile = base.Columns["PrimaryStockpile"];
+                this.columnSecondaryStockpile = base.Columns["SecondaryStockpile"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnIdentifierIn = new global::System.Data.DataColumn("IdentifierIn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifierIn);
+                this.columnPrimaryStockpile = new global::System.Data.DataColumn("PrimaryStockpile", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrimaryStockpile);
+                this.columnSecondaryStockpile = new global::System.Data.DataColumn("SecondaryStockpile", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondaryStockpile);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityRow NewMoveIdentifierByValidityRow() {
+                return ((MoveIdentifierByValidityRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MoveIdentifierByValidityRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MoveIdentifierByValidityRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.MoveIdentifierByValidityRowChanged != null)) {
+                    this.MoveIdentifierByValidityRowChanged(this, new MoveIdentifierByValidityRowChangeEvent(((MoveIdentifierByValidityRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.MoveIdentifierByValidityRowChanging != null)) {
+                    this.MoveIdentifierByValidityRowChanging(this, new MoveIdentifierByValidityRowChangeEvent(((MoveIdentifierByValidityRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.MoveIdentifierByValidityRowDeleted != null)) {
+                    this.MoveIdentifierByValidityRowDeleted(this, new MoveIdentifierByValidityRowChangeEvent(((MoveIdentifierByValidityRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.MoveIdentifierByValidityRowDeleting != null)) {
+                    this.MoveIdentifierByValidityRowDeleting(this, new MoveIdentifierByValidityRowChangeEvent(((MoveIdentifierByValidityRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveMoveIdentifierByValidityRow(MoveIdentifierByValidityRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class PluginParamRow : global::System.Data.DataRow {
+            
+            private PluginParamDataTable tablePluginParam;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PluginParamRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePluginParam = ((PluginParamDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid Id {
+                get {
+                    return ((global::System.Guid)(this[this.tablePluginParam.IdColumn]));
+                }
+                set {
+                    this[this.tablePluginParam.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tablePluginParam.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PluginParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePluginParam.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tablePluginParam.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tablePluginParam.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ProductNameRow : global::System.Data.DataRow {
+            
+            private ProductNameDataTable tableProductName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductNameRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProductName = ((ProductNameDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductName.IdColumn]));
+                }
+                set {
+                    this[this.tableProductName.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductOperationCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductName.ProductOperationCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductOperationCurrencyId\' in table \'ProductName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductName.ProductOperationCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Wage {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductName.WageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Wage\' in table \'ProductName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductName.WageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sign {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductName.SignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sign\' in table \'ProductName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductName.SignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductOperationCurrencyIdNull() {
+                return this.IsNull(this.tableProductName.ProductOperationCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductOperationCurrencyIdNull() {
+                this[this.tableProductName.ProductOperationCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWageNull() {
+                return this.IsNull(this.tableProductName.WageColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWageNull() {
+                this[this.tableProductName.WageColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSignNull() {
+                return this.IsNull(this.tableProductName.SignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSignNull() {
+                this[this.tableProductName.SignColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class GetSumOutAmountRow : global::System.Data.DataRow {
+            
+            private GetSumOutAmountDataTable tableGetSumOutAmount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GetSumOutAmountRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGetSumOutAmount = ((GetSumOutAmountDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableGetSumOutAmount.IdColumn]));
+                }
+                set {
+                    this[this.tableGetSumOutAmount.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Value {
+                get {
+                    return ((decimal)(this[this.tableGetSumOutAmount.ValueColumn]));
+                }
+                set {
+                    this[this.tableGetSumOutAmount.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    return ((decimal)(this[this.tableGetSumOutAmount.RateColumn]));
+                }
+                set {
+                    this[this.tableGetSumOutAmount.RateColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ProductOperationInputProductRow : global::System.Data.DataRow {
+            
+            private ProductOperationInputProductDataTable tableProductOperationInputProduct;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductOperationInputProductRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProductOperationInputProduct = ((ProductOperationInputProductDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductOperationInputProduct.IdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputProductId {
+                get {
+                    return ((int)(this[this.tableProductOperationInputProduct.InputProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.InputProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    return ((decimal)(this[this.tableProductOperationInputProduct.QuantityColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockCurrencyId {
+                get {
+                    return ((string)(this[this.tableProductOperationInputProduct.StockCurrencyIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.StockCurrencyIdColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class InputProductStockVoucherFileRow : global::System.Data.DataRow {
+            
+            private InputProductStockVoucherFileDataTable tableInputProductStockVoucherFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal InputProductStockVoucherFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableInputProductStockVoucherFile = ((InputProductStockVoucherFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableInputProductStockVoucherFile.IdColumn]));
+                }
+                set {
+                    this[this.tableInputProductStockVoucherFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    return ((int)(this[this.tableInputProductStockVoucherFile.TaxYearIdColumn]));
+                }
+                set {
+                    this[this.tableInputProductStockVoucherFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInputProductStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'InputProductStockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInputProductStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableInputProductStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableInputProductStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class MainProductStockVoucherFileRow : global::System.Data.DataRow {
+            
+            private MainProductStockVoucherFileDataTable tableMainProductStockVoucherFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MainProductStockVoucherFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMainProductStockVoucherFile = ((MainProductStockVoucherFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableMainProductStockVoucherFile.IdColumn]));
+                }
+                set {
+                    this[this.tableMainProductStockVoucherFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    return ((int)(this[this.tableMainProductStockVoucherFile.TaxYearIdColumn]));
+                }
+                set {
+                    this[this.tableMainProductStockVoucherFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableMainProductStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'MainProductStockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMainProductStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableMainProductStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableMainProductStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ByProductStockVoucherFileRow : global::System.Data.DataRow {
+            
+            private ByProductStockVoucherFileDataTable tableByProductStockVoucherFile;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ByProductStockVoucherFileRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableByProductStockVoucherFile = ((ByProductStockVoucherFileDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableByProductStockVoucherFile.IdColumn]));
+                }
+                set {
+                    this[this.tableByProductStockVoucherFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    return ((int)(this[this.tableByProductStockVoucherFile.TaxYearIdColumn]));
+                }
+                set {
+                    this[this.tableByProductStockVoucherFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableByProductStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'ByProductStockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableByProductStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableByProductStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableByProductStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class StockMoveBookingTypeInRow : global::System.Data.DataRow {
+            
+            private StockMoveBookingTypeInDataTable tableStockMoveBookingTypeIn;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal StockMoveBookingTypeInRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableStockMoveBookingTypeIn = ((StockMoveBookingTypeInDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableStockMoveBookingTypeIn.IdColumn]));
+                }
+                set {
+                    this[this.tableStockMoveBookingTypeIn.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveBookingTypeIn.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMoveBookingTypeIn\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingTypeIn.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMoveBookingTypeIn.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMoveBookingTypeIn.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class StockMoveBookingTypeOutRow : global::System.Data.DataRow {
+            
+            private StockMoveBookingTypeOutDataTable tableStockMoveBookingTypeOut;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal StockMoveBookingTypeOutRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableStockMoveBookingTypeOut = ((StockMoveBookingTypeOutDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableStockMoveBookingTypeOut.IdColumn]));
+                }
+                set {
+                    this[this.tableStockMoveBookingTypeOut.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveBookingTypeOut.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMoveBookingTypeOut\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingTypeOut.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMoveBookingTypeOut.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMoveBookingTypeOut.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class StockRow : global::System.Data.DataRow {
+            
+            private StockDataTable tableStock;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal StockRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableStock = ((StockDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableStock.IdColumn]));
+                }
+                set {
+                    this[this.tableStock.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class CheckStockMoveRow : global::System.Data.DataRow {
@@ -2807,28 +3637,508 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    try {
-                        return ((int)(this[this.tableCheckStockMove.TypeIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'CheckStockMove\' is DBNull.", e);
-                    }
+                    return ((int)(this[this.tableCheckStockMove.TypeIdColumn]));
                 }
                 set {
                     this[this.tableCheckStockMove.TypeIdColumn] = value;
                 }
             }
             
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CurrencyRow : global::System.Data.DataRow {
+            
+            private CurrencyDataTable tableCurrency;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeIdNull() {
-                return this.IsNull(this.tableCheckStockMove.TypeIdColumn);
+            internal CurrencyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCurrency = ((CurrencyDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTypeIdNull() {
-                this[this.tableCheckStockMove.TypeIdColumn] = global::System.Convert.DBNull;
+            public string Id {
+                get {
+                    return ((string)(this[this.tableCurrency.IdColumn]));
+                }
+                set {
+                    this[this.tableCurrency.IdColumn] = value;
+                }
             }
             
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ProductOperationByProductRow : global::System.Data.DataRow {
+            
+            private ProductOperationByProductDataTable tableProductOperationByProduct;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductOperationByProductRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProductOperationByProduct = ((ProductOperationByProductDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductOperationByProduct.IdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationByProduct.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MainProductId {
+                get {
+                    return ((int)(this[this.tableProductOperationByProduct.MainProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationByProduct.MainProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ByProductId {
+                get {
+                    return ((int)(this[this.tableProductOperationByProduct.ByProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationByProduct.ByProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    return ((decimal)(this[this.tableProductOperationByProduct.QuantityColumn]));
+                }
+                set {
+                    this[this.tableProductOperationByProduct.QuantityColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CheckByProductRow : global::System.Data.DataRow {
+            
+            private CheckByProductDataTable tableCheckByProduct;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CheckByProductRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCheckByProduct = ((CheckByProductDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableCheckByProduct.IdColumn]));
+                }
+                set {
+                    this[this.tableCheckByProduct.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ByProductId {
+                get {
+                    return ((int)(this[this.tableCheckByProduct.ByProductIdColumn]));
+                }
+                set {
+                    this[this.tableCheckByProduct.ByProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    return ((decimal)(this[this.tableCheckByProduct.QuantityColumn]));
+                }
+                set {
+                    this[this.tableCheckByProduct.QuantityColumn] = value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class MoveIdentifierByValidityRow : global::System.Data.DataRow {
+            
+            private MoveIdentifierByValidityDataTable tableMoveIdentifierByValidity;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MoveIdentifierByValidityRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMoveIdentifierByValidity = ((MoveIdentifierByValidityDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableMoveIdentifierByValidity.IdColumn]));
+                }
+                set {
+                    this[this.tableMoveIdentifierByValidity.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IdentifierIn {
+                get {
+                    return ((string)(this[this.tableMoveIdentifierByValidity.IdentifierInColumn]));
+                }
+                set {
+                    this[this.tableMoveIdentifierByValidity.IdentifierInColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PrimaryStockpile {
+                get {
+                    return ((decimal)(this[this.tableMoveIdentifierByValidity.PrimaryStockpileColumn]));
+                }
+                set {
+                    this[this.tableMoveIdentifierByValidity.PrimaryStockpileColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SecondaryStockpile {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMoveIdentifierByValidity.SecondaryStockpileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryStockpile\' in table \'MoveIdentifierByValidity\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveIdentifierByValidity.SecondaryStockpileColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryStockpileNull() {
+                return this.IsNull(this.tableMoveIdentifierByValidity.SecondaryStockpileColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryStockpileNull() {
+                this[this.tableMoveIdentifierByValidity.SecondaryStockpileColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class PluginParamRowChangeEvent : global::System.EventArgs {
+            
+            private PluginParamRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PluginParamRowChangeEvent(PluginParamRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PluginParamRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ProductNameRowChangeEvent : global::System.EventArgs {
+            
+            private ProductNameRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductNameRowChangeEvent(ProductNameRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductNameRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class GetSumOutAmountRowChangeEvent : global::System.EventArgs {
+            
+            private GetSumOutAmountRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GetSumOutAmountRowChangeEvent(GetSumOutAmountRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GetSumOutAmountRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ProductOperationInputProductRowChangeEvent : global::System.EventArgs {
+            
+            private ProductOperationInputProductRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationInputProductRowChangeEvent(ProductOperationInputProductRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationInputProductRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class InputProductStockVoucherFileRowChangeEvent : global::System.EventArgs {
+            
+            private InputProductStockVoucherFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InputProductStockVoucherFileRowChangeEvent(InputProductStockVoucherFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InputProductStockVoucherFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class MainProductStockVoucherFileRowChangeEvent : global::System.EventArgs {
+            
+            private MainProductStockVoucherFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MainProductStockVoucherFileRowChangeEvent(MainProductStockVoucherFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MainProductStockVoucherFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ByProductStockVoucherFileRowChangeEvent : global::System.EventArgs {
+            
+            private ByProductStockVoucherFileRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ByProductStockVoucherFileRowChangeEvent(ByProductStockVoucherFileRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ByProductStockVoucherFileRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class StockMoveBookingTypeInRowChangeEvent : global::System.EventArgs {
+            
+            private StockMoveBookingTypeInRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockMoveBookingTypeInRowChangeEvent(StockMoveBookingTypeInRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockMoveBookingTypeInRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class StockMoveBookingTypeOutRowChangeEvent : global::System.EventArgs {
+            
+            private StockMoveBookingTypeOutRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockMoveBookingTypeOutRowChangeEvent(StockMoveBookingTypeOutRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockMoveBookingTypeOutRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class StockRowChangeEvent : global::System.EventArgs {
+            
+            private StockRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockRowChangeEvent(StockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StockRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -2861,10 +4171,314 @@ namespace RalbeRio.Stock {
             }
         }
         
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class CurrencyRowChangeEvent : global::System.EventArgs {
+            
+            private CurrencyRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRowChangeEvent(CurrencyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurrencyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ProductOperationByProductRowChangeEvent : global::System.EventArgs {
+            
+            private ProductOperationByProductRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductRowChangeEvent(ProductOperationByProductRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductOperationByProductRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class CheckByProductRowChangeEvent : global::System.EventArgs {
+            
+            private CheckByProductRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductRowChangeEvent(CheckByProductRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CheckByProductRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class MoveIdentifierByValidityRowChangeEvent : global::System.EventArgs {
+            
+            private MoveIdentifierByValidityRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityRowChangeEvent(MoveIdentifierByValidityRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoveIdentifierByValidityRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class PluginParamTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PluginParamTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "PluginParam";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [PluginParam] WHERE [Id] = @Original_Id";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [PluginParam] ([Id], [Value]) VALUES (@Id, @Value);\r\nSELECT [Id], [Value] FROM [PluginParam] WHERE ([Id] = @Id)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [PluginParam] SET [Value] = @Value WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [Value] FROM [PluginParam] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE (Id = @Guid)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.PluginParamDataTable dataTable, global::System.Guid Guid) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::RalbeRio.Stock.ProductManufacturingDataSet.PluginParamDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::RalbeRio.Stock.ProductManufacturingDataSet dataSet) {
+            return this.Adapter.Update(dataSet, "PluginParam");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
+        }
+        
+    }
     
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
@@ -2900,7 +4514,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -2927,7 +4541,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -2994,18 +4608,169 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductOperationCurrencyId], [Wage], [Sign] FROM dbo.ProductName";
+            this._commandCollection[0].CommandText = "SELECT po.ProductId AS Id, po.CurrencyId AS ProductOperationCurrencyId, po.Wage, ms.Sign FROM dbo.ProductOperation po INNER JOIN dbo.Product p ON p.Id = po.ProductId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE (po.ProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Default", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.ProductNameDataTable dataTable, bool Default, int ProductId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.ProductNameDataTable dataTable, string LanguageId, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(Default));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
+            }
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ProductId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class GetSumOutAmountTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GetSumOutAmountTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "GetSumOutAmount";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT m.Id, ISNULL(m.Value, 0) AS Value, ISNULL(m.Rate, 1) AS Rate FROM dbo.Move m INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId WHERE (sm.AvatarId = @StockMoveOutAvatarId)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.GetSumOutAmountDataTable dataTable, int StockMoveOutAvatarId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveOutAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3049,7 +4814,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3076,7 +4841,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3129,6 +4894,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InputProductId", "InputProductId");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("StockCurrencyId", "StockCurrencyId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3142,14 +4908,14 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [InputProductId], [Quantity] FROM dbo.ProductOperationInputProduct";
+            this._commandCollection[0].CommandText = "SELECT ip.Id, ip.InputProductId, ip.Quantity, p.StockCurrencyId FROM dbo.ProductOperationInputProduct ip INNER JOIN dbo.Product p ON p.Id = ip.InputProductId WHERE (ip.MainProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.ProductOperationInputProductDataTable dataTable, int ProductId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.ProductOperationInputProductDataTable dataTable, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
@@ -3167,7 +4933,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class GetSumOutAmountTableAdapter : global::System.ComponentModel.Component {
+    public partial class InputProductStockVoucherFileTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -3180,7 +4946,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public GetSumOutAmountTableAdapter() {
+        public InputProductStockVoucherFileTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -3195,7 +4961,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3222,7 +4988,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3271,10 +5037,10 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "GetSumOutAmount";
+            tableMapping.DataSetTable = "InputProductStockVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
-            tableMapping.ColumnMappings.Add("MoveItemAmount", "MoveItemAmount");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3288,16 +5054,18 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CurrencyId], [MoveItemAmount] FROM dbo.GetSumOutAmount";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName FROM dbo.StockVoucherFile INNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.StockId = @StockId) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.GetSumOutAmountDataTable dataTable, int StockMoveOutAvatarId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.InputProductStockVoucherFileDataTable dataTable, int StockId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveOutAvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3313,7 +5081,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class PluginParamTableAdapter : global::System.ComponentModel.Component {
+    public partial class MainProductStockVoucherFileTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -3326,7 +5094,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public PluginParamTableAdapter() {
+        public MainProductStockVoucherFileTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -3341,7 +5109,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3368,7 +5136,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3417,26 +5185,11 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PluginParam";
+            tableMapping.DataSetTable = "MainProductStockVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PluginParam WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PluginParam ([Value]) VALUES (@Value); SELECT [Id], [Value] FROM dbo.PluginParam WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PluginParam SET [Value] = @Value WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3449,16 +5202,18 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Value] FROM dbo.PluginParam";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName FROM dbo.StockVoucherFile INNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.StockId = @StockId) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.PluginParamDataTable dataTable, global::System.Guid Guid) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.MainProductStockVoucherFileDataTable dataTable, int StockId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.Guid)(Guid));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3466,25 +5221,581 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             return returnValue;
         }
         
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class ByProductStockVoucherFileTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ProductManufacturingDataSet.PluginParamDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
+        public ByProductStockVoucherFileTableAdapter() {
+            this.ClearBeforeFill = true;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ProductManufacturingDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "PluginParam");
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "ByProductStockVoucherFile";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName FROM dbo.StockVoucherFile INNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.StockId = @StockId) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY TaxYear.StartDate DESC";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.ByProductStockVoucherFileDataTable dataTable, int StockId, int ContoUserId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class StockMoveBookingTypeInTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public StockMoveBookingTypeInTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "StockMoveBookingTypeIn";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType WHERE (Side > 0) ORDER BY Name";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.StockMoveBookingTypeInDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class StockMoveBookingTypeOutTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public StockMoveBookingTypeOutTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "StockMoveBookingTypeOut";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType WHERE (Side < 0) ORDER BY Name";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.StockMoveBookingTypeOutDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class StockTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public StockTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Stock";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.StockDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -3523,7 +5834,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3550,7 +5861,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3615,14 +5926,14 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TypeId] FROM dbo.CheckStockMove";
+            this._commandCollection[0].CommandText = "SELECT Id, TypeId FROM dbo.StockMove WHERE (Id = @AId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.CheckStockMoveDataTable dataTable, int AId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.CheckStockMoveDataTable dataTable, int AId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AId));
             if ((this.ClearBeforeFill == true)) {
@@ -3640,7 +5951,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class StockTableAdapter : global::System.ComponentModel.Component {
+    public partial class CurrencyTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -3653,7 +5964,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public StockTableAdapter() {
+        public CurrencyTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -3668,7 +5979,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3695,7 +6006,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3744,7 +6055,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "Stock";
+            tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -3759,13 +6070,13 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.StockDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.CurrencyDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -3782,7 +6093,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class FromStockVoucherFileTableAdapter : global::System.ComponentModel.Component {
+    public partial class ProductOperationByProductTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -3795,7 +6106,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public FromStockVoucherFileTableAdapter() {
+        public ProductOperationByProductTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -3810,7 +6121,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3837,7 +6148,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -3886,9 +6197,11 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "FromStockVoucherFile";
+            tableMapping.DataSetTable = "ProductOperationByProduct";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("MainProductId", "MainProductId");
+            tableMapping.ColumnMappings.Add("ByProductId", "ByProductId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3902,18 +6215,16 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.FromStockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT Id, MainProductId, ByProductId, Quantity FROM dbo.ProductOperationByProduct WHERE (MainProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromStockCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.FromStockVoucherFileDataTable dataTable, int FromStockCombo, int ContoUserId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.ProductOperationByProductDataTable dataTable, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromStockCombo));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3929,7 +6240,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class ToStockVoucherFileTableAdapter : global::System.ComponentModel.Component {
+    public partial class CheckByProductTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -3942,7 +6253,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public ToStockVoucherFileTableAdapter() {
+        public CheckByProductTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -3957,7 +6268,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -3984,7 +6295,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4033,9 +6344,10 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "ToStockVoucherFile";
+            tableMapping.DataSetTable = "CheckByProduct";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("ByProductId", "ByProductId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4049,18 +6361,16 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.ToStockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT Id, ByProductId, Quantity FROM dbo.ProductOperationByProduct WHERE (MainProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToStockCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.ToStockVoucherFileDataTable dataTable, int ToStockCombo, int ContoUserId) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.CheckByProductDataTable dataTable, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ToStockCombo));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4076,7 +6386,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class StockMoveBookingTypeOutTableAdapter : global::System.ComponentModel.Component {
+    public partial class MoveIdentifierByValidityTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
@@ -4089,7 +6399,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         private bool _clearBeforeFill;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public StockMoveBookingTypeOutTableAdapter() {
+        public MoveIdentifierByValidityTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -4104,7 +6414,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -4131,7 +6441,7 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        public global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -4180,8 +6490,11 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "StockMoveBookingTypeOut";
+            tableMapping.DataSetTable = "MoveIdentifierByValidity";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("IdentifierIn", "IdentifierIn");
+            tableMapping.ColumnMappings.Add("PrimaryStockpile", "PrimaryStockpile");
+            tableMapping.ColumnMappings.Add("SecondaryStockpile", "SecondaryStockpile");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4195,156 +6508,18 @@ namespace RalbeRio.Stock.ProductManufacturingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingTypeOut";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.IdentifierIn, m.PrimaryStockpile, m.SecondaryStockpile FROM dbo.Move m INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId WHERE (m.ProductId = @ProductId) AND (f.StockId = @StockId) AND (sm.Side = 1) AND (m.IdentifierIn IS NOT NULL) AND (m.PrimaryStockpile > 0) ORDER BY CASE WHEN m.Valid IS NULL THEN 1 ELSE 0 END, m.Valid, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.StockMoveBookingTypeOutDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.ProductManufacturingDataSet.MoveIdentifierByValidityDataTable dataTable, int ProductId, int StockId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-    }
-    
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    public partial class StockMoveBookingTypeInTableAdapter : global::System.ComponentModel.Component {
-        
-        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
-        
-        private global::System.Data.SqlClient.SqlConnection _connection;
-        
-        private global::System.Data.SqlClient.SqlTransaction _transaction;
-        
-        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
-        
-        private bool _clearBeforeFill;
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public StockMoveBookingTypeInTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-                if ((this.Adapter.InsertCommand != null)) {
-                    this.Adapter.InsertCommand.Connection = value;
-                }
-                if ((this.Adapter.DeleteCommand != null)) {
-                    this.Adapter.DeleteCommand.Connection = value;
-                }
-                if ((this.Adapter.UpdateCommand != null)) {
-                    this.Adapter.UpdateCommand.Connection = value;
-                }
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    if ((this.CommandCollection[i] != null)) {
-                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
-                    }
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
-            get {
-                return this._transaction;
-            }
-            set {
-                this._transaction = value;
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.DeleteCommand != null))) {
-                    this.Adapter.DeleteCommand.Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.InsertCommand != null))) {
-                    this.Adapter.InsertCommand.Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.UpdateCommand != null))) {
-                    this.Adapter.UpdateCommand.Transaction = this._transaction;
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
-            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
-            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "StockMoveBookingTypeIn";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            this._adapter.TableMappings.Add(tableMapping);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingTypeIn";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductManufacturingDataSet.StockMoveBookingTypeInDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StockId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

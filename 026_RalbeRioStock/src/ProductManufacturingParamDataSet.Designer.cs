@@ -266,86 +266,6 @@ namespace RalbeRio.Stock {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ParamRow : global::System.Data.DataRow {
-            
-            private ParamDataTable tableParam;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ParamRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableParam = ((ParamDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableParam.IdColumn]));
-                }
-                set {
-                    this[this.tableParam.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableParam.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Param\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableParam.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableParam.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableParam.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ParamRowChangeEvent : global::System.EventArgs {
-            
-            private ParamRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParamRowChangeEvent(ParamRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParamRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -371,6 +291,26 @@ namespace RalbeRio.Stock {
             private global::System.Data.DataColumn columnToBookingId;
             
             private global::System.Data.DataColumn columnIsOnlyOut;
+            
+            private global::System.Data.DataColumn columnByProductBookingId;
+            
+            private global::System.Data.DataColumn columnByProductStockId;
+            
+            private global::System.Data.DataColumn columnByProductTaxYearId;
+            
+            private global::System.Data.DataColumn columnToBookingText;
+            
+            private global::System.Data.DataColumn columnFromBookingText;
+            
+            private global::System.Data.DataColumn columnByBookingText;
+            
+            private global::System.Data.DataColumn columnProductInCheckbox;
+            
+            private global::System.Data.DataColumn columnByProductCheckbox;
+            
+            private global::System.Data.DataColumn columnCopyPartner;
+            
+            private global::System.Data.DataColumn columnCopyReference;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ParamItemDataTable() {
@@ -467,6 +407,76 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductBookingIdColumn {
+                get {
+                    return this.columnByProductBookingId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductStockIdColumn {
+                get {
+                    return this.columnByProductStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductTaxYearIdColumn {
+                get {
+                    return this.columnByProductTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToBookingTextColumn {
+                get {
+                    return this.columnToBookingText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromBookingTextColumn {
+                get {
+                    return this.columnFromBookingText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByBookingTextColumn {
+                get {
+                    return this.columnByBookingText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductInCheckboxColumn {
+                get {
+                    return this.columnProductInCheckbox;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductCheckboxColumn {
+                get {
+                    return this.columnByProductCheckbox;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyPartnerColumn {
+                get {
+                    return this.columnCopyPartner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyReferenceColumn {
+                get {
+                    return this.columnCopyReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -543,6 +553,16 @@ namespace RalbeRio.Stock {
                 this.columnFromBookingId = base.Columns["FromBookingId"];
                 this.columnToBookingId = base.Columns["ToBookingId"];
                 this.columnIsOnlyOut = base.Columns["IsOnlyOut"];
+                this.columnByProductBookingId = base.Columns["ByProductBookingId"];
+                this.columnByProductStockId = base.Columns["ByProductStockId"];
+                this.columnByProductTaxYearId = base.Columns["ByProductTaxYearId"];
+                this.columnToBookingText = base.Columns["ToBookingText"];
+                this.columnFromBookingText = base.Columns["FromBookingText"];
+                this.columnByBookingText = base.Columns["ByBookingText"];
+                this.columnProductInCheckbox = base.Columns["ProductInCheckbox"];
+                this.columnByProductCheckbox = base.Columns["ByProductCheckbox"];
+                this.columnCopyPartner = base.Columns["CopyPartner"];
+                this.columnCopyReference = base.Columns["CopyReference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -567,6 +587,26 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnToBookingId);
                 this.columnIsOnlyOut = new global::System.Data.DataColumn("IsOnlyOut", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsOnlyOut);
+                this.columnByProductBookingId = new global::System.Data.DataColumn("ByProductBookingId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductBookingId);
+                this.columnByProductStockId = new global::System.Data.DataColumn("ByProductStockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductStockId);
+                this.columnByProductTaxYearId = new global::System.Data.DataColumn("ByProductTaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductTaxYearId);
+                this.columnToBookingText = new global::System.Data.DataColumn("ToBookingText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToBookingText);
+                this.columnFromBookingText = new global::System.Data.DataColumn("FromBookingText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromBookingText);
+                this.columnByBookingText = new global::System.Data.DataColumn("ByBookingText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByBookingText);
+                this.columnProductInCheckbox = new global::System.Data.DataColumn("ProductInCheckbox", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductInCheckbox);
+                this.columnByProductCheckbox = new global::System.Data.DataColumn("ByProductCheckbox", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductCheckbox);
+                this.columnCopyPartner = new global::System.Data.DataColumn("CopyPartner", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyPartner);
+                this.columnCopyReference = new global::System.Data.DataColumn("CopyReference", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopyReference);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -627,6 +667,56 @@ namespace RalbeRio.Stock {
             public void RemoveParamItemRow(ParamItemRow row) {
                 this.Rows.Remove(row);
             }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ParamRow : global::System.Data.DataRow {
+            
+            private ParamDataTable tableParam;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ParamRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableParam = ((ParamDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableParam.IdColumn]));
+                }
+                set {
+                    this[this.tableParam.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableParam.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Param\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParam.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableParam.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableParam.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -788,6 +878,156 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ByProductBookingId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParamItem.ByProductBookingIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductBookingId\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ByProductBookingIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ByProductStockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParamItem.ByProductStockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductStockId\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ByProductStockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ByProductTaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableParamItem.ByProductTaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductTaxYearId\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ByProductTaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ToBookingText {
+                get {
+                    try {
+                        return ((string)(this[this.tableParamItem.ToBookingTextColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToBookingText\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ToBookingTextColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FromBookingText {
+                get {
+                    try {
+                        return ((string)(this[this.tableParamItem.FromBookingTextColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromBookingText\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.FromBookingTextColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ByBookingText {
+                get {
+                    try {
+                        return ((string)(this[this.tableParamItem.ByBookingTextColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByBookingText\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ByBookingTextColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ProductInCheckbox {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParamItem.ProductInCheckboxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductInCheckbox\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ProductInCheckboxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ByProductCheckbox {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParamItem.ByProductCheckboxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductCheckbox\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.ByProductCheckboxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyPartner {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParamItem.CopyPartnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyPartner\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.CopyPartnerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CopyReference {
+                get {
+                    try {
+                        return ((bool)(this[this.tableParamItem.CopyReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CopyReference\' in table \'ParamItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableParamItem.CopyReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParamIdNull() {
                 return this.IsNull(this.tableParamItem.ParamIdColumn);
             }
@@ -877,6 +1117,136 @@ namespace RalbeRio.Stock {
                 this[this.tableParamItem.IsOnlyOutColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductBookingIdNull() {
+                return this.IsNull(this.tableParamItem.ByProductBookingIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductBookingIdNull() {
+                this[this.tableParamItem.ByProductBookingIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductStockIdNull() {
+                return this.IsNull(this.tableParamItem.ByProductStockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductStockIdNull() {
+                this[this.tableParamItem.ByProductStockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductTaxYearIdNull() {
+                return this.IsNull(this.tableParamItem.ByProductTaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductTaxYearIdNull() {
+                this[this.tableParamItem.ByProductTaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToBookingTextNull() {
+                return this.IsNull(this.tableParamItem.ToBookingTextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToBookingTextNull() {
+                this[this.tableParamItem.ToBookingTextColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromBookingTextNull() {
+                return this.IsNull(this.tableParamItem.FromBookingTextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromBookingTextNull() {
+                this[this.tableParamItem.FromBookingTextColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByBookingTextNull() {
+                return this.IsNull(this.tableParamItem.ByBookingTextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByBookingTextNull() {
+                this[this.tableParamItem.ByBookingTextColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductInCheckboxNull() {
+                return this.IsNull(this.tableParamItem.ProductInCheckboxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductInCheckboxNull() {
+                this[this.tableParamItem.ProductInCheckboxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductCheckboxNull() {
+                return this.IsNull(this.tableParamItem.ByProductCheckboxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductCheckboxNull() {
+                this[this.tableParamItem.ByProductCheckboxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyPartnerNull() {
+                return this.IsNull(this.tableParamItem.CopyPartnerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyPartnerNull() {
+                this[this.tableParamItem.CopyPartnerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCopyReferenceNull() {
+                return this.IsNull(this.tableParamItem.CopyReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCopyReferenceNull() {
+                this[this.tableParamItem.CopyReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ParamRowChangeEvent : global::System.EventArgs {
+            
+            private ParamRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParamRowChangeEvent(ParamRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParamRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>

@@ -22,6 +22,7 @@ using RalbeRio.Intrastat;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.GALREFEN;
 using RalbeRio.Invoice.UI;
+using RalbeRio.Link.UI.Category;
 using CategoryBrowserHandler = RalbeRio.Link.CategoryBrowserHandler;
 using RalbeRio.Link.UI.Collector;
 using RalbeRio.Notification.UI;

@@ -9,6 +9,7 @@ using WelnoLix.UI.Payable;
 using WelnoLix.UI.Receivable;
 using WelnoLix.UI.Reports;
 using WelnoLix.UI.TaxDeclaration;
+using WelnoLix.UI.VatReturn;
 using RalbeRio.Frame;
 using Jalsanex.Widget;
 using System;
@@ -20,6 +21,7 @@ using FinanceCashFlowReportDialog = WelnoLix.Reports.FinanceCashFlowReportDialog
 using GroupTaxMemberFormHandler = WelnoLix.VatReturn.GroupTaxMemberFormHandler;
 using CollectorSheetReportDialog = RalbeRio.Ledger.UI.Reports.CollectorSheetReportDialog;
 using FinanceItemTemplateSettings = WelnoLix.Browsers.FinanceItemTemplateBrowserSettings;
+using FinanceTaxEUReportDialog = WelnoLix.Reports.FinanceTaxEUReportDialog;
 
 
 namespace RalbeRio

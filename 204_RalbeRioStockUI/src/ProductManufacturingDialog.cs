@@ -5,8 +5,10 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Partner;
+using RalbeRio.Sales;
 using RalbeRio.Product.UI.ProductOperation;
 using RalbeRio.Standard.UI;
 using Jalsanex.Custom;
@@ -623,7 +625,7 @@ namespace RalbeRio.Stock.UI
 			oStockMove = null;
 
             StockMoveDialogHandler sm = new StockMoveDialogHandler();
-            return (sm.InvokeDialog(this, this.mStockMoveInId, timestamp, false, true) == RecResults.Commit);
+            return (sm.InvokeDialog(this, this.mStockMoveInId, timestamp, false, true) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -801,7 +803,7 @@ namespace RalbeRio.Stock.UI
 			oStockMove = null;
 
 		    StockMoveDialogHandler sm = new StockMoveDialogHandler();
-            return (sm.InvokeDialog(this, this.mStockMoveOutId, timestamp, false, true) == RecResults.Commit);
+            return (sm.InvokeDialog(this, this.mStockMoveOutId, timestamp, false, true) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -901,7 +903,7 @@ namespace RalbeRio.Stock.UI
 			oStockMove = null;
 
             StockMoveDialogHandler sm = new StockMoveDialogHandler();
-            return (sm.InvokeDialog(this, this.mStockMoveInId, timestamp, false, true) == RecResults.Commit);
+            return (sm.InvokeDialog(this, this.mStockMoveInId, timestamp, false, true) == RecResults.Success);
 		}
 		#endregion
 

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalsanex.Base;
-using Jalsanex.Config;
+using Jalsanex.Profile;
 using RalbeRio;
 using RalbeRio.Frame;
 using Tests.Base;

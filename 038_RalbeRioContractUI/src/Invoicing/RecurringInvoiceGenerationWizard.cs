@@ -188,7 +188,7 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
 
                 // Defaults the completion date to the run date only for the at-invoice-creation
                 // rule, and only when it is empty, so a date the user entered survives a revisit.
-                if (occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.AtInvoiceCreation.ToInt()
+                if (occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.GivenAtInvoicing.ToInt()
                     && occurrence.IsCompletionDateNull())
                 {
                     occurrence.CompletionDate = occurrence.RunAt.Date;
@@ -200,7 +200,7 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
                 // decides only for the remaining values.
                 var periodFormat = periodTextFormat switch
                 {
-                    RecurrencePeriodTextFormat.Value.YearMonthName => RecurrencePeriodFormatter.PeriodFormat.Custom,
+                    RecurrencePeriodTextFormat.Value.YearAndMonthName => RecurrencePeriodFormatter.PeriodFormat.Custom,
                     RecurrencePeriodTextFormat.Value.DateRange => RecurrencePeriodFormatter.PeriodFormat.From_To,
                     _ => (periodWithNameRadioGroup.EditValue is true) ? RecurrencePeriodFormatter.PeriodFormat.Custom
                         : RecurrencePeriodFormatter.PeriodFormat.From_To,
@@ -254,7 +254,7 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
 
             // Stops at the first at-invoice-creation schedule without a completion date and names
             // it in the error.
-            if (occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.AtInvoiceCreation.ToInt()
+            if (occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.GivenAtInvoicing.ToInt()
                 && occurrence.IsCompletionDateNull())
             {
                 e.Valid = false;
@@ -268,7 +268,7 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
     {
         var occurrence = periodGridView.GetDataRow(rowHandle) as RecurringInvoiceLookUpDataSet.OccurrenceRow;
         return occurrence != null
-            && occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.AtInvoiceCreation.ToInt();
+            && occurrence.CompletionDateRuleId == RecurrenceCompletionDateRule.Value.GivenAtInvoicing.ToInt();
     }
 
     private void periodGridView_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
@@ -299,7 +299,7 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
                 as RecurringInvoiceLookUpDataSet.OccurrenceRow;
 
             if (occurrence != null
-                && occurrence.CompletionDateRuleId != RecurrenceCompletionDateRule.Value.AtInvoiceCreation.ToInt())
+                && occurrence.CompletionDateRuleId != RecurrenceCompletionDateRule.Value.GivenAtInvoicing.ToInt())
             {
                 e.DisplayText = RecurrenceCompletionDateRule.Instance.Name(
                     RecurrenceCompletionDateRule.Instance.FromInt(occurrence.CompletionDateRuleId));

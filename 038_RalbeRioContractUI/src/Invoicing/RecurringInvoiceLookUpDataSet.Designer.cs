@@ -1239,10 +1239,7 @@ namespace RalbeRio.Contract {
                 base.Columns.Add(this.columnPaymentPrompt);
                 this.columnIsSelected = new global::System.Data.DataColumn("IsSelected", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsSelected);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
                 this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
                 this.columnStateId.AllowDBNull = false;
                 this.columnIsSelected.AllowDBNull = false;
                 this.columnIsSelected.DefaultValue = ((bool)(false));

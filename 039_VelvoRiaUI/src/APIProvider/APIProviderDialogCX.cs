@@ -199,6 +199,8 @@ internal class APIProviderDialogCX : CXDialogBase
 		if (ReadOnly)
 			return;
 
+		// A new provider's row reaches the table only when its edit ends; its (temporary) Id keys the new entry.
+		BindingSourceHelper.EndEditBinding(aPIProviderBindingSource);
 		using (var input = new APIProviderConfigurationInputCX())
 		{
 			if (input.SafeShowDialog(this) == DialogResult.OK)

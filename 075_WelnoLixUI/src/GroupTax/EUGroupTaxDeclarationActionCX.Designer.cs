@@ -383,7 +383,7 @@ namespace WelnoLix.UI.GroupTax
 			// 
 			// refreshBtn
 			// 
-			this.refreshBtn.Kind = CButton.Kinds.Recalc;
+			this.refreshBtn.Kind = CButton.Kinds.Refresh;
 			resources.ApplyResources(this.refreshBtn, "refreshBtn");
 			this.refreshBtn.Name = "refreshBtn";
 			this.refreshBtn.StyleController = this.layoutControl;

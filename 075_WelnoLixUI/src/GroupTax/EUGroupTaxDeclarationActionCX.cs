@@ -345,9 +345,9 @@ namespace WelnoLix.UI.GroupTax
 					row.SetColumnError(colRowsVATRegNo.FieldName, string.Format(LocalText.MsgWarM60InvalidCountryCode, countryCode));
 				}
 
-				// Harmonized tax rows are always flagged as errors, so a single such row blocks
+				// Rows of the invalid category are always flagged as errors, so a single such row blocks
 				// the export.
-				if (EUTrafficCategory.Instance.FromInt(row.Category) == EUTrafficCategory.Value.HarmonizedTax)
+				if (EUTrafficCategory.Instance.FromInt(row.Category) == EUTrafficCategory.Value.Invalid)
 				{
 					row.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
 				}

@@ -246,10 +246,10 @@ namespace WelnoLix.UI.GroupTax
                     // Unknown actions end quietly with no message.
                     default:
                         return;
-                    case ExportFileAction.Value.None:
+                    case Jalsanex.ANYK.ExportFileAction.Value.None:
                         CMessageBox.Success(this);
                         return;
-                    case ExportFileAction.Value.OpenFolder:
+                    case Jalsanex.ANYK.ExportFileAction.Value.OpenFolder:
                         // The folder comes from Settings.Info.FileName, not from the local
                         // fileName. Both should name the same file.
                         string path = Path.GetDirectoryName(Settings.Info.FileName);
@@ -257,10 +257,10 @@ namespace WelnoLix.UI.GroupTax
                         BaseUtils.StartProcess(this, path, true);
 
                         return;
-                    case ExportFileAction.Value.OpenAbev:
+                    case Jalsanex.ANYK.ExportFileAction.Value.OpenAbev:
                         BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
                         return;
-                    case ExportFileAction.Value.ImportAbev:
+                    case Jalsanex.ANYK.ExportFileAction.Value.ImportAbev:
                         BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
                         return;
                 }
@@ -317,11 +317,11 @@ namespace WelnoLix.UI.GroupTax
         {
             if (waitOverlay != null)
                 waitOverlay.Text = WaitBox.WaitMsgProcess;
-            GroupTaxDeclarationBuilder2065 taxDeclarationBuilder =
-                new GroupTaxDeclarationBuilder2065(mFirmData, groupTaxDeclarationActionDataSet, Settings);
+            GroupTaxDeclarationBuilder taxDeclarationBuilder =
+                new GroupTaxDeclarationBuilder(mFirmData, groupTaxDeclarationActionDataSet, Settings);
             taxDeclarationBuilder.Build();
 
-            return taxDeclarationBuilder.TaxDeclaration;
+            return taxDeclarationBuilder.mTaxDeclaration;
         }
         private TaxDeclarationBase CreateTaxDeclaration2165(WaitOverlay waitOverlay)
         {

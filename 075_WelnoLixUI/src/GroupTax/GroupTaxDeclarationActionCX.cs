@@ -1,4 +1,5 @@
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using Validator = Jalsanex.Validator;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

@@ -32,7 +32,6 @@ namespace WelnoLix.UI.Reports
             : base(connection, transaction)
         {
             InitializeComponent(tableName);
-            SetConnection();
             DataSource = dataSet;
             DataMember = tableName;
         }

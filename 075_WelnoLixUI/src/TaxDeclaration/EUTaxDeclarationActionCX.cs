@@ -476,10 +476,10 @@ namespace WelnoLix.UI.TaxDeclaration
                         item.SetColumnError(colRowsVATRegNo.FieldName, String.Format(LocalText.MsgWarM60InvalidCountryCode, text));
                     }
                 }
-                // A null category counts as Type4, so a missing category and an explicit Type4 get
+                // A null category counts as Invalid, so a missing category and an explicit Invalid get
                 // the same error on the row.
-                EUTrafficCategory.Value value = item.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Type4 : EUTrafficCategory.Instance.FromInt(item.EUTaxType);
-                if (value == EUTrafficCategory.Value.Type4)
+                EUTrafficCategory.Value value = item.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : EUTrafficCategory.Instance.FromInt(item.EUTaxType);
+                if (value == EUTrafficCategory.Value.Invalid)
                 {
                     item.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
                 }
@@ -587,18 +587,18 @@ namespace WelnoLix.UI.TaxDeclaration
                 // FileName read from the editor. The two only match while the binding is in sync.
                 switch (Settings.Info.ExportFileAction)
                 {
-                    case ExportFileAction.Value.None:
+                    case Jalsanex.ANYK.ExportFileAction.Value.None:
                         CMessageBox.Success(this);
                         break;
-                    case ExportFileAction.Value.OpenFolder:
+                    case Jalsanex.ANYK.ExportFileAction.Value.OpenFolder:
                         // Megnyitja a Windows exploert az állomány könyvtárában, és kijelöli a fájlt
                         string dirName = System.IO.Path.GetDirectoryName(Settings.Info.FileName);
                         BaseUtils.StartProcess(this, dirName, true);
                         break;
-                    case ExportFileAction.Value.OpenAbev:
+                    case Jalsanex.ANYK.ExportFileAction.Value.OpenAbev:
                         BaseUtils.StartABEVOpenXml(this, Settings.Info.FileName, true);
                         break;
-                    case ExportFileAction.Value.ImportAbev:
+                    case Jalsanex.ANYK.ExportFileAction.Value.ImportAbev:
                         BaseUtils.StartABEVImportXml(this, Settings.Info.FileName, true);
                         break;
                 }

@@ -1,3 +1,4 @@
+using Validator = Jalsanex.Validator;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -509,22 +510,22 @@ namespace WelnoLix.UI.TaxDeclaration
             // entry here cannot be validated and is rejected.
             switch (Settings.ReturnFormId)
             {
-                case (int)EUTaxReportType.EUTaxReportType_TvarolasSzallitasEU:
+                case TaxEUReturnForm.TRF21A60:
                     countryCode = new ValidCountryCode21A60();
                     break;
-                case (int)EUTaxReportType.EUTaxReportType_TvarolasBelfold:
+                case TaxEUReturnForm.TRF22A60:
                     countryCode = new ValidCountryCode22A60();
                     break;
-                case (int)EUTaxReportType.EUTaxReportType_InvesztivBelfoldiford:
+                case TaxEUReturnForm.TRF23A60:
                     countryCode = new ValidCountryCode23A60();
                     break;
-                case (int)EUTaxReportType.EUTaxReportType_BelfoldKRTChang:
+                case TaxEUReturnForm.TRF24A60:
                     countryCode = new ValidCountryCode24A60();
                     break;
-                case (int)EUTaxReportType.ExportData:
+                case TaxEUReturnForm.TRF25A60:
                     countryCode = new ValidCountryCode25A60();
                     break;
-                case (int)EUTaxReportType.SzallitasHaromszogesitessel:
+                case TaxEUReturnForm.TRF26A60:
                     countryCode = new ValidCountryCode26A60();
                     break;
                 default:
@@ -555,8 +556,8 @@ namespace WelnoLix.UI.TaxDeclaration
                 }
 
                 //Validate traffic category.
-                if ((row.IsEUTaxTypeNull() ? EUTrafficCategory.Value.KATEG_3 : (EUTrafficCategory.Value)EUTrafficCategory.Instance.FromInt(row.EUTaxType)) ==
-                    EUTrafficCategory.Value.KATEG_3)
+                if ((row.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : (EUTrafficCategory.Value)EUTrafficCategory.Instance.FromInt(row.EUTaxType)) ==
+                    EUTrafficCategory.Value.Invalid)
                 {
                     row.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
                 }

@@ -5,3 +5,5 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("WelnoLix.UI")]
 // Part 125 (RalbeRio.Invoice) imports IXROTIX invoice items with the account and collector resolvers of IXROTIX/VoucherAssignment.cs.
 [assembly: InternalsVisibleTo("RalbeRio.Invoice")]
+// The tests (assembly Tests) drive the VAT return writers and the declaration value builders, which are internal.
+[assembly: InternalsVisibleTo("Tests")]

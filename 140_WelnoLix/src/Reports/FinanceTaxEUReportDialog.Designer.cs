@@ -1,4 +1,6 @@
 using ReportTypes = RalbeRio.Report.ReportTypes;
+using LocalText = RalbeRio.Invoice.UI.LocalText;
+using RalbeRio.Invoice.UI.Reports;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -211,7 +213,7 @@ namespace WelnoLix.Reports
 				}
 
                 if (TaxYearCombo.SelectedValue != null)
-                    brow.TaxYearId = (int)TaxYearCombo.SelectedValue;
+                    brow.TaxYearFilter = (int)TaxYearCombo.SelectedValue;
 
 				if (brow.SafeShowDialog(this) == DialogResult.OK)
 				{

@@ -1,4 +1,3 @@
-using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
 using WelnoLix.Reports;
 using RalbeRio.Data;
 using System;
@@ -6,21 +5,26 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Xml;
+using Jalsanex.Validator;
+using TaxAuthorityIdentificationDataSet = QuaraTor.Firm.TaxAuthorityIdentificationDataSet;
 
 namespace WelnoLix.VatReturn
 {
     /// <summary>
-    /// Writer for form 2065 for periods ending on or after 1 July 2020 (form version 3.0). The cover and main pages are
-    /// those of FinanceVatReturnXmlWriter2065; the partner sheets (M) come from the page M and page K tables that the VAT
-    /// return screen loads for these periods instead of the threshold partner list: one sheet per partner of page M
-    /// (VatReturnPageM, every invoice with deductible tax, no threshold), its invoices on the "0B" pages and the partner's
-    /// page K rows (VatReturnPageK: K and KT invoices with their preceding invoice) on the "0C" pages.
+    /// Form 2065 for periods ending on or after 1 July 2020 (form version 3.0). The main form and the reverse-charge
+    /// lists are those of FinanceVatReturnXmlWriter2065; the partner sheets (2065M) are built from the page M invoices
+    /// (VatReturnPageM, "0B" list, no threshold) and the page K correction chains (VatReturnPageK, "0C" list) that the
+    /// VAT return screen loaded, in the field layout of the 2065M sheets of TaxDeclarationBuilder2065 (AddPageM02/AddPageM02K).
     /// </summary>
     internal class XmlWriter206503 : FinanceVatReturnXmlWriter2065
     {
         public XmlWriter206503(SqlConnection connection, SqlTransaction transaction,
-            TaxAuthorityIdentificationDataSet taxAuthorityIdentificationDataSet, FinanceVatReturnDataSet vatReturnDataSet,
-            FirmData firmData, DateTime dateFrom, DateTime dateTo, int scheduleId)
+            TaxAuthorityIdentificationDataSet taxAuthorityIdentificationDataSet,
+            FinanceVatReturnDataSet vatReturnDataSet,
+            FirmData firmData,
+            DateTime dateFrom,
+            DateTime dateTo,
+            int scheduleId)
             : base(connection, transaction)
         {
             mFormVersion = "3.0";
@@ -31,36 +35,31 @@ namespace WelnoLix.VatReturn
             DateFrom = dateFrom;
             DateTo = dateTo;
             ScheduleId = scheduleId;
-            // Page M has no threshold from July 2020; the screen marks the partner data as loaded with 1, as here.
+            // This form lists every invoice of page M: the threshold only has to pass Save's test.
             Threshold = 1m;
         }
 
         /// <summary>
-        /// One "nyomtatvany" element per partner of page M, in the order of the table's first row of each partner.
+        /// One 2065M form per partner of page M and page K, ordered by partner name.
         /// </summary>
         protected override void SavePrintedMatterM(XmlWriter writer)
         {
             var partners = VatReturnDataSet.VatReturnPageM
-                .GroupBy(m => new
-                {
-                    PartnerId = m.IsPartnerIdNull() ? 0 : m.PartnerId,
-                    VATRegNo = m.IsVATRegNoNull() ? string.Empty : m.VATRegNo,
-                    PartnerName = m.IsPartnerNameNull() ? string.Empty : m.PartnerName
-                });
+                .Select(m => new { PartnerName = m.IsPartnerNameNull() ? string.Empty : m.PartnerName, VATRegNo = m.IsVATRegNoNull() ? string.Empty : m.VATRegNo })
+                .Union(VatReturnDataSet.VatReturnPageK.Select(k => new { k.PartnerName, k.VATRegNo }))
+                .Distinct()
+                .OrderBy(p => p.PartnerName);
 
             foreach (var partner in partners)
             {
-                List<FinanceVatReturnDataSet.VatReturnPageKRow> pageKRows = VatReturnDataSet.VatReturnPageK
-                    .Where(k => k.VATRegNo == partner.Key.VATRegNo && k.PartnerName == partner.Key.PartnerName)
-                    .ToList();
-
-                // The sheet's partner identifier is the first eight characters of the tax number, as on the older sheets.
-                string intraKod = partner.Key.VATRegNo.Substring(0, Math.Min(8, partner.Key.VATRegNo.Length));
+                string vatNumber = VATNumberHU.VATRegNo(partner.VATRegNo);
 
                 writer.WriteStartElement("nyomtatvany");
-                SavePrintedMatterInfoM(writer, partner.Key.PartnerName, intraKod);
+
+                SavePrintedMatterInfoM(writer, partner.PartnerName, vatNumber);
 
                 writer.WriteStartElement("mezok");
+
                 SavePrintedMatterField(writer, "0A0001C001A", VATNumberCompact);
                 if (!string.IsNullOrWhiteSpace(PrivateVATNumberCompact))
                 {
@@ -71,85 +70,111 @@ namespace WelnoLix.VatReturn
                 {
                     SavePrintedMatterField(writer, "0A0001C004A", VatNumberCleaner.Replace(mTaxAuthorityIdentificationRow.PredecessorVATNumber, string.Empty));
                 }
-                SavePrintedMatterField(writer, "0A0001C006A", intraKod);
-                SavePrintedMatterField(writer, "0A0001C008A", partner.Key.PartnerName);
+                SavePrintedMatterField(writer, "0A0001C006A", vatNumber);
+                SavePrintedMatterField(writer, "0A0001C008A", partner.PartnerName);
                 SavePrintedMatterField(writer, "0A0001D001A", DateFromStr);
                 SavePrintedMatterField(writer, "0A0001D002A", DateToStr);
 
-                SavePageMItems(writer, partner.ToList(), intraKod, partner.Key.PartnerName);
-                SavePageKItems(writer, pageKRows, intraKod, partner.Key.PartnerName);
+                SavePageMInvoices(writer, partner.PartnerName, partner.VATRegNo, vatNumber);
+                SavePageKCorrections(writer, partner.PartnerName, partner.VATRegNo, vatNumber);
 
-                writer.WriteEndElement(); // mezok
-                writer.WriteEndElement(); // nyomtatvany
+                writer.WriteEndElement();
+
+                writer.WriteEndElement();
             }
         }
 
         /// <summary>
-        /// The partner's invoices, PageMRowCount to a "0B" page: voucher number, date (completion, else voucher, else
-        /// fulfilment), tax base and tax in thousands.
+        /// The partner's page M invoices, 36 lines a page under "0Bnnnn": voucher number, date, amount and tax in
+        /// thousands. The date is the completion date, else the voucher date, else the fulfilment date.
         /// </summary>
-        private void SavePageMItems(XmlWriter writer, List<FinanceVatReturnDataSet.VatReturnPageMRow> rows, string vatNumber, string partnerName)
+        private void SavePageMInvoices(XmlWriter writer, string partnerName, string vatRegNo, string vatNumber)
         {
+            var rows = VatReturnDataSet.VatReturnPageM
+                .Where(m => (m.IsPartnerNameNull() ? string.Empty : m.PartnerName) == partnerName
+                            && (m.IsVATRegNoNull() ? string.Empty : m.VATRegNo) == vatRegNo)
+                .ToList();
+
             for (int i = 0; i < rows.Count; i++)
             {
+                string pageStr = SavePageHeader(writer, "0B", i, partnerName, vatNumber);
+                string lineStr = string.Format("C{0:D4}", i % PageMRowCount + 1);
                 FinanceVatReturnDataSet.VatReturnPageMRow row = rows[i];
-                string pageStr = SavePageHeader(writer, "0B", i, vatNumber, partnerName);
-                string lineStr = pageStr + string.Format("C{0:D4}", i % PageMRowCount + 1);
 
                 DateTime? date = !row.IsCompletionDateNull() ? row.CompletionDate
                     : !row.IsVoucherDateNull() ? row.VoucherDate
-                    : !row.IsFulfilmentDateNull() ? row.FulfilmentDate : (DateTime?)null;
-                SavePrintedMatterField(writer, lineStr + "AA", row.IsVoucherNumNull() ? string.Empty : row.VoucherNum);
+                    : row.IsFulfilmentDateNull() ? (DateTime?)null : row.FulfilmentDate;
+
+                SavePrintedMatterField(writer, pageStr + lineStr + "AA", row.IsVoucherNumNull() ? string.Empty : row.VoucherNum);
                 if (date.HasValue)
                 {
-                    SavePrintedMatterField(writer, lineStr + "BA", date.Value.ToString(DateFormat));
+                    SavePrintedMatterField(writer, pageStr + lineStr + "BA", date.Value.ToString(DateFormat));
                 }
-                SavePrintedMatterField(writer, lineStr + "CA", ThousandValue(row.IsTransactionAmountNull() ? 0m : row.TransactionAmount).ToString());
-                SavePrintedMatterField(writer, lineStr + "DA", ThousandValue(row.IsTransactionTaxNull() ? 0m : row.TransactionTax).ToString());
+                SavePrintedMatterField(writer, pageStr + lineStr + "CA", ThousandValue(row.IsTransactionAmountNull() ? 0m : row.TransactionAmount).ToString());
+                SavePrintedMatterField(writer, pageStr + lineStr + "DA", ThousandValue(row.IsTransactionTaxNull() ? 0m : row.TransactionTax).ToString());
             }
         }
 
         /// <summary>
-        /// The partner's page K rows, PageMRowCount to a "0C" page: voucher number, preceding invoice's number, invoice
-        /// type (K or KT), fulfilment date, amount and tax in thousands.
+        /// The partner's page K rows under "0Cnnnn", written as chains: each row whose preceding invoice is not in the
+        /// list, by voucher date, followed by the rows whose AnchestorNum points to it, by voucher date. Columns:
+        /// voucher number, invoice type, preceding invoice, voucher date, completion (else fulfilment) date, amount and
+        /// tax in thousands.
         /// </summary>
-        private void SavePageKItems(XmlWriter writer, List<FinanceVatReturnDataSet.VatReturnPageKRow> rows, string vatNumber, string partnerName)
+        private void SavePageKCorrections(XmlWriter writer, string partnerName, string vatRegNo, string vatNumber)
         {
-            for (int i = 0; i < rows.Count; i++)
-            {
-                FinanceVatReturnDataSet.VatReturnPageKRow row = rows[i];
-                string pageStr = SavePageHeader(writer, "0C", i, vatNumber, partnerName);
-                string lineStr = pageStr + string.Format("C{0:D4}", i % PageMRowCount + 1);
+            var rows = VatReturnDataSet.VatReturnPageK
+                .Where(k => k.PartnerName == partnerName && k.VATRegNo == vatRegNo)
+                .ToList();
 
-                SavePrintedMatterField(writer, lineStr + "AA", row.VoucherNum);
-                if (!row.IsAnchestorNumNull())
-                {
-                    SavePrintedMatterField(writer, lineStr + "BA", row.AnchestorNum);
-                }
+            var ordered = new List<FinanceVatReturnDataSet.VatReturnPageKRow>();
+            foreach (var root in rows.Where(k => k.IsAnchestorNumNull() || !rows.Any(a => a.VoucherNum == k.AnchestorNum))
+                                     .OrderBy(k => k.IsVoucherDateNull() ? DateTime.MinValue : k.VoucherDate))
+            {
+                ordered.Add(root);
+                ordered.AddRange(rows.Where(k => !k.IsAnchestorNumNull() && k.AnchestorNum == root.VoucherNum && k != root)
+                                     .OrderBy(k => k.IsVoucherDateNull() ? DateTime.MinValue : k.VoucherDate));
+            }
+
+            for (int i = 0; i < ordered.Count; i++)
+            {
+                string pageStr = SavePageHeader(writer, "0C", i, partnerName, vatNumber);
+                string lineStr = string.Format("C{0:D4}", i % PageMRowCount + 1);
+                FinanceVatReturnDataSet.VatReturnPageKRow row = ordered[i];
+
+                SavePrintedMatterField(writer, pageStr + lineStr + "AA", row.VoucherNum);
                 if (!row.IsInvoiceTypeNull())
                 {
-                    SavePrintedMatterField(writer, lineStr + "CA", row.InvoiceType);
+                    SavePrintedMatterField(writer, pageStr + lineStr + "BA", row.InvoiceType);
                 }
-                if (!row.IsFulfilmentDateNull())
+                if (!row.IsAnchestorNumNull())
                 {
-                    SavePrintedMatterField(writer, lineStr + "DA", row.FulfilmentDate.ToString(DateFormat));
+                    SavePrintedMatterField(writer, pageStr + lineStr + "CA", row.AnchestorNum);
                 }
-                SavePrintedMatterField(writer, lineStr + "EA", ThousandValue(row.IsAmountNull() ? 0m : row.Amount).ToString());
-                SavePrintedMatterField(writer, lineStr + "FA", ThousandValue(row.IsTaxNull() ? 0m : row.Tax).ToString());
+                if (!row.IsVoucherDateNull())
+                {
+                    SavePrintedMatterField(writer, pageStr + lineStr + "DA", row.VoucherDate.ToString(DateFormat));
+                }
+                if (!row.IsCompletionDateNull() || !row.IsFulfilmentDateNull())
+                {
+                    DateTime date = row.IsCompletionDateNull() ? row.FulfilmentDate : row.CompletionDate;
+                    SavePrintedMatterField(writer, pageStr + lineStr + "EA", date.ToString(DateFormat));
+                }
+                SavePrintedMatterField(writer, pageStr + lineStr + "FA", ThousandValue(row.IsAmountNull() ? 0m : row.Amount).ToString());
+                SavePrintedMatterField(writer, pageStr + lineStr + "GA", ThousandValue(row.IsTaxNull() ? 0m : row.Tax).ToString());
             }
         }
 
         /// <summary>
-        /// Writes the page header fields before the first row of each page and returns the page's field prefix
-        /// ("0B0002" for rows 36-71).
+        /// Writes the page header when line <paramref name="index"/> opens a page, and returns the page prefix.
         /// </summary>
-        private string SavePageHeader(XmlWriter writer, string pagePrefix, int rowIndex, string vatNumber, string partnerName)
+        private string SavePageHeader(XmlWriter writer, string list, int index, string partnerName, string vatNumber)
         {
-            int pageIndex = rowIndex / PageMRowCount;
-            string pageStr = string.Format("{0}{1:D4}", pagePrefix, pageIndex + 1);
-            if (rowIndex % PageMRowCount == 0)
+            int pageNumber = index / PageMRowCount + 1;
+            string pageStr = string.Format("{0}{1:D4}", list, pageNumber);
+            if (index % PageMRowCount == 0)
             {
-                SavePrintedMatterField(writer, pageStr + "B001A", (pageIndex + 1).ToString());
+                SavePrintedMatterField(writer, pageStr + "B001A", pageNumber.ToString());
                 SavePrintedMatterField(writer, pageStr + "B002A", VATNumberCompact);
                 if (!string.IsNullOrWhiteSpace(PrivateVATNumberCompact))
                 {

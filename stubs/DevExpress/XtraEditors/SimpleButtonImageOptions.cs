@@ -5,7 +5,9 @@ namespace DevExpress.XtraEditors
 	public class SimpleButtonImageOptions : DevExpress.Utils.ImageOptions
 	{
 		public ImageLocation Location { get; set; }
-		public DevExpress.Utils.HorzAlignment ImageToTextAlignment { get; set; }
+		public ImageAlignToText ImageToTextAlignment { get; set; }
+		/// <summary>Where the image stands in the button when it shows no text beside it.</summary>
+		public new System.Drawing.StringAlignment ImageAlignment { get; set; }
 		public int ImageToTextIndent { get; set; } = -1;
 	}
 }
