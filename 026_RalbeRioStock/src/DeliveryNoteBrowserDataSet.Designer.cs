@@ -1807,7 +1807,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
@@ -1979,7 +1979,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [IsGenerated], [VoucherState], [VoucherNum], [ImageFileStoreId], [AvatarId] FROM dbo.DeliveryNote";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) sm.Id, sm.[timestamp], sm.AvatarId, sm.StockVoucherFileId, sm.IsGenerated, sm.CancellationState AS VoucherState,\r\n dn.VoucherNum, dn.ImageFileStoreId, sm.MoveDate, sm.Name, sm.Reference, sa.Name AS StockActivityName,\r\n COALESCE(ad.Name, cl.Name) AS PartnerName, cl.Name AS ClientName, ad.Name AS AddresseeName, pj.Name AS ProjectName,\r\n pv.Value AS PropertyValue, tc.VoucherNum AS TraceCardNum, tc.TradeCardStatus\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = sm.ProjectId\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ad\r\nOUTER APPLY (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyType) pv\r\nOUTER APPLY (SELECT TOP (1) t.VoucherNum, t.TradeCardStatus FROM dbo.EKAERTradeCardLink l INNER JOIN dbo.EKAERTradeCard t ON t.Id = l.TradeCardId WHERE l.AvatarId = sm.AvatarId ORDER BY t.Id DESC) tc\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1)\r\n AND ((@StockVoucherFileFilter <> 0 AND sm.StockVoucherFileId = @StockVoucherFileFilter) OR (@StockVoucherFileFilter = 0 AND svf.StockId = @StockFilter))\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUserId) > 0)\r\n AND (@FromDate IS NULL OR sm.MoveDate >= @FromDate)\r\n AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n AND (ISNULL(sm.Reference, N'') LIKE @ReferenceFilterValue)\r\n AND (ISNULL(sm.Name, N'') LIKE @NameFilterValue)\r\n AND (ISNULL(ad.Name, N'') LIKE @PartnerFilterValue OR ISNULL(cl.Name, N'') LIKE @PartnerFilterValue)\r\n AND (ISNULL(dn.VoucherNum, N'') LIKE @VoucherFilterValue)\r\n AND (@StockActivityFilter = 0 OR sm.StockActivityId = @StockActivityFilter)\r\n AND (@PropertyType = 0 OR ISNULL(pv.Value, N'') LIKE @PropertyFilterValue)\r\n AND (@DeliveryNoteBilledState = 0\r\n  OR (@DeliveryNoteBilledState = 1 AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id))\r\n  OR (@DeliveryNoteBilledState = 2 AND EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id)))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2196,7 +2196,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId], [timestamp], [IsGenerated], [VoucherState] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2366,7 +2366,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockActivity";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockActivity ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

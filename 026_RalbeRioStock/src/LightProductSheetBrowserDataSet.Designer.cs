@@ -639,7 +639,7 @@ namespace RalbeRio.Stock.LightProductSheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -781,7 +781,7 @@ namespace RalbeRio.Stock.LightProductSheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ProductSheet";
+            this._commandCollection[0].CommandText = "WITH Moves AS (\r\n SELECT m.Id, sm.OrdinalNumber, sm.MoveDate AS Movedate, sm.Name, sm.AvatarId, m.ProductId, m.AveragePrice, m.BillPrice,\r\n  CASE WHEN sm.Side = 1 THEN m.Quantity ELSE 0 END AS QuanbtityIn,\r\n  CASE WHEN sm.Side = -1 THEN m.Quantity ELSE 0 END AS QuanbtityOut,\r\n  SUM(m.Quantity * sm.Side) OVER (ORDER BY sm.MoveDate, sm.Id, m.Id ROWS UNBOUNDED PRECEDING) AS QuanbtityClosing\r\n FROM dbo.Move m\r\n INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n INNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\n WHERE (m.ProductId = @ProductId) AND (svf.StockId = @StockCombo) AND (sm.TypeId = 1)\r\n  AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n)\r\nSELECT Id, OrdinalNumber, Movedate, Name, QuanbtityClosing - QuanbtityIn + QuanbtityOut AS QuantityOpening,\r\n QuanbtityIn, QuanbtityOut, QuanbtityClosing, AveragePrice, BillPrice, ProductId, AvatarId\r\nFROM Moves\r\nWHERE (@FromDate IS NULL OR Movedate >= @FromDate)\r\nORDER BY Movedate, Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

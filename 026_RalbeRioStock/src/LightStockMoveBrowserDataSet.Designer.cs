@@ -1429,7 +1429,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1572,7 +1572,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1725,7 +1725,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ImageFileStoreId], [DeliveryImage], [timestamp], [IsGenerated], [VoucherState], [Side], [DeliveryVoucher] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT\r\n  StockMove.Id, StockVoucher.ImageFileStoreId, DeliveryNote.ImageFileStoreId AS DeliveryImage, StockMove.[timestamp],\r\n  StockMove.IsGenerated, StockMove.CancellationState AS VoucherState, StockMove.Side, DeliveryNote.VoucherNum AS DeliveryVoucher,\r\n  StockMove.AvatarId, StockMove.MoveDate, StockMove.Name, StockMove.Reference, StockVoucher.VoucherNum,\r\n  StockActivity.Name AS StockActivityName, StockMove.StockVoucherFileId\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nINNER JOIN dbo.Avatar ON Avatar.Id = StockMove.AvatarId\r\nLEFT OUTER JOIN dbo.StockVoucher ON StockVoucher.StockMoveId = StockMove.Id\r\nLEFT OUTER JOIN dbo.DeliveryNote ON DeliveryNote.StockMoveId = StockMove.Id\r\nLEFT OUTER JOIN dbo.VoucherAddress ON VoucherAddress.SrcAvatarId = StockMove.AvatarId AND VoucherAddress.TypeId = 1\r\nLEFT OUTER JOIN dbo.StockActivity ON StockActivity.Id = StockMove.StockActivityId\r\nWHERE (StockMove.TypeId = 1)\r\n  AND (StockVoucherFile.StockId = @StockIdFilter OR (@StockIdFilter = 0 AND @StockVoucherFileIdFilter <> 0))\r\n  AND (@StockVoucherFileIdFilter = 0 OR StockMove.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n  AND (dbo.UserRightOnStockVoucherFile(StockMove.StockVoucherFileId, @ContoUserId) > 0)\r\n  AND (@AOnlyOwnMovesFilter = 0 OR Avatar.ContoUserId = @ContoUserId)\r\n  AND (@SideFilter = 0 OR StockMove.Side = @SideFilter)\r\n  AND (@FromDateFilter IS NULL OR StockMove.MoveDate >= @FromDateFilter)\r\n  AND (@ToDateFilter IS NULL OR StockMove.MoveDate <= @ToDateFilter)\r\n  AND (@StockActivityFilter = 0 OR StockMove.StockActivityId = @StockActivityFilter)\r\n  AND (@NameFilter = N'%' OR StockMove.Name LIKE @NameFilter)\r\n  AND (@VoucherFilter = N'%' OR StockVoucher.VoucherNum LIKE @VoucherFilter)\r\n  AND (@DeliveryFilter = N'%' OR DeliveryNote.VoucherNum LIKE @DeliveryFilter)\r\n  AND (@AAccMasterFilter = N'%' OR VoucherAddress.Name LIKE @AAccMasterFilter)\r\nORDER BY StockMove.MoveDate DESC, StockMove.Id DESC\r\nOFFSET @SkipRecords ROWS FETCH NEXT @TopCount ROWS ONLY";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1925,7 +1925,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockActivity";
+            this._commandCollection[0].CommandText = "SELECT StockActivity.Id, StockActivity.Name, StockActivity.Side\r\nFROM dbo.StockActivity\r\nORDER BY StockActivity.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

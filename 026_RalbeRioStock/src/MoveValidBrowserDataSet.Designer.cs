@@ -639,7 +639,7 @@ namespace RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Move";
+            this._commandCollection[0].CommandText = "WITH MoveIn AS (\r\n SELECT m.Id, svf.StockId, m.ProductId, m.Valid, m.IdentifierIn, m.Quantity\r\n  - ISNULL((SELECT SUM(q.Quantity) FROM dbo.MoveOutQuantity q\r\n     INNER JOIN dbo.Move mo ON mo.Id = q.MoveOutId\r\n     INNER JOIN dbo.StockMove smo ON smo.Id = mo.StockMoveId\r\n     INNER JOIN dbo.StockVoucherFile fo ON fo.Id = smo.StockVoucherFileId\r\n     WHERE (mo.ProductId = m.ProductId) AND (q.Identifier = m.IdentifierIn) AND (fo.StockId = svf.StockId) AND (smo.TypeId = 1)), 0) AS QuantityLeft\r\n FROM dbo.Move m\r\n INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n INNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\n WHERE (m.ProductId = @ProductId) AND (sm.TypeId = 1) AND (sm.Side = 1) AND (m.IdentifierIn IS NOT NULL)\r\n  AND (@StockId = 0 OR svf.StockId = @StockId)\r\n)\r\nSELECT mi.Id, mi.StockId, mi.ProductId, mi.Valid, mi.IdentifierIn, mi.QuantityLeft, ms.Sign AS MeasureLocalSign\r\nFROM MoveIn mi\r\nINNER JOIN dbo.Product p ON p.Id = mi.ProductId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nWHERE (mi.QuantityLeft > 0)\r\nORDER BY mi.Valid, mi.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -792,7 +792,7 @@ namespace RalbeRio.Stock.MoveValidBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

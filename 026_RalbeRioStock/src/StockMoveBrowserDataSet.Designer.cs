@@ -1947,7 +1947,7 @@ namespace RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2092,7 +2092,7 @@ namespace RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2248,7 +2248,7 @@ namespace RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ImageFileStoreId], [DeliveryImage], [timestamp], [IsGenerated], [VoucherState], [VoucherNum], [Side], [DeliveryVoucher], [AvatarId], [ReferenceDelivery] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount)\r\n  StockMove.Id, StockVoucher.ImageFileStoreId, DeliveryNote.ImageFileStoreId AS DeliveryImage, StockMove.[timestamp],\r\n  StockMove.IsGenerated, StockMove.CancellationState AS VoucherState, StockVoucher.VoucherNum, StockMove.Side,\r\n  DeliveryNote.VoucherNum AS DeliveryVoucher, StockMove.AvatarId,\r\n  CASE WHEN @ReferenceDeliveryMode = 2 THEN DeliveryNote.VoucherNum ELSE StockMove.Reference END AS ReferenceDelivery,\r\n  StockMove.MoveDate, StockMove.Name, StockMove.Reference, VoucherAddress.Name AS PartnerName,\r\n  StockActivity.Name AS StockActivityName, AvatarProperty.Value AS PropertyValue, Project.Name AS ProjectName,\r\n  StockMove.StockVoucherFileId\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockVoucher ON StockVoucher.StockMoveId = StockMove.Id\r\nLEFT OUTER JOIN dbo.DeliveryNote ON DeliveryNote.StockMoveId = StockMove.Id\r\nLEFT OUTER JOIN dbo.VoucherAddress ON VoucherAddress.SrcAvatarId = StockMove.AvatarId AND VoucherAddress.TypeId = @VoucherAddressType\r\nLEFT OUTER JOIN dbo.StockActivity ON StockActivity.Id = StockMove.StockActivityId\r\nLEFT OUTER JOIN dbo.AvatarProperty ON AvatarProperty.AvatarId = StockMove.AvatarId AND AvatarProperty.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.Project ON Project.Id = StockMove.ProjectId\r\nWHERE (StockMove.TypeId = 1)\r\n  AND (StockVoucherFile.StockId = @StockFilter OR (@StockFilter = 0 AND @StockVoucherFileFilter <> 0))\r\n  AND (@StockVoucherFileFilter = 0 OR StockMove.StockVoucherFileId = @StockVoucherFileFilter)\r\n  AND (dbo.UserRightOnStockVoucherFile(StockMove.StockVoucherFileId, @ContoUserId) > 0)\r\n  AND (@SideFilter = 0 OR StockMove.Side = @SideFilter)\r\n  AND (@FromDate IS NULL OR StockMove.MoveDate >= @FromDate)\r\n  AND (@ToDate IS NULL OR StockMove.MoveDate <= @ToDate)\r\n  AND (@StockActivityFilter = 0 OR StockMove.StockActivityId = @StockActivityFilter)\r\n  AND (@NameFilterValue = N'%' OR StockMove.Name LIKE @NameFilterValue)\r\n  AND (@VoucherFilterValue = N'%' OR StockVoucher.VoucherNum LIKE @VoucherFilterValue)\r\n  AND (@ReferenceFilterValue = N'%' OR (CASE WHEN @ReferenceDeliveryMode = 2 THEN DeliveryNote.VoucherNum ELSE StockMove.Reference END) LIKE @ReferenceFilterValue)\r\n  AND (@PartnerFilterValue = N'%' OR VoucherAddress.Name LIKE @PartnerFilterValue)\r\n  AND (@PropertyType = 0 OR @PropertyFilterValue = N'%' OR AvatarProperty.Value LIKE @PropertyFilterValue)\r\nORDER BY StockMove.MoveDate DESC, StockMove.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherAddressType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2459,7 +2459,7 @@ namespace RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [Side] FROM dbo.StockActivity";
+            this._commandCollection[0].CommandText = "SELECT StockActivity.Id, StockActivity.Name, StockActivity.Side\r\nFROM dbo.StockActivity\r\nORDER BY StockActivity.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2603,7 +2603,7 @@ namespace RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Property.Id, Property.Name, Property.DataType\r\nFROM dbo.Property\r\nWHERE EXISTS (SELECT * FROM dbo.PropertyTableType WHERE PropertyTableType.PropertyId = Property.Id AND PropertyTableType.TableTypeId = 142)\r\nORDER BY Property.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

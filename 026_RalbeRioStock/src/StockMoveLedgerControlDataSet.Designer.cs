@@ -1472,7 +1472,7 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.GroupedBooking";
+            this._commandCollection[0].CommandText = "SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductBookingGroup.Name, StockMoveBookingType.Name) AS int) AS Id,\r\n  Product.ProductBookingGroupId, ProductBookingGroup.Name AS ProductBookingGroupName,\r\n  StockMove.StockMoveBookingTypeId, StockMoveBookingType.Name AS StockMoveBookingTypeName\r\nFROM dbo.Move\r\nINNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\nINNER JOIN dbo.Product ON Product.Id = Move.ProductId\r\nINNER JOIN dbo.StockMoveBookingType ON StockMoveBookingType.Id = StockMove.StockMoveBookingTypeId\r\nLEFT OUTER JOIN dbo.ProductBookingGroup ON ProductBookingGroup.Id = Product.ProductBookingGroupId\r\nWHERE (StockMove.TypeId = 1)\r\n  AND (StockMove.MoveDate >= @FromDate) AND (StockMove.MoveDate <= @ToDate)\r\nGROUP BY Product.ProductBookingGroupId, ProductBookingGroup.Name, StockMove.StockMoveBookingTypeId, StockMoveBookingType.Name\r\nORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1628,7 +1628,7 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveMissingGrouping";
+            this._commandCollection[0].CommandText = "SELECT StockMove.Id, StockVoucherFile.StockId, Stock.Name AS StockName, StockMove.Name AS StockMoveName, StockMove.Reference\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nINNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\nWHERE (StockMove.TypeId = 1) AND (StockMove.StockMoveBookingTypeId IS NULL)\r\n  AND (StockMove.MoveDate >= @FromDate) AND (StockMove.MoveDate <= @ToDate)\r\nORDER BY Stock.Name, StockMove.MoveDate, StockMove.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1784,7 +1784,7 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.DetailedStockMove";
+            this._commandCollection[0].CommandText = "WITH Items AS (\r\n  SELECT Move.StockMoveId, Move.Value, ProductBookingGroup.Name AS ProductBookingGroupName,\r\n    (SELECT TOP (1) ProductName.Value FROM dbo.ProductName WHERE ProductName.ProductId = Move.ProductId ORDER BY ProductName.LanguageId) AS ProductName\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.Product ON Product.Id = Move.ProductId\r\n  LEFT OUTER JOIN dbo.ProductBookingGroup ON ProductBookingGroup.Id = Product.ProductBookingGroupId\r\n)\r\nSELECT StockMove.Id, StockVoucherFile.StockId, Stock.Name AS Stockname, StockMove.Name AS StockMoveName, StockMove.Reference,\r\n  SUM(Items.Value) AS Amount, MIN(Items.ProductBookingGroupName) AS ProductBookingGroupName,\r\n  StockMoveBookingType.Name AS StockMoveBookingTypeName, MIN(Items.ProductName) AS ProductName\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nINNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\nINNER JOIN dbo.StockMoveBookingType ON StockMoveBookingType.Id = StockMove.StockMoveBookingTypeId\r\nINNER JOIN Items ON Items.StockMoveId = StockMove.Id\r\nWHERE (StockMove.TypeId = 1)\r\n  AND (StockMove.MoveDate >= @FromDate) AND (StockMove.MoveDate <= @ToDate)\r\nGROUP BY StockMove.Id, StockVoucherFile.StockId, Stock.Name, StockMove.Name, StockMove.Reference, StockMove.MoveDate, StockMoveBookingType.Name\r\nORDER BY Stock.Name, StockMove.MoveDate, StockMove.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1942,7 +1942,7 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [FromStockMoveDate], [ToStockMoveDate] FROM dbo.StockMoveBookingSchedule";
+            this._commandCollection[0].CommandText = "SELECT StockMoveBookingSchedule.Id, StockMoveBookingSchedule.FromStockMoveDate, StockMoveBookingSchedule.ToStockMoveDate,\r\n  StockMoveBookingSchedule.Name AS DISPLAY\r\nFROM dbo.StockMoveBookingSchedule\r\nORDER BY StockMoveBookingSchedule.FromStockMoveDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1719,7 +1719,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1864,7 +1864,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2014,7 +2014,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [Side], [IsDelivery], [AvatarId] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount)\r\n  StockMove.Id, StockMove.[timestamp], StockMove.Side,\r\n  CAST(CASE WHEN EXISTS (SELECT * FROM dbo.VoucherAddress AS Addressee WHERE Addressee.SrcAvatarId = StockMove.AvatarId AND Addressee.TypeId = 2) THEN 1 ELSE 0 END AS bit) AS IsDelivery,\r\n  StockMove.AvatarId, StockMove.IsGenerated, StockMove.MoveDate, StockMove.Name, StockMove.Reference,\r\n  VoucherAddress.Name AS PartnerName, StockActivity.Name AS StockActivityName, AvatarProperty.Value AS PropertyValue,\r\n  Project.Name AS ProjectName, StockMove.StockVoucherFileId\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.VoucherAddress ON VoucherAddress.SrcAvatarId = StockMove.AvatarId AND VoucherAddress.TypeId = 1\r\nLEFT OUTER JOIN dbo.StockActivity ON StockActivity.Id = StockMove.StockActivityId\r\nLEFT OUTER JOIN dbo.AvatarProperty ON AvatarProperty.AvatarId = StockMove.AvatarId AND AvatarProperty.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.Project ON Project.Id = StockMove.ProjectId\r\nWHERE (StockMove.TypeId = 2) AND (ISNULL(StockMove.LayerId, 1) <> 3)\r\n  AND (StockVoucherFile.StockId = @StockIdFilter OR (@StockIdFilter = 0 AND @StockVoucherFileIdFilter <> 0))\r\n  AND (@StockVoucherFileIdFilter = 0 OR StockMove.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n  AND (dbo.UserRightOnStockVoucherFile(StockMove.StockVoucherFileId, @ContoUserId) > 0)\r\n  AND (@SideFilter = 0 OR StockMove.Side = @SideFilter)\r\n  AND (@FromDate IS NULL OR StockMove.MoveDate >= @FromDate)\r\n  AND (@ToDate IS NULL OR StockMove.MoveDate <= @ToDate)\r\n  AND (@StockActivityFilter = 0 OR StockMove.StockActivityId = @StockActivityFilter)\r\n  AND (@ReferenceFilterValue = N'%' OR StockMove.Reference LIKE @ReferenceFilterValue)\r\n  AND (@NameFilterValue = N'%' OR StockMove.Name LIKE @NameFilterValue)\r\n  AND (@PartnerFilterValue = N'%' OR VoucherAddress.Name LIKE @PartnerFilterValue)\r\n  AND (@PropertyType = 0 OR @PropertyFilterValue = N'%' OR AvatarProperty.Value LIKE @PropertyFilterValue)\r\nORDER BY StockMove.MoveDate DESC, StockMove.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2214,7 +2214,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [DataType] FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Property.Id, Property.Name, Property.DataType\r\nFROM dbo.Property\r\nWHERE EXISTS (SELECT * FROM dbo.PropertyTableType WHERE PropertyTableType.PropertyId = Property.Id AND PropertyTableType.TableTypeId = 142)\r\nORDER BY Property.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2358,7 +2358,7 @@ namespace RalbeRio.Stock.StockMovePlannedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [Side] FROM dbo.StockActivity";
+            this._commandCollection[0].CommandText = "SELECT StockActivity.Id, StockActivity.Name, StockActivity.Side\r\nFROM dbo.StockActivity\r\nORDER BY StockActivity.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

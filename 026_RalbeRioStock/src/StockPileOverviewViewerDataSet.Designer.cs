@@ -1853,7 +1853,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1995,7 +1995,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Manufacturer";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Manufacturer ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2137,7 +2137,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Brand";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, ManufacturerId FROM dbo.Brand WHERE (ManufacturerId = @ManufacturerId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ManufacturerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2281,7 +2281,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableTypeId = 104) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2423,7 +2423,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2565,7 +2565,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name FROM dbo.Stock INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id WHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2709,7 +2709,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockPileOverview";
+            this._commandCollection[0].CommandText = "WITH SalesOpen AS (\r\n  SELECT oi.ProductId, SUM(ois.Quantity - ISNULL(d.Quantity, 0)) AS Quantity\r\n  FROM dbo.[Order] o\r\n  INNER JOIN dbo.OrderItem oi ON oi.OrderId = o.Id\r\n  INNER JOIN dbo.OrderItemSchedule ois ON ois.OrderItemId = oi.Id\r\n  LEFT OUTER JOIN (SELECT OrderItemScheduleId, SUM(Quantity) AS Quantity FROM dbo.OrderItemScheduleCompletionItem GROUP BY OrderItemScheduleId) d ON d.OrderItemScheduleId = ois.Id\r\n  WHERE (o.TypeId = 1) AND (o.CancellationState = 0) AND (ois.Quantity > ISNULL(d.Quantity, 0))\r\n    AND ((ISNULL(@StockId, '') = '') OR (oi.StockId IN (SELECT items FROM dbo.SplitToInt(@StockId, ','))))\r\n  GROUP BY oi.ProductId\r\n), PurchaseOpen AS (\r\n  SELECT poi.ProductId, SUM(poi.Quantity - ISNULL(d.Quantity, 0)) AS Quantity\r\n  FROM dbo.PurchaseOrder po\r\n  INNER JOIN dbo.PurchaseOrderItem poi ON poi.PurchaseOrderId = po.Id\r\n  LEFT OUTER JOIN (SELECT PurchaseOrderItemId, SUM(Quantity) AS Quantity FROM dbo.PurchaseCompletionItem GROUP BY PurchaseOrderItemId) d ON d.PurchaseOrderItemId = poi.Id\r\n  WHERE (po.TypeId = 1) AND (po.CancellationState = 0) AND (poi.Quantity > ISNULL(d.Quantity, 0))\r\n    AND ((ISNULL(@StockId, '') = '') OR (poi.StockId IN (SELECT items FROM dbo.SplitToInt(@StockId, ','))))\r\n  GROUP BY poi.ProductId\r\n)\r\nSELECT p.Id, p.Id AS ProductId, p.AvatarId AS ProductAvatarId, p.[timestamp] AS ProductTimestamp,\r\n  ppn.Value AS PartNoName, pn.Value AS ProductNameValue, ms.Sign AS MeasureSignValue,\r\n  sp.StockPiece, so.Quantity AS OrderQuantity, sp.StockPiece - ISNULL(so.Quantity, 0) AS FreeQuantity,\r\n  po.Quantity AS POQuantity, sp.StockPiece - ISNULL(so.Quantity, 0) + ISNULL(po.Quantity, 0) AS ExpectedQuantity\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNo\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.Brand b ON b.Id = p.BrandId\r\nLEFT OUTER JOIN SalesOpen so ON so.ProductId = p.Id\r\nLEFT OUTER JOIN PurchaseOpen po ON po.ProductId = p.Id\r\nOUTER APPLY (SELECT SUM(dbo.StockPile(s.Id, p.Id, ISNULL(@DateFilter, GETDATE()))) AS StockPiece FROM dbo.Stock s\r\n  WHERE (ISNULL(@StockId, '') = '') OR (s.Id IN (SELECT items FROM dbo.SplitToInt(@StockId, ',')))) sp\r\nWHERE (p.StockManagement = 1)\r\n  AND ((@ManufacturerId = 0) OR (b.ManufacturerId = @ManufacturerId))\r\n  AND ((@BrandId = 0) OR (p.BrandId = @BrandId))\r\n  AND ((@CategoryId = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId))\r\n  AND ((ISNULL(@ProductNameFilter, '%') = '%') OR (pn.Value LIKE @ProductNameFilter))\r\n  AND ((ISNULL(@PartNoFilter, '%') = '%') OR (ppn.Value LIKE @PartNoFilter))\r\nORDER BY ProductNameValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

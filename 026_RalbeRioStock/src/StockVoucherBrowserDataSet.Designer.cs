@@ -969,7 +969,7 @@ namespace RalbeRio.Stock.StockVoucherBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp] FROM dbo.StockVoucher";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount)\r\n  StockMove.Id, StockMove.[timestamp], StockVoucher.OrdinalNumber, StockVoucher.VoucherDate, StockMove.Side,\r\n  StockVoucher.VoucherNum, StockMove.Reference, StockMove.Name, StockVoucher.ImageFileStoreId,\r\n  StockMove.StockVoucherFileId, StockMove.AvatarId\r\nFROM dbo.StockVoucher\r\nINNER JOIN dbo.StockMove ON StockMove.Id = StockVoucher.StockMoveId\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter)\r\n  AND (@StockVoucherFileIdFilter = 0 OR StockMove.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n  AND (@SideFilter = 0 OR StockMove.Side = @SideFilter)\r\n  AND (@DateFromFilter IS NULL OR StockVoucher.VoucherDate >= @DateFromFilter)\r\n  AND (@DateToFilter IS NULL OR StockVoucher.VoucherDate <= @DateToFilter)\r\n  AND (@VoucherNumFilter = N'%' OR StockVoucher.VoucherNum LIKE @VoucherNumFilter)\r\n  AND (@NameFilter = N'%' OR StockMove.Name LIKE @NameFilter)\r\n  AND (@ReferenceFilter = N'%' OR StockMove.Reference LIKE @ReferenceFilter)\r\nORDER BY StockVoucher.VoucherDate DESC, StockVoucher.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1154,7 +1154,7 @@ namespace RalbeRio.Stock.StockVoucherBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1297,7 +1297,7 @@ namespace RalbeRio.Stock.StockVoucherBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

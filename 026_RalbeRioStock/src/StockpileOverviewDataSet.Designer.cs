@@ -2011,7 +2011,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name FROM dbo.Stock INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id WHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2155,7 +2155,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableTypeId = 104) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2297,7 +2297,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Manufacturer";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Manufacturer ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2441,7 +2441,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2583,7 +2583,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2725,7 +2725,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Brand";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, ManufacturerId FROM dbo.Brand ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2870,7 +2870,7 @@ namespace RalbeRio.Stock.StockpileOverviewDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [ProductAvatarId], [ProductTimestamp] FROM dbo.StockpileOverview";
+            this._commandCollection[0].CommandText = "WITH SalesOpen AS (\r\n  SELECT oi.ProductId, SUM(ois.Quantity - ISNULL(d.Quantity, 0)) AS Quantity\r\n  FROM dbo.[Order] o\r\n  INNER JOIN dbo.OrderItem oi ON oi.OrderId = o.Id\r\n  INNER JOIN dbo.OrderItemSchedule ois ON ois.OrderItemId = oi.Id\r\n  LEFT OUTER JOIN (SELECT OrderItemScheduleId, SUM(Quantity) AS Quantity FROM dbo.OrderItemScheduleCompletionItem GROUP BY OrderItemScheduleId) d ON d.OrderItemScheduleId = ois.Id\r\n  WHERE (o.TypeId = 1) AND (o.CancellationState = 0) AND (ois.Quantity > ISNULL(d.Quantity, 0))\r\n    AND ((ISNULL(@StockId, '') = '') OR (oi.StockId IN (SELECT items FROM dbo.SplitToInt(@StockId, ','))))\r\n  GROUP BY oi.ProductId\r\n), PurchaseOpen AS (\r\n  SELECT poi.ProductId, SUM(poi.Quantity - ISNULL(d.Quantity, 0)) AS Quantity\r\n  FROM dbo.PurchaseOrder po\r\n  INNER JOIN dbo.PurchaseOrderItem poi ON poi.PurchaseOrderId = po.Id\r\n  LEFT OUTER JOIN (SELECT PurchaseOrderItemId, SUM(Quantity) AS Quantity FROM dbo.PurchaseCompletionItem GROUP BY PurchaseOrderItemId) d ON d.PurchaseOrderItemId = poi.Id\r\n  WHERE (po.TypeId = 1) AND (po.CancellationState = 0) AND (poi.Quantity > ISNULL(d.Quantity, 0))\r\n    AND ((ISNULL(@StockId, '') = '') OR (poi.StockId IN (SELECT items FROM dbo.SplitToInt(@StockId, ','))))\r\n  GROUP BY poi.ProductId\r\n)\r\nSELECT p.Id, p.Id AS ProductId, p.AvatarId AS ProductAvatarId, p.[timestamp] AS ProductTimestamp,\r\n  ppn.Value AS PartNoName, pn.Value AS ProductNameValue, ms.Sign AS MeasureSignValue,\r\n  sp.StockPiece, so.Quantity AS OrderQuantity, sp.StockPiece - ISNULL(so.Quantity, 0) AS FreeQuantity,\r\n  po.Quantity AS POQuantity, sp.StockPiece - ISNULL(so.Quantity, 0) + ISNULL(po.Quantity, 0) AS ExpectedQuantity\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageFilter\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoTypeFilter\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageFilter\r\nLEFT OUTER JOIN dbo.Brand b ON b.Id = p.BrandId\r\nLEFT OUTER JOIN SalesOpen so ON so.ProductId = p.Id\r\nLEFT OUTER JOIN PurchaseOpen po ON po.ProductId = p.Id\r\nOUTER APPLY (SELECT SUM(dbo.StockPile(s.Id, p.Id, ISNULL(@Date, GETDATE()))) AS StockPiece FROM dbo.Stock s\r\n  WHERE (ISNULL(@StockId, '') = '') OR (s.Id IN (SELECT items FROM dbo.SplitToInt(@StockId, ',')))) sp\r\nWHERE (p.StockManagement = 1)\r\n  AND ((@ManufacturerFilter = 0) OR (b.ManufacturerId = @ManufacturerFilter))\r\n  AND ((@BrandFilter = 0) OR (p.BrandId = @BrandFilter))\r\n  AND ((@CategoryFilter = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryFilter))\r\n  AND ((ISNULL(@NameFilterValue, '%') = '%') OR (pn.Value LIKE @NameFilterValue))\r\n  AND ((ISNULL(@PartNoFilterValue, '%') = '%') OR (ppn.Value LIKE @PartNoFilterValue))\r\nORDER BY ProductNameValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -10068,7 +10068,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT YearNum, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType, Id, SrcAvatarId FROM dbo.TaxYear WHERE ProcurementFileId = @ProcurementFileId";
+            this._commandCollection[0].CommandText = "SELECT YearNum, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, SalesExchanceType, Id, SrcAvatarId FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.ProcurementFile WHERE Id = @ProcurementFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -13630,7 +13630,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SalesExchanceType, CurrencyId, BookingExchangeType FROM dbo.TaxYear WHERE PurchaseCompletionFileId = @PurchaseCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT SalesExchanceType, CurrencyId, BookingExchangeType FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.PurchaseCompletionFile WHERE Id = @PurchaseCompletionFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -25209,7 +25209,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, YearNum, SalesExchanceType FROM dbo.TaxYear WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT Id, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, YearNum, SalesExchanceType FROM dbo.TaxYear WHERE Id = (SELECT TaxYearId FROM dbo.PurchaseOrderFile WHERE Id = @PurchaseOrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1689,7 +1689,7 @@ namespace RalbeRio.Stock.IntrastatReturnDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Channel";
+            this._commandCollection[0].CommandText = "SELECT Channel.Id, Channel.Name, EmployeeChannel.Value\r\nFROM dbo.EmployeeChannel\r\nINNER JOIN dbo.Channel ON Channel.Id = EmployeeChannel.ChannelId\r\nWHERE (EmployeeChannel.EmployeeId = @HandlerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandlerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1833,7 +1833,7 @@ namespace RalbeRio.Stock.IntrastatReturnDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockCountry";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.CountryId AS Id, Country.Name\r\nFROM dbo.Stock\r\nLEFT OUTER JOIN dbo.Country ON Country.Id = Stock.CountryId\r\nWHERE (Stock.CountryId IS NOT NULL)\r\nORDER BY Country.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1975,7 +1975,7 @@ namespace RalbeRio.Stock.IntrastatReturnDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, Name FROM dbo.TaxYear ORDER BY YearNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2132,7 +2132,7 @@ namespace RalbeRio.Stock.IntrastatReturnDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [StockMoveId], [IntrastatCNCode], [IntrastatNoTCId], [IntrastatDTId], [IntrastatMTId], [IntrastatCtOfDispatchId], [IntrastatCtOfNonEUDispatchId], [IntrastatCtOfOriginId], [SupUnit], [NetMass], [IntrastatSupQuantity], [IntrastatBillValue], [IntrastatStatValue], [MoveId] FROM dbo.Moves";
+            this._commandCollection[0].CommandText = "SELECT StockMove.Id, StockMove.[timestamp], Move.StockMoveId, Move.Id AS MoveId,\r\n  StockMove.MoveDate, StockMove.Reference, StockMove.Name AS StockMoveName, Stock.Name AS StockName,\r\n  Move.ProductId, ISNULL(ProductName.Value, @ProductUnknownName) AS ProductName,\r\n  CN.Code AS IntrastatCNCode, Move.SupUnit,\r\n  StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId,\r\n  StockMove.IntrastatCtOfDispatchId, StockMove.IntrastatCtOfNonEUDispatchId, Move.IntrastatCtOfOriginId,\r\n  Move.Quantity, Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue,\r\n  StockMove.IntrastatCurrencyId\r\nFROM dbo.Move\r\nINNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nINNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\nLEFT OUTER JOIN dbo.ProductName ON ProductName.ProductId = Move.ProductId AND ProductName.LanguageId = @UILanguage\r\nOUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n  FROM dbo.ProductIntrastatCN\r\n  INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n  WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n  ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\nWHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n  AND (StockMove.Side = @Side)\r\n  AND (YEAR(StockMove.MoveDate) = @Year) AND (MONTH(StockMove.MoveDate) = @Month)\r\n  AND (Stock.CountryId = @Country)\r\n  AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n  AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n  AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\nORDER BY StockMove.MoveDate, StockMove.Id, Move.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UILanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -3224,7 +3224,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [Stockpile], [StockCurrencyId], [Identification], [IdentOnOut] FROM dbo.ProductStandardCostRevaluation";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Id AS ProductId, sp.Stockpile, p.StockCurrencyId, p.Identification, p.IdentOnOut FROM dbo.Product p CROSS APPLY (SELECT dbo.StockPile(@StockId, p.Id, @Filters) AS Stockpile) sp WHERE (p.StockManagement = 1) AND (p.StandardCosting = 1) AND (sp.Stockpile > 0) AND ((@PartNoFilter = '%') OR EXISTS (SELECT NULL FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType AND ppn.Value LIKE @PartNoFilter)) AND ((@PropertyFilter = '%') OR EXISTS (SELECT NULL FROM dbo.ProductProperty pp WHERE pp.ProductId = p.Id AND pp.PropertyId = @PropertyType AND pp.Value LIKE @PropertyFilter)) AND ((@CategoryIds IS NULL) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@CategoryIds, ',')))) AND ((@LocationIds IS NULL) OR EXISTS (SELECT NULL FROM dbo.ProductStock ps WHERE ps.ProductId = p.Id AND ps.StockId = @StockId AND ps.LocationId IN (SELECT items FROM dbo.SplitToInt(@LocationIds, ',')))) AND ((@BrandIds IS NULL) OR (p.BrandId IN (SELECT items FROM dbo.SplitToInt(@BrandIds, ',')))) ORDER BY p.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3413,7 +3413,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [SumStockpile], [IdentifierIn] FROM dbo.ProductInputIdentifiers";
+            this._commandCollection[0].CommandText = "WITH Ident AS (SELECT m.IdentifierIn, m.Quantity FROM dbo.Move m INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId WHERE (m.ProductId = @ProductId) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.Side = 1) AND (sm.MoveDate <= @Filters) AND (m.IdentifierIn IS NOT NULL) UNION ALL SELECT q.Identifier, -q.Quantity FROM dbo.MoveOutQuantity q INNER JOIN dbo.Move m ON m.Id = q.MoveOutId INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId WHERE (m.ProductId = @ProductId) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.MoveDate <= @Filters)) SELECT ROW_NUMBER() OVER (ORDER BY IdentifierIn) AS Id, SUM(Quantity) AS SumStockpile, IdentifierIn FROM Ident GROUP BY IdentifierIn HAVING SUM(Quantity) > 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3563,7 +3563,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Category WHERE (TableTypeId = @Param0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3709,7 +3709,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Location";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Location WHERE (StockId = @StockId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3855,7 +3855,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Brand";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Brand ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3997,7 +3997,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Property ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4140,7 +4140,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, Name FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4282,7 +4282,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name FROM dbo.Stock INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id WHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4429,7 +4429,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId], [TaxYearCurrencyId], [BookingExchangeType] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.CurrencyId AS TaxYearCurrencyId, TaxYear.BookingExchangeType, TaxYear.Name AS TaxYearName FROM dbo.StockVoucherFile INNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId WHERE (StockVoucherFile.StockId = @StockId) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4575,7 +4575,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingType";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Side FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -128,7 +128,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveLinkView WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT l.Id, l.Mode, l.FromStockMoveId, fv.VoucherNum AS FromVoucherNum, l.ToStockMoveId, tv.VoucherNum AS ToVoucherNum\r\nFROM dbo.StockMoveLinkStockMove l\r\nLEFT OUTER JOIN dbo.StockVoucher fv ON fv.StockMoveId = l.FromStockMoveId\r\nLEFT OUTER JOIN dbo.StockVoucher tv ON tv.StockMoveId = l.ToStockMoveId\r\nWHERE (l.FromStockMoveId = @Id) OR (l.ToStockMoveId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -275,7 +275,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [report], [PropertyId], [Value] FROM dbo.AvatarProperty";
+            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, PropertyId, [Value], report, OrdinalNumber FROM dbo.AvatarProperty WHERE (AvatarId = @AvatarId) ORDER BY OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -419,7 +419,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Property ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -561,7 +561,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PublicPlaceKind";
+            this._commandCollection[0].CommandText = "SELECT Id, CountryId, Name FROM dbo.PublicPlaceKind ORDER BY CountryId, Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -703,7 +703,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableTypeId = @Param0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -847,7 +847,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.FromAvatarRelation WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT r.FromAvatarId AS Id, r.Name, a.Tag AS VoucherNum, r.Created\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.AvatarRelation r ON r.ToAvatarId = sm.AvatarId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = r.FromAvatarId\r\nWHERE (sm.Id = @Id)\r\nORDER BY r.Created";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -991,7 +991,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ToAvatarRelation WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT r.ToAvatarId AS Id, r.Name, a.Tag AS VoucherNum, r.Created\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.AvatarRelation r ON r.FromAvatarId = sm.AvatarId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = r.ToAvatarId\r\nWHERE (sm.Id = @Id)\r\nORDER BY r.Created";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1135,7 +1135,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.EKAERTradeCard";
+            this._commandCollection[0].CommandText = "SELECT tc.Id, tc.VoucherNum, tc.TradeCardStatus FROM dbo.EKAERTradeCard tc\r\nWHERE tc.Id IN (SELECT l.TradeCardId FROM dbo.EKAERTradeCardLink l INNER JOIN dbo.StockMove sm ON sm.AvatarId = l.AvatarId WHERE (sm.Id = @MStockMoveId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MStockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1279,7 +1279,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.HandoverTargetStock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1430,7 +1430,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ClientNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ClientNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1120,7 +1120,7 @@ namespace RalbeRio.Stock.StockMoveFinalizationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1265,7 +1265,7 @@ namespace RalbeRio.Stock.StockMoveFinalizationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1416,7 +1416,7 @@ namespace RalbeRio.Stock.StockMoveFinalizationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [FinalizationNeeded], [Side], [ErrorText], [AvatarId] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT StockMove.Id, StockMove.[timestamp], CAST(0 AS bit) AS FinalizationNeeded, StockMove.Side,\r\n  CAST(NULL AS nvarchar(1000)) AS ErrorText, StockMove.AvatarId, StockMove.MoveDate, StockMove.IsGenerated,\r\n  StockMove.Name, StockMove.Reference, StockVoucher.VoucherNum, DeliveryNote.VoucherNum AS DeliveryVoucher\r\nFROM dbo.StockMove\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockVoucher ON StockVoucher.StockMoveId = StockMove.Id\r\nLEFT OUTER JOIN dbo.DeliveryNote ON DeliveryNote.StockMoveId = StockMove.Id\r\nWHERE (StockMove.TypeId = @FinalizedTypeCombo)\r\n  AND (@SideFilterCombo = 0 OR StockMove.Side = @SideFilterCombo)\r\n  AND (StockVoucherFile.StockId = @StockFilter)\r\n  AND (@StockVoucherFileFilter = 0 OR StockMove.StockVoucherFileId = @StockVoucherFileFilter)\r\n  AND (@FromDateFilter IS NULL OR StockMove.MoveDate >= @FromDateFilter)\r\n  AND (@ToDateFilter IS NULL OR StockMove.MoveDate <= @ToDateFilter)\r\nORDER BY StockMove.MoveDate, StockMove.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinalizedTypeCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilterCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

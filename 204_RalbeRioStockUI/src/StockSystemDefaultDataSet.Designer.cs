@@ -722,7 +722,7 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault ([id], [StockHandoverFinalizeInput]) VALUES (@id, @StockHandoverFinalizeInput); SELECT [Id], [id], [StockHandoverFinalizeInput] FROM dbo.SystemDefault WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault ([id], [StockHandoverFinalizeInput]) VALUES (@id, @StockHandoverFinalizeInput); SELECT [Id], [id], [StockHandoverFinalizeInput] FROM dbo.SystemDefault WHERE ([id] = @id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverFinalizeInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverFinalizeInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -745,7 +745,7 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [id], [StockHandoverFinalizeInput] FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT [Id], [id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType],\r\n  [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType],\r\n  [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType],\r\n  [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId]\r\nFROM dbo.SystemDefault\r\nWHERE ([id] = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -908,7 +908,7 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingType";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Side FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -7092,7 +7092,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductCode], [IntrastatCtOfOriginId], [Quantity], [UnitPrice], [Valid], [IdentifierIn], [NetMass], [BrtMass], [IntrastatSupQuantity], [IntrastatBillValue], [IntrastatStatValue], [AveragePrice], [BillPrice], [BillValue], [Rate], [Note], [Value], [AverageValue], [BookingRate], [SecondaryAccountCode] FROM dbo.Move";
+            this._commandCollection[0].CommandText = "SELECT m.Id, ppn.Value AS ProductCode, m.IntrastatCtOfOriginId, m.Quantity, m.UnitPrice, CONVERT(nvarchar(30), m.Valid, 126) AS Valid, m.IdentifierIn, m.NetMass, m.BrtMass, m.IntrastatSupQuantity, m.IntrastatBillValue, m.IntrastatStatValue, m.AveragePrice, m.BillPrice, m.BillValue, m.Rate, m.Note, m.Value, m.AverageValue, m.BookingRate, acc.Code AS SecondaryAccountCode, m.OrdinalNumber FROM dbo.Move m LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = m.ProductId AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.Account acc ON acc.Id = m.SecondaryAccountId WHERE (m.StockMoveId = @StockMoveId) ORDER BY m.OrdinalNumber, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7245,7 +7245,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChargeTypeName], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate], [MoveId] FROM dbo.MoveCharge";
+            this._commandCollection[0].CommandText = "SELECT mc.Id, ct.Name AS ChargeTypeName, mc.Amount, mc.Name, mc.VoucherNum, mc.CurrencyId, mc.Rate, mc.MoveId FROM dbo.MoveCharge mc INNER JOIN dbo.Move m ON m.Id = mc.MoveId LEFT OUTER JOIN dbo.ChargeType ct ON ct.Id = mc.ChargeTypeId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7396,7 +7396,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CollectorCode], [Amount], [Percent], [IsPercent], [CategoryName], [LedgerRelated], [MoveId] FROM dbo.MoveCollector";
+            this._commandCollection[0].CommandText = "SELECT mc.Id, (SELECT TOP (1) cg.Value FROM dbo.CollectorGatherNo cg WHERE cg.CollectorId = mc.CollectorId AND cg.GatherNoId = @GatherNoId) AS CollectorCode, mc.Amount, mc.[Percent], mc.IsPercent, c.Name AS CategoryName, mc.LedgerRelated, mc.MoveId FROM dbo.MoveCollector mc INNER JOIN dbo.Move m ON m.Id = mc.MoveId LEFT OUTER JOIN dbo.Category c ON c.Id = mc.CategoryId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7545,7 +7545,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [Quantity], [MoveOutId] FROM dbo.MoveOutQuantity";
+            this._commandCollection[0].CommandText = "SELECT q.Id, q.Identifier, q.Quantity, q.MoveOutId FROM dbo.MoveOutQuantity q INNER JOIN dbo.Move m ON m.Id = q.MoveOutId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7719,7 +7719,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Side], [IsGenerated], [LayerId], [Reference], [MoveDate], [CompletionDate], [StockMoveName], [IntrastatCtOfDispatchId], [IntrastatNoTCName], [IntrastatDTId], [IntrastatMTName], [SrcVoucherTableTypeId], [SrcVoucherFileTaxYear], [SrcVoucherFileName], [SrcVoucherOrdinalNumber], [SrcVoucherVoucherNum], [Note], [CurrencyId], [TransactionTypeId], [PriceTypeName], [StockMoveBookingTypeName], [InputFormat], [Rate], [IntrastatCurrencyId], [IntrastatRate], [StockActivityName], [FootNote], [CancellationState], [IntrastatCtOfNonEUDispatchId], [HandoverStockName] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT sm.Id, sm.Side, sm.IsGenerated, sm.LayerId, sm.Reference, CONVERT(nvarchar(30), sm.MoveDate, 126) AS MoveDate, CONVERT(nvarchar(30), sm.CompletionDate, 126) AS CompletionDate, sm.Name AS StockMoveName, sm.IntrastatCtOfDispatchId, ntc.Name AS IntrastatNoTCName, sm.IntrastatDTId, mt.Name AS IntrastatMTName, a.TableTypeId AS SrcVoucherTableTypeId, src.TaxYearName AS SrcVoucherFileTaxYear, src.FileName AS SrcVoucherFileName, src.OrdinalNumber AS SrcVoucherOrdinalNumber, src.VoucherNum AS SrcVoucherVoucherNum, sm.Note, sm.CurrencyId, sm.TransactionTypeId, pt.Name AS PriceTypeName, bt.Name AS StockMoveBookingTypeName, sm.InputFormat, sm.Rate, sm.IntrastatCurrencyId, sm.IntrastatRate, sa.Name AS StockActivityName, sm.FootNote, sm.CancellationState, sm.IntrastatCtOfNonEUDispatchId, hs.Name AS HandoverStockName, sm.TypeId, sm.OrdinalNumber FROM dbo.StockMove sm LEFT OUTER JOIN dbo.IntrastatNoTC ntc ON ntc.Id = sm.IntrastatNoTCId LEFT OUTER JOIN dbo.IntrastatMT mt ON mt.Id = sm.IntrastatMTId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = sm.PriceTypeId LEFT OUTER JOIN dbo.StockMoveBookingType bt ON bt.Id = sm.StockMoveBookingTypeId LEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId LEFT OUTER JOIN dbo.Stock hs ON hs.Id = sm.HandoverStockId LEFT OUTER JOIN dbo.Avatar a ON a.Id = sm.SrcAvatarId OUTER APPLY (SELECT ty.Name AS TaxYearName, f.Name AS FileName, i.OrdinalNumber, i.VoucherNum FROM dbo.Invoice i INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (a.TableTypeId = 8) AND (i.AvatarId = sm.SrcAvatarId) UNION ALL SELECT ty.Name, f.Name, c.OrdinalNumber, c.VoucherNum FROM dbo.Completion c INNER JOIN dbo.CompletionFile f ON f.Id = c.CompletionFileId INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (a.TableTypeId = 243) AND (c.AvatarId = sm.SrcAvatarId) UNION ALL SELECT ty.Name, f.Name, pc.OrdinalNumber, pc.VoucherNum FROM dbo.PurchaseCompletion pc INNER JOIN dbo.PurchaseCompletionFile f ON f.Id = pc.PurchaseCompletionFileId INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (a.TableTypeId = 227) AND (pc.AvatarId = sm.SrcAvatarId) UNION ALL SELECT ty.Name, f.NullVoucherNum, sv.OrdinalNumber, sv.VoucherNum FROM dbo.StockMove s2 INNER JOIN dbo.StockVoucher sv ON sv.StockMoveId = s2.Id INNER JOIN dbo.StockVoucherFile f ON f.Id = s2.StockVoucherFileId INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (a.TableTypeId = 142) AND (s2.AvatarId = sm.SrcAvatarId) UNION ALL SELECT ty.Name, f.Name, o.OrdinalNumber, o.VoucherNum FROM dbo.[Order] o INNER JOIN dbo.OrderFile f ON f.Id = o.OrderFileId INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (a.TableTypeId = 239) AND (o.AvatarId = sm.SrcAvatarId)) src WHERE (sm.Id = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7863,7 +7863,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveActivity";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.StockMoveActivity WHERE (StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8026,7 +8026,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerCode], [DepartmentId], [ContactName], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber] FROM dbo.StockMoveAddresseeVoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT va.Id, (SELECT TOP (1) pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = va.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, va.DepartmentId, ct.Name AS ContactName, va.Name, va.CountryId, va.Street, va.City, va.Region, va.Zip, va.Contact, va.Address, va.District, va.PublicPlaceName, va.PublicPlaceKind, va.PublicPlaceNumber, va.Building, va.StairWay, va.Storey, va.DoorNumber FROM dbo.VoucherAddress va INNER JOIN dbo.StockMove sm ON sm.AvatarId = va.SrcAvatarId LEFT OUTER JOIN dbo.Contact ct ON ct.Id = va.ContactId WHERE (sm.Id = @StockMoveId) AND (va.TypeId = 2)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8179,7 +8179,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ChargeTypeName], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate], [StockMoveId] FROM dbo.StockMoveCharge WHERE ([StockMoveId] = @StockMoveId)";
+            this._commandCollection[0].CommandText = "SELECT smc.Id, ct.Name AS ChargeTypeName, smc.Amount, smc.Name, smc.VoucherNum, smc.CurrencyId, smc.Rate, smc.StockMoveId FROM dbo.StockMoveCharge smc LEFT OUTER JOIN dbo.ChargeType ct ON ct.Id = smc.ChargeTypeId WHERE (smc.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8342,7 +8342,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerCode], [DepartmentId], [ContactName], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber] FROM dbo.StockMoveClientVoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT va.Id, (SELECT TOP (1) pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = va.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, va.DepartmentId, ct.Name AS ContactName, va.Name, va.CountryId, va.Street, va.City, va.Region, va.Zip, va.Contact, va.Address, va.District, va.PublicPlaceName, va.PublicPlaceKind, va.PublicPlaceNumber, va.Building, va.StairWay, va.Storey, va.DoorNumber FROM dbo.VoucherAddress va INNER JOIN dbo.StockMove sm ON sm.AvatarId = va.SrcAvatarId LEFT OUTER JOIN dbo.Contact ct ON ct.Id = va.ContactId WHERE (sm.Id = @StockMoveId) AND (va.TypeId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8488,7 +8488,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveDeliveryNote";
+            this._commandCollection[0].CommandText = "SELECT Id, VoucherNum FROM dbo.DeliveryNote WHERE (StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8632,7 +8632,7 @@ namespace RalbeRio.Stock.IXROTIX.StockMoveTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockVoucher";
+            this._commandCollection[0].CommandText = "SELECT Id, VoucherNum, CONVERT(nvarchar(30), VoucherDate, 126) AS VoucherDate, OrdinalNumber FROM dbo.StockVoucher WHERE (StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

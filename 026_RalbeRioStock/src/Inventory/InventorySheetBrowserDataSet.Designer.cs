@@ -1082,7 +1082,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1229,7 +1229,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsClosed], [Date], [Name] FROM dbo.Inventory";
+            this._commandCollection[0].CommandText = "SELECT Id, IsClosed, [Date], Name, CONVERT(nvarchar(10), [Date], 102) + ISNULL(N' - ' + Name, N'') AS DateName\r\nFROM dbo.Inventory\r\nWHERE (StockId = @StockId)\r\nORDER BY [Date] DESC, Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1375,7 +1375,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [AvatarId] FROM dbo.InventorySheet";
+            this._commandCollection[0].CommandText = "SELECT s.Id, s.[timestamp], s.AvatarId, s.InventoryId, s.[Date], s.Name, i.IsClosed, cu.FullName\r\nFROM dbo.InventorySheet s\r\nINNER JOIN dbo.Inventory i ON i.Id = s.InventoryId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = s.AvatarId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = a.ContoUserId\r\nWHERE (s.InventoryId = @InventoryIdFilter)\r\nORDER BY s.[Date] DESC, s.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

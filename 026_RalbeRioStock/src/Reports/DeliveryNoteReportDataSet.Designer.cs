@@ -1153,7 +1153,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Firm";
+            this._commandCollection[0].CommandText = "SELECT Firm.Id, Firm.ShortName, (SELECT TOP (1) Division.RealAddress FROM dbo.Division WHERE (Division.IsSeat = 1) ORDER BY Division.Id) AS RealAddress\r\nFROM dbo.Firm\r\nWHERE (Firm.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1295,7 +1295,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT sm.Id, sm.Name AS MoveName, sm.MoveDate AS VoucherDate, dn.VoucherNum, sm.CurrencyId, sm.Note,\r\n va.Name AS PartnerName, va.Zip, va.City, va.Street\r\nFROM dbo.StockMove sm\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nOUTER APPLY (SELECT TOP (1) a.Name, a.Zip, a.City, a.Street FROM dbo.VoucherAddress a WHERE a.SrcAvatarId = sm.AvatarId AND a.TypeId IN (1, 2) ORDER BY a.TypeId DESC, a.Id) va\r\nWHERE (sm.Id = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1440,7 +1440,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [BillValue] FROM dbo.Move";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.StockMoveId, m.OrdinalNumber, pn.Value AS ProductName, m.Quantity, ms.Sign, m.BillPrice, m.BillValue\r\nFROM dbo.Move m\r\nLEFT OUTER JOIN dbo.Product p ON p.Id = m.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nWHERE (m.StockMoveId = @StockMoveId)\r\nORDER BY m.OrdinalNumber, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1593,7 +1593,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.MoveOutQuantity";
+            this._commandCollection[0].CommandText = "SELECT q.Id, q.MoveOutId, q.Identifier, q.Quantity\r\nFROM dbo.MoveOutQuantity q\r\nINNER JOIN dbo.Move m ON m.Id = q.MoveOutId\r\nWHERE (m.StockMoveId = @StockMoveId)\r\nORDER BY q.MoveOutId, q.Identifier";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

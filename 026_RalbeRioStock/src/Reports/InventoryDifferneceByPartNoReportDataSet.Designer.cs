@@ -1038,7 +1038,7 @@ namespace RalbeRio.Stock.Reports.InventoryDifferneceByPartNoReportDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [EmployeShortName], [Date], [InventoryName], [StockName] FROM dbo.Inventory";
+            this._commandCollection[0].CommandText = "SELECT i.Id, e.ShortName AS EmployeShortName, i.Date, i.Name AS InventoryName, s.Name AS StockName\r\nFROM dbo.Inventory i\r\n    LEFT OUTER JOIN dbo.Stock s ON s.Id = i.StockId\r\n    OUTER APPLY (SELECT TOP (1) Employee.ShortName FROM dbo.RecordChangeLog l INNER JOIN dbo.Employee ON Employee.ContoUserId = l.ContoUserId\r\n                 WHERE l.SrcAvatarId = i.AvatarId ORDER BY l.Created) e\r\nWHERE (i.Id = @InventoryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1182,7 +1182,7 @@ namespace RalbeRio.Stock.Reports.InventoryDifferneceByPartNoReportDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1324,7 +1324,7 @@ namespace RalbeRio.Stock.Reports.InventoryDifferneceByPartNoReportDataSetTableAd
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT p.Id, ppn.Value AS PartNoValue,\r\n    ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName,\r\n    ISNULL(ms.Value, @MeasureNotFound) AS MeasureSign, d.Difference\r\nFROM (SELECT ProductId, SUM(Difference) AS Difference FROM dbo.InventoryDifference WHERE (InventoryId = @InventoryId) GROUP BY ProductId) d\r\n    INNER JOIN dbo.Product p ON p.Id = d.ProductId\r\n    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNo\r\n    LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\nORDER BY ppn.Value, ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

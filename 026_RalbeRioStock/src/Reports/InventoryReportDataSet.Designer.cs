@@ -920,7 +920,7 @@ namespace RalbeRio.Stock.Reports.InventoryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Move";
+            this._commandCollection[0].CommandText = "WITH SelectedStock AS (\r\n    SELECT s.Id FROM dbo.Stock s\r\n    WHERE (@Stockid IS NULL)\r\n        OR ((@Stockid > 0) AND (s.Id = @Stockid))\r\n        OR ((@Stockid = 0) AND (s.Id IN (SELECT items FROM dbo.SplitToInt(@SelectedStock, ','))))\r\n), Pile AS (\r\n    SELECT p.Id AS ProductId,\r\n        SUM(dbo.StockPile(ss.Id, p.Id, @DateEdit)) AS Quantity,\r\n        SUM(dbo.StockPile(ss.Id, p.Id, @DateEdit) * dbo.StockAveragePrice(ss.Id, p.Id, @DateEdit)) AS Amount\r\n    FROM dbo.Product p CROSS JOIN SelectedStock ss\r\n    WHERE (p.StockManagement = 1)\r\n    GROUP BY p.Id\r\n)\r\nSELECT Pile.ProductId AS Id, ppn.Value AS PartNoValue,\r\n    pnd.Value AS ProductName, pnu.Value AS ProductNameForeign,\r\n    msd.Value AS MeasureSign, msu.Value AS MeasureSignForeign,\r\n    Pile.Quantity, Pile.Amount\r\nFROM Pile\r\n    INNER JOIN dbo.Product p ON p.Id = Pile.ProductId\r\n    LEFT OUTER JOIN dbo.ProductName pnd ON pnd.ProductId = p.Id AND pnd.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.ProductName pnu ON pnu.ProductId = p.Id AND pnu.LanguageId = @UserLanguage\r\n    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @Partnoid\r\n    LEFT OUTER JOIN dbo.MeasureSign msd ON msd.MeasureId = p.MeasureId AND msd.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.MeasureSign msu ON msu.MeasureId = p.MeasureId AND msu.LanguageId = @UserLanguage\r\nWHERE (Pile.Quantity <> 0)\r\nORDER BY CASE WHEN @Partnoid = 0 THEN pnd.Value ELSE ppn.Value END, pnd.Value";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Partnoid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -930,7 +930,7 @@ namespace RalbeRio.Stock.Reports.InventoryReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedStock", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT [Id] FROM dbo.Move";
+            this._commandCollection[1].CommandText = "WITH SelectedStock AS (\r\n    SELECT s.Id FROM dbo.Stock s\r\n    WHERE (@Stockid IS NULL)\r\n        OR ((@Stockid > 0) AND (s.Id = @Stockid))\r\n        OR ((@Stockid = 0) AND (s.Id IN (SELECT items FROM dbo.SplitToInt(@SelectedStock, ','))))\r\n), Pile AS (\r\n    SELECT p.Id AS ProductId,\r\n        SUM(dbo.StockPile(ss.Id, p.Id, @DateEdit)) AS Quantity,\r\n        SUM(dbo.StockPile(ss.Id, p.Id, @DateEdit) * dbo.StockAveragePrice(ss.Id, p.Id, @DateEdit)) AS Amount\r\n    FROM dbo.Product p CROSS JOIN SelectedStock ss\r\n    WHERE (p.StockManagement = 1)\r\n    GROUP BY p.Id\r\n)\r\nSELECT Pile.ProductId AS Id, ppn.Value AS PartNoValue,\r\n    pnd.Value AS ProductName, pnu.Value AS ProductNameForeign,\r\n    msd.Value AS MeasureSign, msu.Value AS MeasureSignForeign,\r\n    Pile.Quantity, Pile.Amount\r\nFROM Pile\r\n    INNER JOIN dbo.Product p ON p.Id = Pile.ProductId\r\n    LEFT OUTER JOIN dbo.ProductName pnd ON pnd.ProductId = p.Id AND pnd.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.ProductName pnu ON pnu.ProductId = p.Id AND pnu.LanguageId = @UserLanguage\r\n    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @Partnoid\r\n    LEFT OUTER JOIN dbo.MeasureSign msd ON msd.MeasureId = p.MeasureId AND msd.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.MeasureSign msu ON msu.MeasureId = p.MeasureId AND msu.LanguageId = @UserLanguage\r\nORDER BY CASE WHEN @Partnoid = 0 THEN pnd.Value ELSE ppn.Value END, pnd.Value";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Partnoid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1141,7 +1141,7 @@ namespace RalbeRio.Stock.Reports.InventoryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1284,7 +1284,7 @@ namespace RalbeRio.Stock.Reports.InventoryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

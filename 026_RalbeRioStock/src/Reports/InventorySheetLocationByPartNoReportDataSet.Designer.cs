@@ -1510,7 +1510,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetLocationByPartNoReportDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1652,7 +1652,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetLocationByPartNoReportDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1796,7 +1796,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetLocationByPartNoReportDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsSelected], [Name] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS IsSelected, Name, TableTypeId FROM dbo.Category WHERE (TableTypeId = 104) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1940,7 +1940,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetLocationByPartNoReportDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsSelected], [Name] FROM dbo.Location";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS IsSelected, Name, StockId FROM dbo.Location WHERE (StockId = @StockId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2084,7 +2084,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetLocationByPartNoReportDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT p.Id, ppn.Value AS PartNoValue,\r\n    ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName,\r\n    ISNULL(ms.Value, @MeasureNotFound) AS MeasureSign,\r\n    ps.StockId, ps.LocationId, l.Name AS LocationName\r\nFROM dbo.ProductStock ps\r\n    INNER JOIN dbo.Product p ON p.Id = ps.ProductId\r\n    LEFT OUTER JOIN dbo.Location l ON l.Id = ps.LocationId\r\n    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId\r\n    LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\nWHERE (ps.StockId = @StockId) AND (p.StockManagement = 1)\r\n    AND ((@Locations = '') OR (ps.LocationId IN (SELECT items FROM dbo.SplitToInt(@Locations, ','))))\r\n    AND ((@Categories = '') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@Categories, ','))))\r\n    AND ((@PartNoFilterParam = '%') OR (ppn.Value LIKE @PartNoFilterParam))\r\nORDER BY l.Name, ppn.Value, ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

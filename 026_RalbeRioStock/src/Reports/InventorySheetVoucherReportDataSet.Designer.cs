@@ -688,7 +688,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetVoucherReportDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Filters] FROM dbo.InventorySheet";
+            this._commandCollection[0].CommandText = "SELECT s.Id, i.Filters FROM dbo.InventorySheet s INNER JOIN dbo.Inventory i ON i.Id = s.InventoryId WHERE (s.Id = @InventorySheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventorySheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -832,7 +832,7 @@ namespace RalbeRio.Stock.Reports.InventorySheetVoucherReportDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.InventorySheetItem";
+            this._commandCollection[0].CommandText = "SELECT it.Id, it.ProductId, ppn.Value AS PartNoValue,\r\n    ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName,\r\n    it.Identifier, it.Quantity, it.MeasureSign\r\nFROM dbo.InventorySheetItem it\r\n    INNER JOIN dbo.Product p ON p.Id = it.ProductId\r\n    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage\r\n    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nWHERE (it.InventorySheetId = @InventorySheetId)\r\nORDER BY CASE WHEN @OrderByName = 1 THEN pn.Value ELSE ppn.Value END, pn.Value, it.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderByName", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

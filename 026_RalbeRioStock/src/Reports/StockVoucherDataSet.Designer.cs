@@ -3313,7 +3313,7 @@ namespace RalbeRio.Stock.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FirmRow AddFirmRow(int RealCountryId) {
+            public FirmRow AddFirmRow(string RealCountryId) {
                 FirmRow rowFirmRow = ((FirmRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -3351,7 +3351,7 @@ namespace RalbeRio.Stock.Reports {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnRealCountryId = new global::System.Data.DataColumn("RealCountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRealCountryId = new global::System.Data.DataColumn("RealCountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRealCountryId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -3439,10 +3439,10 @@ namespace RalbeRio.Stock.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int RealCountryId {
+            public string RealCountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableFirm.RealCountryIdColumn]));
+                        return ((string)(this[this.tableFirm.RealCountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RealCountryId\' in table \'Firm\' is DBNull.", e);
@@ -6325,7 +6325,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [DeliveryNoteNum], [StockVoucherNum], [Reference], [Note], [FootNote], [CurrencyId], [Rate], [TaxYearCurrency], [PartnerCode], [PartnerName], [ClientCode], [ClientName], [MoveDate], [StockName], [StockMoveName], [Side] FROM dbo.StockMove";
+            this._commandCollection[0].CommandText = "SELECT sm.Id, (SELECT TOP (1) dn.VoucherNum FROM dbo.DeliveryNote dn WHERE dn.StockMoveId = sm.Id) AS DeliveryNoteNum, (SELECT TOP (1) sv.VoucherNum FROM dbo.StockVoucher sv WHERE sv.StockMoveId = sm.Id) AS StockVoucherNum, sm.Reference, sm.Note, sm.FootNote, sm.CurrencyId, sm.Rate, ty.CurrencyId AS TaxYearCurrency, (SELECT TOP (1) pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = cust.PartnerId AND pcn.ClientNoId = (SELECT Id FROM dbo.ClientNo WHERE IsDefault = 1)) AS PartnerCode, cust.Name AS PartnerName, (SELECT TOP (1) pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = cli.PartnerId AND pcn.ClientNoId = (SELECT Id FROM dbo.ClientNo WHERE IsDefault = 1)) AS ClientCode, cli.Name AS ClientName, sm.MoveDate, s.Name AS StockName, sm.Name AS StockMoveName, sm.Side FROM dbo.StockMove sm INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId INNER JOIN dbo.Stock s ON s.Id = f.StockId LEFT OUTER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId OUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 0 ORDER BY va.Id) cust OUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cli WHERE (sm.Id = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6494,7 +6494,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [ProductId], [PartNoSupplier], [PartNoCustomer], [ProductName], [Valid], [IdentifierIn], [Quantity], [SecondaryQuantity], [Sign], [SecondarySign], [BillPrice], [BillValue], [UnitPrice], [Value], [BookingRate], [BookingValue], [StockCurrencyId], [CNCTNCode], [Note], [BrtMass], [NetMass], [ProductBookingGroupName], [LocationName], [CollectorCount] FROM dbo.Move WHERE ([StockMoveId] = @StockMoveId)";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.StockMoveId, m.ProductId, (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = m.ProductId AND ppn.PartNoId = (SELECT StockPartNoId FROM dbo.SystemDefault WHERE Id = 1)) AS PartNoSupplier, (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = m.ProductId AND ppn.PartNoId = pa.PartNoId) AS PartNoCustomer, pn.Value AS ProductName, m.Valid, m.IdentifierIn, m.Quantity, m.SecondaryQuantity, ms.Sign, ms2.Sign AS SecondarySign, m.BillPrice, m.BillValue, m.UnitPrice, m.Value, m.BookingRate, m.Quantity * ISNULL(m.UnitPrice, m.BillPrice) * m.BookingRate AS BookingValue, p.StockCurrencyId, (SELECT TOP (1) cn.Code FROM dbo.ProductCNCTN pc INNER JOIN dbo.CNCTN cn ON cn.Id = pc.CNCTNId WHERE pc.ProductId = m.ProductId AND pc.ValidFrom <= sm.MoveDate ORDER BY cn.ValidFrom DESC) AS CNCTNCode, m.Note, m.BrtMass, m.NetMass, pbg.Name AS ProductBookingGroupName, (SELECT TOP (1) l.Name FROM dbo.ProductStock ps INNER JOIN dbo.Location l ON l.Id = ps.LocationId WHERE ps.ProductId = m.ProductId AND ps.StockId = f.StockId) AS LocationName, (SELECT COUNT(*) FROM dbo.MoveCollector mc WHERE mc.MoveId = m.Id) AS CollectorCount FROM dbo.Move m INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId INNER JOIN dbo.Product p ON p.Id = m.ProductId LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms2 ON ms2.MeasureId = p.SecondaryMeasureId AND ms2.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductBookingGroup pbg ON pbg.Id = p.ProductBookingGroupId OUTER APPLY (SELECT TOP (1) pr.PartNoId FROM dbo.VoucherAddress va INNER JOIN dbo.Partner pr ON pr.Id = va.PartnerId WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId IN (0, 1) ORDER BY va.TypeId DESC) pa WHERE (m.StockMoveId = @StockMoveId) ORDER BY m.OrdinalNumber, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6652,7 +6652,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId], [Identifier], [Quantity], [SecondaryQuantity], [Valid] FROM dbo.MoveOutQuantity";
+            this._commandCollection[0].CommandText = "SELECT q.Id, q.MoveOutId, q.Identifier, q.Quantity, q.SecondaryQuantity, (SELECT TOP (1) mi.Valid FROM dbo.MoveOutIdentifier moi INNER JOIN dbo.Move mi ON mi.Id = moi.MoveInId WHERE moi.MoveOutQuantityId = q.Id) AS Valid FROM dbo.MoveOutQuantity q INNER JOIN dbo.Move m ON m.Id = q.MoveOutId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6797,7 +6797,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [RealCountryId] FROM dbo.Firm";
+            this._commandCollection[0].CommandText = "SELECT Firm.Id, Division.RealCountryId FROM dbo.Firm CROSS JOIN dbo.Division WHERE (Firm.Id = 1) AND (Division.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6942,7 +6942,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [Value], [Name] FROM dbo.ProductProperty";
+            this._commandCollection[0].CommandText = "SELECT ROW_NUMBER() OVER (ORDER BY pp.ProductId, pp.PropertyId) AS Id, pp.ProductId, pp.Value, pr.Name FROM dbo.ProductProperty pp INNER JOIN dbo.Property pr ON pr.Id = pp.PropertyId WHERE (pp.report = 1) AND pp.ProductId IN (SELECT m.ProductId FROM dbo.Move m WHERE m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7089,7 +7089,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [CollectorName], [Amount] FROM dbo.MoveCollector";
+            this._commandCollection[0].CommandText = "SELECT mc.Id, mc.MoveId, cn.Value AS CollectorName, mc.Amount FROM dbo.MoveCollector mc INNER JOIN dbo.Move m ON m.Id = mc.MoveId LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = mc.CollectorId AND cn.LanguageId = @LanguageId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7244,7 +7244,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [PropertyName], [Value], [PropertyId] FROM dbo.AvatarProperty WHERE ([StockMoveId] = @StockMoveId)";
+            this._commandCollection[0].CommandText = "SELECT ap.Id, sm.Id AS StockMoveId, pr.Name AS PropertyName, ap.Value, ap.PropertyId FROM dbo.AvatarProperty ap INNER JOIN dbo.StockMove sm ON sm.AvatarId = ap.AvatarId INNER JOIN dbo.Property pr ON pr.Id = ap.PropertyId WHERE (sm.Id = @StockMoveId) AND (ap.report = 1) ORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7392,7 +7392,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [Address], [CountryId], [CountryName] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT s.Id, s.Name, LTRIM(ISNULL(s.Zip + ' ', '') + ISNULL(s.City + ', ', '') + ISNULL(s.Street, '')) AS Address, s.CountryId, c.Name AS CountryName FROM dbo.StockMove sm INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId INNER JOIN dbo.Stock s ON s.Id = f.StockId LEFT OUTER JOIN dbo.Country c ON c.Id = s.CountryId WHERE (sm.Id = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7544,7 +7544,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Zip], [Region], [City], [Street], [AddressFormat], [CountryId], [CountryName], [TypeId] FROM dbo.VoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT va.Id, va.Zip, va.Region, va.City, va.Street, c.AddressFormat, va.CountryId, c.Name AS CountryName, va.TypeId FROM dbo.VoucherAddress va INNER JOIN dbo.StockMove sm ON sm.AvatarId = va.SrcAvatarId LEFT OUTER JOIN dbo.Country c ON c.Id = va.CountryId WHERE (sm.Id = @StockMoveId) ORDER BY va.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7688,7 +7688,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.HandoverStock";
+            this._commandCollection[0].CommandText = "SELECT hs.Id, hs.Name FROM dbo.StockMove sm INNER JOIN dbo.Stock hs ON hs.Id = sm.HandoverStockId WHERE (sm.Id = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7840,7 +7840,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [ChargeTypeName], [Amount], [ChargeTypeId], [Name], [VoucherNum], [CurrencyId], [Rate] FROM dbo.MoveCharge";
+            this._commandCollection[0].CommandText = "SELECT mc.Id, mc.MoveId, ct.Name AS ChargeTypeName, mc.Amount, mc.ChargeTypeId, mc.Name, mc.VoucherNum, mc.CurrencyId, mc.Rate FROM dbo.MoveCharge mc INNER JOIN dbo.Move m ON m.Id = mc.MoveId LEFT OUTER JOIN dbo.ChargeType ct ON ct.Id = mc.ChargeTypeId WHERE (m.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7992,7 +7992,7 @@ namespace RalbeRio.Stock.Reports.StockVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [Amount], [ChargeTypeId], [Name], [VoucherNum], [CurrencyId], [Rate], [ChargeTypeName] FROM dbo.StockMoveCharge WHERE ([StockMoveId] = @StockMoveId)";
+            this._commandCollection[0].CommandText = "SELECT smc.Id, smc.StockMoveId, smc.Amount, smc.ChargeTypeId, smc.Name, smc.VoucherNum, smc.CurrencyId, smc.Rate, ct.Name AS ChargeTypeName FROM dbo.StockMoveCharge smc LEFT OUTER JOIN dbo.ChargeType ct ON ct.Id = smc.ChargeTypeId WHERE (smc.StockMoveId = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

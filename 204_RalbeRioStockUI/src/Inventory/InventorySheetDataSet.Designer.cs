@@ -1493,7 +1493,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Quantity], [ProductId], [Identifier], [InventorySheetId], [MeasureSign] FROM dbo.InventorySheetItem WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.Quantity, i.ProductId, i.Identifier, i.InventorySheetId, ISNULL(ms.Sign, i.MeasureSign) AS MeasureSign,\r\n  (SELECT MIN(m.Valid) FROM dbo.Move m WHERE m.ProductId = i.ProductId AND m.IdentifierIn = i.Identifier) AS Valid\r\nFROM dbo.InventorySheetItem i\r\nLEFT OUTER JOIN dbo.Product p ON p.Id = i.ProductId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nWHERE (i.InventorySheetId = @Id)\r\nORDER BY i.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1665,7 +1665,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.MeasureSign";
+            this._commandCollection[0].CommandText = "SELECT p.Id, ms.Sign AS MeasureSign\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

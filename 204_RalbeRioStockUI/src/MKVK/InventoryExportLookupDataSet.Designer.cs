@@ -872,7 +872,7 @@ namespace RalbeRio.Stock.UI.MKVK.InventoryExportLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1014,7 +1014,7 @@ namespace RalbeRio.Stock.UI.MKVK.InventoryExportLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingType";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1156,7 +1156,7 @@ namespace RalbeRio.Stock.UI.MKVK.InventoryExportLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Inventory";
+            this._commandCollection[0].CommandText = "SELECT Inventory.Id, Inventory.AvatarId, Inventory.[Date], Inventory.Name, Stock.Name AS StockName, ContoUser.FullName AS EmployeeName\r\nFROM dbo.Inventory\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = @TaxYearId\r\nLEFT OUTER JOIN dbo.Stock ON Stock.Id = Inventory.StockId\r\nLEFT OUTER JOIN dbo.Avatar ON Avatar.Id = Inventory.AvatarId\r\nLEFT OUTER JOIN dbo.ContoUser ON ContoUser.Id = Avatar.ContoUserId\r\nWHERE (Inventory.[Date] >= TaxYear.StartDate) AND (Inventory.[Date] < DATEADD(day, 1, TaxYear.EndDate))\r\nORDER BY Inventory.[Date]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

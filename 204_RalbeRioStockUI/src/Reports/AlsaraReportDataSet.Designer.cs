@@ -872,7 +872,7 @@ namespace RalbeRio.Stock.Reports.AlsaraReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1014,7 +1014,7 @@ namespace RalbeRio.Stock.Reports.AlsaraReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1156,7 +1156,7 @@ namespace RalbeRio.Stock.Reports.AlsaraReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Alsara";
+            this._commandCollection[0].CommandText = "SELECT m.Id, sm.MoveDate, COALESCE(sv.VoucherNum, dn.VoucherNum) AS VoucherNum, sm.Side, s.Name AS StockName,\r\n  m.ProductId, ISNULL(pn.Value, '(' + CAST(m.ProductId AS nvarchar(11)) + ')') AS ProductName, ppn.Value AS PartNo,\r\n  ms.Sign AS MeasureSign, m.Quantity * sm.Side AS Quantity, m.UnitPrice, m.Value * sm.Side AS Value\r\nFROM dbo.Move m\r\nINNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\nINNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\nINNER JOIN dbo.Stock s ON s.Id = f.StockId\r\nINNER JOIN dbo.Product p ON p.Id = m.ProductId\r\nLEFT OUTER JOIN dbo.StockVoucher sv ON sv.StockMoveId = sm.Id\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = m.ProductId AND ppn.PartNoId = @PartnoId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @UserLanguage\r\nWHERE (sm.TypeId = 1)\r\n  AND (@_stockId = 0 OR f.StockId = @_stockId)\r\n  AND (sm.MoveDate >= @FromDateEdit) AND (sm.MoveDate < DATEADD(day, 1, @ToDateEdit))\r\nORDER BY CASE WHEN @Orderby = 1 THEN sm.MoveDate END,\r\n  CASE WHEN @Orderby = 2 THEN ppn.Value END,\r\n  CASE WHEN @Orderby = 3 THEN pn.Value END,\r\n  sm.MoveDate, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@_stockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

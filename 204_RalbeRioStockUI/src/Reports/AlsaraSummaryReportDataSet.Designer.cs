@@ -872,7 +872,7 @@ namespace RalbeRio.Stock.Reports.AlsaraSummaryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1014,7 +1014,7 @@ namespace RalbeRio.Stock.Reports.AlsaraSummaryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1156,7 +1156,7 @@ namespace RalbeRio.Stock.Reports.AlsaraSummaryReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Alsara";
+            this._commandCollection[0].CommandText = "WITH x AS (\r\n  SELECT m.ProductId,\r\n    SUM(CASE WHEN sm.Side = 1 THEN m.Quantity ELSE 0 END) AS InQuantity,\r\n    SUM(CASE WHEN sm.Side = -1 THEN m.Quantity ELSE 0 END) AS OutQuantity,\r\n    SUM(CASE WHEN sm.Side = 1 THEN m.Value ELSE 0 END) AS InValue,\r\n    SUM(CASE WHEN sm.Side = -1 THEN m.Value ELSE 0 END) AS OutValue\r\n  FROM dbo.Move m\r\n  INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n  WHERE (sm.TypeId = 1)\r\n    AND (@StockId = 0 OR f.StockId = @StockId)\r\n    AND (sm.MoveDate >= @FromDateEdit) AND (sm.MoveDate < DATEADD(day, 1, @ToDateEdit))\r\n  GROUP BY m.ProductId\r\n)\r\nSELECT x.ProductId AS Id, ISNULL(pn.Value, '(' + CAST(x.ProductId AS nvarchar(11)) + ')') AS ProductName, ppn.Value AS PartNo,\r\n  ms.Sign AS MeasureSign, x.InQuantity, x.OutQuantity, x.InQuantity - x.OutQuantity AS Quantity,\r\n  x.InValue, x.OutValue, x.InValue - x.OutValue AS Value\r\nFROM x\r\nINNER JOIN dbo.Product p ON p.Id = x.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = x.ProductId AND pn.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = x.ProductId AND ppn.PartNoId = @PartNoId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @UserLanguage\r\nORDER BY CASE WHEN @Orderby = 1 THEN ppn.Value END, pn.Value";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -2150,7 +2150,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.ProductBookingGroup";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.ProductBookingGroup ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2294,7 +2294,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2436,7 +2436,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2587,7 +2587,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2731,7 +2731,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Category WHERE (TableTypeId = 104) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2875,7 +2875,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected], [Name] FROM dbo.Brand";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Brand ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3017,7 +3017,7 @@ namespace RalbeRio.Stock.Reports.InventoryByBookingGroupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.InventoryByBookingGroup";
+            this._commandCollection[0].CommandText = "WITH x AS (\r\n  SELECT f.StockId, m.ProductId,\r\n    SUM(CASE WHEN sm.MoveDate < @FromDateEdit THEN sm.Side * m.Quantity ELSE 0 END) AS OpeningQuantity,\r\n    SUM(CASE WHEN sm.MoveDate >= @FromDateEdit AND sm.Side = 1 THEN m.Quantity ELSE 0 END) AS InQuantity,\r\n    SUM(CASE WHEN sm.MoveDate >= @FromDateEdit AND sm.Side = 1 THEN m.Value ELSE 0 END) AS InValue,\r\n    SUM(CASE WHEN sm.MoveDate >= @FromDateEdit AND sm.Side = -1 THEN m.Quantity ELSE 0 END) AS OutQuantity,\r\n    SUM(CASE WHEN sm.MoveDate >= @FromDateEdit AND sm.Side = -1 THEN m.Value ELSE 0 END) AS OutValue,\r\n    SUM(sm.Side * m.Quantity) AS ClosingQuantity\r\n  FROM dbo.Move m\r\n  INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n  WHERE (sm.TypeId = 1) AND (sm.MoveDate <= @ToDateEdit)\r\n    AND (f.StockId IN (SELECT items FROM dbo.SplitToInt(@StockIDs, ',')))\r\n  GROUP BY f.StockId, m.ProductId\r\n)\r\nSELECT CAST(ROW_NUMBER() OVER (ORDER BY bg.Name, s.Name, pn.Value, x.ProductId) AS int) AS Id,\r\n  p.ProductBookingGroupId AS BookingGroupId, bg.Name AS BookingGroupName,\r\n  x.StockId, s.Name AS StockName, x.ProductId, ppn.Value AS PartNo,\r\n  pn.Value AS ProductName, fpn.Value AS ProductForeignName, ms.Sign AS MeasureSign,\r\n  x.OpeningQuantity, x.OpeningQuantity * pr.OpeningPrice AS OpeningValue,\r\n  x.InQuantity, x.InValue, x.OutQuantity, x.OutValue,\r\n  x.ClosingQuantity, x.ClosingQuantity * pr.ClosingPrice AS ClosingValue\r\nFROM x\r\nINNER JOIN dbo.Product p ON p.Id = x.ProductId\r\nINNER JOIN dbo.Stock s ON s.Id = x.StockId\r\nLEFT OUTER JOIN dbo.ProductBookingGroup bg ON bg.Id = p.ProductBookingGroupId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage\r\nLEFT OUTER JOIN dbo.ProductName fpn ON fpn.ProductId = p.Id AND fpn.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\nCROSS APPLY (SELECT\r\n    CASE WHEN @StockEvaluationMode = 1 THEN dbo.StockPileAveragePrice(x.StockId, x.ProductId, DATEADD(day, -1, @FromDateEdit))\r\n      ELSE dbo.StockAveragePrice(x.StockId, x.ProductId, DATEADD(day, -1, @FromDateEdit)) END AS OpeningPrice,\r\n    CASE WHEN @StockEvaluationMode = 1 THEN dbo.StockPileAveragePrice(x.StockId, x.ProductId, @ToDateEdit)\r\n      ELSE dbo.StockAveragePrice(x.StockId, x.ProductId, @ToDateEdit) END AS ClosingPrice) pr\r\nWHERE ((x.OpeningQuantity <> 0) OR (x.InQuantity <> 0) OR (x.OutQuantity <> 0))\r\n  AND ((@GroupIds IS NULL) OR (p.ProductBookingGroupId IN (SELECT items FROM dbo.SplitToInt(@GroupIds, ','))))\r\n  AND ((@BrandIds IS NULL) OR (p.BrandId IN (SELECT items FROM dbo.SplitToInt(@BrandIds, ','))))\r\n  AND ((@CategoryIds IS NULL) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId\r\n    AND ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@CategoryIds, ','))))\r\nORDER BY bg.Name, s.Name, pn.Value";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BrandIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1338,7 +1338,9 @@ namespace RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1480,7 +1482,10 @@ namespace RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.Category\r\n" +
+                "WHERE (TableTypeId = @Param0)\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1624,7 +1629,9 @@ namespace RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault\r\n" +
+                "FROM dbo.PartNo\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1766,7 +1773,9 @@ namespace RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Brand";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.Brand\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1908,7 +1917,46 @@ namespace RalbeRio.Stock.Reports.InventoryByCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.InventoryByCategory";
+            this._commandCollection[0].CommandText = "WITH q AS (\r\n" +
+                "    SELECT f.StockId, m.ProductId,\r\n" +
+                "        SUM(CASE WHEN sm.MoveDate < @FromDateEdit THEN sm.Side * m.Quantity ELSE 0 END) AS OpeningQuantity,\r\n" +
+                "        SUM(CASE WHEN sm.Side = 1 AND sm.MoveDate >= @FromDateEdit THEN m.Quantity ELSE 0 END) AS InQuantity,\r\n" +
+                "        SUM(CASE WHEN sm.Side = -1 AND sm.MoveDate >= @FromDateEdit THEN m.Quantity ELSE 0 END) AS OutQuantity,\r\n" +
+                "        SUM(sm.Side * m.Quantity) AS ClosingQuantity\r\n" +
+                "    FROM dbo.Move m\r\n" +
+                "        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "        INNER JOIN dbo.Product p ON p.Id = m.ProductId\r\n" +
+                "    WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "        AND sm.MoveDate <= @ToDateEdit\r\n" +
+                "        AND ',' + @_stockIds LIKE '%,' + CAST(f.StockId AS varchar(11)) + ',%'\r\n" +
+                "        AND (@_brands IS NULL OR ',' + @_brands LIKE '%,' + CAST(p.BrandId AS varchar(11)) + ',%')\r\n" +
+                "    GROUP BY f.StockId, m.ProductId\r\n" +
+                "),\r\n" +
+                "c AS (\r\n" +
+                "    SELECT p.Id AS ProductId, cat.Id AS CategoryId, cat.Name AS CategoryName\r\n" +
+                "    FROM dbo.Product p\r\n" +
+                "        INNER JOIN dbo.AvatarCategory ac ON ac.AvatarId = p.AvatarId\r\n" +
+                "        INNER JOIN dbo.Category cat ON cat.Id = ac.CategoryId AND cat.TableTypeId = @Param0\r\n" +
+                ")\r\n" +
+                "SELECT c.CategoryId, c.CategoryName, q.StockId, s.Name AS StockName,\r\n" +
+                "    q.ProductId, ISNULL(pnu.Value, pnd.Value) AS ProductName, ppn.Value AS PartNoValue, b.Name AS BrandName,\r\n" +
+                "    q.OpeningQuantity, q.InQuantity, q.OutQuantity, q.ClosingQuantity,\r\n" +
+                "    x.AveragePrice, q.ClosingQuantity * x.AveragePrice AS ClosingValue\r\n" +
+                "FROM q\r\n" +
+                "    INNER JOIN dbo.Stock s ON s.Id = q.StockId\r\n" +
+                "    INNER JOIN dbo.Product p ON p.Id = q.ProductId\r\n" +
+                "    LEFT OUTER JOIN c ON c.ProductId = q.ProductId\r\n" +
+                "    LEFT OUTER JOIN dbo.Brand b ON b.Id = p.BrandId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pnu ON pnu.ProductId = q.ProductId AND pnu.LanguageId = @_userLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pnd ON pnd.ProductId = q.ProductId AND pnd.LanguageId = @_defLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = q.ProductId AND ppn.PartNoId = @PartNoId\r\n" +
+                "    CROSS APPLY (SELECT CASE WHEN @EvaluationMode = 1\r\n" +
+                "        THEN dbo.StockPileAveragePrice(q.StockId, q.ProductId, @ToDateEdit)\r\n" +
+                "        ELSE dbo.StockAveragePrice(q.StockId, q.ProductId, @ToDateEdit) END AS AveragePrice) x\r\n" +
+                "WHERE (q.OpeningQuantity <> 0 OR q.InQuantity <> 0 OR q.OutQuantity <> 0)\r\n" +
+                "    AND (@_ids IS NULL OR ',' + @_ids LIKE '%,' + CAST(c.CategoryId AS varchar(11)) + ',%')\r\n" +
+                "ORDER BY c.CategoryName, s.Name, ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@_ids", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

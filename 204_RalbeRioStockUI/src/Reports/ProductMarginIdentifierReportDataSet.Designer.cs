@@ -1105,7 +1105,9 @@ namespace RalbeRio.Stock.Reports.ProductMarginIdentifierReportDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1247,7 +1249,10 @@ namespace RalbeRio.Stock.Reports.ProductMarginIdentifierReportDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.Category\r\n" +
+                "WHERE (TableTypeId = 104)\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1389,7 +1394,9 @@ namespace RalbeRio.Stock.Reports.ProductMarginIdentifierReportDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault\r\n" +
+                "FROM dbo.PartNo\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1531,7 +1538,30 @@ namespace RalbeRio.Stock.Reports.ProductMarginIdentifierReportDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ProductMargin";
+            this._commandCollection[0].CommandText = "SELECT mq.Id, f.StockId, s.Name AS StockName, sm.Id AS StockMoveId, sm.MoveDate,\r\n" +
+                "    (SELECT TOP (1) sv.VoucherNum FROM dbo.StockVoucher sv WHERE sv.StockMoveId = sm.Id ORDER BY sv.Id) AS VoucherNum,\r\n" +
+                "    (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) AS PartnerName,\r\n" +
+                "    m.ProductId, pn.Value AS ProductName, ppn.Value AS PartNoValue, mq.Identifier, mq.Quantity,\r\n" +
+                "    v.SalesValue, v.CostValue, v.SalesValue - v.CostValue AS Margin,\r\n" +
+                "    (v.SalesValue - v.CostValue) * 100 / NULLIF(v.SalesValue, 0) AS MarginPercent\r\n" +
+                "FROM dbo.MoveOutQuantity mq\r\n" +
+                "    INNER JOIN dbo.Move m ON m.Id = mq.MoveOutId\r\n" +
+                "    INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    INNER JOIN dbo.Stock s ON s.Id = f.StockId\r\n" +
+                "    INNER JOIN dbo.Product p ON p.Id = m.ProductId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @UserLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = m.ProductId AND ppn.PartNoId = @PartNoId\r\n" +
+                "    CROSS APPLY (SELECT m.Value * mq.Quantity / NULLIF(m.Quantity, 0) AS SalesValue,\r\n" +
+                "        ISNULL(m.AverageValue, 0) * mq.Quantity / NULLIF(m.Quantity, 0) AS CostValue) v\r\n" +
+                "WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "    AND sm.Side = -1\r\n" +
+                "    AND sm.MoveDate >= @FromDateEdit AND sm.MoveDate <= @ToDateEdit\r\n" +
+                "    AND (@StockId = 0 OR f.StockId = @StockId)\r\n" +
+                "    AND (@CategoryId = 0 OR EXISTS (SELECT * FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId))\r\n" +
+                "    AND EXISTS (SELECT * FROM dbo.VoucherAddress va -- 1 = VoucherAddressTypes.Value.Client\r\n" +
+                "        WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 AND (@PartnerId = 0 OR va.PartnerId = @PartnerId))\r\n" +
+                "ORDER BY ProductName, mq.Identifier, sm.MoveDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

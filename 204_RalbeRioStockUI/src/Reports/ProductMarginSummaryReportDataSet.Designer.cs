@@ -872,7 +872,9 @@ namespace RalbeRio.Stock.Reports.ProductMarginSummaryReportDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1014,7 +1016,10 @@ namespace RalbeRio.Stock.Reports.ProductMarginSummaryReportDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.Category\r\n" +
+                "WHERE (TableTypeId = 104)\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1156,7 +1161,24 @@ namespace RalbeRio.Stock.Reports.ProductMarginSummaryReportDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ProductMargin";
+            this._commandCollection[0].CommandText = "SELECT x.ProductId AS Id, pn.Value AS ProductName, x.Quantity, x.SalesValue, x.CostValue,\r\n" +
+                "    x.SalesValue - x.CostValue AS Margin,\r\n" +
+                "    (x.SalesValue - x.CostValue) * 100 / NULLIF(x.SalesValue, 0) AS MarginPercent\r\n" +
+                "FROM (SELECT m.ProductId, SUM(m.Quantity) AS Quantity, SUM(m.Value) AS SalesValue, SUM(ISNULL(m.AverageValue, 0)) AS CostValue\r\n" +
+                "    FROM dbo.Move m\r\n" +
+                "        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "        INNER JOIN dbo.Product p ON p.Id = m.ProductId\r\n" +
+                "    WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "        AND sm.Side = -1\r\n" +
+                "        AND sm.MoveDate >= @FromDateEdit AND sm.MoveDate <= @ToDateEdit\r\n" +
+                "        AND (@StockId = 0 OR f.StockId = @StockId)\r\n" +
+                "        AND (@CategoryId = 0 OR EXISTS (SELECT * FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId))\r\n" +
+                "        AND EXISTS (SELECT * FROM dbo.VoucherAddress va -- 1 = VoucherAddressTypes.Value.Client\r\n" +
+                "            WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 AND (@PartnerId = 0 OR va.PartnerId = @PartnerId))\r\n" +
+                "    GROUP BY m.ProductId) x\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = x.ProductId AND pn.LanguageId = @UserLanguage\r\n" +
+                "ORDER BY ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -639,7 +639,7 @@ namespace RalbeRio.Stock.Reports.ProductSheetPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ProductSheet";
+            this._commandCollection[0].CommandText = "WITH sheet AS (\r\n  SELECT m.Id, sm.Id AS StockMoveId, sm.MoveDate, COALESCE(sv.VoucherNum, dn.VoucherNum) AS VoucherNum,\r\n    sm.Name AS MoveName, sm.Reference, (SELECT TOP (1) vc.Name FROM dbo.VoucherAddress vc WHERE vc.SrcAvatarId = sm.AvatarId AND vc.TypeId = 1) AS CustomerName,\r\n    (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2) AS AdresseeName, m.IdentifierIn AS Identifier,\r\n    CASE WHEN sm.Side = 1 THEN m.Quantity END AS QuantityIn,\r\n    CASE WHEN sm.Side = -1 THEN m.Quantity END AS QuantityOut,\r\n    SUM(m.Quantity * sm.Side) OVER (ORDER BY sm.MoveDate, sm.Id, m.Id ROWS UNBOUNDED PRECEDING) AS Balance,\r\n    m.UnitPrice, m.AveragePrice\r\n  FROM dbo.Move m\r\n  INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n  LEFT OUTER JOIN dbo.StockVoucher sv ON sv.StockMoveId = sm.Id\r\n  LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\n  WHERE (sm.TypeId = 1) AND (f.StockId = @StockCombo) AND (m.ProductId = @ProductEdit)\r\n)\r\nSELECT Id, StockMoveId, MoveDate, VoucherNum, MoveName, Reference, CustomerName, AdresseeName, Identifier,\r\n  QuantityIn, QuantityOut, Balance, UnitPrice,\r\n  CASE WHEN @StockEvaluationMode = 1 THEN dbo.StockPileAveragePrice(@StockCombo, @ProductEdit, MoveDate)\r\n    ELSE AveragePrice END AS AveragePrice\r\nFROM sheet\r\nWHERE (@FromDate IS NULL OR MoveDate >= @FromDate) AND (MoveDate < DATEADD(day, 1, @ToDate))\r\nORDER BY MoveDate, StockMoveId, Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductEdit", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -796,7 +796,7 @@ namespace RalbeRio.Stock.Reports.ProductSheetPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -639,7 +639,7 @@ namespace RalbeRio.Stock.Reports.StatisticalGroupInventoryReportDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -781,7 +781,7 @@ namespace RalbeRio.Stock.Reports.StatisticalGroupInventoryReportDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StatisticalGroupInventory";
+            this._commandCollection[0].CommandText = "WITH x AS (\r\n  SELECT psg.StatisticalGroupId, psg.Rate, dbo.StockPile(@StockId, p.Id, @InventoryDate) AS StockPile,\r\n    CASE WHEN @StockEvaluationMode = 1 THEN dbo.StockPileAveragePrice(@StockId, p.Id, @InventoryDate)\r\n      ELSE dbo.StockAveragePrice(@StockId, p.Id, @InventoryDate) END AS AveragePrice\r\n  FROM dbo.ProductStatisticalGroup psg\r\n  INNER JOIN dbo.Product p ON p.Id = psg.ProductId\r\n  WHERE (p.StockManagement = 1)\r\n)\r\nSELECT sg.Id, sg.Name, m.Name AS MeasureName, SUM(x.StockPile * ISNULL(x.Rate, 1)) AS Quantity,\r\n  SUM(x.StockPile * x.AveragePrice) AS Value\r\nFROM x\r\nINNER JOIN dbo.StatisticalGroup sg ON sg.Id = x.StatisticalGroupId\r\nLEFT OUTER JOIN dbo.Measure m ON m.Id = sg.MeasureId\r\nWHERE (x.StockPile <> 0)\r\nGROUP BY sg.Id, sg.Name, m.Name\r\nORDER BY sg.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

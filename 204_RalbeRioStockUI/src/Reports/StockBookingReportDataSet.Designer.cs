@@ -1105,7 +1105,9 @@ namespace RalbeRio.Stock.Reports.StockBookingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.TaxYear\r\n" +
+                "ORDER BY StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1247,7 +1249,12 @@ namespace RalbeRio.Stock.Reports.StockBookingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\n" +
+                "WHERE (StockVoucherFile.TaxYearId = @DefTaxyear)\r\n" +
+                "    AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\n" +
+                "ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefTaxyear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1393,7 +1400,21 @@ namespace RalbeRio.Stock.Reports.StockBookingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockBooking";
+            this._commandCollection[0].CommandText = "SELECT m.Id, sm.Id AS StockMoveId, sm.MoveDate,\r\n" +
+                "    (SELECT TOP (1) sv.VoucherNum FROM dbo.StockVoucher sv WHERE sv.StockMoveId = sm.Id ORDER BY sv.Id) AS VoucherNum,\r\n" +
+                "    sm.Name AS StockMoveName, sm.Reference, sm.Side, f.StockId, s.Name AS StockName,\r\n" +
+                "    sm.StockMoveBookingTypeId, bt.Name AS StockMoveBookingTypeName,\r\n" +
+                "    m.ProductId, pn.Value AS ProductName, m.Quantity, m.Value, m.AverageValue\r\n" +
+                "FROM dbo.Move m\r\n" +
+                "    INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    INNER JOIN dbo.Stock s ON s.Id = f.StockId\r\n" +
+                "    LEFT OUTER JOIN dbo.StockMoveBookingType bt ON bt.Id = sm.StockMoveBookingTypeId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @UserLanguage\r\n" +
+                "WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "    AND sm.MoveDate >= @FromDate AND sm.MoveDate <= @ToDate\r\n" +
+                "    AND (@Param_stock = 0 OR f.StockId = @Param_stock)\r\n" +
+                "ORDER BY s.Name, sm.MoveDate, VoucherNum, m.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1548,7 +1569,18 @@ namespace RalbeRio.Stock.Reports.StockBookingReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockBookingCollector";
+            this._commandCollection[0].CommandText = "SELECT mc.Id, mc.MoveId, m.StockMoveId, sm.Side, mc.CollectorId, cn.Value AS CollectorName,\r\n" +
+                "    mc.CategoryId, cat.Name AS CategoryName, mc.Amount\r\n" +
+                "FROM dbo.MoveCollector mc\r\n" +
+                "    INNER JOIN dbo.Move m ON m.Id = mc.MoveId\r\n" +
+                "    INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = mc.CollectorId AND cn.LanguageId = @UserLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.Category cat ON cat.Id = mc.CategoryId\r\n" +
+                "WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "    AND sm.MoveDate >= @FromDate AND sm.MoveDate <= @ToDate\r\n" +
+                "    AND (@Param_stock = 0 OR f.StockId = @Param_stock)\r\n" +
+                "ORDER BY mc.MoveId, CollectorName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

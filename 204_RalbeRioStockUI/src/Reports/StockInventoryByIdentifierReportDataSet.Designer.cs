@@ -920,7 +920,11 @@ namespace RalbeRio.Stock.Reports.StockInventoryByIdentifierReportDataSetTableAda
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\n" +
+                "WHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\n" +
+                "ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1065,7 +1069,9 @@ namespace RalbeRio.Stock.Reports.StockInventoryByIdentifierReportDataSetTableAda
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault\r\n" +
+                "FROM dbo.PartNo\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1207,7 +1213,35 @@ namespace RalbeRio.Stock.Reports.StockInventoryByIdentifierReportDataSetTableAda
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockPile";
+            this._commandCollection[0].CommandText = "WITH q AS (\r\n" +
+                "    SELECT m.ProductId, m.IdentifierIn AS Identifier, m.Quantity, m.Valid\r\n" +
+                "    FROM dbo.Move m\r\n" +
+                "        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "        AND sm.Side = 1 AND m.IdentifierIn IS NOT NULL\r\n" +
+                "        AND f.StockId = @StockId\r\n" +
+                "        AND (@DateTime IS NULL OR sm.MoveDate <= @DateTime)\r\n" +
+                "    UNION ALL\r\n" +
+                "    SELECT m.ProductId, mq.Identifier, -mq.Quantity, NULL\r\n" +
+                "    FROM dbo.MoveOutQuantity mq\r\n" +
+                "        INNER JOIN dbo.Move m ON m.Id = mq.MoveOutId\r\n" +
+                "        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    WHERE sm.TypeId = 1\r\n" +
+                "        AND sm.Side = -1\r\n" +
+                "        AND f.StockId = @StockId\r\n" +
+                "        AND (@DateTime IS NULL OR sm.MoveDate <= @DateTime)\r\n" +
+                ")\r\n" +
+                "SELECT q.ProductId, ISNULL(pn.Value, @ProductUnknownName) AS ProductName, ppn.Value AS PartNoValue,\r\n" +
+                "    q.Identifier, MAX(q.Valid) AS Valid, SUM(q.Quantity) AS Quantity\r\n" +
+                "FROM q\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = q.ProductId AND pn.LanguageId = @UILanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = q.ProductId AND ppn.PartNoId = @PartNoId\r\n" +
+                "WHERE (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter)\r\n" +
+                "GROUP BY q.ProductId, pn.Value, ppn.Value, q.Identifier\r\n" +
+                "HAVING SUM(q.Quantity) <> 0\r\n" +
+                "ORDER BY PartNoValue, ProductName, q.Identifier";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UILanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -921,7 +921,9 @@ namespace RalbeRio.Stock.Reports.StockInventoryByPartNoReportDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault\r\n" +
+                "FROM dbo.PartNo\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1063,7 +1065,9 @@ namespace RalbeRio.Stock.Reports.StockInventoryByPartNoReportDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1205,7 +1209,23 @@ namespace RalbeRio.Stock.Reports.StockInventoryByPartNoReportDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT x.ProductId AS Id, ppn.Value AS PartNoValue, ISNULL(pn.Value, @ProductUnknownName) AS ProductName,\r\n" +
+                "    ms.Sign AS MeasureSign, x.Quantity, x.AveragePrice, x.Quantity * x.AveragePrice AS Value,\r\n" +
+                "    x.Quantity * CASE WHEN @IncludeMeasures = 1 THEN p.NetMass ELSE p.BrtMass END / NULLIF(p.MassQty, 0) AS Mass\r\n" +
+                "FROM (SELECT p.Id AS ProductId,\r\n" +
+                "        ISNULL(dbo.StockPile(@Stock_id, p.Id, @Date), 0) AS Quantity,\r\n" +
+                "        CASE WHEN @Stock_evaluation_mode = 1\r\n" +
+                "            THEN dbo.StockPileAveragePrice(@Stock_id, p.Id, @Date)\r\n" +
+                "            ELSE dbo.StockAveragePrice(@Stock_id, p.Id, @Date) END AS AveragePrice\r\n" +
+                "    FROM dbo.Product p\r\n" +
+                "    WHERE p.StockManagement = 1) x\r\n" +
+                "    INNER JOIN dbo.Product p ON p.Id = x.ProductId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = x.ProductId AND pn.LanguageId = @DefLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = x.ProductId AND ppn.PartNoId = @Partno_id\r\n" +
+                "    LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\n" +
+                "WHERE (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter)\r\n" +
+                "    AND (@ViewAll = 0 OR (@ViewAll = 1 AND x.Quantity <> 0) OR (@ViewAll = 2 AND x.Quantity = 0))\r\n" +
+                "ORDER BY PartNoValue, ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Stock_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1218,7 +1238,32 @@ namespace RalbeRio.Stock.Reports.StockInventoryByPartNoReportDataSetTableAdapter
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Stock_evaluation_mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT [Id] FROM dbo.Product";
+            this._commandCollection[1].CommandText = "WITH y AS (\r\n" +
+                "    SELECT p.Id AS ProductId,\r\n" +
+                "        ISNULL(dbo.StockPile(s.Id, p.Id, @Date), 0) AS Quantity,\r\n" +
+                "        CASE WHEN @Stock_evaluation_mode = 1\r\n" +
+                "            THEN dbo.StockPileAveragePrice(s.Id, p.Id, @Date)\r\n" +
+                "            ELSE dbo.StockAveragePrice(s.Id, p.Id, @Date) END AS AveragePrice\r\n" +
+                "    FROM dbo.Product p\r\n" +
+                "        CROSS JOIN dbo.Stock s\r\n" +
+                "    WHERE p.StockManagement = 1\r\n" +
+                "),\r\n" +
+                "x AS (\r\n" +
+                "    SELECT ProductId, SUM(Quantity) AS Quantity, SUM(Quantity * ISNULL(AveragePrice, 0)) AS Value\r\n" +
+                "    FROM y\r\n" +
+                "    GROUP BY ProductId\r\n" +
+                ")\r\n" +
+                "SELECT x.ProductId AS Id, ppn.Value AS PartNoValue, ISNULL(pn.Value, @ProductUnknownName) AS ProductName,\r\n" +
+                "    ms.Sign AS MeasureSign, x.Quantity, x.Value / NULLIF(x.Quantity, 0) AS AveragePrice, x.Value,\r\n" +
+                "    x.Quantity * CASE WHEN @IncludeMeasures = 1 THEN p.NetMass ELSE p.BrtMass END / NULLIF(p.MassQty, 0) AS Mass\r\n" +
+                "FROM x\r\n" +
+                "    INNER JOIN dbo.Product p ON p.Id = x.ProductId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = x.ProductId AND pn.LanguageId = @DefLanguage\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = x.ProductId AND ppn.PartNoId = @Partno_id\r\n" +
+                "    LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\n" +
+                "WHERE (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter)\r\n" +
+                "    AND (@ViewAll = 0 OR (@ViewAll = 1 AND x.Quantity <> 0) OR (@ViewAll = 2 AND x.Quantity = 0))\r\n" +
+                "ORDER BY PartNoValue, ProductName";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

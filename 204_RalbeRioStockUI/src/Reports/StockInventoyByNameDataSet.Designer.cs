@@ -921,7 +921,7 @@ namespace RalbeRio.Stock.Reports.StockInventoyByNameDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PartNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1063,7 +1063,7 @@ namespace RalbeRio.Stock.Reports.StockInventoyByNameDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1205,7 +1205,7 @@ namespace RalbeRio.Stock.Reports.StockInventoyByNameDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Product";
+            this._commandCollection[0].CommandText = "WITH x AS (\r\n  SELECT p.Id, ISNULL(pn.Value, @ProductUnknownName) AS ProductName, ppn.Value AS PartNo, ms.Sign AS MeasureSign,\r\n    dbo.StockPile(@StockId, p.Id, @BookDate) AS StockPile,\r\n    CASE WHEN @StockEvaluationMode = 1 THEN dbo.StockPileAveragePrice(@StockId, p.Id, @BookDate)\r\n      ELSE dbo.StockAveragePrice(@StockId, p.Id, @BookDate) END AS AveragePrice,\r\n    CASE WHEN @Mass = 1 THEN p.NetMass ELSE p.BrtMass END AS UnitMass, p.MassQty\r\n  FROM dbo.Product p\r\n  LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage\r\n  LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId\r\n  LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage\r\n  WHERE (p.StockManagement = 1)\r\n    AND ((@PartNoFilterSqlString = '%') OR (ppn.Value LIKE @PartNoFilterSqlString))\r\n)\r\nSELECT Id, ProductName, PartNo, MeasureSign, StockPile, AveragePrice, StockPile * AveragePrice AS StockValue,\r\n  StockPile * UnitMass / ISNULL(NULLIF(MassQty, 0), 1) AS Mass\r\nFROM x\r\nWHERE (@StockValue0 = 0) OR (@StockValue0 = 1 AND StockPile <> 0) OR (@StockValue0 = 2 AND StockPile = 0)\r\nORDER BY ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1434,7 +1434,12 @@ namespace RalbeRio.Stock.Reports.StockMoveBookingTypeItemizedReportDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Category";
+            this._commandCollection[0].CommandText = "SELECT 0 AS Id, @ProductCategoryNotSet AS Name, CAST(0 AS bit) AS Selected\r\n" +
+                "UNION ALL\r\n" +
+                "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.Category\r\n" +
+                "WHERE (TableTypeId = @Param0)\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductCategoryNotSet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1585,7 +1590,11 @@ namespace RalbeRio.Stock.Reports.StockMoveBookingTypeItemizedReportDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingType";
+            this._commandCollection[0].CommandText = "SELECT 0 AS Id, @StockMoveBookingNotSet AS Name, CAST(0 AS bit) AS Selected\r\n" +
+                "UNION ALL\r\n" +
+                "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.StockMoveBookingType\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingNotSet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1735,7 +1744,9 @@ namespace RalbeRio.Stock.Reports.StockMoveBookingTypeItemizedReportDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Selected] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CAST(0 AS bit) AS Selected\r\n" +
+                "FROM dbo.Stock\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1878,7 +1889,9 @@ namespace RalbeRio.Stock.Reports.StockMoveBookingTypeItemizedReportDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault\r\n" +
+                "FROM dbo.PartNo\r\n" +
+                "ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2020,7 +2033,38 @@ namespace RalbeRio.Stock.Reports.StockMoveBookingTypeItemizedReportDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingTypeItemized";
+            this._commandCollection[0].CommandText = "SELECT m.Id,\r\n" +
+                "    ISNULL(sm.StockMoveBookingTypeId, 0) AS StockMoveBookingTypeId,\r\n" +
+                "    ISNULL(bt.Name, @StockMoveBookingNotSet) AS StockMoveBookingTypeName,\r\n" +
+                "    CASE WHEN @StockGroupCheckBox = 1 THEN f.StockId ELSE 0 END AS StockId,\r\n" +
+                "    CASE WHEN @StockGroupCheckBox = 1 THEN s.Name END AS StockName,\r\n" +
+                "    sm.Id AS StockMoveId, sm.MoveDate,\r\n" +
+                "    (SELECT TOP (1) sv.VoucherNum FROM dbo.StockVoucher sv WHERE sv.StockMoveId = sm.Id ORDER BY sv.Id) AS VoucherNum,\r\n" +
+                "    sm.Name AS StockMoveName, sm.Reference, sm.Side,\r\n" +
+                "    m.ProductId, pn.Value AS ProductName, ppn.Value AS PartNoValue,\r\n" +
+                "    CASE WHEN sm.Side = 1 THEN m.Quantity ELSE 0 END AS InQuantity,\r\n" +
+                "    CASE WHEN sm.Side = -1 THEN m.Quantity ELSE 0 END AS OutQuantity,\r\n" +
+                "    CASE WHEN sm.Side = 1 THEN m.Value ELSE 0 END AS InValue,\r\n" +
+                "    CASE WHEN sm.Side = -1 THEN m.Value ELSE 0 END AS OutValue\r\n" +
+                "FROM dbo.Move m\r\n" +
+                "    INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n" +
+                "    INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n" +
+                "    INNER JOIN dbo.Stock s ON s.Id = f.StockId\r\n" +
+                "    LEFT OUTER JOIN dbo.StockMoveBookingType bt ON bt.Id = sm.StockMoveBookingTypeId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @LanguageId\r\n" +
+                "    LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = m.ProductId AND ppn.PartNoId = @PartNoId\r\n" +
+                "WHERE sm.TypeId = 1 -- StockMoveTypes.Value.Finalized\r\n" +
+                "    AND sm.MoveDate >= @FromDateEdit AND sm.MoveDate <= @ToDateEdit\r\n" +
+                "    AND ',' + @StockIdIn LIKE '%,' + CAST(f.StockId AS varchar(11)) + ',%'\r\n" +
+                "    AND (@StockMvgTypIdIn IS NULL\r\n" +
+                "        OR ',' + @StockMvgTypIdIn LIKE '%,' + CAST(ISNULL(sm.StockMoveBookingTypeId, 0) AS varchar(11)) + ',%')\r\n" +
+                "    AND (@CategoryIdIn IS NULL\r\n" +
+                "        OR EXISTS (SELECT * FROM dbo.Product p INNER JOIN dbo.AvatarCategory ac ON ac.AvatarId = p.AvatarId\r\n" +
+                "            WHERE p.Id = m.ProductId AND ',' + @CategoryIdIn LIKE '%,' + CAST(ac.CategoryId AS varchar(11)) + ',%')\r\n" +
+                "        OR (',' + @CategoryIdIn LIKE '%,0,%'\r\n" +
+                "            AND NOT EXISTS (SELECT * FROM dbo.Product p INNER JOIN dbo.AvatarCategory ac ON ac.AvatarId = p.AvatarId\r\n" +
+                "                WHERE p.Id = m.ProductId)))\r\n" +
+                "ORDER BY StockMoveBookingTypeName, StockName, sm.MoveDate, VoucherNum, m.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateEdit", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
