@@ -92,11 +92,27 @@ namespace RalbeRio.Stock.UI {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SystemDefaultDataTable : global::System.Data.TypedTableBase<SystemDefaultRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
             private global::System.Data.DataColumn columnid;
             
             private global::System.Data.DataColumn columnStockHandoverFinalizeInput;
+            
+            private global::System.Data.DataColumn columnStockHandoverInBookingType;
+            
+            private global::System.Data.DataColumn columnStockHandoverOutBookingType;
+            
+            private global::System.Data.DataColumn columnStockProductionSourceBookingType;
+            
+            private global::System.Data.DataColumn columnStockProductionTargetBookingType;
+            
+            private global::System.Data.DataColumn columnStockProductionDisposalBookingType;
+            
+            private global::System.Data.DataColumn columnStockInventoryDifferenceInBookingType;
+            
+            private global::System.Data.DataColumn columnStockInventoryDifferenceOutBookingType;
+            
+            private global::System.Data.DataColumn columnAssetToStockStockMoveBookingTypeId;
+            
+            private global::System.Data.DataColumn columnStockToAssetStockMoveBookingTypeId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SystemDefaultDataTable() {
@@ -123,13 +139,6 @@ namespace RalbeRio.Stock.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn idColumn {
                 get {
                     return this.columnid;
@@ -140,6 +149,69 @@ namespace RalbeRio.Stock.UI {
             public global::System.Data.DataColumn StockHandoverFinalizeInputColumn {
                 get {
                     return this.columnStockHandoverFinalizeInput;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockHandoverInBookingTypeColumn {
+                get {
+                    return this.columnStockHandoverInBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockHandoverOutBookingTypeColumn {
+                get {
+                    return this.columnStockHandoverOutBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockProductionSourceBookingTypeColumn {
+                get {
+                    return this.columnStockProductionSourceBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockProductionTargetBookingTypeColumn {
+                get {
+                    return this.columnStockProductionTargetBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockProductionDisposalBookingTypeColumn {
+                get {
+                    return this.columnStockProductionDisposalBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockInventoryDifferenceInBookingTypeColumn {
+                get {
+                    return this.columnStockInventoryDifferenceInBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockInventoryDifferenceOutBookingTypeColumn {
+                get {
+                    return this.columnStockInventoryDifferenceOutBookingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetToStockStockMoveBookingTypeIdColumn {
+                get {
+                    return this.columnAssetToStockStockMoveBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockToAssetStockMoveBookingTypeIdColumn {
+                get {
+                    return this.columnStockToAssetStockMoveBookingTypeId;
                 }
             }
             
@@ -172,21 +244,9 @@ namespace RalbeRio.Stock.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow AddSystemDefaultRow(int id, bool StockHandoverFinalizeInput) {
-                SystemDefaultRow rowSystemDefaultRow = ((SystemDefaultRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        id,
-                        StockHandoverFinalizeInput};
-                rowSystemDefaultRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSystemDefaultRow);
-                return rowSystemDefaultRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow FindById(int Id) {
+            public SystemDefaultRow FindByid(int id) {
                 return ((SystemDefaultRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -203,26 +263,47 @@ namespace RalbeRio.Stock.UI {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnid = base.Columns["id"];
                 this.columnStockHandoverFinalizeInput = base.Columns["StockHandoverFinalizeInput"];
+                this.columnStockHandoverInBookingType = base.Columns["StockHandoverInBookingType"];
+                this.columnStockHandoverOutBookingType = base.Columns["StockHandoverOutBookingType"];
+                this.columnStockProductionSourceBookingType = base.Columns["StockProductionSourceBookingType"];
+                this.columnStockProductionTargetBookingType = base.Columns["StockProductionTargetBookingType"];
+                this.columnStockProductionDisposalBookingType = base.Columns["StockProductionDisposalBookingType"];
+                this.columnStockInventoryDifferenceInBookingType = base.Columns["StockInventoryDifferenceInBookingType"];
+                this.columnStockInventoryDifferenceOutBookingType = base.Columns["StockInventoryDifferenceOutBookingType"];
+                this.columnAssetToStockStockMoveBookingTypeId = base.Columns["AssetToStockStockMoveBookingTypeId"];
+                this.columnStockToAssetStockMoveBookingTypeId = base.Columns["StockToAssetStockMoveBookingTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid);
                 this.columnStockHandoverFinalizeInput = new global::System.Data.DataColumn("StockHandoverFinalizeInput", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockHandoverFinalizeInput);
+                this.columnStockHandoverInBookingType = new global::System.Data.DataColumn("StockHandoverInBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockHandoverInBookingType);
+                this.columnStockHandoverOutBookingType = new global::System.Data.DataColumn("StockHandoverOutBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockHandoverOutBookingType);
+                this.columnStockProductionSourceBookingType = new global::System.Data.DataColumn("StockProductionSourceBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockProductionSourceBookingType);
+                this.columnStockProductionTargetBookingType = new global::System.Data.DataColumn("StockProductionTargetBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockProductionTargetBookingType);
+                this.columnStockProductionDisposalBookingType = new global::System.Data.DataColumn("StockProductionDisposalBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockProductionDisposalBookingType);
+                this.columnStockInventoryDifferenceInBookingType = new global::System.Data.DataColumn("StockInventoryDifferenceInBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockInventoryDifferenceInBookingType);
+                this.columnStockInventoryDifferenceOutBookingType = new global::System.Data.DataColumn("StockInventoryDifferenceOutBookingType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockInventoryDifferenceOutBookingType);
+                this.columnAssetToStockStockMoveBookingTypeId = new global::System.Data.DataColumn("AssetToStockStockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetToStockStockMoveBookingTypeId);
+                this.columnStockToAssetStockMoveBookingTypeId = new global::System.Data.DataColumn("StockToAssetStockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockToAssetStockMoveBookingTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                                this.columnid}, true));
+                this.columnid.AllowDBNull = false;
+                this.columnid.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -279,111 +360,6 @@ namespace RalbeRio.Stock.UI {
         }
         
         /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class SystemDefaultRow : global::System.Data.DataRow {
-            
-            private SystemDefaultDataTable tableSystemDefault;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal SystemDefaultRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableSystemDefault = ((SystemDefaultDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableSystemDefault.IdColumn]));
-                }
-                set {
-                    this[this.tableSystemDefault.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSystemDefault.idColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'id\' in table \'SystemDefault\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSystemDefault.idColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool StockHandoverFinalizeInput {
-                get {
-                    try {
-                        return ((bool)(this[this.tableSystemDefault.StockHandoverFinalizeInputColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StockHandoverFinalizeInput\' in table \'SystemDefault\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSystemDefault.StockHandoverFinalizeInputColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsidNull() {
-                return this.IsNull(this.tableSystemDefault.idColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetidNull() {
-                this[this.tableSystemDefault.idColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStockHandoverFinalizeInputNull() {
-                return this.IsNull(this.tableSystemDefault.StockHandoverFinalizeInputColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStockHandoverFinalizeInputNull() {
-                this[this.tableSystemDefault.StockHandoverFinalizeInputColumn] = global::System.Convert.DBNull;
-            }
-            
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SystemDefaultRowChangeEvent : global::System.EventArgs {
-            
-            private SystemDefaultRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRowChangeEvent(SystemDefaultRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SystemDefaultRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -391,6 +367,10 @@ namespace RalbeRio.Stock.UI {
         public partial class StockMoveBookingTypeDataTable : global::System.Data.TypedTableBase<StockMoveBookingTypeRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnSide;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeDataTable() {
@@ -420,6 +400,20 @@ namespace RalbeRio.Stock.UI {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
                 }
             }
             
@@ -472,12 +466,18 @@ namespace RalbeRio.Stock.UI {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnSide = base.Columns["Side"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -543,6 +543,281 @@ namespace RalbeRio.Stock.UI {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        public partial class SystemDefaultRow : global::System.Data.DataRow {
+            
+            private SystemDefaultDataTable tableSystemDefault;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SystemDefaultRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSystemDefault = ((SystemDefaultDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int id {
+                get {
+                    return ((int)(this[this.tableSystemDefault.idColumn]));
+                }
+                set {
+                    this[this.tableSystemDefault.idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool StockHandoverFinalizeInput {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSystemDefault.StockHandoverFinalizeInputColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockHandoverFinalizeInput\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockHandoverFinalizeInputColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockHandoverInBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockHandoverInBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockHandoverInBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockHandoverInBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockHandoverOutBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockHandoverOutBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockProductionSourceBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockProductionSourceBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockProductionSourceBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockProductionSourceBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockProductionTargetBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockProductionTargetBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockProductionTargetBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockProductionTargetBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockProductionDisposalBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockProductionDisposalBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockProductionDisposalBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockProductionDisposalBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockInventoryDifferenceInBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockInventoryDifferenceInBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockInventoryDifferenceInBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockInventoryDifferenceInBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockInventoryDifferenceOutBookingType {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockInventoryDifferenceOutBookingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockInventoryDifferenceOutBookingType\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockInventoryDifferenceOutBookingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetToStockStockMoveBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.AssetToStockStockMoveBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetToStockStockMoveBookingTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.AssetToStockStockMoveBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockToAssetStockMoveBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StockToAssetStockMoveBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockToAssetStockMoveBookingTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StockToAssetStockMoveBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockHandoverFinalizeInputNull() {
+                return this.IsNull(this.tableSystemDefault.StockHandoverFinalizeInputColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockHandoverFinalizeInputNull() {
+                this[this.tableSystemDefault.StockHandoverFinalizeInputColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockHandoverInBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockHandoverInBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockHandoverInBookingTypeNull() {
+                this[this.tableSystemDefault.StockHandoverInBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockHandoverOutBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockHandoverOutBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockHandoverOutBookingTypeNull() {
+                this[this.tableSystemDefault.StockHandoverOutBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockProductionSourceBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockProductionSourceBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockProductionSourceBookingTypeNull() {
+                this[this.tableSystemDefault.StockProductionSourceBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockProductionTargetBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockProductionTargetBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockProductionTargetBookingTypeNull() {
+                this[this.tableSystemDefault.StockProductionTargetBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockProductionDisposalBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockProductionDisposalBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockProductionDisposalBookingTypeNull() {
+                this[this.tableSystemDefault.StockProductionDisposalBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockInventoryDifferenceInBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockInventoryDifferenceInBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockInventoryDifferenceInBookingTypeNull() {
+                this[this.tableSystemDefault.StockInventoryDifferenceInBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockInventoryDifferenceOutBookingTypeNull() {
+                return this.IsNull(this.tableSystemDefault.StockInventoryDifferenceOutBookingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockInventoryDifferenceOutBookingTypeNull() {
+                this[this.tableSystemDefault.StockInventoryDifferenceOutBookingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetToStockStockMoveBookingTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.AssetToStockStockMoveBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetToStockStockMoveBookingTypeIdNull() {
+                this[this.tableSystemDefault.AssetToStockStockMoveBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockToAssetStockMoveBookingTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.StockToAssetStockMoveBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockToAssetStockMoveBookingTypeIdNull() {
+                this[this.tableSystemDefault.StockToAssetStockMoveBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class StockMoveBookingTypeRow : global::System.Data.DataRow {
             
             private StockMoveBookingTypeDataTable tableStockMoveBookingType;
@@ -563,6 +838,86 @@ namespace RalbeRio.Stock.UI {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveBookingType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMoveBookingType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMoveBookingType.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'StockMoveBookingType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingType.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMoveBookingType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMoveBookingType.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableStockMoveBookingType.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableStockMoveBookingType.SideColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class SystemDefaultRowChangeEvent : global::System.EventArgs {
+            
+            private SystemDefaultRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SystemDefaultRowChangeEvent(SystemDefaultRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SystemDefaultRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -711,28 +1066,54 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SystemDefault";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("id", "id");
             tableMapping.ColumnMappings.Add("StockHandoverFinalizeInput", "StockHandoverFinalizeInput");
+            tableMapping.ColumnMappings.Add("StockHandoverInBookingType", "StockHandoverInBookingType");
+            tableMapping.ColumnMappings.Add("StockHandoverOutBookingType", "StockHandoverOutBookingType");
+            tableMapping.ColumnMappings.Add("StockProductionSourceBookingType", "StockProductionSourceBookingType");
+            tableMapping.ColumnMappings.Add("StockProductionTargetBookingType", "StockProductionTargetBookingType");
+            tableMapping.ColumnMappings.Add("StockProductionDisposalBookingType", "StockProductionDisposalBookingType");
+            tableMapping.ColumnMappings.Add("StockInventoryDifferenceInBookingType", "StockInventoryDifferenceInBookingType");
+            tableMapping.ColumnMappings.Add("StockInventoryDifferenceOutBookingType", "StockInventoryDifferenceOutBookingType");
+            tableMapping.ColumnMappings.Add("AssetToStockStockMoveBookingTypeId", "AssetToStockStockMoveBookingTypeId");
+            tableMapping.ColumnMappings.Add("StockToAssetStockMoveBookingTypeId", "StockToAssetStockMoveBookingTypeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SystemDefault WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [SystemDefault] WHERE [id] = @Original_id";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault ([id], [StockHandoverFinalizeInput]) VALUES (@id, @StockHandoverFinalizeInput); SELECT [Id], [id], [StockHandoverFinalizeInput] FROM dbo.SystemDefault WHERE ([id] = @id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [SystemDefault] ([id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType], [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType], [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType], [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId]) VALUES (@id, @StockHandoverFinalizeInput, @StockHandoverInBookingType, @StockHandoverOutBookingType, @StockProductionSourceBookingType, @StockProductionTargetBookingType, @StockProductionDisposalBookingType, @StockInventoryDifferenceInBookingType, @StockInventoryDifferenceOutBookingType, @AssetToStockStockMoveBookingTypeId, @StockToAssetStockMoveBookingTypeId);\r\nSELECT [id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType], [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType], [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType], [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId] FROM [SystemDefault] WHERE ([id] = @id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverFinalizeInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverFinalizeInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverFinalizeInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverFinalizeInput", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverInBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverOutBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverOutBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionSourceBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionSourceBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionTargetBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionTargetBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionDisposalBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionDisposalBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockInventoryDifferenceInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockInventoryDifferenceInBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockInventoryDifferenceOutBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockInventoryDifferenceOutBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetToStockStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetToStockStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockToAssetStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockToAssetStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET [id] = @id, [StockHandoverFinalizeInput] = @StockHandoverFinalizeInput WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [SystemDefault] SET [StockHandoverFinalizeInput] = @StockHandoverFinalizeInput, [StockHandoverInBookingType] = @StockHandoverInBookingType, [StockHandoverOutBookingType] = @StockHandoverOutBookingType, [StockProductionSourceBookingType] = @StockProductionSourceBookingType, [StockProductionTargetBookingType] = @StockProductionTargetBookingType, [StockProductionDisposalBookingType] = @StockProductionDisposalBookingType, [StockInventoryDifferenceInBookingType] = @StockInventoryDifferenceInBookingType, [StockInventoryDifferenceOutBookingType] = @StockInventoryDifferenceOutBookingType, [AssetToStockStockMoveBookingTypeId] = @AssetToStockStockMoveBookingTypeId, [StockToAssetStockMoveBookingTypeId] = @StockToAssetStockMoveBookingTypeId WHERE ([id] = @Original_id);\r\nSELECT [id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType], [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType], [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType], [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId] FROM [SystemDefault] WHERE ([id] = @id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverFinalizeInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverFinalizeInput", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverInBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverOutBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverOutBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionSourceBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionSourceBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionTargetBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionTargetBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockProductionDisposalBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockProductionDisposalBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockInventoryDifferenceInBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockInventoryDifferenceInBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockInventoryDifferenceOutBookingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockInventoryDifferenceOutBookingType", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetToStockStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetToStockStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockToAssetStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockToAssetStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockHandoverFinalizeInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockHandoverFinalizeInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -745,13 +1126,13 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType],\r\n  [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType],\r\n  [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType],\r\n  [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId]\r\nFROM dbo.SystemDefault\r\nWHERE ([id] = 1)";
+            this._commandCollection[0].CommandText = "SELECT [id], [StockHandoverFinalizeInput], [StockHandoverInBookingType], [StockHandoverOutBookingType], [StockProductionSourceBookingType], [StockProductionTargetBookingType], [StockProductionDisposalBookingType], [StockInventoryDifferenceInBookingType], [StockInventoryDifferenceOutBookingType], [AssetToStockStockMoveBookingTypeId], [StockToAssetStockMoveBookingTypeId] FROM dbo.SystemDefault WHERE ([id] = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockSystemDefaultDataSet.SystemDefaultDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.UI.StockSystemDefaultDataSet.SystemDefaultDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -761,12 +1142,12 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(StockSystemDefaultDataSet.SystemDefaultDataTable dataTable) {
+        public virtual int Update(global::RalbeRio.Stock.UI.StockSystemDefaultDataSet.SystemDefaultDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(StockSystemDefaultDataSet dataSet) {
+        public virtual int Update(global::RalbeRio.Stock.UI.StockSystemDefaultDataSet dataSet) {
             return this.Adapter.Update(dataSet, "SystemDefault");
         }
         
@@ -895,6 +1276,8 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockMoveBookingType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -913,8 +1296,8 @@ namespace RalbeRio.Stock.UI.StockSystemDefaultDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockSystemDefaultDataSet.StockMoveBookingTypeDataTable dataTable) {
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(global::RalbeRio.Stock.UI.StockSystemDefaultDataSet.StockMoveBookingTypeDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
