@@ -894,7 +894,7 @@ namespace Jalsanex.AssetConverter {
             
             private global::System.Data.DataColumn columnEventDate;
             
-            private global::System.Data.DataColumn columnAssetMovementTypeId;
+            private global::System.Data.DataColumn columnMovementEventId;
             
             private global::System.Data.DataColumn columnTaxValue;
             
@@ -944,9 +944,9 @@ namespace Jalsanex.AssetConverter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AssetMovementTypeIdColumn {
+            public global::System.Data.DataColumn MovementEventIdColumn {
                 get {
-                    return this.columnAssetMovementTypeId;
+                    return this.columnMovementEventId;
                 }
             }
             
@@ -1008,7 +1008,7 @@ namespace Jalsanex.AssetConverter {
                 this.columnId = base.Columns["Id"];
                 this.columnAssetId = base.Columns["AssetId"];
                 this.columnEventDate = base.Columns["EventDate"];
-                this.columnAssetMovementTypeId = base.Columns["AssetMovementTypeId"];
+                this.columnMovementEventId = base.Columns["MovementEventId"];
                 this.columnTaxValue = base.Columns["TaxValue"];
             }
             
@@ -1020,8 +1020,8 @@ namespace Jalsanex.AssetConverter {
                 base.Columns.Add(this.columnAssetId);
                 this.columnEventDate = new global::System.Data.DataColumn("EventDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEventDate);
-                this.columnAssetMovementTypeId = new global::System.Data.DataColumn("AssetMovementTypeId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAssetMovementTypeId);
+                this.columnMovementEventId = new global::System.Data.DataColumn("MovementEventId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovementEventId);
                 this.columnTaxValue = new global::System.Data.DataColumn("TaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1591,17 +1591,17 @@ namespace Jalsanex.AssetConverter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int AssetMovementTypeId {
+            public int MovementEventId {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetMovement.AssetMovementTypeIdColumn]));
+                        return ((int)(this[this.tableAssetMovement.MovementEventIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AssetMovementTypeId\' in table \'AssetMovement\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'MovementEventId\' in table \'AssetMovement\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableAssetMovement.AssetMovementTypeIdColumn] = value;
+                    this[this.tableAssetMovement.MovementEventIdColumn] = value;
                 }
             }
             
@@ -1631,13 +1631,13 @@ namespace Jalsanex.AssetConverter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAssetMovementTypeIdNull() {
-                return this.IsNull(this.tableAssetMovement.AssetMovementTypeIdColumn);
+            public bool IsMovementEventIdNull() {
+                return this.IsNull(this.tableAssetMovement.MovementEventIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAssetMovementTypeIdNull() {
-                this[this.tableAssetMovement.AssetMovementTypeIdColumn] = global::System.Convert.DBNull;
+            public void SetMovementEventIdNull() {
+                this[this.tableAssetMovement.MovementEventIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2666,7 +2666,7 @@ namespace Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapte
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AssetId", "AssetId");
             tableMapping.ColumnMappings.Add("EventDate", "EventDate");
-            tableMapping.ColumnMappings.Add("AssetMovementTypeId", "AssetMovementTypeId");
+            tableMapping.ColumnMappings.Add("MovementEventId", "MovementEventId");
             tableMapping.ColumnMappings.Add("TaxValue", "TaxValue");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -2676,19 +2676,19 @@ namespace Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapte
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AssetMovement] ([AssetId], [EventDate], [AssetMovementTypeId], [TaxValue]) VALUES (@AssetId, @EventDate, @AssetMovementTypeId, @TaxValue);\r\nSELECT [Id], [AssetId], [EventDate], [AssetMovementTypeId], [TaxValue] FROM [AssetMovement] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AssetMovement] ([AssetId], [EventDate], [MovementEventId], [TaxValue]) VALUES (@AssetId, @EventDate, @MovementEventId, @TaxValue);\r\nSELECT [Id], [AssetId], [EventDate], [MovementEventId], [TaxValue] FROM [AssetMovement] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetMovementTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MovementEventId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AssetMovement] SET [AssetId] = @AssetId, [EventDate] = @EventDate, [AssetMovementTypeId] = @AssetMovementTypeId, [TaxValue] = @TaxValue WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [AssetId], [EventDate], [AssetMovementTypeId], [TaxValue] FROM [AssetMovement] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AssetMovement] SET [AssetId] = @AssetId, [EventDate] = @EventDate, [MovementEventId] = @MovementEventId, [TaxValue] = @TaxValue WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [AssetId], [EventDate], [MovementEventId], [TaxValue] FROM [AssetMovement] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetMovementTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MovementEventId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2704,20 +2704,20 @@ namespace Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AssetId, EventDate, AssetMovementTypeId, TaxValue FROM AssetMovement WHERE AssetId = @AssetId AND EventDate <= @EventDate AND AssetMovementTypeId = @AssetMovementTypeId ORDER BY EventDate DESC, Id DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, AssetId, EventDate, MovementEventId, TaxValue FROM AssetMovement WHERE AssetId = @AssetId AND EventDate <= @EventDate AND MovementEventId = @MovementEventId ORDER BY EventDate DESC, Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(global::Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSet.AssetMovementDataTable dataTable, int AssetId, global::System.DateTime EventDate, int AssetMovementTypeId) {
+        public virtual int Fill(global::Jalsanex.AssetConverter.LedgermodeMaintenanceBrowserDataSet.AssetMovementDataTable dataTable, int AssetId, global::System.DateTime EventDate, int MovementEventId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(EventDate));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AssetMovementTypeId));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(MovementEventId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

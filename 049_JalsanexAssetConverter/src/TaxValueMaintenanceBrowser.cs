@@ -142,7 +142,7 @@ namespace Jalsanex.AssetConverter
                             // The calculation gets the same connection and transaction, so it runs
                             // inside the open transaction. Its result is read from AmortByTaxlaw
                             // afterwards.
-                            assetAmortCalc.AmortTaxValue(id, (DateTime)EndDateEdit.Value, connection, transaction, false);
+                            assetAmortCalc.AmortTaxValue(id, (DateTime)EndDateEdit.Value, (DateTime)EndDateEdit.Value, connection, transaction, false);
                             
                             // old tax value
                             decimal oldValue = (decimal)ledgermodeMaintenanceBrowserDataSet.AssetMovement.Rows[0][ledgermodeMaintenanceBrowserDataSet.AssetMovement.TaxValueColumn];

@@ -82,6 +82,14 @@ namespace RalbeRio.Notification {
             base.Tables.Add(this.tableEmail);
             this.tableEmailAttachment = new EmailAttachmentDataTable();
             base.Tables.Add(this.tableEmailAttachment);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_Email_EmailAttachment", new global::System.Data.DataColumn[] {
+                        this.tableEmail.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEmailAttachment.EmailIdColumn});
+            this.tableEmailAttachment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_Email_EmailAttachment = new global::System.Data.DataRelation("FK_Email_EmailAttachment", new global::System.Data.DataColumn[] {
                         this.tableEmail.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEmailAttachment.EmailIdColumn}, false);

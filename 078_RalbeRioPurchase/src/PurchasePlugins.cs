@@ -57,24 +57,26 @@ namespace RalbeRio.Purchase
                 return;
             }
 
+            // The rows name the plug-in's first base class of RalbeRio.Plugin (as the plug-in import writes them) and the
+            // plug-in's own destination class: the record class for post-process plug-ins.
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(PurchaseCompletionPostProcessPluginBase).FullName,
-                "PurchaseCompletion", PurchaseCompletionPostProcessPlugins);
+                typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
+                typeof(PurchaseCompletion).FullName, PurchaseCompletionPostProcessPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(PurchaseOrderPostProcessPluginBase).FullName,
-                "PurchaseOrder", PurchaseOrderPostProcessPlugins);
+                typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
+                typeof(PurchaseOrder).FullName, PurchaseOrderPostProcessPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(EnquiryPostProcessPluginBase).FullName,
-                "Enquiry", EnquiryPostProcessPlugins);
+                typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
+                typeof(Enquiry).FullName, EnquiryPostProcessPlugins);
             // Import plug-ins name the dialog that lists them as their destination class.
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(PurchaseOrderImportPluginBase).FullName,
+                typeof(RalbeRio.Plugin.ImportPluginBase).FullName,
                 "RalbeRio.Purchase.UI.PurchaseOrderDialog", PurchaseOrderImportPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(EnquiryImportPluginBase).FullName,
+                typeof(RalbeRio.Plugin.ImportPluginBase).FullName,
                 "RalbeRio.Purchase.UI.EnquiryDialog", EnquiryImportPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction,
-                typeof(PurchaseCompletionImportPluginBase).FullName,
+                typeof(RalbeRio.Plugin.ImportPluginBase).FullName,
                 "RalbeRio.Purchase.UI.PurchaseCompletionDialog", PurchaseCompletionImportPlugins);
 
             mLoaded = true;

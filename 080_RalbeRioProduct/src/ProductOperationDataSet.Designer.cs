@@ -788,6 +788,9 @@ namespace RalbeRio.Product {
         public partial class ProductOperationInputProductDataTable : global::System.Data.TypedTableBase<ProductOperationInputProductRow> {
             
             private global::System.Data.DataColumn columnProductOperationId;
+            private global::System.Data.DataColumn columnQuantity;
+            private global::System.Data.DataColumn columnInputProductId;
+            private global::System.Data.DataColumn columnMainProductId;
             
             private global::System.Data.DataColumn columnId;
             
@@ -813,6 +816,27 @@ namespace RalbeRio.Product {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputProductIdColumn {
+                get {
+                    return this.columnInputProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MainProductIdColumn {
+                get {
+                    return this.columnMainProductId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -888,12 +912,21 @@ namespace RalbeRio.Product {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnInputProductId = base.Columns["InputProductId"];
+                this.columnMainProductId = base.Columns["MainProductId"];
                 this.columnProductOperationId = base.Columns["ProductOperationId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnInputProductId = new global::System.Data.DataColumn("InputProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputProductId);
+                this.columnMainProductId = new global::System.Data.DataColumn("MainProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMainProductId);
                 this.columnProductOperationId = new global::System.Data.DataColumn("ProductOperationId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductOperationId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -972,6 +1005,36 @@ namespace RalbeRio.Product {
             internal ProductOperationInputProductRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProductOperationInputProduct = ((ProductOperationInputProductDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    return ((decimal)(this[this.tableProductOperationInputProduct.QuantityColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputProductId {
+                get {
+                    return ((int)(this[this.tableProductOperationInputProduct.InputProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.InputProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MainProductId {
+                get {
+                    return ((int)(this[this.tableProductOperationInputProduct.MainProductIdColumn]));
+                }
+                set {
+                    this[this.tableProductOperationInputProduct.MainProductIdColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,7 +72,6 @@ namespace Jalsanex.Telvolor
             // 
             this.FunctionPanel.Location = new System.Drawing.Point(0, 376);
             this.FunctionPanel.Size = new System.Drawing.Size(687, 40);
-            this.FunctionPanel.Controls.SetChildIndex(this.ControlPanel, 0);
             // 
             // DataPanel
             // 
@@ -82,17 +81,12 @@ namespace Jalsanex.Telvolor
             // ButtonsPanel
             // 
             this.ButtonsPanel.Location = new System.Drawing.Point(503, 2);
-            this.ButtonsPanel.Controls.SetChildIndex(this.ButtonCancel, 0);
-            this.ButtonsPanel.Controls.SetChildIndex(this.ButtonOK, 0);
+            this.ButtonsPanel.Controls.SetChildIndex(this.CancelBtn, 0);
+            this.ButtonsPanel.Controls.SetChildIndex(this.OkBtn, 0);
             // 
             // FunctionSeparatorPanel
             // 
             this.FunctionSeparatorPanel.Size = new System.Drawing.Size(687, 2);
-            // 
-            // ControlPanel
-            // 
-            this.ControlPanel.Size = new System.Drawing.Size(683, 2);
-            this.ControlPanel.Location = new System.Drawing.Point(4, 2);
             // 
             // MainPanel
             // 

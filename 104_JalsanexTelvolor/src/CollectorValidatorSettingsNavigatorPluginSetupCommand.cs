@@ -26,7 +26,7 @@ namespace Jalsanex.Telvolor
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.Modification;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

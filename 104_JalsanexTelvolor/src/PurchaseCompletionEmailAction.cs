@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using RalbeRio.Purchase;
 using RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using Jalsanex.Base;

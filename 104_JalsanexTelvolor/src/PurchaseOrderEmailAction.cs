@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using WelnoLix;
 using RalbeRio.Link.Communication;
+using RalbeRio.Notification;
 using RalbeRio.Login;
 using RalbeRio.Purchase;
 using Jalsanex.Db;

@@ -96,8 +96,6 @@ namespace Jalsanex.Telvolor {
             
             private global::System.Data.DataColumn columnName;
             
-            private global::System.Data.DataColumn columnTypeId;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLetterReportDataTable() {
                 this.TableName = "OrderLetterReport";
@@ -133,13 +131,6 @@ namespace Jalsanex.Telvolor {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TypeIdColumn {
-                get {
-                    return this.columnTypeId;
                 }
             }
             
@@ -193,7 +184,6 @@ namespace Jalsanex.Telvolor {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
-                this.columnTypeId = base.Columns["TypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -202,8 +192,6 @@ namespace Jalsanex.Telvolor {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -457,16 +445,6 @@ namespace Jalsanex.Telvolor {
                 }
                 set {
                     this[this.tableOrderLetterReport.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TypeId {
-                get {
-                    return ((int)(this[this.tableOrderLetterReport.TypeIdColumn]));
-                }
-                set {
-                    this[this.tableOrderLetterReport.TypeIdColumn] = value;
                 }
             }
             
@@ -725,7 +703,6 @@ namespace Jalsanex.Telvolor.PurchaseOrderEmailActionDataSetTableAdapters {
             tableMapping.DataSetTable = "OrderLetterReport";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -739,16 +716,16 @@ namespace Jalsanex.Telvolor.PurchaseOrderEmailActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, TypeId FROM dbo.Report WHERE (TypeId = @TypeId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Report WHERE (ReportTypeId = @ReportTypeId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(global::Jalsanex.Telvolor.PurchaseOrderEmailActionDataSet.OrderLetterReportDataTable dataTable, int TypeId) {
+        public virtual int Fill(global::Jalsanex.Telvolor.PurchaseOrderEmailActionDataSet.OrderLetterReportDataTable dataTable, int ReportTypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TypeId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ReportTypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Util;
 using Jalsanex.Db;
+using Conto = RalbeRio;
 
 namespace Jalsanex.Telvolor
 {

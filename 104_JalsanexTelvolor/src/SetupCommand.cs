@@ -25,7 +25,7 @@ namespace Jalsanex.Telvolor
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.Modification;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

@@ -30,7 +30,7 @@ namespace Jalsanex.Brasazo
         /// </summary>
         public override Guid Guid { get { return new Guid("1DB5C0CD-0509-461E-AF54-BA7C7B4183A4"); } }
 
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Manufacturing; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "Manufacturing"; } }
         public override string Name { get { return "CommodityImport"; } }
         public override string Text { get { return "Alapanyag import"; } }

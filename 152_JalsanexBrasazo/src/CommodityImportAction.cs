@@ -11,6 +11,7 @@ using Jalsanex.Util;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Stock;
+using RalbeRio.Firm;
 
 using Jalsanex.Brasazo;
 

@@ -36,7 +36,7 @@ namespace Jalsanex.Brasazo
 
         public override string DestinationClass
         {
-            get { return "RalbeRio.Sales.UI.Completion"; }
+            get { return "RalbeRio.Sales.Completion"; }
         }
 
         public override bool Process(System.Windows.Forms.IWin32Window owner, int completionId, System.Data.SqlClient.SqlConnection connection, System.Data.SqlClient.SqlTransaction transaction)
@@ -725,7 +725,7 @@ namespace Jalsanex.Brasazo
                         // completion on one day; brasazoVoucherNum is read only after FinanlizeIt.
                         rowCmplMaster.VoucherNum = DateTime.Today.Ticks.ToString("x");
                         rowCmplMaster.CancellationState = (int)CancellationState.None;
-                        rowCmplMaster.StateId = (int)CompletionState.None;
+                        rowCmplMaster.StateId = (int)CompletionState.Value.Uncomplete;
                         // A domestic sale on the MT side becomes a domestic purchase on the HF
                         // side.
                         rowCmplMaster.TypeId = (int)CompletionType.DomesticPurchaseStock;

@@ -106,7 +106,7 @@ namespace Jalsanex.Brasazo
         public SettingsNavigatorPlugin()
             : base()
         {
-            base.Commands.Add(new SettingsSetupCommand(base.GUID));
+            base.Commands.Add(new SettingsSetupCommand(this.GUID));
         }
 
         public override string Name
@@ -126,7 +126,7 @@ namespace Jalsanex.Brasazo
         /// the base constructor.
         /// </summary>
         public override Guid Guid { get { return new Guid("3EF51F40-C203-43E7-BAD7-E4DE9068FEA6"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Sales; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Settings; } }
         public override string Path { get { return "Sales"; } }
         public override string Name { get { return "SettingsNavigatorPlugin"; } }
         public override string Text { get { return LocalText.SetupPluginMenuName; } }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
+using RalbeRio.Product;
 using RalbeRio.Product.UI;
 using Jalsanex.Custom;
 using Jalsanex.Util;

@@ -11311,6 +11311,8 @@ namespace RalbeRio.Sales {
         public partial class CompletionItemReferenceDataTable : global::System.Data.TypedTableBase<CompletionItemReferenceRow> {
             
             private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnReferenceId;
+            private global::System.Data.DataColumn columnCompletionItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemReferenceDataTable() {
@@ -11334,6 +11336,20 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceIdColumn {
+                get {
+                    return this.columnReferenceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11391,11 +11407,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnReferenceId = base.Columns["ReferenceId"];
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnReferenceId = new global::System.Data.DataColumn("ReferenceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferenceId);
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -11472,6 +11494,26 @@ namespace RalbeRio.Sales {
             internal CompletionItemReferenceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemReference = ((CompletionItemReferenceDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReferenceId {
+                get {
+                    return ((int)(this[this.tableCompletionItemReference.ReferenceIdColumn]));
+                }
+                set {
+                    this[this.tableCompletionItemReference.ReferenceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    return ((int)(this[this.tableCompletionItemReference.CompletionItemIdColumn]));
+                }
+                set {
+                    this[this.tableCompletionItemReference.CompletionItemIdColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -39,6 +39,13 @@ namespace RalbeRio.Sales
             get { return mInstance ?? (mInstance = new CompletionType()); }
         }
 
+        /// <summary>
+        /// Type ids of the older domestic stock completion types that 152's CompletionPostProcessPlugin.ProcessOld
+        /// reads and writes; the next numbers after Value.
+        /// </summary>
+        public const int DomesticSaleStock = 3;
+        public const int DomesticPurchaseStock = 4;
+
         [XmlType("CompletionType")]
         public enum Value
         {

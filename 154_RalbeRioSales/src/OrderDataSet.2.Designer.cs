@@ -10520,6 +10520,8 @@ namespace RalbeRio.Sales {
         public partial class OrderItemReferenceDataTable : global::System.Data.TypedTableBase<OrderItemReferenceRow> {
             
             private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnReferenceId;
+            private global::System.Data.DataColumn columnOrderItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemReferenceDataTable() {
@@ -10543,6 +10545,20 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceIdColumn {
+                get {
+                    return this.columnReferenceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemIdColumn {
+                get {
+                    return this.columnOrderItemId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10600,11 +10616,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnReferenceId = base.Columns["ReferenceId"];
+                this.columnOrderItemId = base.Columns["OrderItemId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnReferenceId = new global::System.Data.DataColumn("ReferenceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferenceId);
+                this.columnOrderItemId = new global::System.Data.DataColumn("OrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -10681,6 +10703,26 @@ namespace RalbeRio.Sales {
             internal OrderItemReferenceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderItemReference = ((OrderItemReferenceDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReferenceId {
+                get {
+                    return ((int)(this[this.tableOrderItemReference.ReferenceIdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemReference.ReferenceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderItemId {
+                get {
+                    return ((int)(this[this.tableOrderItemReference.OrderItemIdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemReference.OrderItemIdColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12053,6 +12095,8 @@ namespace RalbeRio.Sales {
         public partial class OrderItemScheduleReferenceDataTable : global::System.Data.TypedTableBase<OrderItemScheduleReferenceRow> {
             
             private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnReferenceId;
+            private global::System.Data.DataColumn columnOrderItemScheduleId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleReferenceDataTable() {
@@ -12076,6 +12120,20 @@ namespace RalbeRio.Sales {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceIdColumn {
+                get {
+                    return this.columnReferenceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemScheduleIdColumn {
+                get {
+                    return this.columnOrderItemScheduleId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12133,11 +12191,17 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnReferenceId = base.Columns["ReferenceId"];
+                this.columnOrderItemScheduleId = base.Columns["OrderItemScheduleId"];
                 this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnReferenceId = new global::System.Data.DataColumn("ReferenceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferenceId);
+                this.columnOrderItemScheduleId = new global::System.Data.DataColumn("OrderItemScheduleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemScheduleId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -12214,6 +12278,26 @@ namespace RalbeRio.Sales {
             internal OrderItemScheduleReferenceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderItemScheduleReference = ((OrderItemScheduleReferenceDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReferenceId {
+                get {
+                    return ((int)(this[this.tableOrderItemScheduleReference.ReferenceIdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemScheduleReference.ReferenceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderItemScheduleId {
+                get {
+                    return ((int)(this[this.tableOrderItemScheduleReference.OrderItemScheduleIdColumn]));
+                }
+                set {
+                    this[this.tableOrderItemScheduleReference.OrderItemScheduleIdColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -518,6 +518,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -1175,6 +1178,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -2068,7 +2074,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetAccessoryRow AddAssetAccessoryRow(int Id, int AssetId, int MeasureId, string Name, decimal Quantity, decimal Value, int Type, bool IsIgnored) {
+            public AssetAccessoryRow AddAssetAccessoryRow(int Id, int AssetId, int MeasureId, string Name, decimal Quantity, decimal Value, string Type, bool IsIgnored) {
                 AssetAccessoryRow rowAssetAccessoryRow = ((AssetAccessoryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -2128,13 +2134,16 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnQuantity);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnType);
                 this.columnIsIgnored = new global::System.Data.DataColumn("IsIgnored", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsIgnored);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -2290,10 +2299,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Type {
+            public string Type {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetAccessory.TypeColumn]));
+                        return ((string)(this[this.tableAssetAccessory.TypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'AssetAccessory\' is DBNull.", e);
@@ -2546,6 +2555,19 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InventoryOperatorRow FindByAssetIdEmployeeIdStartDate(int AssetId, int EmployeeId, global::System.DateTime StartDate) {
+                foreach (InventoryOperatorRow row in this.Rows) {
+                    if (row.RowState != global::System.Data.DataRowState.Deleted
+                            && object.Equals(row[this.columnAssetId], AssetId)
+                            && object.Equals(row[this.columnEmployeeId], EmployeeId)
+                            && object.Equals(row[this.columnStartDate], StartDate)) {
+                        return row;
+                    }
+                }
+                return null;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InventoryOperatorDataTable cln = ((InventoryOperatorDataTable)(base.Clone()));
                 cln.InitVars();
@@ -2581,6 +2603,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -2952,6 +2977,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -3323,6 +3351,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -3681,6 +3712,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -4157,6 +4191,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -4778,6 +4815,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -5193,7 +5233,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetItemRow AddAssetItemRow(int Id, int DisassambledMovementId, global::System.DateTime BuyingDate, int AssetMovementId, bool IsDisassambled, string Name, decimal BuyingValue, int AssetId, int Type, int InvestAccountId, int ActivatingAccountId, int AmortCostId, int AmortContraAccountId, int SellingAccountId, int ExtraAccountId, int SecondaryAccountId) {
+            public AssetItemRow AddAssetItemRow(int Id, int DisassambledMovementId, global::System.DateTime BuyingDate, int AssetMovementId, bool IsDisassambled, string Name, decimal BuyingValue, int AssetId, string Type, int InvestAccountId, int ActivatingAccountId, int AmortCostId, int AmortContraAccountId, int SellingAccountId, int ExtraAccountId, int SecondaryAccountId) {
                 AssetItemRow rowAssetItemRow = ((AssetItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -5273,7 +5313,7 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnBuyingValue);
                 this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAssetId);
-                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnType);
                 this.columnInvestAccountId = new global::System.Data.DataColumn("InvestAccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvestAccountId);
@@ -5292,6 +5332,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -5477,10 +5520,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Type {
+            public string Type {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetItem.TypeColumn]));
+                        return ((string)(this[this.tableAssetItem.TypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'AssetItem\' is DBNull.", e);
@@ -6096,6 +6139,9 @@ namespace RalbeRio.Asset {
                                 this.columnAssetId,
                                 this.columnTaxYearId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6740,6 +6786,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -7061,6 +7110,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -7471,6 +7523,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -7930,6 +7985,9 @@ namespace RalbeRio.Asset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -8295,7 +8353,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFunding (FundingId, ApplicationDate, AssetId, Amount) VALUES (@FundingId, @ApplicationDate, @AssetId, @Amount)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFunding (FundingId, ApplicationDate, AssetId, Amount) VALUES (@FundingId, @ApplicationDate, @AssetId, @Amount);\r\nSELECT Id, FundingId, ApplicationDate, AssetId, Amount FROM AssetFunding WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FundingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FundingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ApplicationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ApplicationDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8518,7 +8576,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO Asset (IsAmorted, IsDisposed, IsScrapped, AmortModeId, AmortPower, RemainValue, NettoValue, AccountNetto, AmortedDate, AvatarId, AssetFileId, VoucherNum, LedgerModeId, BuyingDate, BruttoValue, AccountBrutto, DevelopmentReserv, Name, BuyingPrice, IsGrouped, InventoryNr, SerialNr, Description, RemainPercent, AssetType) VALUES (@IsAmorted, @IsDisposed, @IsScrapped, @AmortModeId, @AmortPower, @RemainValue, @NettoValue, @AccountNetto, @AmortedDate, @AvatarId, @AssetFileId, @VoucherNum, @LedgerModeId, @BuyingDate, @BruttoValue, @AccountBrutto, @DevelopmentReserv, @Name, @BuyingPrice, @IsGrouped, @InventoryNr, @SerialNr, @Description, @RemainPercent, @AssetType)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO Asset (IsAmorted, IsDisposed, IsScrapped, AmortModeId, AmortPower, RemainValue, NettoValue, AccountNetto, AmortedDate, AvatarId, AssetFileId, VoucherNum, LedgerModeId, BuyingDate, BruttoValue, AccountBrutto, DevelopmentReserv, Name, BuyingPrice, IsGrouped, InventoryNr, SerialNr, Description, RemainPercent, AssetType) VALUES (@IsAmorted, @IsDisposed, @IsScrapped, @AmortModeId, @AmortPower, @RemainValue, @NettoValue, @AccountNetto, @AmortedDate, @AvatarId, @AssetFileId, @VoucherNum, @LedgerModeId, @BuyingDate, @BruttoValue, @AccountBrutto, @DevelopmentReserv, @Name, @BuyingPrice, @IsGrouped, @InventoryNr, @SerialNr, @Description, @RemainPercent, @AssetType);\r\nSELECT Id, IsAmorted, IsDisposed, IsScrapped, AmortModeId, AmortPower, RemainValue, NettoValue, AccountNetto, AmortedDate, AvatarId, AssetFileId, VoucherNum, LedgerModeId, BuyingDate, BruttoValue, AccountBrutto, DevelopmentReserv, Name, BuyingPrice, IsGrouped, InventoryNr, SerialNr, Description, RemainPercent, AssetType, timestamp FROM Asset WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsAmorted", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsAmorted", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDisposed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDisposed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8765,14 +8823,14 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetAccessory (AssetId, MeasureId, Name, Quantity, Value, Type, IsIgnored) VALUES (@AssetId, @MeasureId, @Name, @Quantity, @Value, @Type, @IsIgnored)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetAccessory (AssetId, MeasureId, Name, Quantity, Value, Type, IsIgnored) VALUES (@AssetId, @MeasureId, @Name, @Quantity, @Value, @Type, @IsIgnored);\r\nSELECT Id, AssetId, MeasureId, Name, Quantity, Value, Type, IsIgnored FROM AssetAccessory WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsIgnored", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
@@ -8783,7 +8841,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsIgnored", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -8972,7 +9030,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO InventoryOperator (AssetId, EmployeeId, StartDate, IsIgnored) VALUES (@AssetId, @EmployeeId, @StartDate, @IsIgnored)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO InventoryOperator (AssetId, EmployeeId, StartDate, IsIgnored) VALUES (@AssetId, @EmployeeId, @StartDate, @IsIgnored);\r\nSELECT Id, AssetId, EmployeeId, StartDate, IsIgnored FROM InventoryOperator WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9173,7 +9231,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO LocationPlace (AssetId, LocationId, StartDate, IsIgnored) VALUES (@AssetId, @LocationId, @StartDate, @IsIgnored)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO LocationPlace (AssetId, LocationId, StartDate, IsIgnored) VALUES (@AssetId, @LocationId, @StartDate, @IsIgnored);\r\nSELECT Id, AssetId, LocationId, StartDate, IsIgnored FROM LocationPlace WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LocationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LocationId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9374,7 +9432,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetApplicationFrame (AppSum, AssetId, AssetSpareFrameId, Date) VALUES (@AppSum, @AssetId, @AssetSpareFrameId, @Date)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetApplicationFrame (AppSum, AssetId, AssetSpareFrameId, Date) VALUES (@AppSum, @AssetId, @AssetSpareFrameId, @Date);\r\nSELECT Id, AppSum, AssetId, AssetSpareFrameId, Date FROM AssetApplicationFrame WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppSum", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppSum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9574,7 +9632,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetCostPlace (AssetId, CollectorId, Rate) VALUES (@AssetId, @CollectorId, @Rate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetCostPlace (AssetId, CollectorId, Rate) VALUES (@AssetId, @CollectorId, @Rate);\r\nSELECT Id, AssetId, CollectorId, Rate FROM AssetCostPlace WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9783,7 +9841,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetMovement (Qty, AssetMovementTypeId, MovementEventId, AccountValue, EventDate, UserValue, TaxValue, Note, AssetId, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, Voucher) VALUES (@Qty, @AssetMovementTypeId, @MovementEventId, @AccountValue, @EventDate, @UserValue, @TaxValue, @Note, @AssetId, @LedgerRelated, @AccountId, @SellingBruttoValue, @IsDisposed, @Voucher)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetMovement (Qty, AssetMovementTypeId, MovementEventId, AccountValue, EventDate, UserValue, TaxValue, Note, AssetId, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, Voucher) VALUES (@Qty, @AssetMovementTypeId, @MovementEventId, @AccountValue, @EventDate, @UserValue, @TaxValue, @Note, @AssetId, @LedgerRelated, @AccountId, @SellingBruttoValue, @IsDisposed, @Voucher);\r\nSELECT Id, Qty, AssetMovementTypeId, MovementEventId, AccountValue, EventDate, UserValue, TaxValue, Note, AssetId, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, Voucher FROM AssetMovement WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Qty", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Qty", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetMovementTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10004,7 +10062,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetPowerData (IsIgnored, EndDate, Quantity, AssetId) VALUES (@IsIgnored, @EndDate, @Quantity, @AssetId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetPowerData (IsIgnored, EndDate, Quantity, AssetId) VALUES (@IsIgnored, @EndDate, @Quantity, @AssetId);\r\nSELECT Id, IsIgnored, EndDate, Quantity, AssetId FROM AssetPowerData WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsIgnored", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10216,7 +10274,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetItem (DisassambledMovementId, BuyingDate, AssetMovementId, IsDisassambled, Name, BuyingValue, AssetId, Type, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, SecondaryAccountId) VALUES (@DisassambledMovementId, @BuyingDate, @AssetMovementId, @IsDisassambled, @Name, @BuyingValue, @AssetId, @Type, @InvestAccountId, @ActivatingAccountId, @AmortCostId, @AmortContraAccountId, @SellingAccountId, @ExtraAccountId, @SecondaryAccountId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetItem (DisassambledMovementId, BuyingDate, AssetMovementId, IsDisassambled, Name, BuyingValue, AssetId, Type, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, SecondaryAccountId) VALUES (@DisassambledMovementId, @BuyingDate, @AssetMovementId, @IsDisassambled, @Name, @BuyingValue, @AssetId, @Type, @InvestAccountId, @ActivatingAccountId, @AmortCostId, @AmortContraAccountId, @SellingAccountId, @ExtraAccountId, @SecondaryAccountId);\r\nSELECT Id, DisassambledMovementId, BuyingDate, AssetMovementId, IsDisassambled, Name, BuyingValue, AssetId, Type, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, SecondaryAccountId FROM AssetItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisassambledMovementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisassambledMovementId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BuyingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10225,7 +10283,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyingValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BuyingValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvestAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvestAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivatingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivatingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortCostId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortCostId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10244,7 +10302,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyingValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BuyingValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Type", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Type", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvestAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvestAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivatingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivatingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortCostId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortCostId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10451,7 +10509,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetLedgerAccount (AmortCostId, InvestAccountId, InventorySurplusAccountId, ReclassificationFromProductAccountId, ActivatingAccountId, SellingAccountId, ExtraAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, DerecognitionAccountId, ShortageAccountId, AssetId, TaxYearId, AmortContraAccountId, SecondaryAccountId) VALUES (@AmortCostId, @InvestAccountId, @InventorySurplusAccountId, @ReclassificationFromProductAccountId, @ActivatingAccountId, @SellingAccountId, @ExtraAccountId, @ScrappingAccountId, @ReclassificationToProductAccountId, @TransmissionAccountId, @DerecognitionAccountId, @ShortageAccountId, @AssetId, @TaxYearId, @AmortContraAccountId, @SecondaryAccountId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetLedgerAccount (AmortCostId, InvestAccountId, InventorySurplusAccountId, ReclassificationFromProductAccountId, ActivatingAccountId, SellingAccountId, ExtraAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, DerecognitionAccountId, ShortageAccountId, AssetId, TaxYearId, AmortContraAccountId, SecondaryAccountId) VALUES (@AmortCostId, @InvestAccountId, @InventorySurplusAccountId, @ReclassificationFromProductAccountId, @ActivatingAccountId, @SellingAccountId, @ExtraAccountId, @ScrappingAccountId, @ReclassificationToProductAccountId, @TransmissionAccountId, @DerecognitionAccountId, @ShortageAccountId, @AssetId, @TaxYearId, @AmortContraAccountId, @SecondaryAccountId);\r\nSELECT Id, AmortCostId, InvestAccountId, InventorySurplusAccountId, ReclassificationFromProductAccountId, ActivatingAccountId, SellingAccountId, ExtraAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, DerecognitionAccountId, ShortageAccountId, AssetId, TaxYearId, AmortContraAccountId, SecondaryAccountId FROM AssetLedgerAccount WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortCostId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortCostId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvestAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvestAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10695,7 +10753,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AvatarRelation (FromAvatarId, ToAvatarId) VALUES (@FromAvatarId, @ToAvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AvatarRelation (FromAvatarId, ToAvatarId) VALUES (@FromAvatarId, @ToAvatarId);\r\nSELECT Id, FromAvatarId, ToAvatarId FROM AvatarRelation WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10892,7 +10950,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFileFinanceMixedFile (StartDate, EndDate, TaxYearId, AssetFileId) VALUES (@StartDate, @EndDate, @TaxYearId, @AssetFileId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFileFinanceMixedFile (StartDate, EndDate, TaxYearId, AssetFileId) VALUES (@StartDate, @EndDate, @TaxYearId, @AssetFileId);\r\nSELECT Id, StartDate, EndDate, TaxYearId, AssetFileId FROM AssetFileFinanceMixedFile WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11096,7 +11154,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerMode (KeyByAccount, KeyByLaw, KeyByUser, PromptAmort, HalfpartAmort, IsUserAmort, UseRemainValueByTaxLaw) VALUES (@KeyByAccount, @KeyByLaw, @KeyByUser, @PromptAmort, @HalfpartAmort, @IsUserAmort, @UseRemainValueByTaxLaw)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerMode (KeyByAccount, KeyByLaw, KeyByUser, PromptAmort, HalfpartAmort, IsUserAmort, UseRemainValueByTaxLaw) VALUES (@KeyByAccount, @KeyByLaw, @KeyByUser, @PromptAmort, @HalfpartAmort, @IsUserAmort, @UseRemainValueByTaxLaw);\r\nSELECT Id, KeyByAccount, KeyByLaw, KeyByUser, PromptAmort, HalfpartAmort, IsUserAmort, UseRemainValueByTaxLaw FROM LedgerMode WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByAccount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11304,7 +11362,7 @@ namespace RalbeRio.Asset.AssetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFile (VoucherNumbering, CurrentCounter, VoucherSign, IsUserAmort, LastAmortDate) VALUES (@VoucherNumbering, @CurrentCounter, @VoucherSign, @IsUserAmort, @LastAmortDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFile (VoucherNumbering, CurrentCounter, VoucherSign, IsUserAmort, LastAmortDate) VALUES (@VoucherNumbering, @CurrentCounter, @VoucherSign, @IsUserAmort, @LastAmortDate);\r\nSELECT Id, VoucherNumbering, CurrentCounter, VoucherSign, IsUserAmort, LastAmortDate FROM AssetFile WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

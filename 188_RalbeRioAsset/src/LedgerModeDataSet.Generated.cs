@@ -274,7 +274,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LedgerModeRow AddLedgerModeRow(int Id, string Name, decimal KeyByLaw, int KeyByAccount, string PromptAmort, string HalfpartAmort, string IndividualMode, global::System.DateTime StartDate) {
+            public LedgerModeRow AddLedgerModeRow(int Id, string Name, decimal KeyByLaw, decimal KeyByAccount, bool PromptAmort, bool HalfpartAmort, bool IndividualMode, global::System.DateTime StartDate) {
                 LedgerModeRow rowLedgerModeRow = ((LedgerModeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -340,13 +340,13 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnName);
                 this.columnKeyByLaw = new global::System.Data.DataColumn("KeyByLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKeyByLaw);
-                this.columnKeyByAccount = new global::System.Data.DataColumn("KeyByAccount", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnKeyByAccount = new global::System.Data.DataColumn("KeyByAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKeyByAccount);
-                this.columnPromptAmort = new global::System.Data.DataColumn("PromptAmort", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPromptAmort = new global::System.Data.DataColumn("PromptAmort", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPromptAmort);
-                this.columnHalfpartAmort = new global::System.Data.DataColumn("HalfpartAmort", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnHalfpartAmort = new global::System.Data.DataColumn("HalfpartAmort", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHalfpartAmort);
-                this.columnIndividualMode = new global::System.Data.DataColumn("IndividualMode", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnIndividualMode = new global::System.Data.DataColumn("IndividualMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIndividualMode);
                 this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStartDate);
@@ -563,10 +563,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int KeyByAccount {
+            public decimal KeyByAccount {
                 get {
                     try {
-                        return ((int)(this[this.tableLedgerMode.KeyByAccountColumn]));
+                        return ((decimal)(this[this.tableLedgerMode.KeyByAccountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'KeyByAccount\' in table \'LedgerMode\' is DBNull.", e);
@@ -578,10 +578,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PromptAmort {
+            public bool PromptAmort {
                 get {
                     try {
-                        return ((string)(this[this.tableLedgerMode.PromptAmortColumn]));
+                        return ((bool)(this[this.tableLedgerMode.PromptAmortColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PromptAmort\' in table \'LedgerMode\' is DBNull.", e);
@@ -593,10 +593,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string HalfpartAmort {
+            public bool HalfpartAmort {
                 get {
                     try {
-                        return ((string)(this[this.tableLedgerMode.HalfpartAmortColumn]));
+                        return ((bool)(this[this.tableLedgerMode.HalfpartAmortColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'HalfpartAmort\' in table \'LedgerMode\' is DBNull.", e);
@@ -608,10 +608,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string IndividualMode {
+            public bool IndividualMode {
                 get {
                     try {
-                        return ((string)(this[this.tableLedgerMode.IndividualModeColumn]));
+                        return ((bool)(this[this.tableLedgerMode.IndividualModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IndividualMode\' in table \'LedgerMode\' is DBNull.", e);
@@ -1658,10 +1658,10 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PromptAmort", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PromptAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByAccount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PromptAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PromptAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
@@ -1669,10 +1669,10 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PromptAmort", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PromptAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByAccount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PromptAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PromptAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }

@@ -22,6 +22,10 @@ using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using TaxTypeBrowserHandler = RalbeRio.Firm.UI.TaxTypeBrowserHandler;
+using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
+using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
+using EmployeeBrowserHandler = RalbeRio.Firm.UI.EmployeeBrowserHandler;
 
 namespace QuaraTor
 {
@@ -571,14 +575,9 @@ namespace QuaraTor
 					break;
 
 				case "Function.General":
-                    // Only a confirmed dialog changes the navigator font; this font is written to
-                    // the profile when the frame closes.
-                    GeneralSettingsDialogHandler GeneralSettingsDialog = new GeneralSettingsDialogHandler(base.UseAdminProfile);
-					DialogResult GeneralSettingsResult = GeneralSettingsDialog.ShowDialog(this);
-					if (GeneralSettingsResult == System.Windows.Forms.DialogResult.OK)
-					{
-						this.FrameNavigator.MenuTreeFont = GeneralSettingsDialog.NavigatorFont;
-					}
+                    // This frame has a favourites menu but no recent menus.
+                    GeneralSettingsDialogHandler GeneralSettingsDialog = new GeneralSettingsDialogHandler(base.UseAdminProfile, true, false);
+					GeneralSettingsDialog.ShowDialog(this);
 					break;
 
 				case "License":
@@ -686,22 +685,22 @@ namespace QuaraTor
 			switch (Command)
 			{
 				case "Partner.Partner":
-					RalbeRio.Partner.PartnerBrowserHandler PartnerBrowser = new RalbeRio.Partner.PartnerBrowserHandler();
+					RalbeRio.Partner.UI.PartnerBrowserHandler PartnerBrowser = new RalbeRio.Partner.UI.PartnerBrowserHandler();
 					PartnerBrowser.Show();
 					break;
 
 				case "Partner.Contact":
-					RalbeRio.Partner.ContactBrowserHandler ContactsBrowser = new RalbeRio.Partner.ContactBrowserHandler();
+					RalbeRio.Partner.UI.ContactBrowserHandler ContactsBrowser = new RalbeRio.Partner.UI.ContactBrowserHandler();
 					ContactsBrowser.Show();
 					break;
 
 				case "Product.CnCtn":
-					RalbeRio.Product.CnCtnBrowserHandler CnCtnBrowser = new RalbeRio.Product.CnCtnBrowserHandler();
+					RalbeRio.Product.UI.CnCtnBrowserHandler CnCtnBrowser = new RalbeRio.Product.UI.CnCtnBrowserHandler();
 					CnCtnBrowser.Show();
 					break;
 
 				case "Product.Measure":
-					RalbeRio.Product.MeasureBrowserHandler MeasureBrowser = new RalbeRio.Product.MeasureBrowserHandler();
+					RalbeRio.Product.UI.MeasureBrowserHandler MeasureBrowser = new RalbeRio.Product.UI.MeasureBrowserHandler();
 					MeasureBrowser.Show();
 					break;
 
@@ -711,7 +710,7 @@ namespace QuaraTor
 					break;
 
 				case "Product.Product":
-					RalbeRio.Product.ProductBrowserHandler ProductsBrowser = new RalbeRio.Product.ProductBrowserHandler();
+					RalbeRio.Product.UI.ProductBrowserHandler ProductsBrowser = new RalbeRio.Product.UI.ProductBrowserHandler();
 					ProductsBrowser.Show();
 					break;
 
@@ -730,7 +729,7 @@ namespace QuaraTor
 					break;
 
 				case "Invoice.DeliveryNote":
-					RalbeRio.Invoice.UnbilledDeliveryNoteBrowser UninvoicedDeliveryNotesBrowser = new RalbeRio.Invoice.UnbilledDeliveryNoteBrowser();
+					RalbeRio.Invoice.LightUnbilledDeliveryNoteBrowser UninvoicedDeliveryNotesBrowser = new RalbeRio.Invoice.LightUnbilledDeliveryNoteBrowser();
 					UninvoicedDeliveryNotesBrowser.SafeShow();
 					break;
 
@@ -756,7 +755,7 @@ namespace QuaraTor
 					break;
 
 				case "Invoice.Report.Product.ProductPartner":
-					RalbeRio.Invoice.reports.InvoiceProductPartnerReportDialog report1 = new RalbeRio.Invoice.reports.InvoiceProductPartnerReportDialog();
+					RalbeRio.Invoice.UI.Reports.InvoiceProductPartnerReportDialog report1 = new RalbeRio.Invoice.UI.Reports.InvoiceProductPartnerReportDialog();
 					report1.IsBrandManufacturer = false;
 					report1.SafeShow();
 					break;
@@ -767,7 +766,7 @@ namespace QuaraTor
 					break;
 
 				case "Invoice.Report.Product.ProductTurnover":
-					RalbeRio.Invoice.reports.InvoiceProductTurnoverReportDialog report3 = new RalbeRio.Invoice.reports.InvoiceProductTurnoverReportDialog();
+					RalbeRio.Invoice.UI.Reports.InvoiceProductTurnoverReportDialog report3 = new RalbeRio.Invoice.UI.Reports.InvoiceProductTurnoverReportDialog();
 					report3.IsSelectedBrands = false;
 					report3.SafeShow();
 					break;
@@ -783,22 +782,22 @@ namespace QuaraTor
 					break;
 
 				case "Stock.Voucher.StockMoveDraftBrowser":
-					RalbeRio.Stock.StockMoveDraftBrowserHandler StockMoveDraftBrowser = new RalbeRio.Stock.StockMoveDraftBrowserHandler();
+					RalbeRio.Stock.UI.StockMoveDraftBrowserHandler StockMoveDraftBrowser = new RalbeRio.Stock.UI.StockMoveDraftBrowserHandler();
 					StockMoveDraftBrowser.Show();
 					break;
 
 				case "Stock.Voucher.StockMoveBrowser":
-					RalbeRio.Stock.StockMoveBrowserHandler StockMoveBrowser = new RalbeRio.Stock.StockMoveBrowserHandler();
+					RalbeRio.Stock.UI.StockMoveBrowserHandler StockMoveBrowser = new RalbeRio.Stock.UI.StockMoveBrowserHandler();
 					StockMoveBrowser.Show();
 					break;
 
 				case "Stock.DeliveryNote.DeliveryNoteBrowser":
-					RalbeRio.Stock.DeliveryNoteBrowserHandler DeliveryNoteBrowser = new RalbeRio.Stock.DeliveryNoteBrowserHandler();
+					RalbeRio.Stock.UI.DeliveryNoteBrowserHandler DeliveryNoteBrowser = new RalbeRio.Stock.UI.DeliveryNoteBrowserHandler();
 					DeliveryNoteBrowser.Show();
 					break;
 
 				case "Stock.DeliveryNote.DeliveryNoteDraftBrowser":
-					RalbeRio.Stock.DeliveryNoteDraftBrowserHandler DeliveryNoteDraftBrowser = new RalbeRio.Stock.DeliveryNoteDraftBrowserHandler();
+					RalbeRio.Stock.UI.DeliveryNoteDraftBrowserHandler DeliveryNoteDraftBrowser = new RalbeRio.Stock.UI.DeliveryNoteDraftBrowserHandler();
 					DeliveryNoteDraftBrowser.Show();
 					break;
 
@@ -808,27 +807,27 @@ namespace QuaraTor
 					break;
 
 				case "Stock.Queries.ProductSheetBrowser":
-					RalbeRio.Stock.ProductSheetBrowserHandler ProductSheetBrowser = new RalbeRio.Stock.ProductSheetBrowserHandler();
+					RalbeRio.Stock.UI.ProductSheetBrowserHandler ProductSheetBrowser = new RalbeRio.Stock.UI.ProductSheetBrowserHandler();
 					ProductSheetBrowser.Show();
 					break;
 
 				case "Stock.Queries.ProductStockPileBrowser":
-					RalbeRio.Stock.ProductStockPileBrowserHandler ProductStockPileBrowser = new RalbeRio.Stock.ProductStockPileBrowserHandler();
+					RalbeRio.Stock.UI.Stockpile.ProductStockPileBrowserHandler ProductStockPileBrowser = new RalbeRio.Stock.UI.Stockpile.ProductStockPileBrowserHandler();
 					ProductStockPileBrowser.Show();
 					break;
 
 				case "Stock.Reports.ProductSheetPrintDialog":
-					RalbeRio.Stock.Reports.ProductSheetPrintDialog ProductSheetPrintDialog = new RalbeRio.Stock.Reports.ProductSheetPrintDialog();
+					RalbeRio.Stock.UI.Reports.ProductSheetPrintDialog ProductSheetPrintDialog = new RalbeRio.Stock.UI.Reports.ProductSheetPrintDialog();
 					ProductSheetPrintDialog.Show();
 					break;
 
 				case "Stock.Reports.InventoryPrint.InventoryPrintByName":
-					RalbeRio.Stock.Reports.StockInventoryByNameReportDialog InventoryPrintByNameDialog = new RalbeRio.Stock.Reports.StockInventoryByNameReportDialog();
+					RalbeRio.Stock.UI.Reports.StockInventoryByNameReportDialog InventoryPrintByNameDialog = new RalbeRio.Stock.UI.Reports.StockInventoryByNameReportDialog();
 					InventoryPrintByNameDialog.Show();
 					break;
 
 				case "Stock.Reports.InventoryPrint.InventoryPrintByPartNo":
-					RalbeRio.Stock.Reports.StockInventoryByPartNoReportDialog InventoryPrintByPartNoDialog = new RalbeRio.Stock.Reports.StockInventoryByPartNoReportDialog();
+					RalbeRio.Stock.UI.Reports.StockInventoryByPartNoReportDialog InventoryPrintByPartNoDialog = new RalbeRio.Stock.UI.Reports.StockInventoryByPartNoReportDialog();
 					InventoryPrintByPartNoDialog.Show();
 					break;
 

@@ -43,6 +43,15 @@ namespace QuaraTor {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to All file selected.
+        /// </summary>
+        internal static string AllFileSelected {
+            get {
+                return ResourceManager.GetString("AllFileSelected", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to The database is newer than this program (expected revision {0}, database revision {1}). Update the program..
         /// </summary>
         internal static string DbVersionHigh {
