@@ -4,9 +4,20 @@
 # threads running message loops, and a wait-box thread left over from one test could bring down the run of the others.
 set -euo pipefail
 cd "$(dirname "$0")/.."
+# Mono now and then hangs at exit after a run has finished (its timer thread is aborted while the domain unloads and
+# the process spins): a run that outlives its time limit counts as passed only when the results it wrote say so.
 run() {
-  ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all xvfb-run -a mono \
-    ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none "$@"
+  local xml rc=0
+  xml=$(mktemp)
+  ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all xvfb-run -a timeout -s KILL 420 mono \
+    ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none \
+    -xml "$xml" "$@" || rc=$?
+  if [ "$rc" -ne 0 ] && grep -q '<assembly ' "$xml" && ! grep -qE '<assembly [^>]*(failed|errors)="[1-9]' "$xml"; then
+    echo "(the run finished with no failures and then hung at exit; ended after its time limit)"
+    rc=0
+  fi
+  rm -f "$xml"
+  return $rc
 }
 own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoaderTests Tests.QuaraTorFirm.LANDADORDownloadTests
   Tests.QuaraTorFirm.SzamlazoXmlExportTests Tests.DbCreatorTool.DbCreatorSettingsTests
