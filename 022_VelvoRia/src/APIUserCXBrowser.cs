@@ -257,7 +257,7 @@ namespace VelvoRia
 
 			// Only an active admin login may delete. Other states get a rights message and nothing
 			// is changed.
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;

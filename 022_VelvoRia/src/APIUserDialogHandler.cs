@@ -28,7 +28,7 @@ public class APIUserDialogHandler
 	public RecResults InvokeDialog(IWin32Window owner)
 	{
 		//Ellenőrzés
-		if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active) //Törzsadat jog
+		if (AdminUser.LoginState != AdminUser.LoginStates.Active) //Törzsadat jog
 		{
 			CMessageBox.NoAdminRights(owner);
 			

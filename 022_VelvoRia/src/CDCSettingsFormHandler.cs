@@ -11,7 +11,7 @@ namespace VelvoRia
     {
         public void Invoke(IWin32Window owner)
         {
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return;

@@ -114,7 +114,7 @@ namespace VelvoRia
         /// </summary>
         protected override void OnValidate()
         {
-            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState)
+            if (AdminUser.LoginStates.Active != AdminUser.LoginState)
             {
                 CMessageBox.NoAdminRights(this);
 

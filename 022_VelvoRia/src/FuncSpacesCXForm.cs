@@ -41,7 +41,7 @@ namespace VelvoRia
             dataGrid.SuspendLayout();
 
             // Any login state other than Active opens the screen read-only.
-            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState)
+            if (AdminUser.LoginStates.Active != AdminUser.LoginState)
             {
                 ReadOnly = true;
             }

@@ -47,7 +47,7 @@ namespace VelvoRia
     {
       Grid.SuspendLayout();
 
-      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         ReadOnly = true;
       }

@@ -24,7 +24,7 @@ namespace VelvoRia
     {
       // Only this overload checks the admin login; the timestamp overload opens the dialog without
       // that check.
-      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         CMessageBox.NoAdminRights(owner);
         return RecResults.NoRights;

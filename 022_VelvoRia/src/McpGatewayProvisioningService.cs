@@ -1068,7 +1068,7 @@ WHERE mg.CompanyId = @CompanyId;";
         /// </summary>
         private static void ValidateAccess(Guid companyId, DbAlias alias)
         {
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 throw new UnauthorizedAccessException("A művelethez Jalsanex Admin jogosultság szükséges.");
             }

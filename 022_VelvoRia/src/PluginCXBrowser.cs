@@ -105,24 +105,24 @@ namespace VelvoRia {
 				}
 			}
 
-			PluginDialogHandler handler = new PluginDialogHandler();
+			UI.PluginDialogHandler handler = new UI.PluginDialogHandler();
 			RecResults retVal = handler.InvokeDialog(this, id, timestamp);
 			this.browserGrid.SuspendLayout();
 			try {
 				switch (retVal) {
-					case RecResults.Rejected:
+					case RecResults.Deleted:
 						this.Refill();
-						// Setting Id to null clears mId, so no row is reselected after a rejected
-						// edit.
+						// Setting Id to null clears mId, so no row is reselected once the record is
+						// gone.
 						this.Id = null;
 						break;
-					case RecResults.Deleted:
+					case RecResults.Changed:
 						this.Refill();
 						// mId still holds the id read before the dialog opened, because the Id
 						// getter is not called here.
 						this.SetPrimaryKey(this.colId, this.mId);
 						break;
-					case RecResults.Completed:
+					case RecResults.Success:
 						this.Refill();
 						// This takes the id the dialog reports back, so a newly created record can
 						// be focused.
@@ -156,7 +156,7 @@ namespace VelvoRia {
 		}
 
 		protected override void OnRecOpenMultiCommand() {
-			RecResults dgRes = RecResults.Completed;
+			RecResults dgRes = RecResults.Success;
 			int rIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int rHandle = this.mainGridView.GetVisibleRowHandle(rIndex);
 			// The loop opens one dialog per visible row, starting at the focused row. It stops
@@ -232,7 +232,7 @@ WHERE
 			}
 
 			if (rightCount > 0) {
-				DialogResult deleteRightResult = CMessageBox.Show(this, LocalText.PluginDeleteRights, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty);
+				DialogResult deleteRightResult = CMessageBox.Show(this, UI.LocalText.PluginDeleteRights, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty);
 				if (deleteRightResult != DialogResult.Yes) {
 					return;
 				}
@@ -240,7 +240,7 @@ WHERE
 
 			#endregion ErmitteAnzahlRechteZuLöschendenFunktionsraum();
 
-			RecResults dgRes = RecResults.None;
+			RecResults dgRes = RecResults.Initial;
 			try {
 				// The overlay needs a window handle. Without one the handle is null, which using
 				// allows.
@@ -276,15 +276,15 @@ WHERE
 
 								// The delete only runs if the database timestamp matches the one
 								// loaded in the grid. If the row is gone from the database, the
-								// result is Rejected. If the timestamps differ, the result is
-								// Deleted and nothing is removed. In both cases the transaction
+								// result is Deleted. If the timestamps differ, the result is
+								// Changed and nothing is removed. In both cases the transaction
 								// still commits, with no changes made.
 								if (timestampTable.IsNull) {
 									// Datensatz falsch geladen
-									dgRes = RecResults.Rejected;
+									dgRes = RecResults.Deleted;
 								} else if (timestampTable.CompareTo(timestampRow) != 0) {
 									// Datensatz in DB verändert
-									dgRes = RecResults.Deleted;
+									dgRes = RecResults.Changed;
 								} else {
 									sqlCommand.Parameters.Clear();
 									#region Verarbeite UserFuncRight LÖSCHEN...
@@ -312,15 +312,15 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 
 									// The history entry is written on the same connection and
 									// transaction, so a rollback also discards it.
-									ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.SysPlugin, ChangeLog.TypeId.Delete, sqlCommand.Connection, sqlCommand.Transaction);
-									dgRes = RecResults.Completed;
+									ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Plugin, ChangeLog.TypeId.Admin, sqlCommand.Connection, sqlCommand.Transaction);
+									dgRes = RecResults.Success;
 								}
 
 								transaction.Commit();
 							}
 						} catch {
 							transaction.Rollback();
-							dgRes = RecResults.None;
+							dgRes = RecResults.Initial;
 							throw;
 						}
 					}
@@ -342,7 +342,7 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 		}
 
 		protected override void OnFormChangeLog() {
-			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SysPlugin, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Plugin, this);
 		}
 
 		private void ImportBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
@@ -357,8 +357,8 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 
 			string fullPath = string.Empty;
 			using (System.Windows.Forms.OpenFileDialog filedlg = new System.Windows.Forms.OpenFileDialog()) {
-				filedlg.Filter = LocalText.PluginOpenDialogFilter + "|" + FileNameManager.FileFilterAllFiles;
-				filedlg.Title = LocalText.PluginOpenDialogTitle;
+				filedlg.Filter = UI.LocalText.PluginOpenDialogFilter + "|" + FileNameManager.FileFilterAllFiles;
+				filedlg.Title = UI.LocalText.PluginOpenDialogTitle;
 				if (filedlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
 					fullPath = filedlg.FileName;
 				}
@@ -369,11 +369,11 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 
 			// The import only runs after the import dialog is confirmed. Errors are shown as
 			// warnings and are not rethrown.
-			using (PluginImportCXInput form = new PluginImportCXInput(fullPath)) {
+			using (UI.PluginImportInputCX form = new UI.PluginImportInputCX(fullPath)) {
 				if (form.SafeShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
 					try {
 						using (IOverlaySplashScreenHandle overlayHandle = (this.IsHandleCreated) ? 
-							SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayTextPainter(LocalText.PluginImport_ProcessLoad)) : null) 
+							SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayTextPainter(UI.LocalText.PluginImport_ProcessLoad)) : null) 
 						{
 							this.PluginImport(form.PluginImportDataSet, fullPath);
 						}
@@ -386,7 +386,7 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 			}
 		}
 
-		private void PluginImport(PluginImportDataSet pluginImportDataSet, string fullPath) {
+		private void PluginImport(VelvoRia.UI.PluginImportDataSet pluginImportDataSet, string fullPath) {
 			string fileName = Path.GetFileName(fullPath);
 			using (new LocalOpen(this.Connection)) {
 				SqlTransaction transaction = this.Connection.BeginTransaction();
@@ -398,7 +398,7 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 						sqlCommand.Transaction = transaction;
 						sqlCommand.CommandTimeout = 1000;
 						// Only rows marked Import are inserted. Mandatory is always written as 0.
-						foreach (PluginImportDataSet.PluginImportRow pluginImportRow in pluginImportDataSet.PluginImport.Rows) {
+						foreach (VelvoRia.UI.PluginImportDataSet.PluginImportRow pluginImportRow in pluginImportDataSet.PluginImport.Rows) {
 							if (pluginImportRow.Import) {
 								sqlCommand.CommandText = @"INSERT INTO dbo.Plugin (Id, [Name], PluginType, ClassName, FileName, Mandatory, DestinationClass)
 								VALUES (@Id , @Name, @PluginType, @ClassName, @FileName, 0, @DestinationClass);";
@@ -423,9 +423,9 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 								// This picks the rights areas whose names start with the module
 								// GUID and a dot, so each area is inserted only with its own
 								// module.
-								PluginImportDataSet.FuncSpaceImportRow[] funcSpaceRows =
-									(PluginImportDataSet.FuncSpaceImportRow[])pluginImportDataSet.FuncSpaceImport.Select(typeFilterCriteria, null, DataViewRowState.CurrentRows);
-								foreach (PluginImportDataSet.FuncSpaceImportRow funcSpaceImportRow in funcSpaceRows) {
+								VelvoRia.UI.PluginImportDataSet.FuncSpaceImportRow[] funcSpaceRows =
+									(VelvoRia.UI.PluginImportDataSet.FuncSpaceImportRow[])pluginImportDataSet.FuncSpaceImport.Select(typeFilterCriteria, null, DataViewRowState.CurrentRows);
+								foreach (VelvoRia.UI.PluginImportDataSet.FuncSpaceImportRow funcSpaceImportRow in funcSpaceRows) {
 									sqlCommand.CommandText = @"INSERT INTO dbo.FuncSpace ([Name], Description, Allowed, TypeId)
 									VALUES (@Name, @Description, @Allowed, @TypeId);";
 									sqlCommand.Parameters.Clear();
@@ -434,7 +434,7 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 									sqlCommand.Parameters.AddWithValue("@Allowed", funcSpaceImportRow.Allowed);
 									// Imported rights areas are always given the PluginDynamic
 									// right type.
-									sqlCommand.Parameters.AddWithValue("@TypeId", (int)FunctionRightType.PluginDynamic);
+									sqlCommand.Parameters.AddWithValue("@TypeId", (int)FuncSpaceTypes.Dynamic);
 									sqlCommand.ExecuteNonQuery();
 								}
 							}
@@ -443,9 +443,9 @@ DELETE FROM dbo.Plugin WHERE (Id = @Id);";
 						// is written inside the same transaction.
 						sqlCommand.CommandText = "INSERT INTO TableChangeLog(TableTypeId, TypeId, ContoUserId, Created, Note) VALUES (@TableId, @TypeId, @UserId, getdate(), @Note)";
 						sqlCommand.Parameters.Clear();
-						sqlCommand.Parameters.AddWithValue("@TableId", (int)TableType.SysPlugin);
+						sqlCommand.Parameters.AddWithValue("@TableId", (int)TableType.Plugin);
 						sqlCommand.Parameters.Add("@UserId", SqlDbType.Int).Value = System.DBNull.Value;
-						sqlCommand.Parameters.AddWithValue("@TypeId", ChangeLog.TypeId.Delete);
+						sqlCommand.Parameters.AddWithValue("@TypeId", ChangeLog.TypeId.Admin);
 						sqlCommand.Parameters.AddWithValue("@Note", changeLogNote.ToString());
 						sqlCommand.ExecuteNonQuery();
 						// All inserts share one transaction, so any failure leaves neither

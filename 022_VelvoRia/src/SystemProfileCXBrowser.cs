@@ -136,7 +136,7 @@ namespace VelvoRia
 				// On a filter error the table is emptied, so the grid shows no rows instead of a
 				// partial result.
 				this.systemProfileBrowserDataSet.SystemProfile.Clear();
-				CMessageBox.Warning(this, LocalText.MsgWarInvalidFilterFormat, error);
+				CMessageBox.Warning(this, UI.LocalText.MsgWarInvalidFilterFormat, error);
 			}
 			finally
 			{
@@ -188,7 +188,7 @@ namespace VelvoRia
 				timestamp = new SqlBinary(buffer);
 			}
 
-			SystemProfileDialogHandler handler = new SystemProfileDialogHandler();
+			UI.SystemProfileDialogHandler handler = new UI.SystemProfileDialogHandler();
 			// Without a timestamp the dialog is opened without one, which is the path taken for
 			// new records.
 			RecResults result = timestamp.IsNull ?
@@ -197,20 +197,20 @@ namespace VelvoRia
 
 			switch(result)
 			{
-				case RecResults.Updated:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// After an update the selection is cleared rather than kept.
 					this.Id = null;
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.NotUpdated:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					this.SetPrimaryKey(this.colId, this.mId);
 					this.browserGrid.ResumeLayout(false);
 					break;
-				case RecResults.OpenAnotherOne:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
 					// The dialog's own Id is focused next, so the following call continues from
@@ -253,7 +253,7 @@ namespace VelvoRia
 			{
 				result = this.InvokeDetailDialog(null);
 			}
-			while(result == RecResults.OpenAnotherOne);
+			while(result == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -267,12 +267,12 @@ namespace VelvoRia
 		protected override void OnRecOpenMultiCommand()
 		{
 			// Walks visible rows from the focused one onward, opening each in turn until the
-			// dialog returns NoReaction or the last visible row is passed.
-			RecResults result = RecResults.OpenAnotherOne;
+			// dialog returns Cancelled or the last visible row is passed.
+			RecResults result = RecResults.Success;
 			int visIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
 			int handler = this.mainGridView.GetVisibleRowHandle(visIndex);
 
-			while(result != RecResults.NoReaction && handler != GridControl.InvalidRowHandle)
+			while(result != RecResults.Cancelled && handler != GridControl.InvalidRowHandle)
 			{
 				var row = this.mainGridView.GetDataRow(handler) as VelvoRia.Browsers.SystemProfileBrowserDataSet.SystemProfileRow;
 				if(row != null)
@@ -289,7 +289,7 @@ namespace VelvoRia
 
 		protected override void OnFormChangeLog()
 		{
-			ChangeLog.ShowTableChangeLog(TableType.SystemProfile, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.SystemProfile, this);
 		}
 	
 		/*===========================================================================================*/

@@ -131,7 +131,7 @@ INSERT INTO RecordChangeLog (SrcAvatarId, TypeId, ContoUserId, Created, Note)
                 {
                     activeContoUserId = ContoUser.Id;
                 }
-                else if (ContoUser.LoginState == ContoUser.LoginStates.Active)
+                else if (AdminUser.LoginState == AdminUser.LoginStates.Active)
                 {
                     recordChangeLogTypeId = 2;
                 }

@@ -37,7 +37,7 @@ namespace VelvoRia
         {
             RecResults result = RecResults.Initial;
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;
@@ -64,7 +64,7 @@ namespace VelvoRia
 
             RecResults result = RecResults.Initial;
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;

@@ -115,7 +115,7 @@ namespace VelvoRia
     private Jalsanex.Base.RecResults InvokeDetailDialog(int id)
     {
       // Only an active administrator login may open the dialog. Anything else counts as Cancelled.
-      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         Jalsanex.Base.CMessageBox.NoRights(this);
         return Jalsanex.Base.RecResults.Cancelled;

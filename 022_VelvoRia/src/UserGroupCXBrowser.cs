@@ -108,7 +108,7 @@ namespace VelvoRia
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Initial;
             System.Data.SqlTypes.SqlBinary timeStamp = System.Data.SqlTypes.SqlBinary.Null;
             Browsers.UserGroupBrowserDataSet.UserGroupRow row = userGroupBrowserDataSet.UserGroup.FindById(Id);
 
@@ -117,14 +117,14 @@ namespace VelvoRia
                 timeStamp = new System.Data.SqlTypes.SqlBinary(row.timestamp);
             }
 
-            UserGroupDialogHandler handler = new UserGroupDialogHandler();
+            UI.UserGroupDialogHandler handler = new UI.UserGroupDialogHandler();
 
             result = handler.InvokeDialog(this, id, timeStamp);
 
             switch (result)
             {
                 // The record no longer exists, so focus is reset.
-                case RecResults.NoRec:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -139,7 +139,7 @@ namespace VelvoRia
                     browserGrid.ResumeLayout(false);
                     break;
                 // handler.Id holds the saved record's Id, which for an insert is the new one.
-                case RecResults.Changes:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -178,7 +178,7 @@ namespace VelvoRia
         protected override void OnRecInsertMultiCommand()
         {
             // Keeps offering a new empty dialog as long as each one is saved.
-            while (InvokeDetailDialog(0) == RecResults.Changes)
+            while (InvokeDetailDialog(0) == RecResults.Success)
             {
                 ;
             }
@@ -199,12 +199,12 @@ namespace VelvoRia
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Changes;
+            RecResults result = RecResults.Success;
 
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-            while (result != RecResults.AccessDenied && !(rowHandle == GridControl.InvalidRowHandle))
+            while (result != RecResults.NoRights && !(rowHandle == GridControl.InvalidRowHandle))
             {
                 Browsers.UserGroupBrowserDataSet.UserGroupRow row = mainGridView.GetDataRow(rowHandle) as Browsers.UserGroupBrowserDataSet.UserGroupRow;
 
@@ -243,7 +243,7 @@ namespace VelvoRia
                 return;
             }
 
-            RecResults result = RecResults.Error;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -251,7 +251,7 @@ namespace VelvoRia
                 // allowed in using.
                 using (IOverlaySplashScreenHandle overlayHandle = IsHandleCreated ? SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayTextPainter(WaitBox.WaitMsgDelete)) : null)
                 {
-                    using (new Db.LocalOpen(Connection))
+                    using (new Jalsanex.Db.LocalOpen(Connection))
                     {
                         SqlTransaction transation = Connection.BeginTransaction();
 
@@ -294,7 +294,7 @@ namespace VelvoRia
                                 // deleted.
                                 if (targetTimeStamp.IsNull)
                                 {
-                                    result = RecResults.NoRec;
+                                    result = RecResults.Deleted;
                                 }
                                 else if (targetTimeStamp.CompareTo(dataSetTimeStamp) != 0)
                                 {
@@ -310,12 +310,12 @@ namespace VelvoRia
                                     // The log entry uses the same connection and transaction, so
                                     // the delete and its log entry are committed or rolled back
                                     // together.
-                                    Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)Data.TableType.UserGroup, Data.ChangeLog.TypeId.TableOp, command.Connection, command.Transaction);
+                                    RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recInfo, (int)RalbeRio.Data.TableType.UserGroup, RalbeRio.Data.ChangeLog.TypeId.Admin, command.Connection, command.Transaction);
 
-                                    result = RecResults.Changes;
+                                    result = RecResults.Success;
                                 }
 
-                                // Also reached for NoRec and Changed, where only the read ran.
+                                // Also reached for Deleted and Changed, where only the read ran.
                                 transation.Commit();
                             }
                         }
@@ -324,7 +324,7 @@ namespace VelvoRia
                             // After the rollback the exception is rethrown so the outer handlers
                             // show the message. The list is still refilled below.
                             transation.Rollback();
-                            result = RecResults.Error;
+                            result = RecResults.Initial;
                             throw;
                         }
                         
@@ -350,7 +350,7 @@ namespace VelvoRia
         }
         protected override void OnFormChangeLog()
         {
-            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(Data.TableType.UserGroup, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.UserGroup, this);
         }
         /// <summary>
         /// Form settings are neither stored nor applied for this browser.

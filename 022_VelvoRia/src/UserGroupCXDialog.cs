@@ -58,7 +58,7 @@ namespace VelvoRia
         private BindingSource fContoUserGroupUserGroupBindingSource;
         private DevExpress.XtraGrid.Views.Grid.GridView contoUserGroupGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colContoUserId;
-        private RepositoryItemXCUserEdit colContoUserIdEdit;
+        private VelvoRia.UI.RepositoryItemXCUserEdit colContoUserIdEdit;
         private DevExpress.XtraLayout.LayoutControlGroup contoUserGroupLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlItem contoUserGroupLayoutItem;
         private DevExpress.XtraLayout.SplitterItem splitterItem1;
@@ -195,7 +195,7 @@ namespace VelvoRia
                 // The change log is written on the same connection and inside the same
                 // transaction, so a failed save leaves no log entry either. It reads the copy's
                 // pending row states, so it has to run before any Update call here changes them.
-                ChangeLog.StoreTableChangeLog(userGroupDataSetChanged.UserGroup, TableType.UserGroup, ChangeLog.TypeId.EditNew, conn, transaction);
+                ChangeLog.StoreTableChangeLog(userGroupDataSetChanged.UserGroup, (int)TableType.UserGroup, ChangeLog.TypeId.Admin, conn, transaction);
                 
                 // törlés
                 groupFuncRightTableAdapter.Update(userGroupDataSetChanged.GroupFuncRight.Select(null, null, DataViewRowState.Deleted));
@@ -294,7 +294,7 @@ namespace VelvoRia
             this.userGroupDataSet = new VelvoRia.UserGroupDataSet();
             this.contoUserGroupGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colContoUserId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colContoUserIdEdit = new VelvoRia.RepositoryItemXCUserEdit();
+            this.colContoUserIdEdit = new VelvoRia.UI.RepositoryItemXCUserEdit();
             this.funcRightGrid = new Jalsanex.Custom.XDataGrid();
             this.fGroupFuncRightUserGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.funcRightMainView = new DevExpress.XtraGrid.Views.Grid.GridView();

@@ -91,12 +91,12 @@ namespace VelvoRia
             if (row != null)
                 recTimestamp = new System.Data.SqlTypes.SqlBinary(row.timestamp);
 
-            var detailDialog = new WorkGroupDialogHandler();
+            var detailDialog = new UI.WorkGroupDialogHandler();
             var dr = detailDialog.InvokeDialog(this, id, recTimestamp);
 
             switch (dr)
             {
-                case RecResults.RecNotFound:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     // The record is gone, so mId is cleared and no focus is restored.
@@ -104,14 +104,14 @@ namespace VelvoRia
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.RecTimestampNomatch:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.RecOk:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = detailDialog.Id;
@@ -151,11 +151,11 @@ namespace VelvoRia
 
         protected override void OnRecInsertMultiCommand()
         {
-            // Keeps offering a fresh insert dialog until one ends with anything other than RecOk.
+            // Keeps offering a fresh insert dialog until one ends with anything other than Success.
             do
             {
             }
-            while (InvokeDetailDialog(0) == RecResults.RecOk);
+            while (InvokeDetailDialog(0) == RecResults.Success);
         }
 
         protected override void OnRecOpenCommand()
@@ -167,13 +167,13 @@ namespace VelvoRia
 
         protected override void OnRecOpenMultiCommand()
         {
-            var dr = RecResults.RecOk;
+            var dr = RecResults.Success;
             // Walks the visible rows starting at the focused one. It stops on cancel or when the
             // grid returns int.MinValue for a row past the end.
             var visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             var visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 
-            while (dr != RecResults.RecCancelled && visibleRowHandle != int.MinValue)
+            while (dr != RecResults.Cancelled && visibleRowHandle != int.MinValue)
             {
                 // Group rows have no data row and are skipped without opening a dialog.
                 if (mainGridView.GetDataRow(visibleRowHandle) is WorkGroupBrowserDataSet.WorkGroupRow row)
@@ -207,7 +207,7 @@ namespace VelvoRia
             if (!ConfirmRecDelete(recName))
                 return;
 
-            var dr = RecResults.RecFailed;
+            var dr = RecResults.Initial;
 
             try
             {
@@ -251,7 +251,7 @@ namespace VelvoRia
 
                                 // If the row is missing from the cached table, currTimestamp stays
                                 // null. A null never compares equal to a read value, so the result
-                                // is RecTimestampNomatch.
+                                // is Changed.
                                 var row = workGroupBrowserDataSet.WorkGroup.FindById(id);
                                 if (row != null)
                                 {
@@ -262,11 +262,11 @@ namespace VelvoRia
                                 // No row in the database means someone else already deleted it.
                                 if (recTimestamp.IsNull)
                                 {
-                                    dr = RecResults.RecNotFound;
+                                    dr = RecResults.Deleted;
                                 }
                                 else if (recTimestamp.CompareTo(currTimestamp) != 0)
                                 {
-                                    dr = RecResults.RecTimestampNomatch;
+                                    dr = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -277,9 +277,9 @@ namespace VelvoRia
 
                                     // The log entry uses the same connection and transaction, so
                                     // the delete and its log commit or roll back together.
-                                    RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recName, (int)TableType.WorkGroup, RalbeRio.Data.ChangeLog.TypeId.Del, cmd.Connection, cmd.Transaction);
+                                    RalbeRio.Data.ChangeLog.StoreTableDeleteLog(recName, (int)TableType.WorkGroup, RalbeRio.Data.ChangeLog.TypeId.Admin, cmd.Connection, cmd.Transaction);
 
-                                    dr = RecResults.RecOk;
+                                    dr = RecResults.Success;
                                 }
 
                                 // This also commits when nothing was deleted; the transaction then
@@ -290,9 +290,9 @@ namespace VelvoRia
                         catch
                         {
                             trans.Rollback();
-                            dr = RecResults.RecFailed;
+                            dr = RecResults.Initial;
                             // The rethrow hands the error to the outer handlers, which show it; dr
-                            // remains RecFailed.
+                            // remains Initial.
                             throw;
                         }
                     }

@@ -37,11 +37,11 @@ namespace VelvoRia
       this.nameColumn = new Jalsanex.Custom.TextColumn();
       this.idColumn = new Jalsanex.Custom.IdentityColumn();
       this.workGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.workGroupBrowserDataSet = new VelvoRia.WorkGroupBrowserDataSet();
+      this.workGroupBrowserDataSet = new VelvoRia.Browsers.WorkGroupBrowserDataSet();
       this.nameFilterLabel = new System.Windows.Forms.Label();
       this.nameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
       this.nameFilterEdit = new Jalsanex.Custom.TextEdit();
-      this.workGroupTableAdapter = new VelvoRia.WorkGroupBrowserDataSetTableAdapters.WorkGroupTableAdapter();
+      this.workGroupTableAdapter = new VelvoRia.Browsers.WorkGroupBrowserDataSetTableAdapters.WorkGroupTableAdapter();
       this.FunctionPanel.SuspendLayout();
       this.DataPanel.SuspendLayout();
       this.ButtonsPanel.SuspendLayout();
@@ -219,8 +219,8 @@ namespace VelvoRia
     private Jalsanex.Custom.TextColumn nameColumn;
     private Jalsanex.Custom.IdentityColumn idColumn;
     private System.Windows.Forms.BindingSource workGroupBindingSource;
-    private VelvoRia.WorkGroupBrowserDataSet workGroupBrowserDataSet;
-    private VelvoRia.WorkGroupBrowserDataSetTableAdapters.WorkGroupTableAdapter
+    private VelvoRia.Browsers.WorkGroupBrowserDataSet workGroupBrowserDataSet;
+    private VelvoRia.Browsers.WorkGroupBrowserDataSetTableAdapters.WorkGroupTableAdapter
       workGroupTableAdapter;
     private System.Windows.Forms.Label nameFilterLabel;
     private Jalsanex.Custom.FComboBox nameFilterTypeCombo;

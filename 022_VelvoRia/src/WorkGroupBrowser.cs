@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using VelvoRia.Browsers;
 using Jalsanex.Util;
 
 namespace VelvoRia
@@ -139,10 +140,10 @@ namespace VelvoRia
       if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         CMessageBox.NoRights(this);
-        return RecResults.NoRight;
+        return RecResults.NoRights;
       }
 
-      RecResults recResult = RecResults.NoAction;
+      RecResults recResult = RecResults.Initial;
 
       // create the dialog
       using (WorkGroupDialog detailDialog = new WorkGroupDialog(id))
@@ -164,7 +165,7 @@ namespace VelvoRia
             Refill();
             Id = 0;
             Browser.ResumeLayout(false);
-            recResult = RecResults.WasDeleted;
+            recResult = RecResults.Deleted;
           }
           else if (oldTimeStamp.CompareTo(detailDialog.TimeStamp) != 0)
           {
@@ -173,17 +174,17 @@ namespace VelvoRia
             Refill();
             SetPrimaryKey();
             Browser.ResumeLayout(false);
-            recResult = RecResults.WasEdited;
+            recResult = RecResults.Changed;
           }
         }
 
         // The dialog opens only when no deletion or change was detected above.
-        if (recResult == RecResults.NoAction)
+        if (recResult == RecResults.Initial)
         {
           DialogResult dRes = detailDialog.SafeShowDialog(this);
           if (dRes == DialogResult.OK)
           {
-            recResult = RecResults.Done;
+            recResult = RecResults.Success;
             Browser.SuspendLayout();
             Refill();
             // This picks up the Id the dialog saved, including a newly inserted record, so the
@@ -196,7 +197,7 @@ namespace VelvoRia
           {
             // Abort means the dialog refused for lack of rights. RecOpenMulti stops on this
             // result.
-            recResult = RecResults.NoRight;
+            recResult = RecResults.NoRights;
           }
           else
           {
@@ -222,7 +223,7 @@ namespace VelvoRia
       if (!ConfirmRecDelete(recInfo))
         return;
 
-      RecResults recResult = RecResults.NoAction;
+      RecResults recResult = RecResults.Initial;
 
       try
       {
@@ -253,7 +254,7 @@ namespace VelvoRia
               cmd.Parameters.Add(new SqlParameter("@Id", Id));
               using (SqlDataReader rdr = cmd.ExecuteReader())
               {
-                // If no row is read, lookupTimeStamp stays Null and the result is WasDeleted.
+                // If no row is read, lookupTimeStamp stays Null and the result is Deleted.
                 if (rdr.Read())
                 {
                   byte[] o = rdr["timestamp"] as byte[];
@@ -275,12 +276,12 @@ namespace VelvoRia
               if (lookupTimeStamp.IsNull)
               {
                 // row is deleted
-                recResult = RecResults.WasDeleted;
+                recResult = RecResults.Deleted;
               }
               else if (lookupTimeStamp.CompareTo(originalTimeStamp) != 0)
               {
                 // row has changed
-                recResult = RecResults.WasEdited;
+                recResult = RecResults.Changed;
               }
               else
               {
@@ -290,7 +291,7 @@ namespace VelvoRia
                 cmd.Parameters.Add(new SqlParameter("@Id", Id));
                 cmd.ExecuteNonQuery();
                 ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.WorkGroup, ContoUser.Id, cmd.Connection, cmd.Transaction);
-                recResult = RecResults.Done;
+                recResult = RecResults.Success;
               }
               // Commits even when a conflict prevented the delete. In that case only the select
               // ran.
@@ -302,7 +303,7 @@ namespace VelvoRia
             // The exception is rethrown so the outer handlers show it. The finally block still
             // closes a connection opened here.
             trans.Rollback();
-            recResult = RecResults.NoAction;
+            recResult = RecResults.Initial;
             throw;
           }
           finally
@@ -345,9 +346,9 @@ namespace VelvoRia
     /// </summary>
     private void browserGrid_RecInsertMultiCommand(object sender, EventArgs e)
     {
-      RecResults recResult = RecResults.Done;
+      RecResults recResult = RecResults.Success;
       // Keeps opening empty dialogs until one is cancelled, refused or fails.
-      while (recResult == RecResults.Done)
+      while (recResult == RecResults.Success)
       {
         recResult = InvokeDetailDialog(0);
       }
@@ -369,11 +370,11 @@ namespace VelvoRia
       if (Browser.CurrentRow == null)
         return;
       int rowIndex = Browser.CurrentRow.Index;
-      RecResults recResult = RecResults.Done;
+      RecResults recResult = RecResults.Success;
       // Walks down from the current row until the last row or a rights refusal. A cancelled record
       // moves on to the next one. Refills inside InvokeDetailDialog can change the rows and
       // RowCount between steps.
-      while (recResult != RecResults.NoRight && rowIndex < Browser.RowCount)
+      while (recResult != RecResults.NoRights && rowIndex < Browser.RowCount)
       {
         int id = (int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value;
         // Makes the record being opened the current row of the grid.
@@ -427,7 +428,7 @@ namespace VelvoRia
     /// </summary>
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
-      ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
     }
     #endregion
 

@@ -36,12 +36,12 @@ namespace VelvoRia
             this.workGroupDataSet = new VelvoRia.WorkGroupDataSet();
             this.operatorsGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOperator = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colOperatorEdit = new VelvoRia.RepositoryItemXCUserEdit();
+            this.colOperatorEdit = new VelvoRia.UI.RepositoryItemXCUserEdit();
             this.controllersGrid = new Jalsanex.Custom.XDataGrid();
             this.fWorkGroupControllerWorkGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.controllersGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colController = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colControllerEdit = new VelvoRia.RepositoryItemXCUserEdit();
+            this.colControllerEdit = new VelvoRia.UI.RepositoryItemXCUserEdit();
             this.nameEdit = new Jalsanex.Custom.XCTextEdit();
             this.mainLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.nameLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -417,8 +417,8 @@ namespace VelvoRia
         private WorkGroupDataSetTableAdapters.WorkGroupTableAdapter workGroupTableAdapter;
         private WorkGroupDataSetTableAdapters.WorkGroupControllerTableAdapter workGroupControllerTableAdapter;
         private WorkGroupDataSetTableAdapters.WorkGroupOperatorTableAdapter workGroupOperatorTableAdapter;
-        private RepositoryItemXCUserEdit colControllerEdit;
-        private RepositoryItemXCUserEdit colOperatorEdit;
+        private VelvoRia.UI.RepositoryItemXCUserEdit colControllerEdit;
+        private VelvoRia.UI.RepositoryItemXCUserEdit colOperatorEdit;
         private DevExpress.XtraLayout.LayoutControlGroup nameLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlGroup controllersLayoutGroup;
         private DevExpress.XtraLayout.LayoutControlGroup oparatorsLayoutGroup;

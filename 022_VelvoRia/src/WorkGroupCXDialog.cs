@@ -119,7 +119,7 @@ namespace VelvoRia
                 workGroupOperatorTableAdapter.Transaction = trans;
 
                 // WorkGroup
-                ChangeLog.StoreTableChangeLog(data.WorkGroup, TableType.WorkGroup, ChangeLog.TypeId.Modify, conn, trans);
+                ChangeLog.StoreTableChangeLog(data.WorkGroup, (int)TableType.WorkGroup, ChangeLog.TypeId.Admin, conn, trans);
 
                 // Törölt sorok updatelése
                 workGroupControllerTableAdapter.Update(data.WorkGroupController.Select(null, null, DataViewRowState.Deleted));
@@ -189,7 +189,7 @@ namespace VelvoRia
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            Data.UI.ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
         }
 
 

@@ -19,7 +19,7 @@ namespace VelvoRia
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.workGroupOperatorGroup = new System.Windows.Forms.GroupBox();
             this.workGroupOperatorDataGrid = new Jalsanex.Custom.CDataGrid();
-            this.workGroupOperatorContoUserIdColumn = new RalbeRio.Login.UserColumn();
+            this.workGroupOperatorContoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.workGroupOperatorWorkGroupIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.workGroupOperatorBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dataRightSeparator = new System.Windows.Forms.Panel();
@@ -32,7 +32,7 @@ namespace VelvoRia
             this.workGroupOperatorTableAdapter = new VelvoRia.WorkGroupDataSetTableAdapters.WorkGroupOperatorTableAdapter();
             this.workGroupControllerTableAdapter = new VelvoRia.WorkGroupDataSetTableAdapters.WorkGroupControllerTableAdapter();
             this.workGroupTableAdapter = new VelvoRia.WorkGroupDataSetTableAdapters.WorkGroupTableAdapter();
-            this.workGroupControllerContoUserIdColumn = new RalbeRio.Login.UserColumn();
+            this.workGroupControllerContoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.workGroupControllerWorjGroupIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -339,15 +339,15 @@ namespace VelvoRia
         }
 
         private System.Windows.Forms.GroupBox workGroupNameGroup;
-        private Custom.TextEdit nameEdit;
+        private Jalsanex.Custom.TextEdit nameEdit;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.GroupBox workGroupOperatorGroup;
         private System.Windows.Forms.GroupBox workGroupControllerGroup;
-        private Custom.DataGridToolStrip workGroupOperatorDataGridTools;
-        private Custom.DataGridToolStrip workGroupControllerDataGridTools;
-        private Custom.CDataGrid workGroupOperatorDataGrid;
+        private Jalsanex.Custom.DataGridToolStrip workGroupOperatorDataGridTools;
+        private Jalsanex.Custom.DataGridToolStrip workGroupControllerDataGridTools;
+        private Jalsanex.Custom.CDataGrid workGroupOperatorDataGrid;
         private System.Windows.Forms.Panel dataRightSeparator;
-        private Custom.CDataGrid workGroupControllerDataGrid;
+        private Jalsanex.Custom.CDataGrid workGroupControllerDataGrid;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.BindingSource workGroupOperatorBindingSource;
         private WorkGroupDataSet workGroupDataSet;
@@ -356,9 +356,9 @@ namespace VelvoRia
         private WorkGroupDataSetTableAdapters.WorkGroupControllerTableAdapter workGroupControllerTableAdapter;
         private System.Windows.Forms.BindingSource workGroupBindingSource;
         private WorkGroupDataSetTableAdapters.WorkGroupTableAdapter workGroupTableAdapter;
-        private Login.UserColumn workGroupOperatorContoUserIdColumn;
-        private Custom.IdentityColumn workGroupOperatorWorkGroupIdColumn;
-        private Login.UserColumn workGroupControllerContoUserIdColumn;
-        private Custom.IdentityColumn workGroupControllerWorjGroupIdColumn;
+        private VelvoRia.UI.UserColumn workGroupOperatorContoUserIdColumn;
+        private Jalsanex.Custom.IdentityColumn workGroupOperatorWorkGroupIdColumn;
+        private VelvoRia.UI.UserColumn workGroupControllerContoUserIdColumn;
+        private Jalsanex.Custom.IdentityColumn workGroupControllerWorjGroupIdColumn;
     }
 }

@@ -172,16 +172,16 @@ namespace VelvoRia
         {
             // Pending grid or text edits are committed first, otherwise an unfinished cell edit
             // would not count as a change.
-            Developer.EndEditBinding(workGroupBindingSource);
-            Developer.EndEditBinding(workGroupOperatorBindingSource);
-            Developer.EndEditBinding(workGroupControllerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(workGroupBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(workGroupOperatorBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(workGroupControllerBindingSource);
 
             return workGroupDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.WorkGroup, this);
         }
 
         #region Dispose

@@ -332,8 +332,8 @@ namespace RalbeRio.Frame
 				{
 					if (UseAdminProfile)
 					{
-						if (ContoUser.LoginState == ContoUser.LoginStates.Active)
-							confirm = ContoUser.ConfirmExit;
+						if (VelvoRia.AdminUser.LoginState == VelvoRia.AdminUser.LoginStates.Active)
+							confirm = VelvoRia.AdminUser.ConfirmExit;
 					}
 					else
 					{
@@ -391,6 +391,7 @@ namespace RalbeRio.Frame
 						, AppConfig.CfgFileName + ": " + ex.Message);
 				}
 
+				VelvoRia.AdminUser.Logout();
 				ContoUser.Logout();
 			}
 			CloseFrameConnection();

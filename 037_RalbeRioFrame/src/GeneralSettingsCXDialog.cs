@@ -75,9 +75,9 @@ namespace RalbeRio.Frame
 
 			if (UseAdminProfile)
 			{
-				confirmExitCheck.Checked = RalbeRio.Login.ContoUser.ConfirmExit;
-				startFavoritesCheck.Checked = RalbeRio.Login.ContoUser.StartWithFavorites;
-				navigatorFontString = RalbeRio.Login.ContoUser.MenuTreeFont;
+				confirmExitCheck.Checked = VelvoRia.AdminUser.ConfirmExit;
+				startFavoritesCheck.Checked = VelvoRia.AdminUser.StartFavorites;
+				navigatorFontString = VelvoRia.AdminUser.MenuTreeFont;
 
 				// The upgrade check and the intervals exist only in the user profile. In the admin
 				// profile they are shown disabled, and they are neither loaded nor saved.
@@ -182,9 +182,9 @@ namespace RalbeRio.Frame
 
 			if (UseAdminProfile)
 			{
-				RalbeRio.Login.ContoUser.ConfirmExit = confirmExitCheck.Checked;
-				RalbeRio.Login.ContoUser.StartWithFavorites = startFavoritesCheck.Checked;
-				RalbeRio.Login.ContoUser.MenuTreeFont = Jalsanex.Util.FontUtils.ConvertToString(NavigatorFont);
+				VelvoRia.AdminUser.ConfirmExit = confirmExitCheck.Checked;
+				VelvoRia.AdminUser.StartFavorites = startFavoritesCheck.Checked;
+				VelvoRia.AdminUser.MenuTreeFont = Jalsanex.Util.FontUtils.ConvertToString(NavigatorFont);
 			}
 			else
 			{
@@ -225,11 +225,11 @@ namespace RalbeRio.Frame
 			{
 				if (UseAdminProfile)
 				{
-					hasChanges = RalbeRio.Login.ContoUser.ConfirmExit != confirmExitCheck.Checked;
+					hasChanges = VelvoRia.AdminUser.ConfirmExit != confirmExitCheck.Checked;
 
 					if (!hasChanges)
 					{
-						hasChanges = RalbeRio.Login.ContoUser.StartWithFavorites != startFavoritesCheck.Checked;
+						hasChanges = VelvoRia.AdminUser.StartFavorites != startFavoritesCheck.Checked;
 					}
 				}
 				else

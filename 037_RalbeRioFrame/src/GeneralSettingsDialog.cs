@@ -65,9 +65,9 @@ namespace RalbeRio.Frame
             if (UseAdminProfile)
             {
 
-                this.confirmExitCheck.Checked = ContoUser.ConfirmExit;
-                this.startFavoritesCheck.Checked = ContoUser.StartWithFavorites;
-                navFont = ContoUser.MenuTreeFont;
+                this.confirmExitCheck.Checked = AdminUser.ConfirmExit;
+                this.startFavoritesCheck.Checked = AdminUser.StartFavorites;
+                navFont = AdminUser.MenuTreeFont;
                 this.checkForUpgradeCheck.Enabled = false;
             }
             else
@@ -114,9 +114,9 @@ namespace RalbeRio.Frame
 
             if (UseAdminProfile)
             {
-                ContoUser.ConfirmExit = this.confirmExitCheck.Checked;
-                ContoUser.StartWithFavorites = this.startFavoritesCheck.Checked;
-                ContoUser.MenuTreeFont = FontUtils.ConvertToString(this.NavigatorFont);
+                AdminUser.ConfirmExit = this.confirmExitCheck.Checked;
+                AdminUser.StartFavorites = this.startFavoritesCheck.Checked;
+                AdminUser.MenuTreeFont = FontUtils.ConvertToString(this.NavigatorFont);
             }
             else
             {
@@ -154,9 +154,9 @@ namespace RalbeRio.Frame
             {
                 if (UseAdminProfile)
                 {
-                    changed = ContoUser.ConfirmExit != this.confirmExitCheck.Checked;
+                    changed = AdminUser.ConfirmExit != this.confirmExitCheck.Checked;
                     if (!changed)
-                        changed = ContoUser.StartWithFavorites != this.startFavoritesCheck.Checked;
+                        changed = AdminUser.StartFavorites != this.startFavoritesCheck.Checked;
                 }
                 else
                 {

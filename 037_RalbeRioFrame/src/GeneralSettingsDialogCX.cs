@@ -86,8 +86,8 @@ namespace RalbeRio.Frame
             {
                 // The admin profile stores only these two settings. All other controls keep their
                 // designer defaults and are never saved.
-                confirmExitCheck.Checked = ContoUser.ConfirmExit;
-                navigatorStartWithFavoritesCheck.Checked = ContoUser.StartWithFavorites;
+                confirmExitCheck.Checked = AdminUser.ConfirmExit;
+                navigatorStartWithFavoritesCheck.Checked = AdminUser.StartFavorites;
             }
             else
             {
@@ -159,8 +159,8 @@ namespace RalbeRio.Frame
             UserConfig.ShowSplash = showSplashCheck.Checked;
             if (UseAdminProfile)
             {
-                ContoUser.ConfirmExit = confirmExitCheck.Checked;
-                ContoUser.StartWithFavorites = navigatorStartWithFavoritesCheck.Checked;
+                AdminUser.ConfirmExit = confirmExitCheck.Checked;
+                AdminUser.StartFavorites = navigatorStartWithFavoritesCheck.Checked;
             }
             else
             {
@@ -200,8 +200,8 @@ namespace RalbeRio.Frame
             {
                 if (UseAdminProfile)
                 {
-                    hasChanges = ContoUser.ConfirmExit != confirmExitCheck.Checked;
-                    if (!hasChanges) hasChanges = ContoUser.StartWithFavorites != navigatorStartWithFavoritesCheck.Checked;
+                    hasChanges = AdminUser.ConfirmExit != confirmExitCheck.Checked;
+                    if (!hasChanges) hasChanges = AdminUser.StartFavorites != navigatorStartWithFavoritesCheck.Checked;
                 }
                 else
                 {

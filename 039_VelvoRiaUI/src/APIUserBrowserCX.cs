@@ -275,7 +275,7 @@ namespace VelvoRia.UI
 				return;
 			
 			// Admin User is logged in?
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;

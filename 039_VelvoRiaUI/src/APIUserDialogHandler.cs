@@ -22,7 +22,7 @@ public class APIUserDialogHandler
     public RecResults InvokeDialog(IWin32Window owner)
     {
         //New Record
-        if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+        if (AdminUser.LoginState != AdminUser.LoginStates.Active)
         {
             CMessageBox.NoAdminRights(owner);
             return RecResults.NoRights;

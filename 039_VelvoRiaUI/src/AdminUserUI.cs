@@ -22,7 +22,7 @@ namespace VelvoRia.UI
     canRetry = !LoginInputCX.GetLogin(owner, out login);
     if (!canRetry)
     {
-     loginResult = ContoUser.Login(Environment.UserName, login);
+     loginResult = AdminUser.Login(login);
      if (loginResult != UserLoginResult.Value.Success)
       CMessageBox.Warning(owner, UserLoginResult.Instance.GetLoginResultMessage(loginResult));
     }
@@ -37,10 +37,10 @@ namespace VelvoRia.UI
   /// </summary>
   public static bool ChangePassword(IWin32Window owner)
   {
-   if (ContoUser.LoginState == ContoUser.LoginStates.Initial)
-    throw new InvalidOperationException("ContoUser is not online.");
+   if (AdminUser.LoginState == AdminUser.LoginStates.Offline)
+    AdminUser.ThrowAdminNotOnline();
    bool succeeded = true;
-   ContoUser.PasswordValidity validity = ContoUser.PasswordValidity.Valid;
+   AdminUser.PasswordValidity validity = AdminUser.PasswordValidity.Ok;
    bool bad;
    do
    {
@@ -48,13 +48,13 @@ namespace VelvoRia.UI
     bad = !PasswordInputCX.GetPassword(owner, out password);
     if (!bad)
     {
-     validity = ContoUser.SetPassword(password);
-     if (validity != ContoUser.PasswordValidity.Valid)
-      CMessageBox.Warning(owner, ContoUser.PasswordValidityMessage(validity));
+     validity = AdminUser.SetPassword(password);
+     if (validity != AdminUser.PasswordValidity.Ok)
+      CMessageBox.Warning(owner, AdminUser.PasswordValidityMessage(validity));
     }
    }
-   while (!bad && validity != ContoUser.PasswordValidity.Valid);
-   if (bad || validity != ContoUser.PasswordValidity.Valid) succeeded = false;
+   while (!bad && validity != AdminUser.PasswordValidity.Ok);
+   if (bad || validity != AdminUser.PasswordValidity.Ok) succeeded = false;
    return succeeded;
   }
 
@@ -63,11 +63,11 @@ namespace VelvoRia.UI
    bool ok;
    // Only the NeedPassword state prompts for a new password. Every other online state counts as
    // success without asking.
-   switch (ContoUser.LoginState)
+   switch (AdminUser.LoginState)
    {
-    case ContoUser.LoginStates.Initial:
-     throw new InvalidOperationException("ContoUser is not online.");
-    case ContoUser.LoginStates.NeedPassword:
+    case AdminUser.LoginStates.Offline:
+     throw new InvalidOperationException("AdminUser is not online.");
+    case AdminUser.LoginStates.NeedPassword:
      CMessageBox.Warning(owner, LocalText.UserNeedPassword);
      ok = ChangePassword(owner);
      break;

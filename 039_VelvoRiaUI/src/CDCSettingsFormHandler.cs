@@ -9,7 +9,7 @@ namespace VelvoRia.UI
         {
             // Only a logged-in administrator may open the settings window; any other login state
             // shows the missing-rights message instead.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return;

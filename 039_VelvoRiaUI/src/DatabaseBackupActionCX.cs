@@ -147,7 +147,7 @@ namespace VelvoRia.UI
 		{
 			// Only a user logged in as Admin may start a backup; the exception with SupressWarning
 			// stops the action without a second message.
-			if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState)
+			if (AdminUser.LoginStates.Active != AdminUser.LoginState)
 			{
 				CMessageBox.NoAdminRights(this);
 				throw new Jalsanex.Base.InvalidValueException() { SupressWarning = true };

@@ -35,7 +35,7 @@ namespace VelvoRia.UI
         {
             dataGrid.SuspendLayout();
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 ReadOnly = true;
             }

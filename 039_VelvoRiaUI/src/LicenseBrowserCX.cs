@@ -222,7 +222,7 @@ namespace VelvoRia.UI
             }
 
             // Verify operator has admin rights
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(this);
                 return;
@@ -400,7 +400,7 @@ namespace VelvoRia.UI
         private void ImportBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Importing likewise requires administrator rights.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(this);
                 return;

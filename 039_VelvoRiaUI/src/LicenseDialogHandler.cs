@@ -49,7 +49,7 @@ namespace VelvoRia.UI
 		{
 			// New records need admin rights. TimeStamp stays null because a record that has not
 			// been stored has no version to compare.
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(owner);
 				return RecResults.NoRights;

@@ -12,7 +12,7 @@ namespace VelvoRia.UI
     {
         public void Show(System.Windows.Forms.IWin32Window owner = null)
         {
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return;

@@ -14,7 +14,7 @@ namespace VelvoRia.UI
         public RecResults InvokeDialog(System.Windows.Forms.IWin32Window owner,
             IReadOnlyList<McpGatewayGrantInfo> grants, string grantId, int? contoUserId)
         {
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return RecResults.Cancelled;

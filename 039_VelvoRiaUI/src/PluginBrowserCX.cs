@@ -215,7 +215,7 @@ namespace VelvoRia.UI
 			{
 				return;
 			}
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(this);
 				return;
@@ -405,7 +405,7 @@ namespace VelvoRia.UI
 
 		private void ImportBtn_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(this);
 				return;

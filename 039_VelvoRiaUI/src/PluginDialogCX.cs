@@ -68,7 +68,7 @@ namespace VelvoRia.UI {
 
         protected override void SafeLoad() {
             // Any state other than logged on leaves the dialog read-only.
-            if (RalbeRio.Login.ContoUser.LoginStates.Active != RalbeRio.Login.ContoUser.LoginState) {
+            if (VelvoRia.AdminUser.LoginStates.Active != AdminUser.LoginState) {
                 this.ReadOnly = true;
             }
 

@@ -26,7 +26,7 @@ namespace VelvoRia.UI
 
 		protected override void SafeLoad()
 		{
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				ReadOnly = true;
 			}

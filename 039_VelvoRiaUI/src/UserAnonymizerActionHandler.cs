@@ -18,7 +18,7 @@ namespace VelvoRia.UI
     public DialogResult ShowDialog(IWin32Window owner = null)
     {
       var result = DialogResult.Cancel;
-      if ((RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active))
+      if ((AdminUser.LoginState != AdminUser.LoginStates.Active))
       {
         CMessageBox.NoRights(owner);
         return result;

@@ -106,7 +106,7 @@ namespace VelvoRia.UI
       #region rights
 
       // Normál felhasználó csak a saját loginnevét és jelszavát tudja módosítani
-      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         colLoginName.Visible = false;
         colLoginName.OptionsColumn.ShowInCustomizationForm = false;
@@ -313,7 +313,7 @@ namespace VelvoRia.UI
       // the row being deleted.
       int avatarId = AvatarId;
 
-      if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+      if (AdminUser.LoginState != AdminUser.LoginStates.Active)
       {
         CMessageBox.NoRights(this, null);
         return;

@@ -38,7 +38,7 @@ namespace VelvoRia.UI
         {
             // Only the Admin login state may open the editor. Any other state shows the no-rights
             // message and returns Error, and leaves Id and TimeStamp as they were.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;
@@ -63,7 +63,7 @@ namespace VelvoRia.UI
                 return InvokeDialog(owner);
             }
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;

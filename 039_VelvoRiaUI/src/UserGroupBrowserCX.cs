@@ -208,7 +208,7 @@ namespace VelvoRia.UI
 				return;
 			
 			// Only an administrator login may delete.
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active )
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active )
 			{
 				CMessageBox.NoRights(this, null);
 				return;

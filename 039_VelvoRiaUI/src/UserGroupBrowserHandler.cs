@@ -20,7 +20,7 @@ namespace VelvoRia.UI
         {
             // Both entry points require the Admin login state. Others get the no-rights message,
             // and ShowDialog then returns Cancel without opening anything.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return;
@@ -36,7 +36,7 @@ namespace VelvoRia.UI
         {
             DialogResult res = DialogResult.Cancel;
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return res;

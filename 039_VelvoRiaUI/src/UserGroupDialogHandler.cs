@@ -22,7 +22,7 @@ namespace VelvoRia.UI
         {
             // Rights are checked first, so a user who is not logged in as admin never reaches the
             // dialog.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;
@@ -43,7 +43,7 @@ namespace VelvoRia.UI
                 return InvokeDialog(owner);
             }
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(owner);
                 return RecResults.NoRights;

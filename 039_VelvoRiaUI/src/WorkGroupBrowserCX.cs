@@ -256,7 +256,7 @@ namespace VelvoRia.UI
 
             // Check security
 
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(this, null);
                 return;

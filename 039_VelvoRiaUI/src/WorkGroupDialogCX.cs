@@ -74,7 +74,7 @@ namespace VelvoRia.UI
         {
             // Anyone who is not a supervisor gets a read-only dialog. The name field and both
             // grids are locked as well as the form.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 this.ReadOnly = true;
                 this.nameEdit.Properties.ReadOnly = true;

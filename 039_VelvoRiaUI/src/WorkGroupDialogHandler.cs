@@ -45,7 +45,7 @@ namespace VelvoRia.UI
         {
             // Without an OK admin login the dialog for a new work group is not shown, and the
             // caller gets Aborted.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoAdminRights(owner);
                 return Aborted;

@@ -152,7 +152,7 @@ namespace RalbeRio.Firm
 
             try
             {
-                if(ContoUser.LoginState != ContoUser.LoginStates.Active)
+                if(AdminUser.LoginState != AdminUser.LoginStates.Active)
     			{
     				// For non-superusers the login column is hidden and also removed from the
     				// customization form, so it cannot be shown again.

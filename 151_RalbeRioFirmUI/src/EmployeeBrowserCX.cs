@@ -146,7 +146,7 @@ namespace RalbeRio.Firm.UI
             {
                 // Non-admin users neither see the login column nor can they restore it from the
                 // column customization form.
-                if (ContoUser.LoginState != ContoUser.LoginStates.Active)
+                if (AdminUser.LoginState != AdminUser.LoginStates.Active)
                 {
                     colLoginName.Visible = false;
                     colLoginName.OptionsColumn.ShowInCustomizationForm = false;

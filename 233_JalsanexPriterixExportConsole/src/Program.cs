@@ -9,13 +9,6 @@ namespace Jalsanex.Priterix.Export.Console
     {
         static void Main(string[] args)
         {
-            // "-s" opens the settings dialog (connection first) instead of exporting.
-            if (args.Contains("-s"))
-            {
-                new SettingsForm().SafeShowDialog();
-                return;
-            }
-
             ExportSettings.Load();
 
             // The log is opened in append mode and closed in the finally, so each run adds to the

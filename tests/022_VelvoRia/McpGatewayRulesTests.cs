@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Threading.Tasks;
 using Jalsanex.Profile;
-using RalbeRio.Login;
 using VelvoRia;
 using Xunit;
 
@@ -40,16 +39,16 @@ namespace Tests.AdminProgram
 		[Fact]
 		public async Task ProvisioningNeedsAnAdminLoginAndTheCurrentCompany()
 		{
-			FieldInfo loginState = typeof(ContoUser).GetField("mLoginState", BindingFlags.Static | BindingFlags.NonPublic);
+			FieldInfo loginState = typeof(AdminUser).GetField("mLoginState", BindingFlags.Static | BindingFlags.NonPublic);
 			object previousState = loginState.GetValue(null);
 			var previousAlias = AppConfig.CurrentAlias;
 			var service = new McpGatewayProvisioningService(new AdminPipeClient("VelvoRia.Tests.Unused"));
 			try
 			{
-				loginState.SetValue(null, ContoUser.LoginStates.Initial);
+				loginState.SetValue(null, AdminUser.LoginStates.Offline);
 				await Assert.ThrowsAsync<UnauthorizedAccessException>(() => service.GetSeatInfoAsync(Guid.NewGuid()));
 
-				loginState.SetValue(null, ContoUser.LoginStates.Active);
+				loginState.SetValue(null, AdminUser.LoginStates.Active);
 				AppConfig.CurrentAlias = new Jalsanex.Db.DbAlias { Server = "elsewhere", Catalog = "Other" };
 				InvalidOperationException foreign = await Assert.ThrowsAsync<InvalidOperationException>(() => service.GetSeatInfoAsync(AppConfig.CurrentAlias.Id));
 				Assert.Contains("nem egyezik", foreign.Message);

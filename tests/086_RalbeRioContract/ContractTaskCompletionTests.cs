@@ -7,53 +7,39 @@ namespace Tests.RalbeRioContract
 {
 	public class ContractTaskCompletionTests
 	{
-		private static ContractTaskOutcome T(TaskStateFlag.Value flag, bool vituperative = false,
-			VituperativeResult.Value result = VituperativeResult.Value.Initial)
+		private static KeyValuePair<TaskStateFlag.Value, bool> T(TaskStateFlag.Value flag, bool refused = false)
 		{
-			return new ContractTaskOutcome((int)flag, vituperative, (int)result);
+			return new KeyValuePair<TaskStateFlag.Value, bool>(flag, refused);
 		}
 
 		[Fact]
-		public void AllTasksDoneStepsToTheNextStateThatTakesPlace()
+		public void DoneTasksCloseApprovalAndSigning()
 		{
-			var tasks = new List<ContractTaskOutcome> { T(TaskStateFlag.Value.Executed), T(TaskStateFlag.Value.Executed) };
-			// Approval has no template (does not take place): preparation goes on to signing.
-			var target = ContractStateManager.GetTargetState(ContractState.Value.PreparationProcess, tasks,
-				s => s != ContractState.Value.ApprovalProcess);
-			Assert.Equal(ContractState.Value.SignProcess, target);
-			// Nothing after signing takes place: the contract becomes final.
+			var tasks = new List<KeyValuePair<TaskStateFlag.Value, bool>> { T(TaskStateFlag.Value.Executed), T(TaskStateFlag.Value.Executed) };
+			Assert.Equal(ContractState.Value.Approved,
+				ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.ApprovalProcess, tasks));
 			Assert.Equal(ContractState.Value.Final,
-				ContractStateManager.GetTargetState(ContractState.Value.SignProcess, tasks, s => false));
+				ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.SignProcess, tasks));
 		}
 
 		[Fact]
-		public void AnOpenTaskKeepsTheState()
+		public void RefusedApprovalRejectsOnceNoTaskIsOpen()
 		{
-			var tasks = new List<ContractTaskOutcome> { T(TaskStateFlag.Value.Executed), T(TaskStateFlag.Value.InProgress) };
-			Assert.Null(ContractStateManager.GetTargetState(ContractState.Value.ApprovalProcess, tasks, s => true));
-		}
+			var open = new List<KeyValuePair<TaskStateFlag.Value, bool>> { T(TaskStateFlag.Value.Executed, true), T(TaskStateFlag.Value.InProgress) };
+			Assert.Null(ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.ApprovalProcess, open));
 
-		[Fact]
-		public void RefusedApprovalRejectsAndDeletedTaskWithdraws()
-		{
-			var refused = new List<ContractTaskOutcome>
-			{
-				T(TaskStateFlag.Value.Executed, true, VituperativeResult.Value.Refused), T(TaskStateFlag.Value.InProgress)
-			};
+			var done = new List<KeyValuePair<TaskStateFlag.Value, bool>> { T(TaskStateFlag.Value.Executed, true), T(TaskStateFlag.Value.Executed) };
 			Assert.Equal(ContractState.Value.Rejected,
-				ContractStateManager.GetTargetState(ContractState.Value.ApprovalProcess, refused, s => true));
-
-			var deleted = new List<ContractTaskOutcome> { T(TaskStateFlag.Value.Failed), T(TaskStateFlag.Value.Deleted) };
-			Assert.Equal(ContractState.Value.Withdrawn,
-				ContractStateManager.GetTargetState(ContractState.Value.ApprovalProcess, deleted, s => true));
+				ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.ApprovalProcess, done));
 		}
 
 		[Fact]
-		public void StatesOutsideTheCourseAreLeftAlone()
+		public void StatesWithoutOutcomeStayAsTheyAre()
 		{
-			var tasks = new List<ContractTaskOutcome> { T(TaskStateFlag.Value.Executed) };
-			Assert.Null(ContractStateManager.GetTargetState(ContractState.Value.Applicable, tasks, s => true));
-			Assert.Null(ContractStateManager.GetTargetState(ContractState.Value.Final, tasks, s => true));
+			var tasks = new List<KeyValuePair<TaskStateFlag.Value, bool>> { T(TaskStateFlag.Value.Executed) };
+			Assert.Null(ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.EditProcess, tasks));
+			Assert.Null(ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.PreparationProcess, tasks));
+			Assert.Null(ContractTaskCompletionHandler.GetCompletedState(ContractState.Value.Applicable, tasks));
 		}
 	}
 }

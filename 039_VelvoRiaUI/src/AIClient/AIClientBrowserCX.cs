@@ -142,7 +142,7 @@ namespace VelvoRia.UI.AIClient
 				return;
 			}
 
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -159,7 +159,7 @@ namespace VelvoRia.UI.AIClient
 			}
 
 			//// A törlés elvégzése.
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				using (new WaitOverlay(this, WaitBox.WaitMsgDelete, false))
@@ -173,7 +173,7 @@ namespace VelvoRia.UI.AIClient
 						{
 							using (SqlCommand myCommand = new SqlCommand())
 							{
-								// Stays null if no row matches, which leads to NoRecMod.
+								// Stays null if no row matches, which leads to Deleted.
 								SqlBinary currentTimeStamp = SqlBinary.Null;
 
 								myCommand.Connection = this.Connection;
@@ -183,7 +183,7 @@ namespace VelvoRia.UI.AIClient
 								////== Módosulttság ellenőrzése.
 								myCommand.Parameters.Clear();
 								myCommand.CommandText = @"SELECT Id, [timestamp]
-FROM dbo.APIClientProvider
+FROM dbo.AIClient
 WHERE (ClientName = @ClientName)";
 								myCommand.Parameters.AddWithValue("@ClientName", currentClientName);
 								using (SqlDataReader currentReader = myCommand.ExecuteReader())
@@ -208,13 +208,13 @@ WHERE (ClientName = @ClientName)";
 
 								if (currentTimeStamp.IsNull)
 								{
-									result = RecResults.NoRecMod;
+									result = RecResults.Deleted;
 								}
 								else if (currentTimeStamp.CompareTo(dataSetTimeStamp) != 0)
 								{
 									// Differing timestamps mean the row was modified since it was
-									// loaded, so the delete is refused with NewRec.
-									result = RecResults.NewRec;
+									// loaded, so the delete is refused with Changed.
+									result = RecResults.Changed;
 								}
 								else
 								{
@@ -225,23 +225,23 @@ WHERE (ClientName = @ClientName)";
 									myCommand.ExecuteNonQuery();
 
 									//// Nyomkövetés.
-									if (Login.ContoUser.LoginStates.IsConnected == Login.ContoUser.LoginState && Login.ContoUser.Id > 0)
+									if (RalbeRio.Login.ContoUser.LoginStates.Active == RalbeRio.Login.ContoUser.LoginState && RalbeRio.Login.ContoUser.Id > 0)
 									{
 										// With a logged-in Conto user the log entry carries that
 										// user's id. Otherwise it carries the Client type id. Both
 										// run in the same transaction, so the delete and its log
 										// entry commit or roll back together.
-										Data.ChangeLog.StoreTableDeleteLog(messageInfo, (int)Data.TableType.AIClient, Login.ContoUser.Id, this.Connection, myTransaction);
+										RalbeRio.Data.ChangeLog.StoreTableDeleteLog(messageInfo, (int)RalbeRio.Data.TableType.APIClientProvider, RalbeRio.Login.ContoUser.Id, this.Connection, myTransaction);
 									}
 									else
 									{
-										Data.ChangeLog.StoreTableDeleteLog(messageInfo, (int)Data.TableType.AIClient, Data.ChangeLog.TypeId.Client, this.Connection, myTransaction);
+										RalbeRio.Data.ChangeLog.StoreTableDeleteLog(messageInfo, (int)RalbeRio.Data.TableType.APIClientProvider, RalbeRio.Data.ChangeLog.TypeId.Admin, this.Connection, myTransaction);
 									}
 
-									result = RecResults.Ok;
+									result = RecResults.Success;
 								}
 
-								// Commit is reached also for NoRecMod and NewRec, where only a
+								// Commit is reached also for Deleted and Changed, where only a
 								// read was done.
 								myTransaction.Commit();
 							}
@@ -249,9 +249,9 @@ WHERE (ClientName = @ClientName)";
 						catch
 						{
 							// Any failure rolls back both the delete and the log entry. Rethrowing
-							// lets the outer handlers show the warning, and result stays None.
+							// lets the outer handlers show the warning, and result stays Initial.
 							myTransaction.Rollback();
-							result = RecResults.None;
+							result = RecResults.Initial;
 							throw;
 						}
 					}
@@ -310,7 +310,7 @@ WHERE (ClientName = @ClientName)";
 		/// </summary>
 		protected override void OnFormChangeLog()
 		{
-			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.AIClient, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.APIClientProvider, this);
 		}
 		#endregion protected override void OnFormChangeLog()
 
@@ -337,7 +337,7 @@ WHERE (ClientName = @ClientName)";
 			RecResults recResult = detailHandler.InvokeDialog(this, clientName, timeStamp);
 			switch (recResult)
 			{
-				case RecResults.NoRecMod:
+				case RecResults.Deleted:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// The record has disappeared, so no row is reselected after the refill.
@@ -345,7 +345,7 @@ WHERE (ClientName = @ClientName)";
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.NewRec:
+				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// Reselects the row that was focused before, using mClientName cached by the
@@ -355,7 +355,7 @@ WHERE (ClientName = @ClientName)";
 					this.browserGrid.ResumeLayout(false);
 					break;
 
-				case RecResults.Ok:
+				case RecResults.Success:
 					this.browserGrid.SuspendLayout();
 					Refill();
 					// After a save, focus moves to the saved record, whose name may be new or

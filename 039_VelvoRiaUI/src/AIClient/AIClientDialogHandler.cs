@@ -27,10 +27,10 @@ namespace VelvoRia.UI.AIClient
 
         public RecResults InvokeDialog(IWin32Window owner) 
         {
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active )
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active )
             {        
                 CMessageBox.NoAdminRights(owner);
-                return RecResults.UNDEFINED;
+                return RecResults.NoRights;
             }
 
             ClientName = null;
@@ -50,18 +50,18 @@ namespace VelvoRia.UI.AIClient
             ClientName = clientName;
             TimeStamp = SqlBinary.Null;
 
-            // TimeStamp stays null when no row matches, which is reported as NOT_FOUND.
+            // TimeStamp stays null when no row matches, which is reported as Deleted.
             GetDataById();
             if (TimeStamp.IsNull) 
             {
-                return RecResults.NOT_FOUND;
+                return RecResults.Deleted;
             }
 
             // A null caller timestamp skips this check; otherwise any difference from the row
             // version just read stops the edit before the dialog opens.
             if (!timeStamp.IsNull && timeStamp.CompareTo(TimeStamp) != 0) 
             { 
-                return RecResults.CONCURRENTLY_CHANGED;
+                return RecResults.Changed;
             }
             
             return InvokeDialogPrivate(owner, ClientName); 
@@ -70,7 +70,7 @@ namespace VelvoRia.UI.AIClient
         private RecResults InvokeDialogPrivate(IWin32Window owner, string clientName)
         {
             // Any dialog result other than OK or Abort counts as cancel.
-            RecResults result = RecResults.CANCEL;    
+            RecResults result = RecResults.Cancelled;    
 
             using (AIClientDialogCX cx = new AIClientDialogCX(clientName))
             {
@@ -80,11 +80,11 @@ namespace VelvoRia.UI.AIClient
                     // Read back from the dialog so the caller gets the name of a newly created
                     // record.
                     ClientName = cx.ClientName;
-                    result = RecResults.SAVE_CHANGES;
+                    result = RecResults.Success;
                 }
                 else if( dr == DialogResult.Abort )
                 {
-                    result = RecResults.UNDEFINED;    
+                    result = RecResults.NoRights;    
                 }
             }
 

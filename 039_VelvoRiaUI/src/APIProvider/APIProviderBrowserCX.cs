@@ -284,7 +284,7 @@ internal class APIProviderBrowserCX : CXBrowserBase
 		}
 
 		// Only a logged-in admin may delete. This is checked before asking for confirmation.
-		if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+		if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 		{
 			CMessageBox.NoRights(this, null);
 			return;

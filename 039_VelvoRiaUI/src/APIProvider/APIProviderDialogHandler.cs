@@ -49,7 +49,7 @@ namespace VelvoRia.UI.APIProvider
 		{
 			// Only a connected admin may create a record. Anyone else gets Abort, and the dialog
 			// never opens.
-			if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
+			if (AdminUser.LoginState != AdminUser.LoginStates.Active)
 			{
 				CMessageBox.NoAdminRights(owner);
 				return RecResults.Aborted;
