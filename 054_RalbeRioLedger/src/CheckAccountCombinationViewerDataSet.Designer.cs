@@ -858,6 +858,16 @@ namespace RalbeRio.Ledger {
                 this[this.tableAccountCombinationError.AmountColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusNull() {
+                return this.IsNull(this.tableAccountCombinationError.StatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusNull() {
+                this[this.tableAccountCombinationError.StatusColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>

@@ -953,6 +953,28 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnSrcFinanceLinkId;
+            
+            private global::System.Data.DataColumn columnRunningTotal;
+            
+            private global::System.Data.DataColumn columnSidedAmount;
+            
+            private global::System.Data.DataColumn columnSide;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnVoucherFileName;
+            
+            private global::System.Data.DataColumn columnPartnerClientNo;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnLedgerItemName;
+            
+            private global::System.Data.DataColumn columnLedgerItemId;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
             private global::System.Data.DataColumn columnAccountId;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
@@ -1046,6 +1068,83 @@ namespace RalbeRio.Ledger {
                     return this.columnCreditAmount;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountCodeColumn {
+                get {
+                    return this.columnAccountCode;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerItemIdColumn {
+                get {
+                    return this.columnLedgerItemId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerItemNameColumn {
+                get {
+                    return this.columnLedgerItemName;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerClientNoColumn {
+                get {
+                    return this.columnPartnerClientNo;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherFileNameColumn {
+                get {
+                    return this.columnVoucherFileName;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SidedAmountColumn {
+                get {
+                    return this.columnSidedAmount;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RunningTotalColumn {
+                get {
+                    return this.columnRunningTotal;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcFinanceLinkIdColumn {
+                get {
+                    return this.columnSrcFinanceLinkId;
+                }
+            }
+            
+            
+            
+            
+            
+            
+            
+            
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -1114,6 +1213,17 @@ namespace RalbeRio.Ledger {
                 this.columnName = base.Columns["Name"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnLedgerItemId = base.Columns["LedgerItemId"];
+                this.columnLedgerItemName = base.Columns["LedgerItemName"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnPartnerClientNo = base.Columns["PartnerClientNo"];
+                this.columnVoucherFileName = base.Columns["VoucherFileName"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnSide = base.Columns["Side"];
+                this.columnSidedAmount = base.Columns["SidedAmount"];
+                this.columnRunningTotal = base.Columns["RunningTotal"];
+                this.columnSrcFinanceLinkId = base.Columns["SrcFinanceLinkId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1135,6 +1245,28 @@ namespace RalbeRio.Ledger {
                 this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditAmount);
                 this.columnAccountId.AllowDBNull = false;
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.columnLedgerItemId = new global::System.Data.DataColumn("LedgerItemId", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerItemId);
+                this.columnLedgerItemName = new global::System.Data.DataColumn("LedgerItemName", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerItemName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnPartnerClientNo = new global::System.Data.DataColumn("PartnerClientNo", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerClientNo);
+                this.columnVoucherFileName = new global::System.Data.DataColumn("VoucherFileName", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherFileName);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(global::System.Decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
+                this.columnSidedAmount = new global::System.Data.DataColumn("SidedAmount", typeof(global::System.Decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSidedAmount);
+                this.columnRunningTotal = new global::System.Data.DataColumn("RunningTotal", typeof(global::System.Decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRunningTotal);
+                this.columnSrcFinanceLinkId = new global::System.Data.DataColumn("SrcFinanceLinkId", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcFinanceLinkId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1388,6 +1520,291 @@ namespace RalbeRio.Ledger {
                 this[this.tableLedgerAccountSheet.CreditAmountColumn] = global::System.Convert.DBNull;
             }
             
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AccountCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.AccountCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountCode\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.AccountCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountCodeNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.AccountCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountCodeNull() {
+                this[this.tableLedgerAccountSheet.AccountCodeColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LedgerItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.LedgerItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerItemId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerItemIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerItemIdNull() {
+                this[this.tableLedgerAccountSheet.LedgerItemIdColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerItemName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.LedgerItemNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerItemName\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerItemNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerItemNameNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerItemNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerItemNameNull() {
+                this[this.tableLedgerAccountSheet.LedgerItemNameColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableLedgerAccountSheet.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerClientNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.PartnerClientNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerClientNo\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.PartnerClientNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerClientNoNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.PartnerClientNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerClientNoNull() {
+                this[this.tableLedgerAccountSheet.PartnerClientNoColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.VoucherFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherFileName\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.VoucherFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherFileNameNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.VoucherFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherFileNameNull() {
+                this[this.tableLedgerAccountSheet.VoucherFileNameColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableLedgerAccountSheet.AmountColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableLedgerAccountSheet.SideColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SidedAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.SidedAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SidedAmount\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.SidedAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSidedAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.SidedAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSidedAmountNull() {
+                this[this.tableLedgerAccountSheet.SidedAmountColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RunningTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.RunningTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunningTotal\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.RunningTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRunningTotalNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.RunningTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRunningTotalNull() {
+                this[this.tableLedgerAccountSheet.RunningTotalColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcFinanceLinkId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.SrcFinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcFinanceLinkId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.SrcFinanceLinkIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcFinanceLinkIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.SrcFinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcFinanceLinkIdNull() {
+                this[this.tableLedgerAccountSheet.SrcFinanceLinkIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableLedgerAccountSheet.AccountIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2568,6 +2985,17 @@ namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LedgerAccountSheet";
+            tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
+            tableMapping.ColumnMappings.Add("RunningTotal", "RunningTotal");
+            tableMapping.ColumnMappings.Add("SidedAmount", "SidedAmount");
+            tableMapping.ColumnMappings.Add("Side", "Side");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("VoucherFileName", "VoucherFileName");
+            tableMapping.ColumnMappings.Add("PartnerClientNo", "PartnerClientNo");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("LedgerItemName", "LedgerItemName");
+            tableMapping.ColumnMappings.Add("LedgerItemId", "LedgerItemId");
+            tableMapping.ColumnMappings.Add("AccountCode", "AccountCode");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AccountId", "AccountId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");

@@ -14,26 +14,38 @@ namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters
         /// The account's entries of the tax year and layer. Entries booked by an opening or a closing voucher (the
         /// finance mixed vouchers of LedgerOpeningItem / LedgerClosingItem) come only when asked for, the other entries
         /// inside the period only with includeTransactions; with includePrecedingBalance the entries before the period
-        /// come as one row dated the day before it. clientNoId names the client number type the viewer shows; it does
-        /// not filter the entries.
+        /// come as one row dated the day before it. clientNoId names the client number type whose value the
+        /// PartnerClientNo column shows; it does not filter the entries. RunningTotal is the balance after each row.
         /// </summary>
         public virtual int Fill(LedgerAccountSheetDataSet.LedgerAccountSheetDataTable dataTable, int clientNoId, bool includePrecedingBalance, int taxYearId, int layerId, int accountId, DateTime? fromDate, DateTime? toDate, bool includeOpenings, bool includeClosings, bool includeTransactions)
         {
-            const string sql = @"WITH e AS (SELECT li.Id, li.AccountId, l.SrcAvatarId, l.VoucherNum, l.BookingDate, ISNULL(li.Name, l.Name) AS Name, li.Side, li.Amount,
+            const string sql = @"WITH e AS (SELECT li.Id, li.AccountId, a.Code AS AccountCode, l.SrcAvatarId, l.VoucherNum, l.BookingDate, ISNULL(li.Name, l.Name) AS Name, li.Name AS LedgerItemName, li.PartnerId, li.SrcFinanceLinkId, li.Side, li.Amount,
  CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerOpeningItem oi ON oi.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 1
       WHEN EXISTS (SELECT 1 FROM dbo.FinanceMixed fm INNER JOIN dbo.LedgerClosingItem ci ON ci.FinanceMixedId = fm.Id WHERE fm.AvatarId = l.SrcAvatarId) THEN 3 ELSE 2 END AS Kind
- FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId
- WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND li.AccountId = @AccountId AND l.IsActive = 1 AND (@ToDate IS NULL OR l.BookingDate <= @ToDate))
-SELECT NULL AS Id, @AccountId AS AccountId, NULL AS SrcAvatarId, NULL AS VoucherNum, DATEADD(day, -1, @FromDate) AS BookingDate, NULL AS Name,
+ FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId
+ WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND li.AccountId = @AccountId AND l.IsActive = 1 AND (@ToDate IS NULL OR l.BookingDate <= @ToDate)),
+r AS (SELECT NULL AS Id, @AccountId AS AccountId, MAX(e.AccountCode) AS AccountCode, NULL AS SrcAvatarId, NULL AS VoucherNum, DATEADD(day, -1, @FromDate) AS BookingDate, NULL AS Name, NULL AS LedgerItemName, NULL AS PartnerId, NULL AS SrcFinanceLinkId,
  SUM(CASE WHEN e.Side = 1 THEN e.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN e.Side = -1 THEN e.Amount ELSE 0 END) AS CreditAmount
  FROM e WHERE @IncludePrecedingBalance = 1 AND @FromDate IS NOT NULL AND e.Kind = 2 AND e.BookingDate < @FromDate HAVING COUNT(*) > 0
 UNION ALL
-SELECT e.Id, e.AccountId, e.SrcAvatarId, e.VoucherNum, e.BookingDate, e.Name, CASE WHEN e.Side = 1 THEN e.Amount ELSE 0 END, CASE WHEN e.Side = -1 THEN e.Amount ELSE 0 END
+SELECT e.Id, e.AccountId, e.AccountCode, e.SrcAvatarId, e.VoucherNum, e.BookingDate, e.Name, e.LedgerItemName, e.PartnerId, e.SrcFinanceLinkId, CASE WHEN e.Side = 1 THEN e.Amount ELSE 0 END, CASE WHEN e.Side = -1 THEN e.Amount ELSE 0 END
  FROM e WHERE (e.Kind = 1 AND @IncludeOpenings = 1) OR (e.Kind = 3 AND @IncludeClosings = 1)
-  OR (e.Kind = 2 AND @IncludeTransactions = 1 AND (@FromDate IS NULL OR e.BookingDate >= @FromDate))
-ORDER BY BookingDate, VoucherNum, Id";
+  OR (e.Kind = 2 AND @IncludeTransactions = 1 AND (@FromDate IS NULL OR e.BookingDate >= @FromDate)))
+SELECT r.Id, r.AccountId, r.AccountCode, r.SrcAvatarId, r.VoucherNum, r.BookingDate, r.Name, r.DebitAmount, r.CreditAmount, r.Id AS LedgerItemId, r.LedgerItemName, r.SrcFinanceLinkId,
+ p.Name AS PartnerName, pcn.[Value] AS PartnerClientNo,
+ COALESCE((SELECT f.Name FROM dbo.FinanceReceivable x INNER JOIN dbo.FinanceReceivableFile f ON f.Id = x.FinanceReceivableFileId WHERE x.AvatarId = r.SrcAvatarId),
+  (SELECT f.Name FROM dbo.FinancePayable x INNER JOIN dbo.FinancePayableFile f ON f.Id = x.FinancePayableFileId WHERE x.AvatarId = r.SrcAvatarId),
+  (SELECT f.Name FROM dbo.FinanceCash x INNER JOIN dbo.FinanceCashFile f ON f.Id = x.FinanceCashFileId WHERE x.AvatarId = r.SrcAvatarId),
+  (SELECT f.Name FROM dbo.FinanceBank x INNER JOIN dbo.FinanceBankFile f ON f.Id = x.FinanceBankFileId WHERE x.AvatarId = r.SrcAvatarId),
+  (SELECT f.Name FROM dbo.FinanceMixed x INNER JOIN dbo.FinanceMixedFile f ON f.Id = x.FinanceMixedFileId WHERE x.AvatarId = r.SrcAvatarId)) AS VoucherFileName,
+ CASE WHEN r.DebitAmount >= r.CreditAmount THEN r.DebitAmount - r.CreditAmount ELSE r.CreditAmount - r.DebitAmount END AS Amount,
+ CASE WHEN r.DebitAmount >= r.CreditAmount THEN 1 ELSE -1 END AS Side, r.DebitAmount - r.CreditAmount AS SidedAmount,
+ SUM(r.DebitAmount - r.CreditAmount) OVER (ORDER BY r.BookingDate, r.VoucherNum, r.Id ROWS UNBOUNDED PRECEDING) AS RunningTotal
+ FROM r LEFT OUTER JOIN dbo.[Partner] p ON p.Id = r.PartnerId LEFT OUTER JOIN dbo.PartnerClientNo pcn ON pcn.PartnerId = r.PartnerId AND pcn.ClientNoId = @ClientNoId
+ORDER BY r.BookingDate, r.VoucherNum, r.Id";
             using (var command = new SqlCommand(sql, Connection, Transaction))
             {
+                command.Parameters.AddWithValue("@ClientNoId", clientNoId);
                 command.Parameters.AddWithValue("@IncludePrecedingBalance", includePrecedingBalance);
                 command.Parameters.AddWithValue("@TaxYearId", taxYearId);
                 command.Parameters.AddWithValue("@LayerId", layerId);

@@ -617,6 +617,16 @@ namespace RalbeRio.Ledger {
                 this[this.tableLedgerSummary.SaldoColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAclassNull() {
+                return this.IsNull(this.tableLedgerSummary.AclassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAclassNull() {
+                this[this.tableLedgerSummary.AclassColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>

@@ -1642,6 +1642,14 @@ namespace RalbeRio.Ledger.Reports {
             
             private global::System.Data.DataColumn columnAccountId;
             
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnLedgerItemId;
+            
+            private global::System.Data.DataColumn columnCode;
+            
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnCollectorId;
@@ -1726,6 +1734,34 @@ namespace RalbeRio.Ledger.Reports {
                     return this.columnCreditAmount;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerItemIdColumn {
+                get {
+                    return this.columnLedgerItemId;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            
+            
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -1792,6 +1828,10 @@ namespace RalbeRio.Ledger.Reports {
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnCode = base.Columns["Code"];
+                this.columnLedgerItemId = base.Columns["LedgerItemId"];
+                this.columnValue = base.Columns["Value"];
+                this.columnAmount = base.Columns["Amount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1813,6 +1853,14 @@ namespace RalbeRio.Ledger.Reports {
                 this.columnAccountId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnLedgerItemId = new global::System.Data.DataColumn("LedgerItemId", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerItemId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(global::System.Decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2011,6 +2059,106 @@ namespace RalbeRio.Ledger.Reports {
                 this[this.tableLedgerAccountSheetCollector.CreditAmountColumn] = global::System.Convert.DBNull;
             }
             
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheetCollector.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'LedgerAccountSheetCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheetCollector.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableLedgerAccountSheetCollector.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableLedgerAccountSheetCollector.CodeColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LedgerItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheetCollector.LedgerItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerItemId\' in table \'LedgerAccountSheetCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheetCollector.LedgerItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerItemIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheetCollector.LedgerItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerItemIdNull() {
+                this[this.tableLedgerAccountSheetCollector.LedgerItemIdColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheetCollector.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'LedgerAccountSheetCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheetCollector.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableLedgerAccountSheetCollector.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableLedgerAccountSheetCollector.ValueColumn] = global::System.Convert.DBNull;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheetCollector.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'LedgerAccountSheetCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheetCollector.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheetCollector.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableLedgerAccountSheetCollector.AmountColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2890,6 +3038,10 @@ namespace RalbeRio.Ledger.Reports.AccountSheetCollectorReportsDataSetTableAdapte
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LedgerAccountSheetCollector";
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("LedgerItemId", "LedgerItemId");
+            tableMapping.ColumnMappings.Add("Code", "Code");
             tableMapping.ColumnMappings.Add("AccountId", "AccountId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
@@ -2910,7 +3062,7 @@ namespace RalbeRio.Ledger.Reports.AccountSheetCollectorReportsDataSetTableAdapte
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id AS AccountId, l.SrcAvatarId, lic.CollectorId, c.Name AS CollectorName, lic.CategoryId, SUM(CASE WHEN li.Side = 1 THEN lic.Amount ELSE 0 END) AS DebitAmount, SUM(CASE WHEN li.Side = -1 THEN lic.Amount ELSE 0 END) AS CreditAmount FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId LEFT JOIN dbo.AccountName an ON an.AccountId = a.Id AND an.LanguageId = ISNULL((SELECT TOP 1 x.LanguageId FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @LanguageId), @DefLanguageId) INNER JOIN dbo.LedgerItemCollector lic ON lic.LedgerItemId = li.Id INNER JOIN dbo.Collector c ON c.Id = lic.CollectorId WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND (@CurrencyId = '' OR li.CurrencyId = @CurrencyId) AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@FromAccountName = '' OR a.Code >= @FromAccountName) AND (@ToAccountName = '' OR a.Code <= @ToAccountName) GROUP BY a.Id, a.Code, l.SrcAvatarId, lic.CollectorId, c.Name, lic.CategoryId ORDER BY a.Code, l.SrcAvatarId, c.Name";
+            this._commandCollection[0].CommandText = "SELECT a.Id AS AccountId, a.Code, l.SrcAvatarId, li.Id AS LedgerItemId, lic.CollectorId, COALESCE(cn.Value, dcn.Value) AS CollectorName, COALESCE(cn.Value, dcn.Value) AS [Value], lic.CategoryId, CASE WHEN li.Side = 1 THEN lic.Amount ELSE 0 END AS DebitAmount, CASE WHEN li.Side = -1 THEN lic.Amount ELSE 0 END AS CreditAmount, li.Side * lic.Amount AS Amount FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId INNER JOIN dbo.Account a ON a.Id = li.AccountId INNER JOIN dbo.LedgerItemCollector lic ON lic.LedgerItemId = li.Id LEFT JOIN dbo.CollectorName cn ON cn.CollectorId = lic.CollectorId AND cn.LanguageId = @LanguageId LEFT JOIN dbo.CollectorName dcn ON dcn.CollectorId = lic.CollectorId AND dcn.LanguageId = @DefLanguageId WHERE l.TaxYearId = @TaxYearId AND l.LayerId = @LayerId AND l.IsActive = 1 AND (@FromDate IS NULL OR l.BookingDate >= @FromDate) AND (@ToDate IS NULL OR l.BookingDate <= @ToDate) AND (@CurrencyId = '' OR li.CurrencyId = @CurrencyId) AND (@AccountId IS NULL OR a.Id = @AccountId) AND (@FromAccountName = '' OR (CHARINDEX('%', @FromAccountName) > 0 AND a.Code LIKE @FromAccountName) OR (CHARINDEX('%', @FromAccountName) = 0 AND a.Code >= @FromAccountName)) AND (@ToAccountName = '' OR a.Code <= @ToAccountName) ORDER BY a.Code, l.BookingDate, li.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -7,8 +7,8 @@ namespace Jalsanex.MCPAgent
 {
    /// <summary>
    /// The agent as a Windows service, or in the foreground in interactive (console) mode: loads
-   /// the options and the envelope key, registers the key with the gateway and serves the admin
-   /// pipe until stopped.
+   /// the options and the envelope key, registers the key with the gateway, serves the admin pipe
+   /// until stopped and keeps the sessions' worker processes (Workers).
    /// </summary>
    internal sealed class AgentService : ServiceBase
    {
@@ -16,6 +16,11 @@ namespace Jalsanex.MCPAgent
       private CancellationTokenSource mStop;
       private EnvelopeKeyStore mKeyStore;
       private AgentProvisioningClient mClient;
+
+      /// <summary>
+      /// The worker processes of the open sessions; all of them end when the agent stops.
+      /// </summary>
+      public WorkerPool Workers { get; private set; }
 
       public AgentService(bool interactive)
       {
@@ -47,6 +52,7 @@ namespace Jalsanex.MCPAgent
             + " channel(s), envelope key " + options.EnvelopeKeyPath + ".");
          mKeyStore = EnvelopeKeyStore.LoadOrCreate(options.EnvelopeKeyPath);
          mClient = new AgentProvisioningClient(options);
+         Workers = new WorkerPool(options);
          AdminPipeServer server = new AdminPipeServer(new AgentAdminOperations(options, mClient, mKeyStore));
          mStop = new CancellationTokenSource();
          Running = RunAsync(server, mStop.Token);
@@ -62,6 +68,7 @@ namespace Jalsanex.MCPAgent
          catch (AggregateException)
          {
          }
+         Workers.Dispose();
          mClient.Dispose();
          mKeyStore.Dispose();
          AgentLog.Info("MCP agent stopped.");

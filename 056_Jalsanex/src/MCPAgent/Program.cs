@@ -8,7 +8,7 @@ namespace Jalsanex.MCPAgent
    {
       /// <summary>
       /// Without arguments the service control manager runs the agent; --console runs it in the
-      /// foreground until Enter is pressed.
+      /// foreground with one worker session on the console, until an empty line.
       /// </summary>
       private static int Main(string[] args)
       {
@@ -30,8 +30,29 @@ namespace Jalsanex.MCPAgent
             Console.Error.WriteLine("MCP agent could not start: " + exception.GetType().Name + ": " + exception.Message);
             return 1;
          }
-         Console.WriteLine("MCP agent running in console mode; press Enter to stop.");
-         Task input = Task.Run(() => Console.ReadLine());
+         Console.WriteLine("MCP agent running in console mode; a worker session is open on this console: "
+            + "each line typed goes to it as a request, its answers are printed; an empty line stops.");
+         WorkerSession session = null;
+         try
+         {
+            session = service.Workers.Open("console");
+            Task.Run(() =>
+            {
+               string answer;
+               while ((answer = session.Output.ReadLine()) != null)
+                  Console.WriteLine(answer);
+            });
+         }
+         catch (Exception exception)
+         {
+            AgentLog.Error("Worker session console could not start.", exception);
+         }
+         Task input = Task.Run(() =>
+         {
+            string line;
+            while (!string.IsNullOrEmpty(line = Console.ReadLine()))
+               session?.Send(line);
+         });
          Task.WaitAny(service.Running, input);
          bool failed = service.Running.IsFaulted;
          service.Stop();

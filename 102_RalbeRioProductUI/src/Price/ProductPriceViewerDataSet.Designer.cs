@@ -2258,6 +2258,8 @@ namespace RalbeRio.Product.Price {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsDefault;
+            
             private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2297,6 +2299,13 @@ namespace RalbeRio.Product.Price {
                     return this.columnName;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -2359,6 +2368,7 @@ namespace RalbeRio.Product.Price {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2371,6 +2381,8 @@ namespace RalbeRio.Product.Price {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(global::System.Boolean), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2474,6 +2486,31 @@ namespace RalbeRio.Product.Price {
                 this[this.tablePriceType.NameColumn] = global::System.Convert.DBNull;
             }
             
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePriceType.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PriceType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePriceType.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tablePriceType.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tablePriceType.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3770,6 +3807,7 @@ namespace RalbeRio.Product.Price.ProductPriceViewerDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PriceType";
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
@@ -3785,7 +3823,7 @@ namespace RalbeRio.Product.Price.ProductPriceViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, [Name] FROM dbo.PriceType ORDER BY [Name]";
+            this._commandCollection[0].CommandText = "SELECT Id, [Name], IsDefault FROM dbo.PriceType ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

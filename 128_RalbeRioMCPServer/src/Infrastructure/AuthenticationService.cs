@@ -167,7 +167,7 @@ namespace RalbeRio.MCPServer.Infrastructure
                 RalbeRio.Login.UserLoginResult.Value loginResult =
                     RalbeRio.Login.ContoUser.Login((Guid)active[0]["APIKey"]);
 
-                if (loginResult != RalbeRio.Login.UserLoginResult.Value.OK)
+                if (loginResult != RalbeRio.Login.UserLoginResult.Value.Success)
                 {
                     mLogger.Info("Authentication failed: LOGIN_FAILED for company " + companyId + ", result " + loginResult.ToString());
                     return AuthenticationResult.Failure("LOGIN_FAILED",
@@ -186,7 +186,16 @@ namespace RalbeRio.MCPServer.Infrastructure
 
         private static string GetCurrentWindowsSidToken()
         {
-            string sid = WindowsIdentity.GetCurrent()?.User?.Value;
+            string sid;
+            try
+            {
+                sid = WindowsIdentity.GetCurrent()?.User?.Value;
+            }
+            catch (NotImplementedException)
+            {
+                // A platform without Windows SIDs (Mono) cannot read one either.
+                return null;
+            }
             if (string.IsNullOrWhiteSpace(sid))
             {
                 return null;

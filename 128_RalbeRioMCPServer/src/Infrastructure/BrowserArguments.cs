@@ -88,7 +88,7 @@ namespace RalbeRio.MCPServer.Infrastructure
             return string.IsNullOrEmpty(str) ? null : str;
         }
 
-        public int GetInt32(string name, int defaultValue)
+        public int GetInt32(string name, int defaultValue = 0)
         {
             var value = GetNullableInt32(name);
             return value.HasValue ? value.Value : defaultValue;
@@ -116,7 +116,7 @@ namespace RalbeRio.MCPServer.Infrastructure
             catch { throw new BrowserException("BROWSER_PARAMETER_INVALID", "A(z) " + name + " paraméter értéke nem szám."); }
         }
 
-        public bool GetBoolean(string name, bool defaultValue)
+        public bool GetBoolean(string name, bool defaultValue = false)
         {
             object value;
             // Only a missing or null value returns the default here. Blank strings are handled

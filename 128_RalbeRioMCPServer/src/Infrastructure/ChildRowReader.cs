@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Jalsanex.Db;
+using RalbeRio.Data;
 using RalbeRio.MCPServer.Tools.Results;
 
 namespace RalbeRio.MCPServer.Infrastructure

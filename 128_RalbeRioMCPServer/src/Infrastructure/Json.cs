@@ -18,6 +18,14 @@ namespace RalbeRio.MCPServer.Infrastructure
             return Serializer.Serialize(value);
         }
 
+        /// <summary>
+        /// Any JSON value: objects as Dictionary&lt;string, object&gt;, arrays as object[].
+        /// </summary>
+        public static object DeserializeObject(string json)
+        {
+            return Serializer.DeserializeObject(json);
+        }
+
         public static T Deserialize<T>(string json)
         {
             return Serializer.Deserialize<T>(json);

@@ -41,7 +41,7 @@ internal static class RowLimits
    /// Returns null when the count fits. Otherwise it returns a failure result instead of
    /// truncating, because a truncated report would misstate totals.
    /// </summary>
-   public static object RequireWithinLimit( McpRuntimeContext context, int actualCount, int maxRows, string narrowHint )
+   public static ToolResult RequireWithinLimit( McpRuntimeContext context, int actualCount, int maxRows, string narrowHint )
    {
       if( actualCount <= maxRows )
       {

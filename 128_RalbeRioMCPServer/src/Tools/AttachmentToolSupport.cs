@@ -53,23 +53,23 @@ namespace RalbeRio.MCPServer.Tools
             TableType attachmentType;
             switch (tableType)
             {
-                case TableType.Invoice: fileColumnSql = "SELECT InvoiceFileId FROM dbo.Invoice WHERE AvatarId = @AvatarId"; attachmentType = TableType.InvoiceAttachment; break;
-                case TableType.FinanceReceivable: fileColumnSql = "SELECT FinanceReceivableFileId FROM dbo.FinanceReceivable WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceReceivableAttachment; break;
-                case TableType.FinancePayable: fileColumnSql = "SELECT FinancePayableFileId FROM dbo.FinancePayable WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinancePayableAttachment; break;
-                case TableType.FinanceCash: fileColumnSql = "SELECT FinanceCashFileId FROM dbo.FinanceCash WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceCashAttachment; break;
-                case TableType.FinanceBank: fileColumnSql = "SELECT FinanceBankFileId FROM dbo.FinanceBank WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceBankAttachment; break;
-                case TableType.Offer: fileColumnSql = "SELECT OfferFileId FROM dbo.Offer WHERE AvatarId = @AvatarId"; attachmentType = TableType.OfferAttachment; break;
-                case TableType.Order: fileColumnSql = "SELECT OrderFileId FROM dbo.[Order] WHERE AvatarId = @AvatarId"; attachmentType = TableType.OrderAttachment; break;
-                case TableType.Completion: fileColumnSql = "SELECT CompletionFileId FROM dbo.Completion WHERE AvatarId = @AvatarId"; attachmentType = TableType.CompletionAttachment; break;
-                case TableType.StockMove: fileColumnSql = "SELECT StockVoucherFileId FROM dbo.StockMove WHERE AvatarId = @AvatarId"; attachmentType = TableType.StockVoucherAttachment; break;
-                case TableType.Worksheet: fileColumnSql = "SELECT WorksheetFileId FROM dbo.Worksheet WHERE AvatarId = @AvatarId"; attachmentType = TableType.WorksheetAttachment; break;
-                case TableType.FinanceMixed: fileColumnSql = "SELECT FinanceMixedFileId FROM dbo.FinanceMixed WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceMixedAttachment; break;
-                case TableType.Prepayment: fileColumnSql = "SELECT PrepaymentFileId FROM dbo.Prepayment WHERE AvatarId = @AvatarId"; attachmentType = TableType.PrepaymentAttachment; break;
-                case TableType.Contract: fileColumnSql = "SELECT ContractVoucherFileId FROM dbo.Contract WHERE AvatarId = @AvatarId"; attachmentType = TableType.ContractAttachment; break;
+                case TableType.Invoice: fileColumnSql = "SELECT InvoiceFileId FROM dbo.Invoice WHERE AvatarId = @AvatarId"; attachmentType = TableType.InvoiceFile; break;
+                case TableType.FinanceReceivable: fileColumnSql = "SELECT FinanceReceivableFileId FROM dbo.FinanceReceivable WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceReceivableFile; break;
+                case TableType.FinancePayable: fileColumnSql = "SELECT FinancePayableFileId FROM dbo.FinancePayable WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinancePayableFile; break;
+                case TableType.FinanceCash: fileColumnSql = "SELECT FinanceCashFileId FROM dbo.FinanceCash WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceCashFile; break;
+                case TableType.FinanceBank: fileColumnSql = "SELECT FinanceBankFileId FROM dbo.FinanceBank WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceBankFile; break;
+                case TableType.Offer: fileColumnSql = "SELECT OfferFileId FROM dbo.Offer WHERE AvatarId = @AvatarId"; attachmentType = TableType.OfferFile; break;
+                case TableType.Order: fileColumnSql = "SELECT OrderFileId FROM dbo.[Order] WHERE AvatarId = @AvatarId"; attachmentType = TableType.OrderFile; break;
+                case TableType.Completion: fileColumnSql = "SELECT CompletionFileId FROM dbo.Completion WHERE AvatarId = @AvatarId"; attachmentType = TableType.CompletionFile; break;
+                case TableType.StockMove: fileColumnSql = "SELECT StockVoucherFileId FROM dbo.StockMove WHERE AvatarId = @AvatarId"; attachmentType = TableType.StockVoucherFile; break;
+                case TableType.Worksheet: fileColumnSql = "SELECT WorksheetFileId FROM dbo.Worksheet WHERE AvatarId = @AvatarId"; attachmentType = TableType.WorksheetFile; break;
+                case TableType.FinanceMixed: fileColumnSql = "SELECT FinanceMixedFileId FROM dbo.FinanceMixed WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinanceMixedFile; break;
+                case TableType.Prepayment: fileColumnSql = "SELECT PrepaymentFileId FROM dbo.Prepayment WHERE AvatarId = @AvatarId"; attachmentType = TableType.PrepaymentFile; break;
+                case TableType.Contract: fileColumnSql = "SELECT ContractVoucherFileId FROM dbo.Contract WHERE AvatarId = @AvatarId"; attachmentType = TableType.ContractVoucherFile; break;
                 // A stock move item resolves through the same StockMove query and attachment type
                 // as StockMove, so both share one voucher file right.
-                case TableType.StockMoveItem: fileColumnSql = "SELECT StockVoucherFileId FROM dbo.StockMove WHERE AvatarId = @AvatarId"; attachmentType = TableType.StockVoucherAttachment; break;
-                case TableType.FinancePayableRegister: fileColumnSql = "SELECT FinancePayableRegisterVoucherFileId FROM dbo.FinancePayableRegister WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinancePayableRegisterAttachment; break;
+                case TableType.Move: fileColumnSql = "SELECT StockVoucherFileId FROM dbo.StockMove WHERE AvatarId = @AvatarId"; attachmentType = TableType.StockVoucherFile; break;
+                case TableType.FinancePayableRegister: fileColumnSql = "SELECT FinancePayableRegisterVoucherFileId FROM dbo.FinancePayableRegister WHERE AvatarId = @AvatarId"; attachmentType = TableType.FinancePayableRegisterVoucherFile; break;
                 // Any document type not listed here is refused instead of being allowed without a
                 // check.
                 default: return ToolResult.Failure("QUERY_FORBIDDEN", "A csatolmány tool nem használható ehhez a dokumentumtípushoz.");

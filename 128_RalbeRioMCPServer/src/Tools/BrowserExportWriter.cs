@@ -155,7 +155,7 @@ namespace RalbeRio.MCPServer.Tools
                     }
                 }
 
-                workbook.SaveDocument(filePath, DocumentFormat.Xlsx);
+                workbook.SaveDocument(filePath, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
             }
         }
 
@@ -163,7 +163,7 @@ namespace RalbeRio.MCPServer.Tools
         /// Row 0 is a bold header, and data starts at row 1. With null columns the sheet stays
         /// empty; with null rows only the header is written.
         /// </summary>
-        private static void FillSheet(Worksheet sheet, IList<BrowserColumnDto> columns, IList<Dictionary<string, object>> rows)
+        private static void FillSheet(DevExpress.Spreadsheet.Worksheet sheet, IList<BrowserColumnDto> columns, IList<Dictionary<string, object>> rows)
         {
             if (columns == null)
             {

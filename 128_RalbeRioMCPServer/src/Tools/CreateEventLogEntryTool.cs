@@ -134,8 +134,7 @@ namespace RalbeRio.MCPServer.Tools
                             partnerId: request.partnerId.HasValue && request.partnerId.Value > 0 ? request.partnerId.Value : 0,
                             departmentId: request.departmentId.HasValue && request.departmentId.Value > 0 ? request.departmentId.Value : 1,
                             contactId: request.contactId.HasValue && request.contactId.Value > 0 ? request.contactId.Value : 0,
-                            sendMail: true,
-                            initiator: EventLogInitiator.Value.Mcp);
+                            initiator: EventLogInitiator.Value.AiAssistant);
 
                         // The date is set after the entry is created and before Save, so it
                         // overrides whatever AddEventLogEntry put there.
@@ -159,7 +158,7 @@ namespace RalbeRio.MCPServer.Tools
                         {
                             eventLogId = eventLogId,
                             avatarId = avatarId,
-                            initiator = (int)EventLogInitiator.Value.Mcp,
+                            initiator = (int)EventLogInitiator.Value.AiAssistant,
                             initiatorName = "AI assistant",
                             // The stored name is shorter when the column cut it.
                             nameTruncated = storedName.Length < name.Length

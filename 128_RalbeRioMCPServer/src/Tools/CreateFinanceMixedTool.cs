@@ -297,7 +297,7 @@ namespace RalbeRio.MCPServer.Tools
 						// Only a stored outcome commits. A rejection or an unresolved journal
 						// rolls back, so nothing the importer wrote so far survives a refused
 						// call.
-						var accepted = result.Outcome == MixedImportOutcome.Stored;
+						var accepted = result.Outcome == MixedImportOutcome.Created;
 
 						if (accepted)
 						{
@@ -442,12 +442,12 @@ namespace RalbeRio.MCPServer.Tools
 		/// </summary>
 		private static string DescribeOutcome(MixedImportOutcome outcome)
 		{
-			if (outcome == MixedImportOutcome.Stored)
+			if (outcome == MixedImportOutcome.Created)
 			{
 				return "created";
 			}
 
-			if (outcome == MixedImportOutcome.JournalNotFound)
+			if (outcome == MixedImportOutcome.FileNotResolved)
 			{
 				return "file_not_resolved";
 			}

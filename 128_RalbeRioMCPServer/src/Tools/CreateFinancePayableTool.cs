@@ -455,7 +455,7 @@ namespace RalbeRio.MCPServer.Tools
 							payload.FinancePayableItemCollectors.Add(new FinancePayableItemCollectorDto
 							{
 								SrcFinanceLinkId = sequence,
-								CollectorCode = Trim(collector.collectorCode),
+								CollectorName = Trim(collector.collectorCode),
 								Amount = collector.amount,
 								Percent = collector.percent,
 								IsPercent = collector.isPercent,
@@ -607,7 +607,7 @@ namespace RalbeRio.MCPServer.Tools
 			}
 		}
 
-		internal static List<ImportLogEntryDto> MapEntries(IList<ImportLogEntry> entries)
+		internal static List<ImportLogEntryDto> MapEntries(IList<StructuredImportLogEntry> entries)
 		{
 			List<ImportLogEntryDto> mapped = new List<ImportLogEntryDto>();
 			if (entries == null)
@@ -615,13 +615,13 @@ namespace RalbeRio.MCPServer.Tools
 				return mapped;
 			}
 
-			foreach (ImportLogEntry entry in entries)
+			foreach (StructuredImportLogEntry entry in entries)
 			{
 				mapped.Add(new ImportLogEntryDto
 				{
 					severity = entry.Severity == ImportLogSeverity.Error ? "error" : "warning",
 					field = entry.FieldName,
-					value = entry.FieldValue,
+					value = entry.Value,
 					reason = entry.Reason
 				});
 			}
@@ -642,7 +642,7 @@ namespace RalbeRio.MCPServer.Tools
 				mapped.Add(new AppliedDefaultDto
 				{
 					field = entry.FieldName,
-					value = entry.AppliedValue,
+					value = entry.Value,
 					source = entry.Source
 				});
 			}

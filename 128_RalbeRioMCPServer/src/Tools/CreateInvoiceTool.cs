@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using RalbeRio.Invoice.IXROTIX;
 
-using RalbeRio.MCPServer.Abstractions;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Models;
 using RalbeRio.MCPServer.Tools.Requests;

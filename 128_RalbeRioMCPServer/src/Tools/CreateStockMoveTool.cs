@@ -206,7 +206,7 @@ namespace RalbeRio.MCPServer.Tools
                         // Only Draft counts as success. Rejected, FileNotResolved and any other
                         // outcome roll back, so the importer can write freely and still leave
                         // nothing behind.
-                        bool createdDraft = result.Outcome == StockMoveImportOutcome.Draft;
+                        bool createdDraft = result.Outcome == StockMoveImportOutcome.Created;
 
                         if (createdDraft)
                             transaction.Commit();
@@ -297,7 +297,7 @@ namespace RalbeRio.MCPServer.Tools
         {
             switch (outcome)
             {
-                case StockMoveImportOutcome.Draft:
+                case StockMoveImportOutcome.Created:
                     return "created";
                 case StockMoveImportOutcome.FileNotResolved:
                     return "file_not_resolved";

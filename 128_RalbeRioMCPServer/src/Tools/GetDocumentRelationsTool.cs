@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RalbeRio.Data;
-using RalbeRio.Data.Avatar;
+using static RalbeRio.Data.Avatar;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Models;
 using RalbeRio.MCPServer.Tools.Requests;

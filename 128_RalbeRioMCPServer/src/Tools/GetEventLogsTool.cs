@@ -158,7 +158,7 @@ namespace RalbeRio.MCPServer.Tools
                         0,
                         filter.Text,
                         0,
-                        null);
+                        0);
                 }
 
                 // Exceeding the limit fails the whole call rather than truncating, so the caller
@@ -244,21 +244,21 @@ namespace RalbeRio.MCPServer.Tools
         {
             if (string.IsNullOrWhiteSpace(value))
             {
-                return SqlFilter.Value.CONTAINS;
+                return SqlFilter.Value.Contains;
             }
 
             switch (value.Trim().ToLowerInvariant())
             {
                 case "begins":
-                    return SqlFilter.Value.BEGINS;
+                    return SqlFilter.Value.Begins;
                 case "exact":
-                    return SqlFilter.Value.EXACT;
+                    return SqlFilter.Value.Exact;
                 case "ends":
-                    return SqlFilter.Value.ENDS;
+                    return SqlFilter.Value.Ends;
                 case "contains":
-                    return SqlFilter.Value.CONTAINS;
+                    return SqlFilter.Value.Contains;
                 case "custom":
-                    return SqlFilter.Value.CUSTOM;
+                    return SqlFilter.Value.Custom;
                 default:
                     throw new ArgumentException(
                         "textFilterType must be begins, exact, ends, contains or custom.");

@@ -7,6 +7,7 @@ using RalbeRio.MCPServer.Tools.Requests;
 using RalbeRio.MCPServer.Tools.Results;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {

@@ -8,6 +8,7 @@ using RalbeRio.MCPServer.Tools.Requests;
 using RalbeRio.MCPServer.Tools.Results;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using LedgerExtractDataSetTableAdapters = RalbeRio.Ledger.LedgerExtractDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {
@@ -208,20 +209,20 @@ namespace RalbeRio.MCPServer.Tools
         private static SqlFilter.Value GetAccountFilterType(string value)
         {
             if (string.IsNullOrWhiteSpace(value))
-                return SqlFilter.Value.AccountCodeBeginsWith;
+                return SqlFilter.Value.Begins;
 
             switch (value.Trim().ToLowerInvariant())
             {
                 case "begins":
-                    return SqlFilter.Value.AccountCodeBeginsWith;
+                    return SqlFilter.Value.Begins;
                 case "exact":
-                    return SqlFilter.Value.AccountCodeExactMatch;
+                    return SqlFilter.Value.Exact;
                 case "ends":
-                    return SqlFilter.Value.AccountCodeEndsWith;
+                    return SqlFilter.Value.Ends;
                 case "contains":
-                    return SqlFilter.Value.AccountCodeContains;
+                    return SqlFilter.Value.Contains;
                 case "custom":
-                    return SqlFilter.Value.AccountCodeCustomLikeExpression;
+                    return SqlFilter.Value.Custom;
                 default:
                     throw new ArgumentException("accountFilterType must be begins, exact, ends, contains or custom.");
             }

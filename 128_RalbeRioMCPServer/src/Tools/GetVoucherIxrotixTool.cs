@@ -179,7 +179,7 @@ namespace RalbeRio.MCPServer.Tools
 						{
 							// An invoice is looked up by its number alone; taxYearName, fileName
 							// and ordinalNumber are ignored for this type.
-							if (!InvoiceIxrotixReader.TryFindIdByVoucherNum(request.voucherNum, connection, transaction, ref voucherId))
+							if (!InvoiceIxrotixReader.TryFindIdByVoucherNum(request.voucherNum, connection, transaction, out voucherId))
 							{
 								transaction.Rollback();
 								return ToolResult.Failure("DOCUMENT_NOT_FOUND",
@@ -254,7 +254,7 @@ namespace RalbeRio.MCPServer.Tools
 			// Any outcome not listed falls back to INVALID_ARGUMENTS with the reader's reason.
 			switch (result.Outcome)
 			{
-				case IxrotixReadOutcome.Found:
+				case IxrotixReadOutcome.Success:
 					return ToolResult.Success(new VoucherIxrotixResultDto
 					{
 						voucherType = voucherType,
@@ -262,7 +262,7 @@ namespace RalbeRio.MCPServer.Tools
 						voucher = result.Dto,
 						collectorCodesResolved = result.CollectorCodesResolved
 					});
-				case IxrotixReadOutcome.Forbidden:
+				case IxrotixReadOutcome.NotPermitted:
 					return ToolResult.Failure("QUERY_FORBIDDEN", result.Reason);
 				case IxrotixReadOutcome.NotFound:
 					return ToolResult.Failure("DOCUMENT_NOT_FOUND", result.Reason);

@@ -96,7 +96,7 @@ internal sealed class ListAttachmentsTool(McpRuntimeContext context) : IDranenex
                 ORDER BY fs.[Name], fs.Id
                 """,
                 new Dictionary<string, object?> { ["@AvatarId"] = request.avatarId },
-                maxRows: 100);
+                commandTimeout: 100);
 
             var attachments = new List<AttachmentDto>();
             // The null-forgiving operator assumes GetDataTable returns a table here; a null would

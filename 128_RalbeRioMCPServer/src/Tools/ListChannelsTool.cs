@@ -6,6 +6,7 @@ using RalbeRio.MCPServer.Models;
 using RalbeRio.MCPServer.Tools.Results;
 using RalbeRio.Partner.Browsers;
 using Jalsanex.Db;
+using ContactBrowserDataSetTableAdapters = RalbeRio.Partner.Browsers.ContactBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {

@@ -6,6 +6,7 @@ using RalbeRio.MCPServer.Models;
 using RalbeRio.MCPServer.Tools.Results;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.Product.Price;
+using ProductPriceViewerDataSetTableAdapters = RalbeRio.Product.Price.ProductPriceViewerDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {

@@ -7,6 +7,7 @@ using RalbeRio.MCPServer.Tools.Requests;
 using RalbeRio.MCPServer.Tools.Results;
 using RalbeRio.Stock;
 using Jalsanex.Db;
+using StockMoveBrowserDataSetTableAdapters = RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Models;

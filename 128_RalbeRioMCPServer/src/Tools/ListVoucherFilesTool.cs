@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using RalbeRio.Contract.Browsers;
+using WelnoLix;
 using WelnoLix.Browsers;
 using RalbeRio.Invoice;
 using RalbeRio.Login;
@@ -13,6 +14,19 @@ using RalbeRio.Sales;
 using RalbeRio.Stock;
 using RalbeRio.Worksheet;
 using Jalsanex.Db;
+using CompletionBrowserDataSetTableAdapters = RalbeRio.Sales.CompletionBrowserDataSetTableAdapters;
+using ContractBrowserDataSetTableAdapters = RalbeRio.Contract.Browsers.ContractBrowserDataSetTableAdapters;
+using FinanceBankBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters;
+using FinanceCashBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters;
+using FinanceMixedBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters;
+using FinancePayableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters;
+using FinanceReceivableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters;
+using InvoiceBrowserDataSetTableAdapters = RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters;
+using OfferBrowserDataSetTableAdapters = RalbeRio.Sales.OfferBrowserDataSetTableAdapters;
+using OrderBrowserDataSetTableAdapters = RalbeRio.Sales.OrderBrowserDataSetTableAdapters;
+using PrepaymentBrowserDataSetTableAdapters = WelnoLix.PrepaymentBrowserDataSetTableAdapters;
+using StockMoveBrowserDataSetTableAdapters = RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters;
+using WorksheetBrowserDataSetTableAdapters = RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Tools
 {
@@ -287,8 +301,8 @@ namespace RalbeRio.MCPServer.Tools
                         new WorksheetBrowserDataSetTableAdapters.WorksheetFileTableAdapter();
                     ConnectionManager.SetTableAdapterConnection(adapter, conn, null,
                         1000);
-                    // The middle parameter is passed as null, so it is not narrowed here.
-                    adapter.Fill(dataSet.WorksheetFile, request.taxYearId.Value, null, userId);
+                    // The overload without the simple/normal flag, so it is not narrowed here.
+                    adapter.Fill(dataSet.WorksheetFile, request.taxYearId.Value, userId);
                     return dataSet.WorksheetFile;
                 }
                 case "contract":

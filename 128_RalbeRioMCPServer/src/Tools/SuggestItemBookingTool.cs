@@ -54,8 +54,8 @@ namespace RalbeRio.MCPServer.Tools
                         {
                             { "itemDescription", new Dictionary<string, object> { { "type", "string" }, { "description", "Required. The invoice line text to look up, exactly as it appears on the invoice." } } },
                             { "partnerId", new Dictionary<string, object> { { "type", "integer" }, { "description", "Optional partner id. When given, the exact-match lookup is narrowed to that partner first, which is more reliable. Without it the lookup runs across all partners." } } },
-                            { "side", new Dictionary<string, object> { { "type", "string" }, { "description", "Which side to learn from: 'payable' (supplier invoices, default) or 'receivable' (outgoing invoices)." }, { "enum", new[] { "payable", "receivable" } }, { "default", "payable" } } },
-                            { "taxYearNum", new Dictionary<string, object> { { "type", "integer" }, { "description", "Tax year number for resolving the returned ids, for example 2026. Default: current calendar year. The lookup itself always uses the whole history." } } }
+                            { "documentSide", new Dictionary<string, object> { { "type", "string" }, { "description", "Which side to learn from: 'payable' (supplier invoices, default) or 'receivable' (outgoing invoices)." }, { "enum", new[] { "payable", "receivable" } }, { "default", "payable" } } },
+                            { "yearNum", new Dictionary<string, object> { { "type", "integer" }, { "description", "Tax year number for resolving the returned ids, for example 2026. Default: current calendar year. The lookup itself always uses the whole history." } } }
                         }
                     },
                     { "required", new[] { "itemDescription" } }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using RalbeRio.Link.Task;
+using TaskControlDataSetTableAdapters = RalbeRio.Link.Task.TaskControlDataSetTableAdapters;
 using RalbeRio.Login;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Models;

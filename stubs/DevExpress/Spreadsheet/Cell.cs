@@ -23,5 +23,11 @@ namespace DevExpress.Spreadsheet
 		}
 
 		public SpreadsheetFont Font { get; private set; }
+
+		public string NumberFormat
+		{
+			get { return cell.Style.NumberFormat.Format; }
+			set { cell.Style.NumberFormat.Format = value; }
+		}
 	}
 }

@@ -15,6 +15,14 @@ namespace DevExpress.Spreadsheet
 			this.sheet = sheet;
 		}
 
+		/// <summary>
+		/// The cell at a zero-based row and column.
+		/// </summary>
+		public Cell this[int rowIndex, int columnIndex]
+		{
+			get { return new Cell(sheet.Cell(rowIndex + 1, columnIndex + 1)); }
+		}
+
 		public Cell this[string reference]
 		{
 			get { return new Cell(sheet.Cell(reference)); }

@@ -17,5 +17,25 @@ namespace DevExpress.Spreadsheet
 		{
 			return new CellValue(text);
 		}
+
+		public static implicit operator CellValue(System.DateTime value)
+		{
+			return new CellValue(value);
+		}
+
+		public static implicit operator CellValue(bool value)
+		{
+			return new CellValue(value);
+		}
+
+		public static implicit operator CellValue(double value)
+		{
+			return new CellValue(value);
+		}
+
+		public static implicit operator CellValue(decimal value)
+		{
+			return new CellValue(value);
+		}
 	}
 }

@@ -52,6 +52,14 @@ namespace DevExpress.Spreadsheet
 			return true;
 		}
 
+		/// <summary>
+		/// Starts an empty workbook with one sheet, dropping what was loaded.
+		/// </summary>
+		public void CreateNewDocument()
+		{
+			Open(null);
+		}
+
 		public void SaveDocument(string fileName, DocumentFormat format)
 		{
 			if (format != DocumentFormat.Xlsx)

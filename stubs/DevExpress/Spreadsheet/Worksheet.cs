@@ -19,6 +19,12 @@ namespace DevExpress.Spreadsheet
 			Columns = new ColumnCollection(sheet);
 		}
 
+		public string Name
+		{
+			get { return sheet.Name; }
+			set { sheet.Name = value; }
+		}
+
 		public RowCollection Rows { get; private set; }
 
 		public ColumnCollection Columns { get; private set; }

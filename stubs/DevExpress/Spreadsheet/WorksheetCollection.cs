@@ -26,6 +26,14 @@ namespace DevExpress.Spreadsheet
 			get { return new Worksheet(workbook.Worksheet(name)); }
 		}
 
+		/// <summary>
+		/// Appends a sheet (named SheetN, as the first one) and returns it.
+		/// </summary>
+		public Worksheet Add()
+		{
+			return new Worksheet(workbook.AddWorksheet("Sheet" + (workbook.Worksheets.Count + 1)));
+		}
+
 		public bool Contains(string name)
 		{
 			IXLWorksheet sheet;

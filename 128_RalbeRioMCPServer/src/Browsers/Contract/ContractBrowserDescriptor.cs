@@ -148,7 +148,7 @@ namespace RalbeRio.MCPServer.Browsers.Contract
                     arguments.GetInt32("partnerId", 0), ContoUser.Id);
                 // Custom properties become extra columns named after each property; this must run
                 // after the fill, since it pivots onto the rows just loaded.
-                var propertyColumns = ds.LoadPivotColumns(connection, PropertyColumnNaming.Name);
+                var propertyColumns = ds.LoadPivotColumns(connection, PropertyColumnNaming.PropertyName);
                 // MaxRows, not the fetched count, bounds the returned rows.
                 return BrowserResultMapper.Map(Key, ds.Contract, arguments.MaxRows, ColumnEnums, propertyColumns);
             }

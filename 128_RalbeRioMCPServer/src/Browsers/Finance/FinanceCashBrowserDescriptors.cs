@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using WelnoLix.FinanceUtils;
+using static WelnoLix.FinanceUtils;
 using RalbeRio.MCPServer.Infrastructure;
 
 namespace RalbeRio.MCPServer.Browsers.Finance
@@ -23,8 +23,8 @@ namespace RalbeRio.MCPServer.Browsers.Finance
 		/// The Income to Expense pair spans both directions, so finalized receipts and payments are
 		/// listed together before the direction filter narrows them.
 		/// </summary>
-		protected override FinanceCashTypes FromType => FinanceCashTypes.Income;
-		protected override FinanceCashTypes ToType => FinanceCashTypes.Expense;
+		protected override FinanceCashTypes FromType => FinanceCashTypes.Approved; // 1..2, the range 075's finalized cash browser passes
+		protected override FinanceCashTypes ToType => (FinanceCashTypes)2;
 		protected override bool IsDraft => false;
 
 		public override IReadOnlyList<BrowserParameter> Parameters => ParameterList;

@@ -78,17 +78,17 @@ namespace RalbeRio.MCPServer.Browsers.Finance
 					range.FromVoucherDate = fromDate;
 					range.ToVoucherDate = toDateEod;
 					break;
-				case FinanceDates.Value.DueDate:
+				case FinanceDates.Value.Due:
 					range.FromDueDate = fromDate;
 					range.ToDueDate = toDateEod;
 					break;
 				// The "completion" parameter value maps to this enum member; the parameter name
 				// and the enum name differ on purpose of the mapping below.
-				case FinanceDates.Value.Scot:
+				case FinanceDates.Value.Completion:
 					range.FromCompletionDate = fromDate;
 					range.ToCompletionDate = toDateEod;
 					break;
-				case FinanceDates.Value.Fulfillment:
+				case FinanceDates.Value.Fulfilment:
 					range.FromFulfilmentDate = fromDate;
 					range.ToFulfilmentDate = toDateEod;
 					break;
@@ -108,9 +108,9 @@ namespace RalbeRio.MCPServer.Browsers.Finance
 			{
 				case "booking": return FinanceDates.Value.Booking;
 				case "voucher": return FinanceDates.Value.Voucher;
-				case "due": return FinanceDates.Value.DueDate;
-				case "completion": return FinanceDates.Value.Scot;
-				case "fulfilment": return FinanceDates.Value.Fulfillment;
+				case "due": return FinanceDates.Value.Due;
+				case "completion": return FinanceDates.Value.Completion;
+				case "fulfilment": return FinanceDates.Value.Fulfilment;
 				default: throw new BrowserException("BROWSER_PARAMETER_INVALID", "A dateRangeType paraméter értéke booking, voucher, due, completion vagy fulfilment lehet.");
 			}
 		}

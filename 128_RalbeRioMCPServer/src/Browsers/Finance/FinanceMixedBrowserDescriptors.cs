@@ -26,7 +26,7 @@ namespace RalbeRio.MCPServer.Browsers.Finance
 
 		public override string Category => CategoryDocument;
 
-		public override TableType TableType => TableType.PartnerReceivablePayableMisc;
+		public override TableType TableType => TableType.FinanceMixed;
 		public override BrowserPropertyLink PropertyLink => BrowserPropertyLink.Avatar;
 		public override string DataSpaceName => "Finance";
 

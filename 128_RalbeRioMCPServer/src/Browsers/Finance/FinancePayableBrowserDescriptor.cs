@@ -30,9 +30,9 @@ internal sealed class FinancePayableBrowserDescriptor : FinancePayableBrowserDes
     /// Type range runs from InvoiceVat to FinalizedCancelled; the query receives both as ints and
     /// covers the types between them.
     /// </summary>
-    protected override FinanceUtils.FinancePayableTypes FromType { get { return FinanceUtils.FinancePayableTypes.InvoiceVat; } }
+    protected override FinanceUtils.FinancePayableTypes FromType { get { return (FinanceUtils.FinancePayableTypes)1 /* 1..4, as 075's finalized payable browser passes */; } }
     protected override FinanceUtils.FinancePayableTypes ToType {
-        get { return FinanceUtils.FinancePayableTypes.FinalizedCancelled; }
+        get { return (FinanceUtils.FinancePayableTypes)4; }
     }
 
     public override IReadOnlyList<BrowserParameter> Parameters { get { return ParameterList; } }

@@ -10,6 +10,7 @@ using RalbeRio.Link;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using FinancePayableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Finance;
 
@@ -38,7 +39,7 @@ internal abstract class FinancePayableBrowserDescriptorBase : BrowserDescriptor 
         { "TransactionTypeId", ColumnValueSet.FromEnumDataSource(VoucherTransaction.Instance) },
         { "PaymentMode", ColumnValueSet.FromEnumDataSource(PaymentMode.Instance) },
         { "TypeId", ColumnValueSet.FromComboItems(() => FinanceUtils.FinancePayableTypeNames) },
-        { "WithholdingType", ColumnValueSet.FromComboItems(() => InvoiceWithholdingType.Names) }
+        { "WithholdingType", ColumnValueSet.FromComboItems(() => InvoiceWithholdingType.NamesBindingSource) }
     };
 
     /// <summary>
@@ -142,7 +143,7 @@ internal abstract class FinancePayableBrowserDescriptorBase : BrowserDescriptor 
                 null);
             // Pivot columns are loaded on the same open connection, after the fill, with raw
             // column naming; they travel with the rows into the mapper.
-            pivotColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.Raw);
+            pivotColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.Default);
         }
         // MaxRows, not MaxRows + 1, is passed here so the extra fetched row counts only as a sign
         // of truncation.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using RalbeRio.Data;
 using WelnoLix.Browsers;
 using WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters;
-using WelnoLix.FinanceUtils;
+using static WelnoLix.FinanceUtils;
 using RalbeRio.MCPServer.Infrastructure;
 
 namespace RalbeRio.MCPServer.Browsers.Finance
@@ -166,8 +166,8 @@ namespace RalbeRio.MCPServer.Browsers.Finance
 		/// range is Draft through GeneratedDraft, which matches the two browsers named in the class
 		/// summary.
 		/// </summary>
-		protected override FinancePayableTypes FromType { get { return FinancePayableTypes.Draft; } }
-		protected override FinancePayableTypes ToType { get { return FinancePayableTypes.GeneratedDraft; } }
+		protected override FinancePayableTypes FromType { get { return (FinancePayableTypes)5; } } // 5..6, as 075's payable draft browser passes
+		protected override FinancePayableTypes ToType { get { return (FinancePayableTypes)6; } }
 
 		public override IReadOnlyList<BrowserParameter> Parameters { get { return ParameterList; } }
 

@@ -31,12 +31,12 @@ internal sealed class FinanceReceivableBrowserDescriptor : FinanceReceivableBrow
     /// </summary>
     protected override FinanceUtils.FinanceReceivableTypes FromType
     {
-        get { return FinanceUtils.FinanceReceivableTypes.LedgerReceivable; }
+        get { return (FinanceUtils.FinanceReceivableTypes)1 /* 1..4, as 075's finalized receivable browser passes */; }
     }
 
     protected override FinanceUtils.FinanceReceivableTypes ToType
     {
-        get { return FinanceUtils.FinanceReceivableTypes.CustomerReceivable; }
+        get { return (FinanceUtils.FinanceReceivableTypes)4; }
     }
 
     public override IReadOnlyList<BrowserParameter> Parameters

@@ -78,7 +78,7 @@ internal abstract class FinanceReceivableBrowserDescriptorBase : BrowserDescript
         { "TransactionTypeId", ColumnValueSet.FromEnumDataSource(Jalsanex.Util.VoucherTransaction.Instance) },
         { "PaymentMode", ColumnValueSet.FromEnumDataSource(Jalsanex.Util.PaymentMode.Instance) },
         { "TypeId", ColumnValueSet.FromComboItems(() => FinanceUtils.FinanceReceivableTypeNames) },
-        { "WithholdingType", ColumnValueSet.FromComboItems(() => InvoiceWithholdingType.Names) }
+        { "WithholdingType", ColumnValueSet.FromComboItems(() => InvoiceWithholdingType.NamesBindingSource) }
     };
 
     public override string Category
@@ -93,7 +93,7 @@ internal abstract class FinanceReceivableBrowserDescriptorBase : BrowserDescript
     {
         get
         {
-            return TableType.Finalized;
+            return TableType.FinanceReceivable;
         }
     }
 

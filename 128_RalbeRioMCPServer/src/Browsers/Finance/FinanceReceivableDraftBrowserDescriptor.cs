@@ -6,6 +6,7 @@ using RalbeRio.Data;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;
 using Jalsanex.Db;
+using FinanceReceivableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Finance
 {
@@ -29,8 +30,8 @@ namespace RalbeRio.MCPServer.Browsers.Finance
         /// FromType and ToType together pick out the receivable types this browser covers:
         /// generated drafts through drafts, the two kinds named in Description.
         /// </summary>
-        protected override FinanceUtils.FinanceReceivableTypes FromType => FinanceUtils.FinanceReceivableTypes.GeneratedDraftAccountsReceivableDocument;
-        protected override FinanceUtils.FinanceReceivableTypes ToType => FinanceUtils.FinanceReceivableTypes.DraftAccountsReceivableDocument;
+        protected override FinanceUtils.FinanceReceivableTypes FromType => (FinanceUtils.FinanceReceivableTypes)5 /* 5..6, as 075's receivable draft browser passes */;
+        protected override FinanceUtils.FinanceReceivableTypes ToType => (FinanceUtils.FinanceReceivableTypes)6;
 
         /// <summary>
         /// Built once per type and shared by every call. The false argument selects the filter set

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using RalbeRio.Data;
+using WelnoLix;
 using WelnoLix.Browsers;
 using WelnoLix.Prepayment;
 using RalbeRio.Login;
@@ -9,6 +10,7 @@ using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using PrepaymentBrowserDataSetTableAdapters = WelnoLix.PrepaymentBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Finance
 {
@@ -33,7 +35,7 @@ namespace RalbeRio.MCPServer.Browsers.Finance
         /// Connects the descriptor to the prepayment browser table type. Column metadata and
         /// property links are resolved through this value.
         /// </summary>
-        public override TableType TableType => TableType.PrepaymentBrowser;
+        public override TableType TableType => TableType.Prepayment;
         public override BrowserPropertyLink PropertyLink => BrowserPropertyLink.Avatar;
         public override string DataSpaceName => "Finance";
 

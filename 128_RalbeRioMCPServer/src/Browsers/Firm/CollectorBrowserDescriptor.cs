@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using RalbeRio.Data;
 using RalbeRio.Link.Browsers;
+using CollectorBrowserDataSetTableAdapters = RalbeRio.Link.Browsers.CollectorBrowserDataSetTableAdapters;
 using Jalsanex.Db;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;

@@ -4,7 +4,9 @@ using RalbeRio.Data;
 using Jalsanex.Db;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;
+using RalbeRio.Firm;
 using RalbeRio.Firm.Browsers;
+using EmployeeBrowserDataSetTableAdapters = RalbeRio.Firm.EmployeeBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Firm {
   internal sealed class EmployeeBrowserDescriptor : BrowserDescriptor {

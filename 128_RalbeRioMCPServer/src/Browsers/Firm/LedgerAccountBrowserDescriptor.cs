@@ -8,6 +8,7 @@ using RalbeRio.MCPServer.Tools.Results;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using AccountHierarchyDataSetTableAdapters = RalbeRio.Firm.AccountHierarchyDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Firm {
   internal sealed class LedgerAccountBrowserDescriptor : BrowserDescriptor {
@@ -15,7 +16,7 @@ namespace RalbeRio.MCPServer.Browsers.Firm {
     public override IReadOnlyList<BrowserChildSet> ChildSets { get { return ChildSetList; } }
     public override string Category { get { return CategoryMasterData; } }
     public override string Description { get { return "Ledger account chart for a tax year with account code and name filters. Complements the get_ledger_account_id tool."; } }
-    public override TableType TableType { get { return TableType.LedgerAccount; } }
+    public override TableType TableType { get { return TableType.Account; } }
     public override string DataSpaceName { get { return "Firm.Account"; } }
     public override bool RecordAccessIsDataSpaceRight { get { return true; } }
     public override string RecordCollectorsUnavailableReason { get { return

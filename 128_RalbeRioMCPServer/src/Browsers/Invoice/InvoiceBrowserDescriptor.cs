@@ -53,9 +53,9 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
 
 		public override string Description => "Finalized outgoing invoices issued in the invoicing module. Filters: customer name, voucher number, invoice file, tax year, date range, ordinal number range.";
 
-		public override TableType TableType => TableType.SPT_Invoice_Browser;
+		public override TableType TableType => TableType.Invoice;
 
-		protected override InvoiceUtil.InvoiceTypes InvoiceType => InvoiceUtil.InvoiceTypes.Invoicing;
+		protected override InvoiceUtil.InvoiceTypes InvoiceType => InvoiceUtil.InvoiceTypes.Invoice;
 
 		public override IReadOnlyList<BrowserParameter> Parameters => ParameterList;
 

@@ -32,8 +32,8 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
         /// </summary>
         public override BrowserRecordAccess RecordAccess =>
             new BrowserRecordAccess(
-                fileIdParameter: "InvoiceFileId",
-                accessRightParameter: "UserRightOnInvoiceFile");
+                fileIdColumn: "InvoiceFileId",
+                rightFunction: "UserRightOnInvoiceFile");
 
         /// <summary>
         /// Builds the child sets shared by every invoice browser. Each one is keyed by InvoiceId
@@ -227,19 +227,19 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
                 // throws only in that case.
                 switch (GetDateRangeType(arguments))
                 {
-                    case InvoiceDates.Value.VoucherDate:
+                    case InvoiceDates.Value.Voucher:
                         voucherDateFrom = fromDate;
                         voucherDateTo = toDateEnd;
                         break;
-                    case InvoiceDates.Value.DueDate:
+                    case InvoiceDates.Value.Due:
                         dueDateFrom = fromDate;
                         dueDateTo = toDateEnd;
                         break;
-                    case InvoiceDates.Value.CompletionDate:
+                    case InvoiceDates.Value.Completion:
                         completionDateFrom = fromDate;
                         completionDateTo = toDateEnd;
                         break;
-                    case InvoiceDates.Value.FullfillmentDate:
+                    case InvoiceDates.Value.Fulfilment:
                         fulfilmentDateFrom = fromDate;
                         fulfilmentDateTo = toDateEnd;
                         break;
@@ -290,7 +290,7 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
                     null);
                 // The pivot columns are the custom property columns, named by their display names.
                 // They must be read before the connection is closed.
-                pivotColumns = dataSet.LoadPivotColumns(sqlConnection, PropertyColumnNaming.DisplayName);
+                pivotColumns = dataSet.LoadPivotColumns(sqlConnection, PropertyColumnNaming.PropertyName);
             }
             finally
             {
@@ -312,13 +312,13 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
             switch ((text ?? "voucher").Trim().ToLowerInvariant())
             {
                 case "voucher":
-                    return InvoiceDates.Value.VoucherDate;
+                    return InvoiceDates.Value.Voucher;
                 case "due":
-                    return InvoiceDates.Value.DueDate;
+                    return InvoiceDates.Value.Due;
                 case "completion":
-                    return InvoiceDates.Value.CompletionDate;
+                    return InvoiceDates.Value.Completion;
                 case "fulfilment":
-                    return InvoiceDates.Value.FullfillmentDate;
+                    return InvoiceDates.Value.Fulfilment;
                 default:
                     throw new BrowserException("BROWSER_PARAMETER_INVALID", "A dateRangeType paraméter értéke voucher, due, completion vagy fulfilment lehet.");
             }

@@ -20,12 +20,12 @@ namespace RalbeRio.MCPServer.Browsers.Invoice
         public override string Description =>
             "Prepared (draft) outgoing invoices in the invoicing module, not yet finalized. " +
             "Filters: customer name, invoice file, tax year, date range.";
-        public override TableType TableType => TableType.Invoice_DraftList;
+        public override TableType TableType => TableType.Invoice;
         /// <summary>
         /// Drafts use the outgoing invoice type. What makes the list drafts only is not set here
         /// but by the TableType.
         /// </summary>
-        protected override InvoiceUtil.InvoiceTypes InvoiceType => InvoiceUtil.InvoiceTypes.Outgoing;
+        protected override InvoiceUtil.InvoiceTypes InvoiceType => InvoiceUtil.InvoiceTypes.Draft;
         public override IReadOnlyList<BrowserParameter> Parameters => ParameterList;
         public override IReadOnlyList<BrowserChildSet> ChildSets => ChildSetList;
 

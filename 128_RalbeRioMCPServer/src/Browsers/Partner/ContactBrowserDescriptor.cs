@@ -53,7 +53,7 @@ namespace RalbeRio.MCPServer.Browsers.Partner
 
 		public override string Description => "Contact persons master data with name, communication channel and related partner filters.";
 
-		public override TableType TableType => TableType.SPT_Contact_Selector;
+		public override TableType TableType => TableType.Contact;
 
 		public override string RecordIdColumn => "ContactId";
 

@@ -84,7 +84,7 @@ namespace RalbeRio.MCPServer.Browsers.Partner
 
 		public override string Description => "Partners (customers and suppliers) master data with name, client number, country, address, category and inactive filters. Identifiers, communication channels and custom properties that are marked visible for this browser come back as SEPARATE columns named after themselves (e.g. \"Adoszam\", \"E-szla\"). The ClientNoValue column is independent of those: it holds the value of the ONE identifier type selected by the clientNoTypeId parameter.";
 
-		public override TableType TableType => TableType.SPT_Bus_Partner_Selector;
+		public override TableType TableType => TableType.Partner;
 
 		public override string RecordIdColumn => "PartnerId";
 
@@ -123,7 +123,7 @@ namespace RalbeRio.MCPServer.Browsers.Partner
 					arguments.GetBoolean("anonymized", false));
 				// Must run on the same connection before it is disposed; the returned column names
 				// are handed to the mapper so the pivoted columns appear in the result.
-				propertyColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.EntityTypeAndName);
+				propertyColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.Default);
 			}
 
 			// As in the other browsers, the Fill asked for MaxRows + 1 rows so the mapper can

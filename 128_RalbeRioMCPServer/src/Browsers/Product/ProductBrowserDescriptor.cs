@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using RalbeRio.Data;
+using Db = Jalsanex.Db;
+using RalbeRio.Firm;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;
 using RalbeRio.Link;
@@ -280,7 +282,7 @@ namespace RalbeRio.MCPServer.Browsers.Product
                     arguments.GetInt32("categoryId", 0));
                 // Property pivot columns are loaded on the same connection after the fill and are
                 // named by property name.
-                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.Name);
+                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.PropertyName);
             }
 
             return BrowserResultMapper.Map(Key, ds.ProductBrowserView, arguments.MaxRows, ColumnEnums, pivotColumns);

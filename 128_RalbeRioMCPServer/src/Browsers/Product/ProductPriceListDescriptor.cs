@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using RalbeRio.Data;
+using Db = Jalsanex.Db;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.MCPServer.Tools.Results;
 using RalbeRio.Product.Price;

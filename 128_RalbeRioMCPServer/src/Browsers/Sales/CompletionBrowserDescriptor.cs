@@ -7,6 +7,7 @@ using RalbeRio.Sales.CompletionBrowserDataSetTableAdapters;
 using Jalsanex.Db;
 using System.Collections.Generic;
 using System.Data;
+using CompletionBrowserDataSetTableAdapters = RalbeRio.Sales.CompletionBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Sales
 {
@@ -166,7 +167,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 // Pivot columns are loaded on the same open connection before it is disposed, so
                 // they must stay inside the using block; moving this call out would run it on a
                 // closed connection.
-                pivotColumns = browserDataSet.LoadPivotColumns(connection, RalbeRio.Link.PropertyColumnNaming.Sql);
+                pivotColumns = browserDataSet.LoadPivotColumns(connection, RalbeRio.Link.PropertyColumnNaming.Default);
             }
 
             // The mapper gets the plain MaxRows, not the plus-one limit, so it can trim the extra

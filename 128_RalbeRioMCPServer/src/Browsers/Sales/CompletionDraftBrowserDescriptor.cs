@@ -189,7 +189,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
             "Draft completion certificates (sales delivery confirmations) in the sales module. " +
             "Filters: partner name, addressee, contact, completion file, tax year and date range.";
 
-        public override TableType TableType => TableType.CompletionDraft;
+        public override TableType TableType => TableType.Completion;
 
         public override BrowserPropertyLink PropertyLink => BrowserPropertyLink.Avatar;
 
@@ -259,7 +259,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
 
                 // Pivot columns are read on the same open connection before it is disposed; they
                 // become the property columns of the result, named by display name.
-                pivotColumns = ds.LoadPivotColumns(sqlConnection, PropertyColumnNaming.DisplayName);
+                pivotColumns = BrowserPivotColumns.LoadAllPivotColumns(ds, sqlConnection, PropertyColumnNaming.PropertyName);
             }
 
             // MaxRows is passed unchanged while the fill asked for one row more, so the mapper can

@@ -64,7 +64,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 adapter.Fill(ds.Offer,
                     arguments.MaxRows + 1,
                     null,
-                    (int) FilterWordsType.Value,
+                    1, // Records: 1, as 180's offer browser passes
                     ContoUser.Id,
                     arguments.GetInt32("taxYearId", 0),     // 0 = all
                     arguments.GetInt32("offerFileId", 0),   // 0 = all
@@ -80,7 +80,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                     arguments.GetNullableInt32("statusId"), // null = all
                     "%",
                     false,
-                    (int) VoucherLineSummaryType.NoLines,
+                    1, // lastEventDateRelation: 1, the offer browser's default
                     null,
                     0,
                     null);
@@ -88,7 +88,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 // Pivot columns are loaded on the same open connection, after Fill, so the custom
                 // property columns match the offer rows already in ds.Offer. This must stay inside
                 // the using block, because the connection is closed after it.
-                pivot = ds.LoadPivotColumns(conn, PropertyColumnNaming.ByType);
+                pivot = ds.LoadPivotColumns(conn, PropertyColumnNaming.Default);
             }
 
             // MaxRows is passed separately from the table holding up to MaxRows + 1 rows, and
@@ -110,9 +110,9 @@ namespace RalbeRio.MCPServer.Browsers.Sales
             // rejected here, or accepted here but never shown.
             switch ((value ?? "version").Trim().ToLowerInvariant())
             {
-                case "version": return (int) OfferDateType.VersionDate;
-                case "issue": return (int) OfferDateType.IssueDate;
-                case "due": return (int) OfferDateType.DueDate;
+                case "version": return (int) OfferDates.Value.VersionDate;
+                case "issue": return (int) OfferDates.Value.IssueDate;
+                case "due": return (int) OfferDates.Value.DueDate;
                 // Any other text is rejected rather than ignored. Without this, a mistyped range
                 // type would quietly filter by the wrong date.
                 default:

@@ -87,7 +87,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
 
         public override TableType TableType
         {
-            get { return TableType.SalesBrowserOffers; }
+            get { return TableType.Offer; }
         }
 
         public override BrowserPropertyLink PropertyLink
@@ -157,7 +157,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 // Called while the connection is still open, because the pivot columns are read
                 // through that same connection. Prefixed naming keeps the property column names
                 // apart from the fixed Offer columns.
-                pivotColumns = ds.LoadPivotColumns(connection, PropertyColumnNaming.Prefixed);
+                pivotColumns = BrowserPivotColumns.LoadAllPivotColumns(ds, connection, PropertyColumnNaming.Default);
             }
 
             // MaxRows goes in alongside the table filled with up to MaxRows + 1 rows, so the

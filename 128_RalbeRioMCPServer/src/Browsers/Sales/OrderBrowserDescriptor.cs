@@ -233,7 +233,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 // Runs inside the using block because it needs the same open connection. It reads
                 // the names of the custom property columns that the order rows carry, labelled by
                 // id and description. This matches the final argument of 1 passed to Fill above.
-                propertyColumns = ds.LoadPivotColumns(connection, PropertyColumnNaming.IdDescription);
+                propertyColumns = ds.LoadPivotColumns(connection, PropertyColumnNaming.Default);
             }
 
             return BrowserResultMapper.Map(Key, ds.Order, arguments.MaxRows, ColumnEnums, propertyColumns);

@@ -235,7 +235,7 @@ namespace RalbeRio.MCPServer.Browsers.Sales
                 // This must stay inside the using block, because it reads on the same open
                 // connection. Moving it after the block would run it on a disposed connection. The
                 // pivot columns are the custom property columns keyed by order id.
-                pivotColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.orderId);
+                pivotColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.Default);
             }
             // The mapper gets the real MaxRows, not the overfetched limit. If the query returned
             // more rows than that, the mapper can tell there is a further page. For example,

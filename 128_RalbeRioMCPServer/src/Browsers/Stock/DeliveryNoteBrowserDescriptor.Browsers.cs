@@ -134,9 +134,9 @@ namespace RalbeRio.MCPServer.Browsers.Stock
                     arguments.GetDate("fromDate"), arguments.GetDate("toDate"), arguments.GetTextFilter("referenceFilter", "referenceFilterType"), arguments.GetTextFilter("nameFilter", "nameFilterType"),
                     arguments.GetTextFilter("partnerNameFilter", "partnerNameFilterType"), arguments.GetTextFilter("voucherNumFilter", "voucherNumFilterType"), arguments.GetInt32("stockActivityId", 0),
                     "%", GetBilledState(arguments), stockId);
-                pivotColumns = data.LoadPivotColumns(conn, PropertyColumnNaming.Generic);
+                pivotColumns = data.LoadPivotColumns(conn, PropertyColumnNaming.Default);
             }
-            return BrowserResultMapper.Map(Key, data.DeliveryNote, arguments.MaxRows, pivotColumns: pivotColumns);
+            return BrowserResultMapper.Map(Key, data.DeliveryNote, arguments.MaxRows, propertyColumns: pivotColumns);
         }
 
         /// <summary>
@@ -261,9 +261,9 @@ namespace RalbeRio.MCPServer.Browsers.Stock
                 adapter.Fill(data.DeliveryNote, arguments.MaxRows + 1, 0, stockVoucherFileId, ContoUser.Id,
                     arguments.GetDate("fromDate"), arguments.GetDate("toDate"), arguments.GetTextFilter("referenceFilter", "referenceFilterType"), arguments.GetTextFilter("nameFilter", "nameFilterType"), arguments.GetTextFilter("partnerNameFilter", "partnerNameFilterType"),
                     arguments.GetInt32("stockActivityId", 0), "%", stockId);
-                pivotColumns = data.LoadPivotColumns(conn, PropertyColumnNaming.Generic);
+                pivotColumns = BrowserPivotColumns.LoadAllPivotColumns(data, conn, PropertyColumnNaming.Default);
             }
-            return BrowserResultMapper.Map(Key, data.DeliveryNote, arguments.MaxRows, pivotColumns: pivotColumns);
+            return BrowserResultMapper.Map(Key, data.DeliveryNote, arguments.MaxRows, propertyColumns: pivotColumns);
         }
     }
 }

@@ -3,6 +3,7 @@ using RalbeRio.Login;
 using RalbeRio.MCPServer.Infrastructure;
 using RalbeRio.Stock;
 using Jalsanex.Db;
+using StockMoveBrowserDataSetTableAdapters = RalbeRio.Stock.StockMoveBrowserDataSetTableAdapters;
 
 namespace RalbeRio.MCPServer.Browsers.Stock
 {

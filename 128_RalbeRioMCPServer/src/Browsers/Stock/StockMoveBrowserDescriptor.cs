@@ -83,13 +83,13 @@ namespace RalbeRio.MCPServer.Browsers.Stock
         public override string Category { get { return BrowserDescriptor.CategoryDocument; } }
         public override string Description { get { return "Finalized stock movement vouchers in the stock module. Filters: name, voucher number, reference, partner name, warehouse, voucher file, date range, direction."; } }
 
-        public override TableType TableType { get { return TableType.STCK; } }
+        public override TableType TableType { get { return TableType.StockMove; } }
         public override BrowserPropertyLink PropertyLink { get { return BrowserPropertyLink.Avatar; } }
         /// <summary>
         /// Both table types are listed so property pivot columns come from the voucher header and
         /// from its move lines alike.
         /// </summary>
-        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.STCK, TableType.STCM }; } }
+        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.StockMove, TableType.Move }; } }
         public override string DataSpaceName { get { return "Stock"; } }
         public override IReadOnlyList<BrowserChildSet> ChildSets { get { return StockChildSets; } }
         /// <summary>
@@ -139,7 +139,7 @@ namespace RalbeRio.MCPServer.Browsers.Stock
                     stockId);
                 // Loaded inside the using block because it needs the still-open connection; the
                 // mapper runs after the connection is closed.
-                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.AnySuffix);
+                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.Default);
             }
 
             // Given MaxRows, not MaxRows + 1, so the extra fetched row only signals that more rows

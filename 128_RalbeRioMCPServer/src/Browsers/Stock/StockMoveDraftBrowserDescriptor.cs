@@ -52,9 +52,9 @@ namespace RalbeRio.MCPServer.Browsers.Stock
         public override string Category { get { return BrowserDescriptor.CategoryDocument; } }
         public override string Description { get { return "Draft stock movement vouchers in the stock module. Filters: name, reference, partner name, warehouse, voucher file, date range, direction, stock activity."; } }
 
-        public override TableType TableType { get { return TableType.STCK; } }
+        public override TableType TableType { get { return TableType.StockMove; } }
         public override BrowserPropertyLink PropertyLink { get { return BrowserPropertyLink.Avatar; } }
-        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.STCK, TableType.STCM }; } }
+        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.StockMove, TableType.Move }; } }
         public override string DataSpaceName { get { return "Stock"; } }
         /// <summary>
         /// Reuses the finalized browser's child sets, so line items, collectors, properties and
@@ -100,7 +100,7 @@ namespace RalbeRio.MCPServer.Browsers.Stock
                     arguments.GetInt32("stockActivityId", 0),
                     stockId);
                 // Needs the open connection, so it stays inside the using block.
-                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.AnySuffix);
+                pivotColumns = BrowserPivotColumns.LoadAllPivotColumns(ds, conn, PropertyColumnNaming.Default);
             }
 
             // Gets MaxRows so the extra fetched row only marks that more results exist.

@@ -50,9 +50,9 @@ namespace RalbeRio.MCPServer.Browsers.Stock
         public override string Category { get { return BrowserDescriptor.CategoryDocument; } }
         public override string Description { get { return "Planned stock movement vouchers in the stock module, including whether each movement is a delivery note. Filters: name, reference, partner name, warehouse, voucher file, date range, direction, stock activity."; } }
 
-        public override TableType TableType { get { return TableType.STCK; } }
+        public override TableType TableType { get { return TableType.StockMove; } }
         public override BrowserPropertyLink PropertyLink { get { return BrowserPropertyLink.Avatar; } }
-        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.STCK, TableType.STCM }; } }
+        public override IReadOnlyList<TableType> PropertyTableTypes { get { return new List<TableType> { TableType.StockMove, TableType.Move }; } }
         public override string DataSpaceName { get { return "Stock"; } }
         /// <summary>
         /// Child sets are shared with the finalized browser, so changes there also reach planned
@@ -100,7 +100,7 @@ namespace RalbeRio.MCPServer.Browsers.Stock
                     stockId);
                 // Runs on the still-open connection; property columns are pivoted from the STCK
                 // and STCM property tables.
-                pivotColumns = ds.LoadPivotColumns(conn, PropertyColumnNaming.AnySuffix);
+                pivotColumns = BrowserPivotColumns.LoadAllPivotColumns(ds, conn, PropertyColumnNaming.Default);
             }
 
             // The mapper trims back to MaxRows, using the extra row only to signal more results.

@@ -87,7 +87,7 @@ namespace RalbeRio.MCPServer.Browsers.Worksheet
     /// </summary>
     public override TableType TableType
     {
-      get { return TableType.WorksheetBrowser; }
+      get { return TableType.Worksheet; }
     }
 
     public override BrowserPropertyLink PropertyLink
@@ -162,7 +162,7 @@ namespace RalbeRio.MCPServer.Browsers.Worksheet
           arguments.GetInt32("operationId", 0),
           ContoUser.Id);
         // Pivot property columns are loaded on the same open connection, before it is disposed.
-        linkColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.LinkPair);
+        linkColumns = dataSet.LoadPivotColumns(connection, PropertyColumnNaming.Default);
       }
       // The child sets are not filled here; each one is loaded separately through
       // WorksheetChildSets on demand.

@@ -154,10 +154,10 @@ namespace RalbeRio.MCPServer.Browsers.Worksheet
                     arguments.GetInt32("operationId", 0),
                     ContoUser.Id);
 
-                pivotColumns = data.LoadPivotColumns(conn, PropertyColumnNaming.Generic);
+                pivotColumns = data.LoadPivotColumns(conn, PropertyColumnNaming.Default);
             }
 
-            return BrowserResultMapper.Map(Key, data.Worksheet, arguments.MaxRows, pivotColumns: pivotColumns);
+            return BrowserResultMapper.Map(Key, data.Worksheet, arguments.MaxRows, propertyColumns: pivotColumns);
         }
 
         /// <summary>

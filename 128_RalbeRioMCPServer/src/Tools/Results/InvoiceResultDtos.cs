@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WelnoLix.Search;
 
 namespace RalbeRio.MCPServer.Tools.Results
 {
