@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using System.Xml;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {
@@ -512,11 +513,11 @@ namespace RalbeRio.Stock
       {
         int i = Browser.CurrentRow.Index;
 
-        Base.RecResults result = Base.RecResults.OK;
+        Base.RecResults result = Base.RecResults.Success;
 
         // Only Cancel stops the loop early; an error moves on to the next row. Rows[i] is read
         // after each dialog, so it indexes the grid as refilled by the previous dialog.
-        while (result != Base.RecResults.Cancel && i < Browser.RowCount) 
+        while (result != Base.RecResults.Cancelled && i < Browser.RowCount) 
         {
           result = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value);
           i++;
@@ -574,7 +575,7 @@ namespace RalbeRio.Stock
       }
       else
       {
-        RalbeRio.Data.FileStoreUtils.Save(this, fileId, Connection);
+        RalbeRio.Data.UI.FileStoreUtils.Save(this, fileId, Connection);
       }
     }
 
@@ -590,7 +591,7 @@ namespace RalbeRio.Stock
       }
       else
       {
-        RalbeRio.Data.FileStoreUtils.View(this, fileId, Connection);
+        RalbeRio.Data.UI.FileStoreUtils.View(this, fileId, Connection);
       }
     }
 
@@ -648,7 +649,7 @@ namespace RalbeRio.Stock
 
       // The condition starts as OK, so the dialog opens at least once. It keeps reopening only
       // while each insert returns OK.
-      for (Base.RecResults result = Base.RecResults.OK; result == Base.RecResults.OK; result = InvokeDetailDialog(StockIdFilter, StockVoucherFileIdFilter, -1, true, false))
+      for (Base.RecResults result = Base.RecResults.Success; result == Base.RecResults.Success; result = InvokeDetailDialog(StockIdFilter, StockVoucherFileIdFilter, -1, true, false))
       {
       }
     }
@@ -659,7 +660,7 @@ namespace RalbeRio.Stock
     /// </summary>
     private Base.RecResults InvokeDetailDialog(int stockId, int fileId, int side, bool isDelivery, bool isHandover)
     {
-      Base.RecResults result = Jalsanex.Base.RecResults.ERROR;
+      Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 
       StockMoveDialogHandler handler = new StockMoveDialogHandler();
 
@@ -667,7 +668,7 @@ namespace RalbeRio.Stock
 
       switch (result)
       {
-        case Jalsanex.Base.RecResults.OK:
+        case Jalsanex.Base.RecResults.Success:
           {
             Browser.SuspendLayout();
             Refill();
@@ -698,7 +699,7 @@ namespace RalbeRio.Stock
 
     private Base.RecResults InvokeDetailDialog(int id)
     {
-      Base.RecResults result = Jalsanex.Base.RecResults.ERROR;
+      Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 
       // The row's timestamp is handed to the dialog. If the row is not in the table,
       // SqlBinary.Null is sent instead.
@@ -735,7 +736,7 @@ namespace RalbeRio.Stock
             Browser.ResumeLayout(false);
           }
           break;
-        case Jalsanex.Base.RecResults.OK:
+        case Jalsanex.Base.RecResults.Success:
           {
             Browser.SuspendLayout();
             Refill();
@@ -823,7 +824,7 @@ namespace RalbeRio.Stock
       SqlBinary timestamp = new SqlBinary((byte[])row.timestamp);
 
       // otevri data pro tiskove sestavy
-      RalbeRio.ReportX.ReportBox report = new RalbeRio.ReportX.ReportBox();
+      RalbeRio.Report.ReportBox report = new RalbeRio.Report.ReportBox();
 
       report.DataSource = reportBindingSource;
 
@@ -888,7 +889,7 @@ namespace RalbeRio.Stock
           }
           break;
         case Jalsanex.Base.RecResults.Changed:
-        case Jalsanex.Base.RecResults.Update:
+        case Jalsanex.Base.RecResults.DeletedOrChanged:
           {
             Browser.SuspendLayout();
             Refill();
@@ -898,7 +899,7 @@ namespace RalbeRio.Stock
           break;
         // When newId is positive, the new note is selected; otherwise the previous mId is
         // reselected.
-        case Jalsanex.Base.RecResults.Insert:
+        case Jalsanex.Base.RecResults.Aborted:
           {
             Browser.SuspendLayout();
             Refill();
@@ -910,7 +911,7 @@ namespace RalbeRio.Stock
             Browser.ResumeLayout(false);
           }
           break;
-        case Jalsanex.Base.RecResults.OK:
+        case Jalsanex.Base.RecResults.Success:
           {
             Browser.SuspendLayout();
             Refill();
@@ -951,7 +952,7 @@ namespace RalbeRio.Stock
         return;
       }
 
-      RalbeRio.ReportX.ReportBox report = new RalbeRio.ReportX.ReportBox();
+      RalbeRio.Report.ReportBox report = new RalbeRio.Report.ReportBox();
 
       report.DataSource = reportBindingSource;
 
@@ -990,7 +991,7 @@ namespace RalbeRio.Stock
       SqlTransaction transaction = connection.BeginTransaction();
 
       // synchronizace    
-      Base.RecResults result = Jalsanex.Base.RecResults.ERROR;
+      Base.RecResults result = Jalsanex.Base.RecResults.Initial;
       SqlBinary sourceTimestamp = new SqlBinary((byte[])row.timestamp);
 
       // synchronizace, pokus se o info o dokladu                
@@ -1049,9 +1050,9 @@ namespace RalbeRio.Stock
         transaction.Commit();
 
         // If the result is still ERROR at this point, the print path ran without an exception.
-        if (result == Jalsanex.Base.RecResults.ERROR)
+        if (result == Jalsanex.Base.RecResults.Initial)
         {
-          result = Jalsanex.Base.RecResults.OK;
+          result = Jalsanex.Base.RecResults.Success;
         }
       }
       catch (System.Exception ex)
@@ -1059,7 +1060,7 @@ namespace RalbeRio.Stock
         transaction.Rollback();
         // Insert serves only as a non-OK marker, so the message switch below reaches its default
         // branch and shows exMessage.
-        result = Base.RecResults.Insert;
+        result = Base.RecResults.Aborted;
         exMessage = ex.Message;
       }
       finally
@@ -1105,7 +1106,7 @@ namespace RalbeRio.Stock
             Jalsanex.Base.CMessageBox.Warning(this, Jalsanex.Base.CMessageBox.MsgWarningRecChanged);
           }
           break;
-        case Base.RecResults.OK:
+        case Base.RecResults.Success:
           {
             Jalsanex.Base.CMessageBox.Success(this);
           }

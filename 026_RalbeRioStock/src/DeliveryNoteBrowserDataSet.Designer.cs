@@ -145,6 +145,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTaxYearName;
+            
             private global::System.Data.DataColumn columntimestamp;
             
             private global::System.Data.DataColumn columnIsGenerated;
@@ -186,6 +188,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
                 }
             }
             
@@ -274,6 +283,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnIsGenerated = base.Columns["IsGenerated"];
                 this.columnVoucherState = base.Columns["VoucherState"];
@@ -285,6 +295,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
                 this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -392,6 +404,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte[] timestamp {
                 get {
                     try {
@@ -444,6 +471,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -525,7 +562,31 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnVoucherNum;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnStockActivityName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnClientName;
+            
+            private global::System.Data.DataColumn columnAddresseeName;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnTraceCardNum;
+            
             private global::System.Data.DataColumn columnImageFileStoreId;
+            
+            private global::System.Data.DataColumn columnStockVoucherFileId;
+            
+            private global::System.Data.DataColumn columnTradeCardStatus;
+            
+            private global::System.Data.DataColumn columnMoveDate;
             
             private global::System.Data.DataColumn columnAvatarId;
             
@@ -589,9 +650,93 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockActivityNameColumn {
+                get {
+                    return this.columnStockActivityName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNameColumn {
+                get {
+                    return this.columnClientName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddresseeNameColumn {
+                get {
+                    return this.columnAddresseeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TraceCardNumColumn {
+                get {
+                    return this.columnTraceCardNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ImageFileStoreIdColumn {
                 get {
                     return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockVoucherFileIdColumn {
+                get {
+                    return this.columnStockVoucherFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeCardStatusColumn {
+                get {
+                    return this.columnTradeCardStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
                 }
             }
             
@@ -671,7 +816,19 @@ namespace RalbeRio.Stock {
                 this.columnIsGenerated = base.Columns["IsGenerated"];
                 this.columnVoucherState = base.Columns["VoucherState"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnStockActivityName = base.Columns["StockActivityName"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnClientName = base.Columns["ClientName"];
+                this.columnAddresseeName = base.Columns["AddresseeName"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnTraceCardNum = base.Columns["TraceCardNum"];
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnStockVoucherFileId = base.Columns["StockVoucherFileId"];
+                this.columnTradeCardStatus = base.Columns["TradeCardStatus"];
+                this.columnMoveDate = base.Columns["MoveDate"];
                 this.columnAvatarId = base.Columns["AvatarId"];
             }
             
@@ -687,8 +844,32 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnVoucherState);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnStockActivityName = new global::System.Data.DataColumn("StockActivityName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockActivityName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnClientName = new global::System.Data.DataColumn("ClientName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientName);
+                this.columnAddresseeName = new global::System.Data.DataColumn("AddresseeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddresseeName);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnTraceCardNum = new global::System.Data.DataColumn("TraceCardNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTraceCardNum);
                 this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImageFileStoreId);
+                this.columnStockVoucherFileId = new global::System.Data.DataColumn("StockVoucherFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockVoucherFileId);
+                this.columnTradeCardStatus = new global::System.Data.DataColumn("TradeCardStatus", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCardStatus);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -837,6 +1018,141 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockActivityName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.StockActivityNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockActivityName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.StockActivityNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ClientNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ClientNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddresseeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.AddresseeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddresseeName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.AddresseeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TraceCardNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.TraceCardNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TraceCardNum\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.TraceCardNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ImageFileStoreId {
                 get {
                     try {
@@ -848,6 +1164,51 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableDeliveryNote.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockVoucherFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryNote.StockVoucherFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockVoucherFileId\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.StockVoucherFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TradeCardStatus {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryNote.TradeCardStatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TradeCardStatus\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.TradeCardStatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDeliveryNote.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.MoveDateColumn] = value;
                 }
             }
             
@@ -907,6 +1268,96 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDeliveryNote.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDeliveryNote.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableDeliveryNote.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableDeliveryNote.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockActivityNameNull() {
+                return this.IsNull(this.tableDeliveryNote.StockActivityNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockActivityNameNull() {
+                this[this.tableDeliveryNote.StockActivityNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableDeliveryNote.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableDeliveryNote.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNameNull() {
+                return this.IsNull(this.tableDeliveryNote.ClientNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNameNull() {
+                this[this.tableDeliveryNote.ClientNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddresseeNameNull() {
+                return this.IsNull(this.tableDeliveryNote.AddresseeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddresseeNameNull() {
+                this[this.tableDeliveryNote.AddresseeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableDeliveryNote.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableDeliveryNote.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tableDeliveryNote.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tableDeliveryNote.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTraceCardNumNull() {
+                return this.IsNull(this.tableDeliveryNote.TraceCardNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTraceCardNumNull() {
+                this[this.tableDeliveryNote.TraceCardNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsImageFileStoreIdNull() {
                 return this.IsNull(this.tableDeliveryNote.ImageFileStoreIdColumn);
             }
@@ -914,6 +1365,36 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImageFileStoreIdNull() {
                 this[this.tableDeliveryNote.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockVoucherFileIdNull() {
+                return this.IsNull(this.tableDeliveryNote.StockVoucherFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockVoucherFileIdNull() {
+                this[this.tableDeliveryNote.StockVoucherFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTradeCardStatusNull() {
+                return this.IsNull(this.tableDeliveryNote.TradeCardStatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTradeCardStatusNull() {
+                this[this.tableDeliveryNote.TradeCardStatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableDeliveryNote.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableDeliveryNote.MoveDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -967,6 +1448,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -995,6 +1478,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1047,12 +1537,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1135,6 +1628,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableStock.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableStock.NameColumn]));
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
                 }
             }
             
@@ -1794,6 +2297,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1809,17 +2313,18 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nWHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE dbo.Stock SET [Id] = [Id] WHERE (1 = 0)";
+            this._commandCollection[1].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name\r\nFROM dbo.Stock\r\nINNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id\r\nORDER BY Stock.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@QueryTimeOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DeliveryNoteBrowserDataSet.StockDataTable dataTable) {
+        public virtual int Fill(DeliveryNoteBrowserDataSet.StockDataTable dataTable, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1828,26 +2333,27 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int SetCommandTimeout(int QueryTimeOut) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(QueryTimeOut));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(DeliveryNoteBrowserDataSet.StockDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
             }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
         
+        /// <summary>
+        /// Sets the timeout (seconds) of the adapter's commands, for the slow browser queries.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual void SetCommandTimeout(int QueryTimeOut) {
+            for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                this.CommandCollection[i].CommandTimeout = QueryTimeOut;
+            }
+        }
+        
+
     }
     
     /// <summary>
@@ -1961,11 +2467,23 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "DeliveryNote";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("StockVoucherFileId", "StockVoucherFileId");
             tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
             tableMapping.ColumnMappings.Add("VoucherState", "VoucherState");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
-            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("StockActivityName", "StockActivityName");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ClientName", "ClientName");
+            tableMapping.ColumnMappings.Add("AddresseeName", "AddresseeName");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("TraceCardNum", "TraceCardNum");
+            tableMapping.ColumnMappings.Add("TradeCardStatus", "TradeCardStatus");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1976,69 +2494,82 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) sm.Id, sm.[timestamp], sm.AvatarId, sm.StockVoucherFileId, sm.IsGenerated, sm.CancellationState AS VoucherState,\r\n dn.VoucherNum, dn.ImageFileStoreId, sm.MoveDate, sm.Name, sm.Reference, sa.Name AS StockActivityName,\r\n COALESCE(ad.Name, cl.Name) AS PartnerName, cl.Name AS ClientName, ad.Name AS AddresseeName, pj.Name AS ProjectName,\r\n pv.Value AS PropertyValue, tc.VoucherNum AS TraceCardNum, tc.TradeCardStatus\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = sm.ProjectId\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ad\r\nOUTER APPLY (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyType) pv\r\nOUTER APPLY (SELECT TOP (1) t.VoucherNum, t.TradeCardStatus FROM dbo.EKAERTradeCardLink l INNER JOIN dbo.EKAERTradeCard t ON t.Id = l.TradeCardId WHERE l.AvatarId = sm.AvatarId ORDER BY t.Id DESC) tc\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1)\r\n AND ((@StockVoucherFileFilter <> 0 AND sm.StockVoucherFileId = @StockVoucherFileFilter) OR (@StockVoucherFileFilter = 0 AND svf.StockId = @StockFilter))\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUserId) > 0)\r\n AND (@FromDate IS NULL OR sm.MoveDate >= @FromDate)\r\n AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n AND (ISNULL(sm.Reference, N'') LIKE @ReferenceFilterValue)\r\n AND (ISNULL(sm.Name, N'') LIKE @NameFilterValue)\r\n AND (ISNULL(ad.Name, N'') LIKE @PartnerFilterValue OR ISNULL(cl.Name, N'') LIKE @PartnerFilterValue)\r\n AND (ISNULL(dn.VoucherNum, N'') LIKE @VoucherFilterValue)\r\n AND (@StockActivityFilter = 0 OR sm.StockActivityId = @StockActivityFilter)\r\n AND (@PropertyType = 0 OR ISNULL(pv.Value, N'') LIKE @PropertyFilterValue)\r\n AND (@DeliveryNoteBilledState = 0\r\n  OR (@DeliveryNoteBilledState = 1 AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id))\r\n  OR (@DeliveryNoteBilledState = 2 AND EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id)))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) sm.Id, sm.[timestamp], sm.AvatarId, sm.StockVoucherFileId, sm.IsGenerated, sm.CancellationState AS VoucherState,\r\n dn.VoucherNum, dn.ImageFileStoreId, sm.MoveDate, sm.Name, sm.Reference, sa.Name AS StockActivityName,\r\n CASE WHEN @VoucherAddressType = 0 THEN COALESCE(ad.Name, cl.Name) ELSE pa.Name END AS PartnerName, cl.Name AS ClientName, ad.Name AS AddresseeName, pj.Name AS ProjectName,\r\n pv.Value AS PropertyValue, tc.VoucherNum AS TraceCardNum, tc.TradeCardStatus\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = sm.ProjectId\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ad\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = @VoucherAddressType ORDER BY va.Id) pa\r\nOUTER APPLY (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyType) pv\r\nOUTER APPLY (SELECT TOP (1) t.VoucherNum, t.TradeCardStatus FROM dbo.EKAERTradeCardLink l INNER JOIN dbo.EKAERTradeCard t ON t.Id = l.TradeCardId WHERE l.AvatarId = sm.AvatarId ORDER BY t.Id DESC) tc\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1)\r\n AND ((@StockVoucherFileFilter <> 0 AND sm.StockVoucherFileId = @StockVoucherFileFilter) OR (@StockVoucherFileFilter = 0 AND svf.StockId = @StockFilter))\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUserId) > 0)\r\n AND (@FromDate IS NULL OR sm.MoveDate >= @FromDate)\r\n AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n AND (@ReferenceFilterValue IS NULL OR ISNULL(sm.Reference, N'') LIKE @ReferenceFilterValue)\r\n AND (@NameFilterValue IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilterValue)\r\n AND (@PartnerFilterValue IS NULL\r\n  OR (@VoucherAddressType = 0 AND (ISNULL(ad.Name, N'') LIKE @PartnerFilterValue OR ISNULL(cl.Name, N'') LIKE @PartnerFilterValue))\r\n  OR (@VoucherAddressType <> 0 AND ISNULL(pa.Name, N'') LIKE @PartnerFilterValue))\r\n AND (@VoucherFilterValue IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherFilterValue)\r\n AND (@StockActivityFilter = 0 OR sm.StockActivityId = @StockActivityFilter)\r\n AND (@PropertyType = 0 OR @PropertyFilterValue IS NULL OR ISNULL(pv.Value, N'') LIKE @PropertyFilterValue)\r\n AND (@DeliveryNoteBilledState = 0\r\n  OR (@DeliveryNoteBilledState = 1 AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id))\r\n  OR (@DeliveryNoteBilledState = 2 AND EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id WHERE m.StockMoveId = sm.Id)))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherAddressType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherAddressTypeCComboBox", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockActivityFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE dbo.DeliveryNote SET [Id] = [Id] WHERE (1 = 0)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@QueryTimeOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryNoteBilledState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DeliveryNoteBrowserDataSet.DeliveryNoteDataTable dataTable, int TopCount, int StockVoucherFileIdFilter, int ContoUserId, string NameFilter, string PartnerFilter, int VoucherAddressTypeCComboBox, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int StockActivityFilter, int StockIdFilter) {
+        public virtual int Fill(DeliveryNoteBrowserDataSet.DeliveryNoteDataTable dataTable, int CurrentTopCount, int VoucherAddressType, int PropertyType, int StockVoucherFileFilter, int ContoUserId, global::System.DateTime? FromDate, global::System.DateTime? ToDate, string ReferenceFilterValue, string NameFilterValue, string PartnerFilterValue, string VoucherFilterValue, int StockActivityFilter, string PropertyFilterValue, int DeliveryNoteBilledState, int StockFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StockVoucherFileIdFilter));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ContoUserId));
-            if ((NameFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VoucherAddressType));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PropertyType));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(StockVoucherFileFilter));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(ContoUserId));
+            if ((FromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((global::System.DateTime)(FromDate.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(NameFilter));
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
-            if ((PartnerFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            if ((ToDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(ToDate.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(PartnerFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(VoucherAddressTypeCComboBox));
-            if ((VoucherNumFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(VoucherNumFilter));
-            }
-            if ((FromDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromDateFilter.Value));
-            }
-            else {
+            if ((ReferenceFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
-            if ((ToDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToDateFilter.Value));
-            }
             else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(ReferenceFilterValue));
+            }
+            if ((NameFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(StockActivityFilter));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(StockIdFilter));
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(NameFilterValue));
+            }
+            if ((PartnerFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(PartnerFilterValue));
+            }
+            if ((VoucherFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(VoucherFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(StockActivityFilter));
+            if ((PropertyFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PropertyFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DeliveryNoteBilledState));
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(StockFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2046,27 +2577,33 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             return returnValue;
         }
         
+        /// <summary>
+        /// The browser's filters without an address type: the partner is the addressee, or else the client.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int SetCommandTimeout(int QueryTimeOut) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(QueryTimeOut));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            return returnValue;
+        public virtual int Fill(DeliveryNoteBrowserDataSet.DeliveryNoteDataTable dataTable, int CurrentTopCount, int PropertyType, int StockVoucherFileFilter, int ContoUserId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string ReferenceFilterValue, string NameFilterValue, string PartnerFilterValue, string VoucherFilterValue, int StockActivityFilter, string PropertyFilterValue, int DeliveryNoteBilledState, int StockFilter) {
+            return this.Fill(dataTable, CurrentTopCount, 0, PropertyType, StockVoucherFileFilter, ContoUserId, FromDate, ToDate, ReferenceFilterValue, NameFilterValue, PartnerFilterValue, VoucherFilterValue, StockActivityFilter, PropertyFilterValue, DeliveryNoteBilledState, StockFilter);
         }
         
+        /// <summary>
+        /// The light browser's filters: no reference, property or billing filter.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(DeliveryNoteBrowserDataSet.DeliveryNoteDataTable dataTable, int TopCount, int StockVoucherFileIdFilter, int ContoUserId, string NameFilter, string PartnerFilter, int VoucherAddressTypeCComboBox, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int StockActivityFilter, int StockIdFilter) {
+            return this.Fill(dataTable, TopCount, VoucherAddressTypeCComboBox, 0, StockVoucherFileIdFilter, ContoUserId, FromDateFilter, ToDateFilter, null, NameFilter, PartnerFilter, VoucherNumFilter, StockActivityFilter, null, 0, StockIdFilter);
+        }
+        
+        /// <summary>
+        /// Sets the timeout (seconds) of the adapter's commands, for the slow browser queries.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual void SetCommandTimeout(int QueryTimeOut) {
+            for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                this.CommandCollection[i].CommandTimeout = QueryTimeOut;
+            }
+        }
+        
+
     }
     
     /// <summary>
@@ -2180,9 +2717,7 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "StockVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
-            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
-            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
-            tableMapping.ColumnMappings.Add("VoucherState", "VoucherState");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2193,18 +2728,13 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT StockVoucherFile.Id, StockVoucherFile.TaxYearId, TaxYear.Name AS TaxYearName\r\nFROM dbo.StockVoucherFile\r\nINNER JOIN dbo.TaxYear ON TaxYear.Id = StockVoucherFile.TaxYearId\r\nWHERE (StockVoucherFile.StockId = @StockIdFilter) AND (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0)\r\nORDER BY TaxYear.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE dbo.StockVoucherFile SET [Id] = [Id] WHERE (1 = 0)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@QueryTimeOut", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2220,27 +2750,17 @@ namespace RalbeRio.Stock.DeliveryNoteBrowserDataSetTableAdapters {
             return returnValue;
         }
         
+        /// <summary>
+        /// Sets the timeout (seconds) of the adapter's commands, for the slow browser queries.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int SetCommandTimeout(int QueryTimeOut) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(QueryTimeOut));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
+        public virtual void SetCommandTimeout(int QueryTimeOut) {
+            for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                this.CommandCollection[i].CommandTimeout = QueryTimeOut;
             }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            return returnValue;
         }
         
+
     }
     
     /// <summary>

@@ -6,6 +6,7 @@ using System.Data.SqlTypes;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {
@@ -288,7 +289,7 @@ namespace RalbeRio.Stock
 				Settings.DeliveryNoteBilledState = 0;
 				if (billedCombo.EditValue is int)
 				{
-					Settings.DeliveryNoteBilledState = (int)billedCombo.EditValue;
+					Settings.DeliveryNoteBilledState = (DeliveryNoteBilled.Value)billedCombo.EditValue;
 				}
 				// Hivatkozás (vevő rendelés/vevő rendelés tétel)
 				Settings.ReferenceFilterType = referenceFilterTypeCombo.FilterType;
@@ -399,7 +400,7 @@ namespace RalbeRio.Stock
 				voucherAddressTypeCombo.Properties.ForceInitialize();
 				
 				// Számlázottság
-				billedCombo.Properties.DataSource = DeliveryNoteBilled.NamesBindingSource;
+				billedCombo.Properties.DataSource = DeliveryNoteBilled.Instance.NamesBindingSource();
 				billedCombo.Properties.DisplayMember = DeliveryNoteBilled.DisplayMember;
 				billedCombo.Properties.ValueMember = DeliveryNoteBilled.ValueMember;
 				billedCombo.Properties.ForceInitialize();
@@ -513,7 +514,7 @@ namespace RalbeRio.Stock
 				                           VoucherFilterValue,
 				                           Settings.StockActivityFilter,
 				                           PropertyFilterValue,
-				                           Settings.DeliveryNoteBilledState,
+				                           (int)Settings.DeliveryNoteBilledState,
 				                           Settings.StockFilter);
 				
 				colPartnerName.Caption = RalbeRio.Util.VoucherAddressTypes.Name(Settings.VoucherAddressType);
@@ -525,17 +526,17 @@ namespace RalbeRio.Stock
 		}
 
 		/// <summary>
-		/// Opens the new-record dialog for the given tax-year file. Only CreateAndNextInsert
+		/// Opens the new-record dialog for the given tax-year file. Only Success
 		/// refills the grid and focuses the created record.
 		/// </summary>
 		private Jalsanex.Base.RecResults InvokeDetailDialog(int fileId, int side, bool isHandover)
 		{
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Void;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 			StockMoveDialogHandler handler = new StockMoveDialogHandler();
 			result = handler.InvokeDialog(this, fileId, side, true, true, isHandover);
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.CreateAndNextInsert:
+				case Jalsanex.Base.RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// handler.Id is the record just created. Setting Id stores it in mId for
@@ -556,7 +557,7 @@ namespace RalbeRio.Stock
 		/// </summary>
 		private Jalsanex.Base.RecResults InvokeDetailDialog(int id)
 		{
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Void;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 			SqlBinary timestamp = SqlBinary.Null;
 			DeliveryNoteBrowserDataSet.DeliveryNoteRow row = deliveryNoteBrowserDataSet.DeliveryNote.FindById(Id);
 			if (row != null)
@@ -568,28 +569,28 @@ namespace RalbeRio.Stock
 			result = handler.InvokeDialog(this, id, timestamp, true, true);
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.Delete:
+				case Jalsanex.Base.RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					// The record is gone, so no row is focused afterwards.
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case Jalsanex.Base.RecResults.Create:
-				case Jalsanex.Base.RecResults.Modified:
+				case Jalsanex.Base.RecResults.DeletedOrChanged:
+				case Jalsanex.Base.RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case Jalsanex.Base.RecResults.CreateAndNextInsert:
+				case Jalsanex.Base.RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = handler.Id;
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case Jalsanex.Base.RecResults.Unchanged:
+				case Jalsanex.Base.RecResults.Cancelled:
 					break;
 			}
 			// Kommunikációs felület méretezése a return result alapján
@@ -609,7 +610,7 @@ namespace RalbeRio.Stock
 		protected override void OnRecInsertMultiCommand()
 		{
 			if (!CheckForInsert()) return;
-			while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == Jalsanex.Base.RecResults.CreateAndNextInsert);
+			while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == Jalsanex.Base.RecResults.Success);
 		}
 		
 		/// <summary>
@@ -650,12 +651,12 @@ namespace RalbeRio.Stock
 		protected override void OnRecOpenMultiCommand()
 		{
 			// Opens each visible row from the focused one downward. The walk stops at the end of
-			// the grid or when a dialog returns Unlock. result starts as CreateAndNextInsert only
+			// the grid or when a dialog returns Cancelled. result starts as Success only
 			// so the first test passes.
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.CreateAndNextInsert;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Success;
 			int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-			while ((result != Jalsanex.Base.RecResults.Unlock) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
+			while ((result != Jalsanex.Base.RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
 			{
 				System.Data.DataRow row = mainGridView.GetDataRow(rowHandle);
 				if (row is DeliveryNoteBrowserDataSet.DeliveryNoteRow)
@@ -685,7 +686,7 @@ namespace RalbeRio.Stock
 			int fileStoreId = GetCurrentImageFileStoreId();
 			if (fileStoreId > 0)
 			{
-				RalbeRio.Data.FileStoreUtils.View(this, fileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
 			}
 		}
 		
@@ -694,7 +695,7 @@ namespace RalbeRio.Stock
 			int fileStoreId = GetCurrentImageFileStoreId();
 			if (fileStoreId > 0)
 			{
-				RalbeRio.Data.FileStoreUtils.Save(this, fileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId, Connection);
 			}
 		}
 		
@@ -848,7 +849,7 @@ namespace RalbeRio.Stock
 				                            string.Empty) != DialogResult.Yes) return;
 			
 			
-			RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+			RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 			reportBox.ShowNullPrinter = true;
 			reportBox.DataSource = stockMoveReportBindingSource;
 			reportBox.PrinterName = mPrinterName;
@@ -868,7 +869,7 @@ namespace RalbeRio.Stock
 			mReportId = reportBox.ReportId;
 			reportBox = null;
 			
-			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Void;
+			Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 			string message = string.Empty;
 			
 			SqlConnection connection = Connection;
@@ -903,11 +904,11 @@ namespace RalbeRio.Stock
 				
 				if (freshTimestamp.IsNull)
 				{
-					result = Jalsanex.Base.RecResults.Delete;
+					result = Jalsanex.Base.RecResults.Deleted;
 				}
 				else if (!currentTimestamp.IsNull && currentTimestamp.CompareTo(freshTimestamp) != 0)
 				{
-					result = Jalsanex.Base.RecResults.Modified;
+					result = Jalsanex.Base.RecResults.Changed;
 				}
 				else
 				{
@@ -915,7 +916,7 @@ namespace RalbeRio.Stock
 					// -1 is the receipt template row added in SafeLoad.
 					if (mReportId == -1)
 					{
-						RalbeRio.Stock.Reports.DeliveryNoteReceiptPrintHandler printHandler = new RalbeRio.Stock.Reports.DeliveryNoteReceiptPrintHandler(id, RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default"), mPrinterName, mCopies, connection, transaction);
+						RalbeRio.Stock.UI.DeliveryNoteReceiptPrintHandler printHandler = new RalbeRio.Stock.UI.DeliveryNoteReceiptPrintHandler(id, RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default"), mPrinterName, mCopies, connection, transaction);
 						printHandler.Perform();
 						printHandler = null;
 					}
@@ -935,11 +936,11 @@ namespace RalbeRio.Stock
 				}
 				transaction.Commit();
 				
-				// Void here means the print branch ran. CreateAndNextInsert is reused as the
+				// Initial here means the print branch ran. Success is reused as the
 				// success code for the messages below.
-				if (result == Jalsanex.Base.RecResults.Void)
+				if (result == Jalsanex.Base.RecResults.Initial)
 				{
-					result = Jalsanex.Base.RecResults.CreateAndNextInsert;
+					result = Jalsanex.Base.RecResults.Success;
 				}
 			}
 			catch (Exception ex)
@@ -947,7 +948,7 @@ namespace RalbeRio.Stock
 				// Any exception, including one from printing, rolls back the transaction. It is
 				// reported with the exception message.
 				transaction.Rollback();
-				result = Jalsanex.Base.RecResults.Error;
+				result = Jalsanex.Base.RecResults.Aborted;
 				message = ex.Message;
 			}
 			finally
@@ -960,7 +961,7 @@ namespace RalbeRio.Stock
 			// found deleted.
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.Delete:
+				case Jalsanex.Base.RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
@@ -980,13 +981,13 @@ namespace RalbeRio.Stock
 			// Kommunikációs felület méretezése a return result alapján
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.Delete:
+				case Jalsanex.Base.RecResults.Deleted:
 					Jalsanex.Base.CMessageBox.Warning(this, Jalsanex.Base.CMessageBox.MsgWarningRecDeleted);
 					break;
-				case Jalsanex.Base.RecResults.Modified:
+				case Jalsanex.Base.RecResults.Changed:
 					Jalsanex.Base.CMessageBox.Warning(this, Jalsanex.Base.CMessageBox.MsgWarningRecChanged);
 					break;
-				case Jalsanex.Base.RecResults.CreateAndNextInsert:
+				case Jalsanex.Base.RecResults.Success:
 					Jalsanex.Base.CMessageBox.Success(this);
 					break;
 				default:
@@ -1001,7 +1002,7 @@ namespace RalbeRio.Stock
 		/// </summary>
 		private void printerSettingsBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			RalbeRio.ReportX.PrinterBox printerBox = new RalbeRio.ReportX.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
+			RalbeRio.Report.PrinterBox printerBox = new RalbeRio.Report.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter, null);
 			if (printerBox.ShowDialog(this) != DialogResult.OK) return;
 			mPrinterName = printerBox.PrinterName;
 			mCopies = printerBox.Copies;
@@ -1064,7 +1065,7 @@ namespace RalbeRio.Stock
 				                            MessageBoxDefaultButton.Button2,
 				                            string.Empty) != DialogResult.Yes) return;
 			
-			RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+			RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 			reportBox.ShowNullPrinter = true;
 			reportBox.DataSource = stockMoveReportBindingSource;
 			reportBox.PrinterName = mPrinterName;
@@ -1103,14 +1104,14 @@ namespace RalbeRio.Stock
 			mWaitBox.Line = LocalText.StockMove_ProcessRefill;
 			switch (result)
 			{
-				case Jalsanex.Base.RecResults.Delete:
+				case Jalsanex.Base.RecResults.Deleted:
 					browserGrid.SuspendLayout();
 					Refill();
 					Id = 0;
 					browserGrid.ResumeLayout(false);
 					break;
-				case Jalsanex.Base.RecResults.Modified:
-				case Jalsanex.Base.RecResults.Create:
+				case Jalsanex.Base.RecResults.Changed:
+				case Jalsanex.Base.RecResults.DeletedOrChanged:
 					browserGrid.SuspendLayout();
 					Refill();
 					SetPrimaryKey(colId, mId);
@@ -1118,7 +1119,7 @@ namespace RalbeRio.Stock
 					break;
 				// On error the grid is refilled as well. If a record id came back, that record is
 				// focused.
-				case Jalsanex.Base.RecResults.Error:
+				case Jalsanex.Base.RecResults.Aborted:
 					browserGrid.SuspendLayout();
 					Refill();
 					if (editedStockMoveId > 0)
@@ -1128,7 +1129,7 @@ namespace RalbeRio.Stock
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
-				case Jalsanex.Base.RecResults.CreateAndNextInsert:
+				case Jalsanex.Base.RecResults.Success:
 					browserGrid.SuspendLayout();
 					Refill();
 					// On success the record returned in editedStockMoveId is focused.

@@ -592,7 +592,7 @@ namespace RalbeRio.Stock
         private Jalsanex.Custom.DateEdit toDateFilterEdit;
         private Jalsanex.Custom.DateEdit fromDateFilterEdit;
         private Jalsanex.Custom.CLabel periodFilterLabel;
-        private Label periodFilterSeparatorLabel;
+        private System.Windows.Forms.Label periodFilterSeparatorLabel;
         private RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters.StockActivityTableAdapter stockActivityTableAdapter;
         private System.Windows.Forms.BindingSource stockActivityBindingSource;
         private Jalsanex.Custom.CComboBox stockActivityFilterCombo;

@@ -13,6 +13,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Xml;
+using RalbeRio.Stock.UI;
+using ReportBox = RalbeRio.Report.ReportBox;
 
 namespace RalbeRio.Stock
 {
@@ -213,10 +215,10 @@ namespace RalbeRio.Stock
             // Adds an in-memory template row with Id -1 so the report box offers the built-in
             // receipt. It carries the SD report type so the binding filter below keeps it visible.
             absoluteReceiptTemplateRow.Id = -1;
-            absoluteReceiptTemplateRow.ReportTypeId = (int)ReportX.ReportType.SD;
+            absoluteReceiptTemplateRow.ReportTypeId = (int)RalbeRio.Report.ReportTypes.Value.DeliveryNote;
             absoluteReceiptTemplateRow.Name = LocalText.DeliveryNoteReceiptName;
             stockReportDataSet.StockMoveReport.Rows.Add(absoluteReceiptTemplateRow);
-            stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.ReportX.ReportType.SD);
+            stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.DeliveryNote);
 
             stockActivityTableAdapter.Fill(deliveryNoteDraftBrowserDataSet.StockActivity);
 
@@ -465,7 +467,7 @@ namespace RalbeRio.Stock
 
             // Opens a new dialog again each time the previous one ends in Insert. Any other result
             // stops the loop. Starting at Insert only makes the first pass run.
-            for (RecResults rr = RecResults.Insert; rr == RecResults.Insert; rr = InvokeDetailDialog(StockIdFilter, StockVoucherFileIdFilter, false))
+            for (RecResults rr = RecResults.Success; rr == RecResults.Success; rr = InvokeDetailDialog(StockIdFilter, StockVoucherFileIdFilter, false))
             {
                 ;
             }
@@ -484,11 +486,11 @@ namespace RalbeRio.Stock
             if (Browser.CurrentRow != null)
             {
                 int row = Browser.CurrentRow.Index;
-                RecResults result = RecResults.Insert;
+                RecResults result = RecResults.Success;
                 // Walks the rows downward from the current one, one dialog per row, until a dialog
                 // returns Close or the rows run out. Each dialog may refill the grid, so the index
                 // then refers to the refreshed rows.
-                while (result != RecResults.Close && row < Browser.RowCount)
+                while (result != RecResults.Cancelled && row < Browser.RowCount)
                 {
                     result = InvokeDetailDialog((int)Browser.Rows[row].Cells[idColumn.Index].Value);
                     row++;
@@ -549,7 +551,7 @@ namespace RalbeRio.Stock
             WaitBox waitBox = new WaitBox();
             waitBox.Line = LocalText.StockMove_ProcessVerify;
             waitBox.Start(LocalText.StockMove_TitleDelete, false);
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Initial;
             try
             {
                 bool mustClose = false;
@@ -608,11 +610,11 @@ namespace RalbeRio.Stock
                         // timestamps match is the delete issued.
                         if (tsBase.IsNull)
                         {
-                            result = RecResults.Delete;
+                            result = RecResults.Deleted;
                         }
                         else if (tsBase.CompareTo(tsPresent) != 0)
                         {
-                            result = RecResults.Update;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -626,7 +628,7 @@ namespace RalbeRio.Stock
                             cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
                             cmd.ExecuteNonQuery();
 
-                            result = RecResults.Insert;
+                            result = RecResults.Success;
                         }
 
                         transaction.Commit();
@@ -637,7 +639,7 @@ namespace RalbeRio.Stock
                     // After rollback the exception is rethrown to the outer handlers, which show
                     // it. The grid is then refilled and the result reported as Ok.
                     transaction.Rollback();
-                    result = RecResults.Ok;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -692,7 +694,7 @@ namespace RalbeRio.Stock
         /// <returns>The result of the handling.</returns>
         private RecResults InvokeDetailDialog(int stockId, int fileId, bool isHandover)
         {
-            RecResults ret = RecResults.Ok;
+            RecResults ret = RecResults.Initial;
 
             StockMoveDialogHandler stockMoveHandler = new StockMoveDialogHandler();
             ret = stockMoveHandler.InvokeDialog(this, fileId, -1, true, false,isHandover);
@@ -701,7 +703,7 @@ namespace RalbeRio.Stock
             {
                 // SetPrimaryKey must come after Refill, because Find searches the refreshed table
                 // for the new id.
-                case RecResults.Insert:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = stockMoveHandler.Id;
@@ -709,7 +711,7 @@ namespace RalbeRio.Stock
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Close:
+                case RecResults.Cancelled:
                 default:
                     break;
             }
@@ -726,7 +728,7 @@ namespace RalbeRio.Stock
         /// <returns>The result of the handling.</returns>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults ret = RecResults.Ok;
+            RecResults ret = RecResults.Initial;
 
             // The grid's timestamp goes to the dialog so it can detect a concurrent change. It is
             // Null when the row is not in the table.
@@ -743,21 +745,21 @@ namespace RalbeRio.Stock
 
             switch (ret)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Update:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Insert:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = stockMoveHandler.Id;
@@ -765,7 +767,7 @@ namespace RalbeRio.Stock
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Close:
+                case RecResults.Cancelled:
                 default:
                     break;
             }
@@ -781,7 +783,7 @@ namespace RalbeRio.Stock
                 return;
             }
 
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Initial;
             DeliveryNoteDraftBrowserDataSet.DeliveryNoteRow dr = deliveryNoteDraftBrowserDataSet.DeliveryNote.FindById(Id);
             if (dr == null)
             {
@@ -828,7 +830,7 @@ namespace RalbeRio.Stock
 
                 if (tsPresent.IsNull)
                 {
-                    result = RecResults.Delete;
+                    result = RecResults.Deleted;
                 }
                 else
                 {
@@ -837,7 +839,7 @@ namespace RalbeRio.Stock
                     // reported as Update and left alone.
                     if (!tsBase.IsNull && tsBase.CompareTo(tsPresent) != 0)
                     {
-                        result = RecResults.Update;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -854,15 +856,15 @@ namespace RalbeRio.Stock
                 stockMove = null;
                 // Ok at this point means FinalizeIt ran. It becomes Insert, which is the only
                 // result that triggers printing.
-                if (result == RecResults.Ok)
+                if (result == RecResults.Initial)
                 {
-                    result = RecResults.Insert;
+                    result = RecResults.Success;
                 }
             }
             catch (Exception ex)
             {
                 finalizeTran.Rollback();
-                result = RecResults.Error;
+                result = RecResults.FinalizationFailed;
                 finalizeResult = ex.Message;
             }
             finally
@@ -871,9 +873,9 @@ namespace RalbeRio.Stock
             }
 
             // Printing runs in its own transaction after the finalization has been committed. A
-            // print failure rolls back only the printing and reports FinalizationError; the draft
+            // print failure rolls back only the printing and reports PrintFailed; the draft
             // stays finalized.
-            if (result == RecResults.Insert)
+            if (result == RecResults.Success)
             {
                 waitBox.Line = LocalText.StockMove_ProcessPrint;
                 finalizeConn = Connection;
@@ -903,7 +905,7 @@ namespace RalbeRio.Stock
                 catch (Exception ex)
                 {
                     finalizeTran.Rollback();
-                    result = RecResults.FinalizationError;
+                    result = RecResults.PrintFailed;
                     finalizeResult = ex.Message;
                 }
                 finally
@@ -914,19 +916,19 @@ namespace RalbeRio.Stock
 
             waitBox.Line = LocalText.StockMove_ProcessRefill;
 
-            // FinalizationError has no case, so after a print failure the grid is not refilled.
-            // Reload is never assigned in this method.
+            // PrintFailed has no case, so after a print failure the grid is not refilled.
+            // Aborted is never assigned in this method.
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Update:
-                case RecResults.Error:
+                case RecResults.Changed:
+                case RecResults.FinalizationFailed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
@@ -935,14 +937,14 @@ namespace RalbeRio.Stock
 
                 // The printed draft is refilled without reselecting. Clearing Id means the next
                 // SetPrimaryKey will not look for it.
-                case RecResults.Insert:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Reload:
+                case RecResults.Aborted:
                     break;
             }
 

@@ -159,6 +159,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTaxYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockVoucherFileDataTable() {
                 this.TableName = "StockVoucherFile";
@@ -194,6 +196,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
                 }
             }
             
@@ -258,6 +267,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -266,6 +276,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -367,6 +379,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableStockVoucherFile.TaxYearIdColumn);
             }
@@ -374,6 +401,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -421,6 +458,28 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnStockVoucherFileId;
+            
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnStockActivityName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnClientName;
+            
+            private global::System.Data.DataColumn columnAddresseeName;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryNoteDataTable() {
                 this.TableName = "DeliveryNote";
@@ -463,6 +522,83 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockVoucherFileIdColumn {
+                get {
+                    return this.columnStockVoucherFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGeneratedColumn {
+                get {
+                    return this.columnIsGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockActivityNameColumn {
+                get {
+                    return this.columnStockActivityName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNameColumn {
+                get {
+                    return this.columnClientName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddresseeNameColumn {
+                get {
+                    return this.columnAddresseeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
                 }
             }
             
@@ -529,6 +665,17 @@ namespace RalbeRio.Stock {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnStockVoucherFileId = base.Columns["StockVoucherFileId"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnStockActivityName = base.Columns["StockActivityName"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnClientName = base.Columns["ClientName"];
+                this.columnAddresseeName = base.Columns["AddresseeName"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -539,6 +686,28 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columntimestamp);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnStockVoucherFileId = new global::System.Data.DataColumn("StockVoucherFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockVoucherFileId);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnStockActivityName = new global::System.Data.DataColumn("StockActivityName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockActivityName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnClientName = new global::System.Data.DataColumn("ClientName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientName);
+                this.columnAddresseeName = new global::System.Data.DataColumn("AddresseeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddresseeName);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -655,6 +824,171 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockVoucherFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryNote.StockVoucherFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockVoucherFileId\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.StockVoucherFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDeliveryNote.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenerated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDeliveryNote.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.IsGeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockActivityName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.StockActivityNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockActivityName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.StockActivityNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ClientNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ClientNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddresseeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.AddresseeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddresseeName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.AddresseeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableDeliveryNote.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableDeliveryNote.timestampColumn);
             }
@@ -672,6 +1006,116 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableDeliveryNote.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockVoucherFileIdNull() {
+                return this.IsNull(this.tableDeliveryNote.StockVoucherFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockVoucherFileIdNull() {
+                this[this.tableDeliveryNote.StockVoucherFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableDeliveryNote.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableDeliveryNote.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableDeliveryNote.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableDeliveryNote.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDeliveryNote.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDeliveryNote.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableDeliveryNote.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableDeliveryNote.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockActivityNameNull() {
+                return this.IsNull(this.tableDeliveryNote.StockActivityNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockActivityNameNull() {
+                this[this.tableDeliveryNote.StockActivityNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableDeliveryNote.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableDeliveryNote.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNameNull() {
+                return this.IsNull(this.tableDeliveryNote.ClientNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNameNull() {
+                this[this.tableDeliveryNote.ClientNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddresseeNameNull() {
+                return this.IsNull(this.tableDeliveryNote.AddresseeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddresseeNameNull() {
+                this[this.tableDeliveryNote.AddresseeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableDeliveryNote.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableDeliveryNote.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tableDeliveryNote.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tableDeliveryNote.PropertyValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -715,6 +1159,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -743,6 +1189,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -795,12 +1248,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -883,6 +1339,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableStock.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableStock.NameColumn]));
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
                 }
             }
             
@@ -1544,6 +2010,7 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1690,6 +2157,17 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("StockVoucherFileId", "StockVoucherFileId");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("StockActivityName", "StockActivityName");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ClientName", "ClientName");
+            tableMapping.ColumnMappings.Add("AddresseeName", "AddresseeName");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1703,7 +2181,7 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) sm.Id, sm.[timestamp], sm.AvatarId, sm.StockVoucherFileId, sm.MoveDate, sm.IsGenerated, sm.Name, sm.Reference,\r\n sa.Name AS StockActivityName, COALESCE(ad.Name, cl.Name) AS PartnerName, cl.Name AS ClientName, ad.Name AS AddresseeName,\r\n pj.Name AS ProjectName, pv.Value AS PropertyValue\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = sm.ProjectId\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ad\r\nOUTER APPLY (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyType) pv\r\nWHERE (sm.TypeId = 3) AND (sm.DocumentTypeId = 2) AND (sm.Side = -1)\r\n AND ((@StockVoucherFileFilter <> 0 AND sm.StockVoucherFileId = @StockVoucherFileFilter) OR (@StockVoucherFileFilter = 0 AND svf.StockId = @StockFilter))\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUserId) > 0)\r\n AND (@FromDate IS NULL OR sm.MoveDate >= @FromDate)\r\n AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n AND (ISNULL(sm.Reference, N'') LIKE @ReferenceFilterValue)\r\n AND (ISNULL(sm.Name, N'') LIKE @NameFilterValue)\r\n AND (ISNULL(ad.Name, N'') LIKE @PartnerFilterValue OR ISNULL(cl.Name, N'') LIKE @PartnerFilterValue)\r\n AND (@StockActivityFilter = 0 OR sm.StockActivityId = @StockActivityFilter)\r\n AND (@PropertyType = 0 OR ISNULL(pv.Value, N'') LIKE @PropertyFilterValue)\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) sm.Id, sm.[timestamp], sm.AvatarId, sm.StockVoucherFileId, sm.MoveDate, sm.IsGenerated, sm.Name, sm.Reference,\r\n sa.Name AS StockActivityName, CASE WHEN @VoucherAddressTypeFilter = 0 THEN COALESCE(ad.Name, cl.Name) ELSE pa.Name END AS PartnerName, cl.Name AS ClientName, ad.Name AS AddresseeName,\r\n pj.Name AS ProjectName, pv.Value AS PropertyValue\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nLEFT OUTER JOIN dbo.StockActivity sa ON sa.Id = sm.StockActivityId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = sm.ProjectId\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ad\r\nOUTER APPLY (SELECT TOP (1) va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = @VoucherAddressTypeFilter ORDER BY va.Id) pa\r\nOUTER APPLY (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyType) pv\r\nWHERE (sm.TypeId = 3) AND (sm.DocumentTypeId = 2) AND (sm.Side = -1)\r\n AND ((@StockVoucherFileFilter <> 0 AND sm.StockVoucherFileId = @StockVoucherFileFilter) OR (@StockVoucherFileFilter = 0 AND svf.StockId = @StockFilter))\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUserId) > 0)\r\n AND (@FromDate IS NULL OR sm.MoveDate >= @FromDate)\r\n AND (@ToDate IS NULL OR sm.MoveDate <= @ToDate)\r\n AND (ISNULL(sm.Reference, N'') LIKE @ReferenceFilterValue)\r\n AND (ISNULL(sm.Name, N'') LIKE @NameFilterValue)\r\n AND ((@VoucherAddressTypeFilter = 0 AND (ISNULL(ad.Name, N'') LIKE @PartnerFilterValue OR ISNULL(cl.Name, N'') LIKE @PartnerFilterValue))\r\n  OR (@VoucherAddressTypeFilter <> 0 AND ISNULL(pa.Name, N'') LIKE @PartnerFilterValue))\r\n AND (@StockActivityFilter = 0 OR sm.StockActivityId = @StockActivityFilter)\r\n AND (@PropertyType = 0 OR ISNULL(pv.Value, N'') LIKE @PropertyFilterValue)\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherAddressTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1722,7 +2200,7 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DeliveryNoteDraftBrowserDataSet.DeliveryNoteDataTable dataTable, int CurrentTopCount, int VoucherAddressTypeFilter, int PropertyType, int StockVoucherFileIdFilter, int ContoUserId, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, string FILTERS, string NameFilterValue, string PartnerFilterValue, int StockActivityFilter, string PropertyFilterValue, int StockIdFilter) {
+        public virtual int Fill(DeliveryNoteDraftBrowserDataSet.DeliveryNoteDataTable dataTable, int CurrentTopCount, int VoucherAddressTypeFilter, int PropertyType, int StockVoucherFileIdFilter, int ContoUserId, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, string ReferenceFilterValue, string NameFilterValue, string PartnerFilterValue, int StockActivityFilter, string PropertyFilterValue, int StockIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VoucherAddressTypeFilter));
@@ -1741,11 +2219,11 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
-            if ((FILTERS == null)) {
+            if ((ReferenceFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(FILTERS));
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(ReferenceFilterValue));
             }
             if ((NameFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
@@ -1889,6 +2367,7 @@ namespace RalbeRio.Stock.DeliveryNoteDraftBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "StockVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

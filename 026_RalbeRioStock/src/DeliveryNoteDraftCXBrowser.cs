@@ -16,6 +16,9 @@ using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Util;
 using Jalsanex.Profile;
+using RalbeRio.Stock.UI;
+using ReportBox = RalbeRio.Report.ReportBox;
+using PrinterBox = RalbeRio.Report.PrinterBox;
 
 namespace RalbeRio.Stock
 {
@@ -396,12 +399,12 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDetailDialog(int fileId, bool isHandover)
         {
-            RecResults retVal = RecResults.PerformCanceled;
+            RecResults retVal = RecResults.Initial;
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
             retVal = dialog.InvokeDialog(this, fileId, -1, true, false, isHandover);
             switch (retVal)
             {
-                case RecResults.DlgOkAndTargetUpdated:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
@@ -420,7 +423,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults retVal = RecResults.PerformCanceled;
+            RecResults retVal = RecResults.Initial;
             SqlBinary ts = SqlBinary.Null;
             var row = deliveryNoteDraftBrowserDataSet.DeliveryNote.FindById(id);
             if (row != null)
@@ -431,19 +434,19 @@ namespace RalbeRio.Stock
             retVal = dialog.InvokeDialog(this, id, ts, true, false);
             switch (retVal)
             {
-                case RecResults.RecordDeleted:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.RecordChanged:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.DlgOkAndTargetUpdated:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
@@ -485,14 +488,14 @@ namespace RalbeRio.Stock
         /// <summary>
         /// Opens notes one by one from the focused row downward in visible order, focusing each in
         /// turn. Rows that are not delivery notes are skipped. It stops when a dialog returns
-        /// DlgStoreClosed or no visible row is left.
+        /// Cancelled or no visible row is left.
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults results = RecResults.DlgOkAndTargetUpdated;
+            RecResults results = RecResults.Success;
             int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(index);
-            while ((results != RecResults.DlgStoreClosed) && (rowHandle != GridControl.InvalidRowHandle))
+            while ((results != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))
             {
                 DataRow dr = mainGridView.GetDataRow(rowHandle);
                 if (dr is DeliveryNoteDraftBrowserDataSet.DeliveryNoteRow)
@@ -515,7 +518,7 @@ namespace RalbeRio.Stock
             // this value, not on id.
             int avatarId = AvatarId;
 
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.HasWriteRight)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -530,7 +533,7 @@ namespace RalbeRio.Stock
             //----------
             mWaitBox.Line = LocalText.StockMove_ProcessVerify;
             mWaitBox.Start(LocalText.StockMove_TitleDelete, false);
-            RecResults result = RecResults.PerformCanceled;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -576,16 +579,16 @@ namespace RalbeRio.Stock
                             br = null;
                         }
                         // The same concurrency rule applies as in finalisation. A missing row
-                        // means RecordDeleted, a different timestamp means RecordChanged, and only
+                        // means Deleted, a different timestamp means Changed, and only
                         // a matching timestamp leads to the delete.
                         if (storeDbTs.IsNull)
                         {
-                            result = RecResults.RecordDeleted;
+                            result = RecResults.Deleted;
                         }
                         else
                           if (storeDbTs.CompareTo(storeTs) != 0)
                         {
-                            result = RecResults.RecordChanged;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -599,7 +602,7 @@ namespace RalbeRio.Stock
                             cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                             cmd.ExecuteNonQuery();
                             //------------------------------
-                            result = RecResults.DlgOkAndTargetUpdated;
+                            result = RecResults.Success;
                         }
                         trn.Commit();
                     }
@@ -610,7 +613,7 @@ namespace RalbeRio.Stock
                     // Rolls back and rethrows, so the outer handlers choose which message box is
                     // shown.
                     trn.Rollback();
-                    result = RecResults.PerformCanceled;
+                    result = RecResults.Initial;
                     throw error;
                 }
                 finally
@@ -624,7 +627,7 @@ namespace RalbeRio.Stock
             catch (SqlException sqlErr)
             {
                 // Database errors are shown as a warning and any other exception as a save error.
-                // In both cases the result stays PerformCanceled.
+                // In both cases the result stays Initial.
                 mWaitBox.Stop();
                 CMessageBox.Warning(this, sqlErr);
             }
@@ -671,9 +674,9 @@ namespace RalbeRio.Stock
         {
             if (!CheckForInsert())
                 return;
-            // Keeps opening new-note dialogs while each one ends with DlgOkAndTargetUpdated. Any
+            // Keeps opening new-note dialogs while each one ends with Success. Any
             // other result ends the loop.
-            while (InvokeDetailDialog(StockVoucherFileFilter, false) == RecResults.DlgOkAndTargetUpdated)
+            while (InvokeDetailDialog(StockVoucherFileFilter, false) == RecResults.Success)
             { }//while
         }
         //--------------------------------------------------------------------------------------
@@ -783,7 +786,7 @@ namespace RalbeRio.Stock
             }
             // Write right on the note's voucher file is checked before the user is asked to
             // confirm.
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, Connection) != DataRights.Value.HasWriteRight)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -815,7 +818,7 @@ namespace RalbeRio.Stock
             mCopies = finalyzeReportBox.Copies;
             mReportId = finalyzeReportBox.ReportId;
             finalyzeReportBox = null;
-            RecResults result = RecResults.PerformCanceled;
+            RecResults result = RecResults.Initial;
             string errMsg = string.Empty;
             SqlConnection cn = Connection;
             // The shared connection is opened here without a state check and closed in finally.
@@ -827,7 +830,7 @@ namespace RalbeRio.Stock
                 StockMove dr = new StockMove(id, cn, trn);
                 // This is an optimistic concurrency check. The timestamp loaded with the grid row
                 // is compared to the one read inside the transaction. A missing database row gives
-                // RecordDeleted and a different value gives RecordChanged. In both cases nothing
+                // Deleted and a different value gives Changed. In both cases nothing
                 // is finalised, although the empty transaction is still committed. When the grid
                 // row carries no timestamp, the comparison is skipped and finalisation goes ahead.
                 SqlBinary app = new SqlBinary(row.timestamp);
@@ -838,20 +841,20 @@ namespace RalbeRio.Stock
                 }
                 if (store.IsNull)
                 {
-                    result = RecResults.RecordDeleted;
+                    result = RecResults.Deleted;
                 }
                 else
                   if (!app.IsNull)
                 {
                     if (app.CompareTo(store) != 0)
                     {
-                        result = RecResults.RecordChanged;
+                        result = RecResults.Changed;
                     }
                 }
-                // PerformCanceled means "no conflict found" here. Only in that state is FinalizeIt
-                // called, and only then is the result turned into DlgOkAndTargetUpdated after
+                // Initial means "no conflict found" here. Only in that state is FinalizeIt
+                // called, and only then is the result turned into Success after
                 // commit.
-                if (result == RecResults.PerformCanceled)
+                if (result == RecResults.Initial)
                 {
                     mWaitBox.Line = LocalText.StockMove_ProcessFinalize;
                     // VÁLTOZÓ tranzakciókezelés elkerülésére
@@ -862,15 +865,15 @@ namespace RalbeRio.Stock
                 dr = null;
                 // The text returned by FinalizeIt does not change the result. It is only passed on
                 // to ShowFinalizationResult.
-                if (result == RecResults.PerformCanceled)
+                if (result == RecResults.Initial)
                 {
-                    result = RecResults.DlgOkAndTargetUpdated;
+                    result = RecResults.Success;
                 }
             }
             catch (Exception error)
             {
                 trn.Rollback();
-                result = RecResults.PerformRolledBack;
+                result = RecResults.FinalizationFailed;
                 errMsg = error.Message;
             }
             finally
@@ -878,9 +881,9 @@ namespace RalbeRio.Stock
                 cn.Close();
             }
             // Printing runs in a second transaction after the finalisation has been committed. A
-            // print failure therefore rolls back only the print work and reports PrintRolledBack,
+            // print failure therefore rolls back only the print work and reports PrintFailed,
             // and the note stays finalised.
-            if (result == RecResults.DlgOkAndTargetUpdated)
+            if (result == RecResults.Success)
             {
                 mWaitBox.Line = LocalText.StockMove_ProcessPrint;
                 // VÁLTOZÓ tranzakciókezelés elkerülésére
@@ -910,7 +913,7 @@ namespace RalbeRio.Stock
                 catch (Exception error)
                 {
                     trn.Rollback();
-                    result = RecResults.PrintRolledBack;
+                    result = RecResults.PrintFailed;
                     errMsg = error.Message;
                 }
                 finally
@@ -923,29 +926,29 @@ namespace RalbeRio.Stock
             browserGrid.SuspendLayout();
             try
             {
-                // PrintRolledBack has no case, so after a print failure the grid is not reloaded.
+                // PrintFailed has no case, so after a print failure the grid is not reloaded.
                 switch (result)
                 {
                     // After a deletion or a successful finalisation, the record is not refocused.
                     // Setting Id to 0 leaves focus to the first row.
-                    case RecResults.RecordDeleted:
+                    case RecResults.Deleted:
                         Refill();
                         // Első sor aktívvá tétele
                         Id = 0;
                         break;
-                    case RecResults.RecordChanged:
-                    case RecResults.PerformRolledBack:
+                    case RecResults.Changed:
+                    case RecResults.FinalizationFailed:
                         // Módosítás, ezért:
                         Refill();
                         SetPrimaryKey(colId, mId);
                         break;
-                    case RecResults.DlgOkAndTargetUpdated:
+                    case RecResults.Success:
                         // Módosítás, ezért:
                         Refill();
                         // Első sor aktívvá tétele
                         Id = 0;
                         break;
-                    case RecResults.SaveErr:
+                    case RecResults.Aborted:
                         break;
                 }
             }

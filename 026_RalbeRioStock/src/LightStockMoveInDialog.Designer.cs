@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock {
     internal class LightStockMoveInDialog : Jalsanex.Base.DialogBase {
@@ -1996,7 +1997,7 @@ namespace RalbeRio.Stock {
 
         private void ShowCurrenciesForm(string currency) {
 
-            RalbeRio.Standard.CurrenciesFormHandler handler = new RalbeRio.Standard.CurrenciesFormHandler { Id = currency };
+            RalbeRio.Standard.UI.CurrencyBrowserHandler handler = new RalbeRio.Standard.UI.CurrencyBrowserHandler { Id = currency };
             if (handler.ShowDialog(this) == DialogResult.OK) {
                 stockMoveBindingSource.SuspendBinding();
                 currencyTableAdapter.Fill(stockMoveDataSet.Currency);
@@ -2011,7 +2012,7 @@ namespace RalbeRio.Stock {
             if (moveTypeCombo.SelectedValue != null) {
                 intValue = (int)moveTypeCombo.SelectedValue;
             }
-            RalbeRio.Product.StockMoveBookingTypeFormHandler handler = new RalbeRio.Product.StockMoveBookingTypeFormHandler { Id = intValue };
+            RalbeRio.Product.UI.Booking.StockMoveBookingTypeFormHandler handler = new RalbeRio.Product.UI.Booking.StockMoveBookingTypeFormHandler { Id = intValue };
             if (handler.ShowDialog(this) == DialogResult.OK) {
                 stockMoveBindingSource.SuspendBinding();
                 stockMoveBookingTypeTableAdapter.Fill(stockMoveDataSet.StockMoveBookingType, 1);
@@ -2435,15 +2436,15 @@ namespace RalbeRio.Stock {
             }
 
             StockMoveBrowserHandler handler = new StockMoveBrowserHandler();
-            handler.StockIdFilter = StockId;
-            handler.StockVoucherFileIdFilter = FileId;
+            handler.Settings.StockFilter = StockId;
+            handler.Settings.StockVoucherFileFilter = FileId;
             if (handler.ShowDialog(this) != DialogResult.OK) {
                 return;
             }
             if (handler.Id < 1) {
                 return;
             }
-            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow);
+            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow, 0);
         }
 
         private void importDeliveryNoteMenuItem_Click(object sender, EventArgs e) {

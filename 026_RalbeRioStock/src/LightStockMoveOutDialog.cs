@@ -20,6 +20,12 @@ using RalbeRio.Stock.Reports;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using RalbeRio.Firm.UI;
+using RalbeRio.Partner.UI;
+using RalbeRio.Product.UI.Booking;
+using RalbeRio.Standard.UI;
+using RalbeRio.Stock.UI;
+using RalbeRio.Stock.MoveImport;
 
 namespace RalbeRio.Stock
 {
@@ -1125,7 +1131,7 @@ namespace RalbeRio.Stock
                 key = (string)currencyCombo.SelectedValue;
             }
 
-            var handler = new CurrenciesFormHandler();
+            var handler = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
             handler.Id = key;
             handler.ShowDialog(this);
 
@@ -1140,7 +1146,7 @@ namespace RalbeRio.Stock
                 key = (string)clientCountryCombo.SelectedValue;
             }
 
-            var handler = new CountriesFormHandler();
+            var handler = new CountryBrowserHandler();
             handler.Id = key;
             handler.ShowDialog(this);
 
@@ -1563,8 +1569,8 @@ namespace RalbeRio.Stock
             }
 
             var handler = new StockMoveBrowserHandler();
-            handler.StockIdFilter = StockId;
-            handler.StockVoucherFileIdFilter = FileId;
+            handler.Settings.StockFilter = StockId;
+            handler.Settings.StockVoucherFileFilter = FileId;
 
             if (handler.ShowDialog(this) != DialogResult.OK)
             {
@@ -1575,7 +1581,7 @@ namespace RalbeRio.Stock
                 return;
             }
 
-            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow);
+            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow, 0);
 
             if (clientVoucherAddressBindingSource.Current != null)
             {
@@ -1602,8 +1608,8 @@ namespace RalbeRio.Stock
             }
 
             var handler = new DeliveryNoteBrowserHandler();
-            handler.StockIdFilter = StockId;
-            handler.StockVoucherFileIdFilter = FileId;
+            handler.Settings.StockFilter = StockId;
+            handler.Settings.StockVoucherFileFilter = FileId;
 
             if (handler.ShowDialog(this) != DialogResult.OK)
             {
@@ -1614,7 +1620,7 @@ namespace RalbeRio.Stock
                 return;
             }
 
-            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow);
+            StockMoveUtils.ImportStockMove(Connection, null, handler.Id, mStockMoveRow, 0);
 
             if (clientVoucherAddressBindingSource.Current != null)
             {
@@ -1803,7 +1809,8 @@ namespace RalbeRio.Stock
                         curr,
                         mSalesExchangeType,
                         compLocDateTime,
-                        Connection);
+                        Connection,
+                        null);
                     if (bookingPrice != new decimal())
                     {
                         row.Cells[billPriceColumn.Index].Value = bookingPrice;
@@ -2242,7 +2249,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private void itemSpecialBarcodeImport_Click(object sender, EventArgs e)
         {
-            using (var theDialog = new MoveInputDialog(SpecialBarcode))
+            using (var theDialog = new MoveInputDialog(StockPlugins.MoveInputPlugins.Count > 0 ? (RalbeRio.Plugin.MoveInputPlugin)StockPlugins.MoveInputPlugins[0] : null))
             {
                 if (theDialog.SafeShowDialog(this) == DialogResult.OK)
                 {
@@ -2250,7 +2257,9 @@ namespace RalbeRio.Stock
                     {
 						mWaitBox.Line = LocalText.MoveImport_ProcessLoad;
 						mWaitBox.Start(LocalText.MoveImport_ProcessLoad, true);
-						MoveImport(theDialog.MoveImportDataSet);
+						MoveImportDataSet lines = new MoveImportDataSet();
+						lines.Merge(theDialog.MoveImportDataSet);
+						MoveImport(lines);
                     }
                     finally
                     {

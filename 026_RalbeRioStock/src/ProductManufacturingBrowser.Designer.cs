@@ -53,7 +53,7 @@ namespace RalbeRio.Stock
             this.productManufacturingBrowserTableAdapter = new RalbeRio.Stock.ProductManufacturingBrowserDataSetTableAdapters.ProductManufacturingBrowserTableAdapter();
             this.ProductLabel = new System.Windows.Forms.Label();
             this.BookingTextPanel = new System.Windows.Forms.Panel();
-            this.ProductEdit = new RalbeRio.Product.ProductOperationEdit();
+            this.ProductEdit = new RalbeRio.Product.UI.ProductOperation.ProductOperationEdit();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -330,7 +330,7 @@ namespace RalbeRio.Stock
         private System.Windows.Forms.ToolStripButton ProductInBtn;
         private System.Windows.Forms.ToolStripButton ByProductBtn;
         private System.Windows.Forms.Panel BookingTextPanel;
-        private RalbeRio.Product.ProductOperationEdit ProductEdit;
+        private RalbeRio.Product.UI.ProductOperation.ProductOperationEdit ProductEdit;
         private Jalsanex.Custom.DateColumn movedateDataGridViewTextBoxColumn;
         private Jalsanex.Custom.DecimalColumn quantityDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn inReferenceDataGridViewTextBoxColumn;

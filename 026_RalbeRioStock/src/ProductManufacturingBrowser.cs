@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using RalbeRio.Util;
 using DevExpress.XtraBars;
 using Jalsanex.Base;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {

@@ -686,7 +686,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationProductBrowserDataSetTabl
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ProductId], [timestamp], [ProductNameValue], [ProductPartNoValue], [BrandName], [LocationName], [Stockpile], [MeasureSignValue] FROM dbo.ProductStandardCostRevaluationProduct";
+            this._commandCollection[0].CommandText = "SELECT p.Id AS ProductId, p.[timestamp], ISNULL(pn.Value, @ProductUnknownName) AS ProductNameValue, ppn.Value AS ProductPartNoValue,\r\n  b.Name AS BrandName, l.Name AS LocationName, sp.Stockpile, ms.Sign AS MeasureSignValue\r\nFROM dbo.Product p\r\nCROSS APPLY (SELECT dbo.StockPile(@StockId, p.Id, @Date) AS Stockpile) sp\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.Brand b ON b.Id = p.BrandId\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Location l ON l.Id = ps.LocationId\r\nWHERE (p.StockManagement = 1) AND (p.StandardCosting = 1) AND (sp.Stockpile > 0)\r\n  AND ((@PartNoFilterValue IS NULL) OR (@PartNoFilterValue = '%') OR (ppn.Value LIKE @PartNoFilterValue))\r\n  AND ((@PropertyType = 0) OR (@PropertyFilterValue IS NULL) OR (@PropertyFilterValue = '%') OR (prp.Value LIKE @PropertyFilterValue))\r\n  AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n    WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n  AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n  AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n  AND ((@Identified <= 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\nORDER BY ProductNameValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -695,16 +695,16 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationProductBrowserDataSetTabl
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Categories", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locations", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Brands", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param7", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identified", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filters", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductStandardCostRevaluationProductBrowserDataSet.ProductStandardCostRevaluationProductDataTable dataTable, int PartNoType, string PartNoFilterValue, int PropertyType, string PropertyFilterValue, string Categories, string Locations, string Brands, int Param7, string ProductUnknownName, string UserLanguage, int StockId, global::System.DateTime Filters) {
+        public virtual int Fill(ProductStandardCostRevaluationProductBrowserDataSet.ProductStandardCostRevaluationProductDataTable dataTable, int PartNoType, string PartNoFilterValue, int PropertyType, string PropertyFilterValue, string Categories, string Locations, string Brands, int Identified, string ProductUnknownName, string UserLanguage, int StockId, global::System.DateTime Date) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartNoType));
             if ((PartNoFilterValue == null)) {
@@ -738,7 +738,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationProductBrowserDataSetTabl
             else {
                 this.Adapter.SelectCommand.Parameters[6].Value = ((string)(Brands));
             }
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(Param7));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(Identified));
             if ((ProductUnknownName == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
@@ -752,7 +752,7 @@ namespace RalbeRio.Stock.ProductStandardCostRevaluationProductBrowserDataSetTabl
                 this.Adapter.SelectCommand.Parameters[9].Value = ((string)(UserLanguage));
             }
             this.Adapter.SelectCommand.Parameters[10].Value = ((int)(StockId));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(Filters));
+            this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(Date));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

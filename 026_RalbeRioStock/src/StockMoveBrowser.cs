@@ -9,6 +9,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {
@@ -1208,7 +1209,7 @@ namespace RalbeRio.Stock
 			this.voucherAddressTypeCombo.SelectedValue = 1;
 
 			// Imposto il combo della tipologia riferimento documento
-			this.referenceDeliveryModeCombo.DataSource = StockVoucherNumFilterTypes.NamesBindingSource;
+			this.referenceDeliveryModeCombo.DataSource = StockVoucherNumFilterTypes.Instance.NamesBindingSource();
 			this.referenceDeliveryModeCombo.ValueMember = StockVoucherNumFilterTypes.ValueMember;
 			this.referenceDeliveryModeCombo.DisplayMember = StockVoucherNumFilterTypes.DisplayMember;
 			// ApplyFilters then replaces this with ReferenceDeliveryModeFilter and comes back to 1
@@ -1528,10 +1529,10 @@ namespace RalbeRio.Stock
 			if (Browser.CurrentRow != null)
 			{
 				int rowIndex = Browser.CurrentRow.Index;
-				RecResults ret = RecResults.Insert;
+				RecResults ret = RecResults.Success;
 				// Opens each row from the current one to the end in turn. Cancelling a dialog
 				// stops the run; other results go on to the next row.
-				while (ret != RecResults.Canceled &&  rowIndex < Browser.RowCount)
+				while (ret != RecResults.Cancelled &&  rowIndex < Browser.RowCount)
 				{
 					ret = InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value, false);
 					rowIndex++;
@@ -1613,7 +1614,7 @@ namespace RalbeRio.Stock
 			// 0 means there is no image, and the warning has already been shown.
 			if (imageFileStoreId != 0)
 			{
-				FileStoreUtils.View(this, imageFileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.View(this, imageFileStoreId, Connection);
 			}
 		}
 
@@ -1625,7 +1626,7 @@ namespace RalbeRio.Stock
 			int imageFileStoreId = GetCurrentImageFileStoreId();
 			if (imageFileStoreId != 0)
 			{
-				FileStoreUtils.Save(this, imageFileStoreId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.Save(this, imageFileStoreId, Connection);
 			}
 		}
 
@@ -1714,10 +1715,10 @@ namespace RalbeRio.Stock
 			if (!CheckForInsert())
 				return;
 			// Caricamento ripetitivo del dialogo
-			RecResults recResults = RecResults.Insert;
+			RecResults recResults = RecResults.Success;
 			// The dialog reopens after each successful insert. Any other result, such as a cancel
 			// or an error, ends the loop.
-			while (recResults == RecResults.Insert)
+			while (recResults == RecResults.Success)
 			{
 				recResults = InvokeDetailDialog(StockVoucherFileIdFilter, 1, false, false);
 			}
@@ -1741,8 +1742,8 @@ namespace RalbeRio.Stock
 			if (!CheckForInsert())
 				return;
 			// Caricamento ripetitivo del dialogo
-			RecResults recResults = RecResults.Insert;
-			while (recResults == RecResults.Insert)
+			RecResults recResults = RecResults.Success;
+			while (recResults == RecResults.Success)
 			{
 				recResults = InvokeDetailDialog(StockVoucherFileIdFilter, -1, false, false);
 			}
@@ -1769,12 +1770,12 @@ namespace RalbeRio.Stock
 		/// <returns>esito del comando di creazione</returns>
 		private RecResults InvokeDetailDialog(int fileId, int side, bool isDelivery, bool isHandover)
 		{
-			RecResults ret = RecResults.Error;
+			RecResults ret = RecResults.Initial;
 			StockMoveDialogHandler stockMoveDialogHandler = new StockMoveDialogHandler();
 			ret = stockMoveDialogHandler.InvokeDialog(this, fileId, side, isDelivery, true, isHandover);
 			switch (ret)
 			{
-				case RecResults.Insert:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					// Selects the move just created, once the refill has loaded it.
@@ -1796,7 +1797,7 @@ namespace RalbeRio.Stock
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id, bool isDelivery)
 		{
-			RecResults ret = RecResults.Error;
+			RecResults ret = RecResults.Initial;
 			StockMoveBrowserDataSet.StockMoveRow row = stockMoveBrowserDataSet.StockMove.FindById(id);
 			// A row missing from the table sends a null timestamp to the dialog.
 			System.Data.SqlTypes.SqlBinary stockMoveTimestamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -1809,21 +1810,21 @@ namespace RalbeRio.Stock
 			ret = stockMoveDialogHandler.InvokeDialog(this, id, stockMoveTimestamp, isDelivery, true);
 			switch (ret)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					Browser.SuspendLayout();
 					Refill();
 					// The record is gone, so no row is reselected.
 					Id = 0;
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Update:
+				case RecResults.Changed:
 					Browser.SuspendLayout();
 					Refill();
 					// Reselects by the id read before the dialog was opened.
 					SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Insert:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					Id = stockMoveDialogHandler.Id;
@@ -1951,7 +1952,7 @@ namespace RalbeRio.Stock
 						}
 					}
 
-					RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+					RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 					reportBox.DataSource = stockMoveReportBindingSource;
 					reportBox.PrinterName = mPrinterName;
 					reportBox.IsNullPrinter = mIsNullPrinter;
@@ -2009,27 +2010,27 @@ namespace RalbeRio.Stock
 
 					// Rinfresca il browser selezionando se è stato inserito un annullatore
 					waitBox.Line = LocalText.StockMove_ProcessRefill;
-					// Delete clears the selection. Update and Locked reselect the same move.
-					// Updated2 and Insert move to the new cancelling move when its id is returned.
+					// Deleted clears the selection. Changed and DeletedOrChanged reselect the same move.
+					// Aborted and Success move to the new cancelling move when its id is returned.
 					switch (recResults)
 					{
-						case RecResults.Delete:
+						case RecResults.Deleted:
 							Browser.SuspendLayout();
 							Refill();
 							Id = 0;
 							Browser.ResumeLayout(false);
 							break;
-						case RecResults.Update:
-						case RecResults.Locked:
+						case RecResults.Changed:
+						case RecResults.DeletedOrChanged:
 							Browser.SuspendLayout();
 							Refill();
 							SetPrimaryKey();
 							Browser.ResumeLayout(false);
 							break;
-						case RecResults.Updated2:
+						case RecResults.Aborted:
 							Browser.SuspendLayout();
 							Refill();
-							// Updated2 may come back without a new move; the old selection is then
+							// Aborted may come back without a new move; the old selection is then
 							// kept.
 							if (newStockMoveId > 0)
 							{
@@ -2038,7 +2039,7 @@ namespace RalbeRio.Stock
 							SetPrimaryKey();
 							Browser.ResumeLayout(false);
 							break;
-						case RecResults.Insert:
+						case RecResults.Success:
 							Browser.SuspendLayout();
 							Refill();
 							Id = newStockMoveId;
@@ -2102,7 +2103,7 @@ namespace RalbeRio.Stock
 						stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", 26);
 					}
 				}
-				RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+				RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 				reportBox.DataSource = stockMoveReportBindingSource;
 				reportBox.PrinterName = mPrinterName;
 				reportBox.IsNullPrinter = mIsNullPrinter;
@@ -2145,7 +2146,7 @@ namespace RalbeRio.Stock
 				// one transaction, so a failed print rolls everything back.
 				cn.Open();
 				SqlTransaction tr = cn.BeginTransaction();
-				RecResults ret = RecResults.Error;
+				RecResults ret = RecResults.Initial;
 				System.Data.SqlTypes.SqlBinary timestamp = new System.Data.SqlTypes.SqlBinary(stockMoveRow.timestamp);
 				string error = string.Empty;
 				try
@@ -2176,14 +2177,14 @@ namespace RalbeRio.Stock
 					// No row came back, so the move was deleted since the list was loaded.
 					if (dbTimestamp.IsNull)
 					{
-						ret = RecResults.Delete;
+						ret = RecResults.Deleted;
 					}
 					else if (!timestamp.IsNull && timestamp.CompareTo(dbTimestamp) != 0)
 					{
 						// The timestamp differs from the one loaded with the row, so someone
 						// changed the move; nothing is printed. A null loaded timestamp skips this
 						// check.
-						ret = RecResults.Update;
+						ret = RecResults.Changed;
 					}
 					else
 					{
@@ -2215,18 +2216,18 @@ namespace RalbeRio.Stock
 					tr.Commit();
 					// Still Error here means neither check tripped, so Insert is reused to mean
 					// the print succeeded.
-					if (ret == RecResults.Error)
+					if (ret == RecResults.Initial)
 					{
-						ret = RecResults.Insert;
+						ret = RecResults.Success;
 					}
 				}
 				catch (Exception ex)
 				{
 					// Annulla tutto ed esce
 					tr.Rollback();
-					// Updated2 marks a failure, so the messages below fall to the default branch
+					// Aborted marks a failure, so the messages below fall to the default branch
 					// and show the exception text.
-					ret = RecResults.Updated2;
+					ret = RecResults.Aborted;
 					error = ex.Message;
 				}
 				finally
@@ -2238,7 +2239,7 @@ namespace RalbeRio.Stock
 				waitBox.Line = LocalText.StockMove_ProcessRefill;
 				switch (ret)
 				{
-					case RecResults.Delete:
+					case RecResults.Deleted:
 						Browser.SuspendLayout();
 						Refill();
 						Id = 0;
@@ -2259,13 +2260,13 @@ namespace RalbeRio.Stock
 				// Messaggi all'utente
 				switch (ret)
 				{
-					case RecResults.Delete:
+					case RecResults.Deleted:
 						CMessageBox.Warning(this, CMessageBox.MsgWarningRecDeleted);
 						break;
-					case RecResults.Update:
+					case RecResults.Changed:
 						CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
 						break;
-					case RecResults.Insert:
+					case RecResults.Success:
 						CMessageBox.Success(this);
 						break;
 					default:

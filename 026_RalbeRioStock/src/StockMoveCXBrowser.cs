@@ -24,6 +24,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
+using RalbeRio.Stock.UI;
+using ReportBox = RalbeRio.Report.ReportBox;
+using PrinterBox = RalbeRio.Report.PrinterBox;
+using VoucherState = Jalsanex.Util.VoucherState;
 
 namespace RalbeRio.Stock
 {
@@ -165,7 +169,7 @@ namespace RalbeRio.Stock
                 voucherAddressTypeCombo.Properties.ValueMember = VoucherAddressTypes.ValueMember;
                 voucherAddressTypeCombo.Properties.ForceInitialize();
 
-                referenceDeliveryModeCombo.Properties.DataSource = StockVoucherNumFilterTypes.NamesBindingSource;
+                referenceDeliveryModeCombo.Properties.DataSource = StockVoucherNumFilterTypes.Instance.NamesBindingSource();
                 referenceDeliveryModeCombo.Properties.ValueMember = StockVoucherNumFilterTypes.ValueMember;
                 referenceDeliveryModeCombo.Properties.DisplayMember = StockVoucherNumFilterTypes.DisplayMember;
                 referenceDeliveryModeCombo.Properties.ForceInitialize();
@@ -329,7 +333,7 @@ namespace RalbeRio.Stock
                 if (referenceDeliveryModeCombo.EditValue is int)
                     Settings.ReferenceDeliveryMode = (int)referenceDeliveryModeCombo.EditValue;
                 else
-                    Settings.ReferenceDeliveryMode = (int)StockVoucherNumFilterType.Delivery;
+                    Settings.ReferenceDeliveryMode = StockVoucherNumFilterTypes.Delivery;
 
                 Settings.ReferenceFilterType = referenceFilterTypeCombo.FilterType;
                 Settings.ReferenceFilter = string.IsNullOrEmpty(referenceFilterEdit.Text) ? null : referenceFilterEdit.Text;
@@ -340,7 +344,7 @@ namespace RalbeRio.Stock
                 if (voucherAddressTypeCombo.EditValue is int)
                     Settings.VoucherAddressType = (int)voucherAddressTypeCombo.EditValue;
                 else
-                    Settings.VoucherAddressType = (int)VoucherAddressType.Customer;
+                    Settings.VoucherAddressType = (int)VoucherAddressTypes.Value.Client;
 
                 Settings.PartnerFilterType = partnerFilterTypeCombo.FilterType;
                 Settings.PartnerFilter = string.IsNullOrEmpty(partnerFilterEdit.Text) ? null : partnerFilterEdit.Text;
@@ -388,7 +392,7 @@ namespace RalbeRio.Stock
 
             // Opens new voucher dialogs one after another until one is closed with any result
             // other than Ok.
-            while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == RecResults.Ok)
+            while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == RecResults.Success)
             {
             }
         }
@@ -422,7 +426,7 @@ namespace RalbeRio.Stock
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
 
             int current = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int row = mainGridView.GetVisibleRowHandle(current);
@@ -430,7 +434,7 @@ namespace RalbeRio.Stock
             // Walks the visible rows from the focused one downward until the dialog returns
             // Finished or the rows run out. int.MinValue is the handle returned past the last
             // visible row.
-            while (!(result == RecResults.Finished || row == int.MinValue))
+            while (!(result == RecResults.Cancelled || row == int.MinValue))
             {
                 DataRow dr = mainGridView.GetDataRow(row);
 
@@ -463,7 +467,7 @@ namespace RalbeRio.Stock
             int fileStoreId = GetCurrentImageFileStoreId();
 
             if (fileStoreId > 0)
-                FileStoreUtils.View(this, fileStoreId, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId, Connection);
         }
 
         protected override void OnFileSaveCommand()
@@ -471,7 +475,7 @@ namespace RalbeRio.Stock
             int fileStoreId = GetCurrentImageFileStoreId();
 
             if (fileStoreId > 0)
-                FileStoreUtils.Save(this, fileStoreId, Connection);
+                RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId, Connection);
         }
 
         #endregion
@@ -519,7 +523,7 @@ namespace RalbeRio.Stock
                 // The partner and reference column captions follow the selected address type and
                 // reference mode, so they match what the query returns.
                 colPartnerName.Caption = VoucherAddressTypes.Name(Settings.VoucherAddressType);
-                colReference.Caption = StockVoucherNumFilterTypes.Name(Settings.ReferenceDeliveryMode);
+                colReference.Caption = StockVoucherNumFilterTypes.Instance.Name(Settings.ReferenceDeliveryMode);
 
                 // CurrentTopCount limits the number of rows returned, starting from the TopCount
                 // of 100 set in SafeLoad.
@@ -543,14 +547,14 @@ namespace RalbeRio.Stock
         /// <param name="isHandover">True esetén raktárközi átadás.</param>
         private RecResults InvokeDetailDialog(int fileId, int side, bool isHandover)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Initial;
 
             StockMoveDialogHandler handler = new StockMoveDialogHandler();
             result = handler.InvokeDialog(this, fileId, side, false, true, isHandover);
 
             switch (result)
             {
-                case RecResults.Ok:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -571,7 +575,7 @@ namespace RalbeRio.Stock
         /// <param name="isDelivery">Kiszállítólevél készítése?</param>
         private RecResults InvokeDetailDialog(int id, bool isDelivery)
         {
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Initial;
 
             // The cached row version is handed to the dialog for its concurrency check. It stays
             // Null when the row is not in the loaded table.
@@ -598,14 +602,14 @@ namespace RalbeRio.Stock
                     browserGrid.ResumeLayout(false);
                     break;
                 case RecResults.Changed:
-                case RecResults.Saved:
+                case RecResults.DeletedOrChanged:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
                 // A new record was saved, so focus moves to the Id reported by the dialog.
-                case RecResults.Ok:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = handler.Id;
@@ -834,7 +838,7 @@ namespace RalbeRio.Stock
             if (smr == null)
                 return;
 
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(smr.Id, Connection) != DataRights.Value.ReadWrite)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(smr.Id, Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -885,19 +889,19 @@ namespace RalbeRio.Stock
             // The report list offered depends on the voucher: input moves get the input reports,
             // and output moves get the delivery note reports when a delivery voucher number
             // exists, otherwise the output reports.
-            if (smr.Side == (int)StockMoveSide.Input)
+            if (smr.Side == QuaraTor.Firm.StockMoveSides.Input)
             {
-                stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)ReportTypes.StockMoveIn);
+                stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.StockMoveInVoucher);
             }
             else
             {
                 if (smr.IsDeliveryVoucherNull())
                 {
-                    stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)ReportTypes.StockMoveOut);
+                    stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.StockMoveOutVoucher);
                 }
                 else
                 {
-                    stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)ReportTypes.DeliveryNote);
+                    stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.DeliveryNote);
                 }
             }
 
@@ -931,7 +935,7 @@ namespace RalbeRio.Stock
 
             #endregion
 
-            RecResults result = RecResults.Cancel;
+            RecResults result = RecResults.Initial;
             string s = string.Empty;
 
             #region Anyomtatás
@@ -986,7 +990,7 @@ namespace RalbeRio.Stock
 
                     StockMoveVoucherPrinterBase printer = null;
 
-                    if (smr.Side == (int)StockMoveSide.Input)
+                    if (smr.Side == QuaraTor.Firm.StockMoveSides.Input)
                     {
                         printer = new StockMoveInVoucherPrinter(id, mReportId, mPrinterName, mIsNullPrinter, mCopies, true,
                             connection, transaction);
@@ -1017,15 +1021,15 @@ namespace RalbeRio.Stock
                 transaction.Commit();
 
                 // Ha az újranyomtatás eredménye Cancel, akkor az OK legyen
-                if (result == RecResults.Cancel)
-                    result = RecResults.Ok;
+                if (result == RecResults.Initial)
+                    result = RecResults.Success;
             }
             catch (Exception ex)
             {
                 // Any failure from the version check or the printer rolls back the whole reprint.
                 // The exception message is shown through MsgErrSave.
                 transaction.Rollback();
-                result = RecResults.Failed;
+                result = RecResults.Aborted;
                 s = ex.Message;
             }
             finally
@@ -1072,7 +1076,7 @@ namespace RalbeRio.Stock
                 case RecResults.Changed:
                     CMessageBox.Warning(this, CMessageBox.MsgWarningRecChanged);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     CMessageBox.Success(this);
                     break;
                 default:
@@ -1234,13 +1238,13 @@ namespace RalbeRio.Stock
                     browserGrid.ResumeLayout(false);
                     break;
                 case RecResults.Changed:
-                case RecResults.Saved:
+                case RecResults.DeletedOrChanged:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Failed:
+                case RecResults.Aborted:
                     browserGrid.SuspendLayout();
                     Refill();
 
@@ -1250,7 +1254,7 @@ namespace RalbeRio.Stock
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Ok:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // On success the focus moves to the Id returned by CancelStockMove, not to the
@@ -1284,7 +1288,7 @@ namespace RalbeRio.Stock
                 return;
 
             // Delivery notes can only be made from output moves.
-            if (smr.Side != (int)StockMoveSide.Output)
+            if (smr.Side != QuaraTor.Firm.StockMoveSides.Output)
             {
                 CMessageBox.Warning(this, LocalText.StockMoveBrowser_WarDeliveryOnInput);
                 return;
@@ -1303,7 +1307,7 @@ namespace RalbeRio.Stock
             if (!CheckForInsert())
                 return;
 
-            InvokeDetailDialog(StockVoucherFileFilter, (int)StockMoveSide.Input, false);
+            InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false);
         }
 
         /// <summary>
@@ -1318,7 +1322,7 @@ namespace RalbeRio.Stock
 
             // Opens new input dialogs one after another until one is closed with any result other
             // than Ok.
-            while (InvokeDetailDialog(StockVoucherFileFilter, (int)StockMoveSide.Input, false) == RecResults.Ok)
+            while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false) == RecResults.Success)
             {
             }
         }
@@ -1346,7 +1350,7 @@ namespace RalbeRio.Stock
             if (!CheckForInsert())
                 return;
 
-            while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == RecResults.Ok)
+            while (InvokeDetailDialog(StockVoucherFileFilter, -1, false) == RecResults.Success)
             {
             }
         }

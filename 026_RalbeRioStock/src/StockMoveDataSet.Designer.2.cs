@@ -1785,7 +1785,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow AddMoveRow(int ProductId, decimal BillValue, decimal Value, decimal BrtMass, StockMoveRow parentStockMoveByfMoveStockMove, int OrdinalNumber, decimal Quantity, decimal UnitPrice, decimal Rate, string Note, string IntrastatCtOfOriginId, global::System.DateTime Valid, string IdentifierIn, decimal NetMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal AverageValue, decimal BookingRate, int SecondaryAccountId, decimal MassQty, int Identification, bool IdentOnOut, int MoveId, decimal Amount, string StockCurrencyId, decimal ProductNetMass, decimal ProductBrtMass, string MeasureName, int IntrastatCtId, string SupUnit, decimal SupUnitRate, int NetMassMode, bool Measured, bool OutOfIntrastat, int SecondaryMeasureUsage, global::System.Guid GlobalRowId, decimal SecondaryQuantity) {
+            public MoveRow AddMoveRow(int ProductId, decimal BillValue, decimal Value, decimal BrtMass, StockMoveRow parentStockMoveByfMoveStockMove, int OrdinalNumber, decimal Quantity, decimal UnitPrice, decimal Rate, string Note, string IntrastatCtOfOriginId, global::System.DateTime Valid, string IdentifierIn, decimal NetMass, decimal IntrastatSupQuantity, decimal IntrastatBillValue, decimal IntrastatStatValue, decimal AveragePrice, decimal BillPrice, decimal AverageValue, decimal BookingRate, int SecondaryAccountId, decimal MassQty, int Identification, bool IdentOnOut, int MoveId, decimal Amount, string StockCurrencyId, decimal ProductNetMass, decimal ProductBrtMass, string MeasureName, string IntrastatCtId, string SupUnit, decimal SupUnitRate, int NetMassMode, bool Measured, bool OutOfIntrastat, int SecondaryMeasureUsage, global::System.Guid GlobalRowId, decimal SecondaryQuantity) {
                 MoveRow rowMoveRow = ((MoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1966,7 +1966,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnProductBrtMass);
                 this.columnMeasureName = new global::System.Data.DataColumn("MeasureName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureName);
-                this.columnIntrastatCtId = new global::System.Data.DataColumn("IntrastatCtId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtId = new global::System.Data.DataColumn("IntrastatCtId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtId);
                 this.columnSupUnit = new global::System.Data.DataColumn("SupUnit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSupUnit);
@@ -2535,10 +2535,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtId {
+            public string IntrastatCtId {
                 get {
                     try {
-                        return ((int)(this[this.tableMove.IntrastatCtIdColumn]));
+                        return ((string)(this[this.tableMove.IntrastatCtIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtId\' in table \'Move\' is DBNull.", e);
@@ -3880,6 +3880,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IntrastatCtDataTable() {
                 this.TableName = "IntrastatCt";
@@ -3912,6 +3914,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3940,7 +3949,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IntrastatCtRow FindById(int Id) {
+            public IntrastatCtRow FindById(string Id) {
                 return ((IntrastatCtRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -3960,12 +3969,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4042,12 +4054,22 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableIntrastatCt.IdColumn]));
+                    return ((string)(this[this.tableIntrastatCt.IdColumn]));
                 }
                 set {
                     this[this.tableIntrastatCt.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableIntrastatCt.NameColumn]));
+                }
+                set {
+                    this[this.tableIntrastatCt.NameColumn] = value;
                 }
             }
             
@@ -4092,6 +4114,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IntrastatNoTCDataTable() {
                 this.TableName = "IntrastatNoTC";
@@ -4124,6 +4148,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4152,7 +4183,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IntrastatNoTCRow FindById(int Id) {
+            public IntrastatNoTCRow FindById(string Id) {
                 return ((IntrastatNoTCRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -4172,12 +4203,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4254,12 +4288,22 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableIntrastatNoTC.IdColumn]));
+                    return ((string)(this[this.tableIntrastatNoTC.IdColumn]));
                 }
                 set {
                     this[this.tableIntrastatNoTC.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableIntrastatNoTC.NameColumn]));
+                }
+                set {
+                    this[this.tableIntrastatNoTC.NameColumn] = value;
                 }
             }
             
@@ -4304,6 +4348,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IntrastatDTDataTable() {
                 this.TableName = "IntrastatDT";
@@ -4332,6 +4378,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -4384,12 +4437,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4475,6 +4531,16 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableIntrastatDT.NameColumn]));
+                }
+                set {
+                    this[this.tableIntrastatDT.NameColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -4516,6 +4582,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IntrastatMTDataTable() {
                 this.TableName = "IntrastatMT";
@@ -4548,6 +4616,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4576,7 +4651,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IntrastatMTRow FindById(int Id) {
+            public IntrastatMTRow FindById(string Id) {
                 return ((IntrastatMTRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -4596,12 +4671,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4678,12 +4756,22 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableIntrastatMT.IdColumn]));
+                    return ((string)(this[this.tableIntrastatMT.IdColumn]));
                 }
                 set {
                     this[this.tableIntrastatMT.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableIntrastatMT.NameColumn]));
+                }
+                set {
+                    this[this.tableIntrastatMT.NameColumn] = value;
                 }
             }
             
@@ -5687,7 +5775,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveRow AddStockMoveRow(int InputFormat, int AvatarId, int TypeId, bool IsGenerated, int LayerId, string Name, string Reference, global::System.DateTime MoveDate, global::System.DateTime CompletionDate, int SrcAvatarId, string CurrencyId, int StockMoveBookingTypeId, int OrdinalNumber, int TransactionTypeId, int CancellationState, decimal Rate, byte[] timestamp, int StockVoucherFileId, int Side, string IntrastatCurrencyId, decimal IntrastatRate, string Note, string FootNote, int PriceTypeId, int DocumentTypeId, int HandoverStockId, int IntrastatCtOfDispatchId, string IntrastatNoTCId, int IntrastatDTId, string IntrastatMTId, int StockActivityId, int IntrastatCtOfNonEUDispatchId) {
+            public StockMoveRow AddStockMoveRow(int InputFormat, int AvatarId, int TypeId, bool IsGenerated, int LayerId, string Name, string Reference, global::System.DateTime MoveDate, global::System.DateTime CompletionDate, int SrcAvatarId, string CurrencyId, int StockMoveBookingTypeId, int OrdinalNumber, int TransactionTypeId, int CancellationState, decimal Rate, byte[] timestamp, int StockVoucherFileId, int Side, string IntrastatCurrencyId, decimal IntrastatRate, string Note, string FootNote, int PriceTypeId, int DocumentTypeId, int HandoverStockId, string IntrastatCtOfDispatchId, string IntrastatNoTCId, int IntrastatDTId, string IntrastatMTId, int StockActivityId, string IntrastatCtOfNonEUDispatchId) {
                 StockMoveRow rowStockMoveRow = ((StockMoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -5840,7 +5928,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnDocumentTypeId);
                 this.columnHandoverStockId = new global::System.Data.DataColumn("HandoverStockId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHandoverStockId);
-                this.columnIntrastatCtOfDispatchId = new global::System.Data.DataColumn("IntrastatCtOfDispatchId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfDispatchId = new global::System.Data.DataColumn("IntrastatCtOfDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfDispatchId);
                 this.columnIntrastatNoTCId = new global::System.Data.DataColumn("IntrastatNoTCId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatNoTCId);
@@ -5850,7 +5938,7 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnIntrastatMTId);
                 this.columnStockActivityId = new global::System.Data.DataColumn("StockActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockActivityId);
-                this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfNonEUDispatchId);
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -6330,10 +6418,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfDispatchId {
+            public string IntrastatCtOfDispatchId {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMove.IntrastatCtOfDispatchIdColumn]));
+                        return ((string)(this[this.tableStockMove.IntrastatCtOfDispatchIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfDispatchId\' in table \'StockMove\' is DBNull.", e);
@@ -6405,10 +6493,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfNonEUDispatchId {
+            public string IntrastatCtOfNonEUDispatchId {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn]));
+                        return ((string)(this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfNonEUDispatchId\' in table \'StockMove\' is DBNull.", e);
@@ -7160,6 +7248,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnBookingExchangeType;
             
+            private global::System.Data.DataColumn columnSalesExchanceType;
+            
             private global::System.Data.DataColumn columnCurrencyId;
             
             private global::System.Data.DataColumn columnName;
@@ -7201,6 +7291,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn BookingExchangeTypeColumn {
                 get {
                     return this.columnBookingExchangeType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesExchanceTypeColumn {
+                get {
+                    return this.columnSalesExchanceType;
                 }
             }
             
@@ -7288,6 +7385,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnBookingExchangeType = base.Columns["BookingExchangeType"];
+                this.columnSalesExchanceType = base.Columns["SalesExchanceType"];
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnSecondaryAccountAllowed = base.Columns["SecondaryAccountAllowed"];
                 this.columnName = base.Columns["Name"];
@@ -7299,6 +7397,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
+                this.columnSalesExchanceType = new global::System.Data.DataColumn("SalesExchanceType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesExchanceType);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -7431,6 +7531,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SalesExchanceType {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.SalesExchanceTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SalesExchanceType\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.SalesExchanceTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CurrencyId {
                 get {
                     try {
@@ -7468,6 +7583,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBookingExchangeTypeNull() {
                 this[this.tableTaxYear.BookingExchangeTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalesExchanceTypeNull() {
+                return this.IsNull(this.tableTaxYear.SalesExchanceTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalesExchanceTypeNull() {
+                this[this.tableTaxYear.SalesExchanceTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7591,7 +7716,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -7615,7 +7740,7 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7693,9 +7818,9 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
@@ -7747,6 +7872,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnStockMoveId;
             
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryNoteDataTable() {
                 this.TableName = "DeliveryNote";
@@ -7789,6 +7916,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn StockMoveIdColumn {
                 get {
                     return this.columnStockMoveId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
                 }
             }
             
@@ -7858,6 +7992,7 @@ namespace RalbeRio.Stock {
                 this.columnId = base.Columns["Id"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnStockMoveId = base.Columns["StockMoveId"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7868,6 +8003,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columnStockMoveId = new global::System.Data.DataColumn("StockMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockMoveId);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7984,6 +8121,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDeliveryNote.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveRow StockMoveRow {
                 get {
                     return ((StockMoveRow)(this.GetParentRow(this.Table.ParentRelations["fDeliveryNoteStockMove"])));
@@ -8011,6 +8163,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStockMoveIdNull() {
                 this[this.tableDeliveryNote.StockMoveIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tableDeliveryNote.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tableDeliveryNote.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9094,6 +9256,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -9126,6 +9290,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9154,7 +9325,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow FindById(int Id) {
+            public CountryRow FindById(string Id) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -9174,12 +9345,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9256,12 +9430,22 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCountry.IdColumn]));
+                    return ((string)(this[this.tableCountry.IdColumn]));
                 }
                 set {
                     this[this.tableCountry.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableCountry.NameColumn]));
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
                 }
             }
             
@@ -10124,6 +10308,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnIsDefault;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10154,6 +10340,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -10224,6 +10417,7 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             
@@ -10231,6 +10425,8 @@ namespace RalbeRio.Stock {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -10315,6 +10511,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tablePriceType.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tablePriceType.NameColumn]));
+                }
+                set {
+                    this[this.tablePriceType.NameColumn] = value;
                 }
             }
             
@@ -10885,6 +11091,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnSide;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeDataTable() {
                 this.TableName = "StockMoveBookingType";
@@ -10913,6 +11123,20 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
                 }
             }
             
@@ -10965,12 +11189,18 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnSide = base.Columns["Side"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11053,6 +11283,26 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableStockMoveBookingType.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableStockMoveBookingType.NameColumn]));
+                }
+                set {
+                    this[this.tableStockMoveBookingType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    return ((int)(this[this.tableStockMoveBookingType.SideColumn]));
+                }
+                set {
+                    this[this.tableStockMoveBookingType.SideColumn] = value;
                 }
             }
             
@@ -11446,6 +11696,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockActivityDataTable() {
                 this.TableName = "StockActivity";
@@ -11474,6 +11726,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -11526,12 +11785,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11614,6 +11876,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableStockActivity.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableStockActivity.NameColumn]));
+                }
+                set {
+                    this[this.tableStockActivity.NameColumn] = value;
                 }
             }
             
@@ -12159,6 +12431,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChargeTypeDataTable() {
                 this.TableName = "ChargeType";
@@ -12187,6 +12461,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -12239,12 +12520,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12327,6 +12611,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableChargeType.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableChargeType.NameColumn]));
+                }
+                set {
+                    this[this.tableChargeType.NameColumn] = value;
                 }
             }
             
@@ -13418,6 +13712,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             private global::System.Data.DataColumn columnIsDefault;
             
             private global::System.Data.DataColumn columnRequired;
@@ -13450,6 +13746,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -13528,6 +13831,7 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnRequired = base.Columns["Required"];
             }
@@ -13536,6 +13840,8 @@ namespace RalbeRio.Stock {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.columnRequired = new global::System.Data.DataColumn("Required", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -13622,6 +13928,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tablePartNo.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tablePartNo.NameColumn]));
+                }
+                set {
+                    this[this.tablePartNo.NameColumn] = value;
                 }
             }
             
@@ -14317,6 +14633,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HandoverTargetStockDataTable() {
                 this.TableName = "HandoverTargetStock";
@@ -14345,6 +14663,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -14397,12 +14722,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -14485,6 +14813,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableHandoverTargetStock.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableHandoverTargetStock.NameColumn]));
+                }
+                set {
+                    this[this.tableHandoverTargetStock.NameColumn] = value;
                 }
             }
             
@@ -15636,6 +15974,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -15664,6 +16004,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -15716,12 +16063,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -15808,6 +16158,16 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableProperty.NameColumn]));
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarPropertyRow[] GetAvatarPropertyRows() {
                 if ((this.Table.ChildRelations["fAvatarPropertyProperty"] == null)) {
                     return new AvatarPropertyRow[0];
@@ -15858,6 +16218,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindDataTable() {
                 this.TableName = "PublicPlaceKind";
@@ -15886,6 +16248,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -15938,12 +16307,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -16026,6 +16398,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tablePublicPlaceKind.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tablePublicPlaceKind.NameColumn]));
+                }
+                set {
+                    this[this.tablePublicPlaceKind.NameColumn] = value;
                 }
             }
             
@@ -16558,6 +16940,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -16586,6 +16970,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -16638,12 +17029,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -16726,6 +17120,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableCategory.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableCategory.NameColumn]));
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
                 }
             }
             
@@ -17565,6 +17969,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ClientNoDataTable() {
                 this.TableName = "ClientNo";
@@ -17593,6 +17999,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -17645,12 +18058,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -17733,6 +18149,16 @@ namespace RalbeRio.Stock {
                 }
                 set {
                     this[this.tableClientNo.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableClientNo.NameColumn]));
+                }
+                set {
+                    this[this.tableClientNo.NameColumn] = value;
                 }
             }
             
@@ -19479,6 +19905,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IntrastatCtOfDispatchDataTable() {
                 this.TableName = "IntrastatCtOfDispatch";
@@ -19511,6 +19939,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -19539,7 +19974,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IntrastatCtOfDispatchRow FindById(int Id) {
+            public IntrastatCtOfDispatchRow FindById(string Id) {
                 return ((IntrastatCtOfDispatchRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -19559,12 +19994,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -19641,12 +20079,22 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableIntrastatCtOfDispatch.IdColumn]));
+                    return ((string)(this[this.tableIntrastatCtOfDispatch.IdColumn]));
                 }
                 set {
                     this[this.tableIntrastatCtOfDispatch.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableIntrastatCtOfDispatch.NameColumn]));
+                }
+                set {
+                    this[this.tableIntrastatCtOfDispatch.NameColumn] = value;
                 }
             }
             
@@ -19867,12 +20315,12 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DocumentTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DocumentTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfDispatchId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatNoTCId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatNoTCId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatDTId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatDTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatMTId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatMTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
@@ -19903,12 +20351,12 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DocumentTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DocumentTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfDispatchId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatNoTCId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatNoTCId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatDTId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatDTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatMTId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatMTId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtOfNonEUDispatchId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtOfNonEUDispatchId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -20156,7 +20604,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNetMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductNetMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBrtMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnitRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnitRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMassMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMassMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20200,7 +20648,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNetMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductNetMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductBrtMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductBrtMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IntrastatCtId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IntrastatCtId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SupUnitRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SupUnitRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NetMassMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NetMassMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20219,18 +20667,23 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [BillValue], [Value], [BrtMass], [StockMoveId], [OrdinalNumber], [Quantity], [UnitPrice], [Rate], [Note], [IntrastatCtOfOriginId], [Valid], [IdentifierIn], [NetMass], [IntrastatSupQuantity], [IntrastatBillValue], [IntrastatStatValue], [AveragePrice], [BillPrice], [AverageValue], [BookingRate], [SecondaryAccountId], [MassQty], [Identification], [IdentOnOut], [MoveId], [Amount], [StockCurrencyId], [ProductNetMass], [ProductBrtMass], [MeasureName], [IntrastatCtId], [SupUnit], [SupUnitRate], [NetMassMode], [Measured], [OutOfIntrastat], [SecondaryMeasureUsage], [GlobalRowId], [SecondaryQuantity] FROM dbo.Move WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [BillValue], [Value], [BrtMass], [StockMoveId], [OrdinalNumber], [Quantity], [UnitPrice], [Rate], [Note], [IntrastatCtOfOriginId], [Valid], [IdentifierIn], [NetMass], [IntrastatSupQuantity], [IntrastatBillValue], [IntrastatStatValue], [AveragePrice], [BillPrice], [AverageValue], [BookingRate], [SecondaryAccountId], [MassQty], [Identification], [IdentOnOut], [MoveId], [Amount], [StockCurrencyId], [ProductNetMass], [ProductBrtMass], ISNULL((SELECT TOP (1) MeasureSign.Sign FROM dbo.Product INNER JOIN dbo.MeasureSign ON MeasureSign.MeasureId = Product.MeasureId WHERE (Product.Id = Move.ProductId) AND (MeasureSign.LanguageId = @LanguageId)), [MeasureName]) AS MeasureName, [IntrastatCtId], [SupUnit], [SupUnitRate], [NetMassMode], [Measured], [OutOfIntrastat], [SecondaryMeasureUsage], [GlobalRowId], [SecondaryQuantity] FROM dbo.Move WHERE ([StockMoveId] = @StockMoveId) ORDER BY [OrdinalNumber]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT [Id], [ProductId], [BillValue], [Value], [BrtMass], [StockMoveId], [OrdinalNumber], [Quantity], [UnitPrice], [Rate], [Note], [IntrastatCtOfOriginId], [Valid], [IdentifierIn], [NetMass], [IntrastatSupQuantity], [IntrastatBillValue], [IntrastatStatValue], [AveragePrice], [BillPrice], [AverageValue], [BookingRate], [SecondaryAccountId], [MassQty], [Identification], [IdentOnOut], [MoveId], [Amount], [StockCurrencyId], [ProductNetMass], [ProductBrtMass], [MeasureName], [IntrastatCtId], [SupUnit], [SupUnitRate], [NetMassMode], [Measured], [OutOfIntrastat], [SecondaryMeasureUsage], [GlobalRowId], [SecondaryQuantity] FROM dbo.Move WHERE ([StockMoveId] = @StockMoveId) ORDER BY [OrdinalNumber]";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveDataTable dataTable, string LanguageId, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveDataTable dataTable, string LanguageId, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -20238,7 +20691,19 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
             }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StockMoveId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(StockMoveDataSet.MoveDataTable dataTable, int StockMoveId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -20381,6 +20846,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "IntrastatNoTC";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20394,7 +20860,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.IntrastatNoTC";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.IntrastatNoTC ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20523,6 +20989,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "IntrastatDT";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20536,7 +21003,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.IntrastatDT";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.IntrastatDT ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20665,6 +21132,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "IntrastatMT";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20678,7 +21146,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.IntrastatMT";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.IntrastatMT ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20807,6 +21275,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "IntrastatCt";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20820,7 +21289,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.IntrastatCt";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.IntrastatCt ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20949,6 +21418,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "IntrastatCtOfDispatch";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20962,7 +21432,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.IntrastatCtOfDispatch";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.IntrastatCtOfDispatch ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -21133,16 +21603,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [VoucherNum], [OrdinalNumber], [VoucherDate], [ImageFileStoreId] FROM dbo.StockVoucher WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [VoucherNum], [OrdinalNumber], [VoucherDate], [ImageFileStoreId] FROM dbo.StockVoucher WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockVoucherDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.StockVoucherDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21342,9 +21812,9 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockId], [TaxYearId], [CurrentCounterIn], [CurrentCounterOut], [HeadNoteInput], [FootNoteInput], [HeadNoteDelivery], [FootNoteDelivery], [HeadNoteOutput], [FootNoteOutput] FROM dbo.StockVoucherFile";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockId], [TaxYearId], [CurrentCounterIn], [CurrentCounterOut], [HeadNoteInput], [FootNoteInput], [HeadNoteDelivery], [FootNoteDelivery], [HeadNoteOutput], [FootNoteOutput] FROM dbo.StockVoucherFile WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT [Id], [StockId], [TaxYearId], [CurrentCounterIn], [CurrentCounterOut], [HeadNoteInput], [FootNoteInput], [HeadNoteDelivery], [FootNoteDelivery], [HeadNoteOutput], [FootNoteOutput] FROM dbo.StockVoucherFile WHERE ([StockId] = @StockId) AND ([TaxYearId] = @TaxYearId)";
@@ -21355,9 +21825,9 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockVoucherFileDataTable dataTable, int FileId) {
+        public virtual int Fill(StockMoveDataSet.StockVoucherFileDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21543,16 +22013,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutValueIn WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutValueIn WHERE ([MoveInId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutValueInDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutValueInDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21709,16 +22179,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutQuantityView WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutQuantityView WHERE ([MoveInId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutQuantityViewDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutQuantityViewDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21982,6 +22452,8 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockMoveBookingType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21995,16 +22467,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockMoveBookingType";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [Side] FROM dbo.StockMoveBookingType WHERE ([Side] = @Side) ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockMoveBookingTypeDataTable dataTable, int Param0) {
+        public virtual int Fill(StockMoveDataSet.StockMoveBookingTypeDataTable dataTable, int Side) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param0));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Side));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22216,16 +22688,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Name], [Zip], [City], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [TypeId], [SrcAvatarId], [PartnerId], [DepartmentId], [ContactId], [Street], [Region], [Contact], [Address], [District], [Building], [StairWay], [Storey], [DoorNumber] FROM dbo.VoucherAddress";
+            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Name], [Zip], [City], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [TypeId], [SrcAvatarId], [PartnerId], [DepartmentId], [ContactId], [Street], [Region], [Contact], [Address], [District], [Building], [StairWay], [Storey], [DoorNumber] FROM dbo.VoucherAddress WHERE ([SrcAvatarId] = @SrcAvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.VoucherAddressDataTable dataTable, int AvatarId) {
+        public virtual int Fill(StockMoveDataSet.VoucherAddressDataTable dataTable, int SrcAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SrcAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22368,6 +22840,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22381,7 +22854,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Country";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.Country ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -22558,16 +23031,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [CollectorId], [Amount], [Percent], [IsPercent], [CategoryId], [LedgerRelated] FROM dbo.MoveCollector WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [CollectorId], [Amount], [Percent], [IsPercent], [CategoryId], [LedgerRelated] FROM dbo.MoveCollector WHERE ([MoveId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveCollectorDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveCollectorDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22758,16 +23231,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [ChargeTypeId], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate] FROM dbo.MoveCharge WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId], [ChargeTypeId], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate] FROM dbo.MoveCharge WHERE ([MoveId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveChargeDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveChargeDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22910,6 +23383,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ChargeType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22923,7 +23397,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.ChargeType";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.ChargeType ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -23100,16 +23574,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [ChargeTypeId], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate] FROM dbo.StockMoveCharge WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [ChargeTypeId], [Amount], [Name], [VoucherNum], [CurrencyId], [Rate] FROM dbo.StockMoveCharge WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockMoveChargeDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.StockMoveChargeDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23282,16 +23756,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutIdentifierIn WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveInId] FROM dbo.MoveOutIdentifierIn WHERE ([MoveInId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutIdentifierInDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutIdentifierInDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23434,6 +23908,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("Required", "Required");
             this._adapter.TableMappings.Add(tableMapping);
@@ -23449,7 +23924,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [Required] FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [IsDefault], [Required] FROM dbo.PartNo ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -23601,16 +24076,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Zip], [City], [Street], [StreetNumber], [LotNumber], [Name], [Address], [CountryName], [PrintPickingList] FROM dbo.Stock";
+            this._commandCollection[0].CommandText = "SELECT [Id], [CountryId], [Zip], [City], [Street], [StreetNumber], [LotNumber], [Name], [Address], [CountryName], [PrintPickingList] FROM dbo.Stock WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockDataTable dataTable, int StockId) {
+        public virtual int Fill(StockMoveDataSet.StockDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23733,6 +24208,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("BookingExchangeType", "BookingExchangeType");
+            tableMapping.ColumnMappings.Add("SalesExchanceType", "SalesExchanceType");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("SecondaryAccountAllowed", "SecondaryAccountAllowed");
             tableMapping.ColumnMappings.Add("Name", "Name");
@@ -23749,16 +24225,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [BookingExchangeType], [CurrencyId], [Name], [SecondaryAccountAllowed] FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT [Id], [BookingExchangeType], [SalesExchanceType], [CurrencyId], [Name], [SecondaryAccountAllowed] FROM dbo.TaxYear WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.TaxYearDataTable dataTable, int TaxYearId) {
+        public virtual int Fill(StockMoveDataSet.TaxYearDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -23916,16 +24392,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [FromStockMoveId], [Mode], [ToStockMoveId] FROM dbo.StockMoveLinkStockMove WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [FromStockMoveId], [Mode], [ToStockMoveId] FROM dbo.StockMoveLinkStockMove WHERE ([FromStockMoveId] = @FromStockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromStockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockMoveLinkStockMoveDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.StockMoveLinkStockMoveDataTable dataTable, int FromStockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromStockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24107,16 +24583,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId], [Identifier], [Quantity], [SecondaryQuantity] FROM dbo.MoveOutQuantity WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId], [Identifier], [Quantity], [SecondaryQuantity] FROM dbo.MoveOutQuantity WHERE ([MoveOutId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutQuantityDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutQuantityDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24289,16 +24765,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId] FROM dbo.MoveOutValue WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId] FROM dbo.MoveOutValue WHERE ([MoveOutId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutValueDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutValueDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24443,6 +24919,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("StockMoveId", "StockMoveId");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -24474,16 +24951,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherNum], [StockMoveId] FROM dbo.DeliveryNote WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherNum], [StockMoveId], [ImageFileStoreId] FROM dbo.DeliveryNote WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.DeliveryNoteDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.DeliveryNoteDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24626,6 +25103,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PriceType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -24640,7 +25118,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM dbo.PriceType";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [IsDefault] FROM dbo.PriceType ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -24769,6 +25247,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockActivity";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -24782,7 +25261,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.StockActivity";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.StockActivity ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -24941,16 +25420,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutQuantityId] FROM dbo.MoveOutIdentifier WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutQuantityId] FROM dbo.MoveOutIdentifier WHERE ([MoveOutQuantityId] IN (SELECT MoveOutQuantity.Id FROM dbo.MoveOutQuantity INNER JOIN dbo.Move ON Move.Id = MoveOutQuantity.MoveOutId WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveOutIdentifierDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveOutIdentifierDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25132,16 +25611,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Value], [report], [VoucherAddressId], [ClientNoId] FROM dbo.VoucherAddressClientNo";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Value], [report], [VoucherAddressId], [ClientNoId] FROM dbo.VoucherAddressClientNo WHERE ([VoucherAddressId] IN (SELECT VoucherAddress.Id FROM dbo.VoucherAddress WHERE (VoucherAddress.SrcAvatarId = @SrcAvatarId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.VoucherAddressClientNoDataTable dataTable, int AvatarId) {
+        public virtual int Fill(StockMoveDataSet.VoucherAddressClientNoDataTable dataTable, int SrcAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SrcAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25314,16 +25793,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId] FROM dbo.MoveProperty WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveId] FROM dbo.MoveProperty WHERE ([MoveId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MovePropertyDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MovePropertyDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25502,16 +25981,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [ProductId], [Identifier] FROM dbo.StockMoveAffectedProduct WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId], [ProductId], [Identifier] FROM dbo.StockMoveAffectedProduct WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.StockMoveAffectedProductDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.StockMoveAffectedProductDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25684,16 +26163,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId] FROM dbo.MoveLinkMoveFrom WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId] FROM dbo.MoveLinkMoveFrom WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveLinkMoveFromDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveLinkMoveFromDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25866,16 +26345,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId] FROM dbo.MoveLinkMoveTo WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [StockMoveId] FROM dbo.MoveLinkMoveTo WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.MoveLinkMoveToDataTable dataTable, int Id) {
+        public virtual int Fill(StockMoveDataSet.MoveLinkMoveToDataTable dataTable, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -26248,16 +26727,16 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [SrcAvatarId], [IsPercent], [Percent], [Amount], [LedgerRelated], [CollectorId], [CategoryId] FROM dbo.AutoCollector";
+            this._commandCollection[0].CommandText = "SELECT [Id], [SrcAvatarId], [IsPercent], [Percent], [Amount], [LedgerRelated], [CollectorId], [CategoryId] FROM dbo.AutoCollector WHERE ([SrcAvatarId] = @SrcAvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveDataSet.AutoCollectorDataTable dataTable, int AvatarId) {
+        public virtual int Fill(StockMoveDataSet.AutoCollectorDataTable dataTable, int SrcAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SrcAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Xml;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {
@@ -447,7 +448,7 @@ namespace RalbeRio.Stock
             waitBox.Line = LocalText.StockMove_ProcessVerify;
             waitBox.Start(LocalText.StockMove_TitleDelete, false);
 
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
             try
             {
                 bool closedOnEnter = false;
@@ -498,15 +499,15 @@ namespace RalbeRio.Stock
                         // No row in the database: it was deleted elsewhere.
                         if (currentTimestamp.IsNull)
                         {
-                            result = Jalsanex.Base.RecResults.Mutated;
+                            result = Jalsanex.Base.RecResults.Deleted;
                         }
                         else
                         {
                             // A Null SqlBinary compares lower than any value, so a missing local
-                            // timestamp also ends as Stale.
+                            // timestamp also ends as Changed.
                             if (currentTimestamp.CompareTo(staleTimestamp) != 0)
                             {
-                                result = Jalsanex.Base.RecResults.Stale;
+                                result = Jalsanex.Base.RecResults.Changed;
                             }
                             else
                             {
@@ -520,12 +521,12 @@ namespace RalbeRio.Stock
                                 cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                                 cmd.ExecuteNonQuery();
 
-                                result = Jalsanex.Base.RecResults.Updated;
+                                result = Jalsanex.Base.RecResults.Success;
                             }
                         }
                     }
 
-                    // Also committed for Mutated and Stale, where only a read took place.
+                    // Also committed for Deleted and Changed, where only a read took place.
                     transaction.Commit();
 
                     waitBox.Line = LocalText.StockMove_ProcessRefill;
@@ -533,7 +534,7 @@ namespace RalbeRio.Stock
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = Jalsanex.Base.RecResults.Undefined;
+                    result = Jalsanex.Base.RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -568,7 +569,7 @@ namespace RalbeRio.Stock
             waitBox.Stop();
             waitBox = null;
 
-            // After a failure result is Undefined, which is what gets reported.
+            // After a failure result is Initial, which is what gets reported.
             ShowRecDeleteResult(result, recordInfo);
         }
         #endregion
@@ -589,7 +590,7 @@ namespace RalbeRio.Stock
             if (Browser.CurrentRow != null)
             {
                 int currentIndex = Browser.CurrentRow.Index;
-                Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Updated;
+                Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Success;
                 // RowCount is read on every pass because an edit can refill the grid.
                 while ((result != Jalsanex.Base.RecResults.Cancelled) && (currentIndex < Browser.RowCount))
                 {
@@ -670,12 +671,12 @@ namespace RalbeRio.Stock
         {
             if (!CheckForInsert()) return;
 
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Updated;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Success;
             // Repeats while a move was saved. Any other result, such as a cancel, ends the loop.
             do
             {
                 result = InvokeDetailDialog(StockVoucherFileIdFilter, 1, false);
-            } while (result == Jalsanex.Base.RecResults.Updated);
+            } while (result == Jalsanex.Base.RecResults.Success);
         }
 
         private void recInsertOutputStripBtn_ButtonClick(object sender, EventArgs e)
@@ -689,11 +690,11 @@ namespace RalbeRio.Stock
         {
             if (!CheckForInsert()) return;
 
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Updated;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Success;
             do
             {
                 result = InvokeDetailDialog(StockVoucherFileIdFilter, -1, false);
-            } while (result == Jalsanex.Base.RecResults.Updated);
+            } while (result == Jalsanex.Base.RecResults.Success);
         }
 
         private void recInsertHandoverStripBtn_Click(object sender, EventArgs e)
@@ -709,13 +710,13 @@ namespace RalbeRio.Stock
         /// </summary>
         private Jalsanex.Base.RecResults InvokeDetailDialog(int fileId, int side, bool isHandover)
         {
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
             result = dialog.InvokeDialog(this, fileId, side, false, false, isHandover);
 
             switch (result)
             {
-                case Jalsanex.Base.RecResults.Updated:
+                case Jalsanex.Base.RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     // Must come after Refill and before SetPrimaryKey; see Id.
@@ -734,7 +735,7 @@ namespace RalbeRio.Stock
         /// </summary>
         private Jalsanex.Base.RecResults InvokeDetailDialog(int id)
         {
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
             StockMoveDraftBrowserDataSet.StockMoveRow row = stockMoveDraftBrowserDataSet.StockMove.FindById(id);
@@ -749,21 +750,21 @@ namespace RalbeRio.Stock
             switch (result)
             {
                 // The move no longer exists: refill and clear the remembered Id.
-                case Jalsanex.Base.RecResults.Mutated:
+                case Jalsanex.Base.RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
                 // Changed elsewhere: refill and reselect the same row so it shows the fresh data.
-                case Jalsanex.Base.RecResults.Stale:
+                case Jalsanex.Base.RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
                 // The dialog may return a different Id, which is then selected.
-                case Jalsanex.Base.RecResults.Updated:
+                case Jalsanex.Base.RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = dialog.Id;
@@ -789,7 +790,7 @@ namespace RalbeRio.Stock
             int id = Id;
             if (id < 1) return;
 
-            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Undefined;
+            Jalsanex.Base.RecResults result = Jalsanex.Base.RecResults.Initial;
 
             // Sor elemeinek beolvasása
             StockMoveDraftBrowserDataSet.StockMoveRow stockMoveRow = stockMoveDraftBrowserDataSet.StockMove.FindById(id);
@@ -800,7 +801,7 @@ namespace RalbeRio.Stock
             }
 
             // Program felhasználó
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, Connection) != Jalsanex.Util.DataRights.Value.CanModify)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(stockMoveRow.Id, Connection) != Jalsanex.Util.DataRights.Value.Modify)
             {
                 Jalsanex.Base.CMessageBox.NoRights(this);
                 return;
@@ -816,7 +817,7 @@ namespace RalbeRio.Stock
                 stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", 7);
             }
 
-            RalbeRio.ReportX.ReportBox reportBox = new RalbeRio.ReportX.ReportBox();
+            RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
             reportBox.ShowNullPrinter = true;
             reportBox.DataSource = stockMoveReportBindingSource;
             reportBox.PrinterName = mPrinterName;
@@ -862,7 +863,7 @@ namespace RalbeRio.Stock
 
                 if (currentTimestamp.IsNull)
                 {
-                    result = Jalsanex.Base.RecResults.Mutated;
+                    result = Jalsanex.Base.RecResults.Deleted;
                 }
                 else
                 {
@@ -870,7 +871,7 @@ namespace RalbeRio.Stock
                     // finalization go ahead.
                     if ((!staleTimestamp.IsNull) && (staleTimestamp.CompareTo(currentTimestamp) != 0))
                     {
-                        result = Jalsanex.Base.RecResults.Stale;
+                        result = Jalsanex.Base.RecResults.Changed;
                     }
                     else
                     {
@@ -880,21 +881,21 @@ namespace RalbeRio.Stock
                         log = stockMove.FinalizeIt();
                     }
                 }
-                // Also commits when nothing was done (Mutated or Stale).
+                // Also commits when nothing was done (Deleted or Changed).
                 transaction.Commit();
                 stockMove = null;
 
-                // Only a completed finalization reaches this point with result still Undefined.
-                if (result == Jalsanex.Base.RecResults.Undefined)
+                // Only a completed finalization reaches this point with result still Initial.
+                if (result == Jalsanex.Base.RecResults.Initial)
                 {
-                    result = Jalsanex.Base.RecResults.Updated;
+                    result = Jalsanex.Base.RecResults.Success;
                 }
             }
             catch (Exception ex)
             {
                 // log then carries the exception message instead of FinalizeIt's output.
                 transaction.Rollback();
-                result = Jalsanex.Base.RecResults.Error;
+                result = Jalsanex.Base.RecResults.FinalizationFailed;
                 log = ex.Message;
             }
             finally
@@ -904,7 +905,7 @@ namespace RalbeRio.Stock
 
             // A print failure rolls back only the print transaction; the committed finalization
             // stays and the result becomes PrintError.
-            if (result == Jalsanex.Base.RecResults.Updated)
+            if (result == Jalsanex.Base.RecResults.Success)
             {
                 waitBox.Line = LocalText.StockMove_ProcessPrint;
                 conn = Connection;
@@ -933,7 +934,7 @@ namespace RalbeRio.Stock
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = Jalsanex.Base.RecResults.PrintError;
+                    result = Jalsanex.Base.RecResults.PrintFailed;
                     log = ex.Message;
                 }
                 finally
@@ -947,27 +948,27 @@ namespace RalbeRio.Stock
             // Results not listed here, such as PrintError, leave the grid as it is.
             switch (result)
             {
-                case Jalsanex.Base.RecResults.Mutated:
+                case Jalsanex.Base.RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case Jalsanex.Base.RecResults.Stale:
-                case Jalsanex.Base.RecResults.Error:
+                case Jalsanex.Base.RecResults.Changed:
+                case Jalsanex.Base.RecResults.FinalizationFailed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
-                case Jalsanex.Base.RecResults.Updated:
+                case Jalsanex.Base.RecResults.Success:
                     // After finalization the grid is refilled and the remembered Id is cleared.
                     Browser.SuspendLayout();
                     Refill();
                     Id = 0;
                     Browser.ResumeLayout(false);
                     break;
-                case Jalsanex.Base.RecResults.FinalFinalized:
+                case Jalsanex.Base.RecResults.Aborted:
                     break;
             }
 
@@ -1343,10 +1344,8 @@ namespace RalbeRio.Stock
             // Browser
             // 
             this.Browser.AccessibleRole = System.Windows.Forms.AccessibleRole.Table;
-            this.Browser.AllowUserToDeleteRows = false;
             this.Browser.AllowUserToOrderColumns = true;
             this.Browser.AllowUserToResizeColumns = true;
-            this.Browser.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
             this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.Browser.AutoGenerateColumns = false;

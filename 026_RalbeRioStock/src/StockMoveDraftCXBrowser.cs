@@ -22,6 +22,9 @@ using RalbeRio.Util;
 using Jalsanex.Profile;
 using RalbeRio.ReportX;
 using RalbeRio.Firm;
+using RalbeRio.Stock.UI;
+using ReportBox = RalbeRio.Report.ReportBox;
+using PrinterBox = RalbeRio.Report.PrinterBox;
 
 
 namespace RalbeRio.Stock {
@@ -356,7 +359,7 @@ namespace RalbeRio.Stock {
       StockMoveDialogHandler dialogHandler = new StockMoveDialogHandler();
       RecResults result = dialogHandler.InvokeDialog(this, fileId, side, false, false, isHandover);
       switch (result) {
-        case RecResults.Insert:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           Id = dialogHandler.Id;
@@ -382,7 +385,7 @@ namespace RalbeRio.Stock {
       StockMoveDialogHandler dialogHandler = new StockMoveDialogHandler();
       RecResults result = dialogHandler.InvokeDialog(this, id, timestamp, false, false);
       switch (result) {
-        case RecResults.Delete:
+        case RecResults.Deleted:
           browserGrid.SuspendLayout();
           Refill();
           // After a delete the focus is cleared rather than pointed at an id that no longer
@@ -390,14 +393,14 @@ namespace RalbeRio.Stock {
           Id = 0;
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Refill:
+        case RecResults.Changed:
           browserGrid.SuspendLayout();
           Refill();
           // SetPrimaryKey uses mId, the id recorded by the last read of Id.
           SetPrimaryKey(colId, mId);
           browserGrid.ResumeLayout(false);
           break;
-        case RecResults.Insert:
+        case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
           Id = dialogHandler.Id;
@@ -441,12 +444,12 @@ namespace RalbeRio.Stock {
     protected override void OnRecOpenMultiCommand() {
       // Starts as Insert only so the loop is entered. Any result but Cancel moves on to the next
       // row.
-      RecResults result = RecResults.Insert;
+      RecResults result = RecResults.Success;
       // Walks the visible rows downward from the focused one and opens each move in turn, until a
       // dialog is cancelled or the rows run out. Rows that are not move rows are skipped.
       int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
       int rowHandle = mainGridView.GetVisibleRowHandle(index);
-      while (result != RecResults.Cancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+      while (result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
         DataRow row = mainGridView.GetDataRow(rowHandle);
         if (row is StockMoveDraftBrowserDataSet.StockMoveRow) {
           int id = (row as StockMoveDraftBrowserDataSet.StockMoveRow).Id;
@@ -469,7 +472,7 @@ namespace RalbeRio.Stock {
       // being deleted.
       int avatarId = AvatarId;
       // Rights are checked on the voucher file of the move. Anything but Write refuses the delete.
-      if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.Write) {
+      if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(id, Connection) != DataRights.Value.Modify) {
         CMessageBox.NoRights(this);
         return;
       }
@@ -483,7 +486,7 @@ namespace RalbeRio.Stock {
       mWaitBox.Line = LocalText.StockMove_ProcessVerify;
       mWaitBox.Start(LocalText.StockMove_TitleDelete, false);
 
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       try {
 
         //........................................................................
@@ -529,9 +532,9 @@ namespace RalbeRio.Stock {
             //....................................................................
             // checking concurrency
             if (recTimestamp.IsNull) {
-              result = RecResults.Delete;
+              result = RecResults.Deleted;
             } else if (recTimestamp.CompareTo(viewTimestamp) != 0) {
-              result = RecResults.Refill;
+              result = RecResults.Changed;
             } else {
 
               //..................................................................
@@ -543,7 +546,7 @@ namespace RalbeRio.Stock {
               command.Parameters.AddWithValue("@AvatarId", avatarId);
               command.ExecuteNonQuery();
 
-              result = RecResults.Insert;
+              result = RecResults.Success;
             }
 
             //....................................................................
@@ -556,7 +559,7 @@ namespace RalbeRio.Stock {
 
         } catch (Exception xcp) {
           transaction.Rollback();
-          result = RecResults.None;
+          result = RecResults.Initial;
           // Rethrown after rollback so the outer handlers stop the wait box and show the message.
           // SqlExceptions appear as warnings and other errors as save errors.
           throw xcp;
@@ -613,7 +616,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // Reopens the dialog until one ends with anything but Insert.
-      while (InvokeDetailDialog(StockVoucherFileFilter, 1, false) == RecResults.Insert) {
+      while (InvokeDetailDialog(StockVoucherFileFilter, 1, false) == RecResults.Success) {
       }
     }
     #endregion Multi recordset command handler methods
@@ -713,7 +716,7 @@ namespace RalbeRio.Stock {
       if (mainRow == null) {
         return;
       }
-      if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(mainRow.Id, Connection) != DataRights.Value.Write) {
+      if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(mainRow.Id, Connection) != DataRights.Value.Modify) {
         CMessageBox.NoRights(this);
         return;
       }
@@ -759,7 +762,7 @@ namespace RalbeRio.Stock {
       //...........................................................................
       // database verifying 
 
-      RecResults result = RecResults.None;
+      RecResults result = RecResults.Initial;
       string message = string.Empty;
       SqlConnection conn = Connection;
       conn.Open();
@@ -777,9 +780,9 @@ namespace RalbeRio.Stock {
         // No database row means the move was removed in the meantime. A different timestamp means
         // it changed after the grid was filled. Only when neither holds is the move finalized.
         if (dbTimestamp.IsNull) {
-          result = RecResults.Delete;
+          result = RecResults.Deleted;
         } else if (!currentTimestamp.IsNull && currentTimestamp.CompareTo(dbTimestamp) != 0) {
-          result = RecResults.Refill;
+          result = RecResults.Changed;
         } else {
           //...........................................................................
           // record finalizing
@@ -792,13 +795,13 @@ namespace RalbeRio.Stock {
 
         // If the result is still None, FinalizeIt ran without throwing. Insert is the success
         // value that the printing step and the switch test for.
-        if (result == RecResults.None) {
-          result = RecResults.Insert;
+        if (result == RecResults.Initial) {
+          result = RecResults.Success;
         }
 
       } catch (Exception viop) {
         transaction.Rollback();
-        result = RecResults.Error;
+        result = RecResults.FinalizationFailed;
         message = viop.Message;
 
       } finally {
@@ -807,7 +810,7 @@ namespace RalbeRio.Stock {
 
       //...........................................................................
       // second transaction for printing
-      if (result == RecResults.Insert) {
+      if (result == RecResults.Success) {
         mWaitBox.Line = LocalText.StockMove_ProcessPrint;
         conn = Connection;
         conn.Open();
@@ -834,7 +837,7 @@ namespace RalbeRio.Stock {
           transaction.Rollback();
           // Commit here means finalized but not printed. It has no case in the switch below, so
           // the grid is not refilled and only the message is shown.
-          result = RecResults.Commit;
+          result = RecResults.PrintFailed;
           message = xcp.Message;
         } finally {
           conn.Close();
@@ -849,23 +852,23 @@ namespace RalbeRio.Stock {
       browserGrid.SuspendLayout();
       try {
         switch (result) {
-          case RecResults.Delete:
+          case RecResults.Deleted:
             Refill();
             Id = 0;
             break;
 
-          case RecResults.Refill:
-          case RecResults.Error:
+          case RecResults.Changed:
+          case RecResults.FinalizationFailed:
             Refill();
             SetPrimaryKey(colId, mId);
             break;
 
-          case RecResults.Insert:
+          case RecResults.Success:
             Refill();
             Id = 0; // kiürítjük, hogy ne legyen látszólagos interferencia, mert lehet, hogy a tiltott tételek miatt nem lesz benne a nézetben
             break;
 
-          case RecResults.Modify:
+          case RecResults.Aborted:
             break;
         }
       } finally {
@@ -2089,7 +2092,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // Reopens the input dialog until one ends with anything but Insert.
-      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false) == RecResults.Insert) {
+      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Input, false) == RecResults.Success) {
       }
     }
 
@@ -2105,7 +2108,7 @@ namespace RalbeRio.Stock {
         return;
       }
       // Reopens the output dialog until one ends with anything but Insert.
-      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Output, false) == RecResults.Insert) {
+      while (InvokeDetailDialog(StockVoucherFileFilter, QuaraTor.Firm.StockMoveSides.Output, false) == RecResults.Success) {
       }
     }
   }

@@ -13,6 +13,8 @@ using RalbeRio.Partner;
 using RalbeRio.Util;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using RalbeRio.Stock.UI;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Stock
 {
@@ -434,7 +436,7 @@ namespace RalbeRio.Stock
             RecResults retVal = RecResults.Initial;
 
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
-            retVal = dialog.InvokeDialog(this, AFileId, ASide, false, false);
+            retVal = dialog.InvokeDialog(this, AFileId, ASide, false, false, false);
 
             switch (retVal)
             {
@@ -525,8 +527,8 @@ namespace RalbeRio.Stock
 
             if (dr == DialogResult.OK)
             {
-                nameEdit.Text = dlg.EmployeeFullName;
-                EmployeeId = dlg.EmployeeId;
+                nameEdit.Text = dlg.FullName;
+                EmployeeId = dlg.Id;
 
                 channelTableAdapter.Fill(stockMoveExportDataSet.Channel, EmployeeId);
 
@@ -864,7 +866,7 @@ namespace RalbeRio.Stock
         private void Browser_RecInsertCommand(object sender, EventArgs e)
         {
             StockMoveBrowserHandler stockMoveBrowserHandler = new StockMoveBrowserHandler();
-            stockMoveBrowserHandler.SideFilter = SideFilter;
+            stockMoveBrowserHandler.Settings.SideFilter = SideFilter;
             stockMoveBrowserHandler.ShowDialog();
         }
 

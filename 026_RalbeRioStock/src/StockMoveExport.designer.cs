@@ -561,7 +561,7 @@ namespace RalbeRio.Stock
             // 
             // browsePathButton
             // 
-            this.browsePathButton.Kind = Jalsanex.Custom.CButton.Kinds.Open;
+            this.browsePathButton.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             this.browsePathButton.Location = new System.Drawing.Point(545, 4);
             this.browsePathButton.Name = "browsePathButton";
             this.browsePathButton.Size = new System.Drawing.Size(84, 30);
@@ -824,7 +824,7 @@ namespace RalbeRio.Stock
             // 
             // ExportButton
             // 
-            this.ExportButton.Kind = Jalsanex.Custom.CButton.Kinds.Excel;
+            this.ExportButton.Kind = Jalsanex.Custom.CButton.Kinds.FileExport;
             this.ExportButton.Location = new System.Drawing.Point(4, 4);
             this.ExportButton.Name = "ExportButton";
             this.ExportButton.Size = new System.Drawing.Size(84, 30);

@@ -2713,29 +2713,24 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < CAST(@GroupLimitEdit AS decimal(18, 2)) THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS Id, ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
+            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < @GroupLimitEdit THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS Id, ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MonthFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MonthFilter", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param4", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupCheckBox", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupLimitEdit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupLimitEdit", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveExportDataSet.MoveDataTable dataTable, int SideFilter, int TaxYearId, string MonthFilter, string CountryId, string Param4, bool GroupCheckBox, string GroupLimitEdit) {
+        public virtual int Fill(StockMoveExportDataSet.MoveDataTable dataTable, int SideFilter, int TaxYearId, decimal MonthFilter, string CountryId, string Param4, bool GroupCheckBox, int GroupLimitEdit) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SideFilter));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearId));
-            if ((MonthFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(MonthFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((decimal)(MonthFilter));
             if ((CountryId == null)) {
                 this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
@@ -2749,12 +2744,7 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[4].Value = ((string)(Param4));
             }
             this.Adapter.SelectCommand.Parameters[5].Value = ((bool)(GroupCheckBox));
-            if ((GroupLimitEdit == null)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(GroupLimitEdit));
-            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(GroupLimitEdit));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3188,12 +3178,12 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MonthFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MonthFilter", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockMoveExportDataSet.StockMoveDataTable dataTable, int SideFilter, string CountryId, int TaxYearId, string MonthFilter) {
+        public virtual int Fill(StockMoveExportDataSet.StockMoveDataTable dataTable, int SideFilter, string CountryId, int TaxYearId, decimal MonthFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SideFilter));
             if ((CountryId == null)) {
@@ -3203,12 +3193,7 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((string)(CountryId));
             }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
-            if ((MonthFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(MonthFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[3].Value = ((decimal)(MonthFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -838,7 +838,7 @@ namespace RalbeRio.Stock
             // ExportButton
             // 
             this.ExportButton.Image = ((System.Drawing.Image)(resources.GetObject("ExportButton.Image")));
-            this.ExportButton.Kind = Jalsanex.Custom.CButton.Kinds.Export;
+            this.ExportButton.Kind = Jalsanex.Custom.CButton.Kinds.FileExport;
             resources.ApplyResources(this.ExportButton, "ExportButton");
             this.ExportButton.Name = "ExportButton";
             this.ExportButton.Click += new System.EventHandler(this.OnOk);

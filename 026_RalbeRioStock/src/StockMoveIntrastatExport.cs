@@ -12,6 +12,8 @@ using RalbeRio.Firm;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using RalbeRio.Util;
+using RalbeRio.Stock.UI;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Stock
 {
@@ -511,13 +513,13 @@ namespace RalbeRio.Stock
 
         private RecResults InvokeDetailDialog(int AFileId, int ASide)
         {
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
 
-            result = dialog.InvokeDialog(this, AFileId, ASide);
+            result = dialog.InvokeDialog(this, AFileId, ASide, false, false, false);
             switch (result)
             {
-                case RecResults.Transform:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
 
@@ -536,7 +538,7 @@ namespace RalbeRio.Stock
         /// <returns></returns>
         private RecResults InvokeDetailDialog(int AId)
         {
-            RecResults result = RecResults.NoChange;
+            RecResults result = RecResults.Initial;
             SqlBinary timestamp = SqlBinary.Null;
 
             // The row's timestamp goes to the dialog. When the id is not in StockMove, the dialog
@@ -550,10 +552,10 @@ namespace RalbeRio.Stock
 
             StockMoveDialogHandler dialog = new StockMoveDialogHandler();
 
-            result = dialog.InvokeDialog(this, AId, timestamp);
+            result = dialog.InvokeDialog(this, AId, timestamp, false, false);
             switch (result)
             {
-                case RecResults.New:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
                     Refill();
                     // After a new record, Id is 0 and no row is reselected.
@@ -561,14 +563,14 @@ namespace RalbeRio.Stock
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Modify:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Transform:
+                case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();
                     Id = dialog.Id;

@@ -232,7 +232,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LastFiltersRow AddLastFiltersRow(int TaxYearId, string CountryId, int SideId, string Detailed, string Grouped, int Month, string FilePath, string UserName, string Phone, string Fax, string Email) {
+            public LastFiltersRow AddLastFiltersRow(int TaxYearId, string CountryId, int SideId, int Detailed, bool Grouped, int Month, string FilePath, string UserName, string Phone, string Fax, string Email) {
                 LastFiltersRow rowLastFiltersRow = ((LastFiltersRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -296,9 +296,9 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnCountryId);
                 this.columnSideId = new global::System.Data.DataColumn("SideId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSideId);
-                this.columnDetailed = new global::System.Data.DataColumn("Detailed", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnDetailed = new global::System.Data.DataColumn("Detailed", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDetailed);
-                this.columnGrouped = new global::System.Data.DataColumn("Grouped", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnGrouped = new global::System.Data.DataColumn("Grouped", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGrouped);
                 this.columnMonth = new global::System.Data.DataColumn("Month", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMonth);
@@ -443,10 +443,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Detailed {
+            public int Detailed {
                 get {
                     try {
-                        return ((string)(this[this.tableLastFilters.DetailedColumn]));
+                        return ((int)(this[this.tableLastFilters.DetailedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Detailed\' in table \'LastFilters\' is DBNull.", e);
@@ -458,10 +458,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Grouped {
+            public bool Grouped {
                 get {
                     try {
-                        return ((string)(this[this.tableLastFilters.GroupedColumn]));
+                        return ((bool)(this[this.tableLastFilters.GroupedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Grouped\' in table \'LastFilters\' is DBNull.", e);

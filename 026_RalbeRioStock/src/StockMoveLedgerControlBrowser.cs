@@ -16,6 +16,8 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
+using RalbeRio.Stock.UI;
+using RalbeRio.Product.UI.Booking;
 
 #endregion
 
@@ -567,10 +569,7 @@ namespace RalbeRio.Stock
 			// 
 			// MissingBookingBrowser
 			// 
-			this.MissingBookingBrowser.AllowUserToAddRows = false;
-			this.MissingBookingBrowser.AllowUserToDeleteRows = false;
 			this.MissingBookingBrowser.AllowUserToOrderColumns = true;
-			this.MissingBookingBrowser.AllowUserToResizeRows = false;
 			dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 			this.MissingBookingBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
 			this.MissingBookingBrowser.AutoGenerateColumns = false;
@@ -661,10 +660,7 @@ namespace RalbeRio.Stock
 			// 
 			// DetailedBrowser
 			// 
-			this.DetailedBrowser.AllowUserToAddRows = false;
-			this.DetailedBrowser.AllowUserToDeleteRows = false;
 			this.DetailedBrowser.AllowUserToOrderColumns = true;
-			this.DetailedBrowser.AllowUserToResizeRows = false;
 			dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 			this.DetailedBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
 			this.DetailedBrowser.AutoGenerateColumns = false;
@@ -783,10 +779,7 @@ namespace RalbeRio.Stock
 			// 
 			// GroupedBrowser
 			// 
-			this.GroupedBrowser.AllowUserToAddRows = false;
-			this.GroupedBrowser.AllowUserToDeleteRows = false;
 			this.GroupedBrowser.AllowUserToOrderColumns = true;
-			this.GroupedBrowser.AllowUserToResizeRows = false;
 			dataGridViewCellStyle5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
 			this.GroupedBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
 			this.GroupedBrowser.AutoGenerateColumns = false;

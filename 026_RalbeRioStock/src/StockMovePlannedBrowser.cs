@@ -12,6 +12,7 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using Jalsanex.Profile;
 using Jalsanex.Custom;
+using RalbeRio.Stock.UI;
 
 namespace RalbeRio.Stock
 {
@@ -208,10 +209,10 @@ namespace RalbeRio.Stock
             if (this.Browser.CurrentRow != null)
             {
                 int index = this.Browser.CurrentRow.Index;
-                RecResults result = RecResults.Ignore;
+                RecResults result = RecResults.Initial;
                 // Opens rows from the current one downward, one dialog at a time, until a dialog
                 // returns Exit or the last row has been shown.
-                while ((result != RecResults.Exit) && (index < this.Browser.RowCount))
+                while ((result != RecResults.Cancelled) && (index < this.Browser.RowCount))
                 {
                     result = this.InvokeDetailDialog((int)this.Browser.Rows[index].Cells[this.idColumn.Index].Value);
                     index++;
@@ -530,7 +531,7 @@ namespace RalbeRio.Stock
         /// <returns>Result of the detail form</returns>
         private RecResults InvokeDetailDialog(int AId)
         {
-            RecResults result = RecResults.Ignore;
+            RecResults result = RecResults.Initial;
 
             // Search the timestamp
             SqlBinary timestamp = SqlBinary.Null;
@@ -559,14 +560,14 @@ namespace RalbeRio.Stock
                     this.Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.ConcurrencyError:
+                case RecResults.Changed:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     // After a save, the id reported by the handler is selected rather than the one
@@ -591,7 +592,7 @@ namespace RalbeRio.Stock
             if (moveId < 1) return;
 
             // flags for detect the result of every step
-            RecResults result = RecResults.Ignore;
+            RecResults result = RecResults.Initial;
 
             // Only moves present in the grid's table can be finalized. An id missing from it
             // returns silently.
@@ -604,7 +605,7 @@ namespace RalbeRio.Stock
 
             // Rights are checked on the voucher file of the move. Anything short of Write stops
             // before any dialog or database work.
-            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, this.Connection) != DataRights.Value.Write)
+            if (StockMoveUtils.UserRightsOnStockMoveStockVoucherFile(row.Id, this.Connection) != DataRights.Value.Modify)
             {
                 CMessageBox.NoRights(this);
                 return;
@@ -632,7 +633,7 @@ namespace RalbeRio.Stock
 
             #endregion
 
-            ReportX.ReportBox reportBox = new ReportX.ReportBox();
+            RalbeRio.Report.ReportBox reportBox = new RalbeRio.Report.ReportBox();
 
             reportBox.ShowNullPrinter = true;
 
@@ -687,7 +688,7 @@ namespace RalbeRio.Stock
                 else if (!timestamp.IsNull && timestamp.CompareTo(newTimestamp) != 0)
                 {
                     // fault cause still changed by another user
-                    result = RecResults.ConcurrencyError;
+                    result = RecResults.Changed;
                 }
                 else
                 {
@@ -700,16 +701,16 @@ namespace RalbeRio.Stock
                 // Result is still Ignore only when FinalizeIt ran, so Saved means the finalize
                 // step was reached. A non-empty message returned by FinalizeIt still travels with
                 // Saved to ShowFinalizationResult.
-                if (result == RecResults.Ignore)
+                if (result == RecResults.Initial)
                 {
-                    result = RecResults.Saved; // Refresh browser
+                    result = RecResults.Success; // Refresh browser
                 }
 
             }
             catch (Exception e2)
             {
                 Transaction.Rollback();
-                result = RecResults.Error;
+                result = RecResults.FinalizationFailed;
                 ErrorMessage = e2.Message;
             }
             finally
@@ -719,8 +720,8 @@ namespace RalbeRio.Stock
 
             // Printing uses its own connection and transaction, opened after the finalize
             // transaction has been committed. A print failure rolls back only the print work and
-            // is reported as WarningWithMessage, while the move stays finalized.
-            if (result == RecResults.Saved)
+            // is reported as PrintFailed, while the move stays finalized.
+            if (result == RecResults.Success)
             {
                 box.Line = LocalText.StockMove_ProcessPrint;
 
@@ -741,7 +742,7 @@ namespace RalbeRio.Stock
                             // language instead of a report id and gets no null-printer flag.
                             if (this.mReportId == -1)
                             {
-                                Reports.DeliveryNoteReceiptPrintHandler printer = new Conto.Stock.Reports.DeliveryNoteReceiptPrintHandler(
+                                RalbeRio.Stock.UI.DeliveryNoteReceiptPrintHandler printer = new RalbeRio.Stock.UI.DeliveryNoteReceiptPrintHandler(
                                     moveId,
                                     this.mDataLanguageId,
                                     this.mPrinterName,
@@ -780,7 +781,7 @@ namespace RalbeRio.Stock
                 catch (Exception e2)
                 {
                     Transaction.Rollback();
-                    result = RecResults.WarningWithMessage;
+                    result = RecResults.PrintFailed;
                     ErrorMessage = e2.Message;
                 }
                 finally
@@ -791,9 +792,9 @@ namespace RalbeRio.Stock
 
             box.Line = LocalText.StockMove_ProcessRefill;
 
-            // Deleted and Saved clear the remembered id after refilling. ConcurrencyError and
+            // Deleted and Success clear the remembered id after refilling. Changed and
             // Error reselect the previous id so the user stays on the same move.
-            // WarningWithMessage falls to the default and leaves the grid untouched.
+            // PrintFailed falls to the default and leaves the grid untouched.
             switch (result)
             {
                 case RecResults.Deleted:
@@ -803,15 +804,15 @@ namespace RalbeRio.Stock
                     this.Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.ConcurrencyError:
-                case RecResults.Error:
+                case RecResults.Changed:
+                case RecResults.FinalizationFailed:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
                     break;
 
-                case RecResults.Saved:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
                     this.Id = 0;

@@ -22,6 +22,9 @@ using RalbeRio.Util;
 using RalbeRio.Login;
 using Jalsanex.Util;
 using Jalsanex.Profile;
+using RalbeRio.Stock.UI;
+using ReportBox = RalbeRio.Report.ReportBox;
+using PrinterBox = RalbeRio.Report.PrinterBox;
 
 namespace RalbeRio.Stock
 {
@@ -339,7 +342,7 @@ namespace RalbeRio.Stock
         /// concurrent changes. When the row is not in the local table, SqlBinary.Null is passed.
         /// </summary>
         private RecResults InvokeDetailDialog(int id) {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             SqlBinary timestamp = SqlBinary.Null;
             StockMovePlannedBrowserDataSet.StockMoveRow dr = stockMovePlannedBrowserDataSet.StockMove.FindById(id);
             if(dr != null) {
@@ -349,14 +352,14 @@ namespace RalbeRio.Stock
             StockMoveDialogHandler handler = new StockMoveDialogHandler();
             result = handler.InvokeDialog(this, id, timestamp, false, false);
             switch(result) {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                 browserGrid.SuspendLayout();
                 Refill();
                 // The record no longer exists, so focus is not restored.
                 Id = 0;
                 browserGrid.ResumeLayout(false);
                 break;
-                case RecResults.Old:
+                case RecResults.Changed:
                 browserGrid.SuspendLayout();
                 Refill();
                 // mId still holds the id captured by the last Id read, so the same row is
@@ -364,7 +367,7 @@ namespace RalbeRio.Stock
                 SetPrimaryKey(colId, mId);
                 browserGrid.ResumeLayout(false);
                 break;
-                case RecResults.Mod:
+                case RecResults.Success:
                 browserGrid.SuspendLayout();
                 Refill();
                 // The dialog may return a different id, for example after saving as a new record,
@@ -405,10 +408,10 @@ namespace RalbeRio.Stock
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
             // Starts as Mod only so the loop is entered.
-            RecResults result = RecResults.Mod;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while(result != RecResults.Exit && visibleRowHandle != GridControl.InvalidRowHandle) {
+            while(result != RecResults.Cancelled && visibleRowHandle != GridControl.InvalidRowHandle) {
                 DataRow dr = mainGridView.GetDataRow(visibleRowHandle);
                 if(dr is StockMovePlannedBrowserDataSet.StockMoveRow) {
                     int id = (dr as StockMovePlannedBrowserDataSet.StockMoveRow).Id;
@@ -441,7 +444,7 @@ namespace RalbeRio.Stock
             }
             mWaitBox.Line = LocalText.StockMove_ProcessVerify;
             mWaitBox.Start(LocalText.StockMove_TitleDelete, false);
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             try {
                 // Tracks whether this method opened the connection, so a connection that was
                 // already open is left open.
@@ -479,9 +482,9 @@ namespace RalbeRio.Stock
                             row = null;
                         }
                         if(timestampDb.IsNull) {
-                            result = RecResults.NotFound;
+                            result = RecResults.Deleted;
                         } else if(timestampDb.CompareTo(timestamp) != 0) {
-                            result = RecResults.Old;
+                            result = RecResults.Changed;
                         } else {
                             mWaitBox.Line = LocalText.StockMove_ProcessDelete;
                             cmd.Parameters.Clear();
@@ -490,15 +493,15 @@ namespace RalbeRio.Stock
                             cmd.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                             cmd.Parameters.AddWithValue("@AvatarId", avatarId);
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Mod;
+                            result = RecResults.Success;
                         }
-                        // Also commits on the NotFound and Old paths, where nothing was changed.
+                        // Also commits on the Deleted and Changed paths, where nothing was changed.
                         transaction.Commit();
                     }
                     mWaitBox.Line = LocalText.StockMove_ProcessRefill;
                 } catch(Exception ex) {
                     transaction.Rollback();
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw ex;
                 } finally {
                     if(cl) {
@@ -591,7 +594,7 @@ namespace RalbeRio.Stock
 
         /// <summary>
         /// Finalizing takes two separate transactions. The finalize is committed before printing
-        /// starts, so a print failure (Fin3) leaves the move finalized.
+        /// starts, so a print failure (PrintFailed) leaves the move finalized.
         /// </summary>
         private void finalizeBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             int id = this.Id;
@@ -634,7 +637,7 @@ namespace RalbeRio.Stock
             mCopies = voucherBox.Copies;
             mReportId = voucherBox.ReportId;
             voucherBox = null;
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             string info2 = string.Empty;              //Vele kapcsolatos információ elmentése állapotüzenethez.
             SqlConnection cn = Connection;
             cn.Open();
@@ -647,9 +650,9 @@ namespace RalbeRio.Stock
                     timestampDb = new SqlBinary(stockMove.StockMoveRow.timestamp);
                 }
                 if(timestampDb.IsNull) {
-                    result = RecResults.NotFound;
+                    result = RecResults.Deleted;
                 } else if(!timestamp.IsNull && timestamp.CompareTo(timestampDb) != 0) {
-                    result = RecResults.Old;
+                    result = RecResults.Changed;
                 } else {
                     mWaitBox.Line = LocalText.StockMove_ProcessFinalize;
                     info2 = stockMove.FinalizeIt();
@@ -658,20 +661,20 @@ namespace RalbeRio.Stock
                 stockMove = null;
                 // None at this point means FinalizeIt ran without throwing, and it is reported as
                 // Mod.
-                if(result == RecResults.None) {
-                    result = RecResults.Mod;
+                if(result == RecResults.Initial) {
+                    result = RecResults.Success;
                 }
             } catch (Exception ex) {
-                // Any exception during finalize rolls back and is reported as Fin2, with the
+                // Any exception during finalize rolls back and is reported as FinalizationFailed, with the
                 // exception message as the detail.
                 tr.Rollback();
-                result = RecResults.Fin2;
+                result = RecResults.FinalizationFailed;
                 info2 = ex.Message;
             } finally {
                 cn.Close();
             }
             // Printing only follows a successful finalize.
-            if(result == RecResults.Mod) {
+            if(result == RecResults.Success) {
                 mWaitBox.Line = LocalText.StockMove_ProcessPrint;
                 cn = Connection;
                 cn.Open();
@@ -691,7 +694,7 @@ namespace RalbeRio.Stock
                     tr.Commit();
                 } catch(Exception ex) {
                     tr.Rollback();
-                    result = RecResults.Fin3;
+                    result = RecResults.PrintFailed;
                     info2 = ex.Message;
                 } finally {
                     cn.Close();
@@ -700,24 +703,24 @@ namespace RalbeRio.Stock
             mWaitBox.Line = LocalText.StockMove_ProcessRefill;
             browserGrid.SuspendLayout();
             try {
-                // Fin3 has no case here, so after a print failure the grid is not reloaded.
+                // PrintFailed has no case here, so after a print failure the grid is not reloaded.
                 switch(result) {
-                    case RecResults.NotFound:
+                    case RecResults.Deleted:
                     Refill();
                     Id = 0;
                     break;
-                    case RecResults.Old:
-                    case RecResults.Fin2:
+                    case RecResults.Changed:
+                    case RecResults.FinalizationFailed:
                     Refill();
                     SetPrimaryKey(colId, mId);
                     break;
                     // After a successful finalize the grid is reloaded and focus is cleared rather
                     // than restored.
-                    case RecResults.Mod:
+                    case RecResults.Success:
                     Refill();
                     Id = 0;
                     break;
-                    case RecResults.Fresh:
+                    case RecResults.Aborted:
                     break;
                 }
             } finally {

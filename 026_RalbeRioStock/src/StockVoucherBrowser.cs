@@ -1,3 +1,4 @@
+using RalbeRio.Stock.UI;
 namespace RalbeRio.Stock
 {
 	using System;
@@ -304,10 +305,10 @@ namespace RalbeRio.Stock
 			if (Browser.CurrentRow != null)
 			{
 				int i = Browser.CurrentRow.Index;
-				RecResults result = RecResults.Ok;
+				RecResults result = RecResults.Success;
 				// Opens vouchers one after another from the current row downward. The loop stops
 				// when a dialog returns Back or when the last row has been opened.
-				while (result != RecResults.Back && i < Browser.RowCount)
+				while (result != RecResults.Cancelled && i < Browser.RowCount)
 				{
 					result = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value, false);
 					i++;
@@ -359,7 +360,7 @@ namespace RalbeRio.Stock
 				return;
 			}
 
-			FileStoreUtils.Save(this, FileId, this.Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, FileId, this.Connection);
 		}
 
 		private void Browser_ViewCommand(object sender, EventArgs e)
@@ -371,7 +372,7 @@ namespace RalbeRio.Stock
 				return;
 			}
 
-			FileStoreUtils.View(this, FileId, this.Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, FileId, this.Connection);
 		}
 
 		#region Insert commands
@@ -414,8 +415,8 @@ namespace RalbeRio.Stock
 
 			// The dialog is opened again after every Ok result. Any other result ends the series,
 			// so the loop body is empty.
-			for (RecResults result = RecResults.Ok;
-				result == RecResults.Ok;
+			for (RecResults result = RecResults.Success;
+				result == RecResults.Success;
 				result = InvokeDetailDialog(this.StockIdFilter, this.StockVoucherFileIdFilter, 1, false))
 			{
 			}
@@ -432,8 +433,8 @@ namespace RalbeRio.Stock
 		{
 			if (!CheckForInsert()) { return; }
 
-			for (RecResults result = RecResults.Ok;
-				result == RecResults.Ok;
+			for (RecResults result = RecResults.Success;
+				result == RecResults.Success;
 				result = InvokeDetailDialog(this.StockIdFilter, this.StockVoucherFileIdFilter, -1, false))
 			{ 
 			}
@@ -446,10 +447,10 @@ namespace RalbeRio.Stock
 			RecResults result = 0;
 			StockMoveDialogHandler StockMoveDialog = new StockMoveDialogHandler();
 
-			result = StockMoveDialog.InvokeDialog(this, AFileId, ASide, IsDelivery, true);
+			result = StockMoveDialog.InvokeDialog(this, AFileId, ASide, IsDelivery, true, false);
 			switch (result)
 			{
-				case RecResults.Ok:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					this.Refill();
 					// The new voucher's id is stored before SetPrimaryKey so that the refreshed
@@ -487,7 +488,7 @@ namespace RalbeRio.Stock
 			result = StockMoveDialog.InvokeDialog(this, AId, SqlTimestamp, IsDelivery, true);
 			switch (result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					Browser.SuspendLayout();
 					this.Refill();
 					// After a delete, the id is cleared and SetPrimaryKey is skipped, because the
@@ -495,7 +496,7 @@ namespace RalbeRio.Stock
 					this.Id = 0;
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Update:
+				case RecResults.Changed:
 					Browser.SuspendLayout();
 					this.Refill();
 					// SetPrimaryKey relies on mId already holding the edited voucher's id. It is
@@ -504,7 +505,7 @@ namespace RalbeRio.Stock
 					this.SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					this.Refill();
 					this.Id = StockMoveDialog.Id;

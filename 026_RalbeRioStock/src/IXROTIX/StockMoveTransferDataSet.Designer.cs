@@ -5707,7 +5707,7 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveRow AddStockMoveRow(int Side, bool IsGenerated, int LayerId, string Reference, string MoveDate, string CompletionDate, string StockMoveName, int IntrastatCtOfDispatchId, string IntrastatNoTCName, int IntrastatDTId, string IntrastatMTName, int SrcVoucherTableTypeId, string SrcVoucherFileTaxYear, string SrcVoucherFileName, int SrcVoucherOrdinalNumber, string SrcVoucherVoucherNum, string Note, string CurrencyId, int TransactionTypeId, string PriceTypeName, string StockMoveBookingTypeName, int InputFormat, decimal Rate, string IntrastatCurrencyId, decimal IntrastatRate, string StockActivityName, string FootNote, int CancellationState, int IntrastatCtOfNonEUDispatchId, string HandoverStockName) {
+            public StockMoveRow AddStockMoveRow(int Side, bool IsGenerated, int LayerId, string Reference, string MoveDate, string CompletionDate, string StockMoveName, string IntrastatCtOfDispatchId, string IntrastatNoTCName, int IntrastatDTId, string IntrastatMTName, int SrcVoucherTableTypeId, string SrcVoucherFileTaxYear, string SrcVoucherFileName, int SrcVoucherOrdinalNumber, string SrcVoucherVoucherNum, string Note, string CurrencyId, int TransactionTypeId, string PriceTypeName, string StockMoveBookingTypeName, int InputFormat, decimal Rate, string IntrastatCurrencyId, decimal IntrastatRate, string StockActivityName, string FootNote, int CancellationState, string IntrastatCtOfNonEUDispatchId, string HandoverStockName) {
                 StockMoveRow rowStockMoveRow = ((StockMoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -5817,7 +5817,7 @@ namespace RalbeRio.Stock.IXROTIX {
                 base.Columns.Add(this.columnCompletionDate);
                 this.columnStockMoveName = new global::System.Data.DataColumn("StockMoveName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockMoveName);
-                this.columnIntrastatCtOfDispatchId = new global::System.Data.DataColumn("IntrastatCtOfDispatchId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfDispatchId = new global::System.Data.DataColumn("IntrastatCtOfDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfDispatchId);
                 this.columnIntrastatNoTCName = new global::System.Data.DataColumn("IntrastatNoTCName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatNoTCName);
@@ -5859,7 +5859,7 @@ namespace RalbeRio.Stock.IXROTIX {
                 base.Columns.Add(this.columnFootNote);
                 this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCancellationState);
-                this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfNonEUDispatchId);
                 this.columnHandoverStockName = new global::System.Data.DataColumn("HandoverStockName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHandoverStockName);
@@ -6054,10 +6054,10 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfDispatchId {
+            public string IntrastatCtOfDispatchId {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMove.IntrastatCtOfDispatchIdColumn]));
+                        return ((string)(this[this.tableStockMove.IntrastatCtOfDispatchIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfDispatchId\' in table \'StockMove\' is DBNull.", e);
@@ -6369,10 +6369,10 @@ namespace RalbeRio.Stock.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int IntrastatCtOfNonEUDispatchId {
+            public string IntrastatCtOfNonEUDispatchId {
                 get {
                     try {
-                        return ((int)(this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn]));
+                        return ((string)(this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfNonEUDispatchId\' in table \'StockMove\' is DBNull.", e);

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
+using RalbeRio.Stock.UI.Inventory;
 
 namespace RalbeRio.Stock.Inventory
 {
@@ -108,7 +109,7 @@ namespace RalbeRio.Stock.Inventory
 				stockFilterCombo.SelectedIndex = 0;
 			}
 
-            lockStateFilterCombo.DataSource = LockStates.NamesBindingSource;
+            lockStateFilterCombo.DataSource = LockStates.Instance.NamesBindingSource();
             lockStateFilterCombo.DisplayMember = LockStates.DisplayMember;
             lockStateFilterCombo.ValueMember = LockStates.ValueMember;
             // Lock state 1 is the default here and in Refill; keep the two in step.
@@ -183,15 +184,15 @@ namespace RalbeRio.Stock.Inventory
 			if (StockIdFilter < 1)
 			{
 				CMessageBox.Warning(this, LocalText.MsgWarNoStock);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 			if (!ContoUser.HasDetailRight("Stock"))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.Abort;
+				return RecResults.Aborted;
 			}
 
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Initial;
 			using (InventoryDialog dialog = new InventoryDialog(id, mStockIdFilter))
 			{
 
@@ -223,17 +224,17 @@ namespace RalbeRio.Stock.Inventory
 						Refill();
 						SetPrimaryKey();
 						this.Browser.ResumeLayout(false);
-						result = RecResults.Modified;
+						result = RecResults.Changed;
 					}
 				}
 				#endregion
 
 				// The dialog opens only when the record is unchanged since the grid was filled.
-				if (result == RecResults.OK)
+				if (result == RecResults.Initial)
 				{
 					if (dialog.SafeShowDialog(this) == DialogResult.OK)
 					{
-						result = RecResults.Save;
+						result = RecResults.Success;
 						this.Browser.SuspendLayout();
 						Refill();
 						// Uses the dialog's Id so a newly inserted count is selected after the
@@ -267,7 +268,7 @@ namespace RalbeRio.Stock.Inventory
 
 			if (!ConfirmRecDelete(info)) { return; }
 
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Initial;
 
 			try
 			{
@@ -320,7 +321,7 @@ namespace RalbeRio.Stock.Inventory
 						else if (before.CompareTo(after) != 0)
 						{
 							// datarecord was changed
-							result = RecResults.Modified;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -333,7 +334,7 @@ namespace RalbeRio.Stock.Inventory
 							// through the Inventory Id.
 							cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
 							cmd.ExecuteNonQuery();
-							result = RecResults.Save;
+							result = RecResults.Success;
 
 							#region check Concurrency continue
 
@@ -347,7 +348,7 @@ namespace RalbeRio.Stock.Inventory
 					transaction.Rollback();
 					// After a rollback the result is reset so the report shows nothing deleted;
 					// the rethrow reaches the message handlers below.
-					result = RecResults.OK;
+					result = RecResults.Initial;
 					throw;
 				}
 				finally
@@ -381,7 +382,7 @@ namespace RalbeRio.Stock.Inventory
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			while(InvokeDetailDialog(0) == RecResults.Save);
+			while(InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -398,10 +399,10 @@ namespace RalbeRio.Stock.Inventory
 			if (this.Browser.CurrentRow == null) { return; }
             int currentIndex = this.Browser.CurrentRow.Index;
             
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
 			// Walks down from the current row and stops only on Abort or after the last row;
-			// Deleted and Modified move on.
-			while (result != RecResults.Abort && currentIndex < this.Browser.RowCount)
+			// Deleted and Changed move on.
+			while (result != RecResults.Aborted && currentIndex < this.Browser.RowCount)
 			{
 				int id = (int)this.Browser.Rows[currentIndex].Cells[this.idColumn.Index].Value;
 				// Move the binding position so AvatarId and the cached timestamp refer to this
@@ -455,24 +456,24 @@ namespace RalbeRio.Stock.Inventory
 			int id = this.Id;
 			if (id < 1) { return; }
 
-			RecResults result = RecResults.OK;
+			RecResults result = RecResults.Initial;
 
-			if (result == RecResults.OK)
+			if (result == RecResults.Initial)
 			{
 				if (!ContoUser.HasDetailRight("Stock"))
 				{
 					CMessageBox.NoRights(this);
-					result = RecResults.Abort;
+					result = RecResults.Aborted;
 				}
 			}
 
-			if (result == RecResults.OK)
+			if (result == RecResults.Initial)
 			{
-				using (RalbeRio.Stock.Inventory.InventoryDifferenceForm dialog = new InventoryDifferenceForm(id))
+				using (RalbeRio.Stock.UI.Inventory.InventoryDifferenceForm dialog = new InventoryDifferenceForm(id))
 				{
 					dialog.SafeShowDialog(this);
 					// The result is reported as Save however the dialog is closed.
-					result = RecResults.Save;
+					result = RecResults.Success;
 				}
 			}
 			ShowRecDetailResult(result);
@@ -485,8 +486,8 @@ namespace RalbeRio.Stock.Inventory
 			if (id < 1) { return; }
 
 			// The flag picks the sheet order: true by name, false by part number.
-			RalbeRio.Stock.Reports.InventorySheetPrintDialog dialog 
-				= new RalbeRio.Stock.Reports.InventorySheetPrintDialog(id,true);
+			RalbeRio.Stock.UI.Inventory.InventorySheetPrintDialog dialog 
+				= new RalbeRio.Stock.UI.Inventory.InventorySheetPrintDialog(id,true);
 
 			// Shown without a modal wait; the dialog is not disposed here.
 			dialog.SafeShow();
@@ -498,8 +499,8 @@ namespace RalbeRio.Stock.Inventory
 			int id = this.Id;
 			if (id < 1) { return; }
 
-			RalbeRio.Stock.Reports.InventorySheetPrintDialog dialog
-				= new RalbeRio.Stock.Reports.InventorySheetPrintDialog(id, false);
+			RalbeRio.Stock.UI.Inventory.InventorySheetPrintDialog dialog
+				= new RalbeRio.Stock.UI.Inventory.InventorySheetPrintDialog(id, false);
 
 			dialog.SafeShow();
 

@@ -163,6 +163,16 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnInventoryId;
             
+            private global::System.Data.DataColumn columnProductName;
+            
+            private global::System.Data.DataColumn columnProductPartNo;
+            
+            private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnCalculated;
+            
+            private global::System.Data.DataColumn columnFound;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryDifferenceDataTable() {
                 this.TableName = "InventoryDifference";
@@ -212,6 +222,41 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn InventoryIdColumn {
                 get {
                     return this.columnInventoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductPartNoColumn {
+                get {
+                    return this.columnProductPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CalculatedColumn {
+                get {
+                    return this.columnCalculated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FoundColumn {
+                get {
+                    return this.columnFound;
                 }
             }
             
@@ -280,6 +325,11 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnDifference = base.Columns["Difference"];
                 this.columnProductId = base.Columns["ProductId"];
                 this.columnInventoryId = base.Columns["InventoryId"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductPartNo = base.Columns["ProductPartNo"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnCalculated = base.Columns["Calculated"];
+                this.columnFound = base.Columns["Found"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -292,6 +342,16 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnProductId);
                 this.columnInventoryId = new global::System.Data.DataColumn("InventoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInventoryId);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnProductPartNo = new global::System.Data.DataColumn("ProductPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductPartNo);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
+                this.columnCalculated = new global::System.Data.DataColumn("Calculated", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCalculated);
+                this.columnFound = new global::System.Data.DataColumn("Found", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFound);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -423,6 +483,81 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryDifference.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'InventoryDifference\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryDifference.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryDifference.ProductPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductPartNo\' in table \'InventoryDifference\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryDifference.ProductPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryDifference.MeasureSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSign\' in table \'InventoryDifference\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryDifference.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Calculated {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInventoryDifference.CalculatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Calculated\' in table \'InventoryDifference\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryDifference.CalculatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Found {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInventoryDifference.FoundColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Found\' in table \'InventoryDifference\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryDifference.FoundColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDifferenceNull() {
                 return this.IsNull(this.tableInventoryDifference.DifferenceColumn);
             }
@@ -450,6 +585,56 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInventoryIdNull() {
                 this[this.tableInventoryDifference.InventoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableInventoryDifference.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableInventoryDifference.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductPartNoNull() {
+                return this.IsNull(this.tableInventoryDifference.ProductPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductPartNoNull() {
+                this[this.tableInventoryDifference.ProductPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignNull() {
+                return this.IsNull(this.tableInventoryDifference.MeasureSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignNull() {
+                this[this.tableInventoryDifference.MeasureSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCalculatedNull() {
+                return this.IsNull(this.tableInventoryDifference.CalculatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCalculatedNull() {
+                this[this.tableInventoryDifference.CalculatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFoundNull() {
+                return this.IsNull(this.tableInventoryDifference.FoundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFoundNull() {
+                this[this.tableInventoryDifference.FoundColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -985,6 +1170,20 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnInventorySheetId;
             
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnProductName;
+            
+            private global::System.Data.DataColumn columnProductPartNo;
+            
+            private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
+            private global::System.Data.DataColumn columnFound;
+            
+            private global::System.Data.DataColumn columnFullName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OtherInventorySheetProductDataTable() {
                 this.TableName = "OtherInventorySheetProduct";
@@ -1027,6 +1226,55 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn InventorySheetIdColumn {
                 get {
                     return this.columnInventorySheetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductPartNoColumn {
+                get {
+                    return this.columnProductPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FoundColumn {
+                get {
+                    return this.columnFound;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FullNameColumn {
+                get {
+                    return this.columnFullName;
                 }
             }
             
@@ -1093,6 +1341,13 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnInventorySheetId = base.Columns["InventorySheetId"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductPartNo = base.Columns["ProductPartNo"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnFound = base.Columns["Found"];
+                this.columnFullName = base.Columns["FullName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1103,6 +1358,20 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columntimestamp);
                 this.columnInventorySheetId = new global::System.Data.DataColumn("InventorySheetId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInventorySheetId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnProductPartNo = new global::System.Data.DataColumn("ProductPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductPartNo);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnFound = new global::System.Data.DataColumn("Found", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFound);
+                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1219,6 +1488,111 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOtherInventorySheetProduct.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOtherInventorySheetProduct.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableOtherInventorySheetProduct.ProductPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductPartNo\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.ProductPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableOtherInventorySheetProduct.MeasureSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSign\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableOtherInventorySheetProduct.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Found {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOtherInventorySheetProduct.FoundColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Found\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.FoundColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FullName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOtherInventorySheetProduct.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.FullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableOtherInventorySheetProduct.timestampColumn);
             }
@@ -1236,6 +1610,76 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInventorySheetIdNull() {
                 this[this.tableOtherInventorySheetProduct.InventorySheetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableOtherInventorySheetProduct.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableOtherInventorySheetProduct.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductPartNoNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.ProductPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductPartNoNull() {
+                this[this.tableOtherInventorySheetProduct.ProductPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.MeasureSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignNull() {
+                this[this.tableOtherInventorySheetProduct.MeasureSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableOtherInventorySheetProduct.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFoundNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.FoundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFoundNull() {
+                this[this.tableOtherInventorySheetProduct.FoundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFullNameNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.FullNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFullNameNull() {
+                this[this.tableOtherInventorySheetProduct.FullNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1767,6 +2211,24 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnInventoryId;
+            
+            private global::System.Data.DataColumn columnProductName;
+            
+            private global::System.Data.DataColumn columnProductPartNo;
+            
+            private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
+            private global::System.Data.DataColumn columnCalculated;
+            
+            private global::System.Data.DataColumn columnFound;
+            
+            private global::System.Data.DataColumn columnDifference;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryIdentifierDifferenceDataTable() {
                 this.TableName = "InventoryIdentifierDifference";
@@ -1795,6 +2257,69 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryIdColumn {
+                get {
+                    return this.columnInventoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductPartNoColumn {
+                get {
+                    return this.columnProductPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CalculatedColumn {
+                get {
+                    return this.columnCalculated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FoundColumn {
+                get {
+                    return this.columnFound;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DifferenceColumn {
+                get {
+                    return this.columnDifference;
                 }
             }
             
@@ -1847,12 +2372,39 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnInventoryId = base.Columns["InventoryId"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnProductPartNo = base.Columns["ProductPartNo"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnCalculated = base.Columns["Calculated"];
+                this.columnFound = base.Columns["Found"];
+                this.columnDifference = base.Columns["Difference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnInventoryId = new global::System.Data.DataColumn("InventoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryId);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnProductPartNo = new global::System.Data.DataColumn("ProductPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductPartNo);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnCalculated = new global::System.Data.DataColumn("Calculated", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCalculated);
+                this.columnFound = new global::System.Data.DataColumn("Found", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFound);
+                this.columnDifference = new global::System.Data.DataColumn("Difference", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDifference);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1935,6 +2487,96 @@ namespace RalbeRio.Stock.Inventory {
                 }
                 set {
                     this[this.tableInventoryIdentifierDifference.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    return ((int)(this[this.tableInventoryIdentifierDifference.ProductIdColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InventoryId {
+                get {
+                    return ((int)(this[this.tableInventoryIdentifierDifference.InventoryIdColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.InventoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    return ((string)(this[this.tableInventoryIdentifierDifference.ProductNameColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductPartNo {
+                get {
+                    return ((string)(this[this.tableInventoryIdentifierDifference.ProductPartNoColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.ProductPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    return ((string)(this[this.tableInventoryIdentifierDifference.MeasureSignColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    return ((string)(this[this.tableInventoryIdentifierDifference.IdentifierColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Calculated {
+                get {
+                    return ((decimal)(this[this.tableInventoryIdentifierDifference.CalculatedColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.CalculatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Found {
+                get {
+                    return ((decimal)(this[this.tableInventoryIdentifierDifference.FoundColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.FoundColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Difference {
+                get {
+                    return ((decimal)(this[this.tableInventoryIdentifierDifference.DifferenceColumn]));
+                }
+                set {
+                    this[this.tableInventoryIdentifierDifference.DifferenceColumn] = value;
                 }
             }
             
@@ -2090,6 +2732,11 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Difference", "Difference");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             tableMapping.ColumnMappings.Add("InventoryId", "InventoryId");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
+            tableMapping.ColumnMappings.Add("ProductPartNo", "ProductPartNo");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Calculated", "Calculated");
+            tableMapping.ColumnMappings.Add("Found", "Found");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2103,16 +2750,32 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Difference], [ProductId], [InventoryId] FROM dbo.InventoryDifference WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.Difference, d.ProductId, d.InventoryId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName, ppn.Value AS ProductPartNo,\r\n  ms.Sign AS MeasureSign, ISNULL(fd.Found, 0) - d.Difference AS Calculated, ISNULL(fd.Found, 0) AS Found\r\nFROM dbo.InventoryDifference d\r\nINNER JOIN dbo.Product p ON p.Id = d.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage\r\nOUTER APPLY (SELECT SUM(it.Quantity) AS Found FROM dbo.InventorySheetItem it INNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\n  WHERE (sh.InventoryId = d.InventoryId) AND (it.ProductId = d.ProductId)) fd\r\nWHERE (d.InventoryId = @InventoryId)\r\nORDER BY ppn.Value, ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryDifferenceDataSet.InventoryDifferenceDataTable dataTable, int Id) {
+        public virtual int Fill(InventoryDifferenceDataSet.InventoryDifferenceDataTable dataTable, string ProductUnknownName, string DefaultLanguage, int PartNoType, int InventoryId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            if ((ProductUnknownName == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductUnknownName));
+            }
+            if ((DefaultLanguage == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(DefaultLanguage));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PartNoType));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(InventoryId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2120,6 +2783,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             return returnValue;
         }
         
+
     }
     
     /// <summary>
@@ -2441,6 +3105,13 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("InventorySheetId", "InventorySheetId");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
+            tableMapping.ColumnMappings.Add("ProductPartNo", "ProductPartNo");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("Found", "Found");
+            tableMapping.ColumnMappings.Add("FullName", "FullName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2454,7 +3125,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [InventorySheetId] FROM dbo.OtherInventorySheetProduct WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT it.Id, sh.[timestamp], it.InventorySheetId, it.ProductId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName, ppn.Value AS ProductPartNo,\r\n  it.MeasureSign, it.Identifier, it.Quantity AS Found, cu.FullName\r\nFROM dbo.InventorySheetItem it\r\nINNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\nINNER JOIN dbo.Product p ON p.Id = it.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = sh.AvatarId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = a.ContoUserId\r\nWHERE (sh.InventoryId = @InventoryId)\r\n  AND NOT ((p.StockManagement = 1)\r\n    AND ((@WithInactiveProducts = 1) OR (p.Inactive = 0))\r\n    AND ((@PartNoFilter IS NULL) OR (@PartNoFilter = '%') OR (ppn.Value LIKE @PartNoFilter))\r\n    AND ((@PropertyType = 0) OR (@PropertyFilter IS NULL) OR (@PropertyFilter = '%') OR (prp.Value LIKE @PropertyFilter))\r\n    AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n      WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n    AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n    AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n    AND ((@Identified = 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\n    AND ((@WithMove = 0)\r\n      OR (@WithMove = 1 AND dbo.StockPile(@StockId, p.Id, @Date) <> 0)\r\n      OR (@WithMove = 2 AND EXISTS (SELECT 1 FROM dbo.Move m\r\n        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n        WHERE (m.ProductId = p.Id) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.MoveDate <= @Date)))))\r\nORDER BY ppn.Value, ProductName, it.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2465,17 +3136,17 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Brands", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identified", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithInactiveProducts", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryRow", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithMove", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryDifferenceDataSet.OtherInventorySheetProductDataTable dataTable, int PartNoType, string PartNoFilter, int PropertyType, string PropertyFilter, string Categories, string Locations, string Brands, string ProductUnknownName, string DefaultLanguage, int Id, int Identified, bool WithInactiveProducts, int StockId, global::System.DateTime InventoryRow, int WithMove) {
+        public virtual int Fill(InventoryDifferenceDataSet.OtherInventorySheetProductDataTable dataTable, int PartNoType, string PartNoFilter, int PropertyType, string PropertyFilter, string Categories, string Locations, string Brands, string ProductUnknownName, string DefaultLanguage, int InventoryId, int Identified, bool WithInactiveProducts, int StockId, global::System.DateTime Date, int WithMove) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartNoType));
             if ((PartNoFilter == null)) {
@@ -2521,11 +3192,11 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[8].Value = ((string)(DefaultLanguage));
             }
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(InventoryId));
             this.Adapter.SelectCommand.Parameters[10].Value = ((int)(Identified));
             this.Adapter.SelectCommand.Parameters[11].Value = ((bool)(WithInactiveProducts));
             this.Adapter.SelectCommand.Parameters[12].Value = ((int)(StockId));
-            this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(InventoryRow));
+            this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(Date));
             this.Adapter.SelectCommand.Parameters[14].Value = ((int)(WithMove));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -2534,6 +3205,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             return returnValue;
         }
         
+
     }
     
     /// <summary>
@@ -2799,6 +3471,15 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InventoryIdentifierDifference";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("InventoryId", "InventoryId");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
+            tableMapping.ColumnMappings.Add("ProductPartNo", "ProductPartNo");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("Calculated", "Calculated");
+            tableMapping.ColumnMappings.Add("Found", "Found");
+            tableMapping.ColumnMappings.Add("Difference", "Difference");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2812,17 +3493,17 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.InventoryIdentifierDifference WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.ProductId, d.InventoryId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName, ppn.Value AS ProductPartNo, ms.Sign AS MeasureSign,\r\n  d.Identifier, ISNULL(fd.Found, 0) - d.Difference AS Calculated, ISNULL(fd.Found, 0) AS Found, d.Difference\r\nFROM dbo.InventoryIdentifierDifference d\r\nINNER JOIN dbo.Product p ON p.Id = d.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage\r\nOUTER APPLY (SELECT SUM(it.Quantity) AS Found FROM dbo.InventorySheetItem it INNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\n  WHERE (sh.InventoryId = d.InventoryId) AND (it.ProductId = d.ProductId) AND (it.Identifier = d.Identifier)) fd\r\nWHERE (d.InventoryId = @InventoryId)\r\nORDER BY ppn.Value, ProductName, d.Identifier";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryDifferenceDataSet.InventoryIdentifierDifferenceDataTable dataTable, string ProductUnknownName, string DefaultLanguage, int PartNoType, int Id) {
+        public virtual int Fill(InventoryDifferenceDataSet.InventoryIdentifierDifferenceDataTable dataTable, string ProductUnknownName, string DefaultLanguage, int PartNoType, int InventoryId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((ProductUnknownName == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -2837,7 +3518,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((string)(DefaultLanguage));
             }
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(PartNoType));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(InventoryId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2845,6 +3526,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             return returnValue;
         }
         
+
     }
     
 }

@@ -552,7 +552,11 @@ namespace RalbeRio.Stock.MKVK {
             
             private global::System.Data.DataColumn columnMeasureSignId;
             
+            private global::System.Data.DataColumn columnMeasureSignValue;
+            
             private global::System.Data.DataColumn columnLocationId;
+            
+            private global::System.Data.DataColumn columnLocationName;
             
             private global::System.Data.DataColumn columnStockPile;
             
@@ -620,9 +624,23 @@ namespace RalbeRio.Stock.MKVK {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignValueColumn {
+                get {
+                    return this.columnMeasureSignValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationIdColumn {
                 get {
                     return this.columnLocationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationNameColumn {
+                get {
+                    return this.columnLocationName;
                 }
             }
             
@@ -718,7 +736,9 @@ namespace RalbeRio.Stock.MKVK {
                 this.columnProductNameValue = base.Columns["ProductNameValue"];
                 this.columnStockpileAccountCode = base.Columns["StockpileAccountCode"];
                 this.columnMeasureSignId = base.Columns["MeasureSignId"];
+                this.columnMeasureSignValue = base.Columns["MeasureSignValue"];
                 this.columnLocationId = base.Columns["LocationId"];
+                this.columnLocationName = base.Columns["LocationName"];
                 this.columnStockPile = base.Columns["StockPile"];
                 this.columnFound = base.Columns["Found"];
                 this.columnBookingUnitPrice = base.Columns["BookingUnitPrice"];
@@ -736,8 +756,12 @@ namespace RalbeRio.Stock.MKVK {
                 base.Columns.Add(this.columnStockpileAccountCode);
                 this.columnMeasureSignId = new global::System.Data.DataColumn("MeasureSignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureSignId);
+                this.columnMeasureSignValue = new global::System.Data.DataColumn("MeasureSignValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSignValue);
                 this.columnLocationId = new global::System.Data.DataColumn("LocationId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLocationId);
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
                 this.columnStockPile = new global::System.Data.DataColumn("StockPile", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockPile);
                 this.columnFound = new global::System.Data.DataColumn("Found", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -890,6 +914,21 @@ namespace RalbeRio.Stock.MKVK {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSignValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryProduct.MeasureSignValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSignValue\' in table \'InventoryProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryProduct.MeasureSignValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int LocationId {
                 get {
                     try {
@@ -901,6 +940,21 @@ namespace RalbeRio.Stock.MKVK {
                 }
                 set {
                     this[this.tableInventoryProduct.LocationIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryProduct.LocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocationName\' in table \'InventoryProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryProduct.LocationNameColumn] = value;
                 }
             }
             
@@ -990,6 +1044,16 @@ namespace RalbeRio.Stock.MKVK {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignValueNull() {
+                return this.IsNull(this.tableInventoryProduct.MeasureSignValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignValueNull() {
+                this[this.tableInventoryProduct.MeasureSignValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationIdNull() {
                 return this.IsNull(this.tableInventoryProduct.LocationIdColumn);
             }
@@ -997,6 +1061,16 @@ namespace RalbeRio.Stock.MKVK {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationIdNull() {
                 this[this.tableInventoryProduct.LocationIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocationNameNull() {
+                return this.IsNull(this.tableInventoryProduct.LocationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocationNameNull() {
+                this[this.tableInventoryProduct.LocationNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1197,16 +1271,16 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [TaxYearId], [Filters], [StockId], [Date], [StockName], [Name] FROM dbo.Inventory";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.TaxYearId, i.Filters, i.StockId, i.[Date], s.Name AS StockName, i.Name\r\nFROM dbo.Inventory i\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = i.StockId\r\nWHERE (i.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryExportDataSet.InventoryDataTable dataTable, int InventoryId) {
+        public virtual int Fill(InventoryExportDataSet.InventoryDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InventoryId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1332,7 +1406,9 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ProductNameValue", "ProductNameValue");
             tableMapping.ColumnMappings.Add("StockpileAccountCode", "StockpileAccountCode");
             tableMapping.ColumnMappings.Add("MeasureSignId", "MeasureSignId");
+            tableMapping.ColumnMappings.Add("MeasureSignValue", "MeasureSignValue");
             tableMapping.ColumnMappings.Add("LocationId", "LocationId");
+            tableMapping.ColumnMappings.Add("LocationName", "LocationName");
             tableMapping.ColumnMappings.Add("StockPile", "StockPile");
             tableMapping.ColumnMappings.Add("Found", "Found");
             tableMapping.ColumnMappings.Add("BookingUnitPrice", "BookingUnitPrice");
@@ -1349,7 +1425,7 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductId], [ProductNameValue], [StockpileAccountCode], [MeasureSignId], [LocationId], [StockPile], [Found], [BookingUnitPrice] FROM dbo.InventoryProduct";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Id AS ProductId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @Noname) AS ProductNameValue,\r\n  acc.Code AS StockpileAccountCode, p.MeasureId AS MeasureSignId, ms.Sign AS MeasureSignValue, ps.LocationId, l.Name AS LocationName,\r\n  sp.StockPile, fd.Found, dbo.StockPileAveragePrice(@StockId, p.Id, @Date) AS BookingUnitPrice\r\nFROM dbo.Product p\r\nCROSS APPLY (SELECT dbo.StockPile(@StockId, p.Id, @Date) AS StockPile) sp\r\nOUTER APPLY (SELECT SUM(it.Quantity) AS Found FROM dbo.InventorySheetItem it INNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\n  WHERE (sh.InventoryId = @InventoryId) AND (it.ProductId = p.Id)) fd\r\nOUTER APPLY (SELECT TOP (1) a.Code FROM dbo.StockMoveBookingAccount sba\r\n  INNER JOIN dbo.Account a ON a.Id = sba.AccountId\r\n  INNER JOIN dbo.Inventory i ON i.Id = @InventoryId\r\n  WHERE (sba.TaxYearId = i.TaxYearId) AND (sba.StockMoveBookingTypeId = @StockMoveBookingTypeId)\r\n    AND (sba.ProductBookingGroupId = p.ProductBookingGroupId) AND (sba.StockId IS NULL OR sba.StockId = @StockId)\r\n  ORDER BY sba.StockId DESC) acc\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Location l ON l.Id = ps.LocationId\r\nWHERE (p.StockManagement = 1)\r\n  AND ((@WithInactiveProducts = 1) OR (p.Inactive = 0))\r\n  AND ((@CodeFilter IS NULL) OR (@CodeFilter = '%') OR (ppn.Value LIKE @CodeFilter))\r\n  AND ((@PropertyType = 0) OR (@PropFilter IS NULL) OR (@PropFilter = '%') OR (prp.Value LIKE @PropFilter))\r\n  AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n    WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n  AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n  AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n  AND ((@Identified = 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\n  AND ((@WithMove = 0)\r\n    OR (@WithMove = 1 AND sp.StockPile <> 0)\r\n    OR (@WithMove = 2 AND EXISTS (SELECT 1 FROM dbo.Move m\r\n      INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n      INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n      WHERE (m.ProductId = p.Id) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.MoveDate <= @Date))))\r\nORDER BY p.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CodeFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1361,17 +1437,17 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identified", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithInactiveProducts", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryRow", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithMove", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Noname", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Hu", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryExportDataSet.InventoryProductDataTable dataTable, int PartNoType, string CodeFilter, int PropertyType, string PropFilter, string Categories, string Locations, string Brands, int Identified, bool WithInactiveProducts, int StockId, global::System.DateTime InventoryRow, int WithMove, string Noname, string Hu, int StockMoveBookingTypeId, int InventoryId) {
+        public virtual int Fill(InventoryExportDataSet.InventoryProductDataTable dataTable, int PartNoType, string CodeFilter, int PropertyType, string PropFilter, string Categories, string Locations, string Brands, int Identified, bool WithInactiveProducts, int StockId, global::System.DateTime Date, int WithMove, string Noname, string LanguageId, int StockMoveBookingTypeId, int InventoryId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartNoType));
             if ((CodeFilter == null)) {
@@ -1408,7 +1484,7 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             this.Adapter.SelectCommand.Parameters[7].Value = ((int)(Identified));
             this.Adapter.SelectCommand.Parameters[8].Value = ((bool)(WithInactiveProducts));
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(StockId));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(InventoryRow));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(Date));
             this.Adapter.SelectCommand.Parameters[11].Value = ((int)(WithMove));
             if ((Noname == null)) {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
@@ -1416,11 +1492,11 @@ namespace RalbeRio.Stock.MKVK.InventoryExportDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[12].Value = ((string)(Noname));
             }
-            if ((Hu == null)) {
+            if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(Hu));
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[14].Value = ((int)(StockMoveBookingTypeId));
             this.Adapter.SelectCommand.Parameters[15].Value = ((int)(InventoryId));

@@ -918,16 +918,16 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PartNo], [Quantity], [Identifier], [Validity], [ProductId] FROM dbo.DataCollectionProduct";
+            this._commandCollection[0].CommandText = "SELECT [Id], [PartNo], [Quantity], [Identifier], [Validity], [ProductId] FROM dbo.DataCollectionProduct WHERE ([DataCollectionId] = @DataCollectionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataCollectionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DataCollectionLookupDataSet.DataCollectionProductDataTable dataTable, int CollectionId) {
+        public virtual int Fill(DataCollectionLookupDataSet.DataCollectionProductDataTable dataTable, int DataCollectionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CollectionId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DataCollectionId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1064,16 +1064,16 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Reference], [Created] FROM dbo.DataCollection";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Reference], [Created] FROM dbo.DataCollection WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DataCollectionLookupDataSet.DataCollectionDataTable dataTable, int CollectionId) {
+        public virtual int Fill(DataCollectionLookupDataSet.DataCollectionDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CollectionId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -1440,16 +1440,16 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT m.Id, m.StockMoveId, m.OrdinalNumber, pn.Value AS ProductName, m.Quantity, ms.Sign, m.BillPrice, m.BillValue\r\nFROM dbo.Move m\r\nLEFT OUTER JOIN dbo.Product p ON p.Id = m.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nWHERE (m.StockMoveId = @StockMoveId)\r\nORDER BY m.OrdinalNumber, m.Id";
+            this._commandCollection[0].CommandText = "SELECT m.Id, m.StockMoveId, m.OrdinalNumber, (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = m.ProductId AND ppn.PartNoId = CASE WHEN @PartNoId > 0 THEN @PartNoId ELSE (SELECT StockPartNoId FROM dbo.SystemDefault WHERE Id = 1) END) AS PartNo, pn.Value AS ProductName, m.Quantity, ms.Sign, m.BillPrice, m.BillValue\r\nFROM dbo.Move m\r\nLEFT OUTER JOIN dbo.Product p ON p.Id = m.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = m.ProductId AND pn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId\r\nWHERE (m.StockMoveId = @StockMoveId)\r\nORDER BY m.OrdinalNumber, m.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DeliveryNoteReportDataSet.MoveDataTable dataTable, string LanguageId, int Param1, int StockMoveId) {
+        public virtual int Fill(DeliveryNoteReportDataSet.MoveDataTable dataTable, string LanguageId, int PartNoId, int StockMoveId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -1457,7 +1457,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
             }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Param1));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PartNoId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(StockMoveId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

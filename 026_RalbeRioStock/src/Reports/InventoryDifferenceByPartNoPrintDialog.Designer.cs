@@ -32,9 +32,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
-            this.splitContainer.Panel1.SuspendLayout();
-            this.splitContainer.Panel2.SuspendLayout();
-            this.splitContainer.SuspendLayout();
             this.MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.inventoryDifferneceByPartNoReportDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventoryBindingSource)).BeginInit();
@@ -113,10 +110,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.ResumeLayout(false);
             this.filterPanel.ResumeLayout(false);
             this.buttonsPanel.ResumeLayout(false);
-            this.splitContainer.Panel1.ResumeLayout(false);
-            this.splitContainer.Panel1.PerformLayout();
-            this.splitContainer.Panel2.ResumeLayout(false);
-            this.splitContainer.ResumeLayout(false);
             this.MainPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.inventoryDifferneceByPartNoReportDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventoryBindingSource)).EndInit();

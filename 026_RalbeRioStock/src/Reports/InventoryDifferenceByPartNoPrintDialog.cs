@@ -15,7 +15,7 @@ namespace RalbeRio.Stock.Reports
 
         int mInventoryId = 0;
 
-        string defLanguage = SystemProfile.GetValueAsString(key: "Data.Language.Default");
+        string defLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         string userLanguage = ClientProfile.LanguageId;
         string firmName = string.Empty;
         #endregion
@@ -34,7 +34,7 @@ namespace RalbeRio.Stock.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.Inventor7;
+            mReportType = RalbeRio.Report.ReportTypes.Value.InventoryDifferenceByPartNo;
         }
 
         /// <summary>

@@ -10,6 +10,7 @@ using RalbeRio.Report;
 using RalbeRio.Report.Reports;
 using RalbeRio.Util;
 using RalbeRio.Login;
+using RalbeRio.Stock.UI.Reports;
 
 namespace RalbeRio.Stock.Reports
 {
@@ -49,7 +50,7 @@ namespace RalbeRio.Stock.Reports
     private RadioButton NoCodeRadioBtn;
     private GroupBox FilerGroupBox;
     private ComboBox StockCombo;
-    private Label DateLabel;
+    private System.Windows.Forms.Label DateLabel;
     private Jalsanex.Custom.DateEdit DateEdit;
     private GroupBox ParamGroupBox;
     private CheckBox ImageCheckBox;
@@ -67,7 +68,7 @@ namespace RalbeRio.Stock.Reports
       // The move adapter is created outside the designer, so it needs the base connection set by
       // hand after SetConnection.
       this.moveTableAdapter.Connection = base.Connection;
-      this.mReportType = ReportTypes.Value.INVENTORY;
+      this.mReportType = RalbeRio.Report.ReportTypes.Value.StockInventory;
     }
 
     private void InventoryPrintDialog_Load(object sender, EventArgs e)
@@ -311,9 +312,6 @@ namespace RalbeRio.Stock.Reports
       this.functionPanel.SuspendLayout();
       this.filterPanel.SuspendLayout();
       this.buttonsPanel.SuspendLayout();
-      this.splitContainer.Panel1.SuspendLayout();
-      this.splitContainer.Panel2.SuspendLayout();
-      this.splitContainer.SuspendLayout();
       this.MainPanel.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.inventoryReportDataSet)).BeginInit();
@@ -339,15 +337,11 @@ namespace RalbeRio.Stock.Reports
       // 
       // FunctionSeparatorPanel
       // 
-      resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
-      // 
-      // splitContainer
-      // 
-      resources.ApplyResources(this.splitContainer, "splitContainer");
+      resources.ApplyResources(this.functionSeparatorPanel, "FunctionSeparatorPanel");
       // 
       // reportViewerSeparatorPanel
       // 
-      resources.ApplyResources(this.reportViewerSeparatorPanel, "reportViewerSeparatorPanel");
+      resources.ApplyResources(this.reportViewerSeparator, "reportViewerSeparatorPanel");
       // 
       // MainPanel
       // 
@@ -531,10 +525,6 @@ namespace RalbeRio.Stock.Reports
       this.functionPanel.ResumeLayout(false);
       this.filterPanel.ResumeLayout(false);
       this.buttonsPanel.ResumeLayout(false);
-      this.splitContainer.Panel1.ResumeLayout(false);
-      this.splitContainer.Panel1.PerformLayout();
-      this.splitContainer.Panel2.ResumeLayout(false);
-      this.splitContainer.ResumeLayout(false);
       this.MainPanel.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.inventoryReportDataSet)).EndInit();

@@ -61,9 +61,6 @@ namespace RalbeRio.Stock.Reports {
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
-            this.splitContainer.Panel1.SuspendLayout();
-            this.splitContainer.Panel2.SuspendLayout();
-            this.splitContainer.SuspendLayout();
             this.MainPanel.SuspendLayout();
             this.partNoroupBox.SuspendLayout();
             this.categoriesGroupBox.SuspendLayout();
@@ -382,10 +379,6 @@ namespace RalbeRio.Stock.Reports {
             this.filterPanel.ResumeLayout(false);
             this.filterPanel.PerformLayout();
             this.buttonsPanel.ResumeLayout(false);
-            this.splitContainer.Panel1.ResumeLayout(false);
-            this.splitContainer.Panel1.PerformLayout();
-            this.splitContainer.Panel2.ResumeLayout(false);
-            this.splitContainer.ResumeLayout(false);
             this.MainPanel.ResumeLayout(false);
             this.partNoroupBox.ResumeLayout(false);
             this.partNoroupBox.PerformLayout();

@@ -29,7 +29,7 @@ namespace RalbeRio.Stock.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.InventorySheetLocationByNameReport;
+            mReportType = RalbeRio.Report.ReportTypes.Value.InventorySheetByName;
         }
 
         private void InventorySheetLocationByNamePrintDialog_Load(object sender, EventArgs e)

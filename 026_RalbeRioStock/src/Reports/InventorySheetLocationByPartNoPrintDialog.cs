@@ -144,7 +144,7 @@ namespace RalbeRio.Stock.Reports
         /// <summary>
         /// Ürün kodu label.
         /// </summary>
-        private Label partNoLabel;
+        private System.Windows.Forms.Label partNoLabel;
 
         /// <summary>
         /// Ürün kodu filter combobox.
@@ -201,7 +201,7 @@ namespace RalbeRio.Stock.Reports
             this.SetConnection();
             // The report type is set in the constructor so the base print logic knows which report
             // to load before PrepareReport runs.
-            this.mReportType = Report.ReportTypes.Value.InventorySheetLocationByPartNo;
+            this.mReportType = Report.ReportTypes.Value.InventorySheetByPartNo;
         }
 
         /// <summary>
@@ -437,9 +437,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
-            this.splitContainer.Panel1.SuspendLayout();
-            this.splitContainer.Panel2.SuspendLayout();
-            this.splitContainer.SuspendLayout();
             this.MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.inventorySheetLocationByPartNoReportDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
@@ -705,10 +702,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.ResumeLayout(false);
             this.filterPanel.ResumeLayout(false);
             this.buttonsPanel.ResumeLayout(false);
-            this.splitContainer.Panel1.ResumeLayout(false);
-            this.splitContainer.Panel1.PerformLayout();
-            this.splitContainer.Panel2.ResumeLayout(false);
-            this.splitContainer.ResumeLayout(false);
             this.MainPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.inventorySheetLocationByPartNoReportDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();

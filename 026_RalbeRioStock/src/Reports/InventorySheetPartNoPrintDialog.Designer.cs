@@ -56,9 +56,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.SuspendLayout();
             this.filterPanel.SuspendLayout();
             this.buttonsPanel.SuspendLayout();
-            this.splitContainer.Panel1.SuspendLayout();
-            this.splitContainer.Panel2.SuspendLayout();
-            this.splitContainer.SuspendLayout();
             this.MainPanel.SuspendLayout();
             this.stockGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
@@ -241,10 +238,6 @@ namespace RalbeRio.Stock.Reports
             this.functionPanel.ResumeLayout(false);
             this.filterPanel.ResumeLayout(false);
             this.buttonsPanel.ResumeLayout(false);
-            this.splitContainer.Panel1.ResumeLayout(false);
-            this.splitContainer.Panel1.PerformLayout();
-            this.splitContainer.Panel2.ResumeLayout(false);
-            this.splitContainer.ResumeLayout(false);
             this.MainPanel.ResumeLayout(false);
             this.stockGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();

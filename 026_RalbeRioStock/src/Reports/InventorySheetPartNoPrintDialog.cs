@@ -40,7 +40,7 @@ namespace RalbeRio.Stock.Reports
         {
             InitializeComponent();
             SetConnection();
-            mReportType = ReportTypes.Value.InventorySheetPartNo;
+            mReportType = RalbeRio.Report.ReportTypes.Value.InventorySheetByPartNo;
         }
 
         #endregion // Class methods

@@ -2737,7 +2737,6 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2012ReturnDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS IntrastatCNCode, StockMove.IntrastatNoTCId, StockMove.IntrastatCtOfDispatchId, Move.IntrastatCtOfOriginId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = 1)\r\n    AND (YEAR(StockMove.MoveDate) = @MEV) AND (MONTH(StockMove.MoveDate) = @MHO)\r\n    AND (Stock.CountryId = @CountryCode)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n)\r\nSELECT CAST(ROW_NUMBER() OVER (ORDER BY IntrastatCNCode, IntrastatNoTCId, IntrastatCtOfDispatchId, IntrastatCtOfOriginId) AS int) AS Id,\r\n  IntrastatCNCode, IntrastatNoTCId, IntrastatCtOfDispatchId, IntrastatCtOfOriginId,\r\n  SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS IntrastatSupQuantity,\r\n  SUM(IntrastatBillValue) AS IntrastatBillValue, SUM(IntrastatStatValue) AS IntrastatStatValue\r\nFROM Lines\r\nGROUP BY IntrastatCNCode, IntrastatNoTCId, IntrastatCtOfDispatchId, IntrastatCtOfOriginId\r\nORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UILanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MEV", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MHO", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2745,21 +2744,16 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2012ReturnDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        // UILanguage is taken as the Moves fill takes it; the summary rows carry no language-bound text.
         public virtual int Fill(Intrastat2012ReturnDataSet.OSAP2012DataTable dataTable, string UILanguage, int MEV, int MHO, string CountryCode) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((UILanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(UILanguage));
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MEV));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(MHO));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MEV));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(MHO));
             if ((CountryCode == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(CountryCode));
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CountryCode));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -77,6 +77,18 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnProductId;
             
+            private global::System.Data.DataColumn columnProductNameValue;
+            
+            private global::System.Data.DataColumn columnProductPartNoValue;
+            
+            private global::System.Data.DataColumn columnBrandName;
+            
+            private global::System.Data.DataColumn columnLocationName;
+            
+            private global::System.Data.DataColumn columnMeasureSignValue;
+            
+            private global::System.Data.DataColumn columnIdentification;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryProductDataTable() {
                 this.TableName = "InventoryProduct";
@@ -119,6 +131,48 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn ProductIdColumn {
                 get {
                     return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameValueColumn {
+                get {
+                    return this.columnProductNameValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductPartNoValueColumn {
+                get {
+                    return this.columnProductPartNoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrandNameColumn {
+                get {
+                    return this.columnBrandName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationNameColumn {
+                get {
+                    return this.columnLocationName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignValueColumn {
+                get {
+                    return this.columnMeasureSignValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentificationColumn {
+                get {
+                    return this.columnIdentification;
                 }
             }
             
@@ -185,6 +239,12 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnProductId = base.Columns["ProductId"];
+                this.columnProductNameValue = base.Columns["ProductNameValue"];
+                this.columnProductPartNoValue = base.Columns["ProductPartNoValue"];
+                this.columnBrandName = base.Columns["BrandName"];
+                this.columnLocationName = base.Columns["LocationName"];
+                this.columnMeasureSignValue = base.Columns["MeasureSignValue"];
+                this.columnIdentification = base.Columns["Identification"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -195,6 +255,18 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columntimestamp);
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductId);
+                this.columnProductNameValue = new global::System.Data.DataColumn("ProductNameValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductNameValue);
+                this.columnProductPartNoValue = new global::System.Data.DataColumn("ProductPartNoValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductPartNoValue);
+                this.columnBrandName = new global::System.Data.DataColumn("BrandName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrandName);
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
+                this.columnMeasureSignValue = new global::System.Data.DataColumn("MeasureSignValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSignValue);
+                this.columnIdentification = new global::System.Data.DataColumn("Identification", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentification);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnProductId}, true));
                 this.columnProductId.AllowDBNull = false;
@@ -304,6 +376,66 @@ namespace RalbeRio.Stock.Inventory {
                 }
                 set {
                     this[this.tableInventoryProduct.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductNameValue {
+                get {
+                    return ((string)(this[this.tableInventoryProduct.ProductNameValueColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.ProductNameValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductPartNoValue {
+                get {
+                    return ((string)(this[this.tableInventoryProduct.ProductPartNoValueColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.ProductPartNoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BrandName {
+                get {
+                    return ((string)(this[this.tableInventoryProduct.BrandNameColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.BrandNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationName {
+                get {
+                    return ((string)(this[this.tableInventoryProduct.LocationNameColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.LocationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSignValue {
+                get {
+                    return ((string)(this[this.tableInventoryProduct.MeasureSignValueColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.MeasureSignValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Identification {
+                get {
+                    return ((int)(this[this.tableInventoryProduct.IdentificationColumn]));
+                }
+                set {
+                    this[this.tableInventoryProduct.IdentificationColumn] = value;
                 }
             }
             
@@ -478,6 +610,12 @@ namespace RalbeRio.Stock.Inventory.InventoryProductBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("ProductNameValue", "ProductNameValue");
+            tableMapping.ColumnMappings.Add("ProductPartNoValue", "ProductPartNoValue");
+            tableMapping.ColumnMappings.Add("BrandName", "BrandName");
+            tableMapping.ColumnMappings.Add("LocationName", "LocationName");
+            tableMapping.ColumnMappings.Add("MeasureSignValue", "MeasureSignValue");
+            tableMapping.ColumnMappings.Add("Identification", "Identification");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -491,7 +629,7 @@ namespace RalbeRio.Stock.Inventory.InventoryProductBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [ProductId] FROM dbo.InventoryProduct";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.[timestamp], p.Id AS ProductId, ISNULL(pn.Value, @ProductUnknownName) AS ProductNameValue, ppn.Value AS ProductPartNoValue,\r\n  b.Name AS BrandName, l.Name AS LocationName, ms.Sign AS MeasureSignValue, p.Identification\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @UserLanguage\r\nLEFT OUTER JOIN dbo.Brand b ON b.Id = p.BrandId\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Location l ON l.Id = ps.LocationId\r\nWHERE (p.StockManagement = 1)\r\n  AND ((@WithInactiveProducts = 1) OR (p.Inactive = 0))\r\n  AND ((@PartNoFilterValue IS NULL) OR (@PartNoFilterValue = '%') OR (ppn.Value LIKE @PartNoFilterValue))\r\n  AND ((@PropertyType = 0) OR (@PropertyFilterValue IS NULL) OR (@PropertyFilterValue = '%') OR (prp.Value LIKE @PropertyFilterValue))\r\n  AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n    WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n  AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n  AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n  AND ((@Identified = 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\n  AND ((@WithMove = 0)\r\n    OR (@WithMove = 1 AND dbo.StockPile(@StockId, p.Id, ISNULL(@Time, GETDATE())) <> 0)\r\n    OR (@WithMove = 2 AND EXISTS (SELECT 1 FROM dbo.Move m\r\n      INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n      INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n      WHERE (m.ProductId = p.Id) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (@Time IS NULL OR sm.MoveDate <= @Time))))\r\nORDER BY ProductNameValue";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
