@@ -18090,7 +18090,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[AvatarCollector] ([SrcAvatarId], [CollectorId], [Amount], [IsPercent], [Percent], [CategoryId], [LedgerRelated]) VALUES (@SrcAvatarId, @CollectorId, @Amount, @IsPercent, @Percent, @CategoryId, @LedgerRelated); SELECT Id, SrcAvatarId, CollectorId, Amount, IsPercent, Percent, CategoryId, LedgerRelated FROM dbo.AvatarCollector WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[AvatarCollector] ([SrcAvatarId], [CollectorId], [Amount], [IsPercent], [Percent], [CategoryId], [LedgerRelated]) VALUES (@SrcAvatarId, @CollectorId, @Amount, @IsPercent, @Percent, @CategoryId, @LedgerRelated); SELECT Id, SrcAvatarId, CollectorId, Amount, IsPercent, [Percent], CategoryId, LedgerRelated FROM dbo.AvatarCollector WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18123,7 +18123,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, CollectorId, Amount, IsPercent, Percent, CategoryId, LedgerRelated FROM dbo.AvatarCollector WHERE AvatarId = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, CollectorId, Amount, IsPercent, [Percent], CategoryId, LedgerRelated FROM dbo.AvatarCollector WHERE AvatarId = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20066,19 +20066,12 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate, WorksheetFileId FROM dbo.WorksheetEvent WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetSubjectId, WorksheetId, StatusId, WorksheetWorkerId, PlannedStartsAt, Description, WorksheetOperationId, ProcurementId, PlannedEndsAt, RealStartsAt, RealEndsAt, Locked, LockingAPIUserId, EventDate, WorksheetFileId FROM dbo.WorksheetEvent WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -20096,50 +20089,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         public virtual ComplexWorksheetDataSet.WorksheetEventDataTable GetData(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
-            ComplexWorksheetDataSet.WorksheetEventDataTable dataTable = new ComplexWorksheetDataSet.WorksheetEventDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.WorksheetEventDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.WorksheetEventDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, string ToInt32, string ToInt322) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
             ComplexWorksheetDataSet.WorksheetEventDataTable dataTable = new ComplexWorksheetDataSet.WorksheetEventDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -20515,7 +20464,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItemCollector] ([WorksheetItemId], [CollectorId], [Amount], [Percent], [IsPercent], [CategoryId], [StockRelated], [LedgerRelated]) VALUES (@WorksheetItemId, @CollectorId, @Amount, @Percent, @IsPercent, @CategoryId, @StockRelated, @LedgerRelated); SELECT Id, WorksheetItemId, CollectorId, Amount, Percent, IsPercent, CategoryId, StockRelated, LedgerRelated FROM dbo.WorksheetItemCollector WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItemCollector] ([WorksheetItemId], [CollectorId], [Amount], [Percent], [IsPercent], [CategoryId], [StockRelated], [LedgerRelated]) VALUES (@WorksheetItemId, @CollectorId, @Amount, @Percent, @IsPercent, @CategoryId, @StockRelated, @LedgerRelated); SELECT Id, WorksheetItemId, CollectorId, Amount, [Percent], IsPercent, CategoryId, StockRelated, LedgerRelated FROM dbo.WorksheetItemCollector WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20550,7 +20499,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetItemId, CollectorId, Amount, Percent, IsPercent, CategoryId, StockRelated, LedgerRelated FROM dbo.WorksheetItemCollector WHERE WorksheetItemId IN (SELECT Id FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId)";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetItemId, CollectorId, Amount, [Percent], IsPercent, CategoryId, StockRelated, LedgerRelated FROM dbo.WorksheetItemCollector WHERE WorksheetItemId IN (SELECT Id FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21122,7 +21071,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetEventId], [WorksheetId], [Name], [TaxId], [Quantity], [MeasureUnit], [UnitPrice], [NettoAmount], [BruttoAmount], [Note], [WorksheetAccountTypeId], [ProductId], [Percent], [IsToBill], [StockId], [MoveId], [Identifier], [ProcurementItemId], [ReferencePartNo], [ClientPartNo], [WorksheetFileId]) VALUES (@WorksheetEventId, @WorksheetId, @Name, @TaxId, @Quantity, @MeasureUnit, @UnitPrice, @NettoAmount, @BruttoAmount, @Note, @WorksheetAccountTypeId, @ProductId, @Percent, @IsToBill, @StockId, @MoveId, @Identifier, @ProcurementItemId, @ReferencePartNo, @ClientPartNo, @WorksheetFileId); SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetEventId], [WorksheetId], [Name], [TaxId], [Quantity], [MeasureUnit], [UnitPrice], [NettoAmount], [BruttoAmount], [Note], [WorksheetAccountTypeId], [ProductId], [Percent], [IsToBill], [StockId], [MoveId], [Identifier], [ProcurementItemId], [ReferencePartNo], [ClientPartNo], [WorksheetFileId]) VALUES (@WorksheetEventId, @WorksheetId, @Name, @TaxId, @Quantity, @MeasureUnit, @UnitPrice, @NettoAmount, @BruttoAmount, @Note, @WorksheetAccountTypeId, @ProductId, @Percent, @IsToBill, @StockId, @MoveId, @Identifier, @ProcurementItemId, @ReferencePartNo, @ClientPartNo, @WorksheetFileId); SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, [Percent], IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetEventId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21180,19 +21129,12 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, [Percent], IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetEventId, WorksheetId, Name, TaxId, Quantity, MeasureUnit, UnitPrice, NettoAmount, BruttoAmount, Note, WorksheetAccountTypeId, ProductId, Percent, IsToBill, StockId, MoveId, Identifier, ProcurementItemId, ReferencePartNo, ClientPartNo, WorksheetFileId FROM dbo.WorksheetItem WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21210,50 +21152,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
         public virtual ComplexWorksheetDataSet.WorksheetItemDataTable GetData(int WorksheetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetId));
-            ComplexWorksheetDataSet.WorksheetItemDataTable dataTable = new ComplexWorksheetDataSet.WorksheetItemDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetDataSet.WorksheetItemDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetDataSet.WorksheetItemDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, string ToInt32, string ToInt322) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
             ComplexWorksheetDataSet.WorksheetItemDataTable dataTable = new ComplexWorksheetDataSet.WorksheetItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -22890,20 +22788,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetAdditionalData";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetAdditionalData] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetAdditionalData] () VALUES (); SELECT Id FROM dbo.WorksheetAdditionalData WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetAdditionalData] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22936,27 +22820,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.WorksheetAdditionalDataDataTable dataTable = new ComplexWorksheetDataSet.WorksheetAdditionalDataDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.WorksheetAdditionalDataDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "WorksheetAdditionalData");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -23637,20 +23500,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetLetterParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetLetterParam] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetLetterParam] () VALUES (); SELECT Id FROM dbo.WorksheetLetterParam WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetLetterParam] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23683,27 +23532,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.WorksheetLetterParamDataTable dataTable = new ComplexWorksheetDataSet.WorksheetLetterParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.WorksheetLetterParamDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "WorksheetLetterParam");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -23820,20 +23648,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Project";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Project] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Project] () VALUES (); SELECT Id FROM dbo.Project WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Project] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23866,27 +23680,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.ProjectDataTable dataTable = new ComplexWorksheetDataSet.ProjectDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.ProjectDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Project");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -24375,21 +24168,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Country] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Country] ([Id]) VALUES (@Id)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Country] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24422,27 +24200,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.CountryDataTable dataTable = new ComplexWorksheetDataSet.CountryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.CountryDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Country");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -24745,20 +24502,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Property] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Property] () VALUES (); SELECT Id FROM dbo.Property WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Property] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24791,27 +24534,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.PropertyDataTable dataTable = new ComplexWorksheetDataSet.PropertyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.PropertyDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Property");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -24935,34 +24657,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             tableMapping.ColumnMappings.Add("ProductName", "ProductName");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Product] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Product] ([MeasureUnit], [ProductPrice], [ProductDiscountPercent], [TaxId], [ClientPartNo], [ReferencePartNo], [ProductName]) VALUES (@MeasureUnit, @ProductPrice, @ProductDiscountPercent, @TaxId, @ClientPartNo, @ReferencePartNo, @ProductName); SELECT Id, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo, ProductName FROM dbo.Product WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Product] SET [MeasureUnit] = @MeasureUnit, [ProductPrice] = @ProductPrice, [ProductDiscountPercent] = @ProductDiscountPercent, [TaxId] = @TaxId, [ClientPartNo] = @ClientPartNo, [ReferencePartNo] = @ReferencePartNo, [ProductName] = @ProductName WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24975,7 +24669,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo, ProductName FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT p.Id, ms.Sign AS MeasureUnit, dbo.GetProductPrice(p.Id, @HasAddressPartner, @PriceType, @CurrCode, @SalesExchanceType, @PriceDate) AS ProductPrice, (SELECT TOP (1) d.[Percent] FROM dbo.PartnerDiscountPercent d WHERE d.PartnerId = @HasAddressPartner AND d.CategoryId IS NULL AND d.ValidFrom <= @PriceDate AND (d.ValidUntil IS NULL OR d.ValidUntil >= @PriceDate) ORDER BY d.ValidFrom DESC) AS ProductDiscountPercent, (SELECT TOP (1) pt.TaxId FROM dbo.ProductTax pt WHERE pt.ProductId = p.Id AND pt.ValidFrom <= @PriceDate ORDER BY pt.ValidFrom DESC) AS TaxId, (SELECT TOP (1) cpn.Value FROM dbo.ProductPartNo cpn INNER JOIN dbo.Partner pa ON pa.PartNoId = cpn.PartNoId WHERE cpn.ProductId = p.Id AND pa.Id = @HasAddressPartner) AS ClientPartNo, (SELECT TOP (1) rpn.Value FROM dbo.ProductPartNo rpn INNER JOIN dbo.PartNo pno ON pno.Id = rpn.PartNoId WHERE rpn.ProductId = p.Id AND pno.IsDefault = 1) AS ReferencePartNo, pn.Value AS ProductName FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefLanguage LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefLanguage WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HasAddressPartner", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25056,27 +24750,6 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             ComplexWorksheetDataSet.ProductDataTable dataTable = new ComplexWorksheetDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet.ProductDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(ComplexWorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Product");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     

@@ -135,7 +135,7 @@ namespace RalbeRio.Worksheet
                 // an int.
                 bool success = worksheetEmail.SendWorksheet(this.WorkSheetId, this.WorkSheetAvatarId,
                     this.RecipientEmailAddresses, (int)this.templateCombo.SelectedValue, (int)this.reportCombo.SelectedValue,
-                    (int)this.emptyLinesNumericUpDown.Value, this.postWorkCheckBox.Checked, this.additionalDataCheckBox.Checked, this.stripingCheckBox.Checked);
+                    (int)this.emptyLinesNumericUpDown.Value, this.postWorkCheckBox.Checked, this.stripingCheckBox.Checked);
 
                 // On failure the dialog stays open, so the user can correct the selection and send
                 // again.
@@ -165,7 +165,7 @@ namespace RalbeRio.Worksheet
                 {
                     // The text passed here is the display name and address joined by a space, as
                     // built in SafeLoad, or whatever the user typed into a row.
-                    this.RecipientEmailAddresses.AddRange(email.Email, 0, 0);
+                    this.RecipientEmailAddresses.AddRange(email.Email);
                 }
             }
 
@@ -205,18 +205,18 @@ namespace RalbeRio.Worksheet
             this.settingsBindingSource = new BindingSource(this.components);
             this.workSheetEmailActionDataSet = new WorkSheetEmailActionDataSet();
             this.postWorkCheckBox = new CheckBox();
-            this.emptyLinesLabel = new Label();
+            this.emptyLinesLabel = new System.Windows.Forms.Label();
             this.emptyLinesNumericUpDown = new NumericUpDown();
             this.stripingCheckBox = new CheckBox();
             this.reportCombo = new Jalsanex.Custom.CComboBox();
             this.workSheetReportBindingSource = new BindingSource(this.components);
-            this.reportLabel = new Label();
+            this.reportLabel = new System.Windows.Forms.Label();
             this.emailAddressGrid = new Jalsanex.Custom.CDataGrid();
             this.selectedColumn = new DataGridViewCheckBoxColumn();
             this.emailColumn = new Jalsanex.Custom.TextColumn();
             this.emailAddressBindingSource = new BindingSource(this.components);
             this.workSheetReportTableAdapter = new RalbeRio.Worksheet.WorkSheetEmailActionDataSetTableAdapters.WorkSheetReportTableAdapter();
-            this.templateLabel = new Label();
+            this.templateLabel = new System.Windows.Forms.Label();
             this.templateCombo = new Jalsanex.Custom.CComboBox();
             this.emailTemplateBindingSource = new BindingSource(this.components);
             this.emailTemplateTableAdapter = new RalbeRio.Worksheet.WorkSheetEmailActionDataSetTableAdapters.EmailTemplateTableAdapter();

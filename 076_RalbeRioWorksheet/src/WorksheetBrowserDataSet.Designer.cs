@@ -2804,6 +2804,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnFromAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -2838,6 +2840,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromAvatarIdColumn {
+                get {
+                    return this.columnFromAvatarId;
                 }
             }
             
@@ -2900,12 +2909,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnFromAvatarId = base.Columns["FromAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5694,6 +5706,31 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FromAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.FromAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromAvatarId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelation.FromAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromAvatarIdNull() {
+                this[this.tableAvatarRelation.FromAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableAvatarRelation.IdColumn]));
@@ -6798,10 +6835,10 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@MaxRows) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId ORDER BY ap.OrdinalNumber) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @TypeId AND (@Id = 0 OR w.Id = @Id) AND (@IsSimple IS NULL OR f.IsSimple = @IsSimple) AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @Description AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerName AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@PlannedFrom IS NULL OR w.PlannedStartsAt >= @PlannedFrom) AND (@PlannedTo IS NULL OR w.PlannedEndsAt <= @PlannedTo) AND (@WorksheetTypeId = 0 OR w.WorksheetTypeId = @WorksheetTypeId) AND (@UninvoicedOnly = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @Reference AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherNum AND ISNULL(w.InvoiceVoucherNum, '') LIKE @Filter1 AND ISNULL(ww.Name, '') LIKE @Filter2 AND ISNULL(p.Name, '') LIKE @Filter3 AND (@Filter4 = 0 OR w.StatusId = @Filter4) AND (@Filter5 = 0 OR w.WorkRequestId = @Filter5) ORDER BY w.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@MaxRows) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE (w.TypeId = @TypeId OR (@TypeId = -1 AND w.TypeId IN (1, 2))) AND (@IsSimple IS NULL OR f.IsSimple = @IsSimple) AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @Description AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerName AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@PlannedFrom IS NULL OR w.PlannedStartsAt >= @PlannedFrom) AND (@PlannedTo IS NULL OR w.PlannedEndsAt <= @PlannedTo) AND (@WorksheetTypeId = 0 OR w.WorksheetTypeId = @WorksheetTypeId) AND (@UninvoicedOnly = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @Reference AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherNum AND (@PropertyId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId), '') LIKE @PropertyFilter) AND (@PartnerProductNameFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Name, '') LIKE @PartnerProductNameFilter)) AND (@PartnerProductIdentifierFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Identifier, '') LIKE @PartnerProductIdentifierFilter)) AND (@EventWorkerId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetWorkerId = @EventWorkerId)) AND (@OperationId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetOperationId = @OperationId)) AND (@UserId = 0 OR dbo.UserRightOnWorksheetFile(w.WorksheetFileId, @UserId) > 0) ORDER BY w.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MaxRows", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6818,15 +6855,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter3", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter4", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Filter5", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerProductNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerProductIdentifierFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventWorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId ORDER BY ap.OrdinalNumber) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @IRowState AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @DescriptionFilter AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerFilter AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@FromDeadLine IS NULL OR w.PlannedStartsAt >= @FromDeadLine) AND (@ToDeadLine IS NULL OR w.PlannedEndsAt <= @ToDeadLine) AND (@Checked = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @RefFilter AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherFilter ORDER BY w.Id DESC";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @IRowState AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @DescriptionFilter AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerFilter AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@FromDeadLine IS NULL OR w.PlannedStartsAt >= @FromDeadLine) AND (@ToDeadLine IS NULL OR w.PlannedEndsAt <= @ToDeadLine) AND (@Checked = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @RefFilter AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherFilter AND (@IPropertyTypeId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId), '') LIKE @PropertyFilter) ORDER BY w.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IPropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6848,10 +6885,10 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.WorksheetDataTable dataTable, int MaxRows, int Id, global::System.Nullable<bool> IsSimple, int TypeId, int WorksheetFileId, int TaxYearId, string Description, int WorkerId, string PartnerName, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> PlannedFrom, global::System.Nullable<global::System.DateTime> PlannedTo, int WorksheetTypeId, bool UninvoicedOnly, string Reference, int ProjectId, string VoucherNum, string Filter1, string Filter2, string Filter3, int Filter4, int Filter5, int UserId) {
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetDataTable dataTable, int MaxRows, int PropertyId, global::System.Nullable<bool> IsSimple, int TypeId, int WorksheetFileId, int TaxYearId, string Description, int WorkerId, string PartnerName, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> PlannedFrom, global::System.Nullable<global::System.DateTime> PlannedTo, int WorksheetTypeId, bool UninvoicedOnly, string Reference, int ProjectId, string VoucherNum, string PropertyFilter, string PartnerProductNameFilter, string PartnerProductIdentifierFilter, int EventWorkerId, int OperationId, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MaxRows));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
             if ((IsSimple.HasValue == false)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
@@ -6913,26 +6950,26 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[17].Value = ((string)(VoucherNum));
             }
-            if ((Filter1 == null)) {
-                throw new global::System.ArgumentNullException("Filter1");
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(Filter1));
+                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(PropertyFilter));
             }
-            if ((Filter2 == null)) {
-                throw new global::System.ArgumentNullException("Filter2");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(Filter2));
-            }
-            if ((Filter3 == null)) {
-                throw new global::System.ArgumentNullException("Filter3");
+            if ((PartnerProductNameFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductNameFilter");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[20].Value = ((string)(Filter3));
+                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(PartnerProductNameFilter));
             }
-            this.Adapter.SelectCommand.Parameters[21].Value = ((int)(Filter4));
-            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(Filter5));
+            if ((PartnerProductIdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductIdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((string)(PartnerProductIdentifierFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[21].Value = ((int)(EventWorkerId));
+            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(OperationId));
             this.Adapter.SelectCommand.Parameters[23].Value = ((int)(UserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -6942,10 +6979,10 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.WorksheetDataTable GetData(int MaxRows, int Id, global::System.Nullable<bool> IsSimple, int TypeId, int WorksheetFileId, int TaxYearId, string Description, int WorkerId, string PartnerName, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> PlannedFrom, global::System.Nullable<global::System.DateTime> PlannedTo, int WorksheetTypeId, bool UninvoicedOnly, string Reference, int ProjectId, string VoucherNum, string Filter1, string Filter2, string Filter3, int Filter4, int Filter5, int UserId) {
+        public virtual WorksheetBrowserDataSet.WorksheetDataTable GetData(int MaxRows, int PropertyId, global::System.Nullable<bool> IsSimple, int TypeId, int WorksheetFileId, int TaxYearId, string Description, int WorkerId, string PartnerName, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> PlannedFrom, global::System.Nullable<global::System.DateTime> PlannedTo, int WorksheetTypeId, bool UninvoicedOnly, string Reference, int ProjectId, string VoucherNum, string PropertyFilter, string PartnerProductNameFilter, string PartnerProductIdentifierFilter, int EventWorkerId, int OperationId, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MaxRows));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
             if ((IsSimple.HasValue == false)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
@@ -7007,26 +7044,26 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[17].Value = ((string)(VoucherNum));
             }
-            if ((Filter1 == null)) {
-                throw new global::System.ArgumentNullException("Filter1");
+            if ((PropertyFilter == null)) {
+                throw new global::System.ArgumentNullException("PropertyFilter");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(Filter1));
+                this.Adapter.SelectCommand.Parameters[18].Value = ((string)(PropertyFilter));
             }
-            if ((Filter2 == null)) {
-                throw new global::System.ArgumentNullException("Filter2");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(Filter2));
-            }
-            if ((Filter3 == null)) {
-                throw new global::System.ArgumentNullException("Filter3");
+            if ((PartnerProductNameFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductNameFilter");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[20].Value = ((string)(Filter3));
+                this.Adapter.SelectCommand.Parameters[19].Value = ((string)(PartnerProductNameFilter));
             }
-            this.Adapter.SelectCommand.Parameters[21].Value = ((int)(Filter4));
-            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(Filter5));
+            if ((PartnerProductIdentifierFilter == null)) {
+                throw new global::System.ArgumentNullException("PartnerProductIdentifierFilter");
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((string)(PartnerProductIdentifierFilter));
+            }
+            this.Adapter.SelectCommand.Parameters[21].Value = ((int)(EventWorkerId));
+            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(OperationId));
             this.Adapter.SelectCommand.Parameters[23].Value = ((int)(UserId));
             WorksheetBrowserDataSet.WorksheetDataTable dataTable = new WorksheetBrowserDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
@@ -7511,13 +7548,13 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@DefTaxYear = 0 OR TaxYearId = @DefTaxYear)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@DefTaxYear = 0 OR TaxYearId = @DefTaxYear) AND (@ContoUser = 0 OR dbo.UserRightOnWorksheetFile(Id, @ContoUser) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefTaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND IsSimple = @IsSimple";
+            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND IsSimple = @IsSimple AND (@ContoUser = 0 OR dbo.UserRightOnWorksheetFile(Id, @ContoUser) > 0)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8294,20 +8331,6 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetFileAccount";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetFileAccount] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetFileAccount] () VALUES (); SELECT Id FROM dbo.WorksheetFileAccount WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetFileAccount] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8320,15 +8343,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFileAccount";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFileAccount WHERE WorksheetFileId = @WorksheetFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable, decimal SelectedValue) {
+        public virtual int Fill(WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8337,33 +8360,12 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.WorksheetFileAccountDataTable GetDataBySelectedValue(decimal SelectedValue) {
+        public virtual WorksheetBrowserDataSet.WorksheetFileAccountDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable = new WorksheetBrowserDataSet.WorksheetFileAccountDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "WorksheetFileAccount");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -8480,20 +8482,6 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "InvoiceLinkInvoice";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[InvoiceLinkInvoice] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[InvoiceLinkInvoice] () VALUES (); SELECT Id FROM dbo.InvoiceLinkInvoice WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[InvoiceLinkInvoice] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8526,27 +8514,6 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             WorksheetBrowserDataSet.InvoiceLinkInvoiceDataTable dataTable = new WorksheetBrowserDataSet.InvoiceLinkInvoiceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet.InvoiceLinkInvoiceDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "InvoiceLinkInvoice");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -9052,21 +9019,8 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[AvatarRelation] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[AvatarRelation] () VALUES (); SELECT Id FROM dbo.AvatarRelation WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[AvatarRelation] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9079,15 +9033,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarRelation";
+            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId FROM dbo.AvatarRelation WHERE ToAvatarId = @ToAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.AvatarRelationDataTable dataTable, int Index) {
+        public virtual int Fill(WorksheetBrowserDataSet.AvatarRelationDataTable dataTable, int ToAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ToAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9096,33 +9050,12 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.AvatarRelationDataTable GetDataByIndex(int Index) {
+        public virtual WorksheetBrowserDataSet.AvatarRelationDataTable GetDataByToAvatarId(int ToAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ToAvatarId));
             WorksheetBrowserDataSet.AvatarRelationDataTable dataTable = new WorksheetBrowserDataSet.AvatarRelationDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet.AvatarRelationDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AvatarRelation");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -9269,15 +9202,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PaymentId FROM dbo.PartnerPayment";
+            this._commandCollection[0].CommandText = "SELECT Id, PaymentId FROM dbo.PartnerPayment WHERE PartnerId = @PartnerId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable, int Index) {
+        public virtual int Fill(WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9286,9 +9219,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.PartnerPaymentDataTable GetDataByIndex(int Index) {
+        public virtual WorksheetBrowserDataSet.PartnerPaymentDataTable GetDataByPartnerId(int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             WorksheetBrowserDataSet.PartnerPaymentDataTable dataTable = new WorksheetBrowserDataSet.PartnerPaymentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -9464,21 +9397,21 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, BankAccountId, InvoiceFileId FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId)";
+            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, BankAccountId, InvoiceFileId FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId) AND CurrencyId = @CurrencyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable, int InvoiceFileId, string HUF) {
+        public virtual int Fill(WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable, int InvoiceFileId, string CurrencyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            if ((HUF == null)) {
-                throw new global::System.ArgumentNullException("HUF");
+            if ((CurrencyId == null)) {
+                throw new global::System.ArgumentNullException("CurrencyId");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(CurrencyId));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -9488,14 +9421,14 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetDataByInvoiceFileIdHUF(int InvoiceFileId, string HUF) {
+        public virtual WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetDataByInvoiceFileIdCurrencyId(int InvoiceFileId, string CurrencyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            if ((HUF == null)) {
-                throw new global::System.ArgumentNullException("HUF");
+            if ((CurrencyId == null)) {
+                throw new global::System.ArgumentNullException("CurrencyId");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(CurrencyId));
             }
             WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable = new WorksheetBrowserDataSet.InvoiceFileCurrencyDataTable();
             this.Adapter.Fill(dataTable);
@@ -10034,20 +9967,6 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "PluginParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[PluginParam] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PluginParam] () VALUES (); SELECT Id FROM dbo.PluginParam WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[PluginParam] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10080,27 +9999,6 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             WorksheetBrowserDataSet.PluginParamDataTable dataTable = new WorksheetBrowserDataSet.PluginParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet.PluginParamDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "PluginParam");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     

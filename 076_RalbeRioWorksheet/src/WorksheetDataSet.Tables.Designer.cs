@@ -14157,7 +14157,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.Id, p.Name, p.RealZip, p.RealCity, p.RealStreet, p.RealCountryId, p.RealRegion, p.RealDistrict, p.RealPublicPlaceName, p.RealPublicPlaceKind, p.RealPublicPlaceNumber, p.RealBuilding, p.RealStairWay, p.RealStorey, p.RealDoorNumber, (SELECT TOP (1) dc.[Value] FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id AND dc.DepartmentId = @DepartmentId AND dc.ChannelId = @RemotePrintEmailChannelId) AS RemotePrintEmail, (SELECT TOP (1) dc.[Value] FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id AND dc.DepartmentId = @DepartmentId AND dc.ChannelId = @PhoneChannelId) AS Phone FROM dbo.Partner p WHERE p.Id = @PartnerId";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Name, p.RealZip, p.RealCity, p.RealStreet, p.RealCountryId, p.RealRegion, p.RealDistrict, p.RealPublicPlaceName, p.RealPublicPlaceKind, p.RealPublicPlaceNumber, p.RealBuilding, p.RealStairWay, p.RealStorey, p.RealDoorNumber, (SELECT TOP (1) dc.[Value] FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id AND dc.DepartmentId = @DepartmentId AND dc.ChannelId = @RemotePrintEmailChannelId) AS RemotePrintEmail, (SELECT TOP (1) dc.[Value] FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id AND dc.DepartmentId = @DepartmentId AND dc.ChannelId = @EmailChannelId) AS Email, (SELECT TOP (1) dc.[Value] FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id AND dc.DepartmentId = @DepartmentId AND dc.ChannelId = @PhoneChannelId) AS Phone FROM dbo.Partner p WHERE p.Id = @PartnerId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15317,25 +15317,12 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE (@CurrentTaxYearId = 0 OR TaxYearId = @CurrentTaxYearId)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT Id, TaxYearId, CurrentCounter, VoucherSign, IsAccount, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId)";
-            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15353,62 +15340,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         public virtual WorksheetDataSet.WorksheetFileDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
-            WorksheetDataSet.WorksheetFileDataTable dataTable = new WorksheetDataSet.WorksheetFileDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetFileDataTable dataTable, int CurrentTaxYearId, int ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetFileDataTable GetDataByCurrentTaxYearIdContoUser(int CurrentTaxYearId, int ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
-            WorksheetDataSet.WorksheetFileDataTable dataTable = new WorksheetDataSet.WorksheetFileDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetFileDataTable dataTable, int TaxYearId, bool IsSimple, string ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
-            if ((ContoUser == null)) {
-                throw new global::System.ArgumentNullException("ContoUser");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ContoUser));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetFileDataTable GetDataByTaxYearIdIsSimpleContoUser(int TaxYearId, bool IsSimple, string ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsSimple));
-            if ((ContoUser == null)) {
-                throw new global::System.ArgumentNullException("ContoUser");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ContoUser));
-            }
             WorksheetDataSet.WorksheetFileDataTable dataTable = new WorksheetDataSet.WorksheetFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -15564,7 +15495,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItemCollector] ([WorksheetItemId], [Amount], [CollectorId], [CategoryId], [Percent], [IsPercent], [LedgerRelated], [StockRelated]) VALUES (@WorksheetItemId, @Amount, @CollectorId, @CategoryId, @Percent, @IsPercent, @LedgerRelated, @StockRelated); SELECT Id, WorksheetItemId, Amount, CollectorId, CategoryId, Percent, IsPercent, LedgerRelated, StockRelated FROM dbo.WorksheetItemCollector WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItemCollector] ([WorksheetItemId], [Amount], [CollectorId], [CategoryId], [Percent], [IsPercent], [LedgerRelated], [StockRelated]) VALUES (@WorksheetItemId, @Amount, @CollectorId, @CategoryId, @Percent, @IsPercent, @LedgerRelated, @StockRelated); SELECT Id, WorksheetItemId, Amount, CollectorId, CategoryId, [Percent], IsPercent, LedgerRelated, StockRelated FROM dbo.WorksheetItemCollector WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15599,7 +15530,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetItemId, Amount, CollectorId, CategoryId, Percent, IsPercent, LedgerRelated, StockRelated FROM dbo.WorksheetItemCollector WHERE WorksheetItemId IN (SELECT Id FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId)";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetItemId, Amount, CollectorId, CategoryId, [Percent], IsPercent, LedgerRelated, StockRelated FROM dbo.WorksheetItemCollector WHERE WorksheetItemId IN (SELECT Id FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16187,7 +16118,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetId], [IsToBill], [WorksheetEventId], [Quantity], [Name], [ProductId], [MeasureUnit], [TaxId], [UnitPrice], [StockId], [MoveId], [ClientPartNo], [ReferencePartNo], [Note], [Identifier], [NettoAmount], [BruttoAmount], [WorksheetAccountTypeId], [Percent]) VALUES (@WorksheetId, @IsToBill, @WorksheetEventId, @Quantity, @Name, @ProductId, @MeasureUnit, @TaxId, @UnitPrice, @StockId, @MoveId, @ClientPartNo, @ReferencePartNo, @Note, @Identifier, @NettoAmount, @BruttoAmount, @WorksheetAccountTypeId, @Percent); SELECT Id, WorksheetId, IsToBill, WorksheetEventId, Quantity, Name, ProductId, MeasureUnit, TaxId, UnitPrice, StockId, MoveId, ClientPartNo, ReferencePartNo, Note, Identifier, NettoAmount, BruttoAmount, WorksheetAccountTypeId, Percent FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetItem] ([WorksheetId], [IsToBill], [WorksheetEventId], [Quantity], [Name], [ProductId], [MeasureUnit], [TaxId], [UnitPrice], [StockId], [MoveId], [ClientPartNo], [ReferencePartNo], [Note], [Identifier], [NettoAmount], [BruttoAmount], [WorksheetAccountTypeId], [Percent]) VALUES (@WorksheetId, @IsToBill, @WorksheetEventId, @Quantity, @Name, @ProductId, @MeasureUnit, @TaxId, @UnitPrice, @StockId, @MoveId, @ClientPartNo, @ReferencePartNo, @Note, @Identifier, @NettoAmount, @BruttoAmount, @WorksheetAccountTypeId, @Percent); SELECT Id, WorksheetId, IsToBill, WorksheetEventId, Quantity, Name, ProductId, MeasureUnit, TaxId, UnitPrice, StockId, MoveId, ClientPartNo, ReferencePartNo, Note, Identifier, NettoAmount, BruttoAmount, WorksheetAccountTypeId, [Percent] FROM dbo.WorksheetItem WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsToBill", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsToBill", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16244,7 +16175,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, IsToBill, WorksheetEventId, Quantity, Name, ProductId, MeasureUnit, TaxId, UnitPrice, StockId, MoveId, ClientPartNo, ReferencePartNo, Note, Identifier, NettoAmount, BruttoAmount, WorksheetAccountTypeId, Percent FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, IsToBill, WorksheetEventId, Quantity, Name, ProductId, MeasureUnit, TaxId, UnitPrice, StockId, MoveId, ClientPartNo, ReferencePartNo, Note, Identifier, NettoAmount, BruttoAmount, WorksheetAccountTypeId, [Percent] FROM dbo.WorksheetItem WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16503,67 +16434,12 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId) AND ISNULL(Description, '') LIKE @DescriptionFilter AND ISNULL(InvoiceVoucherNum, '') LIKE @InvoiceVoucherNum AND (@ProjectId = 0 OR ProjectId = @ProjectId) AND (@TypeId = 0 OR TypeId = @TypeId) AND (@WorksheetWorkerId = 0 OR WorksheetWorkerId = @WorksheetWorkerId)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderingStatus", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerProductFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetWorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
-            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[3].Connection = this.Connection;
-            this._commandCollection[3].CommandText = "SELECT Id, WorksheetFileId, AvatarId, VoucherNum, Description, WorkRequestId, Subject, TypeId, AnnouncingDate, RemotePrint, OrdinalNumber, WorksheetTypeId, IsDeleted, IsClosed, ExternalMaintained, Locked, WorksheetWorkerId, PlannedStartsAt, PlannedEndsAt, LockingAPIUserId, ProjectId, InvoiceAvatarId, InvoiceVoucherNum, InvoiceDate, [timestamp], WorksheetLetterParamId, WorksheetType FROM dbo.Worksheet WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId) AND (@ProjectId = 0 OR ProjectId = @ProjectId)";
-            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAnnouncingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAnnouncingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Draft", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterWorksheetTypeValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16581,436 +16457,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
         public virtual WorksheetDataSet.WorksheetDataTable GetData(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
-            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, string CurrentTopCount, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string OrderingStatus, string Checked, string InvoiceVoucherNum, int ProjectId, string VoucherFilter, int TypeId, string PartnerProductFilter, string IdentifierFilter, int WorksheetWorkerId, int OperationId, int PropertyTypeId, string PropertyFilter) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            if ((CurrentTopCount == null)) {
-                throw new global::System.ArgumentNullException("CurrentTopCount");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WorksheetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
-            if ((DescriptionFilter == null)) {
-                throw new global::System.ArgumentNullException("DescriptionFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DescriptionFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
-            if ((PartnerFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(PartnerFilter));
-            }
-            if ((FromDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(FromDate.Value));
-            }
-            if ((ToDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(ToDate.Value));
-            }
-            if ((FromDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(FromDeadLine.Value));
-            }
-            if ((ToDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(ToDeadLine.Value));
-            }
-            if ((OrderingStatus == null)) {
-                throw new global::System.ArgumentNullException("OrderingStatus");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(OrderingStatus));
-            }
-            if ((Checked == null)) {
-                throw new global::System.ArgumentNullException("Checked");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Checked));
-            }
-            if ((InvoiceVoucherNum == null)) {
-                throw new global::System.ArgumentNullException("InvoiceVoucherNum");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(InvoiceVoucherNum));
-            }
-            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(ProjectId));
-            if ((VoucherFilter == null)) {
-                throw new global::System.ArgumentNullException("VoucherFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[14].Value = ((string)(VoucherFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(TypeId));
-            if ((PartnerProductFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerProductFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PartnerProductFilter));
-            }
-            if ((IdentifierFilter == null)) {
-                throw new global::System.ArgumentNullException("IdentifierFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(IdentifierFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(WorksheetWorkerId));
-            this.Adapter.SelectCommand.Parameters[19].Value = ((int)(OperationId));
-            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PropertyTypeId));
-            if ((PropertyFilter == null)) {
-                throw new global::System.ArgumentNullException("PropertyFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(PropertyFilter));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetDataTable GetDataByCurrentTopCountWorksheetFileIdTaxYearIdDescriptionFilterWorkerIdPartnerFilterFromDateToDateFromDeadLineToDeadLineOrderingStatusCheckedInvoiceVoucherNumProjectIdVoucherFilterTypeIdPartnerProductFilterIdentifierFilterWorksheetWorkerIdOperationIdPropertyTypeIdPropertyFilter(string CurrentTopCount, int WorksheetFileId, int TaxYearId, string DescriptionFilter, int WorkerId, string PartnerFilter, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string OrderingStatus, string Checked, string InvoiceVoucherNum, int ProjectId, string VoucherFilter, int TypeId, string PartnerProductFilter, string IdentifierFilter, int WorksheetWorkerId, int OperationId, int PropertyTypeId, string PropertyFilter) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            if ((CurrentTopCount == null)) {
-                throw new global::System.ArgumentNullException("CurrentTopCount");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(WorksheetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TaxYearId));
-            if ((DescriptionFilter == null)) {
-                throw new global::System.ArgumentNullException("DescriptionFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DescriptionFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
-            if ((PartnerFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(PartnerFilter));
-            }
-            if ((FromDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((global::System.DateTime)(FromDate.Value));
-            }
-            if ((ToDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(ToDate.Value));
-            }
-            if ((FromDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(FromDeadLine.Value));
-            }
-            if ((ToDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(ToDeadLine.Value));
-            }
-            if ((OrderingStatus == null)) {
-                throw new global::System.ArgumentNullException("OrderingStatus");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((string)(OrderingStatus));
-            }
-            if ((Checked == null)) {
-                throw new global::System.ArgumentNullException("Checked");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Checked));
-            }
-            if ((InvoiceVoucherNum == null)) {
-                throw new global::System.ArgumentNullException("InvoiceVoucherNum");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(InvoiceVoucherNum));
-            }
-            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(ProjectId));
-            if ((VoucherFilter == null)) {
-                throw new global::System.ArgumentNullException("VoucherFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[14].Value = ((string)(VoucherFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(TypeId));
-            if ((PartnerProductFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerProductFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PartnerProductFilter));
-            }
-            if ((IdentifierFilter == null)) {
-                throw new global::System.ArgumentNullException("IdentifierFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[17].Value = ((string)(IdentifierFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(WorksheetWorkerId));
-            this.Adapter.SelectCommand.Parameters[19].Value = ((int)(OperationId));
-            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PropertyTypeId));
-            if ((PropertyFilter == null)) {
-                throw new global::System.ArgumentNullException("PropertyFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[21].Value = ((string)(PropertyFilter));
-            }
-            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, int WorksheetfileId, string ToInt32, string ToInt322, string Checked) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
-            if ((Checked == null)) {
-                throw new global::System.ArgumentNullException("Checked");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(Checked));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetDataTable GetDataByWorksheetfileIdToInt32ToInt322Checked(int WorksheetfileId, string ToInt32, string ToInt322, string Checked) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            if ((ToInt32 == null)) {
-                throw new global::System.ArgumentNullException("ToInt32");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(ToInt32));
-            }
-            if ((ToInt322 == null)) {
-                throw new global::System.ArgumentNullException("ToInt322");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(ToInt322));
-            }
-            if ((Checked == null)) {
-                throw new global::System.ArgumentNullException("Checked");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(Checked));
-            }
-            WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetDataSet.WorksheetDataTable dataTable, string CurrentTopCount, int PropertyId, int WorksheetFileId, int TaxYearId, string DescriptionFilterValue, int WorkerId, string PartnerFilterValue, global::System.Nullable<global::System.DateTime> FromAnnouncingDate, global::System.Nullable<global::System.DateTime> ToAnnouncingDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string Draft, string FilterWorksheetTypeValue, string ReferenceFilterValue, int ProjectId, string ProjectId2, string PropertyFilterValue) {
-            this.Adapter.SelectCommand = this.CommandCollection[3];
-            if ((CurrentTopCount == null)) {
-                throw new global::System.ArgumentNullException("CurrentTopCount");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
-            if ((DescriptionFilterValue == null)) {
-                throw new global::System.ArgumentNullException("DescriptionFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilterValue));
-            }
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
-            if ((PartnerFilterValue == null)) {
-                throw new global::System.ArgumentNullException("PartnerFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilterValue));
-            }
-            if ((FromAnnouncingDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromAnnouncingDate.Value));
-            }
-            if ((ToAnnouncingDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToAnnouncingDate.Value));
-            }
-            if ((FromDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
-            }
-            if ((ToDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
-            }
-            if ((Draft == null)) {
-                throw new global::System.ArgumentNullException("Draft");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Draft));
-            }
-            if ((FilterWorksheetTypeValue == null)) {
-                throw new global::System.ArgumentNullException("FilterWorksheetTypeValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(FilterWorksheetTypeValue));
-            }
-            if ((ReferenceFilterValue == null)) {
-                throw new global::System.ArgumentNullException("ReferenceFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(ReferenceFilterValue));
-            }
-            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
-            if ((ProjectId2 == null)) {
-                throw new global::System.ArgumentNullException("ProjectId2");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(ProjectId2));
-            }
-            if ((PropertyFilterValue == null)) {
-                throw new global::System.ArgumentNullException("PropertyFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilterValue));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetDataSet.WorksheetDataTable GetDataByCurrentTopCountPropertyIdWorksheetFileIdTaxYearIdDescriptionFilterValueWorkerIdPartnerFilterValueFromAnnouncingDateToAnnouncingDateFromDeadLineToDeadLineDraftFilterWorksheetTypeValueReferenceFilterValueProjectIdProjectId2PropertyFilterValue(string CurrentTopCount, int PropertyId, int WorksheetFileId, int TaxYearId, string DescriptionFilterValue, int WorkerId, string PartnerFilterValue, global::System.Nullable<global::System.DateTime> FromAnnouncingDate, global::System.Nullable<global::System.DateTime> ToAnnouncingDate, global::System.Nullable<global::System.DateTime> FromDeadLine, global::System.Nullable<global::System.DateTime> ToDeadLine, string Draft, string FilterWorksheetTypeValue, string ReferenceFilterValue, int ProjectId, string ProjectId2, string PropertyFilterValue) {
-            this.Adapter.SelectCommand = this.CommandCollection[3];
-            if ((CurrentTopCount == null)) {
-                throw new global::System.ArgumentNullException("CurrentTopCount");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(CurrentTopCount));
-            }
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(WorksheetFileId));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
-            if ((DescriptionFilterValue == null)) {
-                throw new global::System.ArgumentNullException("DescriptionFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(DescriptionFilterValue));
-            }
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorkerId));
-            if ((PartnerFilterValue == null)) {
-                throw new global::System.ArgumentNullException("PartnerFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerFilterValue));
-            }
-            if ((FromAnnouncingDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(FromAnnouncingDate.Value));
-            }
-            if ((ToAnnouncingDate.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(ToAnnouncingDate.Value));
-            }
-            if ((FromDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromDeadLine.Value));
-            }
-            if ((ToDeadLine.HasValue == false)) {
-                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToDeadLine.Value));
-            }
-            if ((Draft == null)) {
-                throw new global::System.ArgumentNullException("Draft");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(Draft));
-            }
-            if ((FilterWorksheetTypeValue == null)) {
-                throw new global::System.ArgumentNullException("FilterWorksheetTypeValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(FilterWorksheetTypeValue));
-            }
-            if ((ReferenceFilterValue == null)) {
-                throw new global::System.ArgumentNullException("ReferenceFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(ReferenceFilterValue));
-            }
-            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(ProjectId));
-            if ((ProjectId2 == null)) {
-                throw new global::System.ArgumentNullException("ProjectId2");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((string)(ProjectId2));
-            }
-            if ((PropertyFilterValue == null)) {
-                throw new global::System.ArgumentNullException("PropertyFilterValue");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyFilterValue));
-            }
             WorksheetDataSet.WorksheetDataTable dataTable = new WorksheetDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -17151,20 +16597,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "PluginParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[PluginParam] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[PluginParam] () VALUES (); SELECT Id FROM dbo.PluginParam WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[PluginParam] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17200,27 +16632,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.PluginParamDataTable dataTable = new WorksheetDataSet.PluginParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.PluginParamDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "PluginParam");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -17715,20 +17126,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetType] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetType] () VALUES (); SELECT Id FROM dbo.WorksheetType WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetType] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17761,27 +17158,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.WorksheetTypeDataTable dataTable = new WorksheetDataSet.WorksheetTypeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.WorksheetTypeDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "WorksheetType");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -18273,20 +17649,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetLetterParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[WorksheetLetterParam] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetLetterParam] () VALUES (); SELECT Id FROM dbo.WorksheetLetterParam WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetLetterParam] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18319,27 +17681,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.WorksheetLetterParamDataTable dataTable = new WorksheetDataSet.WorksheetLetterParamDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.WorksheetLetterParamDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "WorksheetLetterParam");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -18648,20 +17989,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Project";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Project] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Project] () VALUES (); SELECT Id FROM dbo.Project WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Project] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18694,27 +18021,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.ProjectDataTable dataTable = new WorksheetDataSet.ProjectDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.ProjectDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Project");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -18831,21 +18137,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Country] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Country] ([Id]) VALUES (@Id)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Country] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18878,27 +18169,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.CountryDataTable dataTable = new WorksheetDataSet.CountryDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.CountryDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Country");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -19201,20 +18471,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Property] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Property] () VALUES (); SELECT Id FROM dbo.Property WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Property] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19247,27 +18503,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.PropertyDataTable dataTable = new WorksheetDataSet.PropertyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.PropertyDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Property");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -19580,34 +18815,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
             tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Product] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Product] ([ProductName], [MeasureUnit], [ProductPrice], [ProductDiscountPercent], [TaxId], [ClientPartNo], [ReferencePartNo]) VALUES (@ProductName, @MeasureUnit, @ProductPrice, @ProductDiscountPercent, @TaxId, @ClientPartNo, @ReferencePartNo); SELECT Id, ProductName, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo FROM dbo.Product WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Product] SET [ProductName] = @ProductName, [MeasureUnit] = @MeasureUnit, [ProductPrice] = @ProductPrice, [ProductDiscountPercent] = @ProductDiscountPercent, [TaxId] = @TaxId, [ClientPartNo] = @ClientPartNo, [ReferencePartNo] = @ReferencePartNo WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MeasureUnit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MeasureUnit", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientPartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClientPartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferencePartNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferencePartNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19620,7 +18827,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ProductName, MeasureUnit, ProductPrice, ProductDiscountPercent, TaxId, ClientPartNo, ReferencePartNo FROM dbo.Product";
+            this._commandCollection[0].CommandText = "SELECT p.Id, pn.Value AS ProductName, ms.Sign AS MeasureUnit, dbo.GetProductPrice(p.Id, @PartnerId, @PriceType, @Currency, @SalesExchanceType, @PriceDate) AS ProductPrice, (SELECT TOP (1) d.[Percent] FROM dbo.PartnerDiscountPercent d WHERE d.PartnerId = @PartnerId AND d.CategoryId IS NULL AND d.ValidFrom <= @PriceDate AND (d.ValidUntil IS NULL OR d.ValidUntil >= @PriceDate) ORDER BY d.ValidFrom DESC) AS ProductDiscountPercent, (SELECT TOP (1) pt.TaxId FROM dbo.ProductTax pt WHERE pt.ProductId = p.Id AND pt.ValidFrom <= @PriceDate ORDER BY pt.ValidFrom DESC) AS TaxId, (SELECT TOP (1) cpn.Value FROM dbo.ProductPartNo cpn INNER JOIN dbo.Partner pa ON pa.PartNoId = cpn.PartNoId WHERE cpn.ProductId = p.Id AND pa.Id = @PartnerId) AS ClientPartNo, (SELECT TOP (1) rpn.Value FROM dbo.ProductPartNo rpn INNER JOIN dbo.PartNo pno ON pno.Id = rpn.PartNoId WHERE rpn.ProductId = p.Id AND pno.IsDefault = 1) AS ReferencePartNo FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19691,27 +18898,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.ProductDataTable dataTable = new WorksheetDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.ProductDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Product");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     
@@ -19828,20 +19014,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Channel] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Channel] () VALUES (); SELECT Id FROM dbo.Channel WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Channel] SET  WHERE ([Id] = @Original_Id)";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19874,27 +19046,6 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             WorksheetDataSet.ChannelDataTable dataTable = new WorksheetDataSet.ChannelDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet.ChannelDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(WorksheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Channel");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
     

@@ -2122,7 +2122,7 @@ namespace RalbeRio.Worksheet.WorksheetInvoicingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Mediated, Measured, DRSType, DRSValue FROM dbo.Product WHERE Id = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Mediated, p.Measured, ISNULL(drs.DRSType, 0) AS DRSType, drs.DRSValue FROM dbo.Product p OUTER APPLY (SELECT TOP (1) pd.DRSType, pd.DRSValue FROM dbo.ProductDRS pd WHERE pd.ProductId = p.Id AND pd.ValidFrom <= @Date ORDER BY pd.ValidFrom DESC) drs WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

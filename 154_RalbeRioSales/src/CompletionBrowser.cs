@@ -1,6 +1,9 @@
 using RalbeRio.Plugin;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Completion;
+
 namespace RalbeRio.Sales
 {
     #region Using directives
@@ -692,7 +695,7 @@ namespace RalbeRio.Sales
 
             if (this.completionFileFilterComboBox.SelectedValue == null && this.taxYearFilterComboBox.SelectedValue != null)
             {
-                using (SalesFileBrowser efb = new SalesFileBrowser())
+                using (SalesFileBrowserCX efb = new SalesFileBrowserCX())
                 {
                     efb.TaxYearId = (int)this.taxYearFilterComboBox.SelectedValue;
                     efb.TableTypeId = 242;
@@ -755,7 +758,7 @@ namespace RalbeRio.Sales
                 result = CompletionForm.ShowDialog(this, RecordTimeStamp);
 
                 // RecOpenMulti reads this to stop walking rows when the dialog was aborted.
-                dialogResult = CompletionForm.dialogResult;
+                dialogResult = CompletionForm.DialogResult;
                 // Refill only when something may have changed, so cancelling or viewing read-only
                 // keeps the grid as it is.
                 if (result != RecResults.Cancelled && result != RecResults.Initial && result != RecResults.NoRights)

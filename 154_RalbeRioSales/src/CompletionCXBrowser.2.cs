@@ -16,6 +16,8 @@ using Jalsanex.Util;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Completion;
 namespace RalbeRio.Sales
 {
 	/// <summary>
@@ -85,7 +87,7 @@ namespace RalbeRio.Sales
 
 		/// <summary>
 		/// An id below 1 means a new record. It needs a completion file, taken from the file filter
-		/// or picked in SalesFileBrowser for the selected tax year. Without one, NoFile is shown
+		/// or picked in SalesFileBrowserCX for the selected tax year. Without one, NoFile is shown
 		/// and Error is returned without opening the dialog.
 		/// </summary>
 		private RecResults InvokeDetailDialog(int id)
@@ -106,7 +108,7 @@ namespace RalbeRio.Sales
 				// teljesítési nyilvántartás keresése
 				else if (!(completionFileFilterLookUpEdit.EditValue is int) && taxYearFilterLookUpEdit.EditValue is int)
 				{
-					using (SalesFileBrowser form = new SalesFileBrowser())
+					using (SalesFileBrowserCX form = new SalesFileBrowserCX())
 					{
 						form.TaxYearId = (int)taxYearFilterLookUpEdit.EditValue;
 						form.TableTypeId = 242;

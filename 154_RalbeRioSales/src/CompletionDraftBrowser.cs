@@ -13,6 +13,8 @@ using Custom = Jalsanex.Custom;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Completion;
 namespace RalbeRio.Sales
 {
     /// <summary>
@@ -84,7 +86,7 @@ namespace RalbeRio.Sales
             {
                 // This is rebuilt on every read from the current row. A completion file id of 17
                 // gives "242.17"; with no row or a non-int cell it stays "242.". The prefix is the
-                // same value passed as TableTypeId to SalesFileBrowser.
+                // same value passed as TableTypeId to SalesFileBrowserCX.
                 string dataSpaceName = 242.ToString() + ".";
 
                 if (Browser.CurrentRow != null)
@@ -641,7 +643,7 @@ namespace RalbeRio.Sales
             // picks one, and cancelling returns false, which also ends a multi-insert loop.
             if ((this.completionFileFilterComboBox.SelectedValue == null) && (this.taxYearFilterComboBox.SelectedValue != null))
             {
-                using (SalesFileBrowser salesFileBrowser = new SalesFileBrowser())
+                using (SalesFileBrowserCX salesFileBrowser = new SalesFileBrowserCX())
                 {
                     // Make sure it returns a sales file.
                     salesFileBrowser.TaxYearId = (int)this.taxYearFilterComboBox.SelectedValue;
@@ -728,7 +730,7 @@ namespace RalbeRio.Sales
                 // invoke the dialog
                 res = detailDialogHandler.ShowDialog(this, tmpCompletionTimestamp);
                 // This is copied so Browser_RecOpenMultiCommand can stop on Abort.
-                dialogResult = detailDialogHandler.dialogResult;
+                dialogResult = detailDialogHandler.DialogResult;
 
                 // refill from local data set unless the result is undefined
                 if (res != RecResults.Initial)

@@ -323,8 +323,8 @@ namespace RalbeRio.Sales
 				Settings.ContactFilterType = this.contactFilterTypeLookUpEdit.FilterType;
 				Settings.ContactFilter = this.contactTextEdit.Text;
 				Settings.TaxYearFilter = null;
-				// Non-int or empty edit values are stored as null, and the date range defaults to
-				// Disabled, so they serialize as "no filter".
+				// Non-int or empty edit values are stored as null, and the date range defaults to the
+				// completion date, as in 180's draft browser.
 				if (this.taxYearFilterLookUpEdit.EditValue is int) {
 					Settings.TaxYearFilter = (int)this.taxYearFilterLookUpEdit.EditValue;
 				}
@@ -332,7 +332,7 @@ namespace RalbeRio.Sales
 				if (this.completionFileFilterLookUpEdit.EditValue is int) {
 					Settings.CompletionFileFilter = (int)this.completionFileFilterLookUpEdit.EditValue;
 				}
-				Settings.DateRangeType = (int)DateRangeType.Disabled;
+				Settings.DateRangeType = (int)RalbeRio.Invoice.CompletionDates.DateType.CompletionDate;
 				if (this.dateRangeTypeLookUpEdit.EditValue is int) {
 					Settings.DateRangeType = (int)this.dateRangeTypeLookUpEdit.EditValue;
 				}

@@ -16,6 +16,8 @@ using RalbeRio.Report;
 using RalbeRio.Util;
 using Conto = RalbeRio;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Completion;
 namespace RalbeRio.Sales
 {
     public partial class CompletionDraftCXBrowser : CXBrowserBase
@@ -586,8 +588,8 @@ namespace RalbeRio.Sales
                     !(completionFileFilterLookUpEdit.EditValue is int) &&
                     taxYearFilterLookUpEdit.EditValue is int)
                 {
-                    using (SalesFileBrowser browser =
-                        new SalesFileBrowser())
+                    using (SalesFileBrowserCX browser =
+                        new SalesFileBrowserCX())
                     {
                         browser.TaxYearId = (int)
                             taxYearFilterLookUpEdit.EditValue;

@@ -15,6 +15,7 @@ using RalbeRio.Plugin;
 using RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Completion;
 namespace RalbeRio.Sales
 {
 	internal partial class CompletionFileBrowser : XBrowserBase
@@ -157,7 +158,7 @@ namespace RalbeRio.Sales
 						this.Browser.SuspendLayout();
 						Refill();
 						// After OK, select the saved record; for an insert this is its new id.
-						this.PrimaryId = completionFileDetail.CompletionId;
+						this.PrimaryId = completionFileDetail.Id;
 						SetPrimaryKey();
 						this.Browser.ResumeLayout(false);
 					}

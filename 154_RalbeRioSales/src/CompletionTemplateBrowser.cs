@@ -1,5 +1,7 @@
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using RalbeRio.Sales.UI.Completion;
+
 namespace RalbeRio.Sales
 {
 	using System;
@@ -635,7 +637,7 @@ namespace RalbeRio.Sales
 				// Dialógusablak megjelenítése
 				Result = dialog.ShowDialog(this, t);
 				// Copied so the multi-open loop can stop on Abort.
-				dialogResult = dialog.dialogResult;
+				dialogResult = dialog.DialogResult;
 				// Ha változás történt
 				if (Result != RecResults.Initial)
 				{

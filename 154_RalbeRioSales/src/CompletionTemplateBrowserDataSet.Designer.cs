@@ -1750,10 +1750,10 @@ namespace RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@Top) c.[AvatarId], c.[CancellationState], c.[CompletionFileId], c.[Id], c.[LanguageId], c.[StateId], c.[VoucherNum], c.[timestamp] FROM [Completion] c INNER JOIN [CompletionFile] f ON f.[Id] = c.[CompletionFileId] WHERE c.[TypeId] = 0 AND (@TaxYearId = 0 OR f.[TaxYearId] = @TaxYearId) AND (@CompletionFileId = 0 OR c.[CompletionFileId] = @CompletionFileId) AND (@NameFilter IS NULL OR c.[Name] LIKE @NameFilter) ORDER BY c.[Name]";
+            this._commandCollection[0].CommandText = "SELECT TOP (@Top) c.[AvatarId], c.[CancellationState], c.[CompletionFileId], c.[Id], c.[LanguageId], c.[StateId], c.[VoucherNum], c.[timestamp] FROM [Completion] c INNER JOIN [CompletionFile] f ON f.[Id] = c.[CompletionFileId] WHERE c.[TypeId] = @CompletionTypeId AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile(c.[CompletionFileId], @ContoUserId) > 0) AND (@TaxYearId = 0 OR f.[TaxYearId] = @TaxYearId) AND (@CompletionFileId = 0 OR c.[CompletionFileId] = @CompletionFileId) AND (@NameFilter IS NULL OR c.[Name] LIKE @NameFilter) ORDER BY c.[Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Top", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ViewOrder", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1762,10 +1762,10 @@ namespace RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(CompletionTemplateBrowserDataSet.CompletionDataTable dataTable, int Top, int ViewOrder, int ContoUserId, int TaxYearId, int CompletionFileId, string NameFilter) {
+        public virtual int Fill(CompletionTemplateBrowserDataSet.CompletionDataTable dataTable, int Top, int CompletionTypeId, int ContoUserId, int TaxYearId, int CompletionFileId, string NameFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Top));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ViewOrder));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(CompletionTypeId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ContoUserId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(CompletionFileId));
@@ -1920,7 +1920,7 @@ namespace RalbeRio.Sales.CompletionTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = @TaxYearId AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

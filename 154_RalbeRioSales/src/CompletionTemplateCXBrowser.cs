@@ -10,6 +10,7 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Completion;
 namespace RalbeRio.Sales
 {
 	/// <summary>Teljesítés sablonok listázása és karbantartása</summary>
@@ -184,7 +185,7 @@ namespace RalbeRio.Sales
 					timeStampNew = new SqlBinary(editedRow.timestamp);
 				}
 				recResults = detailForm.ShowDialog(this, timeStampNew);
-				dialogResult = detailForm.dialogResult;
+				dialogResult = detailForm.DialogResult;
 				if (recResults != RecResults.Initial) {
 					this.browserGrid.SuspendLayout();
 					Refill();
@@ -255,7 +256,7 @@ namespace RalbeRio.Sales
 					timeStampNew = new SqlBinary(editedRow.timestamp);
 				}
 				recResults = detailForm.ShowDialog(this, timeStampNew);
-				dialogResult = detailForm.dialogResult;
+				dialogResult = detailForm.DialogResult;
 				// The list is reloaded only when the dialog reports a change.
 				if (recResults != RecResults.Initial) {
 					this.browserGrid.SuspendLayout();

@@ -17,6 +17,9 @@ using RalbeRio.RemotePrint;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Offer;
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales
 {
 	partial class OfferBrowser : XBrowserBase
@@ -114,7 +117,7 @@ namespace RalbeRio.Sales
 				// Produces "<Sales module number>." followed by the row's offer file id, e.g.
 				// "<Sales>.12" for file 12. With no current row, or a non-int cell, only the
 				// prefix is returned.
-				string result = ( ( int )ContoModules.Sales ).ToString()
+				string result = ( ( int )TableType.OfferFile ).ToString()
 				+ ".";
 				if ( Browser.CurrentRow != null ) {
 					Object value = Browser.CurrentRow.Cells[offerFileIdColumn.Index].Value;
@@ -160,16 +163,16 @@ namespace RalbeRio.Sales
 			// The grid loads at most 100 rows at first.
 			Browser.TopCount = 100;
 			// kezdeti értékek
-			dateRangeTypeCComboBox.DataSource = OfferDates.NamesBindingSource;
+			dateRangeTypeCComboBox.DataSource = OfferDates.Instance.NamesBindingSource();
 			dateRangeTypeCComboBox.ValueMember = "Id";
 			dateRangeTypeCComboBox.DisplayMember = "Name";
-			dateRangeTypeCComboBox.SelectedValue = ( int )OfferDates.IssueDate;
+			dateRangeTypeCComboBox.SelectedValue = ( int )OfferDates.Value.IssueDate;
 
-			statusIdColumn.DataSource = OfferVersionStatus.NamesBindingSource;
+			statusIdColumn.DataSource = OfferVersionStatus.Instance.NamesBindingSource();
 			statusIdColumn.ValueMember = "Id";
 			statusIdColumn.DisplayMember = "Name";
 
-			statusIdCComboBox.DataSource = OfferVersionStatus.NamesBindingSource;
+			statusIdCComboBox.DataSource = OfferVersionStatus.Instance.NamesBindingSource();
 			statusIdCComboBox.ValueMember = "Id";
 			statusIdCComboBox.DisplayMember = "Name";
 			statusIdCComboBox.SelectedIndex = -1;
@@ -434,7 +437,7 @@ namespace RalbeRio.Sales
 								// Only rows of type OfferTypes.Offer may be cancelled here. The
 								// exception goes to the catch below, which rolls back, and then to
 								// the outer handler, which shows the message.
-								if ( ( int )reader["TypeId"] != ( int )OfferTypes.Offer ) {
+								if ( ( int )reader["TypeId"] != ( int )OfferType.Value.Finalized ) {
 									reader.Close();
 									throw new Exception(
 									 LocalText.VoucherDeleteNotAllowed
@@ -532,9 +535,9 @@ namespace RalbeRio.Sales
 			// Cancelling that picker aborts the insert.
 			if (( offerFileFilterComboBox.SelectedValue == null )
 			&& ( taxYearFilterComboBox.SelectedValue != null )) {
-				using ( SalesFileBrowser sameDialog = new SalesFileBrowser() ) {
+				using ( SalesFileBrowserCX sameDialog = new SalesFileBrowserCX() ) {
 					sameDialog.TaxYearId = ( int )taxYearFilterComboBox.SelectedValue;
-					sameDialog.TableTypeId = ( int )ContoModules.Sales;
+					sameDialog.TableTypeId = ( int )TableType.OfferFile;
 					DialogResult sameDialogResult = sameDialog.SafeShowDialog();
 					if ( sameDialogResult == DialogResult.OK ) {
 						offerFileFilterComboBox.SelectedValue = sameDialog.SalesFileId;
@@ -592,7 +595,7 @@ namespace RalbeRio.Sales
 					timestampBin = new SqlBinary(varRow.timestamp);
 				}
 				recDetResult = dialogHandler.ShowDialog(this, timestampBin);
-				dialogResult = dialogHandler.dialogResult;
+				dialogResult = dialogHandler.DialogResult;
 				// A refill is done only when the dialog actually changed data.
 				if ( recDetResult != RecResults.Cancelled
 				&& recDetResult != RecResults.Initial
@@ -682,7 +685,9 @@ namespace RalbeRio.Sales
 				 avatarIds,
 				 false,
 				 null,
-				 ( int )VoucherStateValue.Cancelled
+				 null,
+				 0,
+				 ( int )VoucherState.Cancelled
 				 );
 			}
 			catch ( Exception exc ) {
@@ -696,7 +701,7 @@ namespace RalbeRio.Sales
 		{
 			bool result = false;
 			if ( ( Browser.CurrentRow != null ) && ( Browser.CurrentRow.Cells[statusIdColumn.Index].Value is int ) ) {
-				result = ( int )Browser.CurrentRow.Cells[statusIdColumn.Index].Value == ( int )OfferVersionStatus.Finalized;
+				result = ( int )Browser.CurrentRow.Cells[statusIdColumn.Index].Value == ( int )OfferVersionStatus.Value.Valid;
 			}
 			return result;
 		}
@@ -705,7 +710,7 @@ namespace RalbeRio.Sales
 		{
 			bool result = false;
 			if ( ( Browser.CurrentRow != null ) && ( Browser.CurrentRow.Cells[statusIdColumn.Index].Value is int ) ) {
-				result = ( int )Browser.CurrentRow.Cells[cancellationStateColumn.Index].Value != ( int )VoucherStateValue.NotCancelled;
+				result = ( int )Browser.CurrentRow.Cells[cancellationStateColumn.Index].Value != ( int )VoucherState.Normal;
 			}
 			return result;
 		}

@@ -10694,11 +10694,11 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OfferBrowser_Offer_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @Records = @Records, @ResponsiblePersonId = @ResponsiblePersonId, @TaxYearId = @TaxYearId, @OfferFileId = @OfferFileId, @PartnerName = @PartnerName, @AddresseeName = @AddresseeName, @ContactName = @ContactName, @VoucherNum = @VoucherNum, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @FromDate = @FromDate, @DateRangeType = @DateRangeType, @ToDate = @ToDate, @StatusId = @StatusId, @PropertyValue = @PropertyValue, @onlyOpenTasks = @onlyOpenTasks, @lastEventDateRelation = @lastEventDateRelation, @lastEventDateBorder = @lastEventDateBorder, @Param21 = @Param21, @CancellationState = @CancellationState";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AgentPartnerId, ag.Name AS AgentPartnerName, g.Amount, o.AvatarId, o.CancellationState, cva.Contact, g.CurrencyId, dva.Name AS DeliveryAddressName, v.DueDate, e.FullName AS EmployeeName, o.ExternalMaintained, o.Id, o.InCoTermDocNr, o.InCoTermDst, ict.Name AS InCoTermName, o.InCoTermSrc, o.InputFormat, v.IssueDate, o.LanguageId, le.LastEventLogDate, cva.Name, f.Name AS OfferFileName, o.OfferVersionId, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, o.OutputFormat, pay.Name AS PaymentName, pt.Name AS PriceTypeName, pr.Name AS ProjectName, pv.[Value] AS PropertyValue, o.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.SrcAvatarId = o.AvatarId) AS RemotePrintState, o.SrcProjectId, v.StatusId, g.Tax, g.Total, tm.Name AS TransportModeName, v.Version, v.VersionDate, o.VoucherNum, o.[timestamp], o.OfferFileId FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @TypeId AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@VoucherNum IS NULL OR o.VoucherNum LIKE @VoucherNum) AND (@FromOrdinalNumber IS NULL OR o.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR o.OrdinalNumber <= @ToOrdinalNumber) AND (@StatusId IS NULL OR v.StatusId = @StatusId) AND (@PartnerId = 0 OR cva.PartnerId = @PartnerId) AND (@CancellationState IS NULL OR o.CancellationState = @CancellationState) ORDER BY o.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Records", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ResponsiblePersonId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10716,13 +10716,13 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@onlyOpenTasks", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lastEventDateBorder", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param21", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CancellationState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int Records, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string VoucherNum, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> StatusId, string PropertyValue, bool onlyOpenTasks, int lastEventDateRelation, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int Param21, global::System.Nullable<int> CancellationState) {
+        public virtual int Fill(OfferBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int TypeId, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string VoucherNum, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> StatusId, string PropertyValue, bool onlyOpenTasks, global::System.Nullable<int> lastEventDateRelation, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int PartnerId, global::System.Nullable<int> CancellationState) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             if ((PropertyId.HasValue == true)) {
@@ -10731,7 +10731,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Records));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(TypeId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(ResponsiblePersonId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[5].Value = ((int)(OfferFileId));
@@ -10797,14 +10797,19 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyValue));
             }
             this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(onlyOpenTasks));
-            this.Adapter.SelectCommand.Parameters[18].Value = ((int)(lastEventDateRelation));
+            if ((lastEventDateRelation.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((int)(lastEventDateRelation.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
             if ((lastEventDateBorder.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[19].Value = ((global::System.DateTime)(lastEventDateBorder.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(Param21));
+            this.Adapter.SelectCommand.Parameters[20].Value = ((int)(PartnerId));
             if ((CancellationState.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[21].Value = ((int)(CancellationState.Value));
             }
@@ -10950,18 +10955,18 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND (@ContoUserId = 0 OR dbo.UserRightOnOfferFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int Id) {
+        public virtual int Fill(OfferBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -24,6 +24,8 @@ using RalbeRio.Standard;
 using RalbeRio.RemotePrint;
 using RalbeRio.Stock;
 
+using RalbeRio.Sales.UI.Offer;
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales
 {
     public partial class OfferCXBrowser : Jalsanex.Base.CXBrowserBase
@@ -115,13 +117,13 @@ namespace RalbeRio.Sales
 
         private Boolean OfferIsValid()
         {
-            return StatusId == (int)OfferHelper.OfferStatusTypeCode.Valid;
+            return StatusId == (int)OfferVersionStatus.Value.Valid;
         }
 
         private Boolean OfferIsCancelled()
         {
             // Any cancellation state other than Active counts as cancelled.
-            return CancellationState != (int)CancellationHelper.CancellationStateType.Active; 
+            return CancellationState != (int)VoucherState.Normal; 
         }
         #endregion
 

@@ -24,6 +24,7 @@ using RalbeRio.Data;
 using RalbeRio.Partner;
 using DevExpress.XtraGrid.Views.Card;
 
+using RalbeRio.EventLog;
 namespace RalbeRio.Sales
 {
     public partial class OfferCXBrowser : CXBrowserBase
@@ -434,22 +435,22 @@ namespace RalbeRio.Sales
         {
             // The date range type, status and last event relation editors get fixed name lists
             // rather than database tables, so they work even before any query runs.
-            dateRangeTypeLookUpEdit.Properties.DataSource = OfferDates.NamesBindingSource;
+            dateRangeTypeLookUpEdit.Properties.DataSource = OfferDates.Instance.NamesBindingSource();
             dateRangeTypeLookUpEdit.Properties.ValueMember = OfferDates.ValueMember;
             dateRangeTypeLookUpEdit.Properties.DisplayMember = OfferDates.DisplayMember;
 
             // The grid column's status editor and the status filter editor share the same
             // OfferVersionStatus source, so a status shows with the same name in the grid as in
             // the filter.
-            stateIdLookUpEdit.DataSource = OfferVersionStatus.NamesBindingSource;
+            stateIdLookUpEdit.DataSource = OfferVersionStatus.Instance.NamesBindingSource();
             stateIdLookUpEdit.ValueMember = OfferVersionStatus.ValueMember;
             stateIdLookUpEdit.DisplayMember = OfferVersionStatus.DisplayMember;
 
-            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.NamesBindingSource;
+            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
             lastEventDateRelationLookUpEdit.Properties.ValueMember = LastEventLogDateRelationToFilter.ValueMember;
             lastEventDateRelationLookUpEdit.Properties.DisplayMember = LastEventLogDateRelationToFilter.DisplayMember;
 
-            stateIdFilterLookUpEdit.Properties.DataSource = OfferVersionStatus.NamesBindingSource;
+            stateIdFilterLookUpEdit.Properties.DataSource = OfferVersionStatus.Instance.NamesBindingSource();
             stateIdFilterLookUpEdit.Properties.ValueMember = OfferVersionStatus.ValueMember;
             stateIdFilterLookUpEdit.Properties.DisplayMember = OfferVersionStatus.DisplayMember;
 

@@ -15,6 +15,8 @@ using Jalsanex.Util;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Offer;
 namespace RalbeRio.Sales
 {
     internal partial class OfferDraftBrowser : Jalsanex.Base.XBrowserBase
@@ -602,7 +604,7 @@ namespace RalbeRio.Sales
             {
                 // Asks for a file when a year is chosen but no file is. Cancelling returns false
                 // without opening the offer dialog. 232 is the same prefix used in DataSpaceName.
-                using (SalesFileBrowser FileBrowser = new SalesFileBrowser())
+                using (SalesFileBrowserCX FileBrowser = new SalesFileBrowserCX())
                 {
                     FileBrowser.TaxYearId = (int)taxYearFilterComboBox.SelectedValue;
                     FileBrowser.TableTypeId = 232;
@@ -672,7 +674,7 @@ namespace RalbeRio.Sales
 
 
                 // The multi-open loop reads this to know when to stop.
-                dialogResult = DialogHandler.dialogResult;
+                dialogResult = DialogHandler.DialogResult;
                 // Nothing was done on Abort, so no refill is needed.
                 if (Result != RecResults.Aborted)
                 {

@@ -2474,6 +2474,54 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnExternalMaintained;
+            
+            private global::System.Data.DataColumn columnVersionDate;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnPriceTypeName;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOpenTaskCnt;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnLastEventLogDate;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnInCoTermName;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnIssueDate;
+            
+            private global::System.Data.DataColumn columnOfferFileName;
+            
+            private global::System.Data.DataColumn columnEmployeeName;
+            
+            private global::System.Data.DataColumn columnDeliveryAddressName;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnContact;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnAgentPartnerName;
+            
             private global::System.Data.DataColumn columnLanguageId;
             
             private global::System.Data.DataColumn columnOfferFileId;
@@ -2521,6 +2569,174 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExternalMaintainedColumn {
+                get {
+                    return this.columnExternalMaintained;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersionDateColumn {
+                get {
+                    return this.columnVersionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeNameColumn {
+                get {
+                    return this.columnPriceTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OpenTaskCntColumn {
+                get {
+                    return this.columnOpenTaskCnt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastEventLogDateColumn {
+                get {
+                    return this.columnLastEventLogDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermNameColumn {
+                get {
+                    return this.columnInCoTermName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IssueDateColumn {
+                get {
+                    return this.columnIssueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferFileNameColumn {
+                get {
+                    return this.columnOfferFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeNameColumn {
+                get {
+                    return this.columnEmployeeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryAddressNameColumn {
+                get {
+                    return this.columnDeliveryAddressName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerNameColumn {
+                get {
+                    return this.columnAgentPartnerName;
                 }
             }
             
@@ -2633,6 +2849,30 @@ namespace RalbeRio.Sales {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnExternalMaintained = base.Columns["ExternalMaintained"];
+                this.columnVersionDate = base.Columns["VersionDate"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPriceTypeName = base.Columns["PriceTypeName"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnName = base.Columns["Name"];
+                this.columnOpenTaskCnt = base.Columns["OpenTaskCnt"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnLastEventLogDate = base.Columns["LastEventLogDate"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnInCoTermName = base.Columns["InCoTermName"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnIssueDate = base.Columns["IssueDate"];
+                this.columnOfferFileName = base.Columns["OfferFileName"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnDeliveryAddressName = base.Columns["DeliveryAddressName"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnAgentPartnerName = base.Columns["AgentPartnerName"];
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnOfferFileId = base.Columns["OfferFileId"];
                 this.columnOfferVersionId = base.Columns["OfferVersionId"];
@@ -2647,6 +2887,54 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExternalMaintained);
+                this.columnVersionDate = new global::System.Data.DataColumn("VersionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersionDate);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnPriceTypeName = new global::System.Data.DataColumn("PriceTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeName);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOpenTaskCnt);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastEventLogDate);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnInCoTermName = new global::System.Data.DataColumn("InCoTermName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermName);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnIssueDate = new global::System.Data.DataColumn("IssueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIssueDate);
+                this.columnOfferFileName = new global::System.Data.DataColumn("OfferFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferFileName);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnDeliveryAddressName = new global::System.Data.DataColumn("DeliveryAddressName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryAddressName);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnAgentPartnerName = new global::System.Data.DataColumn("AgentPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerName);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
                 this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2734,6 +3022,606 @@ namespace RalbeRio.Sales {
             internal OfferRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOffer = ((OfferDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.InputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tableOffer.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tableOffer.InputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ExternalMaintained {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOffer.ExternalMaintainedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExternalMaintained\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.ExternalMaintainedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternalMaintainedNull() {
+                return this.IsNull(this.tableOffer.ExternalMaintainedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExternalMaintainedNull() {
+                this[this.tableOffer.ExternalMaintainedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VersionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOffer.VersionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VersionDate\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.VersionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVersionDateNull() {
+                return this.IsNull(this.tableOffer.VersionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVersionDateNull() {
+                this[this.tableOffer.VersionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tableOffer.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tableOffer.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOffer.TotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Total\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalNull() {
+                return this.IsNull(this.tableOffer.TotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalNull() {
+                this[this.tableOffer.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableOffer.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableOffer.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PriceTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.PriceTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.PriceTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeNameNull() {
+                return this.IsNull(this.tableOffer.PriceTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeNameNull() {
+                this[this.tableOffer.PriceTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.PaymentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.PaymentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentNameNull() {
+                return this.IsNull(this.tableOffer.PaymentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentNameNull() {
+                this[this.tableOffer.PaymentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOffer.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOffer.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OpenTaskCnt {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OpenTaskCntColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OpenTaskCnt\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OpenTaskCntColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOpenTaskCntNull() {
+                return this.IsNull(this.tableOffer.OpenTaskCntColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOpenTaskCntNull() {
+                this[this.tableOffer.OpenTaskCntColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOffer.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.TaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableOffer.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableOffer.TaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LastEventLogDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOffer.LastEventLogDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastEventLogDate\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.LastEventLogDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastEventLogDateNull() {
+                return this.IsNull(this.tableOffer.LastEventLogDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastEventLogDateNull() {
+                this[this.tableOffer.LastEventLogDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tableOffer.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tableOffer.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.InCoTermNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.InCoTermNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermNameNull() {
+                return this.IsNull(this.tableOffer.InCoTermNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermNameNull() {
+                this[this.tableOffer.InCoTermNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tableOffer.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tableOffer.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDocNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tableOffer.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tableOffer.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime IssueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOffer.IssueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IssueDate\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.IssueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIssueDateNull() {
+                return this.IsNull(this.tableOffer.IssueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIssueDateNull() {
+                this[this.tableOffer.IssueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OfferFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.OfferFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferFileName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OfferFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferFileNameNull() {
+                return this.IsNull(this.tableOffer.OfferFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferFileNameNull() {
+                this[this.tableOffer.OfferFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmployeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.EmployeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.EmployeeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeNameNull() {
+                return this.IsNull(this.tableOffer.EmployeeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeNameNull() {
+                this[this.tableOffer.EmployeeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryAddressName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.DeliveryAddressNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryAddressName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.DeliveryAddressNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryAddressNameNull() {
+                return this.IsNull(this.tableOffer.DeliveryAddressNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryAddressNameNull() {
+                this[this.tableOffer.DeliveryAddressNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableOffer.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableOffer.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.ContactColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableOffer.ContactColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableOffer.ContactColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOffer.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableOffer.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableOffer.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AgentPartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.AgentPartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerName\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.AgentPartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerNameNull() {
+                return this.IsNull(this.tableOffer.AgentPartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerNameNull() {
+                this[this.tableOffer.AgentPartnerNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11542,6 +12430,30 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "Offer";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("ExternalMaintained", "ExternalMaintained");
+            tableMapping.ColumnMappings.Add("VersionDate", "VersionDate");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PriceTypeName", "PriceTypeName");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OpenTaskCnt", "OpenTaskCnt");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("LastEventLogDate", "LastEventLogDate");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("InCoTermName", "InCoTermName");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("IssueDate", "IssueDate");
+            tableMapping.ColumnMappings.Add("OfferFileName", "OfferFileName");
+            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
+            tableMapping.ColumnMappings.Add("DeliveryAddressName", "DeliveryAddressName");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("AgentPartnerName", "AgentPartnerName");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("OfferFileId", "OfferFileId");
             tableMapping.ColumnMappings.Add("OfferVersionId", "OfferVersionId");
@@ -11561,7 +12473,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OfferDraftBrowser_Offer_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @OfferTypeDraft = @OfferTypeDraft, @ResponsiblePersonId = @ResponsiblePersonId, @TaxYearId = @TaxYearId, @OfferFileId = @OfferFileId, @PartnerName = @PartnerName, @AddresseeName = @AddresseeName, @ContactName = @ContactName, @AddressFormatted = @AddressFormatted, @AddressCountryId = @AddressCountryId, @AddressPostalCode = @AddressPostalCode, @FromDate = @FromDate, @DateRangeType = @DateRangeType, @ToDate = @ToDate, @ClientNoId = @ClientNoId, @PropertyValue = @PropertyValue, @onlyOpenTasks = @onlyOpenTasks, @lastEventDateBorder = @lastEventDateBorder, @lastEventDateRelation = @lastEventDateRelation";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AvatarId, o.Id, o.InputFormat, o.ExternalMaintained, v.VersionDate, tm.Name AS TransportModeName, g.Total, pr.Name AS ProjectName, pt.Name AS PriceTypeName, pay.Name AS PaymentName, cva.Name, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, g.Tax, le.LastEventLogDate, o.InCoTermSrc, ict.Name AS InCoTermName, o.InCoTermDst, o.InCoTermDocNr, v.IssueDate, f.Name AS OfferFileName, e.FullName AS EmployeeName, dva.Name AS DeliveryAddressName, g.CurrencyId, cva.Contact, g.Amount, ag.Name AS AgentPartnerName, o.LanguageId, o.OfferFileId, o.OfferVersionId, v.Version, o.VoucherNum, o.[timestamp] FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @OfferTypeDraft AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@AddressFormatted IS NULL OR ISNULL(cva.Address, N'') LIKE @AddressFormatted) AND (@AddressCountryId IS NULL OR cva.CountryId = CAST(@AddressCountryId AS nvarchar(10))) AND (@AddressPostalCode IS NULL OR cva.Zip = CAST(@AddressPostalCode AS nvarchar(20))) AND (@ClientNoId IS NULL OR EXISTS (SELECT 1 FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = cva.PartnerId AND pcn.ClientNoId = @ClientNoId)) ORDER BY o.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11587,7 +12499,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int OfferTypeDraft, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string AddressFormatted, global::System.Nullable<int> AddressCountryId, global::System.Nullable<int> AddressPostalCode, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> ClientNoId, string PropertyValue, bool onlyOpenTasks, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int lastEventDateRelation) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> PropertyId, int OfferTypeDraft, int ResponsiblePersonId, int TaxYearId, int OfferFileId, string PartnerName, string AddresseeName, string ContactName, string AddressFormatted, global::System.Nullable<int> AddressCountryId, global::System.Nullable<int> AddressPostalCode, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<int> DateRangeType, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<int> ClientNoId, string PropertyValue, global::System.Nullable<bool> onlyOpenTasks, global::System.Nullable<global::System.DateTime> lastEventDateBorder, int lastEventDateRelation) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             if ((PropertyId.HasValue == true)) {
@@ -11642,7 +12554,12 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DateRangeType));
+            if ((DateRangeType.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((int)(DateRangeType.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
             if ((ToDate.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToDate.Value));
             }
@@ -11661,7 +12578,12 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[16].Value = ((string)(PropertyValue));
             }
-            this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(onlyOpenTasks));
+            if ((onlyOpenTasks.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((bool)(onlyOpenTasks.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
             if ((lastEventDateBorder.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[18].Value = ((global::System.DateTime)(lastEventDateBorder.Value));
             }
@@ -11808,18 +12730,18 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [EventLogging], [Name] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND (@ContoUserId = 0 OR dbo.UserRightOnOfferFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDraftBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int Id) {
+        public virtual int Fill(OfferDraftBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

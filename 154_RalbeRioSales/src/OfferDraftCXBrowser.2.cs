@@ -15,6 +15,8 @@ using System.Xml.Serialization;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Offer;
 namespace RalbeRio.Sales
 {
     public partial class OfferDraftCXBrowser : Jalsanex.Base.CXBrowserBase
@@ -63,7 +65,7 @@ namespace RalbeRio.Sales
                 }
                 else if (!(this.offerFileFilterLookUpEdit.EditValue is Int32) && this.taxYearFilterLookUpEdit.EditValue is Int32)
                 { 
-                    using (SalesFileBrowser salesFileBrowser = new SalesFileBrowser())
+                    using (SalesFileBrowserCX salesFileBrowser = new SalesFileBrowserCX())
                     {
                         salesFileBrowser.TaxYearId = (Int32)this.taxYearFilterLookUpEdit.EditValue;
                         salesFileBrowser.TableTypeId = 232;
@@ -103,7 +105,9 @@ namespace RalbeRio.Sales
 
             OfferDialogHandler handler = new OfferDialogHandler();
             handler.FinalizeChecked = false;
-            result = handler.InvokeDialog(this, id, version, offerFileId, timestampValue);
+            handler.OfferFileId = offerFileId;
+            handler.Version = version;
+            result = handler.InvokeDialog(this, id, timestampValue);
 
             // After an insert the list is refilled without keeping focus. After an update the
             // edited row stays focused. After a copy the new offer gets the focus.

@@ -15,6 +15,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
+using RalbeRio.EventLog;
 namespace RalbeRio.Sales
 {
     public partial class OfferDraftCXBrowser : CXBrowserBase
@@ -396,11 +397,11 @@ namespace RalbeRio.Sales
         protected override void SafeLoad()
         {
             //load control data
-            dateRangeTypeLookUpEdit.Properties.DataSource = OfferDates.NamesBindingSource;
+            dateRangeTypeLookUpEdit.Properties.DataSource = OfferDates.Instance.NamesBindingSource();
             dateRangeTypeLookUpEdit.Properties.ValueMember = OfferDates.ValueMember;
             dateRangeTypeLookUpEdit.Properties.DisplayMember = OfferDates.DisplayMember;
 
-            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.NamesBindingSource;
+            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
             lastEventDateRelationLookUpEdit.Properties.ValueMember = LastEventLogDateRelationToFilter.ValueMember;
             lastEventDateRelationLookUpEdit.Properties.DisplayMember = LastEventLogDateRelationToFilter.DisplayMember;
 

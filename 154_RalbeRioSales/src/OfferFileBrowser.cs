@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Offer;
 namespace RalbeRio.Sales
 	{
 	/// <summary>
@@ -153,7 +154,7 @@ namespace RalbeRio.Sales
 						Refill();
 						// SetPrimaryKey uses the field directly, so the saved row is reselected as
 						// long as PrimaryId is not read in between.
-						PrimaryId = dlg.OfferId;
+						PrimaryId = dlg.OfferFileId;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
 						}

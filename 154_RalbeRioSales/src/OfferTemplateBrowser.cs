@@ -23,6 +23,7 @@ using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 
+using RalbeRio.Sales.UI.Offer;
 namespace RalbeRio.Sales
 {
     #region Class OfferTemplateBrowser - dokumentáció
@@ -164,7 +165,7 @@ namespace RalbeRio.Sales
                 // The cell value is cast directly, so the AvatarId cell must hold an int whenever
                 // a row is current.
                 int avatarId = (int)Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
-                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
@@ -591,7 +592,7 @@ namespace RalbeRio.Sales
                 res = dialog.ShowDialog(this, timestamp);
 
                 // Copied into the field so that Browser_RecOpenMultiCommand can see an Abort.
-                dialogResult = dialog.dialogResult;
+                dialogResult = dialog.DialogResult;
 
                 // The grid is refilled after every result except ErrorMessage.
                 if (res != RecResults.Aborted)

@@ -1482,7 +1482,7 @@ namespace RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT o.AvatarId, o.Id, o.LanguageId, o.OfferFileId, o.OfferVersionId, o.VoucherNum, o.[timestamp], tn.Name, tn.IsDefault FROM dbo.Offer o INNER JOIN dbo.OfferTemplateName tn ON tn.OfferId = o.Id INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId WHERE (o.TypeId = 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (tn.Name LIKE @NameFilter) ORDER BY tn.Name OFFSET @Skip ROWS FETCH NEXT @Take ROWS ONLY";
+            this._commandCollection[0].CommandText = "SELECT o.AvatarId, o.Id, o.LanguageId, o.OfferFileId, o.OfferVersionId, o.VoucherNum, o.[timestamp], tn.Name, tn.IsDefault FROM dbo.Offer o INNER JOIN dbo.OfferTemplateName tn ON tn.OfferId = o.Id INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId WHERE (o.TypeId = 0) AND (@ContoUserId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ContoUserId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (tn.Name LIKE @NameFilter) ORDER BY tn.Name OFFSET @Skip ROWS FETCH NEXT @Take ROWS ONLY";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Take", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Skip", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1644,18 +1644,18 @@ namespace RalbeRio.Sales.OfferTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [DefaultContractRelated], [DivisionId], [Id], [TaxYearId] FROM [OfferFile] WHERE [TaxYearId] = @TaxYearId AND (@ContoUserId = 0 OR dbo.UserRightOnOfferFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferTemplateBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int Id) {
+        public virtual int Fill(OfferTemplateBrowserDataSet.OfferFileDataTable dataTable, int TaxYearId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

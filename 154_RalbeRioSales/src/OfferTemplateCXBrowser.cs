@@ -17,6 +17,7 @@ using System.Data.SqlClient;
 using Jalsanex.Util;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Offer;
 namespace RalbeRio.Sales
 {
 	internal class OfferTemplateCXBrowser : Jalsanex.Base.CXBrowserBase
@@ -215,7 +216,7 @@ namespace RalbeRio.Sales
 				}
 
 				res = offerDialogHandler.ShowDialog(this, timestamp);
-				dialogResult = offerDialogHandler.dialogResult;
+				dialogResult = offerDialogHandler.DialogResult;
 				// The grid is reloaded only after a save; on Cancel the current rows and focus are
 				// kept.
 				if (res != RecResults.Cancelled)
@@ -298,7 +299,7 @@ namespace RalbeRio.Sales
 				}
 
 				res = offerDialogHandler.ShowDialog(this, timestamp);
-				dialogResult = offerDialogHandler.dialogResult;
+				dialogResult = offerDialogHandler.DialogResult;
 				if (res != RecResults.Cancelled)
 				{
 					browserGrid.SuspendLayout();

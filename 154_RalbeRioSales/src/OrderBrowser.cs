@@ -15,6 +15,11 @@ using RalbeRio.Partner;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Completion;
+using RalbeRio.Sales.UI.Order;
+using WelnoLix.UI.Prepayment;
+using WelnoLix.Prepayment;
 namespace RalbeRio.Sales
 {
     /// <summary>
@@ -124,7 +129,7 @@ namespace RalbeRio.Sales
                 // The data space name is the SalesFile table type number, a dot, then the current
                 // row's order file id. For file id 42 it ends in ".42". With no current row, or a
                 // non-int cell, only the type number and the trailing dot remain.
-                string ret = ((int)TableType.SalesFile).ToString() + ".";
+                string ret = ((int)TableType.OrderFile).ToString() + ".";
                 if (Browser.CurrentRow != null)
                 {
                     object cell = Browser.CurrentRow.Cells[orderFileIdColumn.Index].Value;
@@ -171,14 +176,14 @@ namespace RalbeRio.Sales
             dateRangeTypeCComboBox.DataSource = OrderDates.NamesBindingSource;
             dateRangeTypeCComboBox.ValueMember = OrderDates.ValueMember;
             dateRangeTypeCComboBox.DisplayMember = OrderDates.DisplayMember;
-            dateRangeTypeCComboBox.SelectedValue = (int)OrderDates.DateType.Order;
+            dateRangeTypeCComboBox.SelectedValue = (int)OrderDates.DateType.OrderDate;
 
-            statusIdCComboBox.DataSource = OrderStatus.NamesBindingSource;
+            statusIdCComboBox.DataSource = OrderStatus.Instance.NamesBindingSource();
             statusIdCComboBox.ValueMember = OrderStatus.ValueMember;
             statusIdCComboBox.DisplayMember = OrderStatus.DisplayMember;
             statusIdCComboBox.SelectedIndex = -1;
 
-            statusIdColumn.DataSource = OrderStatus.NamesBindingSource;
+            statusIdColumn.DataSource = OrderStatus.Instance.NamesBindingSource();
             statusIdColumn.ValueMember = OrderStatus.ValueMember;
             statusIdColumn.DisplayMember = OrderStatus.DisplayMember;
 
@@ -414,15 +419,15 @@ namespace RalbeRio.Sales
             string RecInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(RecInfo))
             {
-                using (var OrderCancellationStateSelectorForm = new OrderCancellationStateSelectorForm())
+                using (var cancellationStateSelectorForm = new OrderCancellationStateSelectorForm())
                 {
-                    OrderCancellationStateSelectorForm.ShowDialog();
+                    cancellationStateSelectorForm.ShowDialog();
 
-                    if (OrderCancellationStateSelectorForm.DialogResult == DialogResult.OK)
+                    if (cancellationStateSelectorForm.DialogResult == DialogResult.OK)
                     {
-                        if (OrderCancellationStateSelectorForm.SelectedCancellationState != OrderCancellationState.HasNoCancellation)
+                        if (cancellationStateSelectorForm.SelectedCancellationState != OrderCancellationState.Value.Valid)
                         {
-                            var selectedCancellationState = (int)OrderCancellationStateSelectorForm.SelectedCancellationState;
+                            var selectedCancellationState = (int)cancellationStateSelectorForm.SelectedCancellationState;
 
                             RecResults RecResult = RecResults.Aborted;
 
@@ -495,20 +500,20 @@ namespace RalbeRio.Sales
                                             // below. The exception is plain Exception, so it ends
                                             // up in the error box further out, not the
                                             // SqlException warning.
-                                            if ((int)sqlDataReader["TypeId"] != (int)OrderType.Order)
+                                            if ((int)sqlDataReader["TypeId"] != (int)OrderType.Value.Finalized)
                                             {
                                                 sqlDataReader.Close();
                                                 throw new Exception(LocalText.VoucherDeleteNotAllowed);
                                             }
 
-                                            if ((int)sqlDataReader["StatusId"] != (int)OrderStatus.Uncompleted)
+                                            if ((int)sqlDataReader["StatusId"] != (int)OrderStatus.Value.Uncompleted)
                                             {
                                                 sqlDataReader.Close();
                                                 throw new Exception(LocalText.OrderDeletionError_CompletionFound);
                                             }
 
 
-                                            if ((int)sqlDataReader["CancellationState"] != (int)OrderCancellationState.HasNoCancellation)
+                                            if ((int)sqlDataReader["CancellationState"] != (int)OrderCancellationState.Value.Valid)
                                             {
                                                 sqlDataReader.Close();
                                                 throw new Exception(LocalText.OrderDeletionError_AlreadyCancelled);
@@ -626,10 +631,10 @@ namespace RalbeRio.Sales
 
             if ((orderFileFilterComboBox.SelectedValue == null) && (taxYearFilterComboBox.SelectedValue != null))
             {
-                using (SalesFileBrowser SalesFileSelector = new SalesFileBrowser())
+                using (SalesFileBrowserCX SalesFileSelector = new SalesFileBrowserCX())
                 {
                     SalesFileSelector.TaxYearId = (int)taxYearFilterComboBox.SelectedValue;
-                    SalesFileSelector.TableTypeId = (int)TableType.SalesFile;
+                    SalesFileSelector.TableTypeId = (int)TableType.OrderFile;
 
                     if (SalesFileSelector.SafeShowDialog() == DialogResult.OK)
                         orderFileFilterComboBox.SelectedValue = SalesFileSelector.SalesFileId;
@@ -686,7 +691,7 @@ namespace RalbeRio.Sales
                 RecResult = orderDialogHandler.ShowDialog(this, timestamp);
                 // dialogResult is copied here so Browser_RecOpenMultiCommand can stop its loop on
                 // Abort.
-                dialogResult = orderDialogHandler.dialogResult;
+                dialogResult = orderDialogHandler.DialogResult;
                 if (RecResult != RecResults.Aborted &&
                   RecResult != RecResults.Cancelled &&
                   RecResult != RecResults.Initial)
@@ -822,7 +827,7 @@ namespace RalbeRio.Sales
             if ((Browser.CurrentRow != null)
             && (Browser.CurrentRow.Cells[statusIdColumn.Index].Value is int))
             {
-                ret = ((int)(Browser.CurrentRow.Cells[statusIdColumn.Index].Value) == (int)OrderStatus.Completed);
+                ret = ((int)(Browser.CurrentRow.Cells[statusIdColumn.Index].Value) == (int)OrderStatus.Value.Completed);
 
             }
             return ret;
@@ -834,7 +839,7 @@ namespace RalbeRio.Sales
             if ((Browser.CurrentRow != null)
             && (Browser.CurrentRow.Cells[statusIdColumn.Index].Value is int))
             {
-                ret = ((int)(Browser.CurrentRow.Cells[statusIdColumn.Index].Value) == (int)OrderStatus.Uncompleted);
+                ret = ((int)(Browser.CurrentRow.Cells[statusIdColumn.Index].Value) == (int)OrderStatus.Value.Uncompleted);
 
             }
             return ret;
@@ -847,7 +852,7 @@ namespace RalbeRio.Sales
             && (Browser.CurrentRow.Cells[statusIdColumn.Index].Value is int))
             {
                 // Any cancellation state other than HasNoCancellation counts as cancelled.
-                ret = ((int)(Browser.CurrentRow.Cells[cancellationStateColumn.Index].Value) != (int)OrderCancellationState.HasNoCancellation);
+                ret = ((int)(Browser.CurrentRow.Cells[cancellationStateColumn.Index].Value) != (int)OrderCancellationState.Value.Valid);
             }
             return ret;
         }
@@ -900,7 +905,7 @@ namespace RalbeRio.Sales
 			    {
 				    // Only a file whose completion generation mode is Manual blocks completion
 				    // from here.
-				    completionDialogMode = (orderFileRow.CompletionGenerationMode != (int)VoucherGenerationMode.Manual);
+				    completionDialogMode = (orderFileRow.CompletionGenerationMode != (int)OrderCompletionGenerationMode.Value.None);
 			    }
 			    orderFileRow = null;
 		    }

@@ -8,6 +8,10 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
+using RalbeRio.Sales.UI.Completion;
+using RalbeRio.Sales.UI.Order;
+using WelnoLix.UI.Prepayment;
+using WelnoLix.Prepayment;
 namespace RalbeRio.Sales
 {
     public partial class OrderCXBrowser : Jalsanex.Base.CXBrowserBase
@@ -121,7 +125,7 @@ namespace RalbeRio.Sales
         {
             // The paid filter only applies to orders that need a prepayment, so it is enabled only
             // while the needed filter is Yes.
-            prepaymentPaidRadioGroup.Enabled = (int)prepaymentNeededRadioGroup.EditValue == (int)Common.PrepaymentNeeded.Yes;
+            prepaymentPaidRadioGroup.Enabled = (int)prepaymentNeededRadioGroup.EditValue == 3; // 3: a prepayment is requested and its certificate recorded, the item the paid filter applies under
         }
 
         /// <summary>
@@ -277,17 +281,17 @@ namespace RalbeRio.Sales
 
         private bool OrderIsCompleted()
         {
-            return StatusId == (int)Common.OrderStatus.Completed;
+            return StatusId == (int)OrderStatus.Value.Completed;
         }
 
         private bool OrderIsUnCompleted()
         {
-            return StatusId == (int)Common.OrderStatus.UnCompleted;
+            return StatusId == (int)OrderStatus.Value.Uncompleted;
         }
 
         private bool OrderIsCancelled()
         {
-            return CancellationState != (int)Common.OrderCancellationState.NotCancelled;
+            return CancellationState != (int)OrderCancellationState.Value.Valid;
         }
 
         /// <summary>
@@ -522,7 +526,7 @@ namespace RalbeRio.Sales
                     var r = orderBrowserDataSet.OrderFile.FindById(OrderFileId);
                     if (r != null)
                     {
-                        pass = r.CompletionGenerationMode != (int)Common.CompletionGenerationMode.None;
+                        pass = r.CompletionGenerationMode != (int)OrderCompletionGenerationMode.Value.None;
                         r = null;
                     }
                 }

@@ -14,6 +14,8 @@ using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales
 {
     /// <summary>
@@ -138,7 +140,7 @@ namespace RalbeRio.Sales
             if (Browser.CurrentRow != null)
             {
                 int AvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+                Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
             }
         }
 
@@ -306,14 +308,14 @@ namespace RalbeRio.Sales
         private void Browser_SaveCommand(object sender, EventArgs e)
         {
             // A null id means no document is attached to the current row's avatar.
-            int? ClickedFileStoreId = Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+            int? ClickedFileStoreId = Data.UI.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
             if (ClickedFileStoreId == null)
             {
                 CMessageBox.Warning(LocalText.VoucherNotFound);
             }
             else
             {
-                Data.FileStoreUtils.Save(this, (int)ClickedFileStoreId, Connection);
+                Data.UI.FileStoreUtils.Save(this, (int)ClickedFileStoreId, Connection);
             }
         }
 
@@ -322,14 +324,14 @@ namespace RalbeRio.Sales
         /// </summary>
         private void Browser_ViewCommand(object sender, EventArgs e)
         {
-            int? ClickedFileStoreId = Data.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
+            int? ClickedFileStoreId = Data.UI.FileStoreUtils.GetDefaultFileStoreId(AvatarId, Connection);
             if (ClickedFileStoreId == null)
             {
                 CMessageBox.Warning(LocalText.VoucherNotFound);
             }
             else
             {
-                Data.FileStoreUtils.View(this, (int)ClickedFileStoreId, Connection);
+                Data.UI.FileStoreUtils.View(this, (int)ClickedFileStoreId, Connection);
             }
         }
 
@@ -438,7 +440,7 @@ namespace RalbeRio.Sales
 
                             // Only drafts may be deleted. The exception rolls back the transaction
                             // and reaches the outer handler, which shows it as a save error.
-                            if ((int)Reader["TypeId"] != (int)Data.OrderType.Draft)
+                            if ((int)Reader["TypeId"] != (int)OrderType.Value.Draft)
                             {
                                 Reader.Close();
                                 throw new Exception(LocalText.VoucherDeleteNotAllowed);
@@ -448,7 +450,7 @@ namespace RalbeRio.Sales
                         Reader.Close();
 
                         int I = -1;
-                        OrderDraftBrowserDataSet.OrderRow OrderRow = orderDraftBrowserDataSet.Order.FindById(OrderId);
+                        OrderBrowserDataSet.OrderRow OrderRow = orderDraftBrowserDataSet.Order.FindById(OrderId);
                         if (OrderRow != null)
                         {
                             I = orderDraftBrowserDataSet.Order.Rows.IndexOf(OrderRow);
@@ -539,7 +541,7 @@ namespace RalbeRio.Sales
             // returns false, which also ends a multi-insert loop.
             if (orderFileFilterComboBox.SelectedValue == null && taxYearFilterComboBox.SelectedValue != null)
             {
-                using (SalesFileBrowser dlg = new SalesFileBrowser())
+                using (SalesFileBrowserCX dlg = new SalesFileBrowserCX())
                 {
                     dlg.TaxYearId = (int)taxYearFilterComboBox.SelectedValue;
                     dlg.TableTypeId = (int)RalbeRio.Data.TableType.Order;
@@ -597,7 +599,7 @@ namespace RalbeRio.Sales
             // Abort.
             if (ActualOrderId > 0)
             {
-                OrderDraftBrowserDataSet.OrderRow OrderRow = orderDraftBrowserDataSet.Order.FindById(ActualOrderId);
+                OrderBrowserDataSet.OrderRow OrderRow = orderDraftBrowserDataSet.Order.FindById(ActualOrderId);
                 if (OrderRow != null)
                 {
                     // The loaded row's timestamp is passed to the dialog. If the row is not in the
@@ -605,7 +607,7 @@ namespace RalbeRio.Sales
                     SourceTimestamp = new SqlBinary(OrderRow.timestamp);
                 }
                 RecResult = dlg.ShowDialog(this, SourceTimestamp);
-                dialogResult = dlg.dialogResult;
+                dialogResult = dlg.DialogResult;
                 // The grid is refilled only when the dialog did not end with Abort.
                 if (RecResult != RecResults.Aborted)
                 {
@@ -636,7 +638,7 @@ namespace RalbeRio.Sales
             try
             {
                 // Only orders in draft state are listed.
-                int OrderDraftStateId = (int)Data.OrderState.Draft;
+                int OrderDraftStateId = (int)OrderType.Value.Draft;
                 int TargetOrderFileId = 0;
                 int TargetTaxYearId = 0;
 
@@ -708,7 +710,7 @@ namespace RalbeRio.Sales
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.orderBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDraftBrowserDataSet = new RalbeRio.Sales.OrderDraftBrowserDataSet();
+            this.orderDraftBrowserDataSet = new RalbeRio.Sales.OrderBrowserDataSet();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.contactFilterTextEdit = new Jalsanex.Custom.TextEdit();
             this.contactFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -721,9 +723,9 @@ namespace RalbeRio.Sales
             this.cLabel2 = new Jalsanex.Custom.CLabel();
             this.partnerNameFilterTextEdit = new Jalsanex.Custom.TextEdit();
             this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
-            this.taxYearTableAdapter = new RalbeRio.Sales.OrderDraftBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.orderFileTableAdapter = new RalbeRio.Sales.OrderDraftBrowserDataSetTableAdapters.OrderFileTableAdapter();
-            this.orderTableAdapter = new RalbeRio.Sales.OrderDraftBrowserDataSetTableAdapters.OrderTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Sales.OrderBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.orderFileTableAdapter = new RalbeRio.Sales.OrderBrowserDataSetTableAdapters.OrderFileTableAdapter();
+            this.orderTableAdapter = new RalbeRio.Sales.OrderBrowserDataSetTableAdapters.OrderTableAdapter();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
             this.addresseeNameFilterTextEdit = new Jalsanex.Custom.TextEdit();
             this.addresseeNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -1116,13 +1118,13 @@ namespace RalbeRio.Sales
         private CLabel cLabel2;
         private TextEdit partnerNameFilterTextEdit;
         private FComboBox partnerNameFilterTypeCombo;
-        private OrderDraftBrowserDataSet orderDraftBrowserDataSet;
+        private OrderBrowserDataSet orderDraftBrowserDataSet;
         private BindingSource taxYearBindingSource;
-        private OrderDraftBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private OrderBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource orderFileBindingSource;
-        private OrderDraftBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
+        private OrderBrowserDataSetTableAdapters.OrderFileTableAdapter orderFileTableAdapter;
         private BindingSource orderBindingSource;
-        private OrderDraftBrowserDataSetTableAdapters.OrderTableAdapter orderTableAdapter;
+        private OrderBrowserDataSetTableAdapters.OrderTableAdapter orderTableAdapter;
         private CLabel cLabel3;
         private TextEdit addresseeNameFilterTextEdit;
         private FComboBox addresseeNameFilterTypeCombo;

@@ -30,6 +30,8 @@ using RalbeRio.Link;
 using Jalsanex.Custom;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales
 {
     public partial class OrderDraftCXBrowser : CXBrowserBase
@@ -56,7 +58,7 @@ namespace RalbeRio.Sales
                     orderFileId = (int)orderFileFilterLookUpEdit.EditValue;
                 else if (!(orderFileFilterLookUpEdit.EditValue is int) && taxYearFilterLookUpEdit.EditValue is int)
                 {
-                    using (SalesFileBrowser SB = new SalesFileBrowser())
+                    using (SalesFileBrowserCX SB = new SalesFileBrowserCX())
                     {
                         SB.TaxYearId = (int)taxYearFilterLookUpEdit.EditValue;
                         SB.TableTypeId = 238;

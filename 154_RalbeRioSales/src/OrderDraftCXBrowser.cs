@@ -1,3 +1,4 @@
+using RalbeRio.EventLog;
 namespace RalbeRio.Sales
 {
 	using DevExpress.XtraEditors.Controls;
@@ -371,7 +372,7 @@ namespace RalbeRio.Sales
             dateRangeTypeLookUpEdit.Properties.ValueMember = OrderDates.ValueMember;
             dateRangeTypeLookUpEdit.Properties.DisplayMember = OrderDates.DisplayMember;
 
-            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.NamesBindingSource;
+            lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
             lastEventDateRelationLookUpEdit.Properties.ValueMember = LastEventLogDateRelationToFilter.ValueMember;
             lastEventDateRelationLookUpEdit.Properties.DisplayMember = LastEventLogDateRelationToFilter.DisplayMember;
 

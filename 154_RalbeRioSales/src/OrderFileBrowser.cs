@@ -13,6 +13,7 @@ using RalbeRio.Plugin;
 using RalbeRio.Firm;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales {
 	partial class OrderFileBrowser : XBrowserBase {
 		#region Private fields...
@@ -76,7 +77,7 @@ namespace RalbeRio.Sales {
 			}
 
 			RecResults result = RecResults.Cancelled;
-			using (var voucherDialog = new RalbeRio.Sales.OrderFileDialog(APrimaryId)){
+			using (var voucherDialog = new RalbeRio.Sales.UI.Order.OrderFileDialog(APrimaryId)){
 
 				//Set input values
 				if (APrimaryId <= 0 && TaxYearFilterCombo.SelectedValue != null)

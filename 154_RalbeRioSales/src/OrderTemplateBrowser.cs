@@ -14,6 +14,7 @@ using Jalsanex.Util;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales {
     internal partial class OrderTemplateBrowser : XBrowserBase {
         /// <summary>
@@ -596,7 +597,7 @@ namespace RalbeRio.Sales {
 
                 result = handler.ShowDialog(this, timestamp);
                 // Browser_RecOpenMultiCommand reads this value to decide whether to continue.
-                dialogResult = handler.dialogResult;
+                dialogResult = handler.DialogResult;
 
                 // Only an Error result skips reloading the list.
                 if (result != RecResults.Aborted) {

@@ -1715,11 +1715,11 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopRecord) o.[AvatarId], o.[CurrencyId], o.[Id], o.[LanguageId], o.[OrderDate], o.[OrderFileId], o.[OrdinalNumber], o.[StatusId], o.[Total], o.[TypeId], o.[VoucherNum], o.[timestamp] FROM [Order] o INNER JOIN [OrderFile] f ON f.[Id] = o.[OrderFileId] LEFT OUTER JOIN [OrderTemplateName] tn ON tn.[OrderId] = o.[Id] AND tn.[IsDefault] = 1 WHERE o.[TypeId] = 0 AND f.[TaxYearId] = @TaxYearId AND (@OrderFileId = 0 OR o.[OrderFileId] = @OrderFileId) AND ISNULL(tn.[Name], N'') LIKE ISNULL(@NameFilter, N'%') ORDER BY o.[Id] DESC";
+            this._commandCollection[0].CommandText = "SELECT o.[AvatarId], o.[CurrencyId], o.[Id], o.[LanguageId], o.[OrderDate], o.[OrderFileId], o.[OrdinalNumber], o.[StatusId], o.[Total], o.[TypeId], o.[VoucherNum], o.[timestamp] FROM [Order] o INNER JOIN [OrderFile] f ON f.[Id] = o.[OrderFileId] LEFT OUTER JOIN [OrderTemplateName] tn ON tn.[OrderId] = o.[Id] AND tn.[IsDefault] = 1 WHERE o.[TypeId] = 0 AND (@ContoUserId = 0 OR dbo.UserRightOnOrderFile(o.[OrderFileId], @ContoUserId) > 0) AND f.[TaxYearId] = @TaxYearId AND (@OrderFileId = 0 OR o.[OrderFileId] = @OrderFileId) AND ISNULL(tn.[Name], N'') LIKE ISNULL(@NameFilter, N'%') ORDER BY o.[Id] DESC OFFSET @Skip ROWS FETCH NEXT @TopRecord ROWS ONLY";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopRecord", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StorageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Skip", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1727,11 +1727,11 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderTemplateBrowserDataSet.OrderDataTable dataTable, int TopRecord, int StorageId, int Id, int TaxYearId, int OrderFileId, string NameFilter) {
+        public virtual int Fill(OrderTemplateBrowserDataSet.OrderDataTable dataTable, int TopRecord, int Skip, int ContoUserId, int TaxYearId, int OrderFileId, string NameFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopRecord));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(StorageId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Skip));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ContoUserId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(OrderFileId));
             if ((NameFilter == null)) {
@@ -1880,18 +1880,18 @@ namespace RalbeRio.Sales.OrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearId] = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign] FROM [OrderFile] WHERE [TaxYearId] = @TaxYearId AND (@ContoUserId = 0 OR dbo.UserRightOnOrderFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderTemplateBrowserDataSet.OrderFileDataTable dataTable, int TaxYearId, int Id) {
+        public virtual int Fill(OrderTemplateBrowserDataSet.OrderFileDataTable dataTable, int TaxYearId, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -16,6 +16,7 @@ using RalbeRio.Sales;
 using Jalsanex.Base;
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
+using RalbeRio.Sales.UI.Order;
 namespace RalbeRio.Sales
 {
     /// <summary>
@@ -197,7 +198,7 @@ namespace RalbeRio.Sales
                 }
 
                 result = dialog.ShowDialog(this, timestamp);
-                dialogResult = dialog.dialogResult;
+                dialogResult = dialog.DialogResult;
 
                 // A result of 0 leaves the grid as it is. Any other result reloads it before the
                 // switch below handles refocusing.
@@ -282,7 +283,7 @@ namespace RalbeRio.Sales
                 }
 
                 result = dialog.ShowDialog(this, timestamp);
-                dialogResult = dialog.dialogResult;
+                dialogResult = dialog.DialogResult;
 
                 if (result != 0)
                 {

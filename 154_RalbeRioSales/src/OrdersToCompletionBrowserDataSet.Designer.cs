@@ -2255,17 +2255,17 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault] FROM [OrderFile] WHERE (@DivisionIdFilter = 0 OR [DivisionId] = @DivisionIdFilter)";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault] FROM [OrderFile] WHERE (@DivisionIdFilter = 0 OR [DivisionId] = @DivisionIdFilter) AND (@ContoUserId = 0 OR dbo.UserRightOnOrderFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable, int Id, int DivisionIdFilter) {
+        public virtual int Fill(OrdersToCompletionBrowserDataSet.OrderFileDataTable dataTable, int ContoUserId, int DivisionIdFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContoUserId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(DivisionIdFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -28,5 +28,11 @@ namespace RalbeRio.Plugin
             }
         }
         private List<int> mProcessedCompletions;
+
+        /// <summary>
+        /// Packs (or unpacks, by ProcessDirection) the given completions; true when any was processed, hasErrors when
+        /// one failed. The completion browser's packing menu runs it for its current completion.
+        /// </summary>
+        public abstract bool Process(System.Windows.Forms.IWin32Window owner, List<int> completionIds, out bool hasErrors);
     }
 }

@@ -2622,6 +2622,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnFromAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -2656,6 +2658,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromAvatarIdColumn {
+                get {
+                    return this.columnFromAvatarId;
                 }
             }
             
@@ -2718,12 +2727,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnFromAvatarId = base.Columns["FromAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4395,6 +4407,31 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FromAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.FromAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromAvatarId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelation.FromAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromAvatarIdNull() {
+                this[this.tableAvatarRelation.FromAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableAvatarRelation.IdColumn]));
@@ -5427,7 +5464,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.WorksheetFile WHERE (@CurrentTaxYearId = 0 OR TaxYearId = @CurrentTaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.WorksheetFile WHERE (@CurrentTaxYearId = 0 OR TaxYearId = @CurrentTaxYearId) AND (@ContoUser = 0 OR dbo.UserRightOnWorksheetFile(Id, @ContoUser) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6663,15 +6700,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFileAccount";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetFileAccount WHERE WorksheetFileId = @WorksheetFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable, decimal SelectedValue) {
+        public virtual int Fill(ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6680,9 +6717,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable GetDataBySelectedValue(decimal SelectedValue) {
+        public virtual ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable dataTable = new ComplexWorksheetBrowserDataSet.WorksheetFileAccountDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -7110,6 +7147,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelation";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7123,15 +7161,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarRelation";
+            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId FROM dbo.AvatarRelation WHERE ToAvatarId = @ToAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetBrowserDataSet.AvatarRelationDataTable dataTable, int Index) {
+        public virtual int Fill(ComplexWorksheetBrowserDataSet.AvatarRelationDataTable dataTable, int ToAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ToAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7140,9 +7178,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetBrowserDataSet.AvatarRelationDataTable GetDataByIndex(int Index) {
+        public virtual ComplexWorksheetBrowserDataSet.AvatarRelationDataTable GetDataByToAvatarId(int ToAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ToAvatarId));
             ComplexWorksheetBrowserDataSet.AvatarRelationDataTable dataTable = new ComplexWorksheetBrowserDataSet.AvatarRelationDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -7301,15 +7339,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId, ToFileStoreId, IsDefault, IsGenerated FROM dbo.Attachment";
+            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId, ToFileStoreId, IsDefault, IsGenerated FROM dbo.Attachment WHERE FromAvatarId = @FromAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetBrowserDataSet.AttachmentDataTable dataTable, int Index) {
+        public virtual int Fill(ComplexWorksheetBrowserDataSet.AttachmentDataTable dataTable, int FromAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7318,9 +7356,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetBrowserDataSet.AttachmentDataTable GetDataByIndex(int Index) {
+        public virtual ComplexWorksheetBrowserDataSet.AttachmentDataTable GetDataByFromAvatarId(int FromAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
             ComplexWorksheetBrowserDataSet.AttachmentDataTable dataTable = new ComplexWorksheetBrowserDataSet.AttachmentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -7629,21 +7667,21 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, BankAccountId, InvoiceFileId FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId)";
+            this._commandCollection[0].CommandText = "SELECT Id, BankAccountId, InvoiceFileId FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId) AND CurrencyId = @CurrencyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable, int InvoiceFileId, string HUF) {
+        public virtual int Fill(ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable, int InvoiceFileId, string CurrencyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            if ((HUF == null)) {
-                throw new global::System.ArgumentNullException("HUF");
+            if ((CurrencyId == null)) {
+                throw new global::System.ArgumentNullException("CurrencyId");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(CurrencyId));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -7653,14 +7691,14 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetDataByInvoiceFileIdHUF(int InvoiceFileId, string HUF) {
+        public virtual ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable GetDataByInvoiceFileIdCurrencyId(int InvoiceFileId, string CurrencyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(InvoiceFileId));
-            if ((HUF == null)) {
-                throw new global::System.ArgumentNullException("HUF");
+            if ((CurrencyId == null)) {
+                throw new global::System.ArgumentNullException("CurrencyId");
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(CurrencyId));
             }
             ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable dataTable = new ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyDataTable();
             this.Adapter.Fill(dataTable);

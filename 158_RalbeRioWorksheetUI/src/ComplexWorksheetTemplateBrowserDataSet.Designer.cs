@@ -1412,15 +1412,15 @@ namespace RalbeRio.Worksheet.ComplexWorksheetTemplateBrowserDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetFile WHERE TaxYearId = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable dataTable, decimal SelectedValue) {
+        public virtual int Fill(ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1429,9 +1429,9 @@ namespace RalbeRio.Worksheet.ComplexWorksheetTemplateBrowserDataSetTableAdapters
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable GetDataBySelectedValue(decimal SelectedValue) {
+        public virtual ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable GetDataByTaxYearId(int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable dataTable = new ComplexWorksheetTemplateBrowserDataSet.WorksheetFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

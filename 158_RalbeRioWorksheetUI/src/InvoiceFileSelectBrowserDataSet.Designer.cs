@@ -1096,17 +1096,17 @@ namespace RalbeRio.Worksheet.InvoiceFileSelectBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromFileId, FromName, TaxYearId, TaxYearName, ToFileId, ToName, ToTaxYearId, TaxYearToName FROM dbo.AvatarRelationToAvatar";
+            this._commandCollection[0].CommandText = "SELECT r.Id, ff.Id AS FromFileId, ff.Name AS FromName, ff.TaxYearId, fty.Name AS TaxYearName, tf.Id AS ToFileId, tf.Name AS ToName, tf.TaxYearId AS ToTaxYearId, tty.Name AS TaxYearToName FROM dbo.AvatarRelation r INNER JOIN dbo.InvoiceFile ff ON ff.AvatarId = r.FromAvatarId INNER JOIN dbo.InvoiceFile tf ON tf.AvatarId = r.ToAvatarId LEFT OUTER JOIN dbo.TaxYear fty ON fty.Id = ff.TaxYearId LEFT OUTER JOIN dbo.TaxYear tty ON tty.Id = tf.TaxYearId WHERE r.TypeId = @TypeId AND (ff.Id = @InvoiceFileId OR tf.Id = @InvoiceFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable dataTable, int Param, int AFileId) {
+        public virtual int Fill(InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable dataTable, int TypeId, int InvoiceFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AFileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TypeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(InvoiceFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1115,10 +1115,10 @@ namespace RalbeRio.Worksheet.InvoiceFileSelectBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable GetDataByParamAFileId(int Param, int AFileId) {
+        public virtual InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable GetDataByTypeIdInvoiceFileId(int TypeId, int InvoiceFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AFileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TypeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(InvoiceFileId));
             InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable dataTable = new InvoiceFileSelectBrowserDataSet.AvatarRelationToAvatarDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

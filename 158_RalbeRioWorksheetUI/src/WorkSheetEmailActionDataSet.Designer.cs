@@ -1703,15 +1703,15 @@ namespace RalbeRio.Worksheet.WorkSheetEmailActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EmailTemplate";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EmailTemplate WHERE TypeId = @TypeId ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorkSheetEmailActionDataSet.EmailTemplateDataTable dataTable, int Param) {
+        public virtual int Fill(WorkSheetEmailActionDataSet.EmailTemplateDataTable dataTable, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1720,9 +1720,9 @@ namespace RalbeRio.Worksheet.WorkSheetEmailActionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorkSheetEmailActionDataSet.EmailTemplateDataTable GetDataByParam(int Param) {
+        public virtual WorkSheetEmailActionDataSet.EmailTemplateDataTable GetDataByTypeId(int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TypeId));
             WorkSheetEmailActionDataSet.EmailTemplateDataTable dataTable = new WorkSheetEmailActionDataSet.EmailTemplateDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

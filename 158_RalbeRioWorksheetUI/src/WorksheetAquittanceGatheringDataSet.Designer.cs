@@ -2241,9 +2241,9 @@ namespace RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefTaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.WorksheetFile WHERE (@Id = 0 OR Id = @Id)";
+            this._commandCollection[1].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND (@ContoUser = 0 OR dbo.UserRightOnWorksheetFile(Id, @ContoUser) > 0)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
@@ -2268,9 +2268,9 @@ namespace RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable dataTable, int Id, int ContoUser) {
+        public virtual int Fill(WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable dataTable, int TaxYearId, int ContoUser) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -2280,9 +2280,9 @@ namespace RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable GetDataByIdContoUser(int Id, int ContoUser) {
+        public virtual WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable GetDataByTaxYearIdContoUser(int TaxYearId, int ContoUser) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ContoUser));
             WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable dataTable = new WorksheetAquittanceGatheringDataSet.WorksheetFileDataTable();
             this.Adapter.Fill(dataTable);
@@ -2760,15 +2760,15 @@ namespace RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, InvoiceVoucherNum FROM dbo.Worksheet";
+            this._commandCollection[0].CommandText = "SELECT Id, InvoiceVoucherNum FROM dbo.Worksheet WHERE WorksheetFileId = @WorksheetFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetAquittanceGatheringDataSet.WorksheetDataTable dataTable, decimal SelectedValue) {
+        public virtual int Fill(WorksheetAquittanceGatheringDataSet.WorksheetDataTable dataTable, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2777,9 +2777,9 @@ namespace RalbeRio.Worksheet.WorksheetAquittanceGatheringDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetAquittanceGatheringDataSet.WorksheetDataTable GetDataBySelectedValue(decimal SelectedValue) {
+        public virtual WorksheetAquittanceGatheringDataSet.WorksheetDataTable GetDataByWorksheetFileId(int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
             WorksheetAquittanceGatheringDataSet.WorksheetDataTable dataTable = new WorksheetAquittanceGatheringDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

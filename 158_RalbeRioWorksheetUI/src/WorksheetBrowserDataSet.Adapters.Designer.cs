@@ -152,15 +152,15 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId, ToFileStoreId, IsDefault, IsGenerated FROM dbo.Attachment";
+            this._commandCollection[0].CommandText = "SELECT Id, FromAvatarId, ToFileStoreId, IsDefault, IsGenerated FROM dbo.Attachment WHERE FromAvatarId = @FromAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetBrowserDataSet.AttachmentDataTable dataTable, int Index) {
+        public virtual int Fill(WorksheetBrowserDataSet.AttachmentDataTable dataTable, int FromAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -169,9 +169,9 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetBrowserDataSet.AttachmentDataTable GetDataByIndex(int Index) {
+        public virtual WorksheetBrowserDataSet.AttachmentDataTable GetDataByFromAvatarId(int FromAvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Index));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FromAvatarId));
             WorksheetBrowserDataSet.AttachmentDataTable dataTable = new WorksheetBrowserDataSet.AttachmentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -93,6 +93,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnPurchaseDate;
@@ -145,6 +147,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
                 }
             }
             
@@ -279,6 +288,7 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columntimestamp = base.Columns["timestamp"];
                 this.columnName = base.Columns["Name"];
                 this.columnPurchaseDate = base.Columns["PurchaseDate"];
                 this.columnSaleDate = base.Columns["SaleDate"];
@@ -294,6 +304,8 @@ namespace RalbeRio.Worksheet {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
                 this.columnPurchaseDate = new global::System.Data.DataColumn("PurchaseDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
@@ -596,6 +608,31 @@ namespace RalbeRio.Worksheet {
             internal WorksheetPartnerProductRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableWorksheetPartnerProduct = ((WorksheetPartnerProductDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableWorksheetPartnerProduct.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'WorksheetPartnerProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetPartnerProduct.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableWorksheetPartnerProduct.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableWorksheetPartnerProduct.timestampColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1113,6 +1150,7 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetPartnerProduct";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PurchaseDate", "PurchaseDate");
             tableMapping.ColumnMappings.Add("SaleDate", "SaleDate");
@@ -1164,63 +1202,18 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, PurchaseDate, SaleDate, Identifier, PartnerId, DepartmentId, Note, ProductId, MileageMeasureSign FROM dbo.WorksheetPartnerProduct WHERE ISNULL(Identifier, '') LIKE @IdentifierFilter AND ISNULL(Note, '') LIKE @NoteFilter AND ISNULL(PartnerId, '') LIKE @PartnerIdFilter AND ISNULL(DepartmentId, '') LIKE @DepartmentIdFilter";
+            this._commandCollection[0].CommandText = "SELECT Id, [timestamp], Name, PurchaseDate, SaleDate, Identifier, PartnerId, DepartmentId, Note, ProductId, MileageMeasureSign FROM dbo.WorksheetPartnerProduct WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdentifierFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoteFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, Name, PurchaseDate, SaleDate, Identifier, PartnerId, DepartmentId, Note, ProductId, MileageMeasureSign FROM dbo.WorksheetPartnerProduct";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable dataTable, string ProductNameFilter, string PartnerNameFilter, string IdentifierFilter, string NoteFilter, string PartnerIdFilter, string DepartmentIdFilter) {
+        public virtual int Fill(WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((ProductNameFilter == null)) {
-                throw new global::System.ArgumentNullException("ProductNameFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductNameFilter));
-            }
-            if ((PartnerNameFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerNameFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PartnerNameFilter));
-            }
-            if ((IdentifierFilter == null)) {
-                throw new global::System.ArgumentNullException("IdentifierFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(IdentifierFilter));
-            }
-            if ((NoteFilter == null)) {
-                throw new global::System.ArgumentNullException("NoteFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(NoteFilter));
-            }
-            if ((PartnerIdFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerIdFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(PartnerIdFilter));
-            }
-            if ((DepartmentIdFilter == null)) {
-                throw new global::System.ArgumentNullException("DepartmentIdFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DepartmentIdFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1229,64 +1222,9 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable GetDataByProductNameFilterPartnerNameFilterIdentifierFilterNoteFilterPartnerIdFilterDepartmentIdFilter(string ProductNameFilter, string PartnerNameFilter, string IdentifierFilter, string NoteFilter, string PartnerIdFilter, string DepartmentIdFilter) {
+        public virtual WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable GetDataById(int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((ProductNameFilter == null)) {
-                throw new global::System.ArgumentNullException("ProductNameFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(ProductNameFilter));
-            }
-            if ((PartnerNameFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerNameFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(PartnerNameFilter));
-            }
-            if ((IdentifierFilter == null)) {
-                throw new global::System.ArgumentNullException("IdentifierFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(IdentifierFilter));
-            }
-            if ((NoteFilter == null)) {
-                throw new global::System.ArgumentNullException("NoteFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(NoteFilter));
-            }
-            if ((PartnerIdFilter == null)) {
-                throw new global::System.ArgumentNullException("PartnerIdFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(PartnerIdFilter));
-            }
-            if ((DepartmentIdFilter == null)) {
-                throw new global::System.ArgumentNullException("DepartmentIdFilter");
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DepartmentIdFilter));
-            }
-            WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable dataTable = new WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable dataTable, int Param) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable GetDataByParam(int Param) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable dataTable = new WorksheetPartnerProductDataSet.WorksheetPartnerProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1462,15 +1400,15 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetPartnerProductId, RevisionDate, CounterState FROM dbo.WorksheetPartnerProductMileage";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetPartnerProductId, RevisionDate, CounterState FROM dbo.WorksheetPartnerProductMileage WHERE WorksheetPartnerProductId = @WorksheetPartnerProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetPartnerProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable dataTable, int Param) {
+        public virtual int Fill(WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable dataTable, int WorksheetPartnerProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetPartnerProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1479,9 +1417,9 @@ namespace RalbeRio.Worksheet.WorksheetPartnerProductDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable GetDataByParam(int Param) {
+        public virtual WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable GetDataByWorksheetPartnerProductId(int WorksheetPartnerProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetPartnerProductId));
             WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable dataTable = new WorksheetPartnerProductDataSet.WorksheetPartnerProductMileageDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

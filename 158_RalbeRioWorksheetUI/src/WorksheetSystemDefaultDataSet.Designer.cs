@@ -93,6 +93,10 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnWorksheetPhoneChannelId;
+            
+            private global::System.Data.DataColumn columnWorksheetEmailChannelId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SystemDefaultDataTable() {
                 this.TableName = "SystemDefault";
@@ -127,6 +131,20 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetPhoneChannelIdColumn {
+                get {
+                    return this.columnWorksheetPhoneChannelId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetEmailChannelIdColumn {
+                get {
+                    return this.columnWorksheetEmailChannelId;
                 }
             }
             
@@ -189,12 +207,18 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnWorksheetPhoneChannelId = base.Columns["WorksheetPhoneChannelId"];
+                this.columnWorksheetEmailChannelId = base.Columns["WorksheetEmailChannelId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnWorksheetPhoneChannelId = new global::System.Data.DataColumn("WorksheetPhoneChannelId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetPhoneChannelId);
+                this.columnWorksheetEmailChannelId = new global::System.Data.DataColumn("WorksheetEmailChannelId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetEmailChannelId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -456,6 +480,56 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetPhoneChannelId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.WorksheetPhoneChannelIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetPhoneChannelId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.WorksheetPhoneChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetPhoneChannelIdNull() {
+                return this.IsNull(this.tableSystemDefault.WorksheetPhoneChannelIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetPhoneChannelIdNull() {
+                this[this.tableSystemDefault.WorksheetPhoneChannelIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetEmailChannelId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.WorksheetEmailChannelIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetEmailChannelId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.WorksheetEmailChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetEmailChannelIdNull() {
+                return this.IsNull(this.tableSystemDefault.WorksheetEmailChannelIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetEmailChannelIdNull() {
+                this[this.tableSystemDefault.WorksheetEmailChannelIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableSystemDefault.IdColumn]));
@@ -695,20 +769,15 @@ namespace RalbeRio.Worksheet.WorksheetSystemDefaultDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SystemDefault";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("WorksheetPhoneChannelId", "WorksheetPhoneChannelId");
+            tableMapping.ColumnMappings.Add("WorksheetEmailChannelId", "WorksheetEmailChannelId");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[SystemDefault] WHERE ([Id] = @Original_Id)";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[SystemDefault] () VALUES (); SELECT Id FROM dbo.SystemDefault WHERE ([Id] = SCOPE_IDENTITY())";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[SystemDefault] SET  WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[SystemDefault] SET [WorksheetPhoneChannelId] = @WorksheetPhoneChannelId, [WorksheetEmailChannelId] = @WorksheetEmailChannelId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetPhoneChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetPhoneChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetEmailChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetEmailChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -722,7 +791,7 @@ namespace RalbeRio.Worksheet.WorksheetSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetPhoneChannelId, WorksheetEmailChannelId FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1451,7 +1451,7 @@ namespace RalbeRio.Worksheet.WorksheetTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND IsSimple = @IsSimple";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, IsSimple, Name FROM dbo.WorksheetFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND IsSimple = @IsSimple AND (@ContoUser = 0 OR dbo.UserRightOnWorksheetFile(Id, @ContoUser) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSimple", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -10238,7 +10238,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_Completion_Fill] @CompletionId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT v.[AvatarId], v.[CancellationState], v.[Id], v.[LanguageId], v.[StateId], v.[VoucherNum], v.[timestamp], CAST(ty.[YearNum] AS nvarchar(10)) + ISNULL(LTRIM(RTRIM(f.[VoucherSign])), N'') AS [NullVoucherNum], v.[OrdinalNumber], CONVERT(nvarchar(10), v.[CompletionDate], 23) AS [CompletionDate], CONVERT(nvarchar(10), v.[ConfirmationDate], 23) AS [ConfirmationDate], v.[EmployeeId], v.[CurrencyId], v.[Rate], v.[TransactionTypeId], v.[BruttoCalcMode], v.[Amount], v.[Tax], v.[Total], v.[HeadNote], v.[FootNote], (SELECT TOP (1) pcn.[Value] FROM dbo.[PartnerClientNo] pcn WHERE pcn.[PartnerId] = v.[AgentPartnerId] AND pcn.[ClientNoId] = @ClientNoId) AS [AgentPartnerCode], pt.[Name] AS [PriceTypeName], pay.[Name] AS [PaymentName] FROM dbo.[Completion] v INNER JOIN dbo.[CompletionFile] f ON f.[Id] = v.[CompletionFileId] INNER JOIN dbo.[TaxYear] ty ON ty.[Id] = f.[TaxYearId] LEFT OUTER JOIN dbo.[PriceType] pt ON pt.[Id] = v.[PriceTypeId] LEFT OUTER JOIN dbo.[Payment] pay ON pay.[Id] = v.[PaymentId] WHERE v.[Id] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10404,7 +10404,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddress_Fill] @ClientNoId, @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT va.[Building], va.[DoorNumber], va.[Id], va.[PublicPlaceKind], va.[PublicPlaceName], va.[PublicPlaceNumber], va.[StairWay], va.[Storey], va.[TypeId] AS [AddressTypeId], (SELECT TOP (1) pcn.[Value] FROM dbo.[PartnerClientNo] pcn WHERE pcn.[PartnerId] = va.[PartnerId] AND pcn.[ClientNoId] = @ClientNoId) AS [PartnerCode], va.[DepartmentId], va.[ContactId], va.[Name] AS [PartnerName], va.[CountryId], va.[Street], va.[City], va.[Region], va.[Zip], va.[GLN], va.[District], va.[AddressLine] FROM dbo.[VoucherAddress] va INNER JOIN dbo.[Completion] v ON v.[AvatarId] = va.[SrcAvatarId] WHERE v.[Id] = @CompletionId ORDER BY va.[TypeId]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10554,7 +10554,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddressChannel_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT vac.[Id], va.[TypeId] AS [AddressTypeId], ch.[Name] AS [ChannelName], vac.[Value], vac.[Report] AS [report] FROM dbo.[VoucherAddressChannel] vac INNER JOIN dbo.[VoucherAddress] va ON va.[Id] = vac.[VoucherAddressId] INNER JOIN dbo.[Completion] v ON v.[AvatarId] = va.[SrcAvatarId] LEFT OUTER JOIN dbo.[Channel] ch ON ch.[Id] = vac.[ChannelId] WHERE v.[Id] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10701,7 +10701,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionAddressClientNo_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT vcn.[Id], va.[TypeId] AS [AddressTypeId], vcn.[Name] AS [ClientNoName], vcn.[Value] FROM dbo.[VoucherAddressClientNo] vcn INNER JOIN dbo.[VoucherAddress] va ON va.[Id] = vcn.[VoucherAddressId] INNER JOIN dbo.[Completion] v ON v.[AvatarId] = va.[SrcAvatarId] WHERE v.[Id] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10851,7 +10851,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionCollector_Fill] @GatherNoId, @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ac.[Amount], cat.[Name] AS [CategoryName], (SELECT TOP (1) cgn.[Value] FROM dbo.[CollectorGatherNo] cgn WHERE cgn.[CollectorId] = ac.[CollectorId] AND cgn.[GatherNoId] = @GatherNoId) AS [CollectorGatherNo], ac.[Id], ac.[IsPercent], ac.[LedgerRelated], ac.[Percent] FROM dbo.[AvatarCollector] ac INNER JOIN dbo.[Completion] v ON v.[AvatarId] = ac.[SrcAvatarId] LEFT OUTER JOIN dbo.[Category] cat ON cat.[Id] = ac.[CategoryId] WHERE v.[Id] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11015,7 +11015,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionIssuerAddress_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT d.[Id], ISNULL(d.[VoucherName], d.[Name]) AS [Name], d.[InvoiceAddress] AS [Address], d.[GLN], fi.[VATNumber], fi.[VATNumberEU], fi.[VATNumberGroup], d.[RealDistrict] AS [District], d.[RealPublicPlaceName] AS [PublicPlaceName], d.[RealPublicPlaceKind] AS [PublicPlaceKind], d.[RealPublicPlaceNumber] AS [PublicPlaceNumber], d.[RealBuilding] AS [Building], d.[RealStairWay] AS [Stairway], d.[RealStorey] AS [Storey], d.[RealDoorNumber] AS [DoorNumber], d.[RealCountryId] AS [CountryId], d.[RealCity] AS [City], d.[RealRegion] AS [Region], d.[RealZip] AS [Zip] FROM dbo.[Completion] v INNER JOIN dbo.[CompletionFile] f ON f.[Id] = v.[CompletionFileId] INNER JOIN dbo.[Division] d ON d.[Id] = f.[DivisionId] CROSS JOIN (SELECT TOP (1) [VATNumber], [VATNumberEU], [VATNumberGroup] FROM dbo.[Firm] ORDER BY [Id]) fi WHERE v.[Id] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11200,7 +11200,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItem_Fill] @CompletionId, @PartNoId";
+            this._commandCollection[0].CommandText = "SELECT i.[Amount], i.[BaseAmount], i.[BaseTax], i.[BaseTotal], i.[BaseUnitPrice], CAST(i.[BrtMass] AS nvarchar(50)) AS [BrtMass], i.[ClientPartNo], i.[DRSType], i.[DiscountPercent], i.[Id], i.[InterestAmount], i.[InterestTax], i.[InterestTotal], i.[InterestUnitPrice], i.[IsDiscountPercent], i.[ItemNr], i.[MarginMoveId], i.[Measure], CAST(i.[Measured] AS nvarchar(5)) AS [Measured], i.[MoveId], i.[Name], CAST(i.[NetMass] AS nvarchar(50)) AS [NetMass], i.[Note], i.[OffAmount], i.[OffTax], i.[OffTotal], i.[OffUnitPrice], i.[PlannedMoveId], i.[PlannedQuantity], i.[ProductBundleId], i.[ProductId], i.[RealQuantity], i.[ReferenceId], i.[ReferencePartNo], i.[StockId], i.[Tax], i.[TaxId], i.[Total], i.[UnitPrice], s.[Name] AS [StockName], (SELECT TOP (1) ppn.[Value] FROM dbo.[ProductPartNo] ppn WHERE ppn.[ProductId] = i.[ProductId] AND ppn.[PartNoId] = @PartNoId) AS [ProductCode], t.[ShortName] AS [TaxName] FROM dbo.[CompletionItem] i LEFT OUTER JOIN dbo.[Stock] s ON s.[Id] = i.[StockId] LEFT OUTER JOIN dbo.[Tax] t ON t.[Id] = i.[TaxId] WHERE i.[CompletionId] = @CompletionId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11358,7 +11358,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemCollector_Fill] @CompletionId, @GatherNoId";
+            this._commandCollection[0].CommandText = "SELECT ic.[Amount], ic.[CategoryId], cat.[Name] AS [CategoryName], (SELECT TOP (1) cgn.[Value] FROM dbo.[CollectorGatherNo] cgn WHERE cgn.[CollectorId] = ic.[CollectorId] AND cgn.[GatherNoId] = @GatherNoId) AS [CollectorGatherNo], ic.[CollectorId], ic.[CompletionItemId], ic.[Id], ic.[IsPercent], i.[ItemNr], ic.[LedgerRelated], ic.[Percent], ic.[SrcAvatarId], ic.[StockRelated] FROM dbo.[CompletionItemCollector] ic INNER JOIN dbo.[CompletionItem] i ON i.[Id] = ic.[CompletionItemId] LEFT OUTER JOIN dbo.[Category] cat ON cat.[Id] = ic.[CategoryId] WHERE i.[CompletionId] = @CompletionId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11508,7 +11508,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemIdentifier_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT cii.[Id], cii.[Identifier], i.[ItemNr], cii.[Quantity], cii.[Valid] FROM dbo.[CompletionItemIdentifier] cii INNER JOIN dbo.[CompletionItem] i ON i.[Id] = cii.[CompletionItemId] WHERE i.[CompletionId] = @CompletionId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11656,7 +11656,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemOrders_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT ci.[Id], ci.[ItemNr], o.[POVoucherNum], o.[VoucherNum] AS [SalesOrderVoucherNum], CONVERT(nvarchar(10), o.[OrderDate], 23) AS [OrderDate] FROM dbo.[CompletionItem] ci INNER JOIN dbo.[OrderItemScheduleCompletionItem] sc ON sc.[CompletionItemId] = ci.[Id] INNER JOIN dbo.[OrderItemSchedule] ois ON ois.[Id] = sc.[OrderItemScheduleId] INNER JOIN dbo.[OrderItem] oi ON oi.[Id] = ois.[OrderItemId] INNER JOIN dbo.[Order] o ON o.[Id] = oi.[OrderId] WHERE ci.[CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11807,7 +11807,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemPacking_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT i.[Id], i.[ItemNr], FLOOR(i.[PlannedQuantity] / p.[PackagingQuantity]) AS [PackQty], pms.[Sign] AS [PackMeasure], i.[PlannedQuantity] % p.[PackagingQuantity] AS [PieceQty], i.[Measure], (CASE WHEN i.[Measured] = 1 THEN ISNULL(i.[NetMass], 0) WHEN p.[MassQty] <> 0 THEN ISNULL(p.[NetMass], 0) / p.[MassQty] * i.[PlannedQuantity] ELSE ISNULL(p.[NetMass], 0) * i.[PlannedQuantity] END) AS [NetMass], (CASE WHEN i.[Measured] = 1 THEN COALESCE(i.[BrtMass], i.[NetMass], 0) WHEN p.[MassQty] <> 0 THEN COALESCE(p.[BrtMass], p.[NetMass], 0) / p.[MassQty] * i.[PlannedQuantity] ELSE COALESCE(p.[BrtMass], p.[NetMass], 0) * i.[PlannedQuantity] END) AS [BrtMass] FROM dbo.[CompletionItem] i INNER JOIN dbo.[Completion] v ON v.[Id] = i.[CompletionId] INNER JOIN dbo.[Product] p ON p.[Id] = i.[ProductId] LEFT OUTER JOIN dbo.[MeasureSign] pms ON pms.[MeasureId] = p.[PackagingMeasureId] AND pms.[LanguageId] = ISNULL(v.[LanguageId], (SELECT [CurValue] FROM dbo.[SystemProfile] WHERE [Id] = 'Data.Language.Default')) WHERE i.[CompletionId] = @CompletionId AND p.[PackagingQuantity] > 0 ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11955,7 +11955,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionItemProperty_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ip.[Id], ip.[PropertyId], ip.[Value], i.[ItemNr], pr.[Name] AS [PropertyName] FROM dbo.[CompletionItemProperty] ip INNER JOIN dbo.[CompletionItem] i ON i.[Id] = ip.[CompletionItemId] LEFT OUTER JOIN dbo.[Property] pr ON pr.[Id] = ip.[PropertyId] WHERE i.[CompletionId] = @CompletionId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12101,7 +12101,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionMass_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT @CompletionId AS [Id], SUM((CASE WHEN i.[Measured] = 1 THEN ISNULL(i.[NetMass], 0) WHEN p.[MassQty] <> 0 THEN ISNULL(p.[NetMass], 0) / p.[MassQty] * i.[PlannedQuantity] ELSE ISNULL(p.[NetMass], 0) * i.[PlannedQuantity] END)) AS [SumNetMass], SUM((CASE WHEN i.[Measured] = 1 THEN COALESCE(i.[BrtMass], i.[NetMass], 0) WHEN p.[MassQty] <> 0 THEN COALESCE(p.[BrtMass], p.[NetMass], 0) / p.[MassQty] * i.[PlannedQuantity] ELSE COALESCE(p.[BrtMass], p.[NetMass], 0) * i.[PlannedQuantity] END)) AS [SumBrtMass] FROM dbo.[CompletionItem] i INNER JOIN dbo.[Completion] v ON v.[Id] = i.[CompletionId] INNER JOIN dbo.[Product] p ON p.[Id] = i.[ProductId] LEFT OUTER JOIN dbo.[MeasureSign] pms ON pms.[MeasureId] = p.[PackagingMeasureId] AND pms.[LanguageId] = ISNULL(v.[LanguageId], (SELECT [CurValue] FROM dbo.[SystemProfile] WHERE [Id] = 'Data.Language.Default')) WHERE i.[CompletionId] = @CompletionId AND p.[PackagingQuantity] > 0 HAVING COUNT(*) > 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12248,7 +12248,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionOrders_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT o.[Id], o.[POVoucherNum], o.[VoucherNum] AS [SalesOrderVoucherNum], CONVERT(nvarchar(10), o.[OrderDate], 23) AS [OrderDate] FROM dbo.[CompletionItem] ci INNER JOIN dbo.[OrderItemScheduleCompletionItem] sc ON sc.[CompletionItemId] = ci.[Id] INNER JOIN dbo.[OrderItemSchedule] ois ON ois.[Id] = sc.[OrderItemScheduleId] INNER JOIN dbo.[OrderItem] oi ON oi.[Id] = ois.[OrderItemId] INNER JOIN dbo.[Order] o ON o.[Id] = oi.[OrderId] WHERE ci.[CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12396,7 +12396,7 @@ namespace RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[CompletionTransfer_CompletionProperty_Fill] @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ap.[Id], ap.[OrdinalNumber], pr.[Name] AS [PropertyName], ap.[Value], CAST(1 AS bit) AS [report] FROM dbo.[AvatarProperty] ap INNER JOIN dbo.[Completion] v ON v.[AvatarId] = ap.[AvatarId] LEFT OUTER JOIN dbo.[Property] pr ON pr.[Id] = ap.[PropertyId] WHERE v.[Id] = @CompletionId ORDER BY ap.[OrdinalNumber]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

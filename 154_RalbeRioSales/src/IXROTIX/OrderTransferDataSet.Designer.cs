@@ -8846,7 +8846,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_Order_Fill] @OrderId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT v.[AvatarId], v.[CurrencyId], v.[Id], v.[LanguageId], CONVERT(nvarchar(10), v.[OrderDate], 23) AS [OrderDate], v.[OrderFileId], v.[OrdinalNumber], v.[StatusId], v.[Total], v.[TypeId], v.[VoucherNum], v.[timestamp], CAST(ty.[YearNum] AS nvarchar(10)) + ISNULL(LTRIM(RTRIM(f.[VoucherSign])), N'') AS [NullVoucherNum], v.[Name], v.[ImageFileStoreId], ofr.[VoucherNum] AS [OfferVoucherNum], (SELECT TOP (1) pcn.[Value] FROM dbo.[PartnerClientNo] pcn WHERE pcn.[PartnerId] = v.[AgentPartnerId] AND pcn.[ClientNoId] = @ClientNoId) AS [AgentPartnerCode], CONVERT(nvarchar(10), v.[DueDate], 23) AS [DueDate], v.[BruttoCalcMode], v.[Amount], v.[Tax], v.[HeadNote], v.[FootNote], v.[TransactionTypeId], pt.[Name] AS [PriceTypeName], pay.[Name] AS [PaymentName], v.[CancellationState], v.[POVoucherNum], v.[InCoTermId], v.[InCoTermSrc], v.[InCoTermDst], v.[InCoTermDocNr], tm.[Name] AS [TransportModeName], v.[PrepaymentNeeded], v.[PrepaymentAmount], v.[PrepaymentPercent], v.[PrepaymentIsPercent], prp.[VoucherNum] AS [PrepaymentVoucherNum], v.[DefaultDiscountPercent], v.[InvoiceCurrencyId], CONVERT(nvarchar(10), v.[ExpectedPayementDate], 23) AS [ExpectedPayementDate], DATEDIFF(day, v.[OrderDate], v.[ExpectedPayementDate]) AS [ExpectedPayementDelay], v.[InterestPercent], v.[RemotePrint], v.[ContractRelated], v.[ReservationState], v.[DeliveryMethod], v.[IgnorePrepaymentCheck] FROM dbo.[Order] v INNER JOIN dbo.[OrderFile] f ON f.[Id] = v.[OrderFileId] INNER JOIN dbo.[TaxYear] ty ON ty.[Id] = f.[TaxYearId] LEFT OUTER JOIN dbo.[PriceType] pt ON pt.[Id] = v.[PriceTypeId] LEFT OUTER JOIN dbo.[Payment] pay ON pay.[Id] = v.[PaymentId] LEFT OUTER JOIN dbo.[TransportMode] tm ON tm.[Id] = v.[TransportModeId] LEFT OUTER JOIN dbo.[Offer] ofr ON ofr.[Id] = v.[SrcOfferId] LEFT OUTER JOIN dbo.[Prepayment] prp ON prp.[Id] = v.[PrepaymentId] WHERE v.[Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9012,7 +9012,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddress_Fill] @ClientNoId, @OrderId";
+            this._commandCollection[0].CommandText = "SELECT va.[Id], va.[TypeId] AS [AddressTypeId], (SELECT TOP (1) pcn.[Value] FROM dbo.[PartnerClientNo] pcn WHERE pcn.[PartnerId] = va.[PartnerId] AND pcn.[ClientNoId] = @ClientNoId) AS [PartnerCode], va.[DepartmentId], va.[ContactId], va.[Name] AS [PartnerName], va.[CountryId], va.[Street], va.[City], va.[Region], va.[Zip], va.[GLN], va.[District], va.[PublicPlaceName], va.[PublicPlaceKind], va.[PublicPlaceNumber], va.[Building], va.[StairWay], va.[Storey], va.[DoorNumber], va.[AddressLine] FROM dbo.[VoucherAddress] va INNER JOIN dbo.[Order] v ON v.[AvatarId] = va.[SrcAvatarId] WHERE v.[Id] = @OrderId ORDER BY va.[TypeId]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9162,7 +9162,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddressChannel_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT vac.[Id], va.[TypeId] AS [AddressTypeId], ch.[Name] AS [ChannelName], vac.[Value], vac.[Report] AS [report] FROM dbo.[VoucherAddressChannel] vac INNER JOIN dbo.[VoucherAddress] va ON va.[Id] = vac.[VoucherAddressId] INNER JOIN dbo.[Order] v ON v.[AvatarId] = va.[SrcAvatarId] LEFT OUTER JOIN dbo.[Channel] ch ON ch.[Id] = vac.[ChannelId] WHERE v.[Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9309,7 +9309,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderAddressClientNo_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT vcn.[Id], va.[TypeId] AS [AddressTypeId], vcn.[Name] AS [ClientNoName], vcn.[Value] FROM dbo.[VoucherAddressClientNo] vcn INNER JOIN dbo.[VoucherAddress] va ON va.[Id] = vcn.[VoucherAddressId] INNER JOIN dbo.[Order] v ON v.[AvatarId] = va.[SrcAvatarId] WHERE v.[Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9459,7 +9459,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderCollector_Fill] @GatherNoId, @OrderId";
+            this._commandCollection[0].CommandText = "SELECT ac.[Id], (SELECT TOP (1) cgn.[Value] FROM dbo.[CollectorGatherNo] cgn WHERE cgn.[CollectorId] = ac.[CollectorId] AND cgn.[GatherNoId] = @GatherNoId) AS [CollectorGatherNo], cat.[Name] AS [CategoryName], ac.[Amount], ac.[Percent], ac.[IsPercent], ac.[LedgerRelated] FROM dbo.[AvatarCollector] ac INNER JOIN dbo.[Order] v ON v.[AvatarId] = ac.[SrcAvatarId] LEFT OUTER JOIN dbo.[Category] cat ON cat.[Id] = ac.[CategoryId] WHERE v.[Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9640,7 +9640,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItem_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT i.[Amount], i.[Completable], i.[Id], i.[InterestUnitPrice], i.[IsDiscountPercent], i.[ItemNr], i.[Measure], i.[Name], i.[ProductId], i.[Quantity], i.[StockId], i.[Tax], i.[TaxId], i.[Total], i.[ReferencePartNo], i.[ClientPartNo], i.[UnitPrice], t.[ShortName] AS [TaxName], s.[Name] AS [StockName], i.[BaseUnitPrice], i.[OffUnitPrice], i.[BaseAmount], i.[OffAmount], i.[BaseTax], i.[OffTax], i.[BaseTotal], i.[OffTotal], i.[DiscountPercent], i.[InterestAmount], i.[InterestTax], i.[InterestTotal], ISNULL(drs.[DRSType], 0) AS [DRSType], drs.[DRSValue], i.[Note], i.[OfferItemId], i.[ProductBundleId] FROM dbo.[OrderItem] i INNER JOIN dbo.[Order] v ON v.[Id] = i.[OrderId] LEFT OUTER JOIN dbo.[Tax] t ON t.[Id] = i.[TaxId] LEFT OUTER JOIN dbo.[Stock] s ON s.[Id] = i.[StockId] OUTER APPLY (SELECT TOP (1) pd.[DRSType], pd.[DRSValue] FROM dbo.[ProductDRS] pd WHERE pd.[ProductId] = i.[ProductId] AND pd.[ValidFrom] <= v.[OrderDate] ORDER BY pd.[ValidFrom] DESC) drs WHERE i.[OrderId] = @OrderId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9794,7 +9794,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemCollector_Fill] @GatherNoId, @OrderId";
+            this._commandCollection[0].CommandText = "SELECT ic.[Amount], ic.[CategoryId], ic.[CollectorId], ic.[IsPercent], ic.[LedgerRelated], ic.[OrderItemId], ic.[Percent], ic.[StockRelated], i.[ItemNr], (SELECT TOP (1) cgn.[Value] FROM dbo.[CollectorGatherNo] cgn WHERE cgn.[CollectorId] = ic.[CollectorId] AND cgn.[GatherNoId] = @GatherNoId) AS [CollectorGatherNo], cat.[Name] AS [CategoryName] FROM dbo.[OrderItemCollector] ic INNER JOIN dbo.[OrderItem] i ON i.[Id] = ic.[OrderItemId] LEFT OUTER JOIN dbo.[Category] cat ON cat.[Id] = ic.[CategoryId] WHERE i.[OrderId] = @OrderId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9945,7 +9945,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemProperty_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT ip.[Id], ip.[OrderItemId], ip.[PropertyId], ip.[Value], i.[ItemNr], pr.[Name] AS [PropertyName] FROM dbo.[OrderItemProperty] ip INNER JOIN dbo.[OrderItem] i ON i.[Id] = ip.[OrderItemId] LEFT OUTER JOIN dbo.[Property] pr ON pr.[Id] = ip.[PropertyId] WHERE i.[OrderId] = @OrderId ORDER BY i.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10110,7 +10110,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderItemSchedule_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT s.[BaseUnitPrice], s.[ClientPartNo], CONVERT(nvarchar(10), s.[DeliveryDate], 23) AS [DeliveryDate], s.[DiscountPercent], s.[Id], s.[IsDiscountPercent], s.[ItemNr], s.[Measure], s.[OffUnitPrice], s.[OrderId], s.[OrderItemId], s.[OrderItemName], s.[OrderItemScheduleId], s.[OrderItemTaxId], s.[ProductId], s.[Quantity], s.[ReferencePartNo], s.[RemainingQuantity], s.[ReservationMoveId], s.[StockId], s.[UnitPrice], s.[Identifier] FROM dbo.[OrderItemSchedule] s WHERE s.[OrderId] = @OrderId ORDER BY s.[ItemNr]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10258,7 +10258,7 @@ namespace RalbeRio.Sales.IXROTIX.OrderTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[OrderTransfer_OrderProperty_Fill] @OrderId";
+            this._commandCollection[0].CommandText = "SELECT ap.[Id], ap.[OrdinalNumber], pr.[Name] AS [PropertyName], ap.[Value], CAST(1 AS bit) AS [report] FROM dbo.[AvatarProperty] ap INNER JOIN dbo.[Order] v ON v.[AvatarId] = ap.[AvatarId] LEFT OUTER JOIN dbo.[Property] pr ON pr.[Id] = ap.[PropertyId] WHERE v.[Id] = @OrderId ORDER BY ap.[OrdinalNumber]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1360,20 +1360,20 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetWorkerId, WorksheetFileId FROM dbo.FinancePayoff WHERE (@WorkerId = 0 OR WorksheetWorkerId = @WorkerId) AND (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId)";
+            this._commandCollection[0].CommandText = "SELECT fp.Id, fp.WorksheetWorkerId, fp.WorksheetFileId FROM dbo.FinancePayoff fp INNER JOIN dbo.WorksheetFile wf ON wf.Id = fp.WorksheetFileId WHERE wf.TaxYearId = @TaxYearId AND fp.PayoffDate >= @FromDate AND fp.PayoffDate <= @ToDate AND (@TotalAcquittance = 0 OR fp.TotalAcquittance = 1) AND (@WorkerId = 0 OR fp.WorksheetWorkerId = @WorkerId) AND (@WorksheetFileId = 0 OR fp.WorksheetFileId = @WorksheetFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TotalAcquittance", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(PayoffPrintDataSet.FinancePayoffDataTable dataTable, decimal SelectedValue, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDate, bool Checked, int WorkerId, int WorksheetFileId) {
+        public virtual int Fill(PayoffPrintDataSet.FinancePayoffDataTable dataTable, int TaxYearId, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDate, bool TotalAcquittance, int WorkerId, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((ToDate.HasValue == false)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
@@ -1386,7 +1386,7 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate.Value));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Checked));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(TotalAcquittance));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
             this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorksheetFileId));
             if ((this.ClearBeforeFill == true)) {
@@ -1397,9 +1397,9 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual PayoffPrintDataSet.FinancePayoffDataTable GetDataBySelectedValueToDateFromDateCheckedWorkerIdWorksheetFileId(decimal SelectedValue, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDate, bool Checked, int WorkerId, int WorksheetFileId) {
+        public virtual PayoffPrintDataSet.FinancePayoffDataTable GetDataByTaxYearIdToDateFromDateTotalAcquittanceWorkerIdWorksheetFileId(int TaxYearId, global::System.Nullable<global::System.DateTime> ToDate, global::System.Nullable<global::System.DateTime> FromDate, bool TotalAcquittance, int WorkerId, int WorksheetFileId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((ToDate.HasValue == false)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
@@ -1412,7 +1412,7 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate.Value));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Checked));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(TotalAcquittance));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(WorkerId));
             this.Adapter.SelectCommand.Parameters[5].Value = ((int)(WorksheetFileId));
             PayoffPrintDataSet.FinancePayoffDataTable dataTable = new PayoffPrintDataSet.FinancePayoffDataTable();
@@ -1848,15 +1848,15 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetFile WHERE TaxYearId = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(PayoffPrintDataSet.WorksheetFileDataTable dataTable, decimal SelectedValue) {
+        public virtual int Fill(PayoffPrintDataSet.WorksheetFileDataTable dataTable, int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1865,9 +1865,9 @@ namespace RalbeRio.Worksheet.Reports.PayoffPrintDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual PayoffPrintDataSet.WorksheetFileDataTable GetDataBySelectedValue(decimal SelectedValue) {
+        public virtual PayoffPrintDataSet.WorksheetFileDataTable GetDataByTaxYearId(int TaxYearId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(SelectedValue));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             PayoffPrintDataSet.WorksheetFileDataTable dataTable = new PayoffPrintDataSet.WorksheetFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

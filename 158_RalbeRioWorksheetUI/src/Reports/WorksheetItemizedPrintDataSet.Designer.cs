@@ -1646,21 +1646,21 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId FROM dbo.Worksheet WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
+            this._commandCollection[0].CommandText = "SELECT w.Id, w.WorksheetFileId FROM dbo.Worksheet w WHERE (@WorksheetfileId = 0 OR w.WorksheetFileId = @WorksheetfileId) AND w.OrdinalNumber >= @FromOrdinalNumber AND w.OrdinalNumber <= @ToOrdinalNumber AND (@Uninvoiced = 0 OR w.InvoiceAvatarId IS NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Checked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Uninvoiced", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetDataTable dataTable, int WorksheetfileId, int ToInt32, int ToInt322, bool Checked) {
+        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetDataTable dataTable, int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber, bool Uninvoiced) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Checked));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Uninvoiced));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1669,12 +1669,12 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetItemizedPrintDataSet.WorksheetDataTable GetDataByWorksheetfileIdToInt32ToInt322Checked(int WorksheetfileId, int ToInt32, int ToInt322, bool Checked) {
+        public virtual WorksheetItemizedPrintDataSet.WorksheetDataTable GetDataByWorksheetfileIdFromOrdinalNumberToOrdinalNumberUninvoiced(int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber, bool Uninvoiced) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Checked));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(Uninvoiced));
             WorksheetItemizedPrintDataSet.WorksheetDataTable dataTable = new WorksheetItemizedPrintDataSet.WorksheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1808,19 +1808,19 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId FROM dbo.WorksheetItem WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
+            this._commandCollection[0].CommandText = "SELECT i.Id, w.WorksheetFileId FROM dbo.WorksheetItem i INNER JOIN dbo.Worksheet w ON w.Id = i.WorksheetId WHERE (@WorksheetfileId = 0 OR w.WorksheetFileId = @WorksheetfileId) AND w.OrdinalNumber >= @FromOrdinalNumber AND w.OrdinalNumber <= @ToOrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetItemDataTable dataTable, int WorksheetfileId, int ToInt32, int ToInt322) {
+        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetItemDataTable dataTable, int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1829,11 +1829,11 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetItemizedPrintDataSet.WorksheetItemDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, int ToInt32, int ToInt322) {
+        public virtual WorksheetItemizedPrintDataSet.WorksheetItemDataTable GetDataByWorksheetfileIdFromOrdinalNumberToOrdinalNumber(int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
             WorksheetItemizedPrintDataSet.WorksheetItemDataTable dataTable = new WorksheetItemizedPrintDataSet.WorksheetItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1967,19 +1967,19 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId FROM dbo.WorksheetEvent WHERE (@WorksheetfileId = 0 OR WorksheetFileId = @WorksheetfileId)";
+            this._commandCollection[0].CommandText = "SELECT e.Id, w.WorksheetFileId FROM dbo.WorksheetEvent e INNER JOIN dbo.Worksheet w ON w.Id = e.WorksheetId WHERE (@WorksheetfileId = 0 OR w.WorksheetFileId = @WorksheetfileId) AND w.OrdinalNumber >= @FromOrdinalNumber AND w.OrdinalNumber <= @ToOrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetfileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt32", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInt322", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetEventDataTable dataTable, int WorksheetfileId, int ToInt32, int ToInt322) {
+        public virtual int Fill(WorksheetItemizedPrintDataSet.WorksheetEventDataTable dataTable, int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1988,11 +1988,11 @@ namespace RalbeRio.Worksheet.Reports.WorksheetItemizedPrintDataSetTableAdapters 
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetItemizedPrintDataSet.WorksheetEventDataTable GetDataByWorksheetfileIdToInt32ToInt322(int WorksheetfileId, int ToInt32, int ToInt322) {
+        public virtual WorksheetItemizedPrintDataSet.WorksheetEventDataTable GetDataByWorksheetfileIdFromOrdinalNumberToOrdinalNumber(int WorksheetfileId, int FromOrdinalNumber, int ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetfileId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ToInt32));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToInt322));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FromOrdinalNumber));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ToOrdinalNumber));
             WorksheetItemizedPrintDataSet.WorksheetEventDataTable dataTable = new WorksheetItemizedPrintDataSet.WorksheetEventDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

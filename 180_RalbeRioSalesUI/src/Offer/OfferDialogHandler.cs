@@ -35,6 +35,11 @@ namespace RalbeRio.Sales.UI.Offer
         public int OfferId { get; set; }
 
         /// <summary>
+        /// The offer's version: the one the caller names, then the one the dialog closed with.
+        /// </summary>
+        public int Version { get; set; }
+
+        /// <summary>
         /// Sablont nyit?
         /// </summary>
         public bool TemplateMode { get; set; }
@@ -130,7 +135,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// <param name="owner">owner</param>
         /// <param name="modal">Megjelenítési üzemmód modal / modeless</param>
         /// <returns>A Párbeszéd párbeszélblak végeredménye</returns>
-        private DialogResult ShowDialog(IWin32Window owner, bool modal = true)
+        public DialogResult ShowDialog(IWin32Window owner, bool modal = true)
         {
             DialogResult result = DialogResult.Cancel;
             if (!ContoUser.HasDetailRight(DataSpaceName))
@@ -214,7 +219,7 @@ namespace RalbeRio.Sales.UI.Offer
         /// <param name="knownTimestamp">Felülírás detektálás objektum</param>
         /// <param name="modal">Megjelenítési üzemmód modal / modeless</param>
         /// <returns>Az invocation dialog felugrás eredménye</returns>
-        private RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, bool modal = true)
+        public RecResults ShowDialog(IWin32Window owner, SqlBinary knownTimestamp, bool modal = true)
         {
             RecResults result = RecResults.Initial;
             if (!ContoUser.HasDetailRight(DataSpaceName))
@@ -490,6 +495,7 @@ namespace RalbeRio.Sales.UI.Offer
             // Copies OfferId before AvatarId, so the AvatarId setter sees a nonzero OfferId and
             // skips its avatar lookup.
             OfferId = dialog.OfferId;          //visszatérő status propertyk kimasolása a dialog-ból
+            Version = dialog.Version;
             AvatarId = dialog.AvatarId;
             TimeStamp = dialog.TimeStamp;
         }

@@ -65,6 +65,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public GridOptionsNavigation OptionsNavigation { get; private set; }
 		public GridOptionsDetail OptionsDetail { get; private set; }
 		public new GridViewAppearances Appearance { get; private set; }
+		/// <summary>The appearances used when the view is printed.</summary>
+		public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
 		public string GroupPanelText { get; set; }
 		public int RowHeight { get; set; } = -1;
 		public int DetailHeight { get; set; } = 350;
