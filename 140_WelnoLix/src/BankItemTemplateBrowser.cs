@@ -154,12 +154,12 @@ namespace WelnoLix
 
             // This replaces the tax-year source the designer binds to this combo, so it must run
             // before ApplyFilters sets SideFilter.
-            sideFilterCombo.DataSource = BankTransactionSide.NamesBindingSource;
+            sideFilterCombo.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             sideFilterCombo.DisplayMember = BankTransactionSide.DisplayMember;
             sideFilterCombo.ValueMember = BankTransactionSide.ValueMember;
             sideFilterCombo.SelectedValue = SideFilter;
 
-            sideColumn.DataSource = BankTransactionSide.NamesBindingSource;
+            sideColumn.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             sideColumn.DisplayMember = BankTransactionSide.DisplayMember;
             sideColumn.ValueMember = BankTransactionSide.ValueMember;
 

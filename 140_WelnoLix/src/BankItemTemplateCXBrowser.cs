@@ -12,9 +12,12 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Login;
-using WelnoLix.BankItemTemplateBrowserDataSetTableAdapters;
+using WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters;
 using RalbeRio.Util;
 using Jalsanex.BankingAddon;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Bank;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 namespace WelnoLix
 {
     /// <summary>
@@ -223,12 +226,12 @@ namespace WelnoLix
             // The lookups get their data sources and the tax years are filled before ApplySettings
             // assigns their values, so those values can resolve to list entries.
             taxYearFilterCombo.Properties.ForceInitialize();
-            sideFilterCombo.Properties.DataSource = BankTransactionSide.NamesBindingSource;
+            sideFilterCombo.Properties.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             sideFilterCombo.Properties.DisplayMember = BankTransactionSide.DisplayMember;
             sideFilterCombo.Properties.ValueMember = BankTransactionSide.ValueMember;
             sideFilterCombo.Properties.ForceInitialize();
 
-            colSideRepositoryItem.DataSource = BankTransactionSide.NamesBindingSource;
+            colSideRepositoryItem.DataSource = BankTransactionSide.Instance.NamesBindingSource();
             colSideRepositoryItem.DisplayMember = BankTransactionSide.DisplayMember;
             colSideRepositoryItem.ValueMember = BankTransactionSide.ValueMember;
 
@@ -278,7 +281,7 @@ namespace WelnoLix
             if (id < 1 && Settings.TaxYearFilter < 1)
             {
                 ContoMessageBox.NoTaxYear();
-                return RecResults.Failed;
+                return RecResults.Aborted;
             }
 
             System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -309,7 +312,7 @@ namespace WelnoLix
             switch (dr)
             {
                 // The record no longer exists, so the focus is cleared after the reload.
-                case RecResults.Lost:
+                case RecResults.Deleted:
                     browserGrid.SuspendLayout();
                     Refill();
                     Id = 0;
@@ -318,7 +321,7 @@ namespace WelnoLix
 
                 // The record was changed by someone else, so the grid is reloaded and the
                 // previously focused record is focused again.
-                case RecResults.Invalid:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
                     SetPrimaryKey(colId, mId);
@@ -327,7 +330,7 @@ namespace WelnoLix
 
                 // The record was saved, so the focus moves to the id the dialog reports, which is
                 // the new record after an insert.
-                case RecResults.Changes:
+                case RecResults.Success:
 
                     browserGrid.SuspendLayout();
                     Refill();
@@ -380,7 +383,7 @@ namespace WelnoLix
         protected override void OnRecInsertMultiCommand()
         {
             // Keeps offering a new blank dialog as long as each one saves a record.
-            while (InvokeDetailDialog(0) == RecResults.Changes) { }
+            while (InvokeDetailDialog(0) == RecResults.Success) { }
         }
 
         /// <summary>
@@ -401,12 +404,12 @@ namespace WelnoLix
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults dr = RecResults.Changes;            
+            RecResults dr = RecResults.Success;            
             int vrhi = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rh = mainGridView.GetVisibleRowHandle(vrhi);
             // Walks the visible rows downward from the focused one. It stops when a dialog returns
             // Failed or when no row is left.
-            while ((dr != RecResults.Failed) && (rh != GridControl.InvalidRowHandle))
+            while ((dr != RecResults.Aborted) && (rh != GridControl.InvalidRowHandle))
             {
                 DataRow dr2 = mainGridView.GetDataRow(rh);
                 if (dr2 is BankItemTemplateBrowserDataSet.BankItemTemplateRow)
@@ -508,11 +511,11 @@ namespace WelnoLix
                         // cases nothing is deleted.
                         if (timestamp.IsNull)
                         {
-                            dr = RecResults.Lost;
+                            dr = RecResults.Deleted;
                         }
                         else if (timestamp.CompareTo(timestamp2) != 0)
                         {
-                            dr = RecResults.Invalid;
+                            dr = RecResults.Changed;
                         }
                         else
                         {
@@ -527,7 +530,7 @@ namespace WelnoLix
                             // it commits or rolls back together with the delete.
                             ChangeLog.StoreTableDeleteLog(recInfo, 151, ContoUser.Id, Connection, tr);
 
-                            dr = RecResults.Changes;
+                            dr = RecResults.Success;
                         }
 
                         tr.Commit();

@@ -13,6 +13,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Custom;
 using RalbeRio.Firm;
+using BankItemTemplateDataSetTableAdapters = WelnoLix.Bank.BankItemTemplateDataSetTableAdapters;
+using WelnoLix.Bank;
 namespace WelnoLix
 {
     partial class BankItemTemplateCXDialog
@@ -44,11 +46,11 @@ namespace WelnoLix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.bankItemTemplateDataSet = new WelnoLix.BankItemTemplateDataSet();
+            this.bankItemTemplateDataSet = new WelnoLix.Bank.BankItemTemplateDataSet();
             this.bankItemTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.bankItemTemplateTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter();
-            this.bankItemTemplateCollectorTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter();
-            this.treasuryAccountTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.TreasuryAccountTableAdapter();
+            this.bankItemTemplateTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateTableAdapter();
+            this.bankItemTemplateCollectorTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.BankItemTemplateCollectorTableAdapter();
+            this.treasuryAccountTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.TreasuryAccountTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.secondaryAccountEdit = new RalbeRio.Firm.XCAccountEdit();
             this.noteEdit = new DevExpress.XtraEditors.MemoEdit();
@@ -97,7 +99,7 @@ namespace WelnoLix
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
             this.splitContainer = new DevExpress.XtraEditors.SplitContainerControl();
-            this.categoryTableAdapter = new WelnoLix.BankItemTemplateDataSetTableAdapters.CategoryTableAdapter();
+            this.categoryTableAdapter = new WelnoLix.Bank.BankItemTemplateDataSetTableAdapters.CategoryTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

@@ -19,6 +19,8 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Login;
+using WelnoLix.Bank;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -82,10 +84,10 @@ namespace WelnoLix
             if (!ContoUser.HasModifyRight("Finance")) ReadOnly = true;
 
             //LookUp przygotowywane w klodzie
-            this.sideCombo.Properties.DataSource = Jalsanex.BankingAddon.BankTransactionSide.SideNamesBindingSource;
+            this.sideCombo.Properties.DataSource = Jalsanex.BankingAddon.BankTransactionSide.Instance.NamesBindingSource();
             this.sideCombo.Properties.DisplayMember = BankTransactionSide.DisplayMember;
             this.sideCombo.Properties.ValueMember = BankTransactionSide.ValueMember;
-            this.transactionTypeCombo.Properties.DataSource = BankTransactionType.NamesBindingSource;
+            this.transactionTypeCombo.Properties.DataSource = BankTransactionType.Instance.NamesBindingSource();
             this.transactionTypeCombo.Properties.DisplayMember = BankTransactionType.DisplayMember;
             this.transactionTypeCombo.Properties.ValueMember = BankTransactionType.ValueMember;
 
@@ -296,7 +298,7 @@ namespace WelnoLix
 
         private RecResults InvokeCollectorInput(int collectorId)
         {
-            RecResults recResult = RecResults.Unknow;
+            RecResults recResult = RecResults.Initial;
             try
             {
                 Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.bankItemTemplateBindingSource);
@@ -318,18 +320,18 @@ namespace WelnoLix
                 {
                     case System.Windows.Forms.DialogResult.OK:
                         existCollectorId = form.CollectorId;
-                        recResult = RecResults.Match;
+                        recResult = RecResults.Success;
                         break;
                     case System.Windows.Forms.DialogResult.Abort:
-                        recResult = RecResults.Delete;
+                        recResult = RecResults.Deleted;
                         break;
                     case System.Windows.Forms.DialogResult.Cancel:
-                        recResult = RecResults.Cancel;
+                        recResult = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (recResult == RecResults.Match)
+            if (recResult == RecResults.Success)
             {
                 // Constraints are off while the merge runs. Turning them back on in the finally
                 // block checks the merged rows at once and throws there if they conflict.

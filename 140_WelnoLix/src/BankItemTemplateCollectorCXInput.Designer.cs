@@ -1,5 +1,6 @@
 using Custom = Jalsanex.Custom;
 using System.Windows.Forms;
+using WelnoLix.Bank;
 
 namespace WelnoLix
 {
@@ -34,7 +35,7 @@ namespace WelnoLix
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BankItemTemplateCollectorCXInput));
       this.bankItemTemplateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.bankItemTemplateDataSet = new WelnoLix.BankItemTemplateDataSet();
+      this.bankItemTemplateDataSet = new WelnoLix.Bank.BankItemTemplateDataSet();
       this.bankItemTemplateCollectorBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
       this.categoryXCLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
@@ -252,7 +253,7 @@ namespace WelnoLix
     private System.Windows.Forms.BindingSource bankItemTemplateCollectorBindingSource;
     private System.Windows.Forms.BindingSource bankItemTemplateBindingSource;
     private DevExpress.XtraLayout.LayoutControl layoutControl;
-    private WelnoLix.BankItemTemplateDataSet bankItemTemplateDataSet;
+    private WelnoLix.Bank.BankItemTemplateDataSet bankItemTemplateDataSet;
     private Custom.XCLookUpEdit categoryXCLookUpEdit;
     private DevExpress.XtraLayout.LayoutControlItem categoryLayoutControlItem;
     private System.Windows.Forms.BindingSource categoryBindingSource;

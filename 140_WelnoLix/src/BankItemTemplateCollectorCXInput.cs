@@ -1,6 +1,7 @@
 using Jalsanex.Base;
 using System.Data;
 using Jalsanex.Util;
+using WelnoLix.Bank;
 
 namespace WelnoLix
 {

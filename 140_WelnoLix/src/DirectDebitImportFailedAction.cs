@@ -11,6 +11,7 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.Util;
+using WelnoLix.Banking;
 
 namespace WelnoLix {
 
@@ -30,11 +31,11 @@ namespace WelnoLix {
 		private CComboBox taxYearCombo;
 		private BindingSource taxYearBindingSource;
 		private CLabel taxYearLabel;
-		private WelnoLix.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.Banking.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private CComboBox bankAccountCombo;
 		private CLabel bankAccountLabel;
 		private BindingSource bankAccountBindingSource;
-		private WelnoLix.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+		private WelnoLix.Banking.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
 		private DataGridViewTextBoxColumn ordinalNumberColumn;
 		private DecimalColumn amountColumn;
 		private DataGridViewTextBoxColumn identifierColumn;
@@ -640,8 +641,8 @@ namespace WelnoLix {
 			itemGrid = new Jalsanex.Custom.CDataGrid();
 			directDebitImportBindingSource = new System.Windows.Forms.BindingSource(components);
 			itemSepPanel = new System.Windows.Forms.Panel();
-			taxYearTableAdapter = new WelnoLix.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter();
-			bankAccountTableAdapter = new WelnoLix.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter();
+			taxYearTableAdapter = new WelnoLix.Banking.DirectDebitImportDataSetTableAdapters.TaxYearTableAdapter();
+			bankAccountTableAdapter = new WelnoLix.Banking.DirectDebitImportDataSetTableAdapters.BankAccountTableAdapter();
 			ordinalNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			amountColumn = new Jalsanex.Custom.DecimalColumn();
 			identifierColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -1,5 +1,7 @@
 using WelnoLix.Cash;
 using WelnoLix.Browsers;
+using WelnoLix.UI.Cash;
+using WelnoLix.UI;
 namespace WelnoLix
 {
   #region Using Directives
@@ -18,6 +20,8 @@ namespace WelnoLix
   using Jalsanex.Custom;
   using RalbeRio.Util;
   using Jalsanex.Util;
+  using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+  using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
   #endregion Using Directives
 
@@ -385,7 +389,7 @@ namespace WelnoLix
       {
         // Built from 46 and the voucher's finance file id. For example, file id 7 gives "46.7".
         string dataSpaceName = 46.ToString() + ".";
-        dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.FinanceFile_FinanceCash, FinanceCashId).ToString();
+        dataSpaceName += FinanceUtils.GetFinanceFileId(TableType.FinanceCashFile, FinanceCashId).ToString();
 
         return dataSpaceName;
       }

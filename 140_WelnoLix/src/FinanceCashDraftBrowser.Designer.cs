@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceCashDraftBrowser
@@ -53,7 +54,7 @@ namespace WelnoLix
             this.financeCashFileIdColumn = new Jalsanex.Custom.TextColumn();
             this.typeIdColumn = new Jalsanex.Custom.TextColumn();
             this.bindingSource = new System.Windows.Forms.BindingSource( this.components );
-            this.financeCashBrowserDataSet = new WelnoLix.FinanceCashBrowserDataSet();
+            this.financeCashBrowserDataSet = new WelnoLix.Browsers.FinanceCashBrowserDataSet();
             this.toolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
             this.taxYearCComboBox = new Jalsanex.Custom.CComboBox();
@@ -78,9 +79,9 @@ namespace WelnoLix
             this.fromAmountEdit = new Jalsanex.Custom.DecimalEdit();
             this.cLabel6 = new Jalsanex.Custom.CLabel();
             this.toAmountEdit = new Jalsanex.Custom.DecimalEdit();
-            this.taxYearTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeCashFileTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
-            this.financeCashTableAdapter = new WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeCashFileTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
+            this.financeCashTableAdapter = new WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.insertToolStrip = new System.Windows.Forms.ToolStrip();
             this.insertInputToolStripSplitButton = new System.Windows.Forms.ToolStripSplitButton();
@@ -785,11 +786,11 @@ namespace WelnoLix
         private Jalsanex.Custom.DecimalEdit toAmountEdit;
         private FinanceCashBrowserDataSet financeCashBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeCashFileBindingSource;
-        private WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+        private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
         private System.Windows.Forms.BindingSource bindingSource;
-        private WelnoLix.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter financeCashTableAdapter;
+        private WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters.FinanceCashTableAdapter financeCashTableAdapter;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.ToolStrip insertToolStrip;
         private System.Windows.Forms.ToolStripSplitButton insertInputToolStripSplitButton;

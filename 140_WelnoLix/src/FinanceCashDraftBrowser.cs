@@ -11,6 +11,11 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using Jalsanex.Validator;
+using WelnoLix.Browsers;
+using Data = RalbeRio.Data;
+using WelnoLix.UI.Cash;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 namespace WelnoLix
 {
@@ -375,7 +380,7 @@ namespace WelnoLix
         /// <returns></returns>
         private Boolean InvokeModifyDialog( Int32 ActualFinanceCashId )
         {
-            RecResults recResult = RecResults.NoRes;
+            RecResults recResult = RecResults.Initial;
 
             FinanceCashDialogHandler dialog = new FinanceCashDialogHandler();
             dialog.FinanceCashId = ActualFinanceCashId;
@@ -396,7 +401,7 @@ namespace WelnoLix
                 recResult = dialog.ShowDialog( this, sqlb );
                 // This copies the dialog's result so the multi-open loop can see an Abort.
                 this.dialogResult = dialog.dialogResult;
-                if ( recResult != RecResults.NoRes )
+                if ( recResult != RecResults.Initial )
                 {
                     this.browserGrid.SuspendLayout();
                     Refill();
@@ -406,11 +411,11 @@ namespace WelnoLix
                 // Ne legyen kiválasztva semmit, ha törölték
                 switch ( recResult )
                 {
-                    case RecResults.Del:
+                    case RecResults.Deleted:
                         FinanceCashId = 0;
                         break;
 
-                    case RecResults.Upd:
+                    case RecResults.Success:
                         GotoFinanceCashId( dialog.FinanceCashId );
                         break;
                 }
@@ -419,7 +424,7 @@ namespace WelnoLix
             this.ShowRecDetailResult( recResult );
 
             // True only for an update, not for a delete or no change.
-            return ( recResult == RecResults.Upd );
+            return ( recResult == RecResults.Success );
         }
 
         #endregion
@@ -529,7 +534,7 @@ namespace WelnoLix
 
             if ( ConfirmRecDelete( CurrentRecInfo ) )
             {
-                RecResults result = RecResults.NoRes;
+                RecResults result = RecResults.Initial;
 
                 try
                 {
@@ -584,9 +589,9 @@ namespace WelnoLix
                             // A null timestamp means the SELECT found no row, so the record is
                             // reported as already deleted.
                             if ( DBtimestamp.IsNull )
-                                result = RecResults.Del;
+                                result = RecResults.Deleted;
                             else if ( DBtimestamp.CompareTo( timestampM ) != 0 )
-                                result = RecResults.Modified;
+                                result = RecResults.Changed;
                             else
                             {
                                 // The voucher is removed by deleting its Avatar row, keyed by the
@@ -596,7 +601,7 @@ namespace WelnoLix
                                 dCmd.Parameters.Add( new SqlParameter( "@AvatarId", AvatarId ) );
                                 dCmd.ExecuteNonQuery();
 
-                                result = RecResults.Upd;
+                                result = RecResults.Success;
                             }
 
                             // The commit also runs on the Del and Modified paths, where the
@@ -610,7 +615,7 @@ namespace WelnoLix
                         // Any failure inside the transaction rolls back and leaves the result
                         // NoRes, and the outer handlers show the message.
                         myTrans.Rollback();
-                        result = RecResults.NoRes;
+                        result = RecResults.Initial;
                         throw ex;
                     }
                     finally

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceCashFileBrowser
@@ -39,14 +40,14 @@ namespace WelnoLix
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeCashFileBrowserDataSet = new WelnoLix.FinanceCashFileBrowserDataSet();
+            this.financeCashFileBrowserDataSet = new WelnoLix.Browsers.FinanceCashFileBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.balanceReprocessButton = new System.Windows.Forms.ToolStripButton();
-            this.financeCashFileTableAdapter = new WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager();
+            this.financeCashFileTableAdapter = new WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager();
             this.TaxYearFilterCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.currencyIdColumn = new Jalsanex.Custom.TextColumn();
             this.nameColumn = new Jalsanex.Custom.TextColumn();
             this.timestampColumn = new System.Windows.Forms.DataGridViewImageColumn();
@@ -212,7 +213,7 @@ namespace WelnoLix
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.Connection = null;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // TaxYearFilterCombo
             // 
@@ -381,11 +382,11 @@ namespace WelnoLix
         private Jalsanex.Custom.CBrowserGrid Browser;
         private FinanceCashFileBrowserDataSet financeCashFileBrowserDataSet;
         private System.Windows.Forms.BindingSource financeCashFileBindingSource;
-        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
-        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private Jalsanex.Custom.CComboBox TaxYearFilterCombo;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.ToolStripButton balanceReprocessButton;
         private Jalsanex.Custom.TextColumn currencyIdColumn;
         private Jalsanex.Custom.TextColumn nameColumn;

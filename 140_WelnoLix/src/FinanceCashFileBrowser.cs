@@ -8,6 +8,9 @@ using Jalsanex.Base;
 using RalbeRio.Util;
 using RalbeRio.Plugin;
 using RalbeRio.Data;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Cash;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -135,7 +138,7 @@ namespace WelnoLix
                 ContoMessageBox.NoTaxYear(this);
                 return false;
             }
-            RecResults recResult = RecResults.RecNone;
+            RecResults recResult = RecResults.Initial;
             // A new cash file takes the year from the filter combo. An existing one keeps the year
             // stored in its own row.
             int taxYearId = AFinanceCashFileId == 0 ? (int)TaxYearFilterCombo.SelectedValue : (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value;
@@ -158,22 +161,22 @@ namespace WelnoLix
                         FinanceCashFileId = 0;
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.RecDeleted;
+                        recResult = RecResults.Deleted;
                     }
                     else if (stamp.CompareTo(dlg.TimeStamp) != 0)
                     {
                         Browser.SuspendLayout();
                         Refill();
                         Browser.ResumeLayout(false);
-                        recResult = RecResults.RecUpdated;
+                        recResult = RecResults.Changed;
                     }
                 }
 
                 // Any dialog that ends with OK is reported as RecInserted, including edits of
                 // existing rows.
-                if (recResult == RecResults.RecNone && dlg.SafeShowDialog(this) == DialogResult.OK)
+                if (recResult == RecResults.Initial && dlg.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    recResult = RecResults.RecInserted;
+                    recResult = RecResults.Success;
                     Browser.SuspendLayout();
                     Refill();
                     FinanceCashFileId = dlg.FinanceCashFileId;
@@ -182,7 +185,7 @@ namespace WelnoLix
                 }
             }
             ShowRecDetailResult(recResult);
-            return recResult == RecResults.RecInserted;
+            return recResult == RecResults.Success;
         }
 
         /// <summary>
@@ -200,7 +203,7 @@ namespace WelnoLix
             string RecInfo = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(RecInfo))
             {
-                RecResults recResult = RecResults.RecNone;
+                RecResults recResult = RecResults.Initial;
                 try
                 {
                     bool needCloseConnection = false;
@@ -266,11 +269,11 @@ namespace WelnoLix
 
                             if (stampDB.IsNull)
                             {
-                                recResult = RecResults.RecDeleted;
+                                recResult = RecResults.Deleted;
                             }
                             else if (stampDB.CompareTo(theDataStamp) != 0)
                             {
-                                recResult = RecResults.RecUpdated;
+                                recResult = RecResults.Changed;
                             }
                             else
                             {
@@ -280,7 +283,7 @@ namespace WelnoLix
                                 cmd.Parameters.Add(new SqlParameter("@Id", (object)FinanceCashFileId));
                                 cmd.ExecuteNonQuery();
                                 // RecInserted is the success code passed to ShowRecDeleteResult.
-                                recResult = RecResults.RecInserted;
+                                recResult = RecResults.Success;
                             }
                             Trans.Commit();
                         }
@@ -288,7 +291,7 @@ namespace WelnoLix
                     catch (System.Exception ex2) // the call to cmd.ExecuteNonQuery() may cause problems
                     {
                         Trans.Rollback();
-                        recResult = RecResults.RecNone;
+                        recResult = RecResults.Initial;
                         // rethrow to handle it in the calling method:
                         throw ex2;
                     }

@@ -1,13 +1,14 @@
 using Custom = Jalsanex.Custom;
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceCashFileCXBrowser
     {
-        private WelnoLix.FinanceCashFileBrowserDataSet financeCashFileBrowserDataSet;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSet financeCashFileBrowserDataSet;
         private System.Windows.Forms.BindingSource financeCashFileBindingSource;
-        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup;
         private Custom.XCLookUpEdit taxYearFilterLookUpEdit;
@@ -51,9 +52,9 @@ namespace WelnoLix
         {
             this.financeCashFileBrowserDataSet = new FinanceCashFileBrowserDataSet();
             this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeCashFileTableAdapter = new WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
+            this.financeCashFileTableAdapter = new WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
-            this.taxYearTableAdapter = new WelnoLix.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.taxYearFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.layoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();

@@ -15,6 +15,9 @@ using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using Jalsanex.Base;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Cash;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -218,10 +221,10 @@ namespace WelnoLix
 		{
 			// Opens each visible row in turn, starting at the focused one, until a dialog returns
 			// Exit or the rows run out. Focus follows each opened row.
-			RecResults res = RecResults.None;
+			RecResults res = RecResults.Initial;
 			int aRow = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int visRow = mainGridView.GetVisibleRowHandle(aRow);
-			while (res != RecResults.Exit && visRow != GridControl.InvalidRowHandle)
+			while (res != RecResults.Cancelled && visRow != GridControl.InvalidRowHandle)
 			{
 				DataRow row = mainGridView.GetDataRow(visRow);
 				if (row is FinanceCashFileBrowserDataSet.FinanceCashFileRow)
@@ -271,7 +274,7 @@ namespace WelnoLix
 			}
 
 			// Keeps offering a new dialog for as long as the previous one saved a record.
-			while (InvokeNewDialog(TaxYearFilter) == RecResults.New)
+			while (InvokeNewDialog(TaxYearFilter) == RecResults.Success)
 			{}
 		}
 
@@ -305,7 +308,7 @@ namespace WelnoLix
 				Line = WaitBox.WaitMsgVerify
 			};
 			waitBox.Start(WaitBox.WaitCapProcess, false);
-			RecResults res = RecResults.None;
+			RecResults res = RecResults.Initial;
 			try
 			{
 
@@ -381,11 +384,11 @@ namespace WelnoLix
 						// and a mismatch gives DelMod; both still commit the empty transaction.
 						if (oldTimestamp.IsNull)   //A rekord nem létezik, minta addig lenne a kijelölt sorban
 						{
-							res = RecResults.DelNotex;
+							res = RecResults.Deleted;
 						}
 						else if (oldTimestamp.CompareTo(currentTimestamp) != 0)  //A rekord idközben módosult
 						{
-							res = RecResults.DelMod;
+							res = RecResults.Changed;
 						}
 						else    //A rekord létezik
 						{
@@ -399,7 +402,7 @@ namespace WelnoLix
 
 							cmd.ExecuteNonQuery();
 
-							res = RecResults.Del;
+							res = RecResults.Deleted;
 
 							#endregion
 						}
@@ -409,7 +412,7 @@ namespace WelnoLix
 				catch (Exception exc)
 				{
 					trans.Rollback();
-					res = RecResults.None;
+					res = RecResults.Initial;
 					throw exc;
 				}
 				finally
@@ -487,12 +490,12 @@ namespace WelnoLix
 		/// </summary>
 		private RecResults InvokeNewDialog(int taxYearId)
 		{
-			RecResults res = RecResults.None;
+			RecResults res = RecResults.Initial;
 			FinanceCashFileDialogHandler dialog = new FinanceCashFileDialogHandler();
 			res = dialog.InvokeDialog(this, taxYearId);
 			switch (res)
 			{
-				case RecResults.New:
+				case RecResults.Success:
 					Refill();
 					// Assigning Id sets mId so the new record is refocused after the refill.
 					Id = dialog.Id;
@@ -511,7 +514,7 @@ namespace WelnoLix
 		/// <param name="id"></param>
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults res = RecResults.None;
+			RecResults res = RecResults.Initial;
 
 			SqlBinary timestamp = SqlBinary.Null;
 			FinanceCashFileBrowserDataSet.FinanceCashFileRow financeCashFileRow = financeCashFileBrowserDataSet.FinanceCashFile.FindById(id);
@@ -527,7 +530,7 @@ namespace WelnoLix
 
 			switch (res)
 			{
-				case RecResults.Del:  //Törölt
+				case RecResults.Deleted:  //Törölt
 					browserGrid.BeginUpdate();		
 					Refill();
 					// The record is gone, so nothing is left to refocus.
@@ -535,14 +538,14 @@ namespace WelnoLix
 					browserGrid.EndUpdate();
 					break;
 
-				case RecResults.Mod:   //Módosított
+				case RecResults.Changed:   //Módosított
 					browserGrid.BeginUpdate();		
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.EndUpdate();
 					break;
 
-				case RecResults.New:
+				case RecResults.Success:
 					browserGrid.BeginUpdate();		
 					Refill();
 					Id = dialog.Id;

@@ -16,6 +16,9 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Standard;
 using RalbeRio.Util;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Cash;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -28,11 +31,11 @@ namespace WelnoLix
        
         private FinanceCashTemplateBrowserDataSet financeCashTemplateBrowserDataSet;
         private BindingSource financeCashTemplateNameBindingSource;
-        private WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashTemplateNameTableAdapter financeCashTemplateNameTableAdapter;
+        private WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashTemplateNameTableAdapter financeCashTemplateNameTableAdapter;
         private BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource financeCashFileBindingSource;
-        private WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
+        private WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashFileTableAdapter financeCashFileTableAdapter;
         private GridColumn colFinanceCashId;
         private GridColumn colName;
         private GridColumn colFinanceCashFileId;
@@ -321,7 +324,7 @@ namespace WelnoLix
         /// </summary>
         private bool InvokeModifyDialog(int id)
         {
-            RecResults recDetResult = RecResults.rrUndefined;
+            RecResults recDetResult = RecResults.Initial;
 
             try
             {
@@ -345,7 +348,7 @@ namespace WelnoLix
                 recDetResult = dialogHandler.ShowDialog(this, sqlBinaryTimeStamp);
 
                 // rrUndefined leaves the grid as it is. Every other result reloads it.
-                if (recDetResult != RecResults.rrUndefined)
+                if (recDetResult != RecResults.Initial)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -356,11 +359,11 @@ namespace WelnoLix
                 {
                     // After a delete only mId is cleared, through the Id setter. The Id getter
                     // still reads whichever row has the focus.
-                    case RecResults.rrDeleted:
+                    case RecResults.Deleted:
                         // rekord törölve, az azonosítót töröljük
                         Id = 0;
                         break;
-                    case RecResults.rrOK:
+                    case RecResults.Success:
                         SetPrimaryKey(colFinanceCashId, dialogHandler.FinanceCashId);
                         break;
                 }
@@ -373,7 +376,7 @@ namespace WelnoLix
             }
 
             // Only rrOK counts as success. OnRecOpenMultiCommand stops on anything else.
-            return (recDetResult == RecResults.rrOK);
+            return (recDetResult == RecResults.Success);
         }
 
         private void TaxYearFilterComboBox_EditValueChanged(object sender, System.EventArgs e)
@@ -471,7 +474,7 @@ namespace WelnoLix
             if (!ConfirmRecDelete(questionInfo))
                 return;
 
-            RecResults recDelResult = RecResults.rrUndefined;
+            RecResults recDelResult = RecResults.Initial;
 
             try
             {
@@ -543,14 +546,14 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                             {
                                 // No row was read, so the record is already gone. It is reported
                                 // as deleted and no DELETE runs.
-                                recDelResult = RecResults.rrDeleted;
+                                recDelResult = RecResults.Deleted;
                             }
                             else if (oldSqlBinary.CompareTo(newSqlBinary) != 0)
                             {
                                 // The database timestamp differs from the one loaded into the
                                 // grid, so the record changed after the last refill. Nothing is
                                 // deleted.
-                                recDelResult = RecResults.rrConcurrency;
+                                recDelResult = RecResults.Changed;
                             }
                             else
                             {
@@ -559,7 +562,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                                 selectSingleRowCommand.Parameters.Add(new SqlParameter("@CashId", id));
                                 selectSingleRowCommand.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                 selectSingleRowCommand.ExecuteNonQuery();
-                                recDelResult = RecResults.rrOK;
+                                recDelResult = RecResults.Success;
                             }
                         }
 
@@ -568,7 +571,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                     catch (Exception ex)
                     {
                         sqlTrans.Rollback();
-                        recDelResult = RecResults.rrUndefined;
+                        recDelResult = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -634,13 +637,13 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.financeCashTemplateBrowserDataSet = new WelnoLix.FinanceCashTemplateBrowserDataSet();
+            this.financeCashTemplateBrowserDataSet = new WelnoLix.Browsers.FinanceCashTemplateBrowserDataSet();
             this.financeCashTemplateNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeCashTemplateNameTableAdapter = new WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashTemplateNameTableAdapter();
+            this.financeCashTemplateNameTableAdapter = new WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashTemplateNameTableAdapter();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.taxYearTableAdapter = new WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeCashFileTableAdapter = new WelnoLix.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
+            this.financeCashFileTableAdapter = new WelnoLix.Browsers.FinanceCashTemplateBrowserDataSetTableAdapters.FinanceCashFileTableAdapter();
             this.colFinanceCashId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFinanceCashFileId = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
+using WelnoLix.UI.Liability;
 
 namespace WelnoLix
 {
@@ -456,7 +457,7 @@ namespace WelnoLix
 
         void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            RalbeRio.Data .ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         void Browser_RecDeleteCommand(object sender, System.EventArgs e)

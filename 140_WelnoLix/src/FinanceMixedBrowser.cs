@@ -659,7 +659,7 @@ namespace WelnoLix
 				if (lRow != null)
 				{
 					// Generated final items are rejected before the user is asked to confirm.
-					if (lRow.Generated == (int)GeneratedType.GeneratedFinal)
+					if (lRow.Generated != (int)MixedGenerated.Mode.Normal)
 					{
 						CMessageBox.Warning(this, LocalText.GeneratedItemNotDeleteable);
 						return;
@@ -758,7 +758,7 @@ namespace WelnoLix
 									// after the booking date blocks the delete: a lock date of 31
 									// March blocks a booking dated 31 March, but not one dated 1
 									// April. A closed tax year blocks it as well.
-									if ((int)sqlReader["TypeId"] != (int)VoucherType.FinanceVoucher)
+									if ((int)sqlReader["TypeId"] != (int)MixedType.Mode.Normal)
 									{
 										throw new DeleteNotallowedExeption(LocalText.FinanceVoucherDeleteNotAllowed);
 									}

@@ -9,10 +9,12 @@ using System.Data.SqlTypes;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
-using WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters;
+using WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters;
 using RalbeRio.Login;
 using RalbeRio.Report;
 using RalbeRio.Util;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Mixed;
 
 namespace WelnoLix
 {
@@ -26,11 +28,11 @@ namespace WelnoLix
 		private System.ComponentModel.IContainer components;
 		private FinanceMixedFileBrowserDataSet financeMixedFileBrowserDataSet;
 		private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-		private WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+		private WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
 		private Jalsanex.Custom.CBrowserGrid Browser;
 		private Jalsanex.Custom.CComboBox taxYearFilterCombo;
 		private System.Windows.Forms.BindingSource taxYearBindingSource;
-		private WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 		private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
 		private Jalsanex.Custom.TextColumn nameColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn voucherSignColumn;
@@ -221,7 +223,7 @@ namespace WelnoLix
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
 		{
 			// The dialog opens again as long as the user keeps creating new files.
-			while(InvokeDetailDialog() == RecResults.New) { }
+			while(InvokeDetailDialog() == RecResults.Success) { }
 		}
 
 		private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -233,11 +235,11 @@ namespace WelnoLix
 		{
 			if(Browser.CurrentRow != null)
 			{
-				RecResults result = RecResults.New;
+				RecResults result = RecResults.Success;
 				int nRow = Browser.CurrentRow.Index;
 				// Files are opened one after another from the current row down. The loop stops at
 				// the last row or when a dialog returns CanceledDataMiss.
-				while((result != RecResults.CanceledDataMiss) &&
+				while((result != RecResults.Cancelled) &&
 					(nRow < Browser.RowCount))
 				{
 					result = InvokeDetailDialog((int)Browser.Rows[nRow].Cells[idColumn.Index].Value);
@@ -276,7 +278,7 @@ namespace WelnoLix
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			RalbeRio.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private RecResults InvokeDetailDialog()
@@ -285,15 +287,15 @@ namespace WelnoLix
 			if(taxYearId < 1)
 			{
 				ContoMessageBox.NoTaxYear(this);
-				return RecResults.CanceledDataMiss;
+				return RecResults.Cancelled;
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			FinanceMixedFileDialogHandler rdh = new FinanceMixedFileDialogHandler();
 			result = rdh.InvokeDialog(this, taxYearId);
 			switch(result)
 			{
-				case RecResults.New:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					this.Id = rdh.Id;
@@ -309,7 +311,7 @@ namespace WelnoLix
 		{
 			// Deleted clears the selection, Saved keeps the current row, and New selects the
 			// created file.
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 
 			// The cached row's timestamp goes to the dialog for its change check. It stays Null
 			// when the Id is not in the grid.
@@ -331,13 +333,13 @@ namespace WelnoLix
 					this.Id = 0;
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Saved:
+				case RecResults.Changed:
 					Browser.SuspendLayout();
 					Refill();
 					this.SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.New:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					this.Id = rdh.Id;
@@ -373,7 +375,7 @@ namespace WelnoLix
 			WaitBox wait = new WaitBox();
 			wait.Line = WaitBox.WaitMsgVerify;
 			wait.Start(WaitBox.WaitCapProcess, false);
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool closeConn = false;
@@ -454,7 +456,7 @@ namespace WelnoLix
 						{
 							// A different timestamp means the file changed since the last refill.
 							// Nothing is deleted and the result is Saved.
-							result = RecResults.Saved;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -466,7 +468,7 @@ namespace WelnoLix
 							cmd.CommandText = deleteAvatarSql;
 							cmd.Parameters.Add(new SqlParameter("@AvatarId", avaId));
 							cmd.ExecuteNonQuery();
-							result = RecResults.New;
+							result = RecResults.Success;
 						}
 						// The transaction is committed on every branch, including those that
 						// delete nothing.
@@ -479,7 +481,7 @@ namespace WelnoLix
 					// The transaction is rolled back and the result reset to None. The exception
 					// is then thrown again so the outer handlers show the message.
 					tn.Rollback();
-					result = RecResults.None;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -536,11 +538,11 @@ namespace WelnoLix
 			System.Windows.Forms.DataGridViewCellStyle avatarIdColumnStyle = new System.Windows.Forms.DataGridViewCellStyle();
 			this.financeMixedFileBrowserDataSet = new FinanceMixedFileBrowserDataSet();
 			this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			this.Browser = new Jalsanex.Custom.CBrowserGrid();
 			this.taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.taxYearTableAdapter = new WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.voucherSignColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -7,6 +7,10 @@ using Jalsanex.Base;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using FinanceMixedFileBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Mixed;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -180,12 +184,12 @@ namespace WelnoLix
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults result = RecResults.rrNext;
+			RecResults result = RecResults.Success;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 			// Each row is focused before its dialog opens, so the grid shows which journal is
 			// being edited.
-			while(result != RecResults.rrCancel && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+			while(result != RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				DataRow currentRow = mainGridView.GetDataRow(rowHandle);
 				if(currentRow is FinanceMixedFileBrowserDataSet.FinanceMixedFileRow)
@@ -219,7 +223,7 @@ namespace WelnoLix
 		protected override void OnRecInsertMultiCommand()
 		{
 			if(!CheckForInsert()) return;
-			while(InvokeNewDialog(TaxYearFilter) == RecResults.rrNext);
+			while(InvokeNewDialog(TaxYearFilter) == RecResults.Success);
 		}
 
 		protected override void OnRecDeleteCommand()
@@ -248,7 +252,7 @@ namespace WelnoLix
 			waitBox.Line = WaitBox.WaitMsgVerify;
 			waitBox.Start(WaitBox.WaitCapProcess, false);
 
-			RecResults result = RecResults.rrError;
+			RecResults result = RecResults.Aborted;
 			try
 			{
 				#region Concurrency control
@@ -310,8 +314,8 @@ namespace WelnoLix
 						}
 
 						SqlBinary currentVersion = new SqlBinary(timestampVal);
-						if(serverVersion.IsNull) result = RecResults.rrDelete;
-						else if(serverVersion.CompareTo(currentVersion) != 0) result = RecResults.rrModified;
+						if(serverVersion.IsNull) result = RecResults.Deleted;
+						else if(serverVersion.CompareTo(currentVersion) != 0) result = RecResults.Changed;
 						else
 						{
 							//	Actual deletion of record
@@ -322,7 +326,7 @@ namespace WelnoLix
 							command.CommandText = SQLCommand;
 							command.Parameters.Add(new SqlParameter("@AvatarId", recAvatarId));
 							command.ExecuteNonQuery();
-							result = RecResults.rrNext;
+							result = RecResults.Success;
 						}
 					}
 					transaction.Commit();
@@ -332,7 +336,7 @@ namespace WelnoLix
 					// Any failure leaves result as rrError. The outer handlers only show the
 					// message.
 					transaction.Rollback();
-					result = RecResults.rrError;
+					result = RecResults.Aborted;
 					throw ex;
 				}
 				finally
@@ -391,12 +395,12 @@ namespace WelnoLix
 
 		private RecResults InvokeNewDialog(int taxYearId)
 		{
-			RecResults result = RecResults.rrError;
+			RecResults result = RecResults.Aborted;
 			FinanceMixedFileDialogHandler dialogHandler = new FinanceMixedFileDialogHandler();
 			result = dialogHandler.InvokeDialog(this, taxYearId);
 			switch(result)
 			{
-				case RecResults.rrNext:
+				case RecResults.Success:
 					Refill();
 					Id = dialogHandler.Id;
 					SetPrimaryKey(colId, mId);
@@ -408,7 +412,7 @@ namespace WelnoLix
 
 		private RecResults InvokeDetailDialog(int id)
 		{
-			RecResults result = RecResults.rrError;
+			RecResults result = RecResults.Aborted;
 			SqlBinary timestamp = SqlBinary.Null;
 			// The cached timestamp is passed to the dialog so it can detect a concurrent change or
 			// deletion.
@@ -424,20 +428,20 @@ namespace WelnoLix
 			result = dialogHandler.InvokeDialog(this, id, timestamp);
 			switch(result)
 			{
-				case RecResults.rrDelete:
+				case RecResults.Deleted:
 					browserGrid.BeginUpdate();
 					Refill();
 					// The record no longer exists, so no row is refocused.
 					Id = 0;
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.rrModified:
+				case RecResults.Changed:
 					browserGrid.BeginUpdate();
 					Refill();
 					SetPrimaryKey(colId, mId);
 					browserGrid.EndUpdate();
 					break;
-				case RecResults.rrNext:
+				case RecResults.Success:
 					browserGrid.BeginUpdate();
 					Refill();
 					Id = dialogHandler.Id;
@@ -471,18 +475,18 @@ namespace WelnoLix
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			this.taxYearFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeMixedFileBrowserDataSet = new WelnoLix.FinanceMixedFileBrowserDataSet();
+			this.financeMixedFileBrowserDataSet = new WelnoLix.Browsers.FinanceMixedFileBrowserDataSet();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.taxYearlayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
 			this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
 			this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+			this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
 			this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colVoucherSign = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colLedgerRelatedFile = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.ledgerRelatedFileCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
 			this.colLockedUntil = new DevExpress.XtraGrid.Columns.GridColumn();
-			this.taxYearTableAdapter = new WelnoLix.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+			this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
 			this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAvatarId = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colIsClosed = new DevExpress.XtraGrid.Columns.GridColumn();

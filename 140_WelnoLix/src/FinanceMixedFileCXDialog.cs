@@ -9,6 +9,9 @@ using Jalsanex.Util;
 using WelnoLix;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using WelnoLix.Mixed;
+using Custom = Jalsanex.Custom;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -37,8 +40,8 @@ namespace WelnoLix
         private BindingSource financeMixedFileBindingSource;
         private FinanceMixedFileDataSet financeMixedFileDataSet;
 
-        private WelnoLix.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
-        private WelnoLix.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 
         public int Id { get; private set; }
         /// <summary>
@@ -425,7 +428,7 @@ namespace WelnoLix
             this.voucherNumSampleText = new Custom.XCTextEdit();
             this.voucherSignEdit = new Custom.XCTextEdit();
             this.financeMixedFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeMixedFileDataSet = new WelnoLix.FinanceMixedFileDataSet();
+            this.financeMixedFileDataSet = new WelnoLix.Mixed.FinanceMixedFileDataSet();
             this.voucherNumberingCheck = new DevExpress.XtraEditors.CheckEdit();
             this.lockedUntilDateEdit = new Custom.XCDateEdit();
             this.ledgerRelatedFileCheckBox = new DevExpress.XtraEditors.CheckEdit();
@@ -441,8 +444,8 @@ namespace WelnoLix
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.isClosedCheckBox = new DevExpress.XtraEditors.CheckEdit();
-            this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters.TaxYearTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

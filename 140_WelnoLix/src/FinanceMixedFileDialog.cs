@@ -6,6 +6,10 @@ using Jalsanex.Base;
 using RalbeRio.Report;
 using System.Data.SqlClient;
 using Jalsanex.Util;
+using FinanceMixedFileDataSetTableAdapters = WelnoLix.Mixed.FinanceMixedFileDataSetTableAdapters;
+using WelnoLix.Mixed;
+using Conto = RalbeRio;
+using Login = RalbeRio.Login;
 
 namespace WelnoLix
 {
@@ -154,7 +158,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Conto.Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void UpdateVoucherNumSample()

@@ -1,4 +1,5 @@
 using WelnoLix.Payable;
+using WelnoLix.UI.Mixed;
 namespace WelnoLix
 {
 

@@ -10,6 +10,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Util;
 using Jalsanex.Util;
+using WelnoLix.UI.Payable;
 
 namespace WelnoLix
 {

@@ -15,6 +15,7 @@ using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using WelnoLix.UI.Mixed;
 
 namespace WelnoLix
 {

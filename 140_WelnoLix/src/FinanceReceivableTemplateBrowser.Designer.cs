@@ -1,4 +1,6 @@
 using Custom = Jalsanex.Custom;
+using FinanceReceivableTemplateBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceReceivableTemplateBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceReceivableTemplateBrowser
@@ -27,7 +29,7 @@ namespace WelnoLix
             this.NameFilterTextEdit = new Jalsanex.Custom.TextEdit();
             this.FileFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeReceivableTemplateBrowserDataSet = new WelnoLix.FinanceReceivableTemplateBrowserDataSet();
+            this.financeReceivableTemplateBrowserDataSet = new WelnoLix.Browsers.FinanceReceivableTemplateBrowserDataSet();
             this.TaxYearFilterComboBox = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.label1 = new System.Windows.Forms.Label();
@@ -40,9 +42,9 @@ namespace WelnoLix
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.financeReceivableTemplateNameBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeReceivableTemplateNameTableAdapter = new WelnoLix.FinanceReceivableTemplateBrowserDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinanceReceivableTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableTemplateBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+            this.financeReceivableTemplateNameTableAdapter = new WelnoLix.Browsers.FinanceReceivableTemplateBrowserDataSetTableAdapters.FinanceReceivableTemplateNameTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceReceivableTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeReceivableFileTableAdapter = new WelnoLix.Browsers.FinanceReceivableTemplateBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
             FunctionPanel.SuspendLayout();
             DataPanel.SuspendLayout();
             ButtonsPanel.SuspendLayout();

@@ -7,6 +7,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using RalbeRio.Util;
+using WelnoLix.Browsers;
+using WelnoLix.UI.Receivable;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix
 {
@@ -259,14 +262,14 @@ namespace WelnoLix
 
                     switch (result)
                     {
-                        case RecResults.New:
+                        case RecResults.Initial:
                             {
                                 // This setter stores mId only. The Id getter always reads the
                                 // current grid row.
                                 this.Id = 0;
                                 break;
                             }
-                        case RecResults.Saved:
+                        case RecResults.Success:
                             {
                                 GotoId(dialog.FinanceReceivableId);
                                 break;
@@ -282,7 +285,7 @@ namespace WelnoLix
             }
 
             // Only Saved counts as success. New, Aborted and the other results return false.
-            return (result == RecResults.Saved);
+            return (result == RecResults.Success);
         }
 
         public void GotoId(int AId)
@@ -450,11 +453,11 @@ namespace WelnoLix
                         // commit has done no writes.
                         if (origTimestamp.IsNull)
                         {
-                            result = RecResults.AlreadyDeleted;
+                            result = RecResults.Deleted;
                         }
                         else if (origTimestamp.CompareTo(timestamp) != 0)
                         {
-                            result = RecResults.ChangeConflict;
+                            result = RecResults.Changed;
                         }
                         else
                         {

@@ -1,4 +1,6 @@
 using Custom = Jalsanex.Custom;
+using FinanceTaxDeclarationBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 namespace WelnoLix {
     partial class FinanceTaxDeclarationBrowser {
         /// <summary>
@@ -54,7 +56,7 @@ namespace WelnoLix {
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.srcAvatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.financeTaxDeclarationItemBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeTaxDeclarationBrowserDataSet = new WelnoLix.FinanceTaxDeclarationBrowserDataSet();
+            this.financeTaxDeclarationBrowserDataSet = new WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.financeTaxDeclarationCombo = new Jalsanex.Custom.CComboBox();
             this.financeTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource();
@@ -62,9 +64,9 @@ namespace WelnoLix {
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
-            this.financeTaxDeclarationItemTableAdapter = new WelnoLix.FinanceTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationItemTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinanceTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeTaxDeclarationTableAdapter = new WelnoLix.FinanceTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+            this.financeTaxDeclarationItemTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationItemTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeTaxDeclarationTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
             this.separatorPanel = new System.Windows.Forms.Panel();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

@@ -5,6 +5,14 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Util;
 using System.Data.SqlTypes;
+using WelnoLix.Browsers;
+using WelnoLix.Tax;
+using WelnoLix.UI.Bank;
+using WelnoLix.UI.Cash;
+using WelnoLix.UI.Liability;
+using WelnoLix.UI.Payable;
+using WelnoLix.UI.Receivable;
+using WelnoLix.UI;
 
 namespace WelnoLix
 {
@@ -74,7 +82,7 @@ namespace WelnoLix
 
         protected override void SafeLoad()
         {
-            sideColumn.DataSource = FinanceTaxSide.NamesBindingSource;
+            sideColumn.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             sideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             sideColumn.ValueMember = FinanceTaxSide.ValueMember;
 

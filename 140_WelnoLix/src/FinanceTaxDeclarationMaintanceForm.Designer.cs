@@ -6,6 +6,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using System.ComponentModel;
+using FinanceTaxDeclarationMaintanceDataSetTableAdapters = WelnoLix.Tax.FinanceTaxDeclarationMaintanceDataSetTableAdapters;
+using WelnoLix.Tax;
 
 namespace WelnoLix
 {
@@ -43,7 +45,7 @@ namespace WelnoLix
 			this.financeTaxDeclarationScheduleBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.financeTaxDeclarationCollectorDataSet = new FinanceTaxDeclarationMaintanceDataSet();
 			this.declarationScheduleCaptionLabel = new Jalsanex.Custom.CLabel();
-			this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.FinanceTaxDeclarationMaintanceDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
+			this.financeTaxDeclarationScheduleTableAdapter = new WelnoLix.Tax.FinanceTaxDeclarationMaintanceDataSetTableAdapters.FinanceTaxDeclarationScheduleTableAdapter();
 			this.cLabel1 = new Jalsanex.Custom.CLabel();
 			this.cLabel2 = new Jalsanex.Custom.CLabel();
 			this.cLabel3 = new Jalsanex.Custom.CLabel();

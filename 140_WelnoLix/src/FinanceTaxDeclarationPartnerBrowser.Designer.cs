@@ -1,4 +1,6 @@
 using Custom = Jalsanex.Custom;
+using FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceTaxDeclarationPartnerBrowser
@@ -71,7 +73,7 @@ namespace WelnoLix
             this.taxYearIdColumn = new Jalsanex.Custom.TextColumn();
             this.tableTypeIdColumn = new Jalsanex.Custom.TextColumn();
             this.financeTaxItemizedBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeTaxDeclarationPartnerBrowserDataSet = new WelnoLix.FinanceTaxDeclarationPartnerBrowserDataSet();
+            this.financeTaxDeclarationPartnerBrowserDataSet = new WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.partnerButton = new System.Windows.Forms.ToolStripButton();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
@@ -80,9 +82,9 @@ namespace WelnoLix
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.financeTaxDeclarationCombo = new Jalsanex.Custom.CComboBox();
             this.financeTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource();
-            this.taxYearTableAdapter = new WelnoLix.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeTaxDeclarationTableAdapter = new WelnoLix.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
-            this.financeTaxItemizedTableAdapter = new WelnoLix.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.FinanceTaxItemizedTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeTaxDeclarationTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+            this.financeTaxItemizedTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapters.FinanceTaxItemizedTableAdapter();
             this.returnTaxFilterEdit = new Jalsanex.Custom.DecimalEdit();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
             this.cLabel4 = new Jalsanex.Custom.CLabel();

@@ -10,6 +10,14 @@ using Jalsanex.Util;
 using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Partner;
+using WelnoLix.Tax;
+using WelnoLix.UI.Bank;
+using WelnoLix.UI.Cash;
+using WelnoLix.UI.Liability;
+using WelnoLix.UI.Payable;
+using WelnoLix.UI.Receivable;
+using WelnoLix.UI;
+using RalbeRio.Partner.UI;
 
 namespace WelnoLix
 {
@@ -55,11 +63,11 @@ namespace WelnoLix
             SetConnection();
 
             // Combo columns resolve stored ids to display names through these lookups.
-            sideColumn.DataSource = FinanceTaxSide.NamesBindingSource;
+            sideColumn.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             sideColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             sideColumn.ValueMember = FinanceTaxSide.ValueMember;
 
-            transactionTypeIdColumn.DataSource = VoucherTransaction.NamesBindingSource;
+            transactionTypeIdColumn.DataSource = VoucherTransaction.Instance.NamesBindingSource();
             transactionTypeIdColumn.DisplayMember = VoucherTransaction.DisplayMember;
             transactionTypeIdColumn.ValueMember = VoucherTransaction.ValueMember;
         }
@@ -159,7 +167,7 @@ namespace WelnoLix
             // With the Empty filter type and no text, only rows without a tax number are shown.
             // Otherwise a built pattern of "%" clears the filter and shows every row, and any
             // other pattern is matched with LIKE.
-            if (vatRegNoFilterTypeCombo.FilterType == SqlFilter.Value.Empty && string.IsNullOrEmpty(vatRegNoTextEdit.Text))
+            if (vatRegNoFilterTypeCombo.FilterType == SqlFilter.Value.Exact && string.IsNullOrEmpty(vatRegNoTextEdit.Text))
             {
                 financeTaxItemizedBindingSource.Filter = "VatRegNo IS NULL";
             }

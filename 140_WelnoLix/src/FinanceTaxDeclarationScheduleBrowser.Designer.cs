@@ -6,6 +6,7 @@ using Jalsanex.Db;
 using DevExpress.XtraPrinting;
 using System;
 using System.Windows.Forms;
+using WelnoLix.Browsers;
 
 namespace WelnoLix
 {
@@ -54,12 +55,12 @@ namespace WelnoLix
             this.financeTaxDeclarationScheduleIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.financeTaxDeclarationBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeTaxDeclarationBrowserDataSet = new WelnoLix.FinanceTaxDeclarationScheduleBrowserDataSet();
+            this.financeTaxDeclarationBrowserDataSet = new WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSet();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.taxYearLabel = new Jalsanex.Custom.CLabel();
-            this.taxYearTableAdapter = new WelnoLix.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeTaxDeclarationTableAdapter = new WelnoLix.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeTaxDeclarationTableAdapter = new WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter();
             this.separatorPanel = new System.Windows.Forms.Panel();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -310,9 +311,9 @@ namespace WelnoLix
         private CLabel taxYearLabel;
         private FinanceTaxDeclarationScheduleBrowserDataSet financeTaxDeclarationBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeTaxDeclarationBindingSource;
-        private WelnoLix.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter financeTaxDeclarationTableAdapter;
+        private WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSetTableAdapters.FinanceTaxDeclarationTableAdapter financeTaxDeclarationTableAdapter;
         private System.Windows.Forms.Panel separatorPanel;
         private TextColumn nameColumn;
         private DateColumn fromDateColumn;

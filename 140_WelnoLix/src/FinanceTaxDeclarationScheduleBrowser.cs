@@ -9,6 +9,7 @@ using Jalsanex.Db;
 using Jalsanex.Base;
 using RalbeRio.Util;
 using RalbeRio.Login;
+using WelnoLix.Browsers;
 
 namespace WelnoLix
 {
@@ -223,7 +224,7 @@ namespace WelnoLix
 			string recInfo = Browser.GetCurrentRecInfo();
 			if(ConfirmRecDelete(recInfo))
 			{
-				RecResults results = RecResults.Error;
+				RecResults results = RecResults.Aborted;
                 try
                 {
                     #region spec select statement
@@ -320,7 +321,7 @@ namespace WelnoLix
                                 selectCmd.CommandText = delete;
                                 selectCmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 selectCmd.ExecuteNonQuery();
-                                results = RecResults.Ok;
+                                results = RecResults.Success;
                             }
                             #endregion delete
                             
@@ -335,7 +336,7 @@ namespace WelnoLix
                         // periods are shown as warnings, anything else as an error, and the result
                         // stays Error.
                         trans.Rollback();
-						results = RecResults.Error;
+						results = RecResults.Aborted;
 						throw exc;
 					}
 					finally

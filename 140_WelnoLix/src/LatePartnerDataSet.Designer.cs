@@ -119,6 +119,8 @@ namespace WelnoLix {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableFileDataTable() {
                 this.TableName = "FinanceReceivableFile";
@@ -161,6 +163,13 @@ namespace WelnoLix {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -227,6 +236,7 @@ namespace WelnoLix {
                 this.columnId = base.Columns["Id"];
                 this.columnSelected = base.Columns["Selected"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -237,6 +247,8 @@ namespace WelnoLix {
                 base.Columns.Add(this.columnSelected);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -353,6 +365,21 @@ namespace WelnoLix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceReceivableFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSelectedNull() {
                 return this.IsNull(this.tableFinanceReceivableFile.SelectedColumn);
             }
@@ -370,6 +397,16 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableFinanceReceivableFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceReceivableFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceReceivableFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -413,6 +450,8 @@ namespace WelnoLix {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -441,6 +480,13 @@ namespace WelnoLix {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -493,12 +539,15 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -584,6 +633,31 @@ namespace WelnoLix {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -625,6 +699,18 @@ namespace WelnoLix {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnClientNoValue;
+            
+            private global::System.Data.DataColumn columnDelayCostLump;
+            
+            private global::System.Data.DataColumn columnRealAddress;
+            
+            private global::System.Data.DataColumn columnPostAddress;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LatePartnerDataTable() {
                 this.TableName = "LatePartner";
@@ -653,6 +739,48 @@ namespace WelnoLix {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNoValueColumn {
+                get {
+                    return this.columnClientNoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DelayCostLumpColumn {
+                get {
+                    return this.columnDelayCostLump;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealAddressColumn {
+                get {
+                    return this.columnRealAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddressColumn {
+                get {
+                    return this.columnPostAddress;
                 }
             }
             
@@ -705,12 +833,30 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnClientNoValue = base.Columns["ClientNoValue"];
+                this.columnDelayCostLump = base.Columns["DelayCostLump"];
+                this.columnRealAddress = base.Columns["RealAddress"];
+                this.columnPostAddress = base.Columns["PostAddress"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnClientNoValue = new global::System.Data.DataColumn("ClientNoValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientNoValue);
+                this.columnDelayCostLump = new global::System.Data.DataColumn("DelayCostLump", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDelayCostLump);
+                this.columnRealAddress = new global::System.Data.DataColumn("RealAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealAddress);
+                this.columnPostAddress = new global::System.Data.DataColumn("PostAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddress);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -794,6 +940,156 @@ namespace WelnoLix {
                 set {
                     this[this.tableLatePartner.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLatePartner.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLatePartner.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientNoValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableLatePartner.ClientNoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNoValue\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.ClientNoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DelayCostLump {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLatePartner.DelayCostLumpColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DelayCostLump\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.DelayCostLumpColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RealAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableLatePartner.RealAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealAddress\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.RealAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableLatePartner.PostAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostAddress\' in table \'LatePartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLatePartner.PostAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tableLatePartner.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tableLatePartner.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableLatePartner.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableLatePartner.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoValueNull() {
+                return this.IsNull(this.tableLatePartner.ClientNoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoValueNull() {
+                this[this.tableLatePartner.ClientNoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDelayCostLumpNull() {
+                return this.IsNull(this.tableLatePartner.DelayCostLumpColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDelayCostLumpNull() {
+                this[this.tableLatePartner.DelayCostLumpColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealAddressNull() {
+                return this.IsNull(this.tableLatePartner.RealAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealAddressNull() {
+                this[this.tableLatePartner.RealAddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostAddressNull() {
+                return this.IsNull(this.tableLatePartner.PostAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostAddressNull() {
+                this[this.tableLatePartner.PostAddressColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -945,6 +1241,7 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -958,7 +1255,7 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1089,6 +1386,7 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Selected", "Selected");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1102,7 +1400,7 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Selected, TaxYearId FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, TaxYearId, Name FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceReceivableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1235,6 +1533,12 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "LatePartner";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ClientNoValue", "ClientNoValue");
+            tableMapping.ColumnMappings.Add("DelayCostLump", "DelayCostLump");
+            tableMapping.ColumnMappings.Add("RealAddress", "RealAddress");
+            tableMapping.ColumnMappings.Add("PostAddress", "PostAddress");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1248,7 +1552,7 @@ namespace WelnoLix.LatePartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.LatePartner";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Id AS PartnerId, p.Name AS PartnerName, cn.Value AS ClientNoValue, p.DelayCostLump, dep.RealAddress, dep.PostAddress\r\nFROM dbo.Partner p\r\nOUTER APPLY (SELECT TOP (1) pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = p.Id ORDER BY pcn.ClientNoId) cn\r\nOUTER APPLY (SELECT TOP (1) d.RealAddress, d.PostAddress FROM dbo.Department d WHERE d.PartnerId = p.Id ORDER BY d.Id) dep\r\nWHERE EXISTS (SELECT 1 FROM dbo.FinanceReceivable fr\r\n  WHERE fr.PartnerId = p.Id AND fr.CancellationState = 0 AND fr.DueDate < CAST(GETDATE() AS date) AND fr.Total - ISNULL(fr.Paid, 0) > 0\r\n   AND ',' + @FileIds + ',' LIKE '%,' + CAST(fr.FinanceReceivableFileId AS nvarchar(10)) + ',%')\r\nORDER BY p.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -157,7 +157,7 @@ namespace WelnoLix
             }
 
             // InProgress means no conflict was found; the dialog is shown only in that state.
-            RecResults xResult = RecResults.InProgress;
+            RecResults xResult = RecResults.Initial;
 
             using (TaxYearFinanceTaxDeclarationScheduleDialog detailDialog = new TaxYearFinanceTaxDeclarationScheduleDialog(AId))
             {
@@ -202,15 +202,15 @@ namespace WelnoLix
 
                         Browser.ResumeLayout(false);
 
-                        xResult = RecResults.Modified;
+                        xResult = RecResults.Changed;
                     }
                 }
-                if (xResult == RecResults.InProgress)
+                if (xResult == RecResults.Initial)
                 {
                     DialogResult d = detailDialog.SafeShowDialog(this);
                     if (d == DialogResult.OK)
                     {
-                        xResult = RecResults.Updated;
+                        xResult = RecResults.Success;
                         Browser.SuspendLayout();
 
                         Refill();
@@ -227,7 +227,7 @@ namespace WelnoLix
                     }
                     else
                     {
-                        xResult = RecResults.Canceled;
+                        xResult = RecResults.Cancelled;
                     }
                 }
             }
@@ -264,9 +264,9 @@ namespace WelnoLix
         {
             // Keeps opening a blank insert dialog while each one is saved with OK. Any other
             // result ends the loop.
-            RecResults result = RecResults.Updated;
+            RecResults result = RecResults.Success;
 
-            while (result == RecResults.Updated)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -294,7 +294,7 @@ namespace WelnoLix
             if (Browser.CurrentRow != null)
             {
                 int rowIndex = Browser.CurrentRow.Index;
-                RecResults result = RecResults.Updated;
+                RecResults result = RecResults.Success;
                 
                 // Walks from the current row to the last row. Only Aborted stops early; Canceled,
                 // Deleted and Modified move on to the next row.

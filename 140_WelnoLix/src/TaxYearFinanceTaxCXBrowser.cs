@@ -14,6 +14,7 @@ using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using RalbeRio.Login;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix {
 
@@ -146,7 +147,7 @@ namespace WelnoLix {
             RecResults result = handler.InvokeDialog(this, id, oldTimestamp);
 
             switch(result) {
-                case RecResults.drFresh: {
+                case RecResults.Deleted: {
                         //Elidõzünk közben, nehogy villanjon
                         browserGrid.SuspendLayout();
 
@@ -159,7 +160,7 @@ namespace WelnoLix {
                     }
                     break;
 
-                case RecResults.drRewrite: {
+                case RecResults.Changed: {
                         //Elidõzünk közben, nehogy villanjon
                         browserGrid.SuspendLayout();
 
@@ -174,7 +175,7 @@ namespace WelnoLix {
                     // Az aktuális rekordot frissítjük
                     break;
 
-                case RecResults.drRewriteFresh: {
+                case RecResults.Success: {
                         // Elidõzünk közben, nehogy villanjon
                         browserGrid.SuspendLayout();
 
@@ -232,7 +233,7 @@ namespace WelnoLix {
         /// </summary>
         protected override void OnRecInsertMultiCommand() {
             // Multi insert mode if you click save and new button
-            while(InvokeDetailDialog(0) == RecResults.drRewriteFresh) ;
+            while(InvokeDetailDialog(0) == RecResults.Success) ;
         }
 
         /// <summary>
@@ -253,12 +254,12 @@ namespace WelnoLix {
         protected override void OnRecOpenMultiCommand() {
             // Starts as drRewriteFresh only so the loop is entered; only drCancel or running past
             // the last visible row stops it.
-            RecResults result = RecResults.drRewriteFresh;
+            RecResults result = RecResults.Success;
             // The walk goes in visible order from the focused row, so sorting and filtering decide
             // which rows come next.
             int index = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int actual = mainGridView.GetVisibleRowHandle(index);
-            while(result != RecResults.drCancel && actual != GridControl.InvalidRowHandle) {
+            while(result != RecResults.Cancelled && actual != GridControl.InvalidRowHandle) {
                 DataRow row = mainGridView.GetDataRow(actual);
                 // Rows that are not TaxYearFinanceTax rows are stepped over without opening a
                 // dialog.
@@ -548,7 +549,7 @@ namespace WelnoLix {
         /// Változásnapló
         /// </summary>
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowTableChangeLog(TableType.drTaxYearFinanceTax, this);
+            ChangeLog.ShowTableChangeLog(TableType.TaxYearFinanceTax, this);
         }
 
         #endregion

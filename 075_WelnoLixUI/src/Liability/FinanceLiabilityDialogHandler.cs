@@ -14,6 +14,9 @@ namespace WelnoLix.UI.Liability
 {
   public class FinanceLiabilityDialogHandler
   {
+    /// <summary>The data space the liability rights are checked on (140's older liability browser reads it here).</summary>
+    public const string DataSpaceName = "Finance.FinanceLiability";
+
     public int Id { get; private set; }
     public int AvatarId { get; set; }
     public int TaxYearId { get; set; }

@@ -197,7 +197,7 @@ namespace WelnoLix.UI.Mixed
             // separators. A null separator counts as an empty string. The sign is trimmed, so
             // surrounding spaces don't appear in the preview.
             voucherNumSampleText.Text = VoucherNumber.Make(1,
-                mTaxYearRow.ReferenceNumDigits, (VoucherNumber.Formats)int.Parse(mTaxYearRow.ReferenceNumFormat),
+                mTaxYearRow.ReferenceNumDigits, (VoucherNumber.Formats)mTaxYearRow.ReferenceNumFormat,
                 voucherSignEdit.Text.Trim(),
                 mTaxYearRow.IsReferenceNumSepFirstNull() ? String.Empty : mTaxYearRow.ReferenceNumSepFirst,
                 mTaxYearRow.IsReferenceNumSepLastNull() ? String.Empty : mTaxYearRow.ReferenceNumSepLast,

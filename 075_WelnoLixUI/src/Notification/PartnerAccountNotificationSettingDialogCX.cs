@@ -9,6 +9,7 @@ using RalbeRio.Login;
 using RalbeRio.Partner;
 using Jalsanex.Db;
 using Jalsanex.Custom;
+using TableTypeId = RalbeRio.Data.TableType;
 
 namespace WelnoLix.UI.Notification
 {
@@ -90,7 +91,10 @@ namespace WelnoLix.UI.Notification
             balanceLetterEmailTemplateIdLookUpEdit.Properties.ValueMember = "Id";
                 
             BindingSource bindingSource = new BindingSource();
+            // View lists and sales promotions are left out of the statement types a letter row can
+            // use.
             bindingSource.DataSource = StatementType.Instance.Names
+                .Where(x => x.IdInt != (int)StatementTypeId.ViewList && x.IdInt != (int)StatementTypeId.SalesPromotion)
                 .OrderBy(x => x.Name);
             statementTypeIdLookUpEdit.DataSource = bindingSource;
             statementTypeIdLookUpEdit.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
@@ -191,7 +195,7 @@ namespace WelnoLix.UI.Notification
                 // The change log is written on the same connection and transaction as the updates,
                 // so a rollback drops the log entry as well.
                 ChangeLog.StoreTableChangeLog(ChangeLog.MakeRecordChangeLog(ds.PartnerAccountNotificationSetting),
-                    (int)TableType.PartnerAccountNotificationSetting,
+                    (int)TableTypeId.PartnerAccountNotificationSetting,
                     ContoUser.Id, ChangeLog.TypeId.User, conn, trans);
 
                 // delete

@@ -50,25 +50,25 @@ namespace WelnoLix.UI.Payable
                         if (Settings.ToDateFilter != null)
                             toDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.Booking:
+                    case FinanceDates.Value.Completion:
                         if (Settings.FromDateFilter != null)
                             fromReceiptDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toReceiptDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.Completion:
+                    case FinanceDates.Value.Booking:
                         if (Settings.FromDateFilter != null)
                             fromExtDocDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toExtDocDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.Due:
+                    case FinanceDates.Value.Fulfilment:
                         if (Settings.FromDateFilter != null)
                             fromEccDateFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)
                             toEccDateFilter = DateUtils.EndOfDay((DateTime)Settings.ToDateFilter);
                         break;
-                    case FinanceDates.Value.Fulfilment:
+                    case FinanceDates.Value.Due:
                         if (Settings.FromDateFilter != null)
                             fromVatPeriodValueFilter = (DateTime)Settings.FromDateFilter;
                         if (Settings.ToDateFilter != null)

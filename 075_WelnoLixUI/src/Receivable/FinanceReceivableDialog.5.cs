@@ -32,6 +32,7 @@ using Jalsanex.GALREFEN;
 using WelnoLix.GALREFEN;
 using WelnoLix.UI.GALREFEN;
 using RalbeRio.Data.UI;
+using WithholdingBrowserHandler = RalbeRio.Project.UI.Withholding.WithholdingBrowserHandler;
 
 namespace WelnoLix.UI.Receivable
 {

@@ -169,6 +169,32 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnGenerated;
             
+            private global::System.Data.DataColumn columnBookingDate;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnSumValue;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnLedgerIsActive;
+            
+            private global::System.Data.DataColumn columnPLedgerIsActive;
+            
+            private global::System.Data.DataColumn columnToBeReversed;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
+            
+            private global::System.Data.DataColumn columnKind;
+            
+            private global::System.Data.DataColumn columnFinanceMixedFileName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedDataTable() {
                 this.TableName = "FinanceMixed";
@@ -243,6 +269,97 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookingDateColumn {
+                get {
+                    return this.columnBookingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumValueColumn {
+                get {
+                    return this.columnSumValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGeneratedColumn {
+                get {
+                    return this.columnIsGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerIsActiveColumn {
+                get {
+                    return this.columnLedgerIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLedgerIsActiveColumn {
+                get {
+                    return this.columnPLedgerIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToBeReversedColumn {
+                get {
+                    return this.columnToBeReversed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindColumn {
+                get {
+                    return this.columnKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceMixedFileNameColumn {
+                get {
+                    return this.columnFinanceMixedFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -313,6 +430,19 @@ namespace WelnoLix.Browsers {
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnGenerated = base.Columns["Generated"];
+                this.columnBookingDate = base.Columns["BookingDate"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnSumValue = base.Columns["SumValue"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnLedgerIsActive = base.Columns["LedgerIsActive"];
+                this.columnPLedgerIsActive = base.Columns["PLedgerIsActive"];
+                this.columnToBeReversed = base.Columns["ToBeReversed"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+                this.columnKind = base.Columns["Kind"];
+                this.columnFinanceMixedFileName = base.Columns["FinanceMixedFileName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -331,6 +461,32 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columntimestamp);
                 this.columnGenerated = new global::System.Data.DataColumn("Generated", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGenerated);
+                this.columnBookingDate = new global::System.Data.DataColumn("BookingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookingDate);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnSumValue = new global::System.Data.DataColumn("SumValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumValue);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnLedgerIsActive = new global::System.Data.DataColumn("LedgerIsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerIsActive);
+                this.columnPLedgerIsActive = new global::System.Data.DataColumn("PLedgerIsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLedgerIsActive);
+                this.columnToBeReversed = new global::System.Data.DataColumn("ToBeReversed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToBeReversed);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.columnKind = new global::System.Data.DataColumn("Kind", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKind);
+                this.columnFinanceMixedFileName = new global::System.Data.DataColumn("FinanceMixedFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceMixedFileName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -507,6 +663,201 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BookingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceMixed.BookingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BookingDate\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.BookingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceMixed.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceMixed.SumValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumValue\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.SumValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenerated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceMixed.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.IsGeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool LedgerIsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceMixed.LedgerIsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerIsActive\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.LedgerIsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool PLedgerIsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceMixed.PLedgerIsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PLedgerIsActive\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.PLedgerIsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ToBeReversed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceMixed.ToBeReversedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToBeReversed\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.ToBeReversedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Kind {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixed.KindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kind\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.KindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinanceMixedFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.FinanceMixedFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedFileName\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.FinanceMixedFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableFinanceMixed.AvatarIdColumn);
             }
@@ -566,6 +917,136 @@ namespace WelnoLix.Browsers {
                 this[this.tableFinanceMixed.GeneratedColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBookingDateNull() {
+                return this.IsNull(this.tableFinanceMixed.BookingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBookingDateNull() {
+                this[this.tableFinanceMixed.BookingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinanceMixed.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinanceMixed.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableFinanceMixed.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableFinanceMixed.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceMixed.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceMixed.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinanceMixed.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinanceMixed.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumValueNull() {
+                return this.IsNull(this.tableFinanceMixed.SumValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumValueNull() {
+                this[this.tableFinanceMixed.SumValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableFinanceMixed.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableFinanceMixed.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerIsActiveNull() {
+                return this.IsNull(this.tableFinanceMixed.LedgerIsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerIsActiveNull() {
+                this[this.tableFinanceMixed.LedgerIsActiveColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPLedgerIsActiveNull() {
+                return this.IsNull(this.tableFinanceMixed.PLedgerIsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPLedgerIsActiveNull() {
+                this[this.tableFinanceMixed.PLedgerIsActiveColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToBeReversedNull() {
+                return this.IsNull(this.tableFinanceMixed.ToBeReversedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToBeReversedNull() {
+                this[this.tableFinanceMixed.ToBeReversedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableFinanceMixed.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableFinanceMixed.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKindNull() {
+                return this.IsNull(this.tableFinanceMixed.KindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKindNull() {
+                this[this.tableFinanceMixed.KindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedFileNameNull() {
+                return this.IsNull(this.tableFinanceMixed.FinanceMixedFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedFileNameNull() {
+                this[this.tableFinanceMixed.FinanceMixedFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -607,6 +1088,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -635,6 +1118,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -687,12 +1177,15 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -778,6 +1271,31 @@ namespace WelnoLix.Browsers {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -821,6 +1339,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedFileDataTable() {
                 this.TableName = "FinanceMixedFile";
@@ -856,6 +1376,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -920,6 +1447,7 @@ namespace WelnoLix.Browsers {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -928,6 +1456,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1029,6 +1559,21 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableFinanceMixedFile.TaxYearIdColumn);
             }
@@ -1036,6 +1581,16 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableFinanceMixedFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceMixedFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1617,6 +2172,19 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Generated", "Generated");
+            tableMapping.ColumnMappings.Add("BookingDate", "BookingDate");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("SumValue", "SumValue");
+            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("LedgerIsActive", "LedgerIsActive");
+            tableMapping.ColumnMappings.Add("PLedgerIsActive", "PLedgerIsActive");
+            tableMapping.ColumnMappings.Add("ToBeReversed", "ToBeReversed");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            tableMapping.ColumnMappings.Add("Kind", "Kind");
+            tableMapping.ColumnMappings.Add("FinanceMixedFileName", "FinanceMixedFileName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1630,7 +2198,7 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, AvatarId, CancellationState, Locked, OrdinalNumber, timestamp, Generated FROM dbo.FinanceMixed WHERE (@GeneratedFilter IS NULL OR @GeneratedFilter = 0 OR Generated = @GeneratedFilter) AND (@FromOrdinalFilter IS NULL OR OrdinalNumber >= @FromOrdinalFilter) AND (@ToOrdinalFilter IS NULL OR OrdinalNumber <= @ToOrdinalFilter)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fm.Id, fm.AvatarId, fm.CancellationState,\r\n CAST(CASE WHEN ty.IsClosed = 1 OR fmf.IsClosed = 1 OR ty.FinanceLockDate >= fm.BookingDate OR fmf.LockedUntil >= fm.BookingDate THEN 1 ELSE 0 END AS bit) AS Locked,\r\n fm.OrdinalNumber, fm.[timestamp], fm.Generated, CAST(CASE WHEN fm.Generated <> 0 THEN 1 ELSE 0 END AS bit) AS IsGenerated,\r\n fm.BookingDate, fm.CurrencyId, fm.Rate, fm.Name, fm.VoucherNum, fm.Kind, fm.ToBeReversed,\r\n (SELECT SUM(fmi.Amount) FROM dbo.FinanceMixedItem fmi WHERE fmi.FinanceMixedId = fm.Id AND fmi.Side = 1) AS SumValue,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fm.AvatarId AND l.LayerId = 1 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS LedgerIsActive,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fm.AvatarId AND l.LayerId = 2 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS PLedgerIsActive,\r\n ty.Name AS TaxYearName, fmf.Name AS FinanceMixedFileName\r\nFROM dbo.FinanceMixed fm\r\nINNER JOIN dbo.FinanceMixedFile fmf ON fmf.Id = fm.FinanceMixedFileId\r\nINNER JOIN dbo.TaxYear ty ON ty.Id = fmf.TaxYearId\r\nWHERE (fm.TypeId NOT IN (2, 3, 6))\r\n AND (@TaxYearFilter = 0 OR fmf.TaxYearId = @TaxYearFilter)\r\n AND (@FinanceMixedFileFilter = 0 OR fm.FinanceMixedFileId = @FinanceMixedFileFilter)\r\n AND (@LayerFilter = -1 OR fm.Kind = @LayerFilter)\r\n AND (@GeneratedFilter IS NULL OR fm.Generated = @GeneratedFilter)\r\n AND (@NameFilterValue IS NULL OR fm.Name LIKE @NameFilterValue)\r\n AND (@VoucherNumFilterValue IS NULL OR fm.VoucherNum LIKE @VoucherNumFilterValue)\r\n AND (@FromOrdinalFilter = 0 OR fm.OrdinalNumber >= @FromOrdinalFilter)\r\n AND (@ToOrdinalFilter = 0 OR fm.OrdinalNumber <= @ToOrdinalFilter)\r\n AND (@FromDateFilter IS NULL OR fm.BookingDate >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR fm.BookingDate <= @ToDateFilter)\r\n AND (dbo.UserRightOnFinanceMixedFile(fm.FinanceMixedFileId, @UserId) > 0)\r\nORDER BY fm.BookingDate DESC, fm.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1644,6 +2212,11 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinanceMixedBrowserDataSet.FinanceMixedDataTable dataTable, int CurrentTopCount, int TaxYearFilter, int FinanceMixedFileFilter, int LayerFilter, string NameFilterValue, string VoucherNumFilterValue, int FromOrdinalFilter, int ToOrdinalFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int UserId) {
+            return this.Fill(dataTable, CurrentTopCount, TaxYearFilter, FinanceMixedFileFilter, LayerFilter, null, NameFilterValue, VoucherNumFilterValue, FromOrdinalFilter, ToOrdinalFilter, FromDateFilter, ToDateFilter, UserId);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1808,6 +2381,7 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1821,7 +2395,7 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1951,6 +2525,7 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "FinanceMixedFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1964,7 +2539,7 @@ namespace WelnoLix.Browsers.FinanceMixedBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId FROM dbo.FinanceMixedFile WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.FinanceMixedFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceMixedFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

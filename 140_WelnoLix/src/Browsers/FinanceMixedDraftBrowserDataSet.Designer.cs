@@ -133,6 +133,22 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnIsGenerated;
             
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnGenerated;
+            
+            private global::System.Data.DataColumn columnKind;
+            
+            private global::System.Data.DataColumn columnToBeReversed;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
+            
+            private global::System.Data.DataColumn columnFinanceMixedFileName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedDataTable() {
                 this.TableName = "FinanceMixed";
@@ -228,6 +244,62 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GeneratedColumn {
+                get {
+                    return this.columnGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindColumn {
+                get {
+                    return this.columnKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToBeReversedColumn {
+                get {
+                    return this.columnToBeReversed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormatColumn {
+                get {
+                    return this.columnOutputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceMixedFileNameColumn {
+                get {
+                    return this.columnFinanceMixedFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -304,6 +376,14 @@ namespace WelnoLix.Browsers {
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnSumValue = base.Columns["SumValue"];
                 this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnGenerated = base.Columns["Generated"];
+                this.columnKind = base.Columns["Kind"];
+                this.columnToBeReversed = base.Columns["ToBeReversed"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+                this.columnFinanceMixedFileName = base.Columns["FinanceMixedFileName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -328,6 +408,22 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnSumValue);
                 this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsGenerated);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnGenerated = new global::System.Data.DataColumn("Generated", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenerated);
+                this.columnKind = new global::System.Data.DataColumn("Kind", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKind);
+                this.columnToBeReversed = new global::System.Data.DataColumn("ToBeReversed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToBeReversed);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.columnFinanceMixedFileName = new global::System.Data.DataColumn("FinanceMixedFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceMixedFileName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -549,6 +645,126 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceMixed.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Generated {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixed.GeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Generated\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.GeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Kind {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixed.KindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kind\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.KindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ToBeReversed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceMixed.ToBeReversedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToBeReversed\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.ToBeReversedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixed.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.InputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixed.OutputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputFormat\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.OutputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinanceMixedFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixed.FinanceMixedFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedFileName\' in table \'FinanceMixed\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixed.FinanceMixedFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableFinanceMixed.timestampColumn);
             }
@@ -636,6 +852,86 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsGeneratedNull() {
                 this[this.tableFinanceMixed.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableFinanceMixed.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableFinanceMixed.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGeneratedNull() {
+                return this.IsNull(this.tableFinanceMixed.GeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGeneratedNull() {
+                this[this.tableFinanceMixed.GeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKindNull() {
+                return this.IsNull(this.tableFinanceMixed.KindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKindNull() {
+                this[this.tableFinanceMixed.KindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToBeReversedNull() {
+                return this.IsNull(this.tableFinanceMixed.ToBeReversedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToBeReversedNull() {
+                this[this.tableFinanceMixed.ToBeReversedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tableFinanceMixed.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tableFinanceMixed.InputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputFormatNull() {
+                return this.IsNull(this.tableFinanceMixed.OutputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputFormatNull() {
+                this[this.tableFinanceMixed.OutputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableFinanceMixed.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableFinanceMixed.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedFileNameNull() {
+                return this.IsNull(this.tableFinanceMixed.FinanceMixedFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedFileNameNull() {
+                this[this.tableFinanceMixed.FinanceMixedFileNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -941,6 +1237,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnTaxYearId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedFileDataTable() {
                 this.TableName = "FinanceMixedFile";
@@ -976,6 +1274,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearIdColumn {
+                get {
+                    return this.columnTaxYearId;
                 }
             }
             
@@ -1040,6 +1345,7 @@ namespace WelnoLix.Browsers {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1048,6 +1354,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1149,6 +1457,21 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceMixedFile.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'FinanceMixedFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedFile.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableFinanceMixedFile.NameColumn);
             }
@@ -1156,6 +1479,16 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableFinanceMixedFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableFinanceMixedFile.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableFinanceMixedFile.TaxYearIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1316,6 +1649,14 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("SumValue", "SumValue");
             tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("Generated", "Generated");
+            tableMapping.ColumnMappings.Add("Kind", "Kind");
+            tableMapping.ColumnMappings.Add("ToBeReversed", "ToBeReversed");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            tableMapping.ColumnMappings.Add("FinanceMixedFileName", "FinanceMixedFileName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1329,7 +1670,7 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, timestamp, AvatarId, BookingDate, CurrencyId, Rate, Name, VoucherNum, SumValue, IsGenerated FROM dbo.FinanceMixed WHERE (@NameFilterValue IS NULL OR Name LIKE @NameFilterValue) AND (@VoucherNumFilterValue IS NULL OR VoucherNum LIKE @VoucherNumFilterValue) AND (@FromDateFilter IS NULL OR BookingDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR BookingDate <= @ToDateFilter)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fm.Id, fm.[timestamp], fm.AvatarId, fm.BookingDate, fm.CompletionDate, fm.CurrencyId, fm.Rate, fm.Name, fm.VoucherNum,\r\n fm.Generated, CAST(CASE WHEN fm.Generated <> 0 THEN 1 ELSE 0 END AS bit) AS IsGenerated, fm.Kind, fm.ToBeReversed, fm.InputFormat, fm.OutputFormat,\r\n (SELECT SUM(fmi.Amount) FROM dbo.FinanceMixedItem fmi WHERE fmi.FinanceMixedId = fm.Id AND fmi.Side = 1) AS SumValue,\r\n ty.Name AS TaxYearName, fmf.Name AS FinanceMixedFileName\r\nFROM dbo.FinanceMixed fm\r\nINNER JOIN dbo.FinanceMixedFile fmf ON fmf.Id = fm.FinanceMixedFileId\r\nINNER JOIN dbo.TaxYear ty ON ty.Id = fmf.TaxYearId\r\nWHERE (fm.TypeId IN (2, 6))\r\n AND (@TaxYearFilter = 0 OR fmf.TaxYearId = @TaxYearFilter)\r\n AND (@FinanceMixedFileFilter = 0 OR fm.FinanceMixedFileId = @FinanceMixedFileFilter)\r\n AND (@LayerFilter = -1 OR fm.Kind = @LayerFilter)\r\n AND (@GeneratedFilter IS NULL OR fm.Generated = @GeneratedFilter)\r\n AND (@NameFilterValue IS NULL OR fm.Name LIKE @NameFilterValue)\r\n AND (@VoucherNumFilterValue IS NULL OR fm.VoucherNum LIKE @VoucherNumFilterValue)\r\n AND (@FromDateFilter IS NULL OR fm.BookingDate >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR fm.BookingDate <= @ToDateFilter)\r\n AND (dbo.UserRightOnFinanceMixedFile(fm.FinanceMixedFileId, @UserId) > 0)\r\nORDER BY fm.BookingDate DESC, fm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1341,6 +1682,11 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinanceMixedDraftBrowserDataSet.FinanceMixedDataTable dataTable, int CurrentTopCount, int TaxYearFilter, int FinanceMixedFileFilter, int LayerFilter, string NameFilterValue, string VoucherNumFilterValue, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int UserId) {
+            return this.Fill(dataTable, CurrentTopCount, TaxYearFilter, FinanceMixedFileFilter, LayerFilter, null, NameFilterValue, VoucherNumFilterValue, FromDateFilter, ToDateFilter, UserId);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1517,7 +1863,7 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1647,6 +1993,7 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "FinanceMixedFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1660,17 +2007,17 @@ namespace WelnoLix.Browsers.FinanceMixedDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.FinanceMixedFile";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.FinanceMixedFile WHERE (@TaxYearId = 0 OR TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceMixedFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(FinanceMixedDraftBrowserDataSet.FinanceMixedFileDataTable dataTable, int p1, int UserId) {
+        public virtual int Fill(FinanceMixedDraftBrowserDataSet.FinanceMixedFileDataTable dataTable, int TaxYearId, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(p1));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

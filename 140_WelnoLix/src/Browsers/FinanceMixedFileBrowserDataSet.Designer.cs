@@ -217,7 +217,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceMixedFileRow AddFinanceMixedFileRow(byte[] timestamp, int AvatarId, string Name, string VoucherSign, string LedgerRelatedFile, string LockedUntil, bool IsClosed) {
+            public FinanceMixedFileRow AddFinanceMixedFileRow(byte[] timestamp, int AvatarId, string Name, string VoucherSign, bool LedgerRelatedFile, global::System.DateTime LockedUntil, bool IsClosed) {
                 FinanceMixedFileRow rowFinanceMixedFileRow = ((FinanceMixedFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -275,9 +275,9 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnName);
                 this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSign);
-                this.columnLedgerRelatedFile = new global::System.Data.DataColumn("LedgerRelatedFile", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLedgerRelatedFile = new global::System.Data.DataColumn("LedgerRelatedFile", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelatedFile);
-                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
@@ -427,10 +427,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LedgerRelatedFile {
+            public bool LedgerRelatedFile {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceMixedFile.LedgerRelatedFileColumn]));
+                        return ((bool)(this[this.tableFinanceMixedFile.LedgerRelatedFileColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelatedFile\' in table \'FinanceMixedFile\' is DBNull.", e);
@@ -442,10 +442,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LockedUntil {
+            public global::System.DateTime LockedUntil {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceMixedFile.LockedUntilColumn]));
+                        return ((global::System.DateTime)(this[this.tableFinanceMixedFile.LockedUntilColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'FinanceMixedFile\' is DBNull.", e);
@@ -970,7 +970,7 @@ namespace WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp, AvatarId, Name, VoucherSign, LedgerRelatedFile, LockedUntil, IsClosed FROM dbo.FinanceMixedFile";
+            this._commandCollection[0].CommandText = "SELECT Id, [timestamp], AvatarId, Name, VoucherSign, LedgerRelatedFile, LockedUntil, IsClosed FROM dbo.FinanceMixedFile WHERE (TaxYearId = @TaxYearFilter) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1115,7 +1115,7 @@ namespace WelnoLix.Browsers.FinanceMixedFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1134,7 +1134,7 @@ namespace WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, AvatarId, timestamp, Name, TaxYearId FROM dbo.FinanceMixedTemplateName WHERE (@NameFilterValue IS NULL OR Name LIKE @NameFilterValue) AND (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fm.Id, fm.AvatarId, fm.[timestamp], tn.Name, fmf.TaxYearId\r\nFROM dbo.FinanceMixedTemplateName tn\r\nINNER JOIN dbo.FinanceMixed fm ON fm.Id = tn.FinanceMixedId\r\nINNER JOIN dbo.FinanceMixedFile fmf ON fmf.Id = fm.FinanceMixedFileId\r\nWHERE (@NameFilterValue IS NULL OR tn.Name LIKE @NameFilterValue)\r\n AND (fmf.TaxYearId = @TaxYearId)\r\n AND (@FileFilter IS NULL OR @FileFilter = '0' OR CAST(fm.FinanceMixedFileId AS nvarchar(10)) = @FileFilter)\r\n AND (dbo.UserRightOnFinanceMixedFile(fm.FinanceMixedFileId, @UserId) > 0)\r\nORDER BY tn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1297,7 +1297,7 @@ namespace WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.FinanceMixedFile";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.FinanceMixedFile WHERE (TaxYearId = @TaxYearFilter) AND (dbo.UserRightOnFinanceMixedFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1444,7 +1444,7 @@ namespace WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1220,7 +1220,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinancePayableRow AddFinancePayableRow(byte[] timestamp, int AvatarId, string VoucherNum, int CancellationState, int FinancePayableFileId, int PartnerId, int DepartmentId, string CurrencyId, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, int CurrentRate, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, string ContinuousFulfilment, decimal PlannedAcquittanceAmount, int ODMAId, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, string OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinancePayableFileName, int FinancePayableId, int TypeId, int TransactionTypeId, int PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, string FinanceMixedId_2, string FinanceMixedId_3, string FinanceMixedId_4, int WithholdingFinanceMixedId, decimal ItemRateMode, decimal colDueAmount, int Ordinalnumber, int DeletedState, bool KATA, decimal OriginalRate, bool IsActive, string LTSSProducer, bool Deposit, int HasGALREFENTransactionId, int PaymentMode, string ProjectName, string AttachmentCnt, decimal PartnerVatRegNo, int CollectorId) {
+            public FinancePayableRow AddFinancePayableRow(byte[] timestamp, int AvatarId, string VoucherNum, int CancellationState, int FinancePayableFileId, int PartnerId, int DepartmentId, string CurrencyId, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, decimal CurrentRate, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, bool ContinuousFulfilment, decimal PlannedAcquittanceAmount, string ODMAId, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, int OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinancePayableFileName, int FinancePayableId, int TypeId, int TransactionTypeId, string PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, int FinanceMixedId_2, int FinanceMixedId_3, int FinanceMixedId_4, int WithholdingFinanceMixedId, bool ItemRateMode, decimal colDueAmount, int Ordinalnumber, int DeletedState, bool KATA, decimal OriginalRate, bool IsActive, bool LTSSProducer, bool Deposit, bool HasGALREFENTransactionId, int PaymentMode, string ProjectName, int AttachmentCnt, string PartnerVatRegNo, int CollectorId) {
                 FinancePayableRow rowFinancePayableRow = ((FinancePayableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1409,7 +1409,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnFulfilmentDate);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
-                this.columnCurrentRate = new global::System.Data.DataColumn("CurrentRate", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrentRate = new global::System.Data.DataColumn("CurrentRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentRate);
                 this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerName);
@@ -1423,11 +1423,11 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnElectronic);
                 this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCashAccounting);
-                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContinuousFulfilment);
                 this.columnPlannedAcquittanceAmount = new global::System.Data.DataColumn("PlannedAcquittanceAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlannedAcquittanceAmount);
-                this.columnODMAId = new global::System.Data.DataColumn("ODMAId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnODMAId = new global::System.Data.DataColumn("ODMAId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnODMAId);
                 this.columnDepartmentName = new global::System.Data.DataColumn("DepartmentName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentName);
@@ -1445,7 +1445,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnLedgerItemName);
                 this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyValue);
-                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOpenTaskCnt);
                 this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastEventLogDate);
@@ -1457,7 +1457,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnTypeId);
                 this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransactionTypeId);
-                this.columnPartnerBankAccountNumber = new global::System.Data.DataColumn("PartnerBankAccountNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPartnerBankAccountNumber = new global::System.Data.DataColumn("PartnerBankAccountNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerBankAccountNumber);
                 this.columnScontoDays = new global::System.Data.DataColumn("ScontoDays", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnScontoDays);
@@ -1471,15 +1471,15 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnSourceVoucherNum);
                 this.columnPartnerBankName = new global::System.Data.DataColumn("PartnerBankName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerBankName);
-                this.columnFinanceMixedId_2 = new global::System.Data.DataColumn("FinanceMixedId_2", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_2 = new global::System.Data.DataColumn("FinanceMixedId_2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_2);
-                this.columnFinanceMixedId_3 = new global::System.Data.DataColumn("FinanceMixedId_3", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_3 = new global::System.Data.DataColumn("FinanceMixedId_3", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_3);
-                this.columnFinanceMixedId_4 = new global::System.Data.DataColumn("FinanceMixedId_4", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_4 = new global::System.Data.DataColumn("FinanceMixedId_4", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_4);
                 this.columnWithholdingFinanceMixedId = new global::System.Data.DataColumn("WithholdingFinanceMixedId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingFinanceMixedId);
-                this.columnItemRateMode = new global::System.Data.DataColumn("ItemRateMode", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnItemRateMode = new global::System.Data.DataColumn("ItemRateMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemRateMode);
                 this.columncolDueAmount = new global::System.Data.DataColumn("colDueAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncolDueAmount);
@@ -1493,19 +1493,19 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnOriginalRate);
                 this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsActive);
-                this.columnLTSSProducer = new global::System.Data.DataColumn("LTSSProducer", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLTSSProducer = new global::System.Data.DataColumn("LTSSProducer", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLTSSProducer);
                 this.columnDeposit = new global::System.Data.DataColumn("Deposit", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeposit);
-                this.columnHasGALREFENTransactionId = new global::System.Data.DataColumn("HasGALREFENTransactionId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnHasGALREFENTransactionId = new global::System.Data.DataColumn("HasGALREFENTransactionId", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHasGALREFENTransactionId);
                 this.columnPaymentMode = new global::System.Data.DataColumn("PaymentMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaymentMode);
                 this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectName);
-                this.columnAttachmentCnt = new global::System.Data.DataColumn("AttachmentCnt", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnAttachmentCnt = new global::System.Data.DataColumn("AttachmentCnt", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAttachmentCnt);
-                this.columnPartnerVatRegNo = new global::System.Data.DataColumn("PartnerVatRegNo", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnPartnerVatRegNo = new global::System.Data.DataColumn("PartnerVatRegNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerVatRegNo);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
@@ -1817,10 +1817,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrentRate {
+            public decimal CurrentRate {
                 get {
                     try {
-                        return ((int)(this[this.tableFinancePayable.CurrentRateColumn]));
+                        return ((decimal)(this[this.tableFinancePayable.CurrentRateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinancePayable\' is DBNull.", e);
@@ -1922,10 +1922,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ContinuousFulfilment {
+            public bool ContinuousFulfilment {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.ContinuousFulfilmentColumn]));
+                        return ((bool)(this[this.tableFinancePayable.ContinuousFulfilmentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinancePayable\' is DBNull.", e);
@@ -1952,10 +1952,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ODMAId {
+            public string ODMAId {
                 get {
                     try {
-                        return ((int)(this[this.tableFinancePayable.ODMAIdColumn]));
+                        return ((string)(this[this.tableFinancePayable.ODMAIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ODMAId\' in table \'FinancePayable\' is DBNull.", e);
@@ -2087,10 +2087,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string OpenTaskCnt {
+            public int OpenTaskCnt {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.OpenTaskCntColumn]));
+                        return ((int)(this[this.tableFinancePayable.OpenTaskCntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'OpenTaskCnt\' in table \'FinancePayable\' is DBNull.", e);
@@ -2177,10 +2177,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PartnerBankAccountNumber {
+            public string PartnerBankAccountNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableFinancePayable.PartnerBankAccountNumberColumn]));
+                        return ((string)(this[this.tableFinancePayable.PartnerBankAccountNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PartnerBankAccountNumber\' in table \'FinancePayable\' is DBNull.", e);
@@ -2282,10 +2282,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_2 {
+            public int FinanceMixedId_2 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.FinanceMixedId_2Column]));
+                        return ((int)(this[this.tableFinancePayable.FinanceMixedId_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_2\' in table \'FinancePayable\' is DBNull.", e);
@@ -2297,10 +2297,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_3 {
+            public int FinanceMixedId_3 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.FinanceMixedId_3Column]));
+                        return ((int)(this[this.tableFinancePayable.FinanceMixedId_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_3\' in table \'FinancePayable\' is DBNull.", e);
@@ -2312,10 +2312,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_4 {
+            public int FinanceMixedId_4 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.FinanceMixedId_4Column]));
+                        return ((int)(this[this.tableFinancePayable.FinanceMixedId_4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_4\' in table \'FinancePayable\' is DBNull.", e);
@@ -2342,10 +2342,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal ItemRateMode {
+            public bool ItemRateMode {
                 get {
                     try {
-                        return ((decimal)(this[this.tableFinancePayable.ItemRateModeColumn]));
+                        return ((bool)(this[this.tableFinancePayable.ItemRateModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ItemRateMode\' in table \'FinancePayable\' is DBNull.", e);
@@ -2447,10 +2447,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LTSSProducer {
+            public bool LTSSProducer {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.LTSSProducerColumn]));
+                        return ((bool)(this[this.tableFinancePayable.LTSSProducerColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'LTSSProducer\' in table \'FinancePayable\' is DBNull.", e);
@@ -2477,10 +2477,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int HasGALREFENTransactionId {
+            public bool HasGALREFENTransactionId {
                 get {
                     try {
-                        return ((int)(this[this.tableFinancePayable.HasGALREFENTransactionIdColumn]));
+                        return ((bool)(this[this.tableFinancePayable.HasGALREFENTransactionIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'HasGALREFENTransactionId\' in table \'FinancePayable\' is DBNull.", e);
@@ -2522,10 +2522,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string AttachmentCnt {
+            public int AttachmentCnt {
                 get {
                     try {
-                        return ((string)(this[this.tableFinancePayable.AttachmentCntColumn]));
+                        return ((int)(this[this.tableFinancePayable.AttachmentCntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'AttachmentCnt\' in table \'FinancePayable\' is DBNull.", e);
@@ -2537,10 +2537,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal PartnerVatRegNo {
+            public string PartnerVatRegNo {
                 get {
                     try {
-                        return ((decimal)(this[this.tableFinancePayable.PartnerVatRegNoColumn]));
+                        return ((string)(this[this.tableFinancePayable.PartnerVatRegNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PartnerVatRegNo\' in table \'FinancePayable\' is DBNull.", e);
@@ -12986,7 +12986,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, timestamp, AvatarId, VoucherNum, CancellationState, FinancePayableFileId, PartnerId, DepartmentId, CurrencyId, VoucherDate, BookingDate, DueDate, FulfilmentDate, CompletionDate, CurrentRate, PartnerName, SumValue, SumPaidValue, AccountCode, Electronic, CashAccounting, ContinuousFulfilment, PlannedAcquittanceAmount, ODMAId, DepartmentName, AgentPartnerName, ParallelAccountCode, TaxRate, Amount, Tax, LedgerItemName, PropertyValue, OpenTaskCnt, LastEventLogDate, FinancePayableFileName, FinancePayableId, TypeId, TransactionTypeId, PartnerBankAccountNumber, ScontoDays, ScontoRate, ExpectedPayementDate, WithholdingType, SourceVoucherNum, PartnerBankName, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, WithholdingFinanceMixedId, ItemRateMode, colDueAmount, Ordinalnumber, DeletedState, KATA, OriginalRate, IsActive, LTSSProducer, Deposit, HasGALREFENTransactionId, PaymentMode, ProjectName, AttachmentCnt, PartnerVatRegNo, CollectorId, AccountId FROM dbo.FinancePayable WHERE (@FinancePayableFileFilter IS NULL OR @FinancePayableFileFilter = 0 OR FinancePayableFileId = @FinancePayableFileFilter) AND (@PartnerNameFilterValue IS NULL OR PartnerName LIKE @PartnerNameFilterValue) AND (PartnerId = @PartnerId) AND (@FromDateFilter IS NULL OR VoucherDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR VoucherDate <= @ToDateFilter) AND (@FromReceiptDateFilter IS NULL OR VoucherDate >= @FromReceiptDateFilter) AND (@ToReceiptDateFilter IS NULL OR VoucherDate <= @ToReceiptDateFilter) AND (@FromExtDocDateFilter IS NULL OR VoucherDate >= @FromExtDocDateFilter) AND (@ToExtDocDateFilter IS NULL OR VoucherDate <= @ToExtDocDateFilter) AND (@FromEccDateFilter IS NULL OR VoucherDate >= @FromEccDateFilter) AND (@ToEccDateFilter IS NULL OR VoucherDate <= @ToEccDateFilter) AND (@FromVatPeriodValueFilter IS NULL OR VoucherDate >= @FromVatPeriodValueFilter) AND (@ToVatPeriodValueFilter IS NULL OR VoucherDate <= @ToVatPeriodValueFilter) AND (@VoucherNumValue IS NULL OR VoucherNum LIKE @VoucherNumValue) AND (@FromType IS NULL OR TypeId >= @FromType) AND (@ToType IS NULL OR TypeId <= @ToType) AND (@ODMAIdValue IS NULL OR ODMAId LIKE @ODMAIdValue) AND (PropertyValue = @PropertyValue) AND (CollectorId = @CollectorId)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fp.Id, fp.[timestamp], fp.AvatarId, fp.VoucherNum, fp.CancellationState, fp.FinancePayableFileId, fp.PartnerId, fp.DepartmentId, fp.CurrencyId,\r\n fp.VoucherDate, fp.BookingDate, fp.DueDate, fp.FulfilmentDate, fp.CompletionDate, fp.CurrentRate, p.Name AS PartnerName, p.VatNumber AS PartnerVatRegNo,\r\n fp.Total AS SumValue, fp.Paid AS SumPaidValue, fp.Total - ISNULL(fp.Paid, 0) AS colDueAmount, acc.Code AS AccountCode, pacc.Code AS ParallelAccountCode,\r\n fp.Electronic, fp.CashAccounting, fp.ContinuousFulfilment, ISNULL(planned.Amount, 0) AS PlannedAcquittanceAmount, fp.ODMAID AS ODMAId,\r\n dep.Name AS DepartmentName, agent.Name AS AgentPartnerName, fp.TaxRate, fp.Amount, fp.Tax, fp.LedgerItemName, prop.Value AS PropertyValue,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = fp.AvatarId AND t.RealEndDate IS NULL) AS OpenTaskCnt,\r\n (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fp.AvatarId) AS LastEventLogDate,\r\n fpf.Name AS FinancePayableFileName, fp.FinancePayableId, fp.TypeId, fp.TransactionTypeId, fp.PartnerBankAccountNumber, bank.Name AS PartnerBankName,\r\n fp.ScontoDays, fp.ScontoRate, fp.ExpectedPayementDate, fp.WithholdingType, src.VoucherNum AS SourceVoucherNum,\r\n fp.FinanceMixedId_2, fp.FinanceMixedId_3, fp.FinanceMixedId_4, fp.WithholdingFinanceMixedId,\r\n CAST(CASE WHEN fp.VoucherType = 8 THEN 1 ELSE 0 END AS bit) AS ItemRateMode, fp.OrdinalNumber AS Ordinalnumber, fp.KATA, fp.OriginalRate,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fp.AvatarId AND l.LayerId = 1 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS IsActive,\r\n fp.LTSSProducer, fp.Deposit, CAST(CASE WHEN fp.GALREFENTransactionId IS NULL THEN 0 ELSE 1 END AS bit) AS HasGALREFENTransactionId, fp.PaymentMode,\r\n pj.Name AS ProjectName, (SELECT COUNT(*) FROM dbo.Attachment att WHERE att.FromAvatarId = fp.AvatarId) AS AttachmentCnt, fp.AccountId\r\nFROM dbo.FinancePayable fp\r\nINNER JOIN dbo.FinancePayableFile fpf ON fpf.Id = fp.FinancePayableFileId\r\nINNER JOIN dbo.TaxYear ty ON ty.Id = fpf.TaxYearId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fp.PartnerId\r\nLEFT OUTER JOIN dbo.Partner agent ON agent.Id = fp.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Department dep ON dep.Id = fp.DepartmentId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = fp.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = fp.ParallelAccountId\r\nLEFT OUTER JOIN dbo.Bank bank ON bank.Id = fp.PartnerBankId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = fp.ProjectId\r\nLEFT OUTER JOIN dbo.FinancePayable src ON src.Id = fp.FinancePayableId\r\nLEFT OUTER JOIN dbo.AvatarProperty prop ON prop.AvatarId = fp.AvatarId AND prop.PropertyId = @PropertyFilter\r\nOUTER APPLY (SELECT SUM(fa.Amount) AS Amount FROM dbo.FinanceAcquittance fa WHERE fa.SrcAvatarId = fp.AvatarId AND fa.IsPlan = 1) planned\r\nWHERE (fp.TypeId NOT IN (5, 6))\r\n AND ((CASE WHEN fp.TypeId IN (4, 7, 8) THEN 5 ELSE 1 END) BETWEEN @FromType AND @ToType)\r\n AND (dbo.UserRightOnFinancePayableFile(fp.FinancePayableFileId, @UserId) > 0)\r\n AND (@TaxYearFilter = 0 OR fpf.TaxYearId = @TaxYearFilter)\r\n AND (@FinancePayableFileFilter = 0 OR fp.FinancePayableFileId = @FinancePayableFileFilter)\r\n AND (@PartnerNameFilterValue IS NULL OR p.Name LIKE @PartnerNameFilterValue)\r\n AND (@PartnerId = 0 OR fp.PartnerId = @PartnerId)\r\n AND (@FromDateFilter IS NULL OR fp.VoucherDate >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR fp.VoucherDate <= @ToDateFilter)\r\n AND (@FromCompletionDateFilter IS NULL OR fp.CompletionDate >= @FromCompletionDateFilter)\r\n AND (@ToCompletionDateFilter IS NULL OR fp.CompletionDate <= @ToCompletionDateFilter)\r\n AND (@FromBookingDateFilter IS NULL OR fp.BookingDate >= @FromBookingDateFilter)\r\n AND (@ToBookingDateFilter IS NULL OR fp.BookingDate <= @ToBookingDateFilter)\r\n AND (@FromFulfilmentDateFilter IS NULL OR fp.FulfilmentDate >= @FromFulfilmentDateFilter)\r\n AND (@ToFulfilmentDateFilter IS NULL OR fp.FulfilmentDate <= @ToFulfilmentDateFilter)\r\n AND (@FromDueDateFilter IS NULL OR fp.DueDate >= @FromDueDateFilter)\r\n AND (@ToDueDateFilter IS NULL OR fp.DueDate <= @ToDueDateFilter)\r\n AND (@VoucherNumValue IS NULL OR fp.VoucherNum LIKE @VoucherNumValue)\r\n AND (@DescriptionValue IS NULL OR ISNULL(fp.Note, '') LIKE @DescriptionValue)\r\n AND (@UnpayedFilter = 0 OR fp.Total - ISNULL(fp.Paid, 0) <> 0)\r\n AND (@FromOrdinalNumberFilter = 0 OR fp.OrdinalNumber >= @FromOrdinalNumberFilter)\r\n AND (@ToOrdinalNumberFilter = 0 OR fp.OrdinalNumber <= @ToOrdinalNumberFilter)\r\n AND (@WithPlannedAcquittanceFilter = 0 OR planned.Amount IS NOT NULL)\r\n AND (@ODMAIdValue IS NULL OR ISNULL(fp.ODMAID, '') LIKE @ODMAIdValue)\r\n AND (@PropertyFilter = 0 OR @PropertyValue IS NULL OR ISNULL(prop.Value, '') LIKE @PropertyValue)\r\n AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = fp.AvatarId AND ac.CollectorId = @CollectorId))\r\n AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = fp.AvatarId AND t.ContoUserId = @UserId AND t.RealEndDate IS NULL))\r\n AND (@LastEventDateFilter IS NULL\r\n  OR (@LastEventDateRelation = 0 AND NOT EXISTS (SELECT 1 FROM dbo.EventLog el WHERE el.SrcAvatarId = fp.AvatarId))\r\n  OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fp.AvatarId) < @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fp.AvatarId) > @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fp.AvatarId) AS date) = CAST(@LastEventDateFilter AS date)))\r\n AND (@withForeignCurrency = 0 OR fp.CurrencyId <> ty.CurrencyId)\r\n AND (@ProjectIds IS NULL OR ',' + @ProjectIds + ',' LIKE '%,' + CAST(fp.ProjectId AS nvarchar(10)) + ',%')\r\nORDER BY fp.VoucherDate DESC, fp.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12997,14 +12997,14 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromReceiptDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToReceiptDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromExtDocDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToExtDocDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromEccDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToEccDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromVatPeriodValueFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToVatPeriodValueFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromCompletionDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToCompletionDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromBookingDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToBookingDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromFulfilmentDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFulfilmentDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDueDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDueDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DescriptionValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13019,14 +13019,17 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p32", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@withForeignCurrency", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
+        /// <summary>
+        ///FromType..ToType is a range of browser groups: 1-4 the finalized payables, 5-6 the drafts (draft, generated and foreign
+        ///draft); templates and placeholders are never listed. p32 is a fixed 0 from every caller and names no column.
+        ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(FinancePayableBrowserDataSet.FinancePayableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int UserId, int TaxYearFilter, int FinancePayableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, global::System.Nullable<global::System.DateTime> FromReceiptDateFilter, global::System.Nullable<global::System.DateTime> ToReceiptDateFilter, global::System.Nullable<global::System.DateTime> FromExtDocDateFilter, global::System.Nullable<global::System.DateTime> ToExtDocDateFilter, global::System.Nullable<global::System.DateTime> FromEccDateFilter, global::System.Nullable<global::System.DateTime> ToEccDateFilter, global::System.Nullable<global::System.DateTime> FromVatPeriodValueFilter, global::System.Nullable<global::System.DateTime> ToVatPeriodValueFilter, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, int CollectorId, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, bool withForeignCurrency, string ProjectIds) {
+        public virtual int Fill(FinancePayableBrowserDataSet.FinancePayableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int UserId, int TaxYearFilter, int FinancePayableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, global::System.Nullable<global::System.DateTime> FromCompletionDateFilter, global::System.Nullable<global::System.DateTime> ToCompletionDateFilter, global::System.Nullable<global::System.DateTime> FromBookingDateFilter, global::System.Nullable<global::System.DateTime> ToBookingDateFilter, global::System.Nullable<global::System.DateTime> FromFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> ToFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> FromDueDateFilter, global::System.Nullable<global::System.DateTime> ToDueDateFilter, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, int CollectorId, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, bool withForeignCurrency, string ProjectIds) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyFilter));
@@ -13052,50 +13055,50 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            if ((FromReceiptDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromReceiptDateFilter.Value));
+            if ((FromCompletionDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(FromCompletionDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
-            if ((ToReceiptDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToReceiptDateFilter.Value));
+            if ((ToCompletionDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ToCompletionDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
-            if ((FromExtDocDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(FromExtDocDateFilter.Value));
+            if ((FromBookingDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((global::System.DateTime)(FromBookingDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            if ((ToExtDocDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(ToExtDocDateFilter.Value));
+            if ((ToBookingDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(ToBookingDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            if ((FromEccDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(FromEccDateFilter.Value));
+            if ((FromFulfilmentDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(FromFulfilmentDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
-            if ((ToEccDateFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToEccDateFilter.Value));
+            if ((ToFulfilmentDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(ToFulfilmentDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
-            if ((FromVatPeriodValueFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(FromVatPeriodValueFilter.Value));
+            if ((FromDueDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(FromDueDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
-            if ((ToVatPeriodValueFilter.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[16].Value = ((global::System.DateTime)(ToVatPeriodValueFilter.Value));
+            if ((ToDueDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((global::System.DateTime)(ToDueDateFilter.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
@@ -13139,13 +13142,12 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             this.Adapter.SelectCommand.Parameters[30].Value = ((int)(LastEventDateRelation));
-            this.Adapter.SelectCommand.Parameters[31].Value = ((int)(p32));
-            this.Adapter.SelectCommand.Parameters[32].Value = ((bool)(withForeignCurrency));
+            this.Adapter.SelectCommand.Parameters[31].Value = ((bool)(withForeignCurrency));
             if ((ProjectIds == null)) {
-                this.Adapter.SelectCommand.Parameters[33].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[33].Value = ((string)(ProjectIds));
+                this.Adapter.SelectCommand.Parameters[32].Value = ((string)(ProjectIds));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -13426,13 +13428,13 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinancePayableFile WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinancePayableFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinancePayableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinancePayableFile";
+            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinancePayableFile WHERE (dbo.UserRightOnFinancePayableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

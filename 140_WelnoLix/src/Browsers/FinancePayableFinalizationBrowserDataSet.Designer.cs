@@ -122,6 +122,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -150,6 +152,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -202,12 +211,15 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -303,6 +315,31 @@ namespace WelnoLix.Browsers {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -346,6 +383,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableFileDataTable() {
                 this.TableName = "FinancePayableFile";
@@ -381,6 +420,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -448,6 +494,7 @@ namespace WelnoLix.Browsers {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -456,6 +503,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -567,6 +616,21 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinancePayableFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinancePayableFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableFinancePayableFile.TaxYearIdColumn);
             }
@@ -574,6 +638,16 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableFinancePayableFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinancePayableFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinancePayableFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -622,6 +696,28 @@ namespace WelnoLix.Browsers {
             private global::System.Data.DataColumn columnTaxYearId;
             
             private global::System.Data.DataColumn columnFinancePayableFileId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnFinalizationNeeded;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnODMAID;
+            
+            private global::System.Data.DataColumn columnVoucherDate;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnSumValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCashAccounting;
+            
+            private global::System.Data.DataColumn columnContinuousFulfilment;
+            
+            private global::System.Data.DataColumn columnElectronic;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableDataTable() {
@@ -672,6 +768,83 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn FinancePayableFileIdColumn {
                 get {
                     return this.columnFinancePayableFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinalizationNeededColumn {
+                get {
+                    return this.columnFinalizationNeeded;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ODMAIDColumn {
+                get {
+                    return this.columnODMAID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherDateColumn {
+                get {
+                    return this.columnVoucherDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumValueColumn {
+                get {
+                    return this.columnSumValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CashAccountingColumn {
+                get {
+                    return this.columnCashAccounting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContinuousFulfilmentColumn {
+                get {
+                    return this.columnContinuousFulfilment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElectronicColumn {
+                get {
+                    return this.columnElectronic;
                 }
             }
             
@@ -740,6 +913,17 @@ namespace WelnoLix.Browsers {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnFinancePayableFileId = base.Columns["FinancePayableFileId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnFinalizationNeeded = base.Columns["FinalizationNeeded"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnODMAID = base.Columns["ODMAID"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnSumValue = base.Columns["SumValue"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCashAccounting = base.Columns["CashAccounting"];
+                this.columnContinuousFulfilment = base.Columns["ContinuousFulfilment"];
+                this.columnElectronic = base.Columns["Electronic"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -752,6 +936,28 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnFinancePayableFileId = new global::System.Data.DataColumn("FinancePayableFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinancePayableFileId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnFinalizationNeeded = new global::System.Data.DataColumn("FinalizationNeeded", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinalizationNeeded);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnODMAID = new global::System.Data.DataColumn("ODMAID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODMAID);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnSumValue = new global::System.Data.DataColumn("SumValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumValue);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCashAccounting);
+                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContinuousFulfilment);
+                this.columnElectronic = new global::System.Data.DataColumn("Electronic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElectronic);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -883,6 +1089,171 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayable.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool FinalizationNeeded {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinancePayable.FinalizationNeededColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinalizationNeeded\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.FinalizationNeededColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinancePayable.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ODMAID {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinancePayable.ODMAIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ODMAID\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.ODMAIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VoucherDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinancePayable.VoucherDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherDate\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.VoucherDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinancePayable.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinancePayable.SumValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumValue\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.SumValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinancePayable.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CashAccounting {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinancePayable.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.CashAccountingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ContinuousFulfilment {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinancePayable.ContinuousFulfilmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.ContinuousFulfilmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Electronic {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinancePayable.ElectronicColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Electronic\' in table \'FinancePayable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayable.ElectronicColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableFinancePayable.timestampColumn);
             }
@@ -910,6 +1281,116 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinancePayableFileIdNull() {
                 this[this.tableFinancePayable.FinancePayableFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayable.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinancePayable.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinalizationNeededNull() {
+                return this.IsNull(this.tableFinancePayable.FinalizationNeededColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinalizationNeededNull() {
+                this[this.tableFinancePayable.FinalizationNeededColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinancePayable.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinancePayable.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsODMAIDNull() {
+                return this.IsNull(this.tableFinancePayable.ODMAIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetODMAIDNull() {
+                this[this.tableFinancePayable.ODMAIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherDateNull() {
+                return this.IsNull(this.tableFinancePayable.VoucherDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherDateNull() {
+                this[this.tableFinancePayable.VoucherDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableFinancePayable.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableFinancePayable.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumValueNull() {
+                return this.IsNull(this.tableFinancePayable.SumValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumValueNull() {
+                this[this.tableFinancePayable.SumValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinancePayable.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinancePayable.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinancePayable.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinancePayable.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContinuousFulfilmentNull() {
+                return this.IsNull(this.tableFinancePayable.ContinuousFulfilmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContinuousFulfilmentNull() {
+                this[this.tableFinancePayable.ContinuousFulfilmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsElectronicNull() {
+                return this.IsNull(this.tableFinancePayable.ElectronicColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetElectronicNull() {
+                this[this.tableFinancePayable.ElectronicColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1061,6 +1542,7 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1074,7 +1556,7 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1204,6 +1686,7 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             tableMapping.DataSetTable = "FinancePayableFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1217,7 +1700,7 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId FROM dbo.FinancePayableFile";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.FinancePayableFile WHERE (dbo.UserRightOnFinancePayableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1351,6 +1834,17 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("FinancePayableFileId", "FinancePayableFileId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("FinalizationNeeded", "FinalizationNeeded");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("ODMAID", "ODMAID");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("SumValue", "SumValue");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("CashAccounting", "CashAccounting");
+            tableMapping.ColumnMappings.Add("ContinuousFulfilment", "ContinuousFulfilment");
+            tableMapping.ColumnMappings.Add("Electronic", "Electronic");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1364,7 +1858,7 @@ namespace WelnoLix.Browsers.FinancePayableFinalizationBrowserDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp, TaxYearId, FinancePayableFileId FROM dbo.FinancePayable WHERE (TaxYearId = @TaxYearId) AND (@FinancePayableFileId IS NULL OR FinancePayableFileId = @FinancePayableFileId)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@RecordTopCount) fp.Id, fp.[timestamp], fp.AvatarId, fpf.TaxYearId, fp.FinancePayableFileId, CAST(0 AS bit) AS FinalizationNeeded,\r\n fp.VoucherNum, fp.ODMAID, fp.VoucherDate, p.Name AS PartnerName, fp.Total AS SumValue, fp.CurrencyId, fp.CashAccounting, fp.ContinuousFulfilment, fp.Electronic\r\nFROM dbo.FinancePayable fp\r\nINNER JOIN dbo.FinancePayableFile fpf ON fpf.Id = fp.FinancePayableFileId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fp.PartnerId\r\nWHERE (fp.TypeId IN (4, 8))\r\n AND (fpf.TaxYearId = @TaxYearId)\r\n AND (@FinancePayableFileId IS NULL OR fp.FinancePayableFileId = @FinancePayableFileId)\r\n AND (dbo.UserRightOnFinancePayableFile(fp.FinancePayableFileId, @UserId) > 0)\r\n AND (@PartnerNameFilter IS NULL OR p.Name LIKE @PartnerNameFilter)\r\n AND (@TransactionDocumentDateFilterEqual IS NULL OR fp.VoucherDate >= @TransactionDocumentDateFilterEqual)\r\n AND (@TransactionDocumentDateFilterLess IS NULL OR fp.VoucherDate <= @TransactionDocumentDateFilterLess)\r\n AND (@TransactionDateFilterEqual IS NULL OR fp.CompletionDate >= @TransactionDateFilterEqual)\r\n AND (@TransactionDateFilterLess IS NULL OR fp.CompletionDate <= @TransactionDateFilterLess)\r\n AND (@BookingDateFilterEqual IS NULL OR fp.BookingDate >= @BookingDateFilterEqual)\r\n AND (@BookingDateFilterLess IS NULL OR fp.BookingDate <= @BookingDateFilterLess)\r\n AND (@TaxDateFilterEqual IS NULL OR fp.FulfilmentDate >= @TaxDateFilterEqual)\r\n AND (@TaxDateFilterLess IS NULL OR fp.FulfilmentDate <= @TaxDateFilterLess)\r\n AND (@MaturityDateFilterEqual IS NULL OR fp.DueDate >= @MaturityDateFilterEqual)\r\n AND (@MaturityDateFilterLess IS NULL OR fp.DueDate <= @MaturityDateFilterLess)\r\n AND (@VoucherNumFilter IS NULL OR fp.VoucherNum LIKE @VoucherNumFilter)\r\n AND (@NoteFilter IS NULL OR ISNULL(fp.Note, '') LIKE @NoteFilter)\r\n AND (@CashAccountingFilter NOT IN (0, 1) OR fp.CashAccounting = @CashAccountingFilter)\r\n AND (@ElectronicFilter NOT IN (0, 1) OR fp.Electronic = @ElectronicFilter)\r\n AND (@OdmaIdFilter IS NULL OR ISNULL(fp.ODMAID, '') LIKE @OdmaIdFilter)\r\nORDER BY fp.VoucherDate, fp.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RecordTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

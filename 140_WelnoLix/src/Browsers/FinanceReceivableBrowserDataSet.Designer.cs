@@ -670,6 +670,16 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnCollectorId;
             
+            private global::System.Data.DataColumn columnIsActive;
+            
+            private global::System.Data.DataColumn columnOriginalRate;
+            
+            private global::System.Data.DataColumn columncolDueAmount;
+            
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnWithholdingFinanceReceivableId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableDataTable() {
                 this.TableName = "FinanceReceivable";
@@ -1101,6 +1111,41 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginalRateColumn {
+                get {
+                    return this.columnOriginalRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn colDueAmountColumn {
+                get {
+                    return this.columncolDueAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WithholdingFinanceReceivableIdColumn {
+                get {
+                    return this.columnWithholdingFinanceReceivableId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1129,7 +1174,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceReceivableRow AddFinanceReceivableRow(int AvatarId, int PartnerId, int DepartmentId, string CurrencyId, string VoucherNum, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, int CurrentRate, decimal ItemRateMode, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, string ContinuousFulfilment, decimal PlannedAcquittanceAmount, string ODMAID, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, string OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinanceReceivableFileName, int FinanceReceivableId, int TypeId, int TransactionTypeId, int PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, bool Deposit, int RoundingValue, int FinanceReceivableFileId, int PaymentMode, string ProjectName, string FinanceMixedId_2, string FinanceMixedId_3, string FinanceMixedId_4, int DepositFinanceMixedId, int WithholdingFinanceMixedId, int OrdinalNumber, int AccountId, byte[] timestamp, int CancellationState, int CollectorId) {
+            public FinanceReceivableRow AddFinanceReceivableRow(int AvatarId, int PartnerId, int DepartmentId, string CurrencyId, string VoucherNum, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, decimal CurrentRate, bool ItemRateMode, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, bool ContinuousFulfilment, decimal PlannedAcquittanceAmount, string ODMAID, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, int OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinanceReceivableFileName, int FinanceReceivableId, int TypeId, int TransactionTypeId, string PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, bool Deposit, decimal RoundingValue, int FinanceReceivableFileId, int PaymentMode, string ProjectName, int FinanceMixedId_2, int FinanceMixedId_3, int FinanceMixedId_4, int DepositFinanceMixedId, int WithholdingFinanceMixedId, int OrdinalNumber, int AccountId, byte[] timestamp, int CancellationState, int CollectorId) {
                 FinanceReceivableRow rowFinanceReceivableRow = ((FinanceReceivableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1273,6 +1318,11 @@ namespace WelnoLix.Browsers {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnCancellationState = base.Columns["CancellationState"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnIsActive = base.Columns["IsActive"];
+                this.columnOriginalRate = base.Columns["OriginalRate"];
+                this.columncolDueAmount = base.Columns["colDueAmount"];
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnWithholdingFinanceReceivableId = base.Columns["WithholdingFinanceReceivableId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1299,9 +1349,9 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnFulfilmentDate);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
-                this.columnCurrentRate = new global::System.Data.DataColumn("CurrentRate", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrentRate = new global::System.Data.DataColumn("CurrentRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentRate);
-                this.columnItemRateMode = new global::System.Data.DataColumn("ItemRateMode", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnItemRateMode = new global::System.Data.DataColumn("ItemRateMode", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemRateMode);
                 this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerName);
@@ -1315,7 +1365,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnElectronic);
                 this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCashAccounting);
-                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContinuousFulfilment);
                 this.columnPlannedAcquittanceAmount = new global::System.Data.DataColumn("PlannedAcquittanceAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlannedAcquittanceAmount);
@@ -1337,7 +1387,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnLedgerItemName);
                 this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyValue);
-                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOpenTaskCnt);
                 this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastEventLogDate);
@@ -1349,7 +1399,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnTypeId);
                 this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransactionTypeId);
-                this.columnPartnerBankAccountNumber = new global::System.Data.DataColumn("PartnerBankAccountNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnPartnerBankAccountNumber = new global::System.Data.DataColumn("PartnerBankAccountNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerBankAccountNumber);
                 this.columnScontoDays = new global::System.Data.DataColumn("ScontoDays", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnScontoDays);
@@ -1365,7 +1415,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnPartnerBankName);
                 this.columnDeposit = new global::System.Data.DataColumn("Deposit", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeposit);
-                this.columnRoundingValue = new global::System.Data.DataColumn("RoundingValue", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRoundingValue = new global::System.Data.DataColumn("RoundingValue", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundingValue);
                 this.columnFinanceReceivableFileId = new global::System.Data.DataColumn("FinanceReceivableFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceReceivableFileId);
@@ -1373,11 +1423,11 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnPaymentMode);
                 this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectName);
-                this.columnFinanceMixedId_2 = new global::System.Data.DataColumn("FinanceMixedId_2", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_2 = new global::System.Data.DataColumn("FinanceMixedId_2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_2);
-                this.columnFinanceMixedId_3 = new global::System.Data.DataColumn("FinanceMixedId_3", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_3 = new global::System.Data.DataColumn("FinanceMixedId_3", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_3);
-                this.columnFinanceMixedId_4 = new global::System.Data.DataColumn("FinanceMixedId_4", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFinanceMixedId_4 = new global::System.Data.DataColumn("FinanceMixedId_4", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedId_4);
                 this.columnDepositFinanceMixedId = new global::System.Data.DataColumn("DepositFinanceMixedId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepositFinanceMixedId);
@@ -1393,6 +1443,16 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnCancellationState);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
+                this.columnOriginalRate = new global::System.Data.DataColumn("OriginalRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginalRate);
+                this.columncolDueAmount = new global::System.Data.DataColumn("colDueAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncolDueAmount);
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnWithholdingFinanceReceivableId = new global::System.Data.DataColumn("WithholdingFinanceReceivableId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWithholdingFinanceReceivableId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1629,10 +1689,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrentRate {
+            public decimal CurrentRate {
                 get {
                     try {
-                        return ((int)(this[this.tableFinanceReceivable.CurrentRateColumn]));
+                        return ((decimal)(this[this.tableFinanceReceivable.CurrentRateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -1644,10 +1704,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal ItemRateMode {
+            public bool ItemRateMode {
                 get {
                     try {
-                        return ((decimal)(this[this.tableFinanceReceivable.ItemRateModeColumn]));
+                        return ((bool)(this[this.tableFinanceReceivable.ItemRateModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ItemRateMode\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -1749,10 +1809,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ContinuousFulfilment {
+            public bool ContinuousFulfilment {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivable.ContinuousFulfilmentColumn]));
+                        return ((bool)(this[this.tableFinanceReceivable.ContinuousFulfilmentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -1914,10 +1974,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string OpenTaskCnt {
+            public int OpenTaskCnt {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivable.OpenTaskCntColumn]));
+                        return ((int)(this[this.tableFinanceReceivable.OpenTaskCntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'OpenTaskCnt\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2004,10 +2064,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PartnerBankAccountNumber {
+            public string PartnerBankAccountNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableFinanceReceivable.PartnerBankAccountNumberColumn]));
+                        return ((string)(this[this.tableFinanceReceivable.PartnerBankAccountNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PartnerBankAccountNumber\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2124,10 +2184,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int RoundingValue {
+            public decimal RoundingValue {
                 get {
                     try {
-                        return ((int)(this[this.tableFinanceReceivable.RoundingValueColumn]));
+                        return ((decimal)(this[this.tableFinanceReceivable.RoundingValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundingValue\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2184,10 +2244,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_2 {
+            public int FinanceMixedId_2 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivable.FinanceMixedId_2Column]));
+                        return ((int)(this[this.tableFinanceReceivable.FinanceMixedId_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_2\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2199,10 +2259,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_3 {
+            public int FinanceMixedId_3 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivable.FinanceMixedId_3Column]));
+                        return ((int)(this[this.tableFinanceReceivable.FinanceMixedId_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_3\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2214,10 +2274,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FinanceMixedId_4 {
+            public int FinanceMixedId_4 {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivable.FinanceMixedId_4Column]));
+                        return ((int)(this[this.tableFinanceReceivable.FinanceMixedId_4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedId_4\' in table \'FinanceReceivable\' is DBNull.", e);
@@ -2330,6 +2390,81 @@ namespace WelnoLix.Browsers {
                 }
                 set {
                     this[this.tableFinanceReceivable.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OriginalRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivable.OriginalRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalRate\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.OriginalRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal colDueAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivable.colDueAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'colDueAmount\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.colDueAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivable.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WithholdingFinanceReceivableId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivable.WithholdingFinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WithholdingFinanceReceivableId\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.WithholdingFinanceReceivableIdColumn] = value;
                 }
             }
             
@@ -3041,6 +3176,56 @@ namespace WelnoLix.Browsers {
                 else {
                     return ((TaskRow[])(base.GetChildRows(this.Table.ChildRelations["fFinanceReceivableTask"])));
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableFinanceReceivable.IsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableFinanceReceivable.IsActiveColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalRateNull() {
+                return this.IsNull(this.tableFinanceReceivable.OriginalRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalRateNull() {
+                this[this.tableFinanceReceivable.OriginalRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IscolDueAmountNull() {
+                return this.IsNull(this.tableFinanceReceivable.colDueAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetcolDueAmountNull() {
+                this[this.tableFinanceReceivable.colDueAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableFinanceReceivable.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableFinanceReceivable.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWithholdingFinanceReceivableIdNull() {
+                return this.IsNull(this.tableFinanceReceivable.WithholdingFinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWithholdingFinanceReceivableIdNull() {
+                this[this.tableFinanceReceivable.WithholdingFinanceReceivableIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12124,6 +12309,11 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
+            tableMapping.ColumnMappings.Add("OriginalRate", "OriginalRate");
+            tableMapping.ColumnMappings.Add("colDueAmount", "colDueAmount");
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("WithholdingFinanceReceivableId", "WithholdingFinanceReceivableId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12137,7 +12327,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, AvatarId, PartnerId, DepartmentId, CurrencyId, VoucherNum, VoucherDate, BookingDate, DueDate, FulfilmentDate, CompletionDate, CurrentRate, ItemRateMode, PartnerName, SumValue, SumPaidValue, AccountCode, Electronic, CashAccounting, ContinuousFulfilment, PlannedAcquittanceAmount, ODMAID, DepartmentName, AgentPartnerName, ParallelAccountCode, TaxRate, Amount, Tax, LedgerItemName, PropertyValue, OpenTaskCnt, LastEventLogDate, FinanceReceivableFileName, FinanceReceivableId, TypeId, TransactionTypeId, PartnerBankAccountNumber, ScontoDays, ScontoRate, ExpectedPayementDate, WithholdingType, SourceVoucherNum, PartnerBankName, Deposit, RoundingValue, FinanceReceivableFileId, PaymentMode, ProjectName, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, DepositFinanceMixedId, WithholdingFinanceMixedId, OrdinalNumber, AccountId, timestamp, CancellationState, CollectorId FROM dbo.FinanceReceivable WHERE (CollectorId = @CollectorId) AND (@FinanceReceivableFileFilter IS NULL OR @FinanceReceivableFileFilter = 0 OR FinanceReceivableFileId = @FinanceReceivableFileFilter) AND (@PartnerNameFilterValue IS NULL OR PartnerName LIKE @PartnerNameFilterValue) AND (PartnerId = @PartnerId) AND (@IssueDateFrom IS NULL OR VoucherDate >= @IssueDateFrom) AND (@IssueDateTo IS NULL OR VoucherDate <= @IssueDateTo) AND (@FulfilmentDateFrom IS NULL OR FulfilmentDate >= @FulfilmentDateFrom) AND (@FulfilmentDateTo IS NULL OR FulfilmentDate <= @FulfilmentDateTo) AND (@VatDateFrom IS NULL OR VoucherDate >= @VatDateFrom) AND (@VatDateTo IS NULL OR VoucherDate <= @VatDateTo) AND (@AccountingDateFrom IS NULL OR VoucherDate >= @AccountingDateFrom) AND (@AccountingDateTo IS NULL OR VoucherDate <= @AccountingDateTo) AND (@DueDateFrom IS NULL OR DueDate >= @DueDateFrom) AND (@DueDateTo IS NULL OR DueDate <= @DueDateTo) AND (@VoucherNumValue IS NULL OR VoucherNum LIKE @VoucherNumValue) AND (@FromType IS NULL OR TypeId >= @FromType) AND (@ToType IS NULL OR TypeId <= @ToType) AND (@FromOrdinalNumberFilter IS NULL OR OrdinalNumber >= @FromOrdinalNumberFilter) AND (@ToOrdinalNumberFilter IS NULL OR OrdinalNumber <= @ToOrdinalNumberFilter) AND (PropertyValue = @PropertyValue)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fr.Id, fr.AvatarId, fr.PartnerId, fr.DepartmentId, fr.CurrencyId, fr.VoucherNum, fr.VoucherDate, fr.BookingDate, fr.DueDate, fr.FulfilmentDate, fr.CompletionDate,\r\n fr.CurrentRate, CAST(CASE WHEN fr.VoucherType = 8 THEN 1 ELSE 0 END AS bit) AS ItemRateMode, p.Name AS PartnerName,\r\n fr.Total AS SumValue, fr.Paid AS SumPaidValue, fr.Total - ISNULL(fr.Paid, 0) AS colDueAmount, acc.Code AS AccountCode, pacc.Code AS ParallelAccountCode,\r\n fr.Electronic, fr.CashAccounting, fr.ContinuousFulfilment, ISNULL(planned.Amount, 0) AS PlannedAcquittanceAmount, fr.ODMAID,\r\n dep.Name AS DepartmentName, agent.Name AS AgentPartnerName, fr.OriginalRate, fr.TaxRate, fr.Amount, fr.Tax, fr.LedgerItemName, prop.Value AS PropertyValue,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.RealEndDate IS NULL) AS OpenTaskCnt,\r\n (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS LastEventLogDate,\r\n frf.Name AS FinanceReceivableFileName, fr.FinanceReceivableId, fr.TypeId, fr.TransactionTypeId, pba.Number AS PartnerBankAccountNumber, bank.Name AS PartnerBankName,\r\n fr.ScontoDays, fr.ScontoRate, fr.ExpectedPayementDate, fr.WithholdingType, src.VoucherNum AS SourceVoucherNum,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fr.AvatarId AND l.LayerId = 1 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS IsActive,\r\n fr.Deposit, fr.RoundingValue, fr.FinanceReceivableFileId, fr.WithholdingFinanceReceivableId, fr.InvoiceId, fr.PaymentMode, pj.Name AS ProjectName,\r\n fr.FinanceMixedId_2, fr.FinanceMixedId_3, fr.FinanceMixedId_4, fr.DepositFinanceMixedId, fr.WithholdingFinanceMixedId, fr.OrdinalNumber, fr.AccountId, fr.[timestamp], fr.CancellationState\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceReceivableFile frf ON frf.Id = fr.FinanceReceivableFileId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.Partner agent ON agent.Id = fr.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Department dep ON dep.Id = fr.DepartmentId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = fr.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = fr.ParallelAccountId\r\nOUTER APPLY (SELECT TOP (1) b.Number, b.BankId FROM dbo.PartnerBankAccount b WHERE b.PartnerId = fr.PartnerId ORDER BY b.IsDefault DESC, b.Id) pba\r\nLEFT OUTER JOIN dbo.Bank bank ON bank.Id = pba.BankId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = fr.ProjectId\r\nLEFT OUTER JOIN dbo.FinanceReceivable src ON src.Id = fr.FinanceReceivableId\r\nLEFT OUTER JOIN dbo.AvatarProperty prop ON prop.AvatarId = fr.AvatarId AND prop.PropertyId = @PropertyFilter\r\nOUTER APPLY (SELECT SUM(fa.Amount) AS Amount FROM dbo.FinanceAcquittance fa WHERE fa.SrcAvatarId = fr.AvatarId AND fa.IsPlan = 1) planned\r\nWHERE (fr.TypeId <> 3)\r\n AND ((CASE WHEN fr.TypeId IN (2, 4, 7) THEN 5 ELSE 1 END) BETWEEN @FromType AND @ToType)\r\n AND (dbo.UserRightOnFinanceReceivableFile(fr.FinanceReceivableFileId, @UserId) > 0)\r\n AND (@TaxYearFilter = 0 OR frf.TaxYearId = @TaxYearFilter)\r\n AND (@FinanceReceivableFileFilter = 0 OR fr.FinanceReceivableFileId = @FinanceReceivableFileFilter)\r\n AND (@PartnerNameFilterValue IS NULL OR p.Name LIKE @PartnerNameFilterValue)\r\n AND (@PartnerId = 0 OR fr.PartnerId = @PartnerId)\r\n AND (@VoucherDateFrom IS NULL OR fr.VoucherDate >= @VoucherDateFrom)\r\n AND (@VoucherDateTo IS NULL OR fr.VoucherDate <= @VoucherDateTo)\r\n AND (@FulfilmentDateFrom IS NULL OR fr.FulfilmentDate >= @FulfilmentDateFrom)\r\n AND (@FulfilmentDateTo IS NULL OR fr.FulfilmentDate <= @FulfilmentDateTo)\r\n AND (@CompletionDateFrom IS NULL OR fr.CompletionDate >= @CompletionDateFrom)\r\n AND (@CompletionDateTo IS NULL OR fr.CompletionDate <= @CompletionDateTo)\r\n AND (@BookingDateFrom IS NULL OR fr.BookingDate >= @BookingDateFrom)\r\n AND (@BookingDateTo IS NULL OR fr.BookingDate <= @BookingDateTo)\r\n AND (@DueDateFrom IS NULL OR fr.DueDate >= @DueDateFrom)\r\n AND (@DueDateTo IS NULL OR fr.DueDate <= @DueDateTo)\r\n AND (@VoucherNumValue IS NULL OR fr.VoucherNum LIKE @VoucherNumValue)\r\n AND (@DescriptionValue IS NULL OR ISNULL(fr.Note, '') LIKE @DescriptionValue)\r\n AND (@UnpayedFilter = 0 OR fr.Total - ISNULL(fr.Paid, 0) <> 0)\r\n AND (@FromOrdinalNumberFilter = 0 OR fr.OrdinalNumber >= @FromOrdinalNumberFilter)\r\n AND (@ToOrdinalNumberFilter = 0 OR fr.OrdinalNumber <= @ToOrdinalNumberFilter)\r\n AND (@WithPlannedAcquittanceFilter = 0 OR planned.Amount IS NOT NULL)\r\n AND (@ODMAIdValue IS NULL OR ISNULL(fr.ODMAID, '') LIKE @ODMAIdValue)\r\n AND (@PropertyFilter = 0 OR @PropertyValue IS NULL OR ISNULL(prop.Value, '') LIKE @PropertyValue)\r\n AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = fr.AvatarId AND ac.CollectorId = @CollectorId))\r\n AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.ContoUserId = @UserId AND t.RealEndDate IS NULL))\r\n AND (@LastEventDateFilter IS NULL\r\n  OR (@LastEventDateRelation = 0 AND NOT EXISTS (SELECT 1 FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId))\r\n  OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) < @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) > @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS date) = CAST(@LastEventDateFilter AS date)))\r\n AND (@ProjectIds IS NULL OR ',' + @ProjectIds + ',' LIKE '%,' + CAST(fr.ProjectId AS nvarchar(10)) + ',%')\r\nORDER BY fr.VoucherDate DESC, fr.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12147,14 +12337,14 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerNameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IssueDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IssueDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountingDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountingDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12170,13 +12360,16 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpenTaskOwnerFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p32", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
+        /// <summary>
+        ///FromType..ToType is a range of browser groups: 1-4 the finalized receivables, 5-6 the drafts (draft, generated and simple
+        ///draft); templates are never listed. p32 is a fixed 0 from every caller and names no column.
+        ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(FinanceReceivableBrowserDataSet.FinanceReceivableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int CollectorId, int UserId, int TaxYearFilter, int FinanceReceivableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> IssueDateFrom, global::System.Nullable<global::System.DateTime> IssueDateTo, global::System.Nullable<global::System.DateTime> FulfilmentDateFrom, global::System.Nullable<global::System.DateTime> FulfilmentDateTo, global::System.Nullable<global::System.DateTime> VatDateFrom, global::System.Nullable<global::System.DateTime> VatDateTo, global::System.Nullable<global::System.DateTime> AccountingDateFrom, global::System.Nullable<global::System.DateTime> AccountingDateTo, global::System.Nullable<global::System.DateTime> DueDateFrom, global::System.Nullable<global::System.DateTime> DueDateTo, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, string ProjectIds) {
+        public virtual int Fill(FinanceReceivableBrowserDataSet.FinanceReceivableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int CollectorId, int UserId, int TaxYearFilter, int FinanceReceivableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> VoucherDateFrom, global::System.Nullable<global::System.DateTime> VoucherDateTo, global::System.Nullable<global::System.DateTime> FulfilmentDateFrom, global::System.Nullable<global::System.DateTime> FulfilmentDateTo, global::System.Nullable<global::System.DateTime> CompletionDateFrom, global::System.Nullable<global::System.DateTime> CompletionDateTo, global::System.Nullable<global::System.DateTime> BookingDateFrom, global::System.Nullable<global::System.DateTime> BookingDateTo, global::System.Nullable<global::System.DateTime> DueDateFrom, global::System.Nullable<global::System.DateTime> DueDateTo, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, string ProjectIds) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyFilter));
@@ -12191,14 +12384,14 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[6].Value = ((string)(PartnerNameFilterValue));
             }
             this.Adapter.SelectCommand.Parameters[7].Value = ((int)(PartnerId));
-            if ((IssueDateFrom.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(IssueDateFrom.Value));
+            if ((VoucherDateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(VoucherDateFrom.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            if ((IssueDateTo.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(IssueDateTo.Value));
+            if ((VoucherDateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(VoucherDateTo.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
@@ -12215,26 +12408,26 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            if ((VatDateFrom.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(VatDateFrom.Value));
+            if ((CompletionDateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((global::System.DateTime)(CompletionDateFrom.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            if ((VatDateTo.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(VatDateTo.Value));
+            if ((CompletionDateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((global::System.DateTime)(CompletionDateTo.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
-            if ((AccountingDateFrom.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(AccountingDateFrom.Value));
+            if ((BookingDateFrom.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((global::System.DateTime)(BookingDateFrom.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
-            if ((AccountingDateTo.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(AccountingDateTo.Value));
+            if ((BookingDateTo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[15].Value = ((global::System.DateTime)(BookingDateTo.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
@@ -12289,12 +12482,11 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             this.Adapter.SelectCommand.Parameters[30].Value = ((int)(LastEventDateRelation));
-            this.Adapter.SelectCommand.Parameters[31].Value = ((int)(p32));
             if ((ProjectIds == null)) {
-                this.Adapter.SelectCommand.Parameters[32].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[32].Value = ((string)(ProjectIds));
+                this.Adapter.SelectCommand.Parameters[31].Value = ((string)(ProjectIds));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -12575,13 +12767,13 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceReceivableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceReceivableFile";
+            this._commandCollection[1].CommandText = "SELECT Id, Name, TaxYearId FROM dbo.FinanceReceivableFile WHERE (dbo.UserRightOnFinanceReceivableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -122,6 +122,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -150,6 +152,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -202,12 +211,15 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -303,6 +315,31 @@ namespace WelnoLix.Browsers {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -346,6 +383,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableFileDataTable() {
                 this.TableName = "FinanceReceivableFile";
@@ -381,6 +420,13 @@ namespace WelnoLix.Browsers {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -448,6 +494,7 @@ namespace WelnoLix.Browsers {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -456,6 +503,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -567,6 +616,21 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceReceivableFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableFinanceReceivableFile.TaxYearIdColumn);
             }
@@ -574,6 +638,16 @@ namespace WelnoLix.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableFinanceReceivableFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceReceivableFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceReceivableFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -623,7 +697,27 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnFinanceReceivableFileId;
             
-            private global::System.Data.DataColumn columnOdmaId;
+            private global::System.Data.DataColumn columnODMAID;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnFinalizationNeeded;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnVoucherDate;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnSumValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCashAccounting;
+            
+            private global::System.Data.DataColumn columnContinuousFulfilment;
+            
+            private global::System.Data.DataColumn columnElectronic;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableDataTable() {
@@ -678,9 +772,79 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn OdmaIdColumn {
+            public global::System.Data.DataColumn ODMAIDColumn {
                 get {
-                    return this.columnOdmaId;
+                    return this.columnODMAID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinalizationNeededColumn {
+                get {
+                    return this.columnFinalizationNeeded;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherDateColumn {
+                get {
+                    return this.columnVoucherDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumValueColumn {
+                get {
+                    return this.columnSumValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CashAccountingColumn {
+                get {
+                    return this.columnCashAccounting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContinuousFulfilmentColumn {
+                get {
+                    return this.columnContinuousFulfilment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElectronicColumn {
+                get {
+                    return this.columnElectronic;
                 }
             }
             
@@ -713,14 +877,14 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceReceivableRow AddFinanceReceivableRow(byte[] timestamp, int TaxYearId, int FinanceReceivableFileId, int OdmaId) {
+            public FinanceReceivableRow AddFinanceReceivableRow(byte[] timestamp, int TaxYearId, int FinanceReceivableFileId, string ODMAID) {
                 FinanceReceivableRow rowFinanceReceivableRow = ((FinanceReceivableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         timestamp,
                         TaxYearId,
                         FinanceReceivableFileId,
-                        OdmaId};
+                        ODMAID};
                 rowFinanceReceivableRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFinanceReceivableRow);
                 return rowFinanceReceivableRow;
@@ -750,7 +914,17 @@ namespace WelnoLix.Browsers {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnFinanceReceivableFileId = base.Columns["FinanceReceivableFileId"];
-                this.columnOdmaId = base.Columns["OdmaId"];
+                this.columnODMAID = base.Columns["ODMAID"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnFinalizationNeeded = base.Columns["FinalizationNeeded"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnSumValue = base.Columns["SumValue"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCashAccounting = base.Columns["CashAccounting"];
+                this.columnContinuousFulfilment = base.Columns["ContinuousFulfilment"];
+                this.columnElectronic = base.Columns["Electronic"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -763,8 +937,28 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columnFinanceReceivableFileId = new global::System.Data.DataColumn("FinanceReceivableFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceReceivableFileId);
-                this.columnOdmaId = new global::System.Data.DataColumn("OdmaId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOdmaId);
+                this.columnODMAID = new global::System.Data.DataColumn("ODMAID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODMAID);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnFinalizationNeeded = new global::System.Data.DataColumn("FinalizationNeeded", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinalizationNeeded);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnSumValue = new global::System.Data.DataColumn("SumValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumValue);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCashAccounting);
+                this.columnContinuousFulfilment = new global::System.Data.DataColumn("ContinuousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContinuousFulfilment);
+                this.columnElectronic = new global::System.Data.DataColumn("Electronic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElectronic);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -896,17 +1090,167 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int OdmaId {
+            public string ODMAID {
                 get {
                     try {
-                        return ((int)(this[this.tableFinanceReceivable.OdmaIdColumn]));
+                        return ((string)(this[this.tableFinanceReceivable.ODMAIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OdmaId\' in table \'FinanceReceivable\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'ODMAID\' in table \'FinanceReceivable\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableFinanceReceivable.OdmaIdColumn] = value;
+                    this[this.tableFinanceReceivable.ODMAIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivable.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool FinalizationNeeded {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.FinalizationNeededColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinalizationNeeded\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.FinalizationNeededColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceReceivable.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VoucherDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceReceivable.VoucherDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherDate\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.VoucherDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceReceivable.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SumValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivable.SumValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SumValue\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.SumValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceReceivable.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CashAccounting {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.CashAccountingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ContinuousFulfilment {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.ContinuousFulfilmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.ContinuousFulfilmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Electronic {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.ElectronicColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Electronic\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivable.ElectronicColumn] = value;
                 }
             }
             
@@ -941,13 +1285,113 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsOdmaIdNull() {
-                return this.IsNull(this.tableFinanceReceivable.OdmaIdColumn);
+            public bool IsODMAIDNull() {
+                return this.IsNull(this.tableFinanceReceivable.ODMAIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetOdmaIdNull() {
-                this[this.tableFinanceReceivable.OdmaIdColumn] = global::System.Convert.DBNull;
+            public void SetODMAIDNull() {
+                this[this.tableFinanceReceivable.ODMAIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinanceReceivable.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinanceReceivable.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinalizationNeededNull() {
+                return this.IsNull(this.tableFinanceReceivable.FinalizationNeededColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinalizationNeededNull() {
+                this[this.tableFinanceReceivable.FinalizationNeededColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinanceReceivable.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinanceReceivable.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherDateNull() {
+                return this.IsNull(this.tableFinanceReceivable.VoucherDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherDateNull() {
+                this[this.tableFinanceReceivable.VoucherDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableFinanceReceivable.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableFinanceReceivable.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumValueNull() {
+                return this.IsNull(this.tableFinanceReceivable.SumValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumValueNull() {
+                this[this.tableFinanceReceivable.SumValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinanceReceivable.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinanceReceivable.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinanceReceivable.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinanceReceivable.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContinuousFulfilmentNull() {
+                return this.IsNull(this.tableFinanceReceivable.ContinuousFulfilmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContinuousFulfilmentNull() {
+                this[this.tableFinanceReceivable.ContinuousFulfilmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsElectronicNull() {
+                return this.IsNull(this.tableFinanceReceivable.ElectronicColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetElectronicNull() {
+                this[this.tableFinanceReceivable.ElectronicColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1099,6 +1543,7 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1112,7 +1557,7 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1242,6 +1687,7 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             tableMapping.DataSetTable = "FinanceReceivableFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1255,7 +1701,7 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId FROM dbo.FinanceReceivableFile";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name FROM dbo.FinanceReceivableFile WHERE (dbo.UserRightOnFinanceReceivableFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1389,7 +1835,17 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("FinanceReceivableFileId", "FinanceReceivableFileId");
-            tableMapping.ColumnMappings.Add("OdmaId", "OdmaId");
+            tableMapping.ColumnMappings.Add("ODMAID", "ODMAID");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("FinalizationNeeded", "FinalizationNeeded");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("SumValue", "SumValue");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("CashAccounting", "CashAccounting");
+            tableMapping.ColumnMappings.Add("ContinuousFulfilment", "ContinuousFulfilment");
+            tableMapping.ColumnMappings.Add("Electronic", "Electronic");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1403,7 +1859,7 @@ namespace WelnoLix.Browsers.FinanceReceivableFinalizationBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) Id, timestamp, TaxYearId, FinanceReceivableFileId, OdmaId FROM dbo.FinanceReceivable WHERE (TaxYearId = @TaxYearId) AND (@FinanceReceivableFileId IS NULL OR FinanceReceivableFileId = @FinanceReceivableFileId) AND (OdmaId = @OdmaId)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) fr.Id, fr.[timestamp], fr.AvatarId, frf.TaxYearId, fr.FinanceReceivableFileId, CAST(0 AS bit) AS FinalizationNeeded,\r\n fr.VoucherNum, fr.ODMAID, fr.VoucherDate, p.Name AS PartnerName, fr.Total AS SumValue, fr.CurrencyId, fr.CashAccounting, fr.ContinuousFulfilment, fr.Electronic\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceReceivableFile frf ON frf.Id = fr.FinanceReceivableFileId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fr.PartnerId\r\nWHERE (fr.TypeId IN (2, 4))\r\n AND (frf.TaxYearId = @TaxYearId)\r\n AND (@FinanceReceivableFileId IS NULL OR fr.FinanceReceivableFileId = @FinanceReceivableFileId)\r\n AND (dbo.UserRightOnFinanceReceivableFile(fr.FinanceReceivableFileId, @UserId) > 0)\r\n AND (@PartnerNameFilter IS NULL OR p.Name LIKE @PartnerNameFilter)\r\n AND (@ValueDateFrom IS NULL OR fr.FulfilmentDate >= @ValueDateFrom)\r\n AND (@ValueDateTo IS NULL OR fr.FulfilmentDate <= @ValueDateTo)\r\n AND (@FinalizationDateFrom IS NULL OR fr.CompletionDate >= @FinalizationDateFrom)\r\n AND (@FinalizationDateTo IS NULL OR fr.CompletionDate <= @FinalizationDateTo)\r\n AND (@DueDateFrom IS NULL OR fr.DueDate >= @DueDateFrom)\r\n AND (@DueDateTo IS NULL OR fr.DueDate <= @DueDateTo)\r\n AND (@BookingDateFrom IS NULL OR fr.BookingDate >= @BookingDateFrom)\r\n AND (@BookingDateTo IS NULL OR fr.BookingDate <= @BookingDateTo)\r\n AND (@VoucherDateFrom IS NULL OR fr.VoucherDate >= @VoucherDateFrom)\r\n AND (@VoucherDateTo IS NULL OR fr.VoucherDate <= @VoucherDateTo)\r\n AND (@VoucherNumber IS NULL OR fr.VoucherNum LIKE @VoucherNumber)\r\n AND (@NoteFilter IS NULL OR ISNULL(fr.Note, '') LIKE @NoteFilter)\r\n AND (@OpenMode NOT IN (0, 1) OR fr.CashAccounting = @OpenMode)\r\n AND (@CloseMode NOT IN (0, 1) OR fr.Electronic = @CloseMode)\r\n AND (@OdmaId IS NULL OR ISNULL(fr.ODMAID, '') LIKE @OdmaId)\r\nORDER BY fr.VoucherDate, fr.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

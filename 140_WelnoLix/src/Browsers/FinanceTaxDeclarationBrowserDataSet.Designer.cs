@@ -2085,7 +2085,7 @@ namespace WelnoLix.Browsers.FinanceTaxDeclarationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, AvatarId FROM dbo.FinanceTaxDeclaration";
+            this._commandCollection[0].CommandText = "SELECT ftd.Id, ftd.Name, ftd.AvatarId FROM dbo.FinanceTaxDeclaration ftd INNER JOIN dbo.FinanceTaxDeclarationSchedule s ON s.Id = ftd.FinanceTaxDeclarationScheduleId WHERE (@TaxYearFilter = 0 OR s.TaxYearId = @TaxYearFilter) ORDER BY s.FromDate DESC, ftd.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

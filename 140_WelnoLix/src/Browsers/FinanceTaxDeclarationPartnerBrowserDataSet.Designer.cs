@@ -3006,7 +3006,7 @@ namespace WelnoLix.Browsers.FinanceTaxDeclarationPartnerBrowserDataSetTableAdapt
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, FinanceTaxDeclarationScheduleId FROM dbo.FinanceTaxDeclaration";
+            this._commandCollection[0].CommandText = "SELECT ftd.Id, ftd.Name, ftd.FinanceTaxDeclarationScheduleId FROM dbo.FinanceTaxDeclaration ftd INNER JOIN dbo.FinanceTaxDeclarationSchedule s ON s.Id = ftd.FinanceTaxDeclarationScheduleId WHERE (@TaxYearIdFilter = 0 OR s.TaxYearId = @TaxYearIdFilter) ORDER BY s.FromDate DESC, ftd.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1,3 +1,4 @@
+using WelnoLix.GroupTax;
 namespace WelnoLix.GroupTax
 {
     partial class EUGroupTaxDeclarationCXAction

@@ -13,6 +13,9 @@ using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using WelnoLix.GroupTax;
+using WelnoLix.Tax;
+using TaxDeclarationUtil = Jalsanex.ANYK.TaxDeclarationUtil;
 
 namespace WelnoLix.GroupTax
 {
@@ -110,7 +113,7 @@ namespace WelnoLix.GroupTax
 
             scheduleCombo.Properties.ForceInitialize();
 
-            euTaxTypeColumn.DataSource = EUTrafficCategory.NamesBindingSource;
+            euTaxTypeColumn.DataSource = EUTrafficCategory.Instance.NamesBindingSource();
             euTaxTypeColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             euTaxTypeColumn.ValueMember = FinanceTaxSide.ValueMember;
             euTaxTypeColumn.ForceInitialize();
@@ -381,7 +384,7 @@ namespace WelnoLix.GroupTax
                     declarationItemRow.SetColumnError(colRowsVATRegNo.FieldName, "Ez az országkód (" + countryCode + ") nem szerepelhet A60-as lapon.");
                 }
 
-                if (EUTrafficCategory.FromInt(declarationItemRow.Category) == EUTrafficCategory.Value.Invalid)
+                if (EUTrafficCategory.Instance.FromInt(declarationItemRow.Category) == EUTrafficCategory.Value.Invalid)
                 {
                     declarationItemRow.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
                 }

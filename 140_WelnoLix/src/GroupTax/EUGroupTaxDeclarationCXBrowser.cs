@@ -8,6 +8,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using WelnoLix.GroupTax;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix.GroupTax
 {
@@ -256,7 +258,7 @@ namespace WelnoLix.GroupTax
             if (!ConfirmRecDelete(recInfo)) return;
 
             // Rendszerinformáció rögzítése
-            RecResults deleteResult = RecResults.Unknown;
+            RecResults deleteResult = RecResults.Initial;
             try
             {
                 // Only a connection opened here is closed in finally. One that was already open
@@ -292,12 +294,12 @@ namespace WelnoLix.GroupTax
                         command.ExecuteNonQuery();
 
                         // Változásnapló rögzítése
-                        ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.Finance, ContoUser.Id, Connection, tran);
+                        ChangeLog.StoreTableDeleteLog(recInfo, (int)TableType.GroupTaxEUDeclaration, ContoUser.Id, Connection, tran);
 
                         // This is set before Commit, so a failing Commit sends the catch below
                         // back to Unknown. The log entry shares the transaction, so it is kept or
                         // rolled back together with the delete.
-                        deleteResult = RecResults.Delete;
+                        deleteResult = RecResults.Success;
 
                         tran.Commit();
                     }
@@ -306,7 +308,7 @@ namespace WelnoLix.GroupTax
                 {
                     // The error is rethrown after the rollback so the outer handlers report it.
                     tran.Rollback();
-                    deleteResult = RecResults.Unknown;
+                    deleteResult = RecResults.Initial;
                     throw;
                 }
                 finally
@@ -341,7 +343,7 @@ namespace WelnoLix.GroupTax
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.Finance, this);
+            ChangeLog.ShowTableChangeLog(TableType.GroupTaxEUDeclaration, this);
         }
 
         #endregion Metódusok

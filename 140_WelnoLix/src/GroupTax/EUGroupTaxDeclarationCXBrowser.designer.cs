@@ -4,6 +4,8 @@ using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
+using EUGroupTaxDeclarationBrowserDataSetTableAdapters = WelnoLix.GroupTax.EUGroupTaxDeclarationBrowserDataSetTableAdapters;
+using WelnoLix.GroupTax;
 
 namespace WelnoLix.GroupTax
 {

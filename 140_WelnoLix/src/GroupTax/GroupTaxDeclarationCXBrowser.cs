@@ -13,6 +13,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using GroupTaxDeclarationBrowserDataSetTableAdapters = WelnoLix.GroupTax.GroupTaxDeclarationBrowserDataSetTableAdapters;
+using WelnoLix.GroupTax;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace WelnoLix.GroupTax
 {
@@ -318,7 +321,7 @@ namespace WelnoLix.GroupTax
                 return;
             }
 
-            var result = RecResults.Failed;
+            var result = RecResults.Aborted;
             try
             {
                 bool needClose = false;
@@ -351,7 +354,7 @@ namespace WelnoLix.GroupTax
                             cmd.ExecuteNonQuery();
 
                             // Változatlista
-                            ChangeLog.StoreTableDeleteLog(info, TableType.GroupTaxDeclaration, ContoUser.Id, Connection, transaction);
+                            ChangeLog.StoreTableDeleteLog(info, (int)TableType.GroupTaxDeclaration, ContoUser.Id, Connection, transaction);
 
                             result = RecResults.Deleted;
                         }
@@ -361,7 +364,7 @@ namespace WelnoLix.GroupTax
                     catch
                     {
                         transaction.Rollback();
-                        result = RecResults.Failed;
+                        result = RecResults.Aborted;
                         // After rollback the exception is rethrown. A SqlException is shown as a
                         // warning and any other exception as a save error.
                         throw;

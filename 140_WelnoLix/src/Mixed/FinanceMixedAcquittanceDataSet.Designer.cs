@@ -5977,26 +5977,22 @@ namespace WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT TOP 1 FinanceMixedItem.FinanceMixedId FROM dbo.FinanceAcquittance INNER JOIN dbo.FinanceMixedItem ON FinanceMixedItem.FinanceLinkId = FinanceAcquittance.SrcFinanceLinkId WHERE (FinanceAcquittance.Id = @AcquittanceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AcquittanceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP 1 FinanceMixedItem.FinanceMixedId FROM dbo.FinanceAcquittance INNER JOIN dbo.FinanceMixedItem ON FinanceMixedItem.FinanceLinkId = FinanceAcquittance.SrcFinanceLinkId WHERE (FinanceAcquittance.Id = @AcquittanceId)";
+            this._commandCollection[1].CommandText = "SELECT TOP 1 FileId FROM dbo.VoucherView WHERE (AvatarId = @SrcAvatarId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AcquittanceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT TOP 1 FileId FROM dbo.VoucherView WHERE (AvatarId = @SrcAvatarId)";
-            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual object LinkedMixedIdOfAcquittanceRow(global::System.Nullable<int> AcquittanceId) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[0];
             if ((AcquittanceId.HasValue == true)) {
                 command.Parameters[0].Value = ((int)(AcquittanceId.Value));
             }
@@ -6028,7 +6024,7 @@ namespace WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual object MixedFileIdOfSrcAvatar(global::System.Nullable<int> SrcAvatarId) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[2];
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
             if ((SrcAvatarId.HasValue == true)) {
                 command.Parameters[0].Value = ((int)(SrcAvatarId.Value));
             }
@@ -6336,7 +6332,7 @@ namespace WelnoLix.Mixed.FinanceMixedAcquittanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountId, TaxYearId FROM dbo.AutoAccount WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, AccountId, TaxYearId FROM dbo.AutoAccount WHERE (TaxYearId = @TaxYearId) AND (EventTypeId = @Compensation)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Compensation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

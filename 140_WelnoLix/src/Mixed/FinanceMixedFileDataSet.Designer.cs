@@ -904,7 +904,7 @@ namespace WelnoLix.Mixed {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(string Name, int ReferenceNumDigits, string ReferenceNumFormat, string ReferenceNumSepFirst, string ReferenceNumSepLast, int YearNum, bool ReferenceShortYearNumber, bool IsClosed) {
+            public TaxYearRow AddTaxYearRow(string Name, int ReferenceNumDigits, int ReferenceNumFormat, string ReferenceNumSepFirst, string ReferenceNumSepLast, int YearNum, bool ReferenceShortYearNumber, bool IsClosed) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -960,7 +960,7 @@ namespace WelnoLix.Mixed {
                 base.Columns.Add(this.columnName);
                 this.columnReferenceNumDigits = new global::System.Data.DataColumn("ReferenceNumDigits", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReferenceNumDigits);
-                this.columnReferenceNumFormat = new global::System.Data.DataColumn("ReferenceNumFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReferenceNumFormat = new global::System.Data.DataColumn("ReferenceNumFormat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReferenceNumFormat);
                 this.columnReferenceNumSepFirst = new global::System.Data.DataColumn("ReferenceNumSepFirst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReferenceNumSepFirst);
@@ -1088,10 +1088,10 @@ namespace WelnoLix.Mixed {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ReferenceNumFormat {
+            public int ReferenceNumFormat {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.ReferenceNumFormatColumn]));
+                        return ((int)(this[this.tableTaxYear.ReferenceNumFormatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ReferenceNumFormat\' in table \'TaxYear\' is DBNull.", e);

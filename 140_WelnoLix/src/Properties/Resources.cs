@@ -81,6 +81,13 @@ namespace WelnoLix.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap Summary {
+            get {
+                object obj = ResourceManager.GetObject("Summary", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap cash_register1 {
             get {
                 object obj = ResourceManager.GetObject("cash_register1", resourceCulture);

@@ -1905,6 +1905,17 @@ namespace WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters {
             }
         }
         
+        /// <summary>
+        ///140's older receivable file dialog clears a tax year adapter here; the DataSet has no TaxYear table, so none is kept.
+        ///</summary>
+        public global::System.ComponentModel.Component TaxYearTableAdapter {
+            get {
+                return null;
+            }
+            set {
+            }
+        }
+        
         public FinanceReceivableFileTableAdapter FinanceReceivableFileTableAdapter {
             get {
                 return this._financeReceivableFileTableAdapter;

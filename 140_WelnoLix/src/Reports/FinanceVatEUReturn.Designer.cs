@@ -1,5 +1,6 @@
 using Custom = Jalsanex.Custom;
 using System;
+using WelnoLix.Reports;
 
 namespace WelnoLix.Reports
 {

@@ -11,6 +11,8 @@ using RalbeRio.MailSender;
 using Jalsanex.Profile;
 using Jalsanex.Validator;
 using Jalsanex.Util;
+using FinanceVatEUReturnDataSetTableAdapters = WelnoLix.Reports.FinanceVatEUReturnDataSetTableAdapters;
+using WelnoLix.Reports;
 
 namespace WelnoLix.Reports
 {
@@ -76,9 +78,9 @@ namespace WelnoLix.Reports
       };
       systemTableAdapter.Fill(financeVatEUReturnDataSet.SystemDefault);
       systemTableAdapter = null;
-      taxTransactionIdColumn.DataSource = EUTaxType.NamesBindingSource;
-      taxTransactionIdColumn.ValueMember = EUTaxType.ValueMember;
-      taxTransactionIdColumn.DisplayMember = EUTaxType.DisplayMember;
+      taxTransactionIdColumn.DataSource = EUTrafficCategory.Instance.NamesBindingSource();
+      taxTransactionIdColumn.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+      taxTransactionIdColumn.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
       // The client number defaults from the first system default row; a null value leaves the
       // combo without a selection.
       if (financeVatEUReturnDataSet.SystemDefault.Count > 0)
@@ -343,7 +345,7 @@ namespace WelnoLix.Reports
     {
       if (Browser.CurrentRow != null)
       {
-        var handler = new RalbeRio.Partner.PartnerDialogHandler();
+        var handler = new RalbeRio.Partner.UI.PartnerDialogHandler();
         // Opens the partner dialog for the current row's AvatarId; the cast requires that cell to
         // hold an int.
         handler.InvokeDialog(this, (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value);

@@ -9,6 +9,10 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Util;
+using EUTaxDeclarationActionDataSetTableAdapters = WelnoLix.TaxDeclaration.EUTaxDeclarationActionDataSetTableAdapters;
+using WelnoLix.TaxDeclaration;
+using WelnoLix.Tax;
+using TaxDeclarationUtil = Jalsanex.ANYK.TaxDeclarationUtil;
 
 namespace WelnoLix.TaxDeclaration
 {
@@ -117,7 +121,7 @@ namespace WelnoLix.TaxDeclaration
 
             scheduleCombo.Properties.ForceInitialize();
 
-            euTaxTypeColumn.DataSource = EUTrafficCategory.NamesBindingSource;
+            euTaxTypeColumn.DataSource = EUTrafficCategory.Instance.NamesBindingSource();
             euTaxTypeColumn.DisplayMember = FinanceTaxSide.DisplayMember;
             euTaxTypeColumn.ValueMember = FinanceTaxSide.ValueMember;
             euTaxTypeColumn.ForceInitialize();
@@ -428,7 +432,7 @@ namespace WelnoLix.TaxDeclaration
                 }
 
                 // A missing trade type is treated the same as Invalid.
-                var taxType = itemRow.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : EUTrafficCategory.FromInt(itemRow.EUTaxType);
+                var taxType = itemRow.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : EUTrafficCategory.Instance.FromInt(itemRow.EUTaxType);
                 if (taxType == EUTrafficCategory.Value.Invalid)
                 {
                     itemRow.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);

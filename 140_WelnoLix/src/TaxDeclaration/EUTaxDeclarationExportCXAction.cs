@@ -20,6 +20,8 @@ using Jalsanex.Util;
 using Jalsanex.Validator;
 
 using DevExpress.XtraPrinting;
+using WelnoLix.TaxDeclaration;
+using WelnoLix.Tax;
 
 namespace WelnoLix.TaxDeclaration {
   internal class EUTaxDeclarationExportCXAction : CXActionBase {
@@ -171,7 +173,7 @@ namespace WelnoLix.TaxDeclaration {
 
       scheduleCombo.Properties.ForceInitialize();
 
-      euTaxTypeColumn.DataSource = EUTrafficCategory.NamesBindingSource;
+      euTaxTypeColumn.DataSource = EUTrafficCategory.Instance.NamesBindingSource();
       euTaxTypeColumn.DisplayMember = FinanceTaxSide.DisplayMember;
       euTaxTypeColumn.ValueMember = FinanceTaxSide.ValueMember;
       euTaxTypeColumn.ForceInitialize();
@@ -460,14 +462,14 @@ namespace WelnoLix.TaxDeclaration {
         } else {
           // The first two characters of the VAT number are taken as the country code. They must be
           // in ValidCountryCode.
-          string countryCode = Jalsanex.Util.LeftString.Left(row.VATRegNo, 2);
+          string countryCode = LeftString.Left(row.VATRegNo, 2);
           if (!validCountryCode.Contains(countryCode)) {
             row.SetColumnError(colRowsVATRegNo.FieldName, "Ez az országkód (" + countryCode + ") nem szerepelhet A60-as lapon.");
           }
         }
 
         // A null category counts as Invalid.
-        if ((row.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : EUTrafficCategory.FromInt(row.EUTaxType)) == EUTrafficCategory.Value.Invalid) {
+        if ((row.IsEUTaxTypeNull() ? EUTrafficCategory.Value.Invalid : EUTrafficCategory.Instance.FromInt(row.EUTaxType)) == EUTrafficCategory.Value.Invalid) {
           row.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
         }
       }

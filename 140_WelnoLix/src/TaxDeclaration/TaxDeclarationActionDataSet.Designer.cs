@@ -7060,6 +7060,11 @@ namespace WelnoLix.TaxDeclaration.TaxDeclarationActionDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(TaxDeclarationActionDataSet.TaxDeclarationPayableDataTable dataTable, int FinanceTaxDeclarationScheduleId, int DepositDeductionItemTypeId, bool ExcludeZeroTax) {
+            return this.Fill(dataTable, ExcludeZeroTax, DepositDeductionItemTypeId, FinanceTaxDeclarationScheduleId);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(TaxDeclarationActionDataSet.TaxDeclarationPayableDataTable dataTable, bool ExcludeZeroTax, int DepositDeductionItemTypeId, int FinanceTaxDeclarationScheduleId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];

@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using RalbeRio.Product;
 using Jalsanex.Util;
 using DevExpress.XtraLayout;
+using TaxDeclarationUtil = Jalsanex.ANYK.TaxDeclarationUtil;
 
 namespace WelnoLix.TaxDeclaration
 {

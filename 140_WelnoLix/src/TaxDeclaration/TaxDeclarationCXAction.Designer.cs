@@ -1,3 +1,4 @@
+using WelnoLix.TaxDeclaration;
 namespace WelnoLix.TaxDeclaration
 {
     partial class TaxDeclarationCXAction : global::Jalsanex.Base.CXActionBase
@@ -554,7 +555,7 @@ namespace WelnoLix.TaxDeclaration
             // 
             // refreshBtn
             // 
-            this.refreshBtn.Kind = Jalsanex.Custom.CButton.Kinds.OK;
+            this.refreshBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             this.refreshBtn.Location = new System.Drawing.Point(569, 57);
             this.refreshBtn.Name = "refreshBtn";
             this.refreshBtn.Size = new System.Drawing.Size(115, 26);

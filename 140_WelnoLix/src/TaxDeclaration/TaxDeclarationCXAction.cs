@@ -18,6 +18,13 @@ using System.Data.SqlTypes;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using WelnoLix.TaxDeclaration;
+using WelnoLix.UI.Bank;
+using WelnoLix.UI.Cash;
+using WelnoLix.UI.Liability;
+using WelnoLix.UI.Payable;
+using WelnoLix.UI.Receivable;
+using RalbeRio.Firm.UI;
 
 namespace WelnoLix.TaxDeclaration
 {
@@ -294,7 +301,7 @@ namespace WelnoLix.TaxDeclaration
                 {
                     switch ((TableType)tableTypeId)
                     {
-                        case TableType.Cash:
+                        case TableType.FinanceCash:
                             {
                                 FinanceCashDialogHandler dialog = new FinanceCashDialogHandler()
                                 {
@@ -309,7 +316,7 @@ namespace WelnoLix.TaxDeclaration
                                 dialog.InvokeDialogByAvatar(this, avatarId, SqlBinary.Null);
                             }
                             break;
-                        case TableType.Receivable:
+                        case TableType.FinanceReceivable:
                             {
                                 FinanceReceivableDialogHandler dialog = new FinanceReceivableDialogHandler()
                                 {
@@ -318,7 +325,7 @@ namespace WelnoLix.TaxDeclaration
                                 dialog.ShowDialog(this);
                             }
                             break;
-                        case TableType.Payable:
+                        case TableType.FinancePayable:
                             {
                                 FinancePayableDialogHandler dialog = new FinancePayableDialogHandler()
                                 {
@@ -327,13 +334,13 @@ namespace WelnoLix.TaxDeclaration
                                 dialog.ShowDialog(this);
                             }
                             break;
-                        case TableType.Mixed:
+                        case TableType.FinanceMixed:
                             {
                                 FinanceMixedDialogHandler dialog = new FinanceMixedDialogHandler();
                                 dialog.InvokeDialog(this, avatarId, SqlBinary.Null);
                             }
                             break;
-                        case TableType.Liability:
+                        case TableType.FinanceLiability:
                             {
                                 FinanceLiabilityDialogHandler dialog = new FinanceLiabilityDialogHandler()
                                 {
@@ -449,7 +456,7 @@ namespace WelnoLix.TaxDeclaration
 
             scheduleCombo.Properties.ForceInitialize();
 
-            colRowsSideEdit.DataSource = FinanceTaxSide.SideNamesBindingSource;
+            colRowsSideEdit.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             colRowsSideEdit.DisplayMember = FinanceTaxSide.DisplayMember;
             colRowsSideEdit.ValueMember = FinanceTaxSide.ValueMember;
             colRowsSideEdit.ForceInitialize();

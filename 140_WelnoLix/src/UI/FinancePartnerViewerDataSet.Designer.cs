@@ -462,7 +462,7 @@ namespace WelnoLix.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceByPartnerRow AddFinanceByPartnerRow(int AvatarId, string PartnerName, string FileName, int OrdinalNumber, string VoucherNum, string Opening, global::System.DateTime CompletionDate, global::System.DateTime VoucherDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, string ProjectName, decimal Amount, decimal Tax, decimal TotalAmount, string CurrencyId, decimal TotalAcquittance, decimal TotalReminder, int PartnerId, global::System.DateTime BookingDate, decimal BookingAmount, string BookingTax, decimal BookingTotal, decimal BookingAcqittanceTotal, decimal BookinTotalReminder, int ProjectId, int Side, int TaxYearId, int DateRangeTypeId) {
+            public FinanceByPartnerRow AddFinanceByPartnerRow(int AvatarId, string PartnerName, string FileName, int OrdinalNumber, string VoucherNum, bool Opening, global::System.DateTime CompletionDate, global::System.DateTime VoucherDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, string ProjectName, decimal Amount, decimal Tax, decimal TotalAmount, string CurrencyId, decimal TotalAcquittance, decimal TotalReminder, int PartnerId, global::System.DateTime BookingDate, decimal BookingAmount, decimal BookingTax, decimal BookingTotal, decimal BookingAcqittanceTotal, decimal BookinTotalReminder, int ProjectId, int Side, int TaxYearId, int DateRangeTypeId) {
                 FinanceByPartnerRow rowFinanceByPartnerRow = ((FinanceByPartnerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -564,7 +564,7 @@ namespace WelnoLix.UI {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherNum);
-                this.columnOpening = new global::System.Data.DataColumn("Opening", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnOpening = new global::System.Data.DataColumn("Opening", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOpening);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
@@ -594,7 +594,7 @@ namespace WelnoLix.UI {
                 base.Columns.Add(this.columnBookingDate);
                 this.columnBookingAmount = new global::System.Data.DataColumn("BookingAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingAmount);
-                this.columnBookingTax = new global::System.Data.DataColumn("BookingTax", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBookingTax = new global::System.Data.DataColumn("BookingTax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingTax);
                 this.columnBookingTotal = new global::System.Data.DataColumn("BookingTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingTotal);
@@ -771,10 +771,10 @@ namespace WelnoLix.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Opening {
+            public bool Opening {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceByPartner.OpeningColumn]));
+                        return ((bool)(this[this.tableFinanceByPartner.OpeningColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Opening\' in table \'FinanceByPartner\' is DBNull.", e);
@@ -996,10 +996,10 @@ namespace WelnoLix.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BookingTax {
+            public decimal BookingTax {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceByPartner.BookingTaxColumn]));
+                        return ((decimal)(this[this.tableFinanceByPartner.BookingTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BookingTax\' in table \'FinanceByPartner\' is DBNull.", e);
@@ -2563,7 +2563,7 @@ namespace WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, PartnerName, FileName, OrdinalNumber, VoucherNum, Opening, CompletionDate, VoucherDate, DueDate, FulfilmentDate, ProjectName, Amount, Tax, TotalAmount, CurrencyId, TotalAcquittance, TotalReminder, PartnerId, BookingDate, BookingAmount, BookingTax, BookingTotal, BookingAcqittanceTotal, BookinTotalReminder, ProjectId, Side, TaxYearId, DateRangeTypeId FROM dbo.FinanceByPartner WHERE (TaxYearId = @TaxYearId) AND (@FromDate IS NULL OR VoucherDate >= @FromDate) AND (DateRangeTypeId = @DateRangeTypeId) AND (@ToDate IS NULL OR VoucherDate <= @ToDate) AND (PartnerId = @PartnerId) AND (PartnerName = @PartnerName)";
+            this._commandCollection[0].CommandText = "WITH v AS (\r\n SELECT fr.Id, fr.AvatarId, 1 AS Side, fr.PartnerId, frf.Name AS FileName, frf.TaxYearId, fr.OrdinalNumber, fr.VoucherNum, fr.YearOpeningEntry AS Opening,\r\n  fr.CompletionDate, fr.VoucherDate, fr.DueDate, fr.FulfilmentDate, fr.BookingDate, fr.ProjectId, fr.Amount, fr.Tax, fr.Total, ISNULL(fr.Paid, 0) AS Paid, fr.CurrencyId, fr.CurrentRate\r\n FROM dbo.FinanceReceivable fr INNER JOIN dbo.FinanceReceivableFile frf ON frf.Id = fr.FinanceReceivableFileId\r\n WHERE (@Receivable = 1) AND (fr.CancellationState = 0) AND (fr.TypeId NOT IN (2, 3, 4, 7))\r\n UNION ALL\r\n SELECT fp.Id, fp.AvatarId, -1 AS Side, fp.PartnerId, fpf.Name AS FileName, fpf.TaxYearId, fp.OrdinalNumber, fp.VoucherNum, fp.YearOpeningEntry AS Opening,\r\n  fp.CompletionDate, fp.VoucherDate, fp.DueDate, fp.FulfilmentDate, fp.BookingDate, fp.ProjectId, fp.Amount, fp.Tax, fp.Total, ISNULL(fp.Paid, 0) AS Paid, fp.CurrencyId, fp.CurrentRate\r\n FROM dbo.FinancePayable fp INNER JOIN dbo.FinancePayableFile fpf ON fpf.Id = fp.FinancePayableFileId\r\n WHERE (@Payable = 1) AND (fp.CancellationState = 0) AND (fp.TypeId NOT IN (4, 5, 6, 7, 8)))\r\nSELECT v.Id, v.AvatarId, p.Name AS PartnerName, v.FileName, v.OrdinalNumber, v.VoucherNum, v.Opening, v.CompletionDate, v.VoucherDate, v.DueDate, v.FulfilmentDate,\r\n pj.Name AS ProjectName, v.Amount, v.Tax, v.Total AS TotalAmount, v.CurrencyId, v.Paid AS TotalAcquittance, v.Total - v.Paid AS TotalReminder, v.PartnerId, v.BookingDate,\r\n v.Amount * v.CurrentRate AS BookingAmount, v.Tax * v.CurrentRate AS BookingTax, v.Total * v.CurrentRate AS BookingTotal, v.Paid * v.CurrentRate AS BookingAcqittanceTotal,\r\n (v.Total - v.Paid) * v.CurrentRate AS BookinTotalReminder, v.ProjectId, v.Side, v.TaxYearId\r\nFROM v\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = v.PartnerId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = v.ProjectId\r\nWHERE (@TaxYearId = 0 OR v.TaxYearId = @TaxYearId)\r\n AND (@PartnerId = 0 OR v.PartnerId = @PartnerId)\r\n AND (@PartnerName IS NULL OR p.Name LIKE @PartnerName)\r\n AND (@DateRangeTypeId = 0 OR @FromDate IS NULL OR (CASE @DateRangeTypeId WHEN 1 THEN v.BookingDate WHEN 2 THEN v.VoucherDate WHEN 3 THEN v.DueDate WHEN 4 THEN v.CompletionDate ELSE v.FulfilmentDate END) >= @FromDate)\r\n AND (@DateRangeTypeId = 0 OR @ToDate IS NULL OR (CASE @DateRangeTypeId WHEN 1 THEN v.BookingDate WHEN 2 THEN v.VoucherDate WHEN 3 THEN v.DueDate WHEN 4 THEN v.CompletionDate ELSE v.FulfilmentDate END) <= @ToDate)\r\nORDER BY p.Name, v.DueDate, v.VoucherNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Receivable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -5,6 +5,7 @@ namespace DevExpress.XtraBars
 	public class StandaloneBarDockControl : BarDockControl
 	{
 		public bool AutoSizeInLayoutControl { get; set; }
+		public System.Windows.Forms.AutoScaleMode AutoScaleMode { get; set; }
 		public bool AutoSize { get; set; }
 	}
 }
