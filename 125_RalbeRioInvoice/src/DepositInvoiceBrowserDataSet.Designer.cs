@@ -378,6 +378,56 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnCreditingState;
             
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnInvoicedTotal;
+            
+            private global::System.Data.DataColumn columnUninvoicedTotal;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCurrencyRate;
+            
+            private global::System.Data.DataColumn columnTaxCurrencyRate;
+            
+            private global::System.Data.DataColumn columnRoundingValue;
+            
+            private global::System.Data.DataColumn columnCashAccounting;
+            
+            private global::System.Data.DataColumn columnContinousFulfilment;
+            
+            private global::System.Data.DataColumn columnElectronic;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnVoucherDate;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnFulfilmentDate;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnInvoiceFileName;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDataTable() {
                 this.TableName = "Invoice";
@@ -549,6 +599,31 @@ namespace RalbeRio.Invoice {
                 this.columnCancellationState = base.Columns["CancellationState"];
                 this.columnManuallySettled = base.Columns["ManuallySettled"];
                 this.columnCreditingState = base.Columns["CreditingState"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnInvoicedTotal = base.Columns["InvoicedTotal"];
+                this.columnUninvoicedTotal = base.Columns["UninvoicedTotal"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCurrencyRate = base.Columns["CurrencyRate"];
+                this.columnTaxCurrencyRate = base.Columns["TaxCurrencyRate"];
+                this.columnRoundingValue = base.Columns["RoundingValue"];
+                this.columnCashAccounting = base.Columns["CashAccounting"];
+                this.columnContinousFulfilment = base.Columns["ContinousFulfilment"];
+                this.columnElectronic = base.Columns["Electronic"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnInvoiceDate = base.Columns["InvoiceDate"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnInvoiceFileName = base.Columns["InvoiceFileName"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnYearNum = base.Columns["YearNum"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnProjectName = base.Columns["ProjectName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -573,6 +648,56 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnManuallySettled);
                 this.columnCreditingState = new global::System.Data.DataColumn("CreditingState", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditingState);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnInvoicedTotal = new global::System.Data.DataColumn("InvoicedTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoicedTotal);
+                this.columnUninvoicedTotal = new global::System.Data.DataColumn("UninvoicedTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUninvoicedTotal);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCurrencyRate = new global::System.Data.DataColumn("CurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyRate);
+                this.columnTaxCurrencyRate = new global::System.Data.DataColumn("TaxCurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxCurrencyRate);
+                this.columnRoundingValue = new global::System.Data.DataColumn("RoundingValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoundingValue);
+                this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCashAccounting);
+                this.columnContinousFulfilment = new global::System.Data.DataColumn("ContinousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContinousFulfilment);
+                this.columnElectronic = new global::System.Data.DataColumn("Electronic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElectronic);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnInvoiceFileName = new global::System.Data.DataColumn("InvoiceFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceFileName);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -5870,6 +5995,31 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
             tableMapping.ColumnMappings.Add("ManuallySettled", "ManuallySettled");
             tableMapping.ColumnMappings.Add("CreditingState", "CreditingState");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("InvoicedTotal", "InvoicedTotal");
+            tableMapping.ColumnMappings.Add("UninvoicedTotal", "UninvoicedTotal");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("CurrencyRate", "CurrencyRate");
+            tableMapping.ColumnMappings.Add("TaxCurrencyRate", "TaxCurrencyRate");
+            tableMapping.ColumnMappings.Add("RoundingValue", "RoundingValue");
+            tableMapping.ColumnMappings.Add("CashAccounting", "CashAccounting");
+            tableMapping.ColumnMappings.Add("ContinousFulfilment", "ContinousFulfilment");
+            tableMapping.ColumnMappings.Add("Electronic", "Electronic");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("InvoiceDate", "InvoiceDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("InvoiceFileName", "InvoiceFileName");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5880,10 +6030,10 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_Invoice_Fill] @CurrentTopCount, @TypeId, @InvoiceFileFilter, @ContoUser, @TaxYearFilter, @PartnerNameFilterValue, @VoucherNumValue, @VoucherDateFrom, @VoucherDateTo, @DueDateFrom, @DueDateTo, @FulfilmentDateFrom, @FulfilmentDateTo, @CompletionDateFrom, @CompletionDateTo, @FromOrdinalNumberFilter, @ToOrdinalNumberFilter, @PartnerId, @UncreditedFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) i.[timestamp], i.Id, i.AvatarId, i.InvoiceFileId, i.VoucherNum, ca.Name, i.ImageFileStoreId, i.CancellationState,\r\n CAST(ISNULL(ms.Settled, 0) AS bit) AS ManuallySettled,\r\n CASE WHEN ms.Settled = 1 THEN 3 WHEN ISNULL(cr.InvoicedTotal, 0) = 0 THEN 0 WHEN cr.InvoicedTotal < i.Total THEN 1 ELSE 2 END AS CreditingState,\r\n i.Amount, i.Tax, i.Total, ISNULL(cr.InvoicedTotal, 0) AS InvoicedTotal, i.Total - ISNULL(cr.InvoicedTotal, 0) AS UninvoicedTotal,\r\n i.CurrencyId, i.CurrencyRate, i.TaxCurrencyRate, i.RoundingValue, i.CashAccounting, i.ContinousFulfilment, i.Electronic, i.TransactionTypeId,\r\n i.OrdinalNumber, i.FinalizedAt AS VoucherDate, i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate,\r\n f.Name AS InvoiceFileName, f.TaxYearId, ty.YearNum, ca.PartnerId, pay.Name AS PaymentName, prj.Name AS ProjectName\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nINNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.Project prj ON prj.Id = i.ProjectId\r\nOUTER APPLY (SELECT TOP 1 1 AS Settled FROM dbo.InvoiceLinkInvoice m WHERE m.FromInvoiceId = i.Id AND m.ToInvoiceId = i.Id AND m.Mode = 4) ms\r\nOUTER APPLY (SELECT -SUM(di.Total) AS InvoicedTotal FROM dbo.InvoiceLinkInvoice l INNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId\r\n  INNER JOIN dbo.InvoiceItem di ON di.InvoiceId = fi.Id AND di.ItemTypeId = 4\r\n  WHERE l.ToInvoiceId = i.Id AND l.Mode = 3 AND fi.CancellationState = 0) cr\r\nWHERE i.Deposit = 1 AND i.TypeId = @TypeId AND (@InvoiceFileFilter IS NULL OR i.InvoiceFileId = @InvoiceFileFilter)\r\n AND (@TaxYearFilter IS NULL OR f.TaxYearId = @TaxYearFilter) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\n AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue) AND ISNULL(i.VoucherNum, N'') LIKE ISNULL(@VoucherNumValue, N'%')\r\n AND (@VoucherDateFrom IS NULL OR i.InvoiceDate >= @VoucherDateFrom) AND (@VoucherDateTo IS NULL OR i.InvoiceDate <= @VoucherDateTo)\r\n AND (@DueDateFrom IS NULL OR i.DueDate >= @DueDateFrom) AND (@DueDateTo IS NULL OR i.DueDate <= @DueDateTo)\r\n AND (@FulfilmentDateFrom IS NULL OR i.FulfilmentDate >= @FulfilmentDateFrom) AND (@FulfilmentDateTo IS NULL OR i.FulfilmentDate <= @FulfilmentDateTo)\r\n AND (@CompletionDateFrom IS NULL OR i.CompletionDate >= @CompletionDateFrom) AND (@CompletionDateTo IS NULL OR i.CompletionDate <= @CompletionDateTo)\r\n AND (@FromOrdinalNumberFilter IS NULL OR i.OrdinalNumber >= @FromOrdinalNumberFilter) AND (@ToOrdinalNumberFilter IS NULL OR i.OrdinalNumber <= @ToOrdinalNumberFilter)\r\n AND (ISNULL(@PartnerId, 0) = 0 OR ca.PartnerId = @PartnerId)\r\n AND (ISNULL(@UncreditedFilter, 0) = 0 OR (ms.Settled IS NULL AND ISNULL(cr.InvoicedTotal, 0) < i.Total))\r\nORDER BY i.InvoiceDate DESC, i.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5904,11 +6054,6 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToOrdinalNumberFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UncreditedFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE [Invoice] SET [p1] = @p1";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6111,23 +6256,9 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int SetRecompile(int p1) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(p1));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            return returnValue;
+            // OPTION(RECOMPILE) on the browser's select, as the other browsers switch it.
+            global::TableAdapterExtensions.SetRecompile(this, p1);
+            return 0;
         }
         
     }
@@ -6411,7 +6542,7 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_InvoiceFile_Fill] @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6724,14 +6855,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Name], [Contact], [Address], [Department], [CountryId], [AddressTypeName], [InvoiceId] FROM InvoiceAddress WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ia.Name, ia.Contact, ia.Address, d.Name AS Department, ia.CountryId, at.Name AS AddressTypeName, ia.InvoiceId\r\nFROM dbo.InvoiceAddress ia\r\nLEFT OUTER JOIN dbo.AddressType at ON at.Id = ia.AddressType\r\nLEFT OUTER JOIN dbo.Department d ON d.PartnerId = ia.PartnerId AND d.Id = ia.DepartmentId\r\nWHERE (ia.InvoiceId = @InvoiceId)\r\nORDER BY ia.AddressType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_InvoiceAddress_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT ia.Name, ia.Contact, ia.Address, d.Name AS Department, ia.CountryId, at.Name AS AddressTypeName, ia.InvoiceId\r\nFROM dbo.InvoiceAddress ia\r\nLEFT OUTER JOIN dbo.AddressType at ON at.Id = ia.AddressType\r\nLEFT OUTER JOIN dbo.Department d ON d.PartnerId = ia.PartnerId AND d.Id = ia.DepartmentId\r\nWHERE (ia.InvoiceId IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY ia.AddressType";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6929,14 +7061,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DescriptionDefault], [ClientPartNo], [ItemNr], [Quantity], [MeasureDefault], [Amount], [Tax], [TaxName], [Total], [CurrencyId], [UnitPrice], [StockName], [ReferencePartNo], [TaxTypeName], [InvoiceId] FROM InvoiceItem WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ii.DescriptionDefault, ii.ClientPartNo, ii.ItemNr, ii.Quantity, ii.MeasureDefault, ii.Amount, ii.Tax, tx.Name AS TaxName, ii.Total, i.CurrencyId,\r\n ii.UnitPrice, s.Name AS StockName, ii.ReferencePartNo, tt.Name AS TaxTypeName, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_InvoiceItem_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT ii.DescriptionDefault, ii.ClientPartNo, ii.ItemNr, ii.Quantity, ii.MeasureDefault, ii.Amount, ii.Tax, tx.Name AS TaxName, ii.Total, i.CurrencyId,\r\n ii.UnitPrice, s.Name AS StockName, ii.ReferencePartNo, tt.Name AS TaxTypeName, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7122,14 +7255,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [FootNoteDefault], [HeadNoteDefault], [InvoiceId] FROM InvoiceNote WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT i.FootNoteDefault, i.HeadNoteDefault, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_InvoiceNote_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT i.FootNoteDefault, i.HeadNoteDefault, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nWHERE (i.Id IN (SELECT Id1 FROM @DepositInvoiceIdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7314,14 +7448,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [NoteDefault], [InvoiceId] FROM InvoiceItemNote WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ii.NoteDefault, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_InvoiceItemNote_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT ii.NoteDefault, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7507,14 +7642,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Name], [Value], [InvoiceId] FROM AvatarProperty WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT p.Name, ap.Value, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_AvatarProperty_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT p.Name, ap.Value, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7702,14 +7838,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AttachmentName], [FileExtension], [IsDefault], [IsGenerated], [InvoiceId] FROM Attachment WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Attachment a ON a.FromAvatarId = i.AvatarId\r\nINNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_Attachment_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Attachment a ON a.FromAvatarId = i.AvatarId\r\nINNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId\r\nWHERE (i.Id IN (SELECT Id1 FROM @DepositInvoiceIdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7903,14 +8040,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherNum], [CancellationState], [InvoiceDate], [CompletionDate], [FulfilmentDate], [DueDate], [Amount], [Tax], [Total], [InvoiceId] FROM FinalInvoice WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT fi.Id, fi.VoucherNum, fi.CancellationState, fi.InvoiceDate, fi.CompletionDate, fi.FulfilmentDate, fi.DueDate, fi.Amount, fi.Tax, fi.Total, l.ToInvoiceId AS InvoiceId\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId AND l.Mode = 3\r\nWHERE (l.ToInvoiceId = @InvoiceId)\r\nORDER BY fi.InvoiceDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_FinalInvoice_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT fi.Id, fi.VoucherNum, fi.CancellationState, fi.InvoiceDate, fi.CompletionDate, fi.FulfilmentDate, fi.DueDate, fi.Amount, fi.Tax, fi.Total, l.ToInvoiceId AS InvoiceId\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId AND l.Mode = 3\r\nWHERE (l.ToInvoiceId IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY fi.InvoiceDate";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8108,14 +8246,15 @@ namespace RalbeRio.Invoice.DepositInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_FinalInvoiceItem_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.DescriptionDefault, s.Name AS StockName, ii.Amount, ii.Tax, ii.Total, tx.Name AS TaxName, tt.Name AS TaxTypeName, ii.ItemTypeId AS ItemType, ii.ItemNr,\r\n ii.UnitPrice, ii.MeasureDefault, ii.Quantity, ii.ClientPartNo, ii.ReferencePartNo, ii.InvoiceId AS FinalInvoiceId\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId AND l.Mode = 3\r\nINNER JOIN dbo.InvoiceItem ii ON ii.InvoiceId = fi.Id\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nWHERE (l.ToInvoiceId = @InvoiceId)\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[DepositInvoiceBrowser_FinalInvoiceItem_FillAll] @DepositInvoiceIdTable";
+            this._commandCollection[1].CommandText = "SELECT ii.DescriptionDefault, s.Name AS StockName, ii.Amount, ii.Tax, ii.Total, tx.Name AS TaxName, tt.Name AS TaxTypeName, ii.ItemTypeId AS ItemType, ii.ItemNr,\r\n ii.UnitPrice, ii.MeasureDefault, ii.Quantity, ii.ClientPartNo, ii.ReferencePartNo, ii.InvoiceId AS FinalInvoiceId\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId AND l.Mode = 3\r\nINNER JOIN dbo.InvoiceItem ii ON ii.InvoiceId = fi.Id\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nWHERE (l.ToInvoiceId IN (SELECT Id1 FROM @DepositInvoiceIdTable))\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositInvoiceIdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@DepositInvoiceIdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

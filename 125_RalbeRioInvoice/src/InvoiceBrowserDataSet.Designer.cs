@@ -1424,6 +1424,114 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnInvoiceDate;
             
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnFulfilmentDate;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnFinalizedAt;
+            
+            private global::System.Data.DataColumn columnStockMoveDate;
+            
+            private global::System.Data.DataColumn columnPeriod;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCurrencyName;
+            
+            private global::System.Data.DataColumn columnCurrencyRate;
+            
+            private global::System.Data.DataColumn columnTaxCurrencyRate;
+            
+            private global::System.Data.DataColumn columnRoundingValue;
+            
+            private global::System.Data.DataColumn columnCancellationState;
+            
+            private global::System.Data.DataColumn columnDeposit;
+            
+            private global::System.Data.DataColumn columnElectronic;
+            
+            private global::System.Data.DataColumn columnIsAggregate;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
+            
+            private global::System.Data.DataColumn columnCashAccounting;
+            
+            private global::System.Data.DataColumn columnContinousFulfilment;
+            
+            private global::System.Data.DataColumn columnIsContinousFulfilmentPreBilled;
+            
+            private global::System.Data.DataColumn columnNoFinancialSettlementRequired;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnLanguageId;
+            
+            private global::System.Data.DataColumn columnLanguageName;
+            
+            private global::System.Data.DataColumn columnScontoDays;
+            
+            private global::System.Data.DataColumn columnChainIndex;
+            
+            private global::System.Data.DataColumn columnEDIManagerId;
+            
+            private global::System.Data.DataColumn columnEmailId;
+            
+            private global::System.Data.DataColumn columnOnlineTransactionId;
+            
+            private global::System.Data.DataColumn columnCustomerName;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnPriceTypeName;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnBankAccountName;
+            
+            private global::System.Data.DataColumn columnAccountCode;
+            
+            private global::System.Data.DataColumn columnAgentPartnerName;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnDirectDebitIdentifier;
+            
+            private global::System.Data.DataColumn columnDirectDebitOriginatorName;
+            
+            private global::System.Data.DataColumn columnRootVoucherNum;
+            
+            private global::System.Data.DataColumn columnChainCount;
+            
+            private global::System.Data.DataColumn columnPaid;
+            
+            private global::System.Data.DataColumn columnOpenTaskCnt;
+            
+            private global::System.Data.DataColumn columnLastEventLogDate;
+            
+            private global::System.Data.DataColumn columnRemotePrintState;
+            
+            private global::System.Data.DataColumn columnRemotePrintEmail;
+            
+            private global::System.Data.DataColumn columnRemotePrintDescription;
+            
+            private global::System.Data.DataColumn columnInvoiceGALREFENState;
+            
+            private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDataTable() {
                 this.TableName = "Invoice";
@@ -1595,6 +1703,60 @@ namespace RalbeRio.Invoice {
                 this.columnRemotePrint = base.Columns["RemotePrint"];
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnInvoiceDate = base.Columns["InvoiceDate"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnFinalizedAt = base.Columns["FinalizedAt"];
+                this.columnStockMoveDate = base.Columns["StockMoveDate"];
+                this.columnPeriod = base.Columns["Period"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnTax = base.Columns["Tax"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCurrencyName = base.Columns["CurrencyName"];
+                this.columnCurrencyRate = base.Columns["CurrencyRate"];
+                this.columnTaxCurrencyRate = base.Columns["TaxCurrencyRate"];
+                this.columnRoundingValue = base.Columns["RoundingValue"];
+                this.columnCancellationState = base.Columns["CancellationState"];
+                this.columnDeposit = base.Columns["Deposit"];
+                this.columnElectronic = base.Columns["Electronic"];
+                this.columnIsAggregate = base.Columns["IsAggregate"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
+                this.columnCashAccounting = base.Columns["CashAccounting"];
+                this.columnContinousFulfilment = base.Columns["ContinousFulfilment"];
+                this.columnIsContinousFulfilmentPreBilled = base.Columns["IsContinousFulfilmentPreBilled"];
+                this.columnNoFinancialSettlementRequired = base.Columns["NoFinancialSettlementRequired"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnLanguageName = base.Columns["LanguageName"];
+                this.columnScontoDays = base.Columns["ScontoDays"];
+                this.columnChainIndex = base.Columns["ChainIndex"];
+                this.columnEDIManagerId = base.Columns["EDIManagerId"];
+                this.columnEmailId = base.Columns["EmailId"];
+                this.columnOnlineTransactionId = base.Columns["OnlineTransactionId"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnPriceTypeName = base.Columns["PriceTypeName"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnBankAccountName = base.Columns["BankAccountName"];
+                this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnAgentPartnerName = base.Columns["AgentPartnerName"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnDirectDebitIdentifier = base.Columns["DirectDebitIdentifier"];
+                this.columnDirectDebitOriginatorName = base.Columns["DirectDebitOriginatorName"];
+                this.columnRootVoucherNum = base.Columns["RootVoucherNum"];
+                this.columnChainCount = base.Columns["ChainCount"];
+                this.columnPaid = base.Columns["Paid"];
+                this.columnOpenTaskCnt = base.Columns["OpenTaskCnt"];
+                this.columnLastEventLogDate = base.Columns["LastEventLogDate"];
+                this.columnRemotePrintState = base.Columns["RemotePrintState"];
+                this.columnRemotePrintEmail = base.Columns["RemotePrintEmail"];
+                this.columnRemotePrintDescription = base.Columns["RemotePrintDescription"];
+                this.columnInvoiceGALREFENState = base.Columns["InvoiceGALREFENState"];
+                this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1619,6 +1781,114 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceDate);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnFinalizedAt = new global::System.Data.DataColumn("FinalizedAt", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinalizedAt);
+                this.columnStockMoveDate = new global::System.Data.DataColumn("StockMoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveDate);
+                this.columnPeriod = new global::System.Data.DataColumn("Period", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPeriod);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCurrencyName = new global::System.Data.DataColumn("CurrencyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyName);
+                this.columnCurrencyRate = new global::System.Data.DataColumn("CurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyRate);
+                this.columnTaxCurrencyRate = new global::System.Data.DataColumn("TaxCurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxCurrencyRate);
+                this.columnRoundingValue = new global::System.Data.DataColumn("RoundingValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoundingValue);
+                this.columnCancellationState = new global::System.Data.DataColumn("CancellationState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancellationState);
+                this.columnDeposit = new global::System.Data.DataColumn("Deposit", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeposit);
+                this.columnElectronic = new global::System.Data.DataColumn("Electronic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElectronic);
+                this.columnIsAggregate = new global::System.Data.DataColumn("IsAggregate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAggregate);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
+                this.columnCashAccounting = new global::System.Data.DataColumn("CashAccounting", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCashAccounting);
+                this.columnContinousFulfilment = new global::System.Data.DataColumn("ContinousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContinousFulfilment);
+                this.columnIsContinousFulfilmentPreBilled = new global::System.Data.DataColumn("IsContinousFulfilmentPreBilled", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsContinousFulfilmentPreBilled);
+                this.columnNoFinancialSettlementRequired = new global::System.Data.DataColumn("NoFinancialSettlementRequired", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoFinancialSettlementRequired);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
+                this.columnLanguageName = new global::System.Data.DataColumn("LanguageName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageName);
+                this.columnScontoDays = new global::System.Data.DataColumn("ScontoDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnScontoDays);
+                this.columnChainIndex = new global::System.Data.DataColumn("ChainIndex", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChainIndex);
+                this.columnEDIManagerId = new global::System.Data.DataColumn("EDIManagerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDIManagerId);
+                this.columnEmailId = new global::System.Data.DataColumn("EmailId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailId);
+                this.columnOnlineTransactionId = new global::System.Data.DataColumn("OnlineTransactionId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnlineTransactionId);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnPriceTypeName = new global::System.Data.DataColumn("PriceTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeName);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnBankAccountName = new global::System.Data.DataColumn("BankAccountName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankAccountName);
+                this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountCode);
+                this.columnAgentPartnerName = new global::System.Data.DataColumn("AgentPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerName);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnDirectDebitIdentifier = new global::System.Data.DataColumn("DirectDebitIdentifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirectDebitIdentifier);
+                this.columnDirectDebitOriginatorName = new global::System.Data.DataColumn("DirectDebitOriginatorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirectDebitOriginatorName);
+                this.columnRootVoucherNum = new global::System.Data.DataColumn("RootVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRootVoucherNum);
+                this.columnChainCount = new global::System.Data.DataColumn("ChainCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChainCount);
+                this.columnPaid = new global::System.Data.DataColumn("Paid", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaid);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOpenTaskCnt);
+                this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastEventLogDate);
+                this.columnRemotePrintState = new global::System.Data.DataColumn("RemotePrintState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemotePrintState);
+                this.columnRemotePrintEmail = new global::System.Data.DataColumn("RemotePrintEmail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemotePrintEmail);
+                this.columnRemotePrintDescription = new global::System.Data.DataColumn("RemotePrintDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemotePrintDescription);
+                this.columnInvoiceGALREFENState = new global::System.Data.DataColumn("InvoiceGALREFENState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceGALREFENState);
+                this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorId);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -13393,12 +13663,12 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceFile_Fill] @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceFile_FillAll] @UserId";
+            this._commandCollection[1].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (dbo.UserRightOnInvoiceFile(f.Id, @UserId) > 0)\r\nORDER BY f.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13570,6 +13840,60 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RemotePrint", "RemotePrint");
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("InvoiceDate", "InvoiceDate");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("FinalizedAt", "FinalizedAt");
+            tableMapping.ColumnMappings.Add("StockMoveDate", "StockMoveDate");
+            tableMapping.ColumnMappings.Add("Period", "Period");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("CurrencyName", "CurrencyName");
+            tableMapping.ColumnMappings.Add("CurrencyRate", "CurrencyRate");
+            tableMapping.ColumnMappings.Add("TaxCurrencyRate", "TaxCurrencyRate");
+            tableMapping.ColumnMappings.Add("RoundingValue", "RoundingValue");
+            tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
+            tableMapping.ColumnMappings.Add("Deposit", "Deposit");
+            tableMapping.ColumnMappings.Add("Electronic", "Electronic");
+            tableMapping.ColumnMappings.Add("IsAggregate", "IsAggregate");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
+            tableMapping.ColumnMappings.Add("CashAccounting", "CashAccounting");
+            tableMapping.ColumnMappings.Add("ContinousFulfilment", "ContinousFulfilment");
+            tableMapping.ColumnMappings.Add("IsContinousFulfilmentPreBilled", "IsContinousFulfilmentPreBilled");
+            tableMapping.ColumnMappings.Add("NoFinancialSettlementRequired", "NoFinancialSettlementRequired");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("LanguageName", "LanguageName");
+            tableMapping.ColumnMappings.Add("ScontoDays", "ScontoDays");
+            tableMapping.ColumnMappings.Add("ChainIndex", "ChainIndex");
+            tableMapping.ColumnMappings.Add("EDIManagerId", "EDIManagerId");
+            tableMapping.ColumnMappings.Add("EmailId", "EmailId");
+            tableMapping.ColumnMappings.Add("OnlineTransactionId", "OnlineTransactionId");
+            tableMapping.ColumnMappings.Add("CustomerName", "CustomerName");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("PriceTypeName", "PriceTypeName");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("BankAccountName", "BankAccountName");
+            tableMapping.ColumnMappings.Add("AccountCode", "AccountCode");
+            tableMapping.ColumnMappings.Add("AgentPartnerName", "AgentPartnerName");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("DirectDebitIdentifier", "DirectDebitIdentifier");
+            tableMapping.ColumnMappings.Add("DirectDebitOriginatorName", "DirectDebitOriginatorName");
+            tableMapping.ColumnMappings.Add("RootVoucherNum", "RootVoucherNum");
+            tableMapping.ColumnMappings.Add("ChainCount", "ChainCount");
+            tableMapping.ColumnMappings.Add("Paid", "Paid");
+            tableMapping.ColumnMappings.Add("OpenTaskCnt", "OpenTaskCnt");
+            tableMapping.ColumnMappings.Add("LastEventLogDate", "LastEventLogDate");
+            tableMapping.ColumnMappings.Add("RemotePrintState", "RemotePrintState");
+            tableMapping.ColumnMappings.Add("RemotePrintEmail", "RemotePrintEmail");
+            tableMapping.ColumnMappings.Add("RemotePrintDescription", "RemotePrintDescription");
+            tableMapping.ColumnMappings.Add("InvoiceGALREFENState", "InvoiceGALREFENState");
+            tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13583,7 +13907,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount, @TypeId, @FileId, @ContoUser, @TaxYearId, @PartnerNameFilter, @CommentFilter, @VdateFrom, @VdateTo, @CdateFrom, @CdateTo, @FdateFrom, @FdateTo, @CpdateFrom, @CpdateTo, @NoClientNote, @AvatarRelationTypeId, @p18";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) i.Id, i.[timestamp], i.InvoiceFileId, i.AvatarId, i.TypeId, i.VoucherNum, i.ImageFileStoreId,\r\n CAST(CASE WHEN i.CancellationState <> 0 THEN 1 ELSE 0 END AS bit) AS IsInvalid, i.RemotePrint, i.OrdinalNumber,\r\n i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.FinalizedAt, i.StockMoveDate, i.Period,\r\n i.Amount, i.Tax, i.Total, i.CurrencyId, cur.Name AS CurrencyName, i.CurrencyRate, i.TaxCurrencyRate, i.RoundingValue,\r\n i.CancellationState, i.Deposit, i.Electronic, i.IsAggregate, i.BruttoCalcMode, i.CashAccounting, i.ContinousFulfilment,\r\n i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.InputFormat, i.OutputFormat, i.LanguageId,\r\n lng.Name AS LanguageName, i.ScontoDays, i.ChainIndex, i.EDIManagerId, i.EmailId, i.OnlineTransactionId,\r\n ca.Name AS CustomerName, pay.Name AS PaymentName, pt.Name AS PriceTypeName, tm.Name AS TransportModeName,\r\n ba.Name AS BankAccountName, acc.Code AS AccountCode, ag.Name AS AgentPartnerName, prj.Name AS ProjectName,\r\n pdd.Identifier AS DirectDebitIdentifier, pdd.OriginatorName AS DirectDebitOriginatorName, root.VoucherNum AS RootVoucherNum,\r\n (SELECT COUNT(*) FROM dbo.Invoice ch WHERE ch.ChainRootId = i.Id) AS ChainCount,\r\n ISNULL((SELECT SUM(fr.Paid) FROM dbo.FinanceReceivable fr WHERE fr.InvoiceId = i.Id), 0) AS Paid,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = i.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt,\r\n le.LastEventLogDate,\r\n arp.State AS RemotePrintState, arp.Email AS RemotePrintEmail, arp.Description AS RemotePrintDescription,\r\n CAST(NULL AS nvarchar(max)) AS PropertyValue\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.PriceType pt ON pt.Id = i.PriceTypeId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = i.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Project prj ON prj.Id = i.ProjectId\r\nLEFT OUTER JOIN dbo.PartnerDirectDebit pdd ON pdd.Id = i.PartnerDirectDebitId\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nOUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = i.AvatarId) le\r\nWHERE i.TypeId = @TypeId AND (@FileId IS NULL OR i.InvoiceFileId = @FileId) AND (@TaxYearId IS NULL OR f.TaxYearId = @TaxYearId)\r\n AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0) AND (@PartnerNameFilter IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@VdateFrom IS NULL OR i.InvoiceDate >= @VdateFrom) AND (@VdateTo IS NULL OR i.InvoiceDate <= @VdateTo)\r\n AND (@CdateFrom IS NULL OR i.DueDate >= @CdateFrom) AND (@CdateTo IS NULL OR i.DueDate <= @CdateTo)\r\n AND (@FdateFrom IS NULL OR i.FulfilmentDate >= @FdateFrom) AND (@FdateTo IS NULL OR i.FulfilmentDate <= @FdateTo)\r\n AND (@CpdateFrom IS NULL OR i.CompletionDate >= @CpdateFrom) AND (@CpdateTo IS NULL OR i.CompletionDate <= @CpdateTo)\r\n AND ISNULL(i.HeadNoteDefault, N'') LIKE ISNULL(@CommentFilter, N'%')\r\n AND (@NoClientNote IS NULL OR NOT EXISTS (SELECT 1 FROM dbo.InvoiceAddressClientNo iac WHERE iac.InvoiceId = i.Id AND iac.ClientNoId = @NoClientNote))\r\n AND (@AvatarRelationTypeId IS NULL OR EXISTS (SELECT 1 FROM dbo.AvatarRelation ar WHERE ar.FromAvatarId = i.AvatarId AND ar.TypeId = @AvatarRelationTypeId))\r\nORDER BY i.InvoiceDate DESC, i.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13602,14 +13926,13 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CpdateTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoClientNote", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarRelationTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p18", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount = @CurrentTopCount, @PropertyId = @PropertyId, @IncludeIncomplete = @IncludeIncomplete, @AvatarCollectorId = @AvatarCollectorId, @TypeId = @TypeId, @FileId = @FileId, @ContoUser = @ContoUser, @TaxYearId = @TaxYearId, @PartnerNameFilter = @PartnerNameFilter, @VoucherNumFilter = @VoucherNumFilter, @VdateFrom = @VdateFrom, @VdateTo = @VdateTo, @CdateFrom = @CdateFrom, @CdateTo = @CdateTo, @FdateFrom = @FdateFrom, @FdateTo = @FdateTo, @CpdateFrom = @CpdateFrom, @CpdateTo = @CpdateTo, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @PartnerId = @PartnerId, @PropertyValue = @PropertyValue, @OnlyOpenTaskOwner = @OnlyOpenTaskOwner, @LastEventDate = @LastEventDate, @LastEventDateRelation = @LastEventDateRelation, @OnlyRemotePrint = @OnlyRemotePrint, @RemotePrintState = @RemotePrintState";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) i.Id, i.[timestamp], i.InvoiceFileId, i.AvatarId, i.TypeId, i.VoucherNum, i.ImageFileStoreId,\r\n CAST(CASE WHEN i.CancellationState <> 0 THEN 1 ELSE 0 END AS bit) AS IsInvalid, i.RemotePrint, i.OrdinalNumber,\r\n i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.FinalizedAt, i.StockMoveDate, i.Period,\r\n i.Amount, i.Tax, i.Total, i.CurrencyId, cur.Name AS CurrencyName, i.CurrencyRate, i.TaxCurrencyRate, i.RoundingValue,\r\n i.CancellationState, i.Deposit, i.Electronic, i.IsAggregate, i.BruttoCalcMode, i.CashAccounting, i.ContinousFulfilment,\r\n i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.InputFormat, i.OutputFormat, i.LanguageId,\r\n lng.Name AS LanguageName, i.ScontoDays, i.ChainIndex, i.EDIManagerId, i.EmailId, i.OnlineTransactionId,\r\n ca.Name AS CustomerName, pay.Name AS PaymentName, pt.Name AS PriceTypeName, tm.Name AS TransportModeName,\r\n ba.Name AS BankAccountName, acc.Code AS AccountCode, ag.Name AS AgentPartnerName, prj.Name AS ProjectName,\r\n pdd.Identifier AS DirectDebitIdentifier, pdd.OriginatorName AS DirectDebitOriginatorName, root.VoucherNum AS RootVoucherNum,\r\n (SELECT COUNT(*) FROM dbo.Invoice ch WHERE ch.ChainRootId = i.Id) AS ChainCount,\r\n ISNULL((SELECT SUM(fr.Paid) FROM dbo.FinanceReceivable fr WHERE fr.InvoiceId = i.Id), 0) AS Paid,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = i.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt,\r\n le.LastEventLogDate,\r\n arp.State AS RemotePrintState, arp.Email AS RemotePrintEmail, arp.Description AS RemotePrintDescription,\r\n (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue,\r\n (SELECT TOP 1 ac.CollectorId FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = i.AvatarId AND ac.CollectorId = @AvatarCollectorId) AS CollectorId,\r\n (SELECT TOP 1 g.State FROM dbo.InvoiceGALREFEN g WHERE g.InvoiceId = i.Id AND g.TestMode = @TestMode ORDER BY g.GALREFENStatusTime DESC) AS InvoiceGALREFENState\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.PriceType pt ON pt.Id = i.PriceTypeId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = i.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Project prj ON prj.Id = i.ProjectId\r\nLEFT OUTER JOIN dbo.PartnerDirectDebit pdd ON pdd.Id = i.PartnerDirectDebitId\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nOUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = i.AvatarId) le\r\nWHERE i.TypeId = @TypeId AND (@FileId IS NULL OR i.InvoiceFileId = @FileId) AND (@TaxYearId IS NULL OR f.TaxYearId = @TaxYearId)\r\n AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0) AND (@PartnerNameFilter IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@VdateFrom IS NULL OR i.InvoiceDate >= @VdateFrom) AND (@VdateTo IS NULL OR i.InvoiceDate <= @VdateTo)\r\n AND (@CdateFrom IS NULL OR i.DueDate >= @CdateFrom) AND (@CdateTo IS NULL OR i.DueDate <= @CdateTo)\r\n AND (@FdateFrom IS NULL OR i.FulfilmentDate >= @FdateFrom) AND (@FdateTo IS NULL OR i.FulfilmentDate <= @FdateTo)\r\n AND (@CpdateFrom IS NULL OR i.CompletionDate >= @CpdateFrom) AND (@CpdateTo IS NULL OR i.CompletionDate <= @CpdateTo)\r\n AND ISNULL(i.VoucherNum, N'') LIKE ISNULL(@VoucherNumFilter, N'%') AND (@FromOrdinalNumber IS NULL OR i.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR i.OrdinalNumber <= @ToOrdinalNumber) AND (ISNULL(@PartnerId, 0) = 0 OR ca.PartnerId = @PartnerId)\r\n AND (ISNULL(@PropertyId, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyId AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValue, N'%')))\r\n AND (@AvatarCollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = i.AvatarId AND ac.CollectorId = @AvatarCollectorId))\r\n AND (ISNULL(@OnlyOpenTaskOwner, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = i.AvatarId AND t.TaskStateFlag <= 1 AND t.ContoUserId = @ContoUser))\r\n AND (@LastEventDateRelation IS NULL OR (@LastEventDateRelation = 0 AND le.LastEventLogDate IS NULL)\r\n OR (@LastEventDate IS NULL AND @LastEventDateRelation <> 0)\r\n OR (@LastEventDateRelation = 1 AND le.LastEventLogDate < @LastEventDate)\r\n OR (@LastEventDateRelation = 2 AND le.LastEventLogDate > @LastEventDate)\r\n OR (@LastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@LastEventDate AS date)))\r\n AND (ISNULL(@OnlyRemotePrint, 0) = 0 OR i.RemotePrint = 1) AND (@RemotePrintState IS NULL OR arp.State = @RemotePrintState)\r\nORDER BY i.InvoiceDate DESC, i.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeIncomplete", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TestMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13636,7 +13959,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemotePrintState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "EXEC [dbo].[InvoiceBrowser_Invoice_Fill] @CurrentTopCount = @CurrentTopCount, @FileId = @FileId, @TypeId = @TypeId, @PartnerNameFilter = @PartnerNameFilter, @VoucherNumFilter = @VoucherNumFilter, @VdateFrom = @VdateFrom, @VdateTo = @VdateTo, @CdateFrom = @CdateFrom, @CdateTo = @CdateTo, @FdateFrom = @FdateFrom, @FdateTo = @FdateTo, @CpdateFrom = @CpdateFrom, @CpdateTo = @CpdateTo, @ContoUser = @ContoUser, @TaxYearId = @TaxYearId, @FromOrdinalNumber = @FromOrdinalNumber, @ToOrdinalNumber = @ToOrdinalNumber, @PartnerId = @PartnerId, @PropertyId = @PropertyId, @PropertyValue = @PropertyValue, @AvatarRelationTypeId = @AvatarRelationTypeId, @NoClientNote = @NoClientNote, @SaveCache = @SaveCache, @AvatarCollectorId = @AvatarCollectorId, @IncludeIncomplete = @IncludeIncomplete, @HideInconsistent = @HideInconsistent, @RecCount = @RecCount";
+            this._commandCollection[2].CommandText = "SELECT TOP (ISNULL(@RecCount, @CurrentTopCount)) i.Id, i.[timestamp], i.InvoiceFileId, i.AvatarId, i.TypeId, i.VoucherNum, i.ImageFileStoreId,\r\n CAST(CASE WHEN i.CancellationState <> 0 THEN 1 ELSE 0 END AS bit) AS IsInvalid, i.RemotePrint, i.OrdinalNumber,\r\n i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.FinalizedAt, i.StockMoveDate, i.Period,\r\n i.Amount, i.Tax, i.Total, i.CurrencyId, cur.Name AS CurrencyName, i.CurrencyRate, i.TaxCurrencyRate, i.RoundingValue,\r\n i.CancellationState, i.Deposit, i.Electronic, i.IsAggregate, i.BruttoCalcMode, i.CashAccounting, i.ContinousFulfilment,\r\n i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.InputFormat, i.OutputFormat, i.LanguageId,\r\n lng.Name AS LanguageName, i.ScontoDays, i.ChainIndex, i.EDIManagerId, i.EmailId, i.OnlineTransactionId,\r\n ca.Name AS CustomerName, pay.Name AS PaymentName, pt.Name AS PriceTypeName, tm.Name AS TransportModeName,\r\n ba.Name AS BankAccountName, acc.Code AS AccountCode, ag.Name AS AgentPartnerName, prj.Name AS ProjectName,\r\n pdd.Identifier AS DirectDebitIdentifier, pdd.OriginatorName AS DirectDebitOriginatorName, root.VoucherNum AS RootVoucherNum,\r\n (SELECT COUNT(*) FROM dbo.Invoice ch WHERE ch.ChainRootId = i.Id) AS ChainCount,\r\n ISNULL((SELECT SUM(fr.Paid) FROM dbo.FinanceReceivable fr WHERE fr.InvoiceId = i.Id), 0) AS Paid,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = i.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt,\r\n le.LastEventLogDate,\r\n arp.State AS RemotePrintState, arp.Email AS RemotePrintEmail, arp.Description AS RemotePrintDescription,\r\n (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue,\r\n (SELECT TOP 1 ac.CollectorId FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = i.AvatarId AND ac.CollectorId = @AvatarCollectorId) AS CollectorId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.PriceType pt ON pt.Id = i.PriceTypeId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = i.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Project prj ON prj.Id = i.ProjectId\r\nLEFT OUTER JOIN dbo.PartnerDirectDebit pdd ON pdd.Id = i.PartnerDirectDebitId\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nOUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = i.AvatarId) le\r\nWHERE i.TypeId = @TypeId AND (@FileId IS NULL OR i.InvoiceFileId = @FileId) AND (@TaxYearId IS NULL OR f.TaxYearId = @TaxYearId)\r\n AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0) AND (@PartnerNameFilter IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@VdateFrom IS NULL OR i.InvoiceDate >= @VdateFrom) AND (@VdateTo IS NULL OR i.InvoiceDate <= @VdateTo)\r\n AND (@CdateFrom IS NULL OR i.DueDate >= @CdateFrom) AND (@CdateTo IS NULL OR i.DueDate <= @CdateTo)\r\n AND (@FdateFrom IS NULL OR i.FulfilmentDate >= @FdateFrom) AND (@FdateTo IS NULL OR i.FulfilmentDate <= @FdateTo)\r\n AND (@CpdateFrom IS NULL OR i.CompletionDate >= @CpdateFrom) AND (@CpdateTo IS NULL OR i.CompletionDate <= @CpdateTo)\r\n AND ISNULL(i.VoucherNum, N'') LIKE ISNULL(@VoucherNumFilter, N'%') AND (@FromOrdinalNumber IS NULL OR i.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR i.OrdinalNumber <= @ToOrdinalNumber) AND (ISNULL(@PartnerId, 0) = 0 OR ca.PartnerId = @PartnerId)\r\n AND (ISNULL(@PropertyId, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyId AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValue, N'%')))\r\n AND (@AvatarCollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = i.AvatarId AND ac.CollectorId = @AvatarCollectorId))\r\n AND (@NoClientNote IS NULL OR NOT EXISTS (SELECT 1 FROM dbo.InvoiceAddressClientNo iac WHERE iac.InvoiceId = i.Id AND iac.ClientNoId = @NoClientNote))\r\n AND (@AvatarRelationTypeId IS NULL OR EXISTS (SELECT 1 FROM dbo.AvatarRelation ar WHERE ar.FromAvatarId = i.AvatarId AND ar.TypeId = @AvatarRelationTypeId))\r\n AND (@IncludeIncomplete = 1 OR EXISTS (SELECT 1 FROM dbo.InvoiceItem ii WHERE ii.InvoiceId = i.Id))\r\n AND (@HideInconsistent = 0 OR i.Total = ISNULL((SELECT SUM(ii.Total) FROM dbo.InvoiceItem ii WHERE ii.InvoiceId = i.Id), 0))\r\nORDER BY i.InvoiceDate DESC, i.Id DESC";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13660,7 +13983,6 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarRelationTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NoClientNote", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SaveCache", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IncludeIncomplete", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HideInconsistent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13671,6 +13993,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, int TypeId, global::System.Nullable<int> FileId, int ContoUser, global::System.Nullable<int> TaxYearId, string PartnerNameFilter, string CommentFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, global::System.Nullable<int> NoClientNote, global::System.Nullable<int> AvatarRelationTypeId, int p18) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // p18 names no column of the list; the argument is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TypeId));
             if ((FileId.HasValue == true)) {
@@ -13758,7 +14081,6 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[17].Value = ((int)(p18));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -13768,11 +14090,11 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, int PropertyId, bool IncludeIncomplete, int AvatarCollectorId, int TypeId, global::System.Nullable<int> FileId, int ContoUser, global::System.Nullable<int> TaxYearId, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<int> PartnerId, string PropertyValue, global::System.Nullable<bool> OnlyOpenTaskOwner, global::System.Nullable<global::System.DateTime> LastEventDate, global::System.Nullable<int> LastEventDateRelation, global::System.Nullable<bool> OnlyRemotePrint, global::System.Nullable<int> RemotePrintState) {
+        public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, int PropertyId, bool TestMode, int AvatarCollectorId, int TypeId, global::System.Nullable<int> FileId, int ContoUser, global::System.Nullable<int> TaxYearId, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<int> PartnerId, string PropertyValue, global::System.Nullable<bool> OnlyOpenTaskOwner, global::System.Nullable<global::System.DateTime> LastEventDate, global::System.Nullable<int> LastEventDateRelation, global::System.Nullable<bool> OnlyRemotePrint, global::System.Nullable<int> RemotePrintState) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PropertyId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(IncludeIncomplete));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(TestMode));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(AvatarCollectorId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TypeId));
             if ((FileId.HasValue == true)) {
@@ -13913,6 +14235,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int Fill(InvoiceBrowserDataSet.InvoiceDataTable dataTable, int CurrentTopCount, global::System.Nullable<int> FileId, int TypeId, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, int ContoUser, global::System.Nullable<int> TaxYearId, global::System.Nullable<int> FromOrdinalNumber, global::System.Nullable<int> ToOrdinalNumber, global::System.Nullable<int> PartnerId, int PropertyId, string PropertyValue, global::System.Nullable<int> AvatarRelationTypeId, global::System.Nullable<int> NoClientNote, int SaveCache, int AvatarCollectorId, bool IncludeIncomplete, bool HideInconsistent, global::System.Nullable<int> RecCount) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
+            // The list is not cached in the database; SaveCache is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             if ((FileId.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((int)(FileId.Value));
@@ -14025,15 +14348,14 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(SaveCache));
-            this.Adapter.SelectCommand.Parameters[23].Value = ((int)(AvatarCollectorId));
-            this.Adapter.SelectCommand.Parameters[24].Value = ((bool)(IncludeIncomplete));
-            this.Adapter.SelectCommand.Parameters[25].Value = ((bool)(HideInconsistent));
+            this.Adapter.SelectCommand.Parameters[22].Value = ((int)(AvatarCollectorId));
+            this.Adapter.SelectCommand.Parameters[23].Value = ((bool)(IncludeIncomplete));
+            this.Adapter.SelectCommand.Parameters[24].Value = ((bool)(HideInconsistent));
             if ((RecCount.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[26].Value = ((int)(RecCount.Value));
+                this.Adapter.SelectCommand.Parameters[25].Value = ((int)(RecCount.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[26].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -14046,6 +14368,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual InvoiceBrowserDataSet.InvoiceDataTable GetData(int CurrentTopCount, int TypeId, global::System.Nullable<int> FileId, int ContoUser, global::System.Nullable<int> TaxYearId, string PartnerNameFilter, string CommentFilter, global::System.Nullable<global::System.DateTime> VdateFrom, global::System.Nullable<global::System.DateTime> VdateTo, global::System.Nullable<global::System.DateTime> CdateFrom, global::System.Nullable<global::System.DateTime> CdateTo, global::System.Nullable<global::System.DateTime> FdateFrom, global::System.Nullable<global::System.DateTime> FdateTo, global::System.Nullable<global::System.DateTime> CpdateFrom, global::System.Nullable<global::System.DateTime> CpdateTo, global::System.Nullable<int> NoClientNote, global::System.Nullable<int> AvatarRelationTypeId, int p18) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // p18 names no column of the list; the argument is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TypeId));
             if ((FileId.HasValue == true)) {
@@ -14133,7 +14456,6 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            this.Adapter.SelectCommand.Parameters[17].Value = ((int)(p18));
             InvoiceBrowserDataSet.InvoiceDataTable dataTable = new InvoiceBrowserDataSet.InvoiceDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -14421,14 +14743,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [HeadNoteDefault], [FootNoteDefault], [InvoiceId] FROM InvoiceNote WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT i.HeadNoteDefault, i.FootNoteDefault, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceNote_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT i.HeadNoteDefault, i.FootNoteDefault, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14619,14 +14942,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AddressTypeName], [Name], [Department], [Address], [CountryId], [Contact], [InvoiceId] FROM InvoiceAddress WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ia.Id, at.Name AS AddressTypeName, ia.Name, d.Name AS Department, ia.Address, ia.CountryId, ia.Contact, ia.InvoiceId\r\nFROM dbo.InvoiceAddress ia\r\nLEFT OUTER JOIN dbo.AddressType at ON at.Id = ia.AddressType\r\nLEFT OUTER JOIN dbo.Department d ON d.PartnerId = ia.PartnerId AND d.Id = ia.DepartmentId\r\nWHERE (ia.InvoiceId = @InvoiceId)\r\nORDER BY ia.AddressType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceAddress_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT ia.Id, at.Name AS AddressTypeName, ia.Name, d.Name AS Department, ia.Address, ia.CountryId, ia.Contact, ia.InvoiceId\r\nFROM dbo.InvoiceAddress ia\r\nLEFT OUTER JOIN dbo.AddressType at ON at.Id = ia.AddressType\r\nLEFT OUTER JOIN dbo.Department d ON d.PartnerId = ia.PartnerId AND d.Id = ia.DepartmentId\r\nWHERE (ia.InvoiceId IN (SELECT Id1 FROM @IdTable))\r\nORDER BY ia.AddressType";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14814,14 +15138,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [OrdinalNumber], [Name], [Value], [report], [InvoiceId] FROM AvatarProperty WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ap.OrdinalNumber, p.Name, ap.Value, ap.Report AS report, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_AvatarProperty_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT ap.OrdinalNumber, p.Name, ap.Value, ap.Report AS report, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15010,14 +15335,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AttachmentName], [FileExtension], [IsDefault], [IsGenerated], [IsSigned], [InvoiceId] FROM Attachment WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, fs.IsSigned, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Attachment a ON a.FromAvatarId = i.AvatarId\r\nINNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_Attachment_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, fs.IsSigned, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Attachment a ON a.FromAvatarId = i.AvatarId\r\nINNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15219,14 +15545,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ItemNr], [ReferencePartNo], [DescriptionDefault], [Quantity], [MeasureDefault], [UnitPrice], [TaxName], [TaxTypeName], [ClientPartNo], [Amount], [Tax], [Total], [CurrencyId], [DiscountPercent], [MediatedService], [StockName], [ProductBundleName], [InvoiceId] FROM InvoiceItem WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ii.Id, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice, tx.Name AS TaxName, tt.Name AS TaxTypeName, ii.ClientPartNo,\r\n ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.DiscountPercent, ii.MediatedService, s.Name AS StockName, pb.Name AS ProductBundleName, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nLEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItem_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT ii.Id, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice, tx.Name AS TaxName, tt.Name AS TaxTypeName, ii.ClientPartNo,\r\n ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.DiscountPercent, ii.MediatedService, s.Name AS StockName, pb.Name AS ProductBundleName, ii.InvoiceId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nLEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))\r\nORDER BY ii.InvoiceId, ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15411,14 +15738,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemNote_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.NoteDefault, ii.Id AS InvoiceItemId\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemNote_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT ii.NoteDefault, ii.Id AS InvoiceItemId\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15605,14 +15933,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemIdentifier_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT iid.Identifier, iid.Quantity, iid.Valid, iid.InvoiceItemId\r\nFROM dbo.InvoiceItemIdentifier iid\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iid.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemIdentifier_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT iid.Identifier, iid.Quantity, iid.Valid, iid.InvoiceItemId\r\nFROM dbo.InvoiceItemIdentifier iid\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iid.InvoiceItemId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15799,14 +16128,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemProperty_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT p.Name AS PropertyName, iip.Value, iip.PropertyId, iip.InvoiceItemId\r\nFROM dbo.InvoiceItemProperty iip\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iip.InvoiceItemId\r\nINNER JOIN dbo.Property p ON p.Id = iip.PropertyId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemProperty_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT p.Name AS PropertyName, iip.Value, iip.PropertyId, iip.InvoiceItemId\r\nFROM dbo.InvoiceItemProperty iip\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iip.InvoiceItemId\r\nINNER JOIN dbo.Property p ON p.Id = iip.PropertyId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15996,14 +16326,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemCollector_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT c.Name AS CollectorName, cat.Name AS CategoryName, iic.Amount, iic.[Percent], iic.LedgerRelated, iic.StockRelated, iic.InvoiceItemId\r\nFROM dbo.InvoiceItemCollector iic\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iic.InvoiceItemId\r\nINNER JOIN dbo.Collector c ON c.Id = iic.CollectorId\r\nLEFT OUTER JOIN dbo.Category cat ON cat.Id = iic.CategoryId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemCollector_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT c.Name AS CollectorName, cat.Name AS CategoryName, iic.Amount, iic.[Percent], iic.LedgerRelated, iic.StockRelated, iic.InvoiceItemId\r\nFROM dbo.InvoiceItemCollector iic\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iic.InvoiceItemId\r\nINNER JOIN dbo.Collector c ON c.Id = iic.CollectorId\r\nLEFT OUTER JOIN dbo.Category cat ON cat.Id = iic.CategoryId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16199,14 +16530,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemEcoTax_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT iet.ComponentName, iet.FirstCode, iet.EcoTaxCode, iet.LastCode, ec.Name AS EcoTaxCategoryName, iet.LegalNotation, iet.UnitMass, iet.UnitTaxValue,\r\n iet.Mass, iet.TaxValue, iet.Report, iet.AdditionalValue, iet.InvoiceItemId\r\nFROM dbo.InvoiceItemEcoTax iet\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iet.InvoiceItemId\r\nLEFT OUTER JOIN dbo.EcoTaxCategory ec ON ec.Id = iet.EcoTaxCategoryId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceItemEcoTax_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT iet.ComponentName, iet.FirstCode, iet.EcoTaxCode, iet.LastCode, ec.Name AS EcoTaxCategoryName, iet.LegalNotation, iet.UnitMass, iet.UnitTaxValue,\r\n iet.Mass, iet.TaxValue, iet.Report, iet.AdditionalValue, iet.InvoiceItemId\r\nFROM dbo.InvoiceItemEcoTax iet\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iet.InvoiceItemId\r\nLEFT OUTER JOIN dbo.EcoTaxCategory ec ON ec.Id = iet.EcoTaxCategoryId\r\nWHERE (ii.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16393,14 +16725,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceAddressClientNo_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT cn.Name AS ClientNoName, iac.Value, iac.ClientNoId, iac.InvoiceAddressId\r\nFROM dbo.InvoiceAddressClientNo iac\r\nINNER JOIN dbo.ClientNo cn ON cn.Id = iac.ClientNoId\r\nWHERE (iac.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_InvoiceAddressClientNo_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT cn.Name AS ClientNoName, iac.Value, iac.ClientNoId, iac.InvoiceAddressId\r\nFROM dbo.InvoiceAddressClientNo iac\r\nINNER JOIN dbo.ClientNo cn ON cn.Id = iac.ClientNoId\r\nWHERE (iac.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16592,14 +16925,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [TaskName], [TaskStateName], [OwnerContoUserName], [ResponsibleContoUserName], [ResponsibleWorkGroupName], [Vituperative], [PlannedStartDate], [PlannedEndDate], [InvoiceId] FROM Task WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT t.Name AS TaskName, ts.Name AS TaskStateName, ou.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName,\r\n t.Vituperative, t.PlannedStartDate, t.PlannedEndDate, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Task t ON t.SrcAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId\r\nLEFT OUTER JOIN dbo.ContoUser ou ON ou.Id = t.ContoUserId\r\nLEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId\r\nLEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY t.PlannedEndDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_Task_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT t.Name AS TaskName, ts.Name AS TaskStateName, ou.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName,\r\n t.Vituperative, t.PlannedStartDate, t.PlannedEndDate, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.Task t ON t.SrcAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId\r\nLEFT OUTER JOIN dbo.ContoUser ou ON ou.Id = t.ContoUserId\r\nLEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId\r\nLEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))\r\nORDER BY t.PlannedEndDate";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16789,14 +17123,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [EventName], [EventLogTypeName], [ContoUserName], [PartnerName], [EventDate], [EventLogId], [InvoiceId] FROM EventLog WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, el.Id AS EventLogId, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.EventLog el ON el.SrcAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId\r\nLEFT OUTER JOIN dbo.[Partner] p ON p.Id = el.PartnerId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY el.EventDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_EventLog_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, el.Id AS EventLogId, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.EventLog el ON el.SrcAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId\r\nLEFT OUTER JOIN dbo.[Partner] p ON p.Id = el.PartnerId\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))\r\nORDER BY el.EventDate DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16980,14 +17315,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceId] FROM FinanceAcquittance WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT fr.InvoiceId\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = fr.AvatarId\r\nWHERE (fr.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_FinanceAcquittance_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT DISTINCT fr.InvoiceId\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = fr.AvatarId\r\nWHERE (fr.InvoiceId IN (SELECT Id1 FROM @IdTable))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17174,14 +17510,15 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Name], [AvatarVoucherNum], [Created], [InvoiceId] FROM AvatarRelation WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.Avatar rel ON rel.Id = ar.ToAvatarId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY ar.Created";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceBrowser_AvatarRelation_FillAll] @IdTable";
+            this._commandCollection[1].CommandText = "SELECT ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, i.Id AS InvoiceId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.Avatar rel ON rel.Id = ar.ToAvatarId\r\nWHERE (i.Id IN (SELECT Id1 FROM @IdTable))\r\nORDER BY ar.Created";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IdTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            ((global::System.Data.SqlClient.SqlParameter)(this._commandCollection[1].Parameters["@IdTable"])).TypeName = "dbo.IntKeyTableType";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17668,7 +18005,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_DepartmentChannel_Fill] @Index, @EmailChannelId";
+            this._commandCollection[0].CommandText = "SELECT dc.Value\r\nFROM dbo.DepartmentChannel dc\r\nWHERE (dc.PartnerId = @Index) AND (dc.ChannelId = @EmailChannelId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Index", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17827,7 +18164,7 @@ namespace RalbeRio.Invoice.InvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceBrowser_LorlaliaEmailTemplate_Fill] @p1";
+            this._commandCollection[0].CommandText = "SELECT et.Id, etl.Body AS BodyHtml, et.Name\r\nFROM dbo.EmailTemplate et\r\nOUTER APPLY (SELECT TOP 1 l.Body FROM dbo.EmailTemplateLocalization l WHERE l.EmailTemplateId = et.Id ORDER BY l.Id) etl\r\nWHERE (et.TypeId = @p1)\r\nORDER BY et.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

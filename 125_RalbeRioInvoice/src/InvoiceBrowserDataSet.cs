@@ -36,18 +36,11 @@ namespace RalbeRio.Invoice
 		public partial class InvoiceDataTable
 		{
 			/// <summary>
-			/// The invoice's currency (Invoice.CurrencyId), filled by name from the browser's fill procedure.
+			/// The invoice's currency (Invoice.CurrencyId), which the browser's fills return.
 			/// </summary>
 			public DataColumn CurrencyIdColumn
 			{
 				get { return this.Columns["CurrencyId"]; }
-			}
-
-			public override void EndInit()
-			{
-				base.EndInit();
-				if (!this.Columns.Contains("CurrencyId"))
-					this.Columns.Add("CurrencyId", typeof(string));
 			}
 		}
 

@@ -216,9 +216,9 @@ namespace RalbeRio.Invoice
                 // ContinousFulfilmentStrict.
                 continousFulfilmentCheckBox.Enabled = invoiceDataSet.InvoiceFile[0].ContinousFulfilmentStrict;
 
-                // Reads the division's default price type. The division id is an int formatted
-                // straight into the SQL text.
-                mDivisionPriceType = Sql.GetInt(string.Format("SELECT DefaultPriceTypeId FROM dbo.Division WHERE Id = {0}", invoiceDataSet.InvoiceFile[0].DivisionId));
+                // Reads the division's default price type.
+                mDivisionPriceType = Sql.GetInt("SELECT DefaultPriceTypeId FROM dbo.Division WHERE Id = @DivisionId",
+                    new System.Collections.Generic.Dictionary<string, object> { { "@DivisionId", invoiceDataSet.InvoiceFile[0].DivisionId } });
             }
             else
             {

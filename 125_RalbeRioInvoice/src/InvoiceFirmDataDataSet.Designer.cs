@@ -2807,7 +2807,7 @@ namespace RalbeRio.Invoice.InvoiceFirmDataDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceFirmData_PartnerAddressXml_Fill] @PInvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ia.Zip, ia.City, ia.PublicPlaceName AS PublicSpace, ia.District, ia.PublicPlaceKind AS PublicSpaceType, ia.PublicPlaceNumber AS HouseNr, ia.Building,\r\n ia.StairWay AS Staircase, ia.Storey AS Floor, ia.DoorNumber AS Door\r\nFROM dbo.InvoiceAddress ia\r\nWHERE (ia.InvoiceId = @PInvoiceId) AND (ia.AddressType = 1) AND (ISNULL(ia.PublicPlaceName, N'') <> N'')";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PInvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -194,6 +194,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnItemId;
             
+            private global::System.Data.DataColumn columnInvoiceFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemDataTable() {
                 this.TableName = "InvoiceItem";
@@ -539,6 +541,7 @@ namespace RalbeRio.Invoice {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnInvoiceId = base.Columns["InvoiceId"];
                 this.columnItemId = base.Columns["ItemId"];
+                this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -603,6 +606,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnInvoiceId);
                 this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemId);
+                this.columnInvoiceFileId = new global::System.Data.DataColumn("InvoiceFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceFileId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2370,6 +2375,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
             tableMapping.ColumnMappings.Add("ItemId", "ItemId");
+            tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2383,7 +2389,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemBrowser_InvoiceItem_Fill] @TaxYearIdFilter, @InvoiceFileIdFilter, @PartnerIdFilter, @PartnerNameFilterValue, @VoucherNumFilterValue, @ProductIdFilter, @ProductNameFilterValue, @FromDateFilter, @ToDateFilter, @ItemTypeIdFilter";
+            this._commandCollection[0].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nWHERE (i.TypeId = 1) AND (@TaxYearIdFilter = 0 OR f.TaxYearId = @TaxYearIdFilter) AND (@InvoiceFileIdFilter = 0 OR i.InvoiceFileId = @InvoiceFileIdFilter)\r\n AND (@PartnerIdFilter = 0 OR ca.PartnerId = @PartnerIdFilter) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)\r\n AND (@VoucherNumFilterValue IS NULL OR ISNULL(i.VoucherNum, N'') LIKE @VoucherNumFilterValue) AND (@ProductIdFilter = 0 OR ii.ProductId = @ProductIdFilter)\r\n AND (@ProductNameFilterValue IS NULL OR ISNULL(ii.DescriptionDefault, N'') LIKE @ProductNameFilterValue) AND (@ItemTypeIdFilter < 0 OR ii.ItemTypeId = @ItemTypeIdFilter)\r\n AND (@FromDateFilter IS NULL OR i.InvoiceDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR i.InvoiceDate <= @ToDateFilter)\r\nORDER BY i.InvoiceDate DESC, ii.InvoiceId, ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2397,7 +2403,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemTypeIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceItemBrowser_InvoiceItem_FillByInvoiceId] @InvoiceIdFilter";
+            this._commandCollection[1].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nWHERE (ii.InvoiceId = @InvoiceIdFilter)\r\nORDER BY ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2794,7 +2800,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemBrowser_InvoiceFile_Fill] @TaxYearIdFilter, @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearIdFilter) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

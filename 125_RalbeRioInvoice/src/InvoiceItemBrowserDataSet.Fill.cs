@@ -24,16 +24,57 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
 
     public partial class InvoiceItemTableAdapter
     {
+        private const string FiltersSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
+             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
+             CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
+             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId
+            FROM dbo.InvoiceItem ii
+            INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
+            INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
+            LEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1
+            LEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId
+            LEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId
+            LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
+            LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
+            LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
+            WHERE (i.TypeId = 1) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)
+             AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyFilter
+              AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyFilterValue, N'%')))
+             AND (@TaxYearIdFilter = 0 OR f.TaxYearId = @TaxYearIdFilter) AND (@InvoiceFileIdFilter = 0 OR i.InvoiceFileId = @InvoiceFileIdFilter)
+             AND (@PartnerIdFilter = 0 OR ca.PartnerId = @PartnerIdFilter) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)
+             AND (@VoucherNumFilterValue IS NULL OR ISNULL(i.VoucherNum, N'') LIKE @VoucherNumFilterValue) AND (@ProductIdFilter = 0 OR ii.ProductId = @ProductIdFilter)
+             AND (@ProductNameFilterValue IS NULL OR ISNULL(ii.DescriptionDefault, N'') LIKE @ProductNameFilterValue) AND (@ItemTypeIdFilter < 0 OR ii.ItemTypeId = @ItemTypeIdFilter)
+             AND (@FromInvoiceDate IS NULL OR i.InvoiceDate >= @FromInvoiceDate) AND (@ToInvoiceDate IS NULL OR i.InvoiceDate <= @ToInvoiceDate)
+             AND (@FromDueDate IS NULL OR i.DueDate >= @FromDueDate) AND (@ToDueDate IS NULL OR i.DueDate <= @ToDueDate)
+             AND (@FromFulfilmentDate IS NULL OR i.FulfilmentDate >= @FromFulfilmentDate) AND (@ToFulfilmentDate IS NULL OR i.FulfilmentDate <= @ToFulfilmentDate)
+             AND (@FromCompletionDate IS NULL OR i.CompletionDate >= @FromCompletionDate) AND (@ToCompletionDate IS NULL OR i.CompletionDate <= @ToCompletionDate)
+            ORDER BY i.InvoiceDate DESC, ii.InvoiceId, ii.ItemNr";
+
+        private const string InvoiceSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
+             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
+             CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
+             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId
+            FROM dbo.InvoiceItem ii
+            INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
+            INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
+            LEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1
+            LEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId
+            LEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId
+            LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
+            LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
+            LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
+            WHERE (ii.InvoiceId = @InvoiceIdFilter) AND (i.TypeId = 1) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)
+             AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyFilter
+              AND ISNULL(ap.Value, N'') LIKE N'%'))
+            ORDER BY ii.ItemNr";
+
         public virtual int Fill(InvoiceItemBrowserDataSet.InvoiceItemDataTable dataTable, int PropertyFilter, int TaxYearIdFilter,
             int InvoiceFileIdFilter, int PartnerIdFilter, string PartnerNameFilterValue, string VoucherNumFilterValue, int ProductIdFilter,
             string ProductNameFilterValue, int ItemTypeIdFilter, DateTime? FromInvoiceDate, DateTime? ToInvoiceDate, DateTime? FromDueDate,
             DateTime? ToDueDate, DateTime? FromFulfilmentDate, DateTime? ToFulfilmentDate, DateTime? FromCompletionDate,
             DateTime? ToCompletionDate, string PropertyFilterValue, int ContoUser)
         {
-            var command = new SqlCommand("EXEC [dbo].[InvoiceItemBrowser_InvoiceItem_FillByFilters] @PropertyFilter, @TaxYearIdFilter, " +
-                "@InvoiceFileIdFilter, @PartnerIdFilter, @PartnerNameFilterValue, @VoucherNumFilterValue, @ProductIdFilter, " +
-                "@ProductNameFilterValue, @ItemTypeIdFilter, @FromInvoiceDate, @ToInvoiceDate, @FromDueDate, @ToDueDate, " +
-                "@FromFulfilmentDate, @ToFulfilmentDate, @FromCompletionDate, @ToCompletionDate, @PropertyFilterValue, @ContoUser");
+            var command = new SqlCommand(FiltersSelect);
             Add(command, "@PropertyFilter", SqlDbType.Int, PropertyFilter);
             Add(command, "@TaxYearIdFilter", SqlDbType.Int, TaxYearIdFilter);
             Add(command, "@InvoiceFileIdFilter", SqlDbType.Int, InvoiceFileIdFilter);
@@ -59,7 +100,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
         public virtual int FillByInvoiceId(InvoiceItemBrowserDataSet.InvoiceItemDataTable dataTable, int PropertyFilter, int InvoiceIdFilter,
             int ContoUser)
         {
-            var command = new SqlCommand("EXEC [dbo].[InvoiceItemBrowser_InvoiceItem_FillByInvoiceId] @InvoiceIdFilter, @PropertyFilter, @ContoUser");
+            var command = new SqlCommand(InvoiceSelect);
             Add(command, "@InvoiceIdFilter", SqlDbType.Int, InvoiceIdFilter);
             Add(command, "@PropertyFilter", SqlDbType.Int, PropertyFilter);
             Add(command, "@ContoUser", SqlDbType.Int, ContoUser);
@@ -75,8 +116,6 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
         {
             command.Connection = Connection;
             command.Transaction = Transaction;
-            if (!dataTable.Columns.Contains("InvoiceFileId"))
-                dataTable.Columns.Add("InvoiceFileId", typeof(int));
             Adapter.SelectCommand = command;
             if (ClearBeforeFill)
                 dataTable.Clear();

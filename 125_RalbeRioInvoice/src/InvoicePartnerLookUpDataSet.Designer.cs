@@ -2879,7 +2879,7 @@ namespace RalbeRio.Invoice.InvoicePartnerLookUpDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoicePartnerLookUp_Partner_Fill] @PartnerId";
+            this._commandCollection[0].CommandText = "SELECT p.NaturalPerson, p.VatRegistated, p.Name, p.PartNoId, p.Id, p.DefaultCurrencyId, p.VoucherPrintMode, p.PaymentId, p.PriceTypeId\r\nFROM dbo.[Partner] p\r\nWHERE (p.Id = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3066,7 +3066,7 @@ namespace RalbeRio.Invoice.InvoicePartnerLookUpDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoicePartnerLookUp_Department_FillInvoiceAddress] @PartnerId, @DepartmentId";
+            this._commandCollection[1].CommandText = "SELECT d.PartnerId, @DepartmentId AS SrcDepartmentId, d.VoucherName, d.RealCountryId, d.RealStreet, d.RealCity, d.RealRegion, d.RealZip, d.GLN, d.ExciseAuthorisationNumber,\r\n d.RealAddress, d.RealDistrict, d.RealPublicPlaceName, d.RealPublicPlaceKind, d.RealPublicPlaceNumber, d.RealBuilding, d.RealStairway, d.RealStorey, d.RealDoorNumber,\r\n d.PostVoucherName, d.PostCountryId, d.PostStreet, d.PostCity, d.PostRegion, d.PostZip, d.PostAddress, d.PostGLN, d.LanguageId, d.Id, d.DefaultTransactionTypeId\r\nFROM dbo.Department d\r\nWHERE (d.PartnerId = @PartnerId) AND (d.Id = @DepartmentId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -959,13 +959,13 @@ namespace RalbeRio.Invoice.InvoicePrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoicePrint_InvoiceFileReport_Fill] @InvoiceFileId, @Today";
+            this._commandCollection[0].CommandText = "SELECT r.Name, fr.Copies, r.OriginalCopies, r.Id, fr.InvoiceFileId, fr.IsDefault, fr.StartDate, r.OrigalHash, r.GlobalId, r.Plugin, fr.EndDate, fr.ReportHash\r\nFROM dbo.InvoiceFileReport fr\r\nINNER JOIN dbo.Report r ON r.Id = fr.ReportId\r\nWHERE (fr.InvoiceFileId = @InvoiceFileId) AND (fr.StartDate IS NULL OR fr.StartDate <= @Today) AND (fr.EndDate IS NULL OR fr.EndDate >= @Today)\r\nORDER BY fr.IsDefault DESC, r.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoicePrint_InvoiceFileReport_FillbyInvoiceId] @InvoiceId, @Today";
+            this._commandCollection[1].CommandText = "SELECT r.Name, fr.Copies, r.OriginalCopies, r.Id, fr.InvoiceFileId, fr.IsDefault, fr.StartDate, r.OrigalHash, r.GlobalId, r.Plugin, fr.EndDate, fr.ReportHash\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFileReport fr ON fr.InvoiceFileId = i.InvoiceFileId\r\nINNER JOIN dbo.Report r ON r.Id = fr.ReportId\r\nWHERE (i.Id = @InvoiceId) AND (fr.StartDate IS NULL OR fr.StartDate <= @Today) AND (fr.EndDate IS NULL OR fr.EndDate >= @Today)\r\nORDER BY fr.IsDefault DESC, r.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -378,6 +378,12 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceTemplateNameDataTable() {
                 this.TableName = "InvoiceTemplateName";
@@ -495,6 +501,9 @@ namespace RalbeRio.Invoice {
                 this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -507,6 +516,12 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnAvatarId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnInvoiceId}, true));
                 this.columnInvoiceId.AllowDBNull = false;
@@ -1073,6 +1088,9 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1086,21 +1104,24 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTemplateBrowser_InvoiceTemplateName_Fill] @TemplateNameFilter";
+            this._commandCollection[0].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0))\r\nORDER BY itn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPrivateMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, false, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceTemplateBrowser_InvoiceTemplateName_FillByInvoiceFileId] @TemplateNameFilter, @InvoiceFileId";
+            this._commandCollection[1].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (i.InvoiceFileId = @InvoiceFileId)\r\nORDER BY itn.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPrivateMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, false, "", "", ""));
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "EXEC [dbo].[InvoiceTemplateBrowser_InvoiceTemplateName_FillByTaxYearId] @TemplateNameFilter, @TaxYearId";
+            this._commandCollection[2].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (f.TaxYearId = @TaxYearId)\r\nORDER BY itn.Name";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPrivateMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, false, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1331,12 +1352,12 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTemplateBrowser_InvoiceFile_Fill] @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearId)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceTemplateBrowser_InvoiceFile_FillSelector] @TaxYearId, @ContoUser";
+            this._commandCollection[1].CommandText = "SELECT f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

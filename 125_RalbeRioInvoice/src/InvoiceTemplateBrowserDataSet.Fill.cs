@@ -1,6 +1,6 @@
 // The template list fills in the form the template browser of part 201 (InvoiceTemplateBrowserCX) calls them: the browser also
-// hands on whether it lists the user's private templates, which each procedure receives as @IsPrivateMode ahead of its own
-// parameters. The commands are copies of the adapter's own with that parameter added.
+// hands on whether it lists the private templates (@IsPrivateMode, false in the adapter's own fills). The commands are copies of
+// the adapter's own.
 namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters
 {
     using System;
@@ -32,12 +32,10 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters
             SqlCommand command = CommandCollection[query].Clone();
             command.Connection = Connection;
             command.Transaction = Transaction;
-            // "EXEC [dbo].[proc] @TemplateNameFilter..." becomes "EXEC [dbo].[proc] @IsPrivateMode, @TemplateNameFilter...".
-            command.CommandText = command.CommandText.Replace(" @TemplateNameFilter", " @IsPrivateMode, @TemplateNameFilter");
-            command.Parameters.Insert(0, new SqlParameter("@IsPrivateMode", SqlDbType.Bit) { Value = isPrivateMode });
-            command.Parameters[1].Value = (object)templateNameFilter ?? DBNull.Value;
+            command.Parameters["@IsPrivateMode"].Value = isPrivateMode;
+            command.Parameters[0].Value = (object)templateNameFilter ?? DBNull.Value;
             if (id.HasValue)
-                command.Parameters[2].Value = id.Value;
+                command.Parameters[1].Value = id.Value;
             Adapter.SelectCommand = command;
             if (ClearBeforeFill)
                 dataTable.Clear();

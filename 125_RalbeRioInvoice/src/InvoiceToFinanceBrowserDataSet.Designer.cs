@@ -418,6 +418,10 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnFinalizationNeeded;
             
+            private global::System.Data.DataColumn columnInvoiceFileId;
+            
+            private global::System.Data.DataColumn columnToReceivabe;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDataTable() {
                 this.TableName = "Invoice";
@@ -544,6 +548,8 @@ namespace RalbeRio.Invoice {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnFinalizationNeeded = base.Columns["FinalizationNeeded"];
+                this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
+                this.columnToReceivabe = base.Columns["ToReceivabe"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -558,6 +564,10 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columntimestamp);
                 this.columnFinalizationNeeded = new global::System.Data.DataColumn("FinalizationNeeded", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinalizationNeeded);
+                this.columnInvoiceFileId = new global::System.Data.DataColumn("InvoiceFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceFileId);
+                this.columnToReceivabe = new global::System.Data.DataColumn("ToReceivabe", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToReceivabe);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1317,7 +1327,7 @@ namespace RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceToFinanceBrowser_InvoiceFile_FillSelector] @TaxYearId, @ContoUser";
+            this._commandCollection[1].CommandText = "SELECT f.FinanceReceivableFileId, f.Name, f.Id\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1485,6 +1495,8 @@ namespace RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("FinalizationNeeded", "FinalizationNeeded");
+            tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
+            tableMapping.ColumnMappings.Add("ToReceivabe", "ToReceivabe");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1498,7 +1510,7 @@ namespace RalbeRio.Invoice.InvoiceToFinanceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceToFinanceBrowser_Invoice_Fill] @Top, @ActualInvoiceFileId, @TypeId, @PartnerNameFilterType, @PartnerNameFilterString, @FromInvoiceDate, @ToInvoiceDate, @FromDueDate, @ToDueDate, @FromFulfilmentDate, @ToFulfilmentDate, @FromCompletionDate, @ToCompletionDate, @ContoUser, @ActualTaxYearId";
+            this._commandCollection[0].CommandText = "SELECT TOP (@Top) i.InvoiceDate, i.VoucherNum, i.Id, i.[timestamp], i.InvoiceFileId,\r\n CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceReceivable fr WHERE fr.InvoiceId = i.Id) THEN 1 ELSE 0 END AS ToReceivabe,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceReceivable fr WHERE fr.InvoiceId = i.Id) THEN 0 ELSE 1 END AS bit) AS FinalizationNeeded\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nWHERE (i.TypeId = @TypeId) AND (i.InvoiceFileId = @ActualInvoiceFileId) AND (f.TaxYearId = @ActualTaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\n\r\n AND (@PartnerNameFilterType IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterType) AND (@PartnerNameFilterString IS NULL OR ISNULL(i.VoucherNum, N'') LIKE @PartnerNameFilterString)\r\n AND (@FromInvoiceDate IS NULL OR i.InvoiceDate >= @FromInvoiceDate) AND (@ToInvoiceDate IS NULL OR i.InvoiceDate <= @ToInvoiceDate)\r\n AND (@FromDueDate IS NULL OR i.DueDate >= @FromDueDate) AND (@ToDueDate IS NULL OR i.DueDate <= @ToDueDate)\r\n AND (@FromFulfilmentDate IS NULL OR i.FulfilmentDate >= @FromFulfilmentDate) AND (@ToFulfilmentDate IS NULL OR i.FulfilmentDate <= @ToFulfilmentDate)\r\n AND (@FromCompletionDate IS NULL OR i.CompletionDate >= @FromCompletionDate) AND (@ToCompletionDate IS NULL OR i.CompletionDate <= @ToCompletionDate)\r\nORDER BY i.InvoiceDate, i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Top", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActualInvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1,6 +1,5 @@
 // Two columns of the invoice list that the finance hand-over screen of part 201 (InvoiceToFinanceActionCX) shows and reads:
-// the invoice's book and whether it was already handed to receivables. The list's procedure returns them; the adapter adds
-// them to the table as it fills it.
+// the invoice's book and whether it was already handed to receivables (1 when a receivable stands for it).
 namespace RalbeRio.Invoice
 {
     using System;

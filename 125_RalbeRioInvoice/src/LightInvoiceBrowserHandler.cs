@@ -102,7 +102,7 @@ namespace RalbeRio.Invoice
 		/// </summary>
 		public void Show(System.Windows.Forms.IWin32Window owner)
 		{
-            LightInvoiceBrowser dlg = new LightInvoiceBrowser();
+            InvoiceBrowser dlg = new InvoiceBrowser();
             dlg.TaxYearId = this.TaxYearId;
             dlg.InvoiceFileId = this.InvoiceFileId;
             dlg.AvatarId = this.AvatarId;
@@ -125,7 +125,7 @@ namespace RalbeRio.Invoice
 		{
 			System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.DialogResult.Cancel;
 
-            using (LightInvoiceBrowser dlg = new LightInvoiceBrowser()) {
+            using (InvoiceBrowser dlg = new InvoiceBrowser()) {
                 dlg.TaxYearId = this.TaxYearId;
                 dlg.InvoiceFileId = this.InvoiceFileId;
                 dlg.AvatarId = this.AvatarId;

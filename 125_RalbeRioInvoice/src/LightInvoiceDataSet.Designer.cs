@@ -1752,7 +1752,7 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[LightInvoice_FinanceAcquittance_Fill] @AvatarIdColumn";
+            this._commandCollection[0].CommandText = "SELECT fa.Rate, fa.DueDate, fa.SrcAvatarId, fa.Amount, fa.IsPlan, fa.IsGenerated, fa.Reference\r\nFROM dbo.FinanceAcquittance fa\r\nWHERE (fa.SrcAvatarId = @AvatarIdColumn)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIdColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1937,7 +1937,7 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[LightInvoice_CurrencyRate_Fill] @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT TOP 1 cr.Rate\r\nFROM dbo.CurrencyRate cr\r\nWHERE (cr.CurrencyId = @SelectedValue) AND (cr.[Date] <= GETDATE())\r\nORDER BY cr.[Date] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2283,7 +2283,7 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[LightInvoice_PartnerAddressXml_Fill] @PPartnerId";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.VoucherName AS Name\r\nFROM dbo.Department d\r\nWHERE (d.PartnerId = @PPartnerId) AND (ISNULL(d.RealPublicPlaceName, N'') <> N'')";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2437,7 +2437,7 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[LightInvoice_PartnerPayment_Fill] @ParntId";
+            this._commandCollection[0].CommandText = "SELECT p.PaymentId\r\nFROM dbo.[Partner] p\r\nWHERE (p.Id = @ParntId) AND (p.PaymentId IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ParntId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -149,7 +149,7 @@ namespace RalbeRio.Invoice
       }
       int CurrentTaxYearId = (int)TaxYearFilterComboBox.SelectedValue;
 
-      LightInvoiceFileDialog tDlg = new LightInvoiceFileDialog(CurrentTaxYearId,InvoiceFileId);
+      InvoiceFileDialog tDlg = new InvoiceFileDialog(CurrentTaxYearId,InvoiceFileId);
       try
       {
         // For an existing record the dialog's timestamp is compared with the grid's copy before it

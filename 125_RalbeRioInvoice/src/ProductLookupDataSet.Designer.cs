@@ -2308,7 +2308,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[ProductLookup_ProductItem_Fill] @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @BookingDate, @WorkOrderPartNoId, @p7, @p8, @LanguageId, @ProductId, @BookingDate11";
+            this._commandCollection[0].CommandText = "SELECT p.DefaultName, CASE WHEN @p8 = @LanguageId THEN p.DefaultName ELSE ISNULL(pl.Name, p.ForeignName) END AS ForeignName, p.CN, p.DefaultSign, p.ForeignSign,\r\n p.DefaultNote, p.ForeignNote, wpn.Value AS ReferencePartNo, p.Id, p.TaxId,\r\n dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @BookingDate) AS UnitPrice, cpn.Value AS ClientsPartNo,\r\n p.DRSType, p.DRSValue, p.DiscountPercent AS ProductDiscountPercent, p.EcoTaxContainer, p.EcoTaxMidCode, p.StockManagement, p.Mediated, p.Measured\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @p8\r\nLEFT OUTER JOIN dbo.ProductPartNo wpn ON wpn.ProductId = p.Id AND wpn.PartNoId = @WorkOrderPartNoId\r\nLEFT OUTER JOIN dbo.ProductPartNo cpn ON cpn.ProductId = p.Id AND cpn.PartNoId = @p7\r\nWHERE (p.Id = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2319,14 +2319,14 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p7", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p8", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate11", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", "")); 
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.DateTime BookingDate, int WorkOrderPartNoId, int p7, string p8, string LanguageId, int ProductId, global::System.DateTime BookingDate11) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // BookingDate11 repeats the booking date the price is read at; it is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
             if ((CurrencyId == null)) {
@@ -2352,7 +2352,6 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(ProductId));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(BookingDate11));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2364,6 +2363,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ProductLookupDataSet.ProductItemDataTable GetData(int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.DateTime BookingDate, int WorkOrderPartNoId, int p7, string p8, string LanguageId, int ProductId, global::System.DateTime BookingDate11) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // BookingDate11 repeats the booking date the price is read at; it is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
             if ((CurrencyId == null)) {
@@ -2389,7 +2389,6 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(ProductId));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(BookingDate11));
             ProductLookupDataSet.ProductItemDataTable dataTable = new ProductLookupDataSet.ProductItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -2526,7 +2525,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[ProductLookup_ProductCollector_Fill] @PRow";
+            this._commandCollection[0].CommandText = "SELECT pc.[Percent], pc.CollectorId, c.LedgerRelated, c.StockRelated, c.DefaultCategoryId\r\nFROM dbo.ProductCollector pc\r\nINNER JOIN dbo.Collector c ON c.Id = pc.CollectorId\r\nWHERE (pc.ProductId = @PRow)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2681,12 +2680,12 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[ProductLookup_ProductProperty_Fill] @ProductItemRow";
+            this._commandCollection[0].CommandText = "SELECT ap.PropertyId, ap.Value\r\nFROM dbo.Product p\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = p.AvatarId\r\nWHERE (p.Id = @ProductItemRow)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductItemRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[ProductLookup_ProductProperty_FillReport] @PRow";
+            this._commandCollection[1].CommandText = "SELECT ap.PropertyId, ap.Value\r\nFROM dbo.Product p\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = p.AvatarId\r\nWHERE (p.Id = @PRow) AND (ap.Report = 1)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2867,7 +2866,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[ProductLookup_EcoTaxComponent_Fill] @ProductId, @Date";
+            this._commandCollection[0].CommandText = "SELECT e.EcoTaxCategoryId, e.FirstCode, e.LastCode, e.Mass, e.Value, e.TypeId\r\nFROM dbo.ProductEcoTax e\r\nWHERE (e.ProductId = @ProductId) AND (e.ValidFrom IS NULL OR e.ValidFrom <= @Date) AND (e.ValidUntil IS NULL OR e.ValidUntil >= @Date)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1986,7 +1986,7 @@ namespace RalbeRio.Invoice.PtgSzlaDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[PtgSzla_PtgSzla_Fill] @VATNrClientNoId, @FromDate, @ToDate, @SelectedFiles";
+            this._commandCollection[0].CommandText = "SELECT i.Id, iac.Value AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceAddressClientNo iac ON iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = @VATNrClientNoId\r\nWHERE (i.TypeId = 1) AND (i.CancellationState = 0) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ',')))\r\n AND (@FromDate IS NULL OR i.FulfilmentDate >= @FromDate) AND (@ToDate IS NULL OR i.FulfilmentDate <= @ToDate)\r\nORDER BY iac.Value, i.FulfilmentDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNrClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -3524,7 +3524,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[SimplifiedInvoice_Product_Fill] @TaKind, @TaType, @p3, @SalesExchanceTypeColumn, @Today, @DefLanguage, @ProductId";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE (p.Id = @ProductId) AND (p.Kind = @TaKind) AND (p.TypeId = @TaType)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3535,7 +3535,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[SimplifiedInvoice_Product_FillByPartno] @TaKind, @TaType, @p3, @SalesExchanceTypeColumn, @Today, @DefLanguage, @Text";
+            this._commandCollection[1].CommandText = "SELECT TOP 1 ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE (p.Kind = @TaKind) AND (p.TypeId = @TaType) AND EXISTS (SELECT 1 FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = p.Id AND ppn.Value = @Text)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3798,7 +3798,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[SimplifiedInvoice_TaxYear_Fill] @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, VoucherFormat, VoucherDigits, VoucherSepFirst, VoucherSepLast, SalesExchanceType\r\nFROM dbo.TaxYear\r\nWHERE (Id = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3954,7 +3954,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[SimplifiedInvoice_InvoiceFile_Fill] @InvoiceFileId";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name, f.TaxYearId\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.Id = @InvoiceFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4117,7 +4117,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[SimplifiedInvoice_Partner_Fill] @PartnerEdit, @DepartmentId";
+            this._commandCollection[0].CommandText = "SELECT d.Name, d.RealZip, d.RealCity, d.RealStreet, d.RealAddress\r\nFROM dbo.[Partner] p\r\nINNER JOIN dbo.Department d ON d.PartnerId = p.Id AND d.Id = @DepartmentId\r\nWHERE (p.Id = @PartnerEdit)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerEdit", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4274,7 +4274,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[SimplifiedInvoice_PartnerClientNo_Fill] @BuyerCardEdit";
+            this._commandCollection[0].CommandText = "SELECT pcn.PartnerId\r\nFROM dbo.PartnerClientNo pcn\r\nINNER JOIN dbo.ClientNo cn ON cn.Id = pcn.ClientNoId AND cn.IsDefault = 1\r\nWHERE (pcn.Value = @BuyerCardEdit)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyerCardEdit", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -144,6 +144,40 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnDataType;
             
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnStateId;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnConfirmationDate;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnInvoiceCurrencyId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnContact;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnCollectorId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionDataTable() {
                 this.TableName = "Completion";
@@ -270,6 +304,23 @@ namespace RalbeRio.Invoice {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
                 this.columnDataType = base.Columns["DataType"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnStateId = base.Columns["StateId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnConfirmationDate = base.Columns["ConfirmationDate"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnInvoiceCurrencyId = base.Columns["InvoiceCurrencyId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnName = base.Columns["Name"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnCollectorId = base.Columns["CollectorId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -284,6 +335,40 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnImageFileStoreId);
                 this.columnDataType = new global::System.Data.DataColumn("DataType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDataType);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnStateId = new global::System.Data.DataColumn("StateId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStateId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnConfirmationDate = new global::System.Data.DataColumn("ConfirmationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfirmationDate);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnInvoiceCurrencyId = new global::System.Data.DataColumn("InvoiceCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCurrencyId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1580,6 +1665,23 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
             tableMapping.ColumnMappings.Add("DataType", "DataType");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("StateId", "StateId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("ConfirmationDate", "ConfirmationDate");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("InvoiceCurrencyId", "InvoiceCurrencyId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("Contact", "Contact");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1590,10 +1692,10 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletionBrowser_Completion_Fill] @ContoUser, @TaxYearFilter, @CompletionFileFilter, @PartnerNameFilter, @VoucherNumFilter, @FromDateFilter, @DateRangeType, @ToDateFilter, @p9, @InvoiceCurrencyFilter, @PartnerId, @AvatarCollectorFilter, @PropertyFilter, @PropertyValueFilter";
+            this._commandCollection[0].CommandText = "SELECT c.Id, c.CompletionFileId, c.AvatarId, c.ImageFileStoreId, c.TypeId, c.StateId, c.VoucherNum, c.OrdinalNumber, c.CompletionDate, c.ConfirmationDate,\r\n c.CurrencyId, c.InvoiceCurrencyId, c.Rate, c.Total, c.EmployeeId, c.Contact, va.PartnerId, va.DepartmentId, va.Name,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue,\r\n (SELECT TOP (1) ac.CollectorId FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter) AS CollectorId\r\nFROM dbo.Completion c\r\nINNER JOIN dbo.CompletionFile cf ON cf.Id = c.CompletionFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = c.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (c.CancellationState = 0) AND (ISNULL(c.Unbillable, 0) = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.CompletionItem ci INNER JOIN dbo.InvoiceItem ii ON ii.CompletionItemId = ci.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE ci.CompletionId = c.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnCompletionFile(cf.Id, @ContoUser) > 0) AND (@TaxYearFilter = 0 OR cf.TaxYearId = @TaxYearFilter) AND (@CompletionFileFilter = 0 OR c.CompletionFileId = @CompletionFileFilter)\r\n AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(c.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) <= @ToDateFilter)\r\n AND (@InvoiceCurrencyFilter IS NULL OR c.CurrencyId = @InvoiceCurrencyFilter) AND (ISNULL(@PartnerId, 0) = 0 OR va.PartnerId = @PartnerId)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY c.CompletionDate DESC, c.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1603,23 +1705,18 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateRangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p9", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE [Completion] SET [p1] = @p1";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(UnbilledCompletionBrowserDataSet.CompletionDataTable dataTable, int ContoUser, int TaxYearFilter, int CompletionFileFilter, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDateFilter, string p9, string InvoiceCurrencyFilter, int PartnerId, int AvatarCollectorFilter, int PropertyFilter, string PropertyValueFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // p9 names no column of the list; the argument is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContoUser));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearFilter));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CompletionFileFilter));
@@ -1648,26 +1745,20 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
-            if ((p9 == null)) {
+            if ((InvoiceCurrencyFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(p9));
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(InvoiceCurrencyFilter));
             }
-            if ((InvoiceCurrencyFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(InvoiceCurrencyFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(PartnerId));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(AvatarCollectorFilter));
-            this.Adapter.SelectCommand.Parameters[12].Value = ((int)(PropertyFilter));
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AvatarCollectorFilter));
+            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(PropertyFilter));
             if ((PropertyValueFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(PropertyValueFilter));
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PropertyValueFilter));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1680,6 +1771,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual UnbilledCompletionBrowserDataSet.CompletionDataTable GetData(int ContoUser, int TaxYearFilter, int CompletionFileFilter, string PartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, int DateRangeType, global::System.Nullable<global::System.DateTime> ToDateFilter, string p9, string InvoiceCurrencyFilter, int PartnerId, int AvatarCollectorFilter, int PropertyFilter, string PropertyValueFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // p9 names no column of the list; the argument is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContoUser));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearFilter));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CompletionFileFilter));
@@ -1708,26 +1800,20 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
-            if ((p9 == null)) {
+            if ((InvoiceCurrencyFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(p9));
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(InvoiceCurrencyFilter));
             }
-            if ((InvoiceCurrencyFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(InvoiceCurrencyFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(PartnerId));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(AvatarCollectorFilter));
-            this.Adapter.SelectCommand.Parameters[12].Value = ((int)(PropertyFilter));
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AvatarCollectorFilter));
+            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(PropertyFilter));
             if ((PropertyValueFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(PropertyValueFilter));
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PropertyValueFilter));
             }
             UnbilledCompletionBrowserDataSet.CompletionDataTable dataTable = new UnbilledCompletionBrowserDataSet.CompletionDataTable();
             this.Adapter.Fill(dataTable);
@@ -1736,23 +1822,9 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int SetRecompile(int p1) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            command.Parameters[0].Value = ((int)(p1));
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            return returnValue;
+            // OPTION(RECOMPILE) on the browser's select, as the other browsers switch it.
+            global::TableAdapterExtensions.SetRecompile(this, p1);
+            return 0;
         }
         
     }
@@ -2039,7 +2111,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletionBrowser_CompletionFile_Fill] @p1, @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT cf.Name, cf.Id, cf.CopyFootNoteDefault, cf.CopyHeadNoteDefault, cf.AvatarId, cf.TaxYearId\r\nFROM dbo.CompletionFile cf\r\nWHERE (@p1 = 0 OR cf.TaxYearId = @p1) AND (dbo.UserRightOnCompletionFile(cf.Id, @ContoUser) > 0)\r\nORDER BY cf.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -4986,7 +4986,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_CompletionItemIdentifier_Fill] @Id";
+            this._commandCollection[0].CommandText = "SELECT x.Identifier, x.Quantity, x.Valid\r\nFROM dbo.CompletionItemIdentifier x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5148,7 +5148,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_CompletionItemProperty_Fill] @Id";
+            this._commandCollection[0].CommandText = "SELECT x.PropertyId, x.Value\r\nFROM dbo.CompletionItemProperty x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5305,7 +5305,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_CompletionItemCollector_Fill] @Id";
+            this._commandCollection[0].CommandText = "SELECT x.[Percent], x.CollectorId, x.CategoryId, x.LedgerRelated\r\nFROM dbo.CompletionItemCollector x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5460,7 +5460,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_VoucherAddress_Fill] @Id";
+            this._commandCollection[0].CommandText = "SELECT va.PartnerId, va.DepartmentId\r\nFROM dbo.Completion c\r\nINNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId AND va.TypeId = 1\r\nWHERE (c.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5924,7 +5924,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_CompletionFile_Fill] @CompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT TaxYearId\r\nFROM dbo.CompletionFile\r\nWHERE (Id = @CompletionFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6079,7 +6079,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledCompletion_TaxYear_Fill] @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT Id, Name\r\nFROM dbo.TaxYear\r\nWHERE (Id = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -165,6 +165,24 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnVoucherDate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnInvoicePartnerName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryNoteDataTable() {
                 this.TableName = "DeliveryNote";
@@ -291,6 +309,15 @@ namespace RalbeRio.Invoice {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnInvoicePartnerName = base.Columns["InvoicePartnerName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -305,6 +332,24 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnImageFileStoreId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnInvoicePartnerName = new global::System.Data.DataColumn("InvoicePartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoicePartnerName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1906,7 +1951,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledDeliveryNoteBrowser_Stock_Fill] @InvoiceFileFilter";
+            this._commandCollection[0].CommandText = "SELECT s.Name, s.Id\r\nFROM dbo.Stock s\r\nWHERE (@InvoiceFileFilter = 0 OR s.Id IN (SELECT fs.StockId FROM dbo.InvoiceFileStock fs WHERE fs.InvoiceFileId = @InvoiceFileFilter))\r\nORDER BY s.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2063,7 +2108,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledDeliveryNoteBrowser_StockVoucherFile_Fill] @p1, @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT ty.Name AS TaxYearName, svf.Id, svf.TaxYearId, svf.AvatarId\r\nFROM dbo.StockVoucherFile svf\r\nINNER JOIN dbo.TaxYear ty ON ty.Id = svf.TaxYearId\r\nWHERE (@p1 = 0 OR svf.StockId = @p1) AND (dbo.UserRightOnStockVoucherFile(svf.Id, @ContoUser) > 0)\r\nORDER BY ty.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2211,6 +2256,15 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("InvoicePartnerName", "InvoicePartnerName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2221,10 +2275,10 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledDeliveryNoteBrowser_DeliveryNote_Fill] @StockIdFilter, @StockVoucherFileIdFilter, @ContoUser, @NameFilter, @PartnerFilter, @VoucherNumFilter, @FirstDateFilter, @LastDateFilter";
+            this._commandCollection[0].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockIdFilter = 0 OR svf.StockId = @StockIdFilter) AND (@StockVoucherFileIdFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n AND (@PartnerFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @PartnerFilter)\r\n AND (@FirstDateFilter IS NULL OR sm.MoveDate >= @FirstDateFilter) AND (@LastDateFilter IS NULL OR sm.MoveDate <= @LastDateFilter)\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2236,28 +2290,24 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE [DeliveryNote] SET [Id] = [Id]";
+            this._commandCollection[1].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockFilter = 0 OR svf.StockId = @StockFilter) AND (@StockVoucherFileFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileFilter)\r\n AND (@DeliveryPartnerId = 0 OR cl.PartnerId = @DeliveryPartnerId) AND (@DeliveryPartnerNameFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @DeliveryPartnerNameFilter)\r\n AND (@InvoicePartnerId = 0 OR ip.PartnerId = @InvoicePartnerId) AND (@InvoicePartnerNameFilter IS NULL OR ISNULL(ip.Name, N'') LIKE @InvoicePartnerNameFilter)\r\n AND (@FromDateFilter IS NULL OR sm.MoveDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR sm.MoveDate <= @ToDateFilter)\r\n AND (@StockMoveBookingTypeFilter = 0 OR sm.BookingTypeId = @StockMoveBookingTypeFilter) AND (@InvoiceCurrencyFilter IS NULL OR sm.CurrencyId = @InvoiceCurrencyFilter)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = sm.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "EXEC [dbo].[UnbilledDeliveryNoteBrowser_DeliveryNote_FillCX] @PropertyFilter, @AvatarCollectorFilter, @NameFilter, @DeliveryPartnerId, @DeliveryPartnerNameFilter, @InvoicePartnerId, @InvoicePartnerNameFilter, @VoucherNumFilter, @FromDateFilter, @ToDateFilter, @StockMoveBookingTypeFilter, @InvoiceCurrencyFilter, @PropertyValueFilter, @StockFilter, @StockVoucherFileFilter, @ContoUser";
-            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryPartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryPartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePartnerNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveBookingTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceCurrencyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2348,28 +2398,15 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int SetRecompile() {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            return returnValue;
+            // OPTION(RECOMPILE) on the CX browser's select (FillCX), a fresh plan for every filter.
+            global::Jalsanex.Db.Sql.AddRecompile(this.CommandCollection[1]);
+            return 0;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillCX(UnbilledDeliveryNoteBrowserDataSet.DeliveryNoteDataTable dataTable, int PropertyFilter, int AvatarCollectorFilter, string NameFilter, int DeliveryPartnerId, string DeliveryPartnerNameFilter, int InvoicePartnerId, string InvoicePartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int StockMoveBookingTypeFilter, string InvoiceCurrencyFilter, string PropertyValueFilter, int StockFilter, int StockVoucherFileFilter, int ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PropertyFilter));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AvatarCollectorFilter));
             if ((NameFilter == null)) {
@@ -2436,7 +2473,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual UnbilledDeliveryNoteBrowserDataSet.DeliveryNoteDataTable GetDataCX(int PropertyFilter, int AvatarCollectorFilter, string NameFilter, int DeliveryPartnerId, string DeliveryPartnerNameFilter, int InvoicePartnerId, string InvoicePartnerNameFilter, string VoucherNumFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, int StockMoveBookingTypeFilter, string InvoiceCurrencyFilter, string PropertyValueFilter, int StockFilter, int StockVoucherFileFilter, int ContoUser) {
-            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PropertyFilter));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AvatarCollectorFilter));
             if ((NameFilter == null)) {

@@ -149,6 +149,34 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnImageFileStoreId;
             
+            private global::System.Data.DataColumn columnKind;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnBookingDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnPaid;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrepaymentDataTable() {
                 this.TableName = "Prepayment";
@@ -266,6 +294,20 @@ namespace RalbeRio.Invoice {
                 this.columnPrepaymentFileId = base.Columns["PrepaymentFileId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnKind = base.Columns["Kind"];
+                this.columnName = base.Columns["Name"];
+                this.columnBookingDate = base.Columns["BookingDate"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnPaid = base.Columns["Paid"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -278,6 +320,34 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImageFileStoreId);
+                this.columnKind = new global::System.Data.DataColumn("Kind", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKind);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnBookingDate = new global::System.Data.DataColumn("BookingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookingDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnPaid = new global::System.Data.DataColumn("Paid", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaid);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1419,6 +1489,20 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PrepaymentFileId", "PrepaymentFileId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("Kind", "Kind");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("BookingDate", "BookingDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Paid", "Paid");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1432,7 +1516,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledPrepaymentBrowser_Prepayment_Fill] @TaxYearId = @TaxYearId, @PrepaymentFileId = @PrepaymentFileId, @KindFilter = @KindFilter, @PartnerId = @PartnerId, @PartnerNameFilter = @PartnerNameFilter, @NameFilter = @NameFilter, @VoucherNumFilter = @VoucherNumFilter, @FromDate = @FromDate, @ToDate = @ToDate, @PropertyId = @PropertyId, @AvatarCollectorId = @AvatarCollectorId, @PropertyValue = @PropertyValue";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\n AND (@AvatarCollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = p.AvatarId AND ac.CollectorId = @AvatarCollectorId))\r\n AND (@PropertyId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValue, N'%')))\r\nORDER BY p.BookingDate DESC, p.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1448,7 +1532,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[UnbilledPrepaymentBrowser_Prepayment_Fill] @TaxYearId = @TaxYearId, @PrepaymentFileId = @PrepaymentFileId, @KindFilter = @KindFilter, @PartnerId = @PartnerId, @PartnerNameFilter = @PartnerNameFilter, @NameFilter = @NameFilter, @VoucherNumFilter = @VoucherNumFilter, @FromDate = @FromDate, @ToDate = @ToDate";
+            this._commandCollection[1].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\nORDER BY p.BookingDate DESC, p.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1891,7 +1975,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[UnbilledPrepaymentBrowser_PrepaymentFile_Fill] @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT pf.Name, pf.Id\r\nFROM dbo.PrepaymentFile pf\r\nWHERE (dbo.UserRightOnPrepaymentFile(pf.Id, @ContoUser) > 0)\r\nORDER BY pf.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -4564,7 +4564,7 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[EdinetInvoice_InvoiceHeader_Fill] @DefaultLanguageId, @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT CAST(CASE WHEN i.ChainRootId IS NULL THEN 0 ELSE 1 END AS bit) AS IsCorrector, i.OrdinalNumber AS InvoiceNumber, i.InvoiceDate AS [Date],\r\n i.DueDate AS InvoiceDueDate, CAST(pay.PromptRelationType AS nvarchar(10)) AS PaymentTermsQualifier, CAST(pay.Mode AS nvarchar(10)) AS PaymentMethod_Code,\r\n CASE WHEN i.LanguageId = @DefaultLanguageId OR i.LanguageId IS NULL THEN pay.DefaultName ELSE pay.ForeignName END AS PaymentMethod_Description, i.CurrencyId AS InvoiceCurrencyCoded,\r\n CASE WHEN i.LanguageId = @DefaultLanguageId OR i.LanguageId IS NULL THEN i.HeadNoteDefault ELSE i.HeadNoteForeign END AS Comment, root.OrdinalNumber AS RefInvoiceNumber, root.InvoiceDate AS RefInvoiceDate\r\nFROM dbo.Invoice i\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4769,14 +4769,13 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[EdinetInvoice_InvoiceParty_Fill] @BuyerOrderNumberPropertyId, @BuyerOrderDatePropertyId, @DeliveryDatePropertyId, @DeliveryDocumentNumberPropertyId, @DeliveryDocumentDatePropertyId, @DefaultLanguageId, @BuyerSellerIdClientNoId, @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @BuyerOrderNumberPropertyId) AS OrderParty_BuyerOrderNumber, (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @BuyerOrderDatePropertyId) AS OrderParty_BuyerOrderDate,\r\n (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @DeliveryDatePropertyId) AS DeliveryParty_DeliveryDate, (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @DeliveryDocumentNumberPropertyId) AS DeliveryParty_DeliveryDocumentNumber,\r\n (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @DeliveryDocumentDatePropertyId) AS DeliveryParty_DeliveryDocumentDate,\r\n ca.GLN AS BuyerParty_ILN, (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = @BuyerSellerIdClientNoId) AS SellerParty_BuyerSellerID, (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = sd.VATNrClientNoId) AS BuyerParty_TaxID,\r\n ca.Name AS BuyerParty_Name, ca.Street AS BuyerParty_Street, ca.PublicPlaceNumber AS BuyerParty_HouseNumber, ca.Zip AS BuyerParty_PostalCode, ca.City AS BuyerParty_City,\r\n ca.CountryId AS BuyerParty_Country, da.GLN AS ShipToParty_ILN, (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = sd.VATNrClientNoId) AS ShipToParty_TaxID, da.Name AS ShipToParty_Name,\r\n da.Street AS ShipToParty_Street, da.PublicPlaceNumber AS ShipToParty_HouseNumber, da.Zip AS ShipToParty_PostalCode, da.City AS ShipToParty_City, da.CountryId AS ShipToParty_Country,\r\n iia.GLN AS SellerParty_ILN, iia.VATNumber AS SellerParty_TaxID, ba.Number AS SellerParty_BankAccount, b.Name AS SellerParty_BankName, iia.Name AS SellerParty_Name,\r\n iia.Street AS SellerParty_Street, iia.PublicPlaceNumber AS SellerParty_HouseNumber, iia.Zip AS SellerParty_PostalCode, iia.City AS SellerParty_City, iia.CountryId AS SellerParty_Country,\r\n iia.GLN AS ShipFromParty_ILN, iia.Name AS ShipFromParty_Name, iia.Street AS ShipFromParty_Street, iia.PublicPlaceNumber AS ShipFromParty_HouseNumber, iia.Zip AS ShipFromParty_PostalCode,\r\n iia.City AS ShipFromParty_City, iia.CountryId AS ShipFromParty_Country\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.SystemDefault sd ON sd.Id = 1\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.InvoiceDeliveryAddress da ON da.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.InvoiceIssuerAddress iia ON iia.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyerOrderNumberPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyerOrderDatePropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDatePropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDocumentNumberPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDocumentDatePropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BuyerSellerIdClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4785,19 +4784,14 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EdinetInvoiceDataSet.InvoicePartyDataTable dataTable, int BuyerOrderNumberPropertyId, int BuyerOrderDatePropertyId, int DeliveryDatePropertyId, int DeliveryDocumentNumberPropertyId, int DeliveryDocumentDatePropertyId, string DefaultLanguageId, int BuyerSellerIdClientNoId, int InvoiceId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // The parties are written as stored; DefaultLanguageId is kept for its caller.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(BuyerOrderNumberPropertyId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(BuyerOrderDatePropertyId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DeliveryDatePropertyId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(DeliveryDocumentNumberPropertyId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(DeliveryDocumentDatePropertyId));
-            if ((DefaultLanguageId == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguageId));
-            }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(BuyerSellerIdClientNoId));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(BuyerSellerIdClientNoId));
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(InvoiceId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -4809,19 +4803,14 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual EdinetInvoiceDataSet.InvoicePartyDataTable GetData(int BuyerOrderNumberPropertyId, int BuyerOrderDatePropertyId, int DeliveryDatePropertyId, int DeliveryDocumentNumberPropertyId, int DeliveryDocumentDatePropertyId, string DefaultLanguageId, int BuyerSellerIdClientNoId, int InvoiceId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            // The parties are written as stored; DefaultLanguageId is kept for its caller.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(BuyerOrderNumberPropertyId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(BuyerOrderDatePropertyId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(DeliveryDatePropertyId));
             this.Adapter.SelectCommand.Parameters[3].Value = ((int)(DeliveryDocumentNumberPropertyId));
             this.Adapter.SelectCommand.Parameters[4].Value = ((int)(DeliveryDocumentDatePropertyId));
-            if ((DefaultLanguageId == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguageId));
-            }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(BuyerSellerIdClientNoId));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(InvoiceId));
+            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(BuyerSellerIdClientNoId));
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(InvoiceId));
             EdinetInvoiceDataSet.InvoicePartyDataTable dataTable = new EdinetInvoiceDataSet.InvoicePartyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4972,7 +4961,7 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[EdinetInvoice_InvoiceDetail_Fill] @EANPartNoId, @ProductIdentifierExtPropertyId, @PackageTypePropertyId, @DefaultLanguageId, @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ppn.Value AS EAN, TRY_CAST(ii.ClientPartNo AS int) AS BuyerItemID, ii.ProductId AS SellerItemID, TRY_CAST(ii.CN AS int) AS CustomTariffNumber,\r\n (SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = pr.AvatarId AND ap.PropertyId = @ProductIdentifierExtPropertyId) AS ProductIdentifierExt, pk.PieceQty AS PacketContentQuantity,\r\n TRY_CAST((SELECT TOP 1 ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = pr.AvatarId AND ap.PropertyId = @PackageTypePropertyId) AS int) AS PackageType, ii.Quantity AS QuantityValue, tx.ShortName AS TaxCategoryCoded, tx.Rate AS TaxPercent,\r\n ii.Tax AS TaxAmount, ii.Total AS MonetaryGrossValue, CAST(ii.Total AS nvarchar(40)) AS MonetaryAmountPayable,\r\n CASE WHEN i.LanguageId = @DefaultLanguageId OR i.LanguageId IS NULL THEN ii.MeasureDefault ELSE ii.MeasureForeign END AS UnitOfMeasure, ii.MeasureDefault AS UnitOfMeasureXCBL, pk.PackMeasureDefault AS PackUnitOfMeasure,\r\n ii.UnitPrice AS UnitPriceValue, ii.Total / NULLIF(ii.Quantity, 0) AS UnitPriceValueGross, CASE WHEN i.LanguageId = @DefaultLanguageId OR i.LanguageId IS NULL THEN ii.DescriptionDefault ELSE ii.DescriptionForeign END AS Name\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = ii.ProductId AND ppn.PartNoId = @EANPartNoId\r\nLEFT OUTER JOIN dbo.InvoiceItemPacking pk ON pk.InvoiceItemId = ii.Id\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EANPartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductIdentifierExtPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5156,7 +5145,7 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[EdinetInvoice_InvoiceSummary_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT CAST(COUNT(*) AS nvarchar(10)) AS NumberOfLines, SUM(ii.Amount) AS NetValue, SUM(ii.Tax) AS TaxValue, SUM(ii.Total) AS GrossValue,\r\n CAST(SUM(ii.Total) AS nvarchar(40)) AS AmountPayable\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5317,7 +5306,7 @@ namespace RalbeRio.Invoice.EDI.EdinetInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[EdinetInvoice_Tax_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT tx.ShortName AS TaxCategoryCoded, tx.Rate AS TaxPercent, SUM(ii.Amount) AS TaxNettoAmount, SUM(ii.Tax) AS TaxAmount, SUM(ii.Total) AS TaxGrossAmount\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nGROUP BY tx.ShortName, tx.Rate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -886,7 +886,7 @@ namespace RalbeRio.Invoice.GALREFEN.InvoiceGALREFENViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceGALREFENViewer_InvoiceGALREFEN_Fill] @InvoiceId, @TestMode";
+            this._commandCollection[0].CommandText = "SELECT g.XmlVersion, g.TransactionId, g.InvoiceOperation, g.GALREFENStatusTime, g.GALREFENStatus, g.State, g.ProcessError, g.CobraStatusTime, g.CobraStatus,\r\n g.InvoiceXml, g.JalsanexStatusTime, g.JalsanexStatus, g.InvoiceInfo\r\nFROM dbo.InvoiceGALREFEN g\r\nWHERE (g.InvoiceId = @InvoiceId) AND (g.TestMode = @TestMode)\r\nORDER BY g.GALREFENStatusTime DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TestMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -8281,9 +8281,37 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceIssuerAddressDataTable : global::System.Data.TypedTableBase<InvoiceIssuerAddressRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnPartnerName;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnDistrict;
+            
+            private global::System.Data.DataColumn columnPublicPlaceName;
+            
+            private global::System.Data.DataColumn columnPublicPlaceKind;
+            
+            private global::System.Data.DataColumn columnPublicPlaceNumber;
+            
+            private global::System.Data.DataColumn columnBuilding;
+            
+            private global::System.Data.DataColumn columnStairWay;
+            
+            private global::System.Data.DataColumn columnStorey;
+            
+            private global::System.Data.DataColumn columnDoorNumber;
+            
+            private global::System.Data.DataColumn columnGLN;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceIssuerAddressDataTable() {
@@ -8310,16 +8338,114 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn PartnerNameColumn {
                 get {
-                    return this.columnId;
+                    return this.columnPartnerName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn CountryIdColumn {
                 get {
-                    return this.columnName;
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistrictColumn {
+                get {
+                    return this.columnDistrict;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNameColumn {
+                get {
+                    return this.columnPublicPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceKindColumn {
+                get {
+                    return this.columnPublicPlaceKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicPlaceNumberColumn {
+                get {
+                    return this.columnPublicPlaceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuildingColumn {
+                get {
+                    return this.columnBuilding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StairWayColumn {
+                get {
+                    return this.columnStairWay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreyColumn {
+                get {
+                    return this.columnStorey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DoorNumberColumn {
+                get {
+                    return this.columnDoorNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
                 }
             }
             
@@ -8352,23 +8478,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceIssuerAddressRow AddInvoiceIssuerAddressRow(int Id, string Name) {
-                InvoiceIssuerAddressRow rowInvoiceIssuerAddressRow = ((InvoiceIssuerAddressRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceIssuerAddressRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceIssuerAddressRow);
-                return rowInvoiceIssuerAddressRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceIssuerAddressRow FindById(int Id) {
-                return ((InvoiceIssuerAddressRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceIssuerAddressDataTable cln = ((InvoiceIssuerAddressDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8382,20 +8491,58 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnDistrict = base.Columns["District"];
+                this.columnPublicPlaceName = base.Columns["PublicPlaceName"];
+                this.columnPublicPlaceKind = base.Columns["PublicPlaceKind"];
+                this.columnPublicPlaceNumber = base.Columns["PublicPlaceNumber"];
+                this.columnBuilding = base.Columns["Building"];
+                this.columnStairWay = base.Columns["StairWay"];
+                this.columnStorey = base.Columns["Storey"];
+                this.columnDoorNumber = base.Columns["DoorNumber"];
+                this.columnGLN = base.Columns["GLN"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnDistrict = new global::System.Data.DataColumn("District", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistrict);
+                this.columnPublicPlaceName = new global::System.Data.DataColumn("PublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceName);
+                this.columnPublicPlaceKind = new global::System.Data.DataColumn("PublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceKind);
+                this.columnPublicPlaceNumber = new global::System.Data.DataColumn("PublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicPlaceNumber);
+                this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuilding);
+                this.columnStairWay = new global::System.Data.DataColumn("StairWay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStairWay);
+                this.columnStorey = new global::System.Data.DataColumn("Storey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStorey);
+                this.columnDoorNumber = new global::System.Data.DataColumn("DoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoorNumber);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8464,41 +8611,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceIssuerAddress = ((InvoiceIssuerAddressDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceIssuerAddress.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceIssuerAddress.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceIssuerAddress.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceIssuerAddress\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceIssuerAddress.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceIssuerAddress.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceIssuerAddress.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -8538,9 +8650,9 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceGALREFENDataTable : global::System.Data.TypedTableBase<InvoiceGALREFENRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnTransactionId;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnState;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceGALREFENDataTable() {
@@ -8567,16 +8679,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn TransactionIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnTransactionId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn StateColumn {
                 get {
-                    return this.columnName;
+                    return this.columnState;
                 }
             }
             
@@ -8609,23 +8721,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceGALREFENRow AddInvoiceGALREFENRow(int Id, string Name) {
-                InvoiceGALREFENRow rowInvoiceGALREFENRow = ((InvoiceGALREFENRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceGALREFENRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceGALREFENRow);
-                return rowInvoiceGALREFENRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceGALREFENRow FindById(int Id) {
-                return ((InvoiceGALREFENRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceGALREFENDataTable cln = ((InvoiceGALREFENDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8639,20 +8734,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnTransactionId = base.Columns["TransactionId"];
+                this.columnState = base.Columns["State"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnTransactionId = new global::System.Data.DataColumn("TransactionId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionId);
+                this.columnState = new global::System.Data.DataColumn("State", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnState);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8721,41 +8812,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceGALREFEN = ((InvoiceGALREFENDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceGALREFEN.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceGALREFEN.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceGALREFEN.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceGALREFEN\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceGALREFEN.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceGALREFEN.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceGALREFEN.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -8795,9 +8851,19 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RelatedVoucherDataTable : global::System.Data.TypedTableBase<RelatedVoucherRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnPOVoucherNum;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnSalesOrderVoucherNum;
+            
+            private global::System.Data.DataColumn columnDeliveryNoteVoucherNum;
+            
+            private global::System.Data.DataColumn columnCompletionVoucherNum;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnDeliveryNoteDate;
+            
+            private global::System.Data.DataColumn columnOrderDate;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelatedVoucherDataTable() {
@@ -8824,16 +8890,51 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn POVoucherNumColumn {
                 get {
-                    return this.columnId;
+                    return this.columnPOVoucherNum;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn SalesOrderVoucherNumColumn {
                 get {
-                    return this.columnName;
+                    return this.columnSalesOrderVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryNoteVoucherNumColumn {
+                get {
+                    return this.columnDeliveryNoteVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionVoucherNumColumn {
+                get {
+                    return this.columnCompletionVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryNoteDateColumn {
+                get {
+                    return this.columnDeliveryNoteDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
                 }
             }
             
@@ -8866,23 +8967,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RelatedVoucherRow AddRelatedVoucherRow(int Id, string Name) {
-                RelatedVoucherRow rowRelatedVoucherRow = ((RelatedVoucherRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowRelatedVoucherRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowRelatedVoucherRow);
-                return rowRelatedVoucherRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RelatedVoucherRow FindById(int Id) {
-                return ((RelatedVoucherRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 RelatedVoucherDataTable cln = ((RelatedVoucherDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8896,20 +8980,31 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnPOVoucherNum = base.Columns["POVoucherNum"];
+                this.columnSalesOrderVoucherNum = base.Columns["SalesOrderVoucherNum"];
+                this.columnDeliveryNoteVoucherNum = base.Columns["DeliveryNoteVoucherNum"];
+                this.columnCompletionVoucherNum = base.Columns["CompletionVoucherNum"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnDeliveryNoteDate = base.Columns["DeliveryNoteDate"];
+                this.columnOrderDate = base.Columns["OrderDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnPOVoucherNum = new global::System.Data.DataColumn("POVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOVoucherNum);
+                this.columnSalesOrderVoucherNum = new global::System.Data.DataColumn("SalesOrderVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesOrderVoucherNum);
+                this.columnDeliveryNoteVoucherNum = new global::System.Data.DataColumn("DeliveryNoteVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryNoteVoucherNum);
+                this.columnCompletionVoucherNum = new global::System.Data.DataColumn("CompletionVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionVoucherNum);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnDeliveryNoteDate = new global::System.Data.DataColumn("DeliveryNoteDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryNoteDate);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8978,41 +9073,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableRelatedVoucher = ((RelatedVoucherDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableRelatedVoucher.IdColumn]));
-                }
-                set {
-                    this[this.tableRelatedVoucher.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableRelatedVoucher.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'RelatedVoucher\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRelatedVoucher.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableRelatedVoucher.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableRelatedVoucher.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -9050,10 +9110,6 @@ namespace RalbeRio.Invoice.IXROTIX {
         ///</summary>
         public partial class InvoiceTaxSummaryDataTable : global::System.Data.TypedTableBase<InvoiceTaxSummaryRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
-            private global::System.Data.DataColumn columnName;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal InvoiceTaxSummaryDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
@@ -9071,16 +9127,93 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn TaxShortNameColumn {
                 get {
-                    return this.columnId;
+                    return this.columnTaxShortName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn TaxNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnTaxName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAggregateColumn {
+                get {
+                    return this.columnIsAggregate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FulfilmentDateColumn {
+                get {
+                    return this.columnFulfilmentDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxCurrencyIdColumn {
+                get {
+                    return this.columnTaxCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxCurrencyRateColumn {
+                get {
+                    return this.columnTaxCurrencyRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountSubTotalColumn {
+                get {
+                    return this.columnAmountSubTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxSubTotalColumn {
+                get {
+                    return this.columnTaxSubTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceSubTotalColumn {
+                get {
+                    return this.columnInvoiceSubTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultDescriptionColumn {
+                get {
+                    return this.columnDefaultDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForeignDescriptionColumn {
+                get {
+                    return this.columnForeignDescription;
                 }
             }
             
@@ -9113,23 +9246,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceTaxSummaryRow AddInvoiceTaxSummaryRow(int Id, string Name) {
-                InvoiceTaxSummaryRow rowInvoiceTaxSummaryRow = ((InvoiceTaxSummaryRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceTaxSummaryRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceTaxSummaryRow);
-                return rowInvoiceTaxSummaryRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceTaxSummaryRow FindById(int Id) {
-                return ((InvoiceTaxSummaryRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceTaxSummaryDataTable cln = ((InvoiceTaxSummaryDataTable)(base.Clone()));
                 cln.InitVars();
@@ -9143,20 +9259,49 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnTaxShortName = base.Columns["TaxShortName"];
+                this.columnTaxName = base.Columns["TaxName"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnIsAggregate = base.Columns["IsAggregate"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnTaxCurrencyId = base.Columns["TaxCurrencyId"];
+                this.columnTaxCurrencyRate = base.Columns["TaxCurrencyRate"];
+                this.columnAmountSubTotal = base.Columns["AmountSubTotal"];
+                this.columnTaxSubTotal = base.Columns["TaxSubTotal"];
+                this.columnInvoiceSubTotal = base.Columns["InvoiceSubTotal"];
+                this.columnDefaultDescription = base.Columns["DefaultDescription"];
+                this.columnForeignDescription = base.Columns["ForeignDescription"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnTaxShortName = new global::System.Data.DataColumn("TaxShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxShortName);
+                this.columnTaxName = new global::System.Data.DataColumn("TaxName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxName);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnIsAggregate = new global::System.Data.DataColumn("IsAggregate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAggregate);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnTaxCurrencyId = new global::System.Data.DataColumn("TaxCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxCurrencyId);
+                this.columnTaxCurrencyRate = new global::System.Data.DataColumn("TaxCurrencyRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxCurrencyRate);
+                this.columnAmountSubTotal = new global::System.Data.DataColumn("AmountSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmountSubTotal);
+                this.columnTaxSubTotal = new global::System.Data.DataColumn("TaxSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxSubTotal);
+                this.columnInvoiceSubTotal = new global::System.Data.DataColumn("InvoiceSubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceSubTotal);
+                this.columnDefaultDescription = new global::System.Data.DataColumn("DefaultDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultDescription);
+                this.columnForeignDescription = new global::System.Data.DataColumn("ForeignDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForeignDescription);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9225,41 +9370,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceTaxSummary = ((InvoiceTaxSummaryDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceTaxSummary.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceTaxSummary.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceTaxSummary.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceTaxSummary\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceTaxSummary.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceTaxSummary.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceTaxSummary.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -9299,9 +9409,27 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceItemDeliveryNoteDataTable : global::System.Data.TypedTableBase<InvoiceItemDeliveryNoteRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnItemNr;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnPOVoucherNum;
+            
+            private global::System.Data.DataColumn columnSalesOrderVoucherNum;
+            
+            private global::System.Data.DataColumn columnDeliveryNotVoucherNum;
+            
+            private global::System.Data.DataColumn columnCompletionVoucherNum;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnDeliveryNoteDate;
+            
+            private global::System.Data.DataColumn columnVehicleCountry;
+            
+            private global::System.Data.DataColumn columnVehiclePlateNumber;
+            
+            private global::System.Data.DataColumn columnForwarderPartnerNamem;
+            
+            private global::System.Data.DataColumn columnOrderDate;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemDeliveryNoteDataTable() {
@@ -9328,16 +9456,79 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ItemNrColumn {
                 get {
-                    return this.columnId;
+                    return this.columnItemNr;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn POVoucherNumColumn {
                 get {
-                    return this.columnName;
+                    return this.columnPOVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesOrderVoucherNumColumn {
+                get {
+                    return this.columnSalesOrderVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryNotVoucherNumColumn {
+                get {
+                    return this.columnDeliveryNotVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionVoucherNumColumn {
+                get {
+                    return this.columnCompletionVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryNoteDateColumn {
+                get {
+                    return this.columnDeliveryNoteDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleCountryColumn {
+                get {
+                    return this.columnVehicleCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehiclePlateNumberColumn {
+                get {
+                    return this.columnVehiclePlateNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForwarderPartnerNamemColumn {
+                get {
+                    return this.columnForwarderPartnerNamem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
                 }
             }
             
@@ -9370,23 +9561,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemDeliveryNoteRow AddInvoiceItemDeliveryNoteRow(int Id, string Name) {
-                InvoiceItemDeliveryNoteRow rowInvoiceItemDeliveryNoteRow = ((InvoiceItemDeliveryNoteRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceItemDeliveryNoteRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceItemDeliveryNoteRow);
-                return rowInvoiceItemDeliveryNoteRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemDeliveryNoteRow FindById(int Id) {
-                return ((InvoiceItemDeliveryNoteRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceItemDeliveryNoteDataTable cln = ((InvoiceItemDeliveryNoteDataTable)(base.Clone()));
                 cln.InitVars();
@@ -9400,20 +9574,43 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPOVoucherNum = base.Columns["POVoucherNum"];
+                this.columnSalesOrderVoucherNum = base.Columns["SalesOrderVoucherNum"];
+                this.columnDeliveryNotVoucherNum = base.Columns["DeliveryNotVoucherNum"];
+                this.columnCompletionVoucherNum = base.Columns["CompletionVoucherNum"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnDeliveryNoteDate = base.Columns["DeliveryNoteDate"];
+                this.columnVehicleCountry = base.Columns["VehicleCountry"];
+                this.columnVehiclePlateNumber = base.Columns["VehiclePlateNumber"];
+                this.columnForwarderPartnerNamem = base.Columns["ForwarderPartnerNamem"];
+                this.columnOrderDate = base.Columns["OrderDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPOVoucherNum = new global::System.Data.DataColumn("POVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOVoucherNum);
+                this.columnSalesOrderVoucherNum = new global::System.Data.DataColumn("SalesOrderVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesOrderVoucherNum);
+                this.columnDeliveryNotVoucherNum = new global::System.Data.DataColumn("DeliveryNotVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryNotVoucherNum);
+                this.columnCompletionVoucherNum = new global::System.Data.DataColumn("CompletionVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionVoucherNum);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnDeliveryNoteDate = new global::System.Data.DataColumn("DeliveryNoteDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryNoteDate);
+                this.columnVehicleCountry = new global::System.Data.DataColumn("VehicleCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleCountry);
+                this.columnVehiclePlateNumber = new global::System.Data.DataColumn("VehiclePlateNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehiclePlateNumber);
+                this.columnForwarderPartnerNamem = new global::System.Data.DataColumn("ForwarderPartnerNamem", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForwarderPartnerNamem);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9482,41 +9679,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceItemDeliveryNote = ((InvoiceItemDeliveryNoteDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceItemDeliveryNote.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceItemDeliveryNote.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceItemDeliveryNote.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceItemDeliveryNote\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceItemDeliveryNote.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceItemDeliveryNote.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceItemDeliveryNote.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -9556,9 +9718,23 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceItemPackingDataTable : global::System.Data.TypedTableBase<InvoiceItemPackingRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnItemNr;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnPackQty;
+            
+            private global::System.Data.DataColumn columnPackMeasureDefault;
+            
+            private global::System.Data.DataColumn columnPackMeasureForeign;
+            
+            private global::System.Data.DataColumn columnPieceQty;
+            
+            private global::System.Data.DataColumn columnMeasureDefault;
+            
+            private global::System.Data.DataColumn columnMeasureForeign;
+            
+            private global::System.Data.DataColumn columnNetMass;
+            
+            private global::System.Data.DataColumn columnBrtMass;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemPackingDataTable() {
@@ -9585,16 +9761,65 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ItemNrColumn {
                 get {
-                    return this.columnId;
+                    return this.columnItemNr;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn PackQtyColumn {
                 get {
-                    return this.columnName;
+                    return this.columnPackQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackMeasureDefaultColumn {
+                get {
+                    return this.columnPackMeasureDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackMeasureForeignColumn {
+                get {
+                    return this.columnPackMeasureForeign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceQtyColumn {
+                get {
+                    return this.columnPieceQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureDefaultColumn {
+                get {
+                    return this.columnMeasureDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureForeignColumn {
+                get {
+                    return this.columnMeasureForeign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetMassColumn {
+                get {
+                    return this.columnNetMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrtMassColumn {
+                get {
+                    return this.columnBrtMass;
                 }
             }
             
@@ -9627,23 +9852,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemPackingRow AddInvoiceItemPackingRow(int Id, string Name) {
-                InvoiceItemPackingRow rowInvoiceItemPackingRow = ((InvoiceItemPackingRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceItemPackingRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceItemPackingRow);
-                return rowInvoiceItemPackingRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemPackingRow FindById(int Id) {
-                return ((InvoiceItemPackingRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceItemPackingDataTable cln = ((InvoiceItemPackingDataTable)(base.Clone()));
                 cln.InitVars();
@@ -9657,20 +9865,37 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnPackQty = base.Columns["PackQty"];
+                this.columnPackMeasureDefault = base.Columns["PackMeasureDefault"];
+                this.columnPackMeasureForeign = base.Columns["PackMeasureForeign"];
+                this.columnPieceQty = base.Columns["PieceQty"];
+                this.columnMeasureDefault = base.Columns["MeasureDefault"];
+                this.columnMeasureForeign = base.Columns["MeasureForeign"];
+                this.columnNetMass = base.Columns["NetMass"];
+                this.columnBrtMass = base.Columns["BrtMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnPackQty = new global::System.Data.DataColumn("PackQty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackQty);
+                this.columnPackMeasureDefault = new global::System.Data.DataColumn("PackMeasureDefault", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackMeasureDefault);
+                this.columnPackMeasureForeign = new global::System.Data.DataColumn("PackMeasureForeign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPackMeasureForeign);
+                this.columnPieceQty = new global::System.Data.DataColumn("PieceQty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPieceQty);
+                this.columnMeasureDefault = new global::System.Data.DataColumn("MeasureDefault", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureDefault);
+                this.columnMeasureForeign = new global::System.Data.DataColumn("MeasureForeign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureForeign);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetMass);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrtMass);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9739,41 +9964,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceItemPacking = ((InvoiceItemPackingDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceItemPacking.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceItemPacking.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceItemPacking.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceItemPacking\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceItemPacking.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceItemPacking.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceItemPacking.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -9813,9 +10003,17 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceItemDrsDataTable : global::System.Data.TypedTableBase<InvoiceItemDrsRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnItemNr;
             
             private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDRSType;
+            
+            private global::System.Data.DataColumn columnDRSValue;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnDRSTotal;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemDrsDataTable() {
@@ -9842,9 +10040,9 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ItemNrColumn {
                 get {
-                    return this.columnId;
+                    return this.columnItemNr;
                 }
             }
             
@@ -9852,6 +10050,34 @@ namespace RalbeRio.Invoice.IXROTIX {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSTypeColumn {
+                get {
+                    return this.columnDRSType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSValueColumn {
+                get {
+                    return this.columnDRSValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSTotalColumn {
+                get {
+                    return this.columnDRSTotal;
                 }
             }
             
@@ -9884,23 +10110,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemDrsRow AddInvoiceItemDrsRow(int Id, string Name) {
-                InvoiceItemDrsRow rowInvoiceItemDrsRow = ((InvoiceItemDrsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceItemDrsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceItemDrsRow);
-                return rowInvoiceItemDrsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemDrsRow FindById(int Id) {
-                return ((InvoiceItemDrsRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceItemDrsDataTable cln = ((InvoiceItemDrsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -9914,20 +10123,28 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnItemNr = base.Columns["ItemNr"];
                 this.columnName = base.Columns["Name"];
+                this.columnDRSType = base.Columns["DRSType"];
+                this.columnDRSValue = base.Columns["DRSValue"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnDRSTotal = base.Columns["DRSTotal"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSType);
+                this.columnDRSValue = new global::System.Data.DataColumn("DRSValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSValue);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnDRSTotal = new global::System.Data.DataColumn("DRSTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSTotal);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9996,41 +10213,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceItemDrs = ((InvoiceItemDrsDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceItemDrs.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceItemDrs.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceItemDrs.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceItemDrs\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceItemDrs.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceItemDrs.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceItemDrs.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -10070,9 +10252,27 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceDeliveryAddressDataTable : global::System.Data.TypedTableBase<InvoiceDeliveryAddressRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnAddressType;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnPartnerCode;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnContactId;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnGLN;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDeliveryAddressDataTable() {
@@ -10099,16 +10299,79 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn AddressTypeColumn {
                 get {
-                    return this.columnId;
+                    return this.columnAddressType;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn PartnerCodeColumn {
                 get {
-                    return this.columnName;
+                    return this.columnPartnerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
                 }
             }
             
@@ -10141,23 +10404,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceDeliveryAddressRow AddInvoiceDeliveryAddressRow(int Id, string Name) {
-                InvoiceDeliveryAddressRow rowInvoiceDeliveryAddressRow = ((InvoiceDeliveryAddressRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceDeliveryAddressRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceDeliveryAddressRow);
-                return rowInvoiceDeliveryAddressRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceDeliveryAddressRow FindById(int Id) {
-                return ((InvoiceDeliveryAddressRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceDeliveryAddressDataTable cln = ((InvoiceDeliveryAddressDataTable)(base.Clone()));
                 cln.InitVars();
@@ -10171,20 +10417,43 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnAddressType = base.Columns["AddressType"];
+                this.columnPartnerCode = base.Columns["PartnerCode"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnCity = base.Columns["City"];
+                this.columnRegion = base.Columns["Region"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnGLN = base.Columns["GLN"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnAddressType = new global::System.Data.DataColumn("AddressType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressType);
+                this.columnPartnerCode = new global::System.Data.DataColumn("PartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerCode);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10253,41 +10522,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceDeliveryAddress = ((InvoiceDeliveryAddressDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceDeliveryAddress.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceDeliveryAddress.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceDeliveryAddress.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceDeliveryAddress\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceDeliveryAddress.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceDeliveryAddress.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceDeliveryAddress.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -10327,9 +10561,13 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceBankAccountDataTable : global::System.Data.TypedTableBase<InvoiceBankAccountRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnBankName;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnBankAccountName;
+            
+            private global::System.Data.DataColumn columnNumber;
+            
+            private global::System.Data.DataColumn columnSwift;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceBankAccountDataTable() {
@@ -10356,16 +10594,30 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn BankNameColumn {
                 get {
-                    return this.columnId;
+                    return this.columnBankName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn BankAccountNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnBankAccountName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberColumn {
+                get {
+                    return this.columnNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SwiftColumn {
+                get {
+                    return this.columnSwift;
                 }
             }
             
@@ -10398,23 +10650,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceBankAccountRow AddInvoiceBankAccountRow(int Id, string Name) {
-                InvoiceBankAccountRow rowInvoiceBankAccountRow = ((InvoiceBankAccountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceBankAccountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceBankAccountRow);
-                return rowInvoiceBankAccountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceBankAccountRow FindById(int Id) {
-                return ((InvoiceBankAccountRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceBankAccountDataTable cln = ((InvoiceBankAccountDataTable)(base.Clone()));
                 cln.InitVars();
@@ -10428,20 +10663,22 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnBankName = base.Columns["BankName"];
+                this.columnBankAccountName = base.Columns["BankAccountName"];
+                this.columnNumber = base.Columns["Number"];
+                this.columnSwift = base.Columns["Swift"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnBankName = new global::System.Data.DataColumn("BankName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankName);
+                this.columnBankAccountName = new global::System.Data.DataColumn("BankAccountName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankAccountName);
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+                this.columnSwift = new global::System.Data.DataColumn("Swift", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSwift);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10510,41 +10747,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceBankAccount = ((InvoiceBankAccountDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceBankAccount.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceBankAccount.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceBankAccount.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceBankAccount\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceBankAccount.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceBankAccount.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceBankAccount.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -10584,9 +10786,9 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceItemAATKODDataTable : global::System.Data.TypedTableBase<InvoiceItemAATKODRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnItemNr;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnCodes;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemAATKODDataTable() {
@@ -10613,16 +10815,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ItemNrColumn {
                 get {
-                    return this.columnId;
+                    return this.columnItemNr;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn CodesColumn {
                 get {
-                    return this.columnName;
+                    return this.columnCodes;
                 }
             }
             
@@ -10655,23 +10857,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemAATKODRow AddInvoiceItemAATKODRow(int Id, string Name) {
-                InvoiceItemAATKODRow rowInvoiceItemAATKODRow = ((InvoiceItemAATKODRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceItemAATKODRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceItemAATKODRow);
-                return rowInvoiceItemAATKODRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemAATKODRow FindById(int Id) {
-                return ((InvoiceItemAATKODRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceItemAATKODDataTable cln = ((InvoiceItemAATKODDataTable)(base.Clone()));
                 cln.InitVars();
@@ -10685,20 +10870,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnCodes = base.Columns["Codes"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnCodes = new global::System.Data.DataColumn("Codes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCodes);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10767,41 +10948,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceItemAATKOD = ((InvoiceItemAATKODDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceItemAATKOD.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceItemAATKOD.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceItemAATKOD.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceItemAATKOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceItemAATKOD.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceItemAATKOD.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceItemAATKOD.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -10841,9 +10987,29 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceItemEcoTaxDataTable : global::System.Data.TypedTableBase<InvoiceItemEcoTaxRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnItemNr;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnFirstCode;
+            
+            private global::System.Data.DataColumn columnLastCode;
+            
+            private global::System.Data.DataColumn columnEcoTaxCategoryId;
+            
+            private global::System.Data.DataColumn columnEcoTaxCode;
+            
+            private global::System.Data.DataColumn columnUnitMass;
+            
+            private global::System.Data.DataColumn columnUnitTaxValue;
+            
+            private global::System.Data.DataColumn columnMass;
+            
+            private global::System.Data.DataColumn columnTaxValue;
+            
+            private global::System.Data.DataColumn columnAdditionalValue;
+            
+            private global::System.Data.DataColumn columnComponentName;
+            
+            private global::System.Data.DataColumn columnLegalNotation;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemEcoTaxDataTable() {
@@ -10870,16 +11036,86 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ItemNrColumn {
                 get {
-                    return this.columnId;
+                    return this.columnItemNr;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn FirstCodeColumn {
                 get {
-                    return this.columnName;
+                    return this.columnFirstCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastCodeColumn {
+                get {
+                    return this.columnLastCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EcoTaxCategoryIdColumn {
+                get {
+                    return this.columnEcoTaxCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EcoTaxCodeColumn {
+                get {
+                    return this.columnEcoTaxCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitMassColumn {
+                get {
+                    return this.columnUnitMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitTaxValueColumn {
+                get {
+                    return this.columnUnitTaxValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MassColumn {
+                get {
+                    return this.columnMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxValueColumn {
+                get {
+                    return this.columnTaxValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdditionalValueColumn {
+                get {
+                    return this.columnAdditionalValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComponentNameColumn {
+                get {
+                    return this.columnComponentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LegalNotationColumn {
+                get {
+                    return this.columnLegalNotation;
                 }
             }
             
@@ -10912,23 +11148,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemEcoTaxRow AddInvoiceItemEcoTaxRow(int Id, string Name) {
-                InvoiceItemEcoTaxRow rowInvoiceItemEcoTaxRow = ((InvoiceItemEcoTaxRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceItemEcoTaxRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceItemEcoTaxRow);
-                return rowInvoiceItemEcoTaxRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemEcoTaxRow FindById(int Id) {
-                return ((InvoiceItemEcoTaxRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceItemEcoTaxDataTable cln = ((InvoiceItemEcoTaxDataTable)(base.Clone()));
                 cln.InitVars();
@@ -10942,20 +11161,46 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnItemNr = base.Columns["ItemNr"];
+                this.columnFirstCode = base.Columns["FirstCode"];
+                this.columnLastCode = base.Columns["LastCode"];
+                this.columnEcoTaxCategoryId = base.Columns["EcoTaxCategoryId"];
+                this.columnEcoTaxCode = base.Columns["EcoTaxCode"];
+                this.columnUnitMass = base.Columns["UnitMass"];
+                this.columnUnitTaxValue = base.Columns["UnitTaxValue"];
+                this.columnMass = base.Columns["Mass"];
+                this.columnTaxValue = base.Columns["TaxValue"];
+                this.columnAdditionalValue = base.Columns["AdditionalValue"];
+                this.columnComponentName = base.Columns["ComponentName"];
+                this.columnLegalNotation = base.Columns["LegalNotation"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnItemNr = new global::System.Data.DataColumn("ItemNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemNr);
+                this.columnFirstCode = new global::System.Data.DataColumn("FirstCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstCode);
+                this.columnLastCode = new global::System.Data.DataColumn("LastCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastCode);
+                this.columnEcoTaxCategoryId = new global::System.Data.DataColumn("EcoTaxCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEcoTaxCategoryId);
+                this.columnEcoTaxCode = new global::System.Data.DataColumn("EcoTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEcoTaxCode);
+                this.columnUnitMass = new global::System.Data.DataColumn("UnitMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitMass);
+                this.columnUnitTaxValue = new global::System.Data.DataColumn("UnitTaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitTaxValue);
+                this.columnMass = new global::System.Data.DataColumn("Mass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMass);
+                this.columnTaxValue = new global::System.Data.DataColumn("TaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxValue);
+                this.columnAdditionalValue = new global::System.Data.DataColumn("AdditionalValue", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdditionalValue);
+                this.columnComponentName = new global::System.Data.DataColumn("ComponentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComponentName);
+                this.columnLegalNotation = new global::System.Data.DataColumn("LegalNotation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLegalNotation);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11024,41 +11269,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceItemEcoTax = ((InvoiceItemEcoTaxDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceItemEcoTax.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceItemEcoTax.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceItemEcoTax.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceItemEcoTax\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceItemEcoTax.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceItemEcoTax.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceItemEcoTax.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -11098,9 +11308,17 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceEcoTaxSummaryDataTable : global::System.Data.TypedTableBase<InvoiceEcoTaxSummaryRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnFirstCode;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnEcoTaxCode;
+            
+            private global::System.Data.DataColumn columnLastCode;
+            
+            private global::System.Data.DataColumn columnComponentName;
+            
+            private global::System.Data.DataColumn columnSumMass;
+            
+            private global::System.Data.DataColumn columnSumTaxValue;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceEcoTaxSummaryDataTable() {
@@ -11127,16 +11345,44 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn FirstCodeColumn {
                 get {
-                    return this.columnId;
+                    return this.columnFirstCode;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn EcoTaxCodeColumn {
                 get {
-                    return this.columnName;
+                    return this.columnEcoTaxCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastCodeColumn {
+                get {
+                    return this.columnLastCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComponentNameColumn {
+                get {
+                    return this.columnComponentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumMassColumn {
+                get {
+                    return this.columnSumMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumTaxValueColumn {
+                get {
+                    return this.columnSumTaxValue;
                 }
             }
             
@@ -11169,23 +11415,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceEcoTaxSummaryRow AddInvoiceEcoTaxSummaryRow(int Id, string Name) {
-                InvoiceEcoTaxSummaryRow rowInvoiceEcoTaxSummaryRow = ((InvoiceEcoTaxSummaryRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceEcoTaxSummaryRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceEcoTaxSummaryRow);
-                return rowInvoiceEcoTaxSummaryRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceEcoTaxSummaryRow FindById(int Id) {
-                return ((InvoiceEcoTaxSummaryRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceEcoTaxSummaryDataTable cln = ((InvoiceEcoTaxSummaryDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11199,20 +11428,28 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnFirstCode = base.Columns["FirstCode"];
+                this.columnEcoTaxCode = base.Columns["EcoTaxCode"];
+                this.columnLastCode = base.Columns["LastCode"];
+                this.columnComponentName = base.Columns["ComponentName"];
+                this.columnSumMass = base.Columns["SumMass"];
+                this.columnSumTaxValue = base.Columns["SumTaxValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnFirstCode = new global::System.Data.DataColumn("FirstCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstCode);
+                this.columnEcoTaxCode = new global::System.Data.DataColumn("EcoTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEcoTaxCode);
+                this.columnLastCode = new global::System.Data.DataColumn("LastCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastCode);
+                this.columnComponentName = new global::System.Data.DataColumn("ComponentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComponentName);
+                this.columnSumMass = new global::System.Data.DataColumn("SumMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumMass);
+                this.columnSumTaxValue = new global::System.Data.DataColumn("SumTaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumTaxValue);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11281,41 +11518,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceEcoTaxSummary = ((InvoiceEcoTaxSummaryDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceEcoTaxSummary.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceEcoTaxSummary.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceEcoTaxSummary.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceEcoTaxSummary\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceEcoTaxSummary.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceEcoTaxSummary.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceEcoTaxSummary.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -11355,9 +11557,9 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceMassDataTable : global::System.Data.TypedTableBase<InvoiceMassRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnSumNetMass;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnSumBrtMass;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceMassDataTable() {
@@ -11384,16 +11586,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn SumNetMassColumn {
                 get {
-                    return this.columnId;
+                    return this.columnSumNetMass;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn SumBrtMassColumn {
                 get {
-                    return this.columnName;
+                    return this.columnSumBrtMass;
                 }
             }
             
@@ -11426,23 +11628,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceMassRow AddInvoiceMassRow(int Id, string Name) {
-                InvoiceMassRow rowInvoiceMassRow = ((InvoiceMassRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceMassRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceMassRow);
-                return rowInvoiceMassRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceMassRow FindById(int Id) {
-                return ((InvoiceMassRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceMassDataTable cln = ((InvoiceMassDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11456,20 +11641,16 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnSumNetMass = base.Columns["SumNetMass"];
+                this.columnSumBrtMass = base.Columns["SumBrtMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnSumNetMass = new global::System.Data.DataColumn("SumNetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumNetMass);
+                this.columnSumBrtMass = new global::System.Data.DataColumn("SumBrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumBrtMass);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11538,41 +11719,6 @@ namespace RalbeRio.Invoice.IXROTIX {
                 this.tableInvoiceMass = ((InvoiceMassDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceMass.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceMass.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceMass.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceMass\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceMass.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceMass.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceMass.NameColumn] = global::System.Convert.DBNull;
-            }
-            
         }
         
         /// <summary>
@@ -11612,9 +11758,17 @@ namespace RalbeRio.Invoice.IXROTIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InvoiceWithholdingItemDataTable : global::System.Data.TypedTableBase<InvoiceWithholdingItemRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnWithholdingTitleDefaultName;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnWithholdingTitleForeignName;
+            
+            private global::System.Data.DataColumn columnRate;
+            
+            private global::System.Data.DataColumn columnDueTo;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceWithholdingItemDataTable() {
@@ -11641,16 +11795,44 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn WithholdingTitleDefaultNameColumn {
                 get {
-                    return this.columnId;
+                    return this.columnWithholdingTitleDefaultName;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn WithholdingTitleForeignNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnWithholdingTitleForeignName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateColumn {
+                get {
+                    return this.columnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueToColumn {
+                get {
+                    return this.columnDueTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
                 }
             }
             
@@ -11683,23 +11865,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceWithholdingItemRow AddInvoiceWithholdingItemRow(int Id, string Name) {
-                InvoiceWithholdingItemRow rowInvoiceWithholdingItemRow = ((InvoiceWithholdingItemRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoiceWithholdingItemRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceWithholdingItemRow);
-                return rowInvoiceWithholdingItemRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceWithholdingItemRow FindById(int Id) {
-                return ((InvoiceWithholdingItemRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 InvoiceWithholdingItemDataTable cln = ((InvoiceWithholdingItemDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11713,20 +11878,28 @@ namespace RalbeRio.Invoice.IXROTIX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnWithholdingTitleDefaultName = base.Columns["WithholdingTitleDefaultName"];
+                this.columnWithholdingTitleForeignName = base.Columns["WithholdingTitleForeignName"];
+                this.columnRate = base.Columns["Rate"];
+                this.columnDueTo = base.Columns["DueTo"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnWithholdingTitleDefaultName = new global::System.Data.DataColumn("WithholdingTitleDefaultName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWithholdingTitleDefaultName);
+                this.columnWithholdingTitleForeignName = new global::System.Data.DataColumn("WithholdingTitleForeignName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWithholdingTitleForeignName);
+                this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRate);
+                this.columnDueTo = new global::System.Data.DataColumn("DueTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueTo);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11793,41 +11966,6 @@ namespace RalbeRio.Invoice.IXROTIX {
             internal InvoiceWithholdingItemRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableInvoiceWithholdingItem = ((InvoiceWithholdingItemDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoiceWithholdingItem.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoiceWithholdingItem.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoiceWithholdingItem.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InvoiceWithholdingItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoiceWithholdingItem.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoiceWithholdingItem.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoiceWithholdingItem.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12011,7 +12149,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceAddress_Fill] @InvoiceId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = x.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, x.DepartmentId, x.ContactId, x.Name AS PartnerName, x.CountryId, x.Street, x.City, x.Region, x.Zip, x.GLN,\r\n x.ExciseAuthorisationNumber, @ClientNoId AS ClientNoId, x.PublicPlaceName, x.PublicPlaceKind, x.PublicPlaceNumber, x.District, x.Building, x.StairWay, x.Storey, x.DoorNumber\r\nFROM dbo.InvoiceAddress x\r\nWHERE (x.InvoiceId = @InvoiceId) AND (x.AddressType = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12176,7 +12314,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemCollector_Fill] @InvoiceId, @GatherNoId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, ISNULL(cg.Value, c.Name) AS CollectorName, iic.Amount, iic.[Percent], iic.IsPercent, cat.Name AS CategoryName, iic.StockRelated, iic.LedgerRelated\r\nFROM dbo.InvoiceItemCollector iic\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iic.InvoiceItemId\r\nINNER JOIN dbo.Collector c ON c.Id = iic.CollectorId\r\nLEFT OUTER JOIN dbo.CollectorGatherNo cg ON cg.CollectorId = c.Id AND cg.GatherNoId = @GatherNoId\r\nLEFT OUTER JOIN dbo.Category cat ON cat.Id = iic.CategoryId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12336,7 +12474,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemIdentifier_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, iid.Identifier, iid.Quantity, s.Name AS StockName\r\nFROM dbo.InvoiceItemIdentifier iid\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iid.InvoiceItemId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = iid.StockId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12492,7 +12630,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemProperty_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, p.Name AS PropertyName, iip.Value\r\nFROM dbo.InvoiceItemProperty iip\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iip.InvoiceItemId\r\nINNER JOIN dbo.Property p ON p.Id = iip.PropertyId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12687,7 +12825,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItem_Fill] @InvoiceId, @PartNoId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, ppn.Value AS ProductCode, tx.Name AS TaxName, ii.DescriptionDefault, ii.DescriptionForeign, ii.Quantity, ii.MeasureDefault, ii.MeasureForeign,\r\n ii.UnitPrice, ii.Amount, ii.Tax, ii.Total, ii.CN, ii.NoteDefault, ii.NoteForeign, ii.TaxTypeId, s.Name AS StockName, ii.ReferencePartNo, acc.Code AS AccountCode,\r\n pacc.Code AS ParallelAccountCode, ii.ClientPartNo, ii.EcoTaxValue, ii.EcoTaxCode, ii.BaseUnitPrice, ii.BaseAmount, ii.BaseTax, ii.BaseTotal, ii.OffUnitPrice, ii.OffAmount,\r\n ii.OffTax, ii.OffTotal, ii.DiscountPercent, ii.IsDiscountPercent, ii.MediatedService, ii.DRSType, ii.DRSValue, ii.NetMass, ii.BrtMass, ii.Measured,\r\n ii.ItemCompletionDate, ii.ItemCurrencyRate, ii.ItemTaxCurrencyRate\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = ii.ProductId AND ppn.PartNoId = @PartNoId\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = ii.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = ii.ParallelAccountId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12852,7 +12990,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoicePostalAddress_Fill] @InvoiceId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = x.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, x.DepartmentId, x.ContactId, x.Name AS PartnerName, x.CountryId, x.Street, x.City, x.Region, x.Zip\r\nFROM dbo.InvoicePostalAddress x\r\nWHERE (x.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13069,7 +13207,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_Invoice_Fill] @InvoiceId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT f.NullVoucherNum, i.VoucherNum, ba.Number AS BankAccountNumber, i.CurrencyId, i.LanguageId, i.CurrencyRate, i.Deposit, i.Electronic, pay.Name AS PaymentName,\r\n i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.RoundingValue, i.ContinousFulfilment, i.HeadNoteDefault, i.HeadNoteForeign, i.FootNoteDefault,\r\n i.FootNoteForeign, i.TaxCurrencyRate, acc.Code AS AccountCode, i.TransactionTypeId, i.BruttoCalcMode,\r\n (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = i.AgentPartnerId AND pcn.ClientNoId = @ClientNoId) AS AgentPartnerCode,\r\n pacc.Code AS ParallelAccountCode, pt.Name AS PriceTypeName, i.CancellationState, i.CashAccounting, root.VoucherNum AS ChainRootVoucherNum,\r\n i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.InCoTermId, i.InCoTermSrc, i.InCoTermDst, i.InCoTermDocNr, tm.Name AS TransportModeName,\r\n i.FinanceCompletionDate, i.FinanceFulfilmentDate, i.FinanceBookingDate, i.FinanceNote, i.DefaultDiscountPercent, i.Period, i.ScontoDays, i.ScontoRate, i.InterestPercent,\r\n pdd.Identifier AS PartnerDirectDebitIdentifier, i.IsAggregate, i.RemotePrint, i.OnlineTransactionId, arp.Email AS MailTo, av.GlobalId, i.OrdinalNumber,\r\n i.ParallelAccountId, i.WithholdingType, i.Amount, i.Tax, i.Total, i.ChainIndex, i.FinalizedAt, i.ProjectId, i.EDIManagerId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nINNER JOIN dbo.Avatar av ON av.Id = i.AvatarId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = i.ParallelAccountId\r\nLEFT OUTER JOIN dbo.PriceType pt ON pt.Id = i.PriceTypeId\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nLEFT OUTER JOIN dbo.PartnerDirectDebit pdd ON pdd.Id = i.PartnerDirectDebitId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13229,7 +13367,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceProperty_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT p.Name AS PropertyName, ap.Value, ap.Report AS report, ap.OrdinalNumber\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id = @InvoiceId)\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13384,7 +13522,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceAddressClientNo_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT cn.Name AS ClientNoName, iac.Value\r\nFROM dbo.InvoiceAddressClientNo iac\r\nINNER JOIN dbo.ClientNo cn ON cn.Id = iac.ClientNoId\r\nWHERE (iac.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13539,7 +13677,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceLinkInvoice_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT t.VoucherNum AS ToVoucherNum, l.Mode\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice t ON t.Id = l.ToInvoiceId\r\nWHERE (l.FromInvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13679,8 +13817,22 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceIssuerAddress";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("Address", "Address");
+            tableMapping.ColumnMappings.Add("District", "District");
+            tableMapping.ColumnMappings.Add("PublicPlaceName", "PublicPlaceName");
+            tableMapping.ColumnMappings.Add("PublicPlaceKind", "PublicPlaceKind");
+            tableMapping.ColumnMappings.Add("PublicPlaceNumber", "PublicPlaceNumber");
+            tableMapping.ColumnMappings.Add("Building", "Building");
+            tableMapping.ColumnMappings.Add("StairWay", "StairWay");
+            tableMapping.ColumnMappings.Add("Storey", "Storey");
+            tableMapping.ColumnMappings.Add("DoorNumber", "DoorNumber");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13694,7 +13846,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceIssuerAddress_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT x.Name AS PartnerName, x.CountryId, x.Zip, x.City, x.Region, x.Street, x.Address, x.District, x.PublicPlaceName, x.PublicPlaceKind, x.PublicPlaceNumber,\r\n x.Building, x.Stairway AS StairWay, x.Storey, x.DoorNumber, x.GLN\r\nFROM dbo.InvoiceIssuerAddress x\r\nWHERE (x.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13834,8 +13986,8 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceGALREFEN";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TransactionId", "TransactionId");
+            tableMapping.ColumnMappings.Add("State", "State");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13849,7 +14001,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceGALREFEN_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT g.TransactionId, g.State\r\nFROM dbo.InvoiceGALREFEN g\r\nWHERE (g.InvoiceId = @InvoiceId)\r\nORDER BY g.GALREFENStatusTime";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14004,7 +14156,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceRemotePrint_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT arp.Email, arp.Description\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14144,8 +14296,13 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "RelatedVoucher";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
+            tableMapping.ColumnMappings.Add("SalesOrderVoucherNum", "SalesOrderVoucherNum");
+            tableMapping.ColumnMappings.Add("DeliveryNoteVoucherNum", "DeliveryNoteVoucherNum");
+            tableMapping.ColumnMappings.Add("CompletionVoucherNum", "CompletionVoucherNum");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("DeliveryNoteDate", "DeliveryNoteDate");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14159,7 +14316,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_RelatedVoucher_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT o.POVoucherNum, o.VoucherNum AS SalesOrderVoucherNum, dn.VoucherNum AS DeliveryNoteVoucherNum, c.VoucherNum AS CompletionVoucherNum,\r\n c.CompletionDate, sm.MoveDate AS DeliveryNoteDate, o.OrderDate\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.OrderItemScheduleCompletionItem oisc ON oisc.CompletionItemId = ci.Id\r\nLEFT OUTER JOIN dbo.OrderItemSchedule ois ON ois.Id = oisc.OrderItemScheduleId\r\nLEFT OUTER JOIN dbo.OrderItem oi ON oi.Id = ois.OrderItemId\r\nLEFT OUTER JOIN dbo.[Order] o ON o.Id = oi.OrderId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ISNULL(ii.MoveId, ci.PlannedMoveId)\r\nLEFT OUTER JOIN dbo.StockMove sm ON sm.Id = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nWHERE (ii.InvoiceId = @InvoiceId) AND (c.Id IS NOT NULL OR o.Id IS NOT NULL OR dn.StockMoveId IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14299,8 +14456,19 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceTaxSummary";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TaxShortName", "TaxShortName");
+            tableMapping.ColumnMappings.Add("TaxName", "TaxName");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("IsAggregate", "IsAggregate");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("TaxCurrencyId", "TaxCurrencyId");
+            tableMapping.ColumnMappings.Add("TaxCurrencyRate", "TaxCurrencyRate");
+            tableMapping.ColumnMappings.Add("AmountSubTotal", "AmountSubTotal");
+            tableMapping.ColumnMappings.Add("TaxSubTotal", "TaxSubTotal");
+            tableMapping.ColumnMappings.Add("InvoiceSubTotal", "InvoiceSubTotal");
+            tableMapping.ColumnMappings.Add("DefaultDescription", "DefaultDescription");
+            tableMapping.ColumnMappings.Add("ForeignDescription", "ForeignDescription");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14314,7 +14482,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceTaxSummary_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT tx.ShortName AS TaxShortName, tx.Name AS TaxName, tx.Rate, i.IsAggregate, it.FulfilmentDate, i.CurrencyId, f.TaxCurrencyId, i.TaxCurrencyRate,\r\n SUM(it.Amount) AS AmountSubTotal, SUM(it.Tax) AS TaxSubTotal, SUM(it.Total) AS InvoiceSubTotal, tx.Name AS DefaultDescription, tx.ShortName AS ForeignDescription\r\nFROM dbo.InvoiceTax it\r\nINNER JOIN dbo.Invoice i ON i.Id = it.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nINNER JOIN dbo.Tax tx ON tx.Id = it.TaxId\r\nWHERE (it.InvoiceId = @InvoiceId)\r\nGROUP BY tx.ShortName, tx.Name, tx.Rate, i.IsAggregate, it.FulfilmentDate, i.CurrencyId, f.TaxCurrencyId, i.TaxCurrencyRate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14454,8 +14622,17 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceItemDeliveryNote";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
+            tableMapping.ColumnMappings.Add("SalesOrderVoucherNum", "SalesOrderVoucherNum");
+            tableMapping.ColumnMappings.Add("DeliveryNotVoucherNum", "DeliveryNotVoucherNum");
+            tableMapping.ColumnMappings.Add("CompletionVoucherNum", "CompletionVoucherNum");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("DeliveryNoteDate", "DeliveryNoteDate");
+            tableMapping.ColumnMappings.Add("VehicleCountry", "VehicleCountry");
+            tableMapping.ColumnMappings.Add("VehiclePlateNumber", "VehiclePlateNumber");
+            tableMapping.ColumnMappings.Add("ForwarderPartnerNamem", "ForwarderPartnerNamem");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14469,7 +14646,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemDeliveryNote_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, o.POVoucherNum, o.VoucherNum AS SalesOrderVoucherNum, dn.VoucherNum AS DeliveryNotVoucherNum, c.VoucherNum AS CompletionVoucherNum,\r\n c.CompletionDate, sm.MoveDate AS DeliveryNoteDate, dn.VehicleCountry, dn.VehiclePlateNumber, fw.Name AS ForwarderPartnerNamem, o.OrderDate\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.OrderItemScheduleCompletionItem oisc ON oisc.CompletionItemId = ci.Id\r\nLEFT OUTER JOIN dbo.OrderItemSchedule ois ON ois.Id = oisc.OrderItemScheduleId\r\nLEFT OUTER JOIN dbo.OrderItem oi ON oi.Id = ois.OrderItemId\r\nLEFT OUTER JOIN dbo.[Order] o ON o.Id = oi.OrderId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ISNULL(ii.MoveId, ci.PlannedMoveId)\r\nLEFT OUTER JOIN dbo.StockMove sm ON sm.Id = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nLEFT OUTER JOIN dbo.[Partner] fw ON fw.Id = dn.ForwarderPartnerId\r\nWHERE (ii.InvoiceId = @InvoiceId) AND (c.Id IS NOT NULL OR o.Id IS NOT NULL OR dn.StockMoveId IS NOT NULL)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14609,8 +14786,15 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceItemPacking";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("PackQty", "PackQty");
+            tableMapping.ColumnMappings.Add("PackMeasureDefault", "PackMeasureDefault");
+            tableMapping.ColumnMappings.Add("PackMeasureForeign", "PackMeasureForeign");
+            tableMapping.ColumnMappings.Add("PieceQty", "PieceQty");
+            tableMapping.ColumnMappings.Add("MeasureDefault", "MeasureDefault");
+            tableMapping.ColumnMappings.Add("MeasureForeign", "MeasureForeign");
+            tableMapping.ColumnMappings.Add("NetMass", "NetMass");
+            tableMapping.ColumnMappings.Add("BrtMass", "BrtMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14624,7 +14808,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemPacking_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, p.PackQty, p.PackMeasureDefault, p.PackMeasureForeign, p.PieceQty, ii.MeasureDefault, ii.MeasureForeign, ii.NetMass, ii.BrtMass\r\nFROM dbo.InvoiceItemPacking p\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = p.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14764,8 +14948,12 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceItemDrs";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("DRSType", "DRSType");
+            tableMapping.ColumnMappings.Add("DRSValue", "DRSValue");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("DRSTotal", "DRSTotal");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14779,7 +14967,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemDrs_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, ii.DescriptionDefault AS Name, ii.DRSType, ii.DRSValue, ii.Quantity, ii.DRSValue * ii.Quantity AS DRSTotal\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId) AND (ii.DRSType <> 0)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14919,8 +15107,17 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceDeliveryAddress";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("AddressType", "AddressType");
+            tableMapping.ColumnMappings.Add("PartnerCode", "PartnerCode");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Street", "Street");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("Region", "Region");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14934,7 +15131,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceDeliveryAddress_Fill] @InvoiceId, @ClientNoId";
+            this._commandCollection[0].CommandText = "SELECT 3 AS AddressType, (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = x.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, x.DepartmentId, x.ContactId, x.Name AS PartnerName, x.CountryId, x.Street, x.City, x.Region, x.Zip, x.GLN\r\nFROM dbo.InvoiceDeliveryAddress x\r\nWHERE (x.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15077,8 +15274,10 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceBankAccount";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("BankName", "BankName");
+            tableMapping.ColumnMappings.Add("BankAccountName", "BankAccountName");
+            tableMapping.ColumnMappings.Add("Number", "Number");
+            tableMapping.ColumnMappings.Add("Swift", "Swift");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15092,7 +15291,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceBankAccount_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT b.Name AS BankName, ba.Name AS BankAccountName, ba.Number, b.Swift\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15232,8 +15431,8 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceItemAATKOD";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("Codes", "Codes");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15247,7 +15446,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemAATKOD_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, STUFF((SELECT N', ' + a.Code FROM dbo.AATKOD a WHERE a.InvoiceItemId = ii.Id ORDER BY a.Code FOR XML PATH('')), 1, 2, N'') AS Codes\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId) AND EXISTS (SELECT 1 FROM dbo.AATKOD a WHERE a.InvoiceItemId = ii.Id)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15387,8 +15586,18 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceItemEcoTax";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
+            tableMapping.ColumnMappings.Add("FirstCode", "FirstCode");
+            tableMapping.ColumnMappings.Add("LastCode", "LastCode");
+            tableMapping.ColumnMappings.Add("EcoTaxCategoryId", "EcoTaxCategoryId");
+            tableMapping.ColumnMappings.Add("EcoTaxCode", "EcoTaxCode");
+            tableMapping.ColumnMappings.Add("UnitMass", "UnitMass");
+            tableMapping.ColumnMappings.Add("UnitTaxValue", "UnitTaxValue");
+            tableMapping.ColumnMappings.Add("Mass", "Mass");
+            tableMapping.ColumnMappings.Add("TaxValue", "TaxValue");
+            tableMapping.ColumnMappings.Add("AdditionalValue", "AdditionalValue");
+            tableMapping.ColumnMappings.Add("ComponentName", "ComponentName");
+            tableMapping.ColumnMappings.Add("LegalNotation", "LegalNotation");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15402,7 +15611,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceItemEcoTax_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.ItemNr, e.FirstCode, e.LastCode, e.EcoTaxCategoryId, e.EcoTaxCode, e.UnitMass, e.UnitTaxValue, e.Mass, e.TaxValue, e.AdditionalValue, e.ComponentName, e.LegalNotation\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15542,8 +15751,12 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceEcoTaxSummary";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("FirstCode", "FirstCode");
+            tableMapping.ColumnMappings.Add("EcoTaxCode", "EcoTaxCode");
+            tableMapping.ColumnMappings.Add("LastCode", "LastCode");
+            tableMapping.ColumnMappings.Add("ComponentName", "ComponentName");
+            tableMapping.ColumnMappings.Add("SumMass", "SumMass");
+            tableMapping.ColumnMappings.Add("SumTaxValue", "SumTaxValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15557,7 +15770,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceEcoTaxSummary_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT e.FirstCode, e.EcoTaxCode, e.LastCode, e.ComponentName, SUM(e.Mass) AS SumMass, SUM(e.TaxValue) AS SumTaxValue\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nGROUP BY e.FirstCode, e.EcoTaxCode, e.LastCode, e.ComponentName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15697,8 +15910,8 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceMass";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("SumNetMass", "SumNetMass");
+            tableMapping.ColumnMappings.Add("SumBrtMass", "SumBrtMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15712,7 +15925,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceMass_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT SUM(ii.NetMass * ii.Quantity) AS SumNetMass, SUM(ii.BrtMass * ii.Quantity) AS SumBrtMass\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15852,8 +16065,12 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InvoiceWithholdingItem";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("WithholdingTitleDefaultName", "WithholdingTitleDefaultName");
+            tableMapping.ColumnMappings.Add("WithholdingTitleForeignName", "WithholdingTitleForeignName");
+            tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("DueTo", "DueTo");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15867,7 +16084,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceTransfer_InvoiceWithholdingItem_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT wt.Name AS WithholdingTitleDefaultName, wt.ForeignName AS WithholdingTitleForeignName, w.Rate, w.DueTo, w.Amount, i.VoucherNum\r\nFROM dbo.InvoiceWithholdingItem w\r\nINNER JOIN dbo.Invoice i ON i.Id = w.InvoiceId\r\nLEFT OUTER JOIN dbo.WithholdingTitle wt ON wt.Id = w.WithholdingTitleId\r\nWHERE (w.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -348,6 +348,10 @@ namespace RalbeRio.Invoice.NAVExport {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIdentity;
+            
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceFileDataTable() {
                 this.TableName = "InvoiceFile";
@@ -447,6 +451,8 @@ namespace RalbeRio.Invoice.NAVExport {
             internal void InitVars() {
                 this.columnSelected = base.Columns["Selected"];
                 this.columnId = base.Columns["Id"];
+                this.columnIdentity = base.Columns["Identity"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -455,6 +461,10 @@ namespace RalbeRio.Invoice.NAVExport {
                 base.Columns.Add(this.columnSelected);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIdentity = new global::System.Data.DataColumn("Identity", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentity);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -860,7 +870,27 @@ namespace RalbeRio.Invoice.NAVExport {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnInvoiceFileName;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnCustomerName;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnFulfilmentDate;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnDeposit;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Invoice_ViewDataTable() {
@@ -894,9 +924,79 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn InvoiceFileNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnInvoiceFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerNameColumn {
+                get {
+                    return this.columnCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceDateColumn {
+                get {
+                    return this.columnInvoiceDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FulfilmentDateColumn {
+                get {
+                    return this.columnFulfilmentDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepositColumn {
+                get {
+                    return this.columnDeposit;
                 }
             }
             
@@ -929,23 +1029,6 @@ namespace RalbeRio.Invoice.NAVExport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Invoice_ViewRow AddInvoice_ViewRow(int Id, string Name) {
-                Invoice_ViewRow rowInvoice_ViewRow = ((Invoice_ViewRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowInvoice_ViewRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoice_ViewRow);
-                return rowInvoice_ViewRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Invoice_ViewRow FindById(int Id) {
-                return ((Invoice_ViewRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 Invoice_ViewDataTable cln = ((Invoice_ViewDataTable)(base.Clone()));
                 cln.InitVars();
@@ -960,19 +1043,45 @@ namespace RalbeRio.Invoice.NAVExport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnInvoiceFileName = base.Columns["InvoiceFileName"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnInvoiceDate = base.Columns["InvoiceDate"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnDeposit = base.Columns["Deposit"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnInvoiceFileName = new global::System.Data.DataColumn("InvoiceFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceFileName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnDeposit = new global::System.Data.DataColumn("Deposit", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeposit);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1039,41 +1148,6 @@ namespace RalbeRio.Invoice.NAVExport {
             internal Invoice_ViewRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableInvoice_View = ((Invoice_ViewDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableInvoice_View.IdColumn]));
-                }
-                set {
-                    this[this.tableInvoice_View.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableInvoice_View.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Invoice_View\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableInvoice_View.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableInvoice_View.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableInvoice_View.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6307,6 +6381,8 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             tableMapping.DataSetTable = "InvoiceFile";
             tableMapping.ColumnMappings.Add("Selected", "Selected");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Identity", "Identity");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6320,7 +6396,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceFile_Fill] @DefaultTaxYearId";
+            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Selected, f.Id, f.Id AS Identity, f.Name\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @DefaultTaxYearId)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6461,7 +6537,17 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Invoice_View";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("InvoiceFileName", "InvoiceFileName");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("CustomerName", "CustomerName");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("InvoiceDate", "InvoiceDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
+            tableMapping.ColumnMappings.Add("Total", "Total");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Deposit", "Deposit");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6475,7 +6561,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_Invoice_View_Fill] @p1, @Taxyear, @FromDate, @ToDate, @FromOn, @ToOn, @IfIds";
+            this._commandCollection[0].CommandText = "SELECT i.Id, f.Name AS InvoiceFileName, i.VoucherNum, ca.Name AS CustomerName, i.OrdinalNumber, i.InvoiceDate, i.DueDate, i.CompletionDate, i.FulfilmentDate,\r\n i.Total, i.CurrencyId, i.Deposit\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nWHERE (i.TypeId = @p1) AND (@Taxyear = 0 OR f.TaxYearId = @Taxyear)\r\n AND (@FromDate IS NULL OR i.InvoiceDate >= @FromDate) AND (@ToDate IS NULL OR i.InvoiceDate <= @ToDate)\r\n AND (@FromOn IS NULL OR i.OrdinalNumber >= @FromOn) AND (@ToOn IS NULL OR i.OrdinalNumber <= @ToOn)\r\n AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@IfIds, ',')))\r\nORDER BY f.Name, i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Taxyear", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6692,7 +6778,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_ExportHeader_Fill] @InvoiceFileId, @p2, @TaxYearId, @FromDate, @ToDate, @FromOrdinalNumber, @ToOrdinalNumber";
+            this._commandCollection[0].CommandText = "SELECT f.Name AS InvoiceFileName, COUNT(*) AS InvoiceCount, MIN(i.InvoiceDate) AS MinInvoiceDate, MAX(i.InvoiceDate) AS MaxInvoiceDate,\r\n MIN(i.VoucherNum) AS MinVoucherNum, MAX(i.VoucherNum) AS MaxVoucherNum\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (i.InvoiceFileId = @InvoiceFileId) AND (i.TypeId = @p2) AND (@TaxYearId IS NULL OR f.TaxYearId = @TaxYearId)\r\n AND (@FromDate IS NULL OR i.InvoiceDate >= @FromDate) AND (@ToDate IS NULL OR i.InvoiceDate <= @ToDate)\r\n AND (@FromOrdinalNumber IS NULL OR i.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR i.OrdinalNumber <= @ToOrdinalNumber)\r\nGROUP BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6919,7 +7005,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_FirmDivisionOld_Fill] @InvoiceFileId";
+            this._commandCollection[0].CommandText = "SELECT fm.VATNumber, fm.VATNumberEU, fm.Name AS FullName, d.RealZip, d.RealCity, d.RealStreet\r\nFROM dbo.InvoiceFile f\r\nINNER JOIN dbo.Division d ON d.Id = f.DivisionId\r\nCROSS JOIN dbo.Firm fm\r\nWHERE (f.Id = @InvoiceFileId) AND (fm.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7085,7 +7171,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_FirmDivision_Fill] @InvoiceFileId";
+            this._commandCollection[0].CommandText = "SELECT fm.VATNumber, fm.VATNumberEU, fm.Name AS FullName, d.RealZip, d.RealCity, d.RealDistrict, d.RealPublicPlaceName, d.RealPublicPlaceKind, d.RealPublicPlaceNumber,\r\n d.RealBuilding, d.RealStairWay, d.RealStorey, d.RealDoorNumber\r\nFROM dbo.InvoiceFile f\r\nINNER JOIN dbo.Division d ON d.Id = f.DivisionId\r\nCROSS JOIN dbo.Firm fm\r\nWHERE (f.Id = @InvoiceFileId) AND (fm.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7247,7 +7333,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceHeader_Fill] @InvoiceFileId, @p2, @TaxYearId, @FromDate, @ToDate, @FromOrdinalNumber, @ToOrdinalNumber";
+            this._commandCollection[0].CommandText = "SELECT i.VoucherNum, CASE WHEN f.IsSimplified = 1 THEN 2 ELSE 1 END AS InvoiceNAVType, i.InvoiceDate, i.CompletionDate, i.Id, i.CashAccounting AS cashaccounting,\r\n i.DueDate, pay.Name AS name, i.CurrencyId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nWHERE (i.InvoiceFileId = @InvoiceFileId) AND (i.TypeId = @p2) AND (@TaxYearId IS NULL OR f.TaxYearId = @TaxYearId)\r\n AND (@FromDate IS NULL OR i.InvoiceDate >= @FromDate) AND (@ToDate IS NULL OR i.InvoiceDate <= @ToDate)\r\n AND (@FromOrdinalNumber IS NULL OR i.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR i.OrdinalNumber <= @ToOrdinalNumber)\r\nORDER BY i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7474,7 +7560,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceAddressOld_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.VATNrClientNoId WHERE iac.InvoiceId = ia.InvoiceId AND iac.AddressType = 1) AS ClientVatNr,\r\n (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.EUVATNrClientNoId WHERE iac.InvoiceId = ia.InvoiceId AND iac.AddressType = 1) AS ClientEUVatNr, ia.Name, ia.Street, ia.Zip, ia.City\r\nFROM dbo.InvoiceAddress ia\r\nWHERE (ia.InvoiceId = @InvoiceHeader) AND (ia.AddressType = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7640,7 +7726,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceAddress_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.VATNrClientNoId WHERE iac.InvoiceId = ia.InvoiceId AND iac.AddressType = 1) AS ClientVatNr,\r\n (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.EUVATNrClientNoId WHERE iac.InvoiceId = ia.InvoiceId AND iac.AddressType = 1) AS ClientEUVatNr, ia.Name, ia.Zip, ia.City, ia.District, ia.PublicPlaceName, ia.PublicPlaceKind, ia.PublicPlaceNumber,\r\n ia.Building, ia.StairWay, ia.Storey, ia.DoorNumber\r\nFROM dbo.InvoiceAddress ia\r\nWHERE (ia.InvoiceId = @InvoiceHeader) AND (ia.AddressType = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7805,7 +7891,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceItem_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT ii.DescriptionDefault, CASE WHEN ii.ItemTypeId = 4 THEN 1 ELSE 0 END AS DepositType, ii.CN, ii.Quantity, ii.MeasureDefault, ii.MediatedService, ii.Amount,\r\n ii.UnitPrice, tx.Rate, ii.Tax, ii.Tax * ISNULL(i.TaxCurrencyRate, 1) AS BookingTAX, ii.Total\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nWHERE (ii.InvoiceId = @InvoiceHeader)\r\nORDER BY ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7959,7 +8045,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_ECOTax_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(SUM(e.TaxValue), 0) AS SumTaxValue\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceHeader)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8116,7 +8202,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceTaxSummary_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT SUM(ii.Amount) AS SumAmount, tx.Rate, SUM(ii.Tax) AS SumTax, SUM(ii.Total) AS SumTotal\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nWHERE (ii.InvoiceId = @InvoiceHeader)\r\nGROUP BY tx.Rate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8272,7 +8358,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_InvoiceSummary_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT SUM(ii.Amount) AS SumAmount, SUM(ii.Tax) AS SumTax, SUM(ii.Total) AS SumTotal\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceHeader)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8428,7 +8514,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[NAVExport_Clausule_Fill] @InvoiceHeader";
+            this._commandCollection[0].CommandText = "SELECT MAX(CASE WHEN tx.IsBAFRate = 1 THEN 1 ELSE 0 END) AS BafRate, MAX(CASE WHEN tx.Rate = 0 THEN 1 ELSE 0 END) AS TaxLess,\r\n ISNULL(SUM(ii.OffTotal), 0) AS SUMOverHeadCutTotal\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.Tax tx ON tx.Id = ii.TaxId\r\nWHERE (ii.InvoiceId = @InvoiceHeader)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceHeader", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

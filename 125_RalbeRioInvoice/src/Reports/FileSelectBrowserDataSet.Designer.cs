@@ -1379,7 +1379,7 @@ namespace RalbeRio.Invoice.Reports.FileSelectBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[FileSelectBrowser_InvoiceFile_Fill] @TaxYearFilter";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name, CAST(0 AS bit) AS Signed\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearFilter)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1880,7 +1880,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemizedReport_InvoiceFile_Fill] @TaxYearId, @ContoUser";
+            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Selected, f.Id, f.Name\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2342,7 +2342,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemizedReport_InvoiceVoucher_Fill] @SelectedFiles, @TaxYear, @FromDateEdit, @ToDateEdit, @Payment";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.VoucherNum AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (i.TypeId = 1) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ','))) AND (f.TaxYearId = @TaxYear)\r\n AND (i.InvoiceDate BETWEEN @FromDateEdit AND @ToDateEdit) AND (ISNULL(@Payment, 0) = 0 OR i.PaymentId = @Payment)\r\nORDER BY i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedFiles", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2520,7 +2520,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemizedReport_SelectedFiles_Fill] @SelectedFiles";
+            this._commandCollection[0].CommandText = "SELECT CAST(1 AS bit) AS Selected, f.Id, f.Name AS FileName\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.Id IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ',')))\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedFiles", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2685,7 +2685,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceItemizedReport_Invoice_Fill] @SelectedFiles, @TaxYearId, @DateRangeType, @FromDateEdit, @ToDateEdit, @PaymentTypeId";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.VoucherNum AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (i.TypeId = 1) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ','))) AND (f.TaxYearId = @TaxYearId)\r\n AND (CASE @DateRangeType WHEN 2 THEN i.DueDate WHEN 3 THEN i.CompletionDate WHEN 4 THEN i.FulfilmentDate WHEN 5 THEN i.FinanceCompletionDate WHEN 6 THEN i.FinanceFulfilmentDate WHEN 7 THEN i.FinanceBookingDate ELSE i.InvoiceDate END BETWEEN @FromDateEdit AND @ToDateEdit) AND (ISNULL(@PaymentTypeId, 0) = 0 OR i.PaymentId = @PaymentTypeId)\r\nORDER BY i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedFiles", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2695,7 +2695,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceItemizedReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PaymentTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceItemizedReport_Invoice_FillTaxCurrency] @SelectedFiles, @TaxYearId, @DateRangeType, @FromDateEdit, @ToDateEdit, @PaymentTypeId";
+            this._commandCollection[1].CommandText = "SELECT i.Id, i.VoucherNum AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (i.TypeId = 1) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ','))) AND (f.TaxYearId = @TaxYearId)\r\n AND (CASE @DateRangeType WHEN 2 THEN i.DueDate WHEN 3 THEN i.CompletionDate WHEN 4 THEN i.FulfilmentDate WHEN 5 THEN i.FinanceCompletionDate WHEN 6 THEN i.FinanceFulfilmentDate WHEN 7 THEN i.FinanceBookingDate ELSE i.InvoiceDate END BETWEEN @FromDateEdit AND @ToDateEdit) AND (ISNULL(@PaymentTypeId, 0) = 0 OR i.PaymentId = @PaymentTypeId) AND (i.CurrencyId <> f.TaxCurrencyId)\r\nORDER BY i.OrdinalNumber";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedFiles", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

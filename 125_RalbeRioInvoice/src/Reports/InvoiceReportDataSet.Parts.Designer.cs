@@ -13791,6 +13791,8 @@ namespace RalbeRio.Invoice.Reports {
             
             private global::System.Data.DataColumn columnSalesOrderVoucherNum;
             
+            private global::System.Data.DataColumn columnInvoiceItemId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemDeliveryNoteDataTable() {
                 this.TableName = "InvoiceItemDeliveryNote";
@@ -13920,6 +13922,7 @@ namespace RalbeRio.Invoice.Reports {
                 this.columnDeliveryNoteDate = base.Columns["DeliveryNoteDate"];
                 this.columnPOVoucherNum = base.Columns["POVoucherNum"];
                 this.columnSalesOrderVoucherNum = base.Columns["SalesOrderVoucherNum"];
+                this.columnInvoiceItemId = base.Columns["InvoiceItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13936,6 +13939,8 @@ namespace RalbeRio.Invoice.Reports {
                 base.Columns.Add(this.columnPOVoucherNum);
                 this.columnSalesOrderVoucherNum = new global::System.Data.DataColumn("SalesOrderVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesOrderVoucherNum);
+                this.columnInvoiceItemId = new global::System.Data.DataColumn("InvoiceItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17156,12 +17161,12 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_Invoice_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.InvoiceFileId, i.IsAggregate, i.BruttoCalcMode, i.CancellationState, i.RemotePrint, i.BankAccountId, i.CurrencyId, i.LanguageId, i.CurrencyRate,\r\n i.TypeId, i.Deposit, i.Electronic, i.VoucherNum, i.PaymentId, i.InvoiceDate, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.Period, i.RoundingValue,\r\n i.ContinousFulfilment, i.EDIManagerId, i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.HeadNoteDefault, i.HeadNoteForeign, i.FootNoteDefault,\r\n i.FootNoteForeign, i.InterestPercent, i.TransactionTypeId, i.CashAccounting, i.InCoTermSrc, i.InCoTermDst, i.InCoTermDocNr, i.InCoTermId, i.TaxCurrencyRate,\r\n i.ScontoDays, i.ScontoRate, i.ImageFileStoreId, i.AvatarId, i.OutputFormat, i.OrdinalNumber, i.OnlineTransactionId,\r\n tm.Name AS TransportModeName, tm.ForeignName AS ForeignTransportModeName, acc.Code AS AccountCode,\r\n ca.PartnerId, ca.DepartmentId, ca.ContactId, ca.Name AS CustomerName, ca.CountryId AS CustomerCountryId, ca.Street AS CustomerStreet, ca.City AS CustomerCity,\r\n ca.Region AS CustomerRegion, ca.Zip AS CustomerZip, ca.Contact AS CustomerContact, ca.Address AS CustomerAddress, ca.GLN AS InvoiceAddressGLN,\r\n ca.ExciseAuthorisationNumber, cac.Name AS InvoiceAddressCountryName,\r\n pa.PartnerId AS PostalPartnerId, pa.DepartmentId AS PostalDepartmentId, pa.ContactId AS PostalContactId, pa.Name AS PostalName, pa.CountryId AS PostalCountryId,\r\n pa.Street AS PostalStreet, pa.City AS PostalCity, pa.Region AS PostalRegion, pa.Zip AS PostalZip, pa.Contact AS PostalContact, pa.Address AS CustomerPostalAddress,\r\n pa.GLN AS InvoicePostalAddressGLN, pac.Name AS InvoicePostalAddressCountryName, da.Name AS DeliveryPartnerName, da.Address AS DeliveryAddress,\r\n iia.VATNumber, iia.VATNumberEU, iia.VATNumberGroup, iia.GroupTaxMember, arp.Email AS ElectronicAddress,\r\n (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.VATNrClientNoId WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1) AS CustomerVATNumber,\r\n (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.EUVATNrClientNoId WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1) AS CustomerVATNumberEU,\r\n (SELECT TOP 1 iac.Value FROM dbo.InvoiceAddressClientNo iac INNER JOIN dbo.SystemDefault sd ON sd.Id = 1 AND iac.ClientNoId = sd.GroupVATNrClientNoId WHERE iac.InvoiceId = i.Id AND iac.AddressType = 1) AS CustomerVATNumberGroup,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.InvoiceItem mi WHERE mi.InvoiceId = i.Id AND mi.MediatedService = 1) THEN 1 ELSE 0 END AS bit) AS ContainsMediatedService,\r\n inv.VoucherNum AS InvalidatedVoucherNum, inv.InvoiceDate AS InvalidatedVoucherDate,\r\n ba.Name AS BankAccountName, cur.Name AS CurrencyName, lng.Name AS LanguageName, pay.Name AS PaymentName, pay.Mode AS PaymentMode, f.IsSimplified, f.RoundItem, f.RoundTotal, f.RoundVat, f.BankAccountMode, f.TaxCurrencyId, f.DivisionId, d.Name AS DivisionName,\r\n d.RealCountryId, d.RealStreet, d.RealCity, d.RealRegion, d.RealZip, d.RealAddress, d.PostAddrReal, d.PostAddrInherited, d.PostCountryId, d.PostStreet,\r\n d.PostCity, d.PostRegion, d.PostZip, d.PostAddress, drc.Name AS DivisionRealCountryName, dpc.Name AS DivisionPostCountryName,\r\n fm.Name AS FirmName, fm.GLN AS FirmGLN, fm.UTR, fm.VATNumberCorporateTaxGroup\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nINNER JOIN dbo.Division d ON d.Id = f.DivisionId\r\nLEFT OUTER JOIN dbo.Country drc ON drc.Id = d.RealCountryId\r\nLEFT OUTER JOIN dbo.Country dpc ON dpc.Id = d.PostCountryId\r\nCROSS JOIN dbo.Firm fm\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Country cac ON cac.Id = ca.CountryId\r\nLEFT OUTER JOIN dbo.InvoicePostalAddress pa ON pa.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.Country pac ON pac.Id = pa.CountryId\r\nLEFT OUTER JOIN dbo.InvoiceDeliveryAddress da ON da.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.InvoiceIssuerAddress iia ON iia.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = i.AccountId\r\nOUTER APPLY (SELECT TOP 1 t.VoucherNum, t.InvoiceDate FROM dbo.InvoiceLinkInvoice l INNER JOIN dbo.Invoice t ON t.Id = l.ToInvoiceId WHERE l.FromInvoiceId = i.Id AND l.Mode = 1) inv\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nWHERE (i.Id = @InvoiceId) AND (fm.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [Invoice_PreFill] @InvoiceId, @InvoiceFileId, @BankAccountId, @CurrencyId, @LanguageId, @PaymentId";
+            this._commandCollection[1].CommandText = "SELECT @InvoiceId AS Id, f.Id AS InvoiceFileId, @BankAccountId AS BankAccountId, @CurrencyId AS CurrencyId, @LanguageId AS LanguageId, @PaymentId AS PaymentId,\r\n ba.Name AS BankAccountName, cur.Name AS CurrencyName, lng.Name AS LanguageName, pay.Name AS PaymentName, pay.Mode AS PaymentMode, f.IsSimplified, f.RoundItem, f.RoundTotal, f.RoundVat, f.BankAccountMode, f.TaxCurrencyId, f.DivisionId, d.Name AS DivisionName,\r\n d.RealCountryId, d.RealStreet, d.RealCity, d.RealRegion, d.RealZip, d.RealAddress, d.PostAddrReal, d.PostAddrInherited, d.PostCountryId, d.PostStreet,\r\n d.PostCity, d.PostRegion, d.PostZip, d.PostAddress, drc.Name AS DivisionRealCountryName, dpc.Name AS DivisionPostCountryName,\r\n fm.Name AS FirmName, fm.GLN AS FirmGLN, fm.UTR, fm.VATNumberCorporateTaxGroup\r\nFROM dbo.InvoiceFile f\r\nINNER JOIN dbo.Division d ON d.Id = f.DivisionId\r\nLEFT OUTER JOIN dbo.Country drc ON drc.Id = d.RealCountryId\r\nLEFT OUTER JOIN dbo.Country dpc ON dpc.Id = d.PostCountryId\r\nCROSS JOIN dbo.Firm fm\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = @BankAccountId\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = @CurrencyId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = @LanguageId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = @PaymentId\r\nWHERE (f.Id = @InvoiceFileId) AND (fm.Id = 1)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17338,6 +17343,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DeliveryNoteDate", "DeliveryNoteDate");
             tableMapping.ColumnMappings.Add("POVoucherNum", "POVoucherNum");
             tableMapping.ColumnMappings.Add("SalesOrderVoucherNum", "SalesOrderVoucherNum");
+            tableMapping.ColumnMappings.Add("InvoiceItemId", "InvoiceItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17351,12 +17357,12 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemDeliveryNote_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT c.VoucherNum AS CompletionVoucherNum, dn.VoucherNum AS DeliveryNotVoucherNum, c.CompletionDate, sm.MoveDate AS DeliveryNoteDate, o.POVoucherNum, o.VoucherNum AS SalesOrderVoucherNum, ii.Id AS InvoiceItemId\r\nFROM dbo.InvoiceItem ii\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.OrderItemScheduleCompletionItem oisc ON oisc.CompletionItemId = ci.Id\r\nLEFT OUTER JOIN dbo.OrderItemSchedule ois ON ois.Id = oisc.OrderItemScheduleId\r\nLEFT OUTER JOIN dbo.OrderItem oi ON oi.Id = ois.OrderItemId\r\nLEFT OUTER JOIN dbo.[Order] o ON o.Id = oi.OrderId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ISNULL(ii.MoveId, ci.PlannedMoveId)\r\nLEFT OUTER JOIN dbo.StockMove sm ON sm.Id = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nWHERE (ii.InvoiceId = @InvoiceId) AND (c.Id IS NOT NULL OR o.Id IS NOT NULL OR dn.StockMoveId IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemDeliveryNote_FillPreview] @CompletionItemId, @MoveId, @RepInvoiceItemRow";
+            this._commandCollection[1].CommandText = "SELECT c.VoucherNum AS CompletionVoucherNum, dn.VoucherNum AS DeliveryNotVoucherNum, c.CompletionDate, sm.MoveDate AS DeliveryNoteDate, o.POVoucherNum, o.VoucherNum AS SalesOrderVoucherNum, @RepInvoiceItemRow AS InvoiceItemId\r\nFROM (SELECT 1 AS One) x\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = @CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.OrderItemScheduleCompletionItem oisc ON oisc.CompletionItemId = ci.Id\r\nLEFT OUTER JOIN dbo.OrderItemSchedule ois ON ois.Id = oisc.OrderItemScheduleId\r\nLEFT OUTER JOIN dbo.OrderItem oi ON oi.Id = ois.OrderItemId\r\nLEFT OUTER JOIN dbo.[Order] o ON o.Id = oi.OrderId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ISNULL(NULLIF(@MoveId, 0), ci.PlannedMoveId)\r\nLEFT OUTER JOIN dbo.StockMove sm ON sm.Id = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nWHERE (c.Id IS NOT NULL OR o.Id IS NOT NULL OR dn.StockMoveId IS NOT NULL)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17539,12 +17545,12 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_DeliveryNote_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT sm.Id, dn.VoucherNum AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = i.AvatarId AND ar.TypeId = 3\r\nINNER JOIN dbo.StockMove sm ON sm.AvatarId = ar.ToAvatarId\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceReport_DeliveryNote_FillPreview] @ToAvatarId";
+            this._commandCollection[1].CommandText = "SELECT sm.Id, dn.VoucherNum AS Name\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nWHERE (sm.AvatarId = @ToAvatarId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17721,12 +17727,12 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceBankAccount_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ba.Id, ba.Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\n OR ba.Id IN (SELECT fb.BankAccountId FROM dbo.InvoiceFileBankAccount fb WHERE fb.InvoiceFileId = i.InvoiceFileId)\r\nWHERE (i.Id = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [InvoiceBankAccount_PreFill] @InvoiceId, @BankAccountId, @InvoiceFileId";
+            this._commandCollection[1].CommandText = "SELECT ba.Id, ba.Name\r\nFROM dbo.BankAccount ba\r\nWHERE (ba.Id = @BankAccountId)\r\n OR (ba.Id = (SELECT i.BankAccountId FROM dbo.Invoice i WHERE i.Id = @InvoiceId))\r\n OR (ba.Id IN (SELECT fb.BankAccountId FROM dbo.InvoiceFileBankAccount fb WHERE fb.InvoiceFileId = @InvoiceFileId))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17903,12 +17909,12 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [TypeId], [Amount], [DueTo], [Rate], [VoucherNum], [WithholdingTitleId], [WithholdingTitleDefaultName], [WithholdingTitleForeignName] FROM InvoiceWithholdingItem WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT iw.InvoiceId AS InvoiceId, iw.TypeId, iw.Amount, iw.DueTo, iw.Rate, i.VoucherNum AS VoucherNum, iw.WithholdingTitleId, wt.Name AS WithholdingTitleDefaultName, wt.ForeignName AS WithholdingTitleForeignName\r\nFROM dbo.InvoiceWithholdingItem iw\r\nINNER JOIN dbo.Invoice i ON i.Id = iw.InvoiceId\r\nLEFT OUTER JOIN dbo.WithholdingTitle wt ON wt.Id = iw.WithholdingTitleId\r\nWHERE (iw.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceWithholdingItem_FillByWithholdingId] @InvoiceId, @WithholdingId";
+            this._commandCollection[1].CommandText = "SELECT @InvoiceId AS InvoiceId, wi.TypeId, wi.Amount, wi.DueTo, wi.Rate, w.VoucherNum AS VoucherNum, wi.WithholdingTitleId, wt.Name AS WithholdingTitleDefaultName, wt.ForeignName AS WithholdingTitleForeignName\r\nFROM dbo.WithholdingItem wi\r\nINNER JOIN dbo.Withholding w ON w.Id = wi.WithholdingId\r\nLEFT OUTER JOIN dbo.WithholdingTitle wt ON wt.Id = wi.WithholdingTitleId\r\nWHERE (wi.WithholdingId = @WithholdingId) AND (wi.InvoiceId IS NULL OR wi.InvoiceId = @InvoiceId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18302,7 +18308,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceAddressClientNo_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT iac.InvoiceId, iac.AddressType, iac.ClientNoId, iac.Value, cn.Name\r\nFROM dbo.InvoiceAddressClientNo iac\r\nINNER JOIN dbo.ClientNo cn ON cn.Id = iac.ClientNoId\r\nWHERE (iac.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18783,7 +18789,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemIdentifier_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT iid.InvoiceItemId, iid.StockId, iid.Identifier, iid.Quantity, iid.Valid\r\nFROM dbo.InvoiceItemIdentifier iid\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iid.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19256,7 +19262,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_AccountCode_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT acc.Id, acc.Code AS Name\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Account acc ON acc.Id = ii.AccountId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19414,7 +19420,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemProperty_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT iip.InvoiceItemId, iip.PropertyId, iip.Value, p.Name, p.ForeignName\r\nFROM dbo.InvoiceItemProperty iip\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iip.InvoiceItemId\r\nINNER JOIN dbo.Property p ON p.Id = iip.PropertyId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19579,7 +19585,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemEcoTax_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT e.InvoiceItemId, e.FirstCode, e.LastCode, e.AdditionalValue, e.EcoTaxCategoryId, e.EcoTaxCode, e.Mass, e.TaxValue, e.UnitMass, e.UnitTaxValue, e.LegalNotation, e.ComponentName\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19737,7 +19743,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceEcoTaxSummary_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT e.FirstCode, e.LastCode, e.EcoTaxCode, SUM(e.Mass) AS SumMass, SUM(e.TaxValue) AS SumTaxValue\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)\r\nGROUP BY e.FirstCode, e.LastCode, e.EcoTaxCode";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19892,7 +19898,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_FinanceReceivable_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT fr.Id, fr.VoucherNum AS Name\r\nFROM dbo.FinanceReceivable fr\r\nWHERE (fr.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20371,7 +20377,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemPacking_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT p.InvoiceItemId, ii.MeasureDefault, ii.MeasureForeign, p.PackMeasureDefault, p.PackMeasureForeign, p.PackQty, p.PieceQty, ii.NetMass, ii.BrtMass\r\nFROM dbo.InvoiceItemPacking p\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = p.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20530,7 +20536,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_AvatarProperty_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ap.PropertyId, ap.OrdinalNumber, p.Name, p.ForeignName, ap.Value, p.DataType\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = i.AvatarId\r\nINNER JOIN dbo.Property p ON p.Id = ap.PropertyId\r\nWHERE (i.Id = @InvoiceId) AND (ap.Report = 1)\r\nORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21000,7 +21006,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemAATKOD_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT a.InvoiceItemId\r\nFROM dbo.AATKOD a\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = a.InvoiceItemId\r\nWHERE (ii.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21159,7 +21165,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC [dbo].[InvoiceReport_InvoiceItemDrs_Fill] @InvoiceId";
+            this._commandCollection[0].CommandText = "SELECT ii.Id AS InvoiceItemId, ii.DescriptionDefault AS Name, ii.DRSType, ii.DRSValue, ii.Quantity, ii.DRSValue * ii.Quantity AS DRSTotal\r\nFROM dbo.InvoiceItem ii\r\nWHERE (ii.InvoiceId = @InvoiceId) AND (ii.DRSType <> 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
