@@ -2,7 +2,6 @@ using System;
 using RalbeRio.Plugin;
 using System.Windows.Forms;
 using RalbeRio.ShopRenter.Settings;
-using RalbeRio.Custom.Invoice;
 using RalbeRio.ShopRenter.StockSync;
 
 namespace RalbeRio.ShopRenter
@@ -47,6 +46,7 @@ namespace RalbeRio.ShopRenter
             this.Commands.Add(new WebShopOrderInvoicingCommand(GUID));
             this.Commands.Add(new InvoicedWebShopOrderBrowserCommand(GUID));
             this.Commands.Add(new StockSyncFullCatalogCommand(GUID));
+            this.Commands.Add(new StockSyncReportCommand(GUID));
         }
 
         #endregion
@@ -72,7 +72,7 @@ namespace RalbeRio.ShopRenter
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.ContextMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -123,7 +123,7 @@ namespace RalbeRio.ShopRenter
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.ContextMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -172,7 +172,7 @@ namespace RalbeRio.ShopRenter
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.ContextMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -233,7 +233,7 @@ namespace RalbeRio.ShopRenter
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.ContextMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 
@@ -292,7 +292,7 @@ namespace RalbeRio.ShopRenter
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.ContextMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

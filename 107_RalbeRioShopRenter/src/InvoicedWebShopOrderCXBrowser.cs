@@ -222,7 +222,7 @@ namespace RalbeRio.ShopRenter
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             // Nem lehet véglegesített számlát törölni.
             string checkRec = @"SELECT Id, timestamp, TypeId, VoucherNum FROM dbo.Invoice WHERE Id = @InvoiceId";
@@ -269,7 +269,7 @@ namespace RalbeRio.ShopRenter
                         cmd.Parameters.Add(new SqlParameter("@InvoiceId", id));
 
                         // If no database row matches the id, sqlBinary stays Null and the result
-                        // becomes Unregistered further down.
+                        // becomes Deleted further down.
                         using (SqlDataReader reader = cmd.ExecuteReader())
                         {
                             if (reader.Read())
@@ -291,7 +291,7 @@ namespace RalbeRio.ShopRenter
                         InvoicedWebShopOrderBrowserDataSet.InvoiceRow row = invoicedWebShopOrderBrowserDataSet.Invoice.FindById(id);
                         if (row == null)
                         {
-                            result = RecResults.Unregistered;
+                            result = RecResults.Deleted;
                         }
                         else
                         {
@@ -300,7 +300,7 @@ namespace RalbeRio.ShopRenter
                             // and the empty transaction is still committed.
                             if (sqlBinary.IsNull == true)
                             {
-                                result = RecResults.Unregistered;
+                                result = RecResults.Deleted;
                             }
                             else
                             {
@@ -309,7 +309,7 @@ namespace RalbeRio.ShopRenter
                                 // the user has not seen.
                                 if (sqlBinary.CompareTo(sqlBinaryRowTimestamp) != 0)
                                 {
-                                    result = RecResults.MismatchedTimestamp;
+                                    result = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -326,7 +326,7 @@ namespace RalbeRio.ShopRenter
                                     // id, or the wrong avatar's records would be removed.
                                     cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                                     cmd.ExecuteNonQuery();
-                                    result = RecResults.Deleted;
+                                    result = RecResults.Success;
                                 }
                             }
                         }
@@ -336,9 +336,9 @@ namespace RalbeRio.ShopRenter
                 catch
                 {
                     transaction.Rollback();
-                    // Any failure resets the result to None, so ShowRecDeleteResult never reports
+                    // Any failure resets the result to Initial, so ShowRecDeleteResult never reports
                     // a delete that was rolled back.
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw;
                 }
                 finally
@@ -373,17 +373,17 @@ namespace RalbeRio.ShopRenter
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         /// <summary>
         /// Opens the invoice dialog with the grid row's timestamp, so the dialog can detect changes
-        /// made elsewhere. It returns the dialog's result, or None if the row is not in the local
+        /// made elsewhere. It returns the dialog's result, or Initial if the row is not in the local
         /// table.
         /// </summary>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             SqlBinary sqlBinaryRowTimestamp = SqlBinary.Null;
 
             InvoicedWebShopOrderBrowserDataSet.InvoiceRow row = invoicedWebShopOrderBrowserDataSet.Invoice.FindById(id);
@@ -413,7 +413,7 @@ namespace RalbeRio.ShopRenter
 
             switch (result)
             {
-                case RecResults.Registered:
+                case RecResults.Success:
                     Refill();
                     break;
                 case RecResults.Updated:
@@ -421,7 +421,7 @@ namespace RalbeRio.ShopRenter
                     // The grid is refilled first, then the edited row is focused again by its key.
                     SetPrimaryKey(colId, id);
                     break;
-                case RecResults.Saved:
+                case RecResults.Changed:
                     Refill();
                     // After a save the handler's InvoiceId is used, because it may differ from the
                     // id passed in.

@@ -196,7 +196,13 @@ namespace RalbeRio.ShopRenter
                 // The model number is stored as an item property only when it is present and not
                 // empty.
                 if (!op.IsModelNumberNull() && !String.IsNullOrEmpty(op.ModelNumber))
-                    invoice.InvoiceDataSet.InvoiceItemProperty.AddInvoiceItemPropertyRow(invoiceItemRow, mSettingsDataSet.DRANENEXConfig[0].ModulNumberPropertyId, op.ModelNumber);
+                {
+                    var itemPropertyRow = invoice.InvoiceDataSet.InvoiceItemProperty.NewInvoiceItemPropertyRow();
+                    itemPropertyRow.InvoiceItemId = invoiceItemRow.Id;
+                    itemPropertyRow.PropertyId = mSettingsDataSet.DRANENEXConfig[0].ModulNumberPropertyId;
+                    itemPropertyRow.Value = op.ModelNumber;
+                    invoice.InvoiceDataSet.InvoiceItemProperty.Rows.Add(itemPropertyRow);
+                }
             }
 
             // Only totals that have both a type and a value are used, and zero values are skipped.
@@ -228,7 +234,7 @@ namespace RalbeRio.ShopRenter
                         invoice.InvoiceRow.BruttoCalcMode = true;
                         // Forint amounts are rounded to whole units, with midpoints rounded away
                         // from zero. Other currencies keep their decimals.
-                        invoice.AddInvoiceItem(sm.ProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value);
+                        invoice.AddInvoiceItem(sm.ProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value, null);
                         invoice.InvoiceRow.BruttoCalcMode = bruttoCalcMode;
                         break;
                     case "COUPON":
@@ -239,7 +245,7 @@ namespace RalbeRio.ShopRenter
                         }
 
                         invoice.InvoiceRow.BruttoCalcMode = true;
-                        invoice.AddInvoiceItem(mSettingsDataSet.DRANENEXConfig[0].DiscountProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value);
+                        invoice.AddInvoiceItem(mSettingsDataSet.DRANENEXConfig[0].DiscountProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value, null);
                         invoice.InvoiceRow.BruttoCalcMode = bruttoCalcMode;
                         break;
                     case "PAYMENT":
@@ -250,7 +256,7 @@ namespace RalbeRio.ShopRenter
                         }
 
                         invoice.InvoiceRow.BruttoCalcMode = true;
-                        invoice.AddInvoiceItem(mSettingsDataSet.DRANENEXConfig[0].PaymentProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value);
+                        invoice.AddInvoiceItem(mSettingsDataSet.DRANENEXConfig[0].PaymentProductId, 1, invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(ot.Value, MidpointRounding.AwayFromZero) : ot.Value, null);
                         invoice.InvoiceRow.BruttoCalcMode = bruttoCalcMode;
                         break;
                     default:
@@ -266,7 +272,7 @@ namespace RalbeRio.ShopRenter
 
             avatarId = invoice.InvoiceRow.AvatarId;
             var avatarProperty = new AvatarProperty(avatarId, Connection, Transaction);
-            avatarProperty.AvatarPropertyDataSet.AvatarProperty.AddAvatarPropertyRow(avatarId, mSettingsDataSet.DRANENEXConfig[0].OrderNrPropertyId, mOrderRow.Id, false, 1, false, string.Empty);
+            avatarProperty.AvatarPropertyDataSet.AvatarProperty.AddAvatarPropertyRow(avatarId, mSettingsDataSet.DRANENEXConfig[0].OrderNrPropertyId, mOrderRow.Id, false, 1);
             avatarProperty.Save(avatarId);
 
             return invoiceId;

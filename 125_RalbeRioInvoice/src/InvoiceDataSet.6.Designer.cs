@@ -25045,6 +25045,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnIsBAFRate;
             
+            private global::System.Data.DataColumn columnValidFrom;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -25119,6 +25121,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -25189,6 +25198,7 @@ namespace RalbeRio.Invoice {
                 this.columnGALREFENType = base.Columns["GALREFENType"];
                 this.columnGALREFENTypeCase = base.Columns["GALREFENTypeCase"];
                 this.columnIsBAFRate = base.Columns["IsBAFRate"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -25207,6 +25217,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnGALREFENTypeCase);
                 this.columnIsBAFRate = new global::System.Data.DataColumn("IsBAFRate", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsBAFRate);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -25376,6 +25388,21 @@ namespace RalbeRio.Invoice {
                 }
                 set {
                     this[this.tableTax.IsBAFRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTax.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.ValidFromColumn] = value;
                 }
             }
             
@@ -34609,6 +34636,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("GALREFENType", "GALREFENType");
             tableMapping.ColumnMappings.Add("GALREFENTypeCase", "GALREFENTypeCase");
             tableMapping.ColumnMappings.Add("IsBAFRate", "IsBAFRate");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -34622,11 +34650,11 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ShortName], [Id], [Rate], [Name], [GALREFENType], [GALREFENTypeCase], [IsBAFRate] FROM Tax";
+            this._commandCollection[0].CommandText = "SELECT [ShortName], [Id], [Rate], [Name], [GALREFENType], [GALREFENTypeCase], [IsBAFRate], [ValidFrom] FROM Tax";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT t.ShortName, t.Id, t.Rate, t.Name, t.GALREFENType, t.GALREFENTypeCase, t.IsBAFRate\r\nFROM dbo.Tax t\r\nWHERE (t.ValidFrom IS NULL OR t.ValidFrom <= @Today) AND (t.ValidUntil IS NULL OR t.ValidUntil >= @Today)\r\nORDER BY t.Name";
+            this._commandCollection[1].CommandText = "SELECT t.ShortName, t.Id, t.Rate, t.Name, t.GALREFENType, t.GALREFENTypeCase, t.IsBAFRate, t.ValidFrom\r\nFROM dbo.Tax t\r\nWHERE (t.ValidFrom IS NULL OR t.ValidFrom <= @Today) AND (t.ValidUntil IS NULL OR t.ValidUntil >= @Today)\r\nORDER BY t.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using RalbeRio.ShopRenter.Settings;
 using RalbeRio.Util;
 using RalbeRio.Invoice;
-using RalbeRio.Custom.Invoice;
 using RalbeRio.ShopRenter.StockSync;
 
 namespace RalbeRio.ShopRenter.Plugin
@@ -113,7 +112,7 @@ namespace RalbeRio.ShopRenter.Plugin
 
                 command.Parameters.AddWithValue("@InvoiceId", invoiceId);
                 command.Parameters.AddWithValue("@PropertyId", settings.DRANENEXConfig[0].OrderNrPropertyId);
-                command.Parameters.AddWithValue("@InputFormat", (int)FinanceInputFormat.IEIR_TIMEORDERID);
+                command.Parameters.AddWithValue("@InputFormat", (int)InvoiceUtil.InvoiceInputFormat.ShopRenterOrder);
 
                 if (command.ExecuteNonQuery() > 0)
                 {

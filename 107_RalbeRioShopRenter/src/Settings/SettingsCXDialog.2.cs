@@ -97,7 +97,7 @@ namespace RalbeRio.ShopRenter.Settings
         /// </summary>
         private void BuildProductPartNoRow()
         {
-            mProductPartNoLookUpEdit = new Custom.XCLookUpEdit();
+            mProductPartNoLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             mProductPartNoLookUpEdit.Name = "productPartNoLookUpEdit";
             mProductPartNoLookUpEdit.Properties.DataSource = LoadPartNoTypes();
             mProductPartNoLookUpEdit.Properties.DisplayMember = "Display";
@@ -180,7 +180,7 @@ namespace RalbeRio.ShopRenter.Settings
             userNameLayoutControlItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             passwordLayoutControlItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-            mApiProviderLookUpEdit = new Custom.XCLookUpEdit();
+            mApiProviderLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             mApiProviderLookUpEdit.Name = "apiProviderLookUpEdit";
             mApiProviderLookUpEdit.Properties.DataSource = LoadApiProviders();
             mApiProviderLookUpEdit.Properties.DisplayMember = "Display";
@@ -260,7 +260,7 @@ ORDER BY Name";
         /// </summary>
         private bool ApplySelectedApiProvider()
         {
-            Custom.BindingSourceHelper.EndEditBinding(aPIConfigBindingSource);
+            BindingSourceHelper.EndEditBinding(aPIConfigBindingSource);
 
             string error;
             ShopRenterApiProviderState state = ShopRenterApiProvider.Apply(

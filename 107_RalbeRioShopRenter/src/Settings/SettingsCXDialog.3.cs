@@ -4,21 +4,19 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Util;
-using Jalsanex.Profile.Data;
 using Jalsanex.Custom;
 using Cobra.ShopRenter;
 using Cobra.ShopRenter.API;
 using Cobra.ShopRenter.API.Model;
-using Cobra.ShopRenter.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout.Utils;
 using RalbeRio.Data.UI;
 using RalbeRio.Data;
-using CommunicationQueue = RalbeRio.ShopRenter.Data.CommunicationQueue;
-using SettingsDataSet = RalbeRio.ShopRenter.Data.SettingsDataSet;
-using SettingsLookupDataSet = RalbeRio.ShopRenter.Data.SettingsLookupDataSet;
+using SettingsDataSet = RalbeRio.ShopRenter.Settings.SettingsDataSet;
+using SettingsLookupDataSet = RalbeRio.ShopRenter.Settings.SettingsLookupDataSet;
+using PaymentMode = Cobra.ShopRenter.API.Model.PaymentMode;
 
 namespace RalbeRio.ShopRenter.Settings
 {

@@ -7,7 +7,7 @@ using DevExpress.XtraLayout;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
-using Jalsanex.ShopRenter;
+using Cobra.ShopRenter;
 using Jalsanex.Util;
 using Newtonsoft.Json;
 

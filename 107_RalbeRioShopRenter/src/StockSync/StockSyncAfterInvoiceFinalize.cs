@@ -44,7 +44,7 @@ namespace RalbeRio.ShopRenter.StockSync
                 // Checked only after part numbers are found, so invoices with nothing relevant
                 // never touch the shop connection settings.
                 ShopRenterApiProviderState state = ShopRenterApiProvider.Apply(settingsDataSet, connection, transaction, out outcomeMessage);
-                if (state != ShopRenterApiProviderState.Available)
+                if (state != ShopRenterApiProviderState.Ready)
                 {
                     ApiSettings.Log("StockSyncAfterInvoiceFinalize", ShopRenterApiProvider.Describe(state, outcomeMessage));
                     return false;
@@ -94,7 +94,7 @@ namespace RalbeRio.ShopRenter.StockSync
             return settingsDataSet.StockSyncConfig
                 .Cast<SettingsDataSet.StockSyncConfigRow>()
                 .Where(x => x.IsActive)
-                .Select(x => x.CobraStockId)
+                .Select(x => x.JalsanexStockId)
                 .Distinct()
                 .ToList();
         }

@@ -32,7 +32,7 @@ namespace RalbeRio.ShopRenter.StockSync
 
                 string applyOutcomeMessage;
                 ShopRenterApiProviderState apiState = ShopRenterApiProvider.Apply(settingsDataSet, connection, null, out applyOutcomeMessage);
-                if (apiState != ShopRenterApiProviderState.Available)
+                if (apiState != ShopRenterApiProviderState.Ready)
                 {
                     string reason = ShopRenterApiProvider.Describe(apiState, applyOutcomeMessage);
                     ApiSettings.Log("StockSyncAfterOrderImport", reason);

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Globalization;
 using System.Data;
 using System.Data.SqlClient;
-using Jalsanex.ShopRenter.API;
+using Cobra.ShopRenter.API;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using RalbeRio.ShopRenter.Settings;
@@ -38,7 +38,7 @@ namespace RalbeRio.ShopRenter.StockSync
                 // A result below 1 means the part-number type was not found; without it, no
                 // product could be matched to the webshop.
                 if (partNoId < 1) {
-                    Jalsanex.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize", ShopRenterPartNo.NotResolvedMessage);
+                    Cobra.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize", ShopRenterPartNo.NotResolvedMessage);
                     return false;
                 }
 
@@ -50,7 +50,7 @@ namespace RalbeRio.ShopRenter.StockSync
                 string connectMessage;
                 var providerState = ShopRenterApiProvider.Apply(settingsDataSet, connection, transaction, out connectMessage);
                 if (providerState != ShopRenterApiProviderState.Ready) {
-                    Jalsanex.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize",
+                    Cobra.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize",
                         ShopRenterApiProvider.Describe(providerState, connectMessage));
                     return false;
                 }
@@ -74,7 +74,7 @@ namespace RalbeRio.ShopRenter.StockSync
             }
             catch (Exception ex)
             {
-                Jalsanex.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize", ex);
+                Cobra.ShopRenter.API.Settings.Log("StockSyncAfterStockMoveFinalize", ex);
                 return false;
             }
         }

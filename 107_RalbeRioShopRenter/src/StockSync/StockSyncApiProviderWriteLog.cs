@@ -49,15 +49,15 @@ namespace RalbeRio.ShopRenter.StockSync
             if (!hasError && result.HeldBackRowCount == 0 && result.Notes.Count == 0 && string.IsNullOrEmpty(result.BlockedReason))
             {
                 // A clean run is logged as silent.
-                typeId = ChangeLog.APITypeId.AutomaticSyncSilent;
+                typeId = ChangeLog.APITypeId.Info;
             }
             else if (mUserVisible)
             {
-                typeId = hasError ? ChangeLog.APITypeId.UserSyncProblem : ChangeLog.APITypeId.UserSyncNotice;
+                typeId = hasError ? ChangeLog.APITypeId.UserException : ChangeLog.APITypeId.UserWarning;
             }
             else
             {
-                typeId = hasError ? ChangeLog.APITypeId.AutomaticSyncProblem : ChangeLog.APITypeId.AutomaticSyncNotice;
+                typeId = hasError ? ChangeLog.APITypeId.BackgroundException : ChangeLog.APITypeId.BackgroundWarning;
             }
 
             ShopRenterApiProviderLog.Write(

@@ -2,8 +2,8 @@ using Jalsanex.Base;
 using RalbeRio.Product;
 using RalbeRio.ShopRenter.Settings;
 using Jalsanex.Db;
-using Jalsanex.ShopRenter;
-using Jalsanex.ShopRenter.API.Model;
+using Cobra.ShopRenter;
+using Cobra.ShopRenter.API.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,8 +16,8 @@ using SettingsDataSet = RalbeRio.ShopRenter.Settings.SettingsDataSet;
 
 namespace RalbeRio.ShopRenter.StockSync
 {
-    using Product = Jalsanex.ShopRenter.API.Model.Product;
-    using Settings = Jalsanex.ShopRenter.API.Settings;
+    using Product = Cobra.ShopRenter.API.Model.Product;
+    using Settings = Cobra.ShopRenter.API.Settings;
 
     public class StockSyncCalculator
     {
@@ -68,7 +68,7 @@ namespace RalbeRio.ShopRenter.StockSync
 
         #region Build
 
-        public StockSyncReport Build(Action<string> progress)
+        public StockSyncReport Build(Action<string> progress = null)
         {
             StockSyncReport report = new StockSyncReport();
             report.GeneratedAt = DateTime.Now;

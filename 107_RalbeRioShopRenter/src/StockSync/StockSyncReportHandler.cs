@@ -52,7 +52,7 @@ namespace RalbeRio.ShopRenter.StockSync
                     // case.
                     if (!StockSyncGate.IsStockSyncConfigured(settingsDataSet, connection, null, out reason))
                     {
-                        Jalsanex.ShopRenter.API.Settings.Log("StockSyncReport", reason);
+                        Cobra.ShopRenter.API.Settings.Log("StockSyncReport", reason);
                         CMessageBox.Warning(owner, reason);
                         return;
                     }
@@ -63,7 +63,7 @@ namespace RalbeRio.ShopRenter.StockSync
             }
             catch (Exception ex)
             {
-                Jalsanex.ShopRenter.API.Settings.Log("StockSyncReport", ex);
+                Cobra.ShopRenter.API.Settings.Log("StockSyncReport", ex);
                 CMessageBox.Warning(owner, ex.Message);
             }
         }

@@ -76,7 +76,7 @@ namespace RalbeRio.ShopRenter.StockSync
             builder.AppendLine(string.Format(CultureInfo.CurrentCulture,
                 "Készült: {0:yyyy-MM-dd HH:mm:ss}   Készlet-alap: {1}   Hatókör: {2}",
                 report.GeneratedAt,
-                report.StockBasis == StockBasisMode.StockPileTotal ? "szabad készlet" : "raktári készlet",
+                report.StockBasis == StockBasisMode.Free ? "szabad készlet" : "raktári készlet",
                 report.PartNoFilterCount == 0 ? "teljes bolt" : "a böngésző listája, " + report.PartNoFilterCount.ToString(CultureInfo.CurrentCulture) + " cikkszám"));
             // Only the date part of the order cutoff is printed.
             builder.AppendLine(string.Format(CultureInfo.CurrentCulture,

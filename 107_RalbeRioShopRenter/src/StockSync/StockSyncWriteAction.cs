@@ -120,7 +120,7 @@ namespace RalbeRio.ShopRenter.StockSync
 			// which OnValidate then rejects.
 			ShopRenterApiProviderState tState = ShopRenterApiProvider.Apply(mSettingsDataSet, Connection, null, out tReason);
 
-			if (tState != ShopRenterApiProviderState.Selected)
+			if (tState != ShopRenterApiProviderState.Ready)
 			{
 				Text = "ShopRenter készlet";
 				mSummaryMemo.Text = ShopRenterApiProvider.Describe(tState, tReason);

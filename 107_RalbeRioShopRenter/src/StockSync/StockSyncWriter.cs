@@ -28,7 +28,7 @@ namespace RalbeRio.ShopRenter.StockSync
 		/// Every path, including an exception, goes through Finish, so each run is logged once with
 		/// its finish time.
 		/// </summary>
-		public StockSyncWriteResult Write(StockSyncReport report, Action<string> progress)
+		public StockSyncWriteResult Write(StockSyncReport report, Action<string> progress = null)
 		{
 			StockSyncWriteResult tResult =
 				new StockSyncWriteResult

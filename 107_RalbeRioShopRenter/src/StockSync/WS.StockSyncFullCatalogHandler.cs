@@ -36,7 +36,7 @@ namespace RalbeRio.ShopRenter.StockSync
 					string tSyncReason;
 					ShopRenterApiProviderState tState = ShopRenterApiProvider.Apply(tSettingsDataSet, tConnection, null, out tSyncReason);
 
-					if (tState != ShopRenterApiProviderState.Selected)
+					if (tState != ShopRenterApiProviderState.Ready)
 					{
 						CMessageBox.Warning(owner, ShopRenterApiProvider.Describe(tState, tSyncReason));
 						return;
