@@ -2104,7 +2104,7 @@ namespace RalbeRio.Partner.AddressConverterActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CountryId, Id, Name FROM dbo.PublicPlaceKind WHERE (FilterCountryId = @FilterCountryId)";
+            this._commandCollection[0].CommandText = "SELECT CountryId, Id, Name FROM dbo.PublicPlaceKind WHERE (CountryId = @FilterCountryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1941,7 +1941,7 @@ namespace RalbeRio.Partner.VoucherAddressLookupDataSetTableAdapters {
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
             command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT Id, Name FROM dbo.Channel ORDER BY Name";
+            command.CommandText = "SELECT c.Id, ISNULL((SELECT TOP (1) cpn.Value FROM dbo.ChannelPrintName cpn WHERE (cpn.ChannelId = c.Id) AND (cpn.LanguageId = @LanguageId)), c.Name) AS Name FROM dbo.Channel c ORDER BY Name";
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar)).Value = ((object)LanguageId) ?? global::System.DBNull.Value;
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true)) {

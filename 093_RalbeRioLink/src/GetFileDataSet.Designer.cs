@@ -895,7 +895,7 @@ namespace RalbeRio.Link.GetFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "EXEC dbo.GetArchiveDb @FileStoreId";
+            this._commandCollection[0].CommandText = "SELECT TOP (1) pp.ArchiveDb FROM dbo.ProgramParam pp WHERE (pp.ArchiveDb IS NOT NULL) AND (pp.ArchiveDb <> N'') AND EXISTS (SELECT 1 FROM dbo.FileStore fs WHERE (fs.Id = @FileStoreId) AND (fs.FileContent IS NULL))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileStoreId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

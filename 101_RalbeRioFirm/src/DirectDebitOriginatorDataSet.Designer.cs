@@ -329,6 +329,14 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
+            private global::System.Data.DataColumn columnDirectDebitTitleId;
+            
+            private global::System.Data.DataColumn columnBankAccountId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DirectDebitOriginatorDataTable() {
                 this.TableName = "DirectDebitOriginator";
@@ -364,6 +372,34 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DirectDebitTitleIdColumn {
+                get {
+                    return this.columnDirectDebitTitleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankAccountIdColumn {
+                get {
+                    return this.columnBankAccountId;
                 }
             }
             
@@ -428,6 +464,10 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnName = base.Columns["Name"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnDirectDebitTitleId = base.Columns["DirectDebitTitleId"];
+                this.columnBankAccountId = base.Columns["BankAccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -436,6 +476,14 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnDirectDebitTitleId = new global::System.Data.DataColumn("DirectDebitTitleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirectDebitTitleId);
+                this.columnBankAccountId = new global::System.Data.DataColumn("BankAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -544,6 +592,106 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableDirectDebitOriginator.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDirectDebitOriginator.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'DirectDebitOriginator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDirectDebitOriginator.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDirectDebitOriginator.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDirectDebitOriginator.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableDirectDebitOriginator.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'DirectDebitOriginator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDirectDebitOriginator.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableDirectDebitOriginator.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableDirectDebitOriginator.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DirectDebitTitleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDirectDebitOriginator.DirectDebitTitleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DirectDebitTitleId\' in table \'DirectDebitOriginator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDirectDebitOriginator.DirectDebitTitleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDirectDebitTitleIdNull() {
+                return this.IsNull(this.tableDirectDebitOriginator.DirectDebitTitleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDirectDebitTitleIdNull() {
+                this[this.tableDirectDebitOriginator.DirectDebitTitleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BankAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDirectDebitOriginator.BankAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankAccountId\' in table \'DirectDebitOriginator\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDirectDebitOriginator.BankAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankAccountIdNull() {
+                return this.IsNull(this.tableDirectDebitOriginator.BankAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankAccountIdNull() {
+                this[this.tableDirectDebitOriginator.BankAccountIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -907,6 +1055,7 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "BankAccount";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -920,7 +1069,7 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.BankAccount";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.BankAccount ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1049,6 +1198,10 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DirectDebitOriginator";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("DirectDebitTitleId", "DirectDebitTitleId");
+            tableMapping.ColumnMappings.Add("BankAccountId", "BankAccountId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1058,12 +1211,20 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DirectDebitOriginator () VALUES (); SELECT Id, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DirectDebitOriginator (Name, Identifier, DirectDebitTitleId, BankAccountId) VALUES (@Name, @Identifier, @DirectDebitTitleId, @BankAccountId); SELECT Id, Name, Identifier, DirectDebitTitleId, BankAccountId, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirectDebitTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DirectDebitTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DirectDebitOriginator SET  WHERE (Id = @Original_Id); SELECT Id, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DirectDebitOriginator SET Name = @Name, Identifier = @Identifier, DirectDebitTitleId = @DirectDebitTitleId, BankAccountId = @BankAccountId WHERE (Id = @Original_Id); SELECT Id, Name, Identifier, DirectDebitTitleId, BankAccountId, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirectDebitTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DirectDebitTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1077,7 +1238,7 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Identifier, DirectDebitTitleId, BankAccountId, timestamp FROM dbo.DirectDebitOriginator WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1229,6 +1390,7 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DirectDebitTitle";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1242,7 +1404,7 @@ namespace RalbeRio.Firm.DirectDebitOriginatorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.DirectDebitTitle";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.DirectDebitTitle ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

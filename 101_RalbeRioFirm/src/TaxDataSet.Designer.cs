@@ -20,6 +20,10 @@ namespace RalbeRio.Firm {
         
         private TaxDescriptionDataTable tableTaxDescription;
         
+        private global::System.Data.DataRelation relationfExtraChargeRateTypeTax;
+        
+        private global::System.Data.DataRelation relationfTaxDescriptionTax;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataSet() {
             this.BeginInit();
@@ -101,6 +105,8 @@ namespace RalbeRio.Firm {
                     this.tableTaxDescription.InitVars();
                 }
             }
+            this.relationfTaxDescriptionTax = this.Relations["fTaxDescriptionTax"];
+            this.relationfExtraChargeRateTypeTax = this.Relations["fExtraChargeRateTypeTax"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -117,6 +123,29 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableTax);
             this.tableTaxDescription = new TaxDescriptionDataTable();
             base.Tables.Add(this.tableTaxDescription);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaxDescriptionTax", new global::System.Data.DataColumn[] {
+                        this.tableTax.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaxDescription.TaxIdColumn});
+            this.tableTaxDescription.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfTaxDescriptionTax = new global::System.Data.DataRelation("fTaxDescriptionTax", new global::System.Data.DataColumn[] {
+                        this.tableTax.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaxDescription.TaxIdColumn}, false);
+            this.Relations.Add(this.relationfTaxDescriptionTax);
+            fkc = new global::System.Data.ForeignKeyConstraint("fExtraChargeRateTypeTax", new global::System.Data.DataColumn[] {
+                        this.tableTax.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableExtraChargeRateType.TaxIdColumn});
+            this.tableExtraChargeRateType.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfExtraChargeRateTypeTax = new global::System.Data.DataRelation("fExtraChargeRateTypeTax", new global::System.Data.DataColumn[] {
+                        this.tableTax.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableExtraChargeRateType.TaxIdColumn}, false);
+            this.Relations.Add(this.relationfExtraChargeRateTypeTax);
         }
         
         public delegate void ExtraChargeRateTypeRowChangeEventHandler(object sender, ExtraChargeRateTypeRowChangeEvent e);
@@ -1494,6 +1523,12 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnTaxId;
+            
+            private global::System.Data.DataColumn columnLanguageId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDescriptionDataTable() {
                 this.TableName = "TaxDescription";
@@ -1522,6 +1557,27 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxIdColumn {
+                get {
+                    return this.columnTaxId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1574,12 +1630,21 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1663,6 +1728,81 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableTaxDescription.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxDescription.TaxIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxId\' in table \'TaxDescription\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxDescription.TaxIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxIdNull() {
+                return this.IsNull(this.tableTaxDescription.TaxIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxIdNull() {
+                this[this.tableTaxDescription.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LanguageId {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxDescription.LanguageIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'TaxDescription\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxDescription.LanguageIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageIdNull() {
+                return this.IsNull(this.tableTaxDescription.LanguageIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageIdNull() {
+                this[this.tableTaxDescription.LanguageIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxDescription.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'TaxDescription\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxDescription.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableTaxDescription.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableTaxDescription.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1828,9 +1968,9 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ExtraChargeRateType (Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName) VALUES (@Id, @TaxId, @TaxTypeId, @TaxTypeName, @TaxYearId, @TaxYearName); SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (TaxId = @TaxId) AND (TaxYearId = @TaxYearId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ExtraChargeRateType (Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName) VALUES (@TaxId, @TaxId, @TaxTypeId, @TaxTypeName, @TaxYearId, @TaxYearName); SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (TaxId = @TaxId) AND (TaxYearId = @TaxYearId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1838,9 +1978,9 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ExtraChargeRateType SET Id = @Id, TaxId = @TaxId, TaxTypeId = @TaxTypeId, TaxTypeName = @TaxTypeName, TaxYearId = @TaxYearId, TaxYearName = @TaxYearName WHERE (TaxId = @Original_TaxId) AND (TaxYearId = @Original_TaxYearId); SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (TaxId = @TaxId) AND (TaxYearId = @TaxYearId)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ExtraChargeRateType SET Id = @TaxId, TaxId = @TaxId, TaxTypeId = @TaxTypeId, TaxTypeName = @TaxTypeName, TaxYearId = @TaxYearId, TaxYearName = @TaxYearName WHERE (TaxId = @Original_TaxId) AND (TaxYearId = @Original_TaxYearId); SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (TaxId = @TaxId) AND (TaxYearId = @TaxYearId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1860,16 +2000,16 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxId, TaxTypeId, TaxTypeName, TaxYearId, TaxYearName FROM dbo.ExtraChargeRateType WHERE (TaxId = @TaxId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(TaxDataSet.ExtraChargeRateTypeDataTable dataTable, int Id) {
+        public virtual int Fill(TaxDataSet.ExtraChargeRateTypeDataTable dataTable, int TaxId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2025,7 +2165,7 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2390,6 +2530,9 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxDescription";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("TaxId", "TaxId");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2398,12 +2541,18 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxDescription () VALUES (); SELECT Id FROM dbo.TaxDescription WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxDescription (TaxId, LanguageId, Value) VALUES (@TaxId, @LanguageId, @Value); SELECT Id, TaxId, LanguageId, Value FROM dbo.TaxDescription WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxDescription SET  WHERE (Id = @Original_Id); SELECT Id FROM dbo.TaxDescription WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxDescription SET TaxId = @TaxId, LanguageId = @LanguageId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, TaxId, LanguageId, Value FROM dbo.TaxDescription WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2417,16 +2566,16 @@ namespace RalbeRio.Firm.TaxDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxDescription WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxId, LanguageId, Value FROM dbo.TaxDescription WHERE (TaxId = @TaxId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(TaxDataSet.TaxDescriptionDataTable dataTable, int Id) {
+        public virtual int Fill(TaxDataSet.TaxDescriptionDataTable dataTable, int TaxId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaxId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

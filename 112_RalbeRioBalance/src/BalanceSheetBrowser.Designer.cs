@@ -42,7 +42,7 @@ namespace RalbeRio.Balance
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.typeIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.balanceSheetBindingSource = new System.Windows.Forms.BindingSource();
-            this.balanceSheetReportDataSet = new RalbeRio.Balance.BalanceSheetReportDataSet();
+            this.balanceSheetReportDataSet = new RalbeRio.Balance.Reports.BalanceSheetReportDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
@@ -50,9 +50,9 @@ namespace RalbeRio.Balance
             this.balanceFileBindingSource = new System.Windows.Forms.BindingSource();
             this.taxYearLabel = new Jalsanex.Custom.TextLabel();
             this.ledgerBalanceLabel = new Jalsanex.Custom.TextLabel();
-            this.taxYearTableAdapter = new RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.TaxYearTableAdapter();
-            this.balanceSheetTableAdapter = new RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.BalanceSheetTableAdapter();
-            this.balanceFileTableAdapter = new RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.BalanceFileTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.TaxYearTableAdapter();
+            this.balanceSheetTableAdapter = new RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.BalanceSheetTableAdapter();
+            this.balanceFileTableAdapter = new RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.BalanceFileTableAdapter();
             this.FromDateLabel = new System.Windows.Forms.Label();
             this.ToDate = new Jalsanex.Custom.DateEdit();
             this.ToDateLabel = new System.Windows.Forms.Label();
@@ -362,9 +362,9 @@ namespace RalbeRio.Balance
 
         private const Int32 leadingZeroCount = 3;
 
-        private RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.LedgerBalanceItemTableAdapter ledgerBalanceItemTableAdapter = new RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.LedgerBalanceItemTableAdapter();
+        private RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.LedgerBalanceItemTableAdapter ledgerBalanceItemTableAdapter = new RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.LedgerBalanceItemTableAdapter();
 
-        private RalbeRio.Data.TaxYear tYear = new RalbeRio.Data.TaxYear();
+        private RalbeRio.Firm.TaxYear tYear = new RalbeRio.Firm.TaxYear();
 
         private Jalsanex.Custom.CBrowserGrid Browser;
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
@@ -372,13 +372,13 @@ namespace RalbeRio.Balance
         private Jalsanex.Custom.CComboBox ledgerBalanceCombo;
         private Jalsanex.Custom.TextLabel ledgerBalanceLabel;
         private Jalsanex.Custom.TextLabel taxYearLabel;
-        private BalanceSheetReportDataSet balanceSheetReportDataSet;
+        private RalbeRio.Balance.Reports.BalanceSheetReportDataSet balanceSheetReportDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource balanceSheetBindingSource;
-        private RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.BalanceSheetTableAdapter balanceSheetTableAdapter;
+        private RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.BalanceSheetTableAdapter balanceSheetTableAdapter;
         private System.Windows.Forms.BindingSource balanceFileBindingSource;
-        private RalbeRio.Balance.BalanceSheetReportDataSetTableAdapters.BalanceFileTableAdapter balanceFileTableAdapter;
+        private RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters.BalanceFileTableAdapter balanceFileTableAdapter;
         private System.Windows.Forms.Label FromDateLabel;
         private Jalsanex.Custom.DateEdit ToDate;
         private System.Windows.Forms.Label ToDateLabel;

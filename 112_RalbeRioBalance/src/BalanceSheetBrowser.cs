@@ -3,6 +3,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using System.Drawing;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Balance
 {

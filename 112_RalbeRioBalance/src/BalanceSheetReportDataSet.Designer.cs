@@ -1894,6 +1894,14 @@ namespace RalbeRio.Balance.Reports.BalanceSheetReportDataSetTableAdapters {
             return returnValue;
         }
         
+        /// <summary>
+        ///The argument order of the older BalanceSheetBrowser (the dates around the layer).
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(BalanceSheetReportDataSet.BalanceSheetDataTable dataTable, int LeadingZeroCount, int LedgerBalanceId, global::System.DateTime MinDate, int LayerId, global::System.DateTime MaxDate) {
+            return this.Fill(dataTable, LeadingZeroCount, LedgerBalanceId, LayerId, MinDate, MaxDate);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual BalanceSheetReportDataSet.BalanceSheetDataTable GetData(int LeadingZeroCount, int LedgerBalanceId, int LayerId, global::System.DateTime MinDate, global::System.DateTime MaxDate) {

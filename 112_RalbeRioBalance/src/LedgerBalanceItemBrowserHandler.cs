@@ -3,6 +3,7 @@ using RalbeRio.Firm.UI;
 using RalbeRio.Data;
 using Jalsanex.Base;
 using RalbeRio.Login;
+using RalbeRio.Balance.UI;
 
 
 namespace RalbeRio.Balance

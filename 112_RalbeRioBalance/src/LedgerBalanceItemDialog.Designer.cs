@@ -71,7 +71,7 @@ namespace RalbeRio.Balance
             this.ledgerBalanceItemAccountTableAdapter = new RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemAccountTableAdapter();
             this.ledgerBalanceItemLinkTableAdapter = new RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemLinkTableAdapter();
             this.balanceItemTableAdapter = new RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.BalanceItemTableAdapter();
-            this.ledgerBalanceItemValuesTableAdapter = new RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemValuesTableAdapter();
+            this.ledgerBalanceItemValuesTableAdapter = new RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemValueTableAdapter();
             this.headGroup = new DevExpress.XtraEditors.GroupControl();
             this.itemTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.lineXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
@@ -471,7 +471,7 @@ namespace RalbeRio.Balance
             // 
             // ledgerBalanceItemValuesBindingSource
             // 
-            this.ledgerBalanceItemValuesBindingSource.DataMember = "LedgerBalanceItemValues";
+            this.ledgerBalanceItemValuesBindingSource.DataMember = "LedgerBalanceItemValue";
             this.ledgerBalanceItemValuesBindingSource.DataSource = this.ledgerBalanceItemDataSet;
             // 
             // panel1
@@ -630,7 +630,7 @@ namespace RalbeRio.Balance
         private DevExpress.XtraEditors.PanelControl panel1;
         private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip1;
         private System.Windows.Forms.BindingSource ledgerBalanceItemValuesBindingSource;
-        private RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemValuesTableAdapter ledgerBalanceItemValuesTableAdapter;
+        private RalbeRio.Balance.LedgerBalanceItemDataSetTableAdapters.LedgerBalanceItemValueTableAdapter ledgerBalanceItemValuesTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn periodColumn;
         private Jalsanex.Custom.DecimalColumn pessimisticPlanValueColumn;
         private Jalsanex.Custom.DecimalColumn optimisticPlanValueColumn;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RalbeRio.Data;
 using RalbeRio.Firm.UI;
 using RalbeRio.Report;
+using RalbeRio.Balance.UI;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -91,11 +92,11 @@ namespace RalbeRio.Balance
             this.displayTypeComboBox.DisplayMember = "Name";
             this.displayTypeComboBox.ValueMember = "Id";
 
-            this.sideComboBox.DataSource = BalanceSide.Types;
+            this.sideComboBox.DataSource = SummarySign.Types;
             this.sideComboBox.DisplayMember = "Name";
             this.sideComboBox.ValueMember = "Id";
 
-            this.sideColumn.DataSource = OperationSide.Types;
+            this.sideColumn.DataSource = SummarySign.Types;
             this.sideColumn.DisplayMember = "Name";
             this.sideColumn.ValueMember = "Id";
 
@@ -104,7 +105,7 @@ namespace RalbeRio.Balance
             ledgerBalanceItemTableAdapter.Fill(ledgerBalanceItemDataSet.LedgerBalanceItem, ABalanceItemId);
             ledgerBalanceItemAccountTableAdapter.Fill(ledgerBalanceItemDataSet.LedgerBalanceItemAccount, ABalanceItemId);
             ledgerBalanceItemLinkTableAdapter.Fill(ledgerBalanceItemDataSet.LedgerBalanceItemLink, ABalanceItemId);
-            ledgerBalanceItemValuesTableAdapter.Fill(ledgerBalanceItemDataSet.LedgerBalanceItemValues, ABalanceItemId);
+            ledgerBalanceItemValuesTableAdapter.Fill(ledgerBalanceItemDataSet.LedgerBalanceItemValue, ABalanceItemId);
 
             // The row version is kept only when an item row exists. For a new line TimeStamp stays
             // null.
@@ -148,19 +149,19 @@ namespace RalbeRio.Balance
             // Creates one empty plan row per balance period, with 1-based PeriodId, only when none
             // are stored and the balance has a nonzero Period. Period 4 gives rows 1..4. The row
             // Id here is 0 for a new line and is corrected on save.
-            if (ledgerBalanceItemDataSet.LedgerBalanceItemValues.Rows.Count == 0 && ledgerBalanceItemDataSet.LedgerBalance.Rows.Count > 0 && (int)this.ledgerBalanceItemDataSet.LedgerBalance.Rows[0]["Period"] != 0)
+            if (ledgerBalanceItemDataSet.LedgerBalanceItemValue.Rows.Count == 0 && ledgerBalanceItemDataSet.LedgerBalance.Rows.Count > 0 && (int)this.ledgerBalanceItemDataSet.LedgerBalance.Rows[0]["Period"] != 0)
             {
                 for (int i = 0; i < (int)this.ledgerBalanceItemDataSet.LedgerBalance.Rows[0]["Period"]; i++)
                 {
-                    LedgerBalanceItemDataSet.LedgerBalanceItemValuesRow newRow = ledgerBalanceItemDataSet.LedgerBalanceItemValues.NewLedgerBalanceItemValuesRow();
+                    LedgerBalanceItemDataSet.LedgerBalanceItemValueRow newRow = ledgerBalanceItemDataSet.LedgerBalanceItemValue.NewLedgerBalanceItemValueRow();
                     newRow.PeriodId = i + 1;
                     newRow.LedgerBalanceItemId = this.BalanceItemId;
-                    ledgerBalanceItemDataSet.LedgerBalanceItemValues.Rows.Add(newRow);
+                    ledgerBalanceItemDataSet.LedgerBalanceItemValue.Rows.Add(newRow);
                 }
             }
 
             // With no plan rows the values tab cannot be used, so it is removed.
-            if (ledgerBalanceItemDataSet.LedgerBalanceItemValues.Rows.Count == 0)
+            if (ledgerBalanceItemDataSet.LedgerBalanceItemValue.Rows.Count == 0)
             {
                 itemTabControl.TabPages.Remove(this.valuesXtraTabPage);
             }
@@ -188,7 +189,7 @@ namespace RalbeRio.Balance
         /// </summary>
         private void FillPeriodColumn()
         {
-            int count = this.ledgerBalanceItemDataSet.LedgerBalanceItemValues.Rows.Count;
+            int count = this.ledgerBalanceItemDataSet.LedgerBalanceItemValue.Rows.Count;
             switch (count)
             {
                 case 1:
@@ -273,7 +274,7 @@ namespace RalbeRio.Balance
                 // added child rows are written.
                 this.ledgerBalanceItemAccountTableAdapter.Update(savedds.LedgerBalanceItemAccount.Select(null, null, DataViewRowState.Deleted));
                 this.ledgerBalanceItemLinkTableAdapter.Update(savedds.LedgerBalanceItemLink.Select(null, null, DataViewRowState.Deleted));
-                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValues.Select(null, null, DataViewRowState.Deleted));
+                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValue.Select(null, null, DataViewRowState.Deleted));
 
                 // Only a new line gets an ordinal here. With no neighbour given it goes after the
                 // current last line (last 7 gives 8, an empty balance gives 1). With idBefore it
@@ -307,7 +308,7 @@ namespace RalbeRio.Balance
 
                 // Plan value rows are always re-pointed at the parent. Account and link rows only
                 // need it for a new line, since they were created with LedgerBalanceItemId 0.
-                foreach (LedgerBalanceItemDataSet.LedgerBalanceItemValuesRow row in savedds.LedgerBalanceItemValues)
+                foreach (LedgerBalanceItemDataSet.LedgerBalanceItemValueRow row in savedds.LedgerBalanceItemValue)
                 {
                     row.LedgerBalanceItemId = (int)savedds.LedgerBalanceItem.Rows[0]["Id"];
                 }
@@ -329,10 +330,10 @@ namespace RalbeRio.Balance
                 // deletes above.
                 this.ledgerBalanceItemAccountTableAdapter.Update(savedds.LedgerBalanceItemAccount.Select(null, null, DataViewRowState.ModifiedCurrent));
                 this.ledgerBalanceItemLinkTableAdapter.Update(savedds.LedgerBalanceItemLink.Select(null, null, DataViewRowState.ModifiedCurrent));
-                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValues.Select(null, null, DataViewRowState.ModifiedCurrent));
+                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValue.Select(null, null, DataViewRowState.ModifiedCurrent));
                 this.ledgerBalanceItemAccountTableAdapter.Update(savedds.LedgerBalanceItemAccount.Select(null, null, DataViewRowState.Added));
                 this.ledgerBalanceItemLinkTableAdapter.Update(savedds.LedgerBalanceItemLink.Select(null, null, DataViewRowState.Added));
-                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValues.Select(null, null, DataViewRowState.Added));
+                this.ledgerBalanceItemValuesTableAdapter.Update(savedds.LedgerBalanceItemValue.Select(null, null, DataViewRowState.Added));
 
                 ChangeLog.StoreTableChangeLog(savedds.LedgerBalanceItem, (int)RalbeRio.Data.TableType.LedgerBalanceItem, RalbeRio.Login.ContoUser.Id, liveCon, liveTran);
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlTypes;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 using Db = Jalsanex.Db;
 using Jalsanex.Base;
@@ -157,7 +158,7 @@ namespace RalbeRio.Balance.UI
                 return false;
             }
 
-            RecResults result = RecResults.None; 
+            RecResults result = RecResults.Initial; 
 
             using (LedgerBalanceDialogCX dialog = new LedgerBalanceDialogCX(ABalanceId))
             {
@@ -213,9 +214,9 @@ namespace RalbeRio.Balance.UI
                     
                 // The dialog opens only when no conflict was found above, and only an OK counts as
                 // a save.
-                if (result == RecResults.None && dialog.ShowDialog(this) == DialogResult.OK)
+                if (result == RecResults.Initial && dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    result = RecResults.Saved;
+                    result = RecResults.Success;
                     Browser.SuspendLayout();
                     Refill();
                     // Id is written through the setter and SetPrimeryKey reads mId directly.
@@ -229,7 +230,7 @@ namespace RalbeRio.Balance.UI
 
             this.ShowRecDetailResult(result);
 
-            return result == RecResults.Saved;
+            return result == RecResults.Success;
         }
 
         private void SetPrimeryKey()
@@ -265,7 +266,7 @@ namespace RalbeRio.Balance.UI
             string recInfo = this.Browser.GetCurrentRecInfo();
             if (!this.ConfirmRecDelete(recInfo)) return;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             SqlBinary timestamp = SqlBinary.Null;
 
@@ -344,27 +345,27 @@ namespace RalbeRio.Balance.UI
                             cmd.CommandText = @"DELETE FROM [dbo].[LedgerBalanceItemValues] WHERE ([LedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                             cmd.Parameters.Clear();
                             cmd.CommandText = @"DELETE FROM [dbo].[LedgerBalanceItemAccount] WHERE ([LedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                             cmd.Parameters.Clear();
                             cmd.CommandText = @"DELETE FROM [dbo].[LedgerBalanceItemLink] WHERE ([ParentLedgerBalanceItemId] IN (SELECT Id FROM LedgerBalanceItem WHERE LedgerBalanceId = @Id))";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                             cmd.Parameters.Clear();
                             cmd.CommandText = @"DELETE FROM [dbo].[LedgerBalanceItem] WHERE ([LedgerBalanceId] = @Id)";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                             cmd.Parameters.Clear();
                             cmd.CommandText = @"DELETE FROM [dbo].[LedgerBalance] WHERE ([Id] = @Id)";
                             cmd.Parameters.Add(new SqlParameter("@Id", id));
                             cmd.ExecuteNonQuery();
-                            result = RecResults.Saved;
+                            result = RecResults.Success;
                         }
 
                         SQLTransaction.Commit();
@@ -375,7 +376,7 @@ namespace RalbeRio.Balance.UI
                 {
                     SQLTransaction.Rollback();
                     // Resetting the result means a failed delete is never reported as a deletion.
-                    result = RecResults.None;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally

@@ -40,6 +40,16 @@ namespace RalbeRio.Firm {
         
         private SeatDivisionEmployeeDataTable tableSeatDivisionEmployee;
         
+        private global::System.Data.DataRelation relationfPublicPlaceKindCountry;
+        
+        private global::System.Data.DataRelation relationfDivisionChannelDivision3;
+        
+        private global::System.Data.DataRelation relationfDivisionEmployeeDivision3;
+        
+        private global::System.Data.DataRelation relationfDivisionChannelDivision;
+        
+        private global::System.Data.DataRelation relationfDivisionEmployeeDivision;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FirmDataSet() {
             this.BeginInit();
@@ -271,6 +281,11 @@ namespace RalbeRio.Firm {
                     this.tableSeatDivisionEmployee.InitVars();
                 }
             }
+            this.relationfDivisionEmployeeDivision = this.Relations["fDivisionEmployeeDivision"];
+            this.relationfDivisionChannelDivision = this.Relations["fDivisionChannelDivision"];
+            this.relationfDivisionEmployeeDivision3 = this.Relations["fDivisionEmployeeDivision3"];
+            this.relationfDivisionChannelDivision3 = this.Relations["fDivisionChannelDivision3"];
+            this.relationfPublicPlaceKindCountry = this.Relations["fPublicPlaceKindCountry"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -307,6 +322,62 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableSeatDivisionChannel);
             this.tableSeatDivisionEmployee = new SeatDivisionEmployeeDataTable();
             base.Tables.Add(this.tableSeatDivisionEmployee);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDivisionEmployeeDivision", new global::System.Data.DataColumn[] {
+                        this.tableDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDivisionEmployee.DivisionIdColumn});
+            this.tableDivisionEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfDivisionEmployeeDivision = new global::System.Data.DataRelation("fDivisionEmployeeDivision", new global::System.Data.DataColumn[] {
+                        this.tableDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDivisionEmployee.DivisionIdColumn}, false);
+            this.Relations.Add(this.relationfDivisionEmployeeDivision);
+            fkc = new global::System.Data.ForeignKeyConstraint("fDivisionChannelDivision", new global::System.Data.DataColumn[] {
+                        this.tableDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDivisionChannel.DivisionIdColumn});
+            this.tableDivisionChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfDivisionChannelDivision = new global::System.Data.DataRelation("fDivisionChannelDivision", new global::System.Data.DataColumn[] {
+                        this.tableDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDivisionChannel.DivisionIdColumn}, false);
+            this.Relations.Add(this.relationfDivisionChannelDivision);
+            fkc = new global::System.Data.ForeignKeyConstraint("fDivisionEmployeeDivision3", new global::System.Data.DataColumn[] {
+                        this.tableSeatDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDivisionEmployee.DivisionIdColumn});
+            this.tableSeatDivisionEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfDivisionEmployeeDivision3 = new global::System.Data.DataRelation("fDivisionEmployeeDivision3", new global::System.Data.DataColumn[] {
+                        this.tableSeatDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDivisionEmployee.DivisionIdColumn}, false);
+            this.Relations.Add(this.relationfDivisionEmployeeDivision3);
+            fkc = new global::System.Data.ForeignKeyConstraint("fDivisionChannelDivision3", new global::System.Data.DataColumn[] {
+                        this.tableSeatDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDivisionChannel.DivisionIdColumn});
+            this.tableSeatDivisionChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfDivisionChannelDivision3 = new global::System.Data.DataRelation("fDivisionChannelDivision3", new global::System.Data.DataColumn[] {
+                        this.tableSeatDivision.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDivisionChannel.DivisionIdColumn}, false);
+            this.Relations.Add(this.relationfDivisionChannelDivision3);
+            fkc = new global::System.Data.ForeignKeyConstraint("fPublicPlaceKindCountry", new global::System.Data.DataColumn[] {
+                        this.tableCountry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePublicPlaceKind.CountryIdColumn});
+            this.tablePublicPlaceKind.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfPublicPlaceKindCountry = new global::System.Data.DataRelation("fPublicPlaceKindCountry", new global::System.Data.DataColumn[] {
+                        this.tableCountry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePublicPlaceKind.CountryIdColumn}, false);
+            this.Relations.Add(this.relationfPublicPlaceKindCountry);
         }
         
         public delegate void ChannelRowChangeEventHandler(object sender, ChannelRowChangeEvent e);
@@ -686,7 +757,7 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow FindById(int Id) {
+            public CountryRow FindById(string Id) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -711,7 +782,7 @@ namespace RalbeRio.Firm {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -791,9 +862,9 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCountry.IdColumn]));
+                    return ((string)(this[this.tableCountry.IdColumn]));
                 }
                 set {
                     this[this.tableCountry.IdColumn] = value;
@@ -2076,6 +2147,12 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionChannelDataTable() {
                 this.TableName = "DivisionChannel";
@@ -2104,6 +2181,27 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelIdColumn {
+                get {
+                    return this.columnChannelId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -2156,12 +2254,21 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnChannelId = base.Columns["ChannelId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2247,6 +2354,81 @@ namespace RalbeRio.Firm {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDivisionChannel.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'DivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionChannel.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tableDivisionChannel.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tableDivisionChannel.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ChannelId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDivisionChannel.ChannelIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelId\' in table \'DivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelIdNull() {
+                return this.IsNull(this.tableDivisionChannel.ChannelIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelIdNull() {
+                this[this.tableDivisionChannel.ChannelIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivisionChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'DivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableDivisionChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableDivisionChannel.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -2288,6 +2470,12 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionEmployeeDataTable() {
                 this.TableName = "DivisionEmployee";
@@ -2316,6 +2504,27 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
                 }
             }
             
@@ -2368,12 +2577,21 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnTitle = base.Columns["Title"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2457,6 +2675,81 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableDivisionEmployee.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDivisionEmployee.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'DivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionEmployee.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tableDivisionEmployee.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tableDivisionEmployee.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDivisionEmployee.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'DivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionEmployee.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableDivisionEmployee.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableDivisionEmployee.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivisionEmployee.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'DivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivisionEmployee.TitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableDivisionEmployee.TitleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableDivisionEmployee.TitleColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4166,6 +4459,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnCountryId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindDataTable() {
                 this.TableName = "PublicPlaceKind";
@@ -4201,6 +4496,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
                 }
             }
             
@@ -4265,6 +4567,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnCountryId = base.Columns["CountryId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4273,6 +4576,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4381,6 +4686,31 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePublicPlaceKind.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePublicPlaceKind.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'PublicPlaceKind\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePublicPlaceKind.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tablePublicPlaceKind.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tablePublicPlaceKind.CountryIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5558,6 +5888,12 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnChannelId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SeatDivisionChannelDataTable() {
                 this.TableName = "SeatDivisionChannel";
@@ -5586,6 +5922,27 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelIdColumn {
+                get {
+                    return this.columnChannelId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -5638,12 +5995,21 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnChannelId = base.Columns["ChannelId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnChannelId = new global::System.Data.DataColumn("ChannelId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5729,6 +6095,81 @@ namespace RalbeRio.Firm {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDivisionChannel.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'SeatDivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionChannel.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tableSeatDivisionChannel.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tableSeatDivisionChannel.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ChannelId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDivisionChannel.ChannelIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelId\' in table \'SeatDivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionChannel.ChannelIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChannelIdNull() {
+                return this.IsNull(this.tableSeatDivisionChannel.ChannelIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChannelIdNull() {
+                this[this.tableSeatDivisionChannel.ChannelIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDivisionChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'SeatDivisionChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableSeatDivisionChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableSeatDivisionChannel.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -5770,6 +6211,12 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SeatDivisionEmployeeDataTable() {
                 this.TableName = "SeatDivisionEmployee";
@@ -5798,6 +6245,27 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
                 }
             }
             
@@ -5850,12 +6318,21 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnTitle = base.Columns["Title"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5939,6 +6416,81 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableSeatDivisionEmployee.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDivisionEmployee.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'SeatDivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionEmployee.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tableSeatDivisionEmployee.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tableSeatDivisionEmployee.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDivisionEmployee.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'SeatDivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionEmployee.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableSeatDivisionEmployee.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableSeatDivisionEmployee.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDivisionEmployee.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'SeatDivisionEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDivisionEmployee.TitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableSeatDivisionEmployee.TitleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableSeatDivisionEmployee.TitleColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6631,6 +7183,9 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DivisionChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -6639,12 +7194,18 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionChannel () VALUES (); SELECT Id FROM dbo.DivisionChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionChannel (DivisionId, ChannelId, Value) VALUES (@DivisionId, @ChannelId, @Value); SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionChannel SET  WHERE (Id = @Original_Id); SELECT Id FROM dbo.DivisionChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionChannel SET DivisionId = @DivisionId, ChannelId = @ChannelId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -6658,7 +7219,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.DivisionChannel";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6808,6 +7369,9 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DivisionEmployee";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("Title", "Title");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -6816,12 +7380,18 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionEmployee () VALUES (); SELECT Id FROM dbo.DivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionEmployee (DivisionId, EmployeeId, Title) VALUES (@DivisionId, @EmployeeId, @Title); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionEmployee SET  WHERE (Id = @Original_Id); SELECT Id FROM dbo.DivisionEmployee WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionEmployee SET DivisionId = @DivisionId, EmployeeId = @EmployeeId, Title = @Title WHERE (Id = @Original_Id); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -6835,7 +7405,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.DivisionEmployee";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7811,6 +8381,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             tableMapping.DataSetTable = "PublicPlaceKind";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7824,7 +8395,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PublicPlaceKind";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CountryId FROM dbo.PublicPlaceKind ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8202,6 +8773,9 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SeatDivisionChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("ChannelId", "ChannelId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -8210,12 +8784,18 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionChannel () VALUES (); SELECT Id FROM dbo.SeatDivisionChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionChannel (DivisionId, ChannelId, Value) VALUES (@DivisionId, @ChannelId, @Value); SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionChannel SET  WHERE (Id = @Original_Id); SELECT Id FROM dbo.SeatDivisionChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionChannel SET DivisionId = @DivisionId, ChannelId = @ChannelId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -8229,7 +8809,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.SeatDivisionChannel";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8379,6 +8959,9 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SeatDivisionEmployee";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
+            tableMapping.ColumnMappings.Add("Title", "Title");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -8387,12 +8970,18 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionEmployee () VALUES (); SELECT Id FROM dbo.SeatDivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionEmployee (DivisionId, EmployeeId, Title) VALUES (@DivisionId, @EmployeeId, @Title); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionEmployee SET  WHERE (Id = @Original_Id); SELECT Id FROM dbo.SeatDivisionEmployee WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionEmployee SET DivisionId = @DivisionId, EmployeeId = @EmployeeId, Title = @Title WHERE (Id = @Original_Id); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -8406,7 +8995,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.SeatDivisionEmployee";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

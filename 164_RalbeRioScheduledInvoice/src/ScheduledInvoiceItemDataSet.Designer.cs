@@ -6021,7 +6021,7 @@ namespace RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.Id, p.CN, ISNULL(pnd.Value, pnf.Value) AS DefaultName, ms.Sign AS DefaultSign, (SELECT TOP (1) pp.Price FROM dbo.ProductPrice pp WHERE pp.ProductId = p.Id AND pp.PriceTypeId = @PriceTypeId AND pp.CurrencyId = @CurrencyId AND pp.ValidFrom <= @PriceDate AND (pp.ValidUntil IS NULL OR pp.ValidUntil >= @PriceDate) ORDER BY pp.ValidFrom DESC) AS UnitPrice, p.TaxId, @CurrencyId AS CurrencyId, (SELECT TOP (1) pa.AccountId FROM dbo.ProductAccount pa WHERE pa.ProductId = p.Id AND pa.TaxYearId = @TaxYearId) AS DomesticAccountId FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pnd ON pnd.ProductId = p.Id AND pnd.LanguageId = @DefaultLanguageId LEFT OUTER JOIN dbo.ProductName pnf ON pnf.ProductId = p.Id AND pnf.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguageId WHERE p.Id = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.CN, ISNULL(pnd.Value, pnf.Value) AS DefaultName, ms.Sign AS DefaultSign, dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @RateTypeId, @Date) AS UnitPrice, p.TaxId, @CurrencyId AS CurrencyId, (SELECT TOP (1) pa.AccountId FROM dbo.ProductAccount pa WHERE pa.ProductId = p.Id AND pa.TaxYearId = @TaxYearId) AS DomesticAccountId FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pnd ON pnd.ProductId = p.Id AND pnd.LanguageId = @DefaultLanguageId LEFT OUTER JOIN dbo.ProductName pnf ON pnf.ProductId = p.Id AND pnf.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguageId WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6032,7 +6032,6 @@ namespace RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6063,7 +6062,7 @@ namespace RalbeRio.ScheduledInvoice.ScheduledInvoiceItemDataSetTableAdapters {
             }
             this.Adapter.SelectCommand.Parameters[7].Value = ((int)(TaxYearId));
             this.Adapter.SelectCommand.Parameters[8].Value = ((int)(ProductId));
-            this.Adapter.SelectCommand.Parameters[9].Value = ((global::System.DateTime)(PriceDate));
+            // PriceDate repeats the date the price is read at (dbo.GetProductPrice takes one date); it is kept for its caller.
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

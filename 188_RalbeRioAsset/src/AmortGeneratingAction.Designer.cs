@@ -34,7 +34,7 @@ namespace RalbeRio.Asset
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
-            this.statusColumn = new RalbeRio.Asset.AssetRowStateColumn();
+            this.statusColumn = new RalbeRio.Asset.UI.AssetRowStateColumn();
             this.referColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.quantityColumn = new Jalsanex.Custom.DecimalColumn();
@@ -79,7 +79,7 @@ namespace RalbeRio.Asset
             this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FileGroupBox = new System.Windows.Forms.GroupBox();
             this.AllFileCheckBox = new System.Windows.Forms.CheckBox();
-            this.assetRowStateColumn1 = new RalbeRio.Asset.AssetRowStateColumn();
+            this.assetRowStateColumn1 = new RalbeRio.Asset.UI.AssetRowStateColumn();
             this.assetsBrowserTableAdapter = new RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.AssetsBrowserTableAdapter();
             this.assetFileTableAdapter = new RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.AssetFileTableAdapter();
             this.assetTableAdapter = new RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.AssetTableAdapter();
@@ -88,7 +88,7 @@ namespace RalbeRio.Asset
             this.assetBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.assetFileComboTableAdapter = new RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.AssetFileComboTableAdapter();
             this.ledgerModeItemTableAdapter = new RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.LedgerModeItemTableAdapter();
-            this.assetRowStateColumn2 = new RalbeRio.Asset.AssetRowStateColumn();
+            this.assetRowStateColumn2 = new RalbeRio.Asset.UI.AssetRowStateColumn();
             this.AmortGeneratingBtn = new System.Windows.Forms.Button();
             this.startGroupBox = new System.Windows.Forms.GroupBox();
             this.FunctionPanel.SuspendLayout();
@@ -196,8 +196,6 @@ namespace RalbeRio.Asset
             // 
             // Browser
             // 
-            this.Browser.AllowUserToAddRows = false;
-            this.Browser.AllowUserToDeleteRows = false;
             dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
             this.Browser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle4;
             this.Browser.AutoGenerateColumns = false;
@@ -677,9 +675,9 @@ namespace RalbeRio.Asset
         private RalbeRio.Asset.AmortGeneratingActionDataSetTableAdapters.LedgerModeItemTableAdapter ledgerModeItemTableAdapter;
         private System.Windows.Forms.GroupBox FileGroupBox;
         private System.Windows.Forms.CheckBox AllFileCheckBox;
-        private RalbeRio.Asset.AssetRowStateColumn assetRowStateColumn1;
-        private RalbeRio.Asset.AssetRowStateColumn assetRowStateColumn2;
-        private RalbeRio.Asset.AssetRowStateColumn statusColumn;
+        private RalbeRio.Asset.UI.AssetRowStateColumn assetRowStateColumn1;
+        private RalbeRio.Asset.UI.AssetRowStateColumn assetRowStateColumn2;
+        private RalbeRio.Asset.UI.AssetRowStateColumn statusColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn referColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
         private Jalsanex.Custom.DecimalColumn quantityColumn;

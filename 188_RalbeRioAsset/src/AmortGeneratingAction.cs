@@ -6,6 +6,8 @@ using RalbeRio.Data;
 using Jalsanex.Base;
 using RalbeRio.Util;
 using RalbeRio.Link;
+using RalbeRio.Asset.UI;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Asset
 {

@@ -48,7 +48,7 @@ namespace RalbeRio.Asset
             }
             else
             {
-                AmortGenerating form = new AmortGenerating {
+                AmortGeneratingAction form = new AmortGeneratingAction {
                     AssetId = this.AssetId,
                     AssetName = this.AssetName,
                     NameFilter = this.NameFilter,
@@ -79,7 +79,7 @@ namespace RalbeRio.Asset
                 return cancel;
             }
             // The copy-back happens inside the using block, before the form is disposed.
-            using (AmortGenerating generating = new AmortGenerating())
+            using (AmortGeneratingAction generating = new AmortGeneratingAction())
             {
                 generating.AssetId = this.AssetId;
                 generating.AssetName = this.AssetName;

@@ -98,7 +98,7 @@ namespace RalbeRio.Asset
             // visualizza il mastro
             if (AvatarId > 0)
             {
-                WelnoLix.LedgerViewerHandler lvh = new LedgerViewerHandler(AvatarId, null);
+                WelnoLix.UI.LedgerViewerHandler lvh = new WelnoLix.UI.LedgerViewerHandler(AvatarId, null);
                 lvh.ShowDialog(this);
                 lvh = null;
             }

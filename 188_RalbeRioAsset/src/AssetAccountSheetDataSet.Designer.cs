@@ -518,26 +518,6 @@ namespace RalbeRio.Asset.AssetAccountSheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
             tableMapping.ColumnMappings.Add("CollectorCount", "CollectorCount");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetAccountSheet WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetAccountSheet (AvatarId, SrcFinanceLinkId, CollectorCount) VALUES (@AvatarId, @SrcFinanceLinkId, @CollectorCount)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorCount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetAccountSheet SET AvatarId = @AvatarId, SrcFinanceLinkId = @SrcFinanceLinkId, CollectorCount = @CollectorCount WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorCount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -550,7 +530,7 @@ namespace RalbeRio.Asset.AssetAccountSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, SrcFinanceLinkId, CollectorCount FROM AssetAccountSheet WHERE AssetId = @AssetId";
+            this._commandCollection[0].CommandText = "SELECT fmi.Id, fm.AvatarId, fm.BookingDate, fm.VoucherNum, fmi.Name, acc.Code, CASE WHEN fmi.Side = 1 THEN fmi.Amount ELSE 0 END AS DebitAmount, CASE WHEN fmi.Side = -1 THEN fmi.Amount ELSE 0 END AS CreditAmount, fm.Name AS FinanceMixed, fmi.FinanceLinkId AS SrcFinanceLinkId, (SELECT COUNT(*) FROM dbo.FinanceItemCollector fic WHERE (fic.SrcFinanceLinkId = fmi.FinanceLinkId)) AS CollectorCount, fm.FinanceMixedFileId, fmf.Name AS FinanceMixedFileName, fmf.TaxYearId, ty.Name AS TaxYearName, ty.YearNum FROM dbo.AssetMovement am INNER JOIN dbo.FinanceMixed fm ON fm.AvatarId = am.SrcAvatarId INNER JOIN dbo.FinanceMixedItem fmi ON fmi.FinanceMixedId = fm.Id INNER JOIN dbo.FinanceMixedFile fmf ON fm.FinanceMixedFileId = fmf.Id INNER JOIN dbo.TaxYear ty ON fmf.TaxYearId = ty.Id LEFT OUTER JOIN dbo.Account acc ON fmi.AccountId = acc.Id WHERE (am.AssetId = @AssetId) ORDER BY fm.BookingDate, fm.VoucherNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -575,27 +555,6 @@ namespace RalbeRio.Asset.AssetAccountSheetDataSetTableAdapters {
             AssetAccountSheetDataSet.AssetAccountSheetDataTable dataTable = new AssetAccountSheetDataSet.AssetAccountSheetDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAccountSheetDataSet.AssetAccountSheetDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAccountSheetDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetAccountSheet");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }

@@ -11,6 +11,7 @@ using RalbeRio.Login;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using DevExpress.Utils;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -128,7 +129,7 @@ namespace RalbeRio.Asset
         protected override bool HasChanges()
         {
             // Ends any pending cell edit first, so a value still being typed counts as a change.
-            Developer.EndEditBinding(assetAdditionalDataBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(assetAdditionalDataBindingSource);
             return assetAdditionalDataDataSet.HasChanges();
         }
 

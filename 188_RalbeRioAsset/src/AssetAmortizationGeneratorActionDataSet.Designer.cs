@@ -1197,20 +1197,6 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM Asset WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO Asset () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE Asset SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1220,115 +1206,31 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM Asset WHERE Property = @Property AND AssetFileId = @AssetFileId AND VoucherNumFilterAdv = @VoucherNumFilterAdv AND InventoryNrFilterAdv = @InventoryNrFilterAdv AND TypeFilterAdv = @TypeFilterAdv AND SerialNrFilterAdv = @SerialNrFilterAdv AND NameFilterAdv = @NameFilterAdv AND PropertyValueFilterAdv = @PropertyValueFilterAdv AND AssetGroupId = @AssetGroupId AND LedgerModeId = @LedgerModeId AND AmortMode = @AmortMode AND Value = @Value AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.AssetFileId, af.Name AS AssetFileName, af.AmortPeriod, a.AssetGroupId, ag.Name AS AssetGroupName, ag.MeasureName, a.AmortModeId, a.LedgerModeId, lm.Name AS LedgerModeName, lm.KeyByAccount, lm.KeyByLaw, lm.KeyByUser, a.AssetType, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BruttoValue, a.NettoValue, a.AccountNetto, a.RemainValue, a.RemainPercent, a.DevelopmentReserv, a.AmortPower, a.IsGrouped, a.BuyingDate, a.BuyingPrice, a.AmortedDate, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property)) AS PropertyValue, (SELECT MAX(am.EventDate) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id) AND (am.MovementEventId = 2)) AS LastAmortizationDate FROM dbo.Asset a INNER JOIN dbo.AssetFile af ON a.AssetFileId = af.Id LEFT OUTER JOIN dbo.AssetGroup ag ON a.AssetGroupId = ag.Id LEFT OUTER JOIN dbo.LedgerMode lm ON a.LedgerModeId = lm.Id WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL((SELECT udr.Access FROM dbo.UserDataRight udr INNER JOIN dbo.DataSpace ds ON udr.DataSpaceId = ds.Id WHERE (udr.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT MAX(gdr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gdr ON cug.UserGroupId = gdr.UserGroupId INNER JOIN dbo.DataSpace ds ON gdr.DataSpaceId = ds.Id WHERE (cug.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT cu.DefaultDataRight FROM dbo.ContoUser cu WHERE (cu.Id = @UserId)), (SELECT CAST(sp.CurValue AS int) FROM dbo.SystemProfile sp WHERE (sp.Id = N'Right.DataSpace.Default'))))) <> 0) AND (ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilterAdv) AND (ISNULL(a.InventoryNr, '') LIKE @InventoryNrFilterAdv) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilterAdv) AND (ISNULL(a.SerialNr, '') LIKE @SerialNrFilterAdv) AND (ISNULL(a.Name, '') LIKE @NameFilterAdv) AND (@Property = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property) AND (ap.Value LIKE @PropertyValueFilterAdv))) AND (@AssetGroupId = 0 OR a.AssetGroupId = @AssetGroupId) AND (@LedgerModeId = 0 OR a.LedgerModeId = @LedgerModeId) AND (@AmortMode = -1 OR a.AmortModeId = @AmortMode) AND (a.BuyingDate <= @AmortizationDate) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Property", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryNrFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialNrFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilterAdv", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT a.Id, a.AvatarId, a.AssetFileId, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.AssetType, a.AssetGroupId, a.LedgerModeId, a.AmortModeId, a.BuyingDate FROM Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilterAdv AND ISNULL(a.InventoryNr, '') LIKE @InventoryNrFilterAdv AND ISNULL(a.AssetType, '') LIKE @TypeFilterAdv AND ISNULL(a.SerialNr, '') LIKE @SerialNrFilterAdv AND ISNULL(a.Name, '') LIKE @NameFilterAdv AND (@Property = 0 OR EXISTS (SELECT 1 FROM AvatarProperty ap WHERE ap.AvatarId = a.AvatarId AND ap.PropertyId = @Property AND ap.Value LIKE @PropertyValueFilterAdv)) AND (@AssetGroupId = 0 OR a.AssetGroupId = @AssetGroupId) AND (@LedgerModeId = 0 OR a.LedgerModeId = @LedgerModeId) AND (@AmortMode = -1 OR a.AmortModeId = @AmortMode) AND a.BuyingDate <= @AmortizationDate";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Property", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SerialNrFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValueFilterAdv", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortizationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetAmortizationGeneratorActionDataSet.AssetDataTable dataTable, int Property, int AssetFileId, int VoucherNumFilterAdv, int InventoryNrFilterAdv, int TypeFilterAdv, int SerialNrFilterAdv, int NameFilterAdv, int PropertyValueFilterAdv, int AssetGroupId, int LedgerModeId, int AmortMode, decimal Value, int Id) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Property));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(VoucherNumFilterAdv));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(InventoryNrFilterAdv));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TypeFilterAdv));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(SerialNrFilterAdv));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(NameFilterAdv));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(PropertyValueFilterAdv));
-            this.Adapter.SelectCommand.Parameters[8].Value = ((int)(AssetGroupId));
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(LedgerModeId));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AmortMode));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[12].Value = ((int)(Id));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetAmortizationGeneratorActionDataSet.AssetDataTable GetData(int Property, int AssetFileId, int VoucherNumFilterAdv, int InventoryNrFilterAdv, int TypeFilterAdv, int SerialNrFilterAdv, int NameFilterAdv, int PropertyValueFilterAdv, int AssetGroupId, int LedgerModeId, int AmortMode, decimal Value, int Id) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Property));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(VoucherNumFilterAdv));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(InventoryNrFilterAdv));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(TypeFilterAdv));
-            this.Adapter.SelectCommand.Parameters[5].Value = ((int)(SerialNrFilterAdv));
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(NameFilterAdv));
-            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(PropertyValueFilterAdv));
-            this.Adapter.SelectCommand.Parameters[8].Value = ((int)(AssetGroupId));
-            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(LedgerModeId));
-            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(AmortMode));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((decimal)(Value));
-            this.Adapter.SelectCommand.Parameters[12].Value = ((int)(Id));
-            AssetAmortizationGeneratorActionDataSet.AssetDataTable dataTable = new AssetAmortizationGeneratorActionDataSet.AssetDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet.AssetDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Asset");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortizationDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int Fill(AssetAmortizationGeneratorActionDataSet.AssetDataTable dataTable, int Property, int AssetFileId, string VoucherNumFilterAdv, string InventoryNrFilterAdv, string TypeFilterAdv, string SerialNrFilterAdv, string NameFilterAdv, string PropertyValueFilterAdv, int AssetGroupId, int LedgerModeId, int AmortMode, global::System.DateTime AmortizationDate, int UserId) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Property));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AssetFileId));
             if ((VoucherNumFilterAdv == null)) {
@@ -1492,21 +1394,8 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetFile WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetFile () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetFile SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1519,16 +1408,16 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetFile WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT af.Id, af.Name FROM dbo.AssetFile af WHERE (ISNULL((SELECT udr.Access FROM dbo.UserDataRight udr INNER JOIN dbo.DataSpace ds ON udr.DataSpaceId = ds.Id WHERE (udr.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(af.Id AS nvarchar(10)))), ISNULL((SELECT MAX(gdr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gdr ON cug.UserGroupId = gdr.UserGroupId INNER JOIN dbo.DataSpace ds ON gdr.DataSpaceId = ds.Id WHERE (cug.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(af.Id AS nvarchar(10)))), ISNULL((SELECT cu.DefaultDataRight FROM dbo.ContoUser cu WHERE (cu.Id = @UserId)), (SELECT CAST(sp.CurValue AS int) FROM dbo.SystemProfile sp WHERE (sp.Id = N'Right.DataSpace.Default'))))) <> 0) ORDER BY af.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetAmortizationGeneratorActionDataSet.AssetFileDataTable dataTable, int Id) {
+        public virtual int Fill(AssetAmortizationGeneratorActionDataSet.AssetFileDataTable dataTable, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(UserId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1538,33 +1427,12 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetAmortizationGeneratorActionDataSet.AssetFileDataTable GetData(int Id) {
+        public virtual AssetAmortizationGeneratorActionDataSet.AssetFileDataTable GetData(int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(UserId));
             AssetAmortizationGeneratorActionDataSet.AssetFileDataTable dataTable = new AssetAmortizationGeneratorActionDataSet.AssetFileDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet.AssetFileDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetFile");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -1681,21 +1549,8 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetGroup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetGroup WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetGroup () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetGroup SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1708,7 +1563,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetGroup";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.AssetGroup ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1730,27 +1585,6 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             AssetAmortizationGeneratorActionDataSet.AssetGroupDataTable dataTable = new AssetAmortizationGeneratorActionDataSet.AssetGroupDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet.AssetGroupDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetGroup");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -1867,21 +1701,8 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM Property WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO Property () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE Property SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1894,7 +1715,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Property ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1916,27 +1737,6 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             AssetAmortizationGeneratorActionDataSet.PropertyDataTable dataTable = new AssetAmortizationGeneratorActionDataSet.PropertyDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet.PropertyDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetAmortizationGeneratorActionDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "Property");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }

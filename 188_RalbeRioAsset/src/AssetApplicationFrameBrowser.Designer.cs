@@ -44,7 +44,7 @@ namespace RalbeRio.Asset
             this.assetApplicationFrameBrowserDataSet = new RalbeRio.Asset.AssetApplicationFrameBrowserDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.assetLabel = new System.Windows.Forms.Label();
-            this.AssetNameEdit = new RalbeRio.Asset.AssetEdit();
+            this.AssetNameEdit = new RalbeRio.Asset.UI.AssetEdit();
             this.YearLabel = new System.Windows.Forms.Label();
             this.YearCombo = new Jalsanex.Custom.CComboBox();
             this.assetSpareFrameBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -2,6 +2,8 @@ namespace RalbeRio.Asset
 {
     using Jalsanex.Base;
     using RalbeRio.Data;
+    using RalbeRio.Asset.UI;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     using RalbeRio.Plugin;
     using RalbeRio.Util;
     using Jalsanex.Custom;
@@ -147,7 +149,7 @@ namespace RalbeRio.Asset
         private bool InvokeDetailDialog()
         {
             Browser.Focus();
-            RecResults rec = RecResults.Cancel;
+            RecResults rec = RecResults.Cancelled;
             using (AssetApplicationFrameDialog dialog = new AssetApplicationFrameDialog())
             {
 
@@ -170,9 +172,9 @@ namespace RalbeRio.Asset
                     }
 
                 }
-                if (rec == RecResults.Cancel && dialog.SafeShowDialog(this) == DialogResult.OK)
+                if (rec == RecResults.Cancelled && dialog.SafeShowDialog(this) == DialogResult.OK)
                 {
-                    rec = RecResults.Ok;
+                    rec = RecResults.Success;
                     Browser.SuspendLayout();
                     // Refill re-reads AssetId from the filter box, so the dialog's asset is
                     // assigned afterwards for SetPrimaryKey to look up.
@@ -184,7 +186,7 @@ namespace RalbeRio.Asset
                 }
             }
             ShowRecDetailResult(rec);
-            return rec == RecResults.Ok;
+            return rec == RecResults.Success;
         }
 
         /// <summary>
@@ -327,7 +329,7 @@ namespace RalbeRio.Asset
 
         private void SpareFrameBtn_Click(object sender, EventArgs e)
         {
-            SpareFrameSummary dialog = new SpareFrameSummary();
+            AssetSpareFrameSummaryVewerCX dialog = new AssetSpareFrameSummaryVewerCX();
             dialog.SafeShow(this);
         }
 

@@ -959,24 +959,6 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Date", "Date");
             tableMapping.ColumnMappings.Add("AssetSpareFrameId", "AssetSpareFrameId");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM ApplicationFrame WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO ApplicationFrame (Date, AssetSpareFrameId) VALUES (@Date, @AssetSpareFrameId)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetSpareFrameId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetSpareFrameId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE ApplicationFrame SET Date = @Date, AssetSpareFrameId = @AssetSpareFrameId WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetSpareFrameId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetSpareFrameId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -986,79 +968,22 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Date, AssetSpareFrameId FROM ApplicationFrame WHERE AssetId = @AssetId AND AssetSpareFrameId = @SpareFrameId AND FromDate = @FromDate AND ToDate = @ToDate";
+            this._commandCollection[0].CommandText = "SELECT af.Id, af.Date, af.AssetSpareFrameId, sf.YearNum, af.AppSum, af.AssetId, a.AvatarId, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BarCode, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status FROM dbo.AssetApplicationFrame af INNER JOIN dbo.Asset a ON af.AssetId = a.Id LEFT OUTER JOIN dbo.AssetSpareFrame sf ON af.AssetSpareFrameId = sf.Id WHERE (@AssetId = 0 OR af.AssetId = @AssetId) AND (@SpareFrameId = 0 OR af.AssetSpareFrameId = @SpareFrameId) AND (@FromDate IS NULL OR af.Date >= @FromDate) AND (@ToDate IS NULL OR af.Date <= @ToDate) ORDER BY af.Date";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SpareFrameId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT af.Id, af.Date, af.AssetSpareFrameId, af.AppSum, af.Status, a.AvatarId, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BarCode FROM AssetApplicationFrame af INNER JOIN Asset a ON a.Id = af.AssetId WHERE (@AssetId = 0 OR af.AssetId = @AssetId) AND (@SpareFrameId = 0 OR af.AssetSpareFrameId = @SpareFrameId) AND (@FromDate IS NULL OR af.Date >= @FromDate) AND (@ToDate IS NULL OR af.Date <= @ToDate)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SpareFrameId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable dataTable, int AssetId, int SpareFrameId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SpareFrameId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable GetData(int AssetId, int SpareFrameId, global::System.DateTime FromDate, global::System.DateTime ToDate) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SpareFrameId));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(FromDate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(ToDate));
-            AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable dataTable = new AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "ApplicationFrame");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int Fill(AssetApplicationFrameBrowserDataSet.ApplicationFrameDataTable dataTable, int AssetId, int SpareFrameId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate) {
-            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SpareFrameId));
             if ((FromDate.HasValue == true)) {
@@ -1194,20 +1119,6 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "ApplicationFrameBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM ApplicationFrameBrowser WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO ApplicationFrameBrowser () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE ApplicationFrameBrowser SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1220,7 +1131,7 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM ApplicationFrameBrowser WHERE AssetId = @AssetId AND YNum = @YNum AND Fromdate = @Fromdate AND Todate = @Todate";
+            this._commandCollection[0].CommandText = "SELECT af.Id, af.Date, af.AssetSpareFrameId, sf.YearNum, af.AppSum, af.AssetId, a.AvatarId, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BarCode, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status FROM dbo.AssetApplicationFrame af INNER JOIN dbo.Asset a ON af.AssetId = a.Id LEFT OUTER JOIN dbo.AssetSpareFrame sf ON af.AssetSpareFrameId = sf.Id WHERE (@AssetId = 0 OR af.AssetId = @AssetId) AND (@YNum = 0 OR af.AssetSpareFrameId = @YNum) AND (@Fromdate IS NULL OR af.Date >= @Fromdate) AND (@Todate IS NULL OR af.Date <= @Todate) ORDER BY af.Date";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@YNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1230,51 +1141,27 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable dataTable, int AssetId, int YNum, global::System.DateTime Fromdate, global::System.DateTime Todate) {
+        public virtual int Fill(AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable dataTable, int AssetId, int YNum, global::System.Nullable<global::System.DateTime> Fromdate, global::System.Nullable<global::System.DateTime> Todate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(YNum));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Fromdate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(Todate));
+            if ((Fromdate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Fromdate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((Todate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(Todate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable GetData(int AssetId, int YNum, global::System.DateTime Fromdate, global::System.DateTime Todate) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(YNum));
-            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Fromdate));
-            this.Adapter.SelectCommand.Parameters[3].Value = ((global::System.DateTime)(Todate));
-            AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable dataTable = new AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet.ApplicationFrameBrowserDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "ApplicationFrameBrowser");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -1391,21 +1278,8 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetSpareFrame";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetSpareFrame WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetSpareFrame () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetSpareFrame SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1418,7 +1292,7 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetSpareFrame";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum FROM dbo.AssetSpareFrame ORDER BY YearNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1440,27 +1314,6 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             AssetApplicationFrameBrowserDataSet.AssetSpareFrameDataTable dataTable = new AssetApplicationFrameBrowserDataSet.AssetSpareFrameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet.AssetSpareFrameDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetApplicationFrameBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetSpareFrame");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }

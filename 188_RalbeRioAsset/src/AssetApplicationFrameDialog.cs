@@ -9,6 +9,7 @@ using Jalsanex.Custom;
 using Jalsanex.Profile;
 using DevExpress.XtraEditors;
 using RalbeRio.Login;
+using RalbeRio.Asset.UI;
 
 namespace RalbeRio.Asset
 {

@@ -15,6 +15,9 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using AssetFileTableAdapter=RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters.AssetFileTableAdapter;
+using RalbeRio.Asset.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Asset
 {
@@ -383,7 +386,7 @@ namespace RalbeRio.Asset
                 return false;
             }
 
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
             bool singleAssetMode = false;
             int currentAssetFileId = 0;
 
@@ -398,7 +401,7 @@ namespace RalbeRio.Asset
                 else
                 {
                     bool result = false;
-                    using (AssetFileSelectCXBrowser browser = new AssetFileSelectCXBrowser())
+                    using (AssetFileSelectBrowserCX browser = new AssetFileSelectBrowserCX())
                     {
                         if (browser.SafeShowDialog(this) == DialogResult.OK)
                         {
@@ -518,9 +521,9 @@ namespace RalbeRio.Asset
                 #endregion
 
                 // On Cancel no refill is done; only the selection is restored.
-                if (results == RecResults.None && dialogH.ShowDialog(this) == DialogResult.OK)
+                if (results == RecResults.Initial && dialogH.ShowDialog(this) == DialogResult.OK)
                 {
-                    results = RecResults.OK;
+                    results = RecResults.Success;
                     Browser.SuspendLayout();
                     Refill();
                     AssetId = dialogH.AssetId;
@@ -544,7 +547,7 @@ namespace RalbeRio.Asset
 
             ShowRecDetailResult(results);
 
-            return results == RecResults.OK;
+            return results == RecResults.Success;
         }
 
         /// <summary>
@@ -588,7 +591,7 @@ namespace RalbeRio.Asset
 
             if (ConfirmRecDelete(recInfo))
             {
-                RecResults results = RecResults.None;
+                RecResults results = RecResults.Initial;
                 try
                 {
                     bool mustClose = false;
@@ -677,7 +680,7 @@ namespace RalbeRio.Asset
                                 // Delete bookings
                                 foreach (AssetBrowserDrDaDataSet.AssetMovementRow mrow in assetBrowserDataSet.AssetMovement)
                                 {
-                                    ab.DeleteBooking(mrow.Id, Connection, transaction);
+                                    AssetBooking.DeleteBooking(mrow.Id, Connection, transaction);
                                 }
 
                                 // Avatar delete
@@ -685,7 +688,7 @@ namespace RalbeRio.Asset
                                 command.CommandText = @"DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                                 command.Parameters.Add(new SqlParameter("@AvatarId", avid));
                                 command.ExecuteNonQuery();
-                                results = RecResults.OK;
+                                results = RecResults.Success;
                             }
                         }
 
@@ -696,7 +699,7 @@ namespace RalbeRio.Asset
                         // Any failure rolls back all booking and avatar deletes. The exception is
                         // then rethrown to the outer handlers, which report it.
                         transaction.Rollback();
-                        results = RecResults.None;
+                        results = RecResults.Initial;
                         throw exc;
                     }
                     finally
@@ -923,7 +926,7 @@ namespace RalbeRio.Asset
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
-            this.statusColumn = new RalbeRio.Asset.AssetRowStateColumn();
+            this.statusColumn = new RalbeRio.Asset.UI.AssetRowStateColumn();
             this.groupIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.assetGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.assetBrowserDataSet = new RalbeRio.Asset.AssetBrowserDrDaDataSet();

@@ -5,6 +5,8 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.Sql;
+using RalbeRio.Asset.UI;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -186,7 +188,7 @@ namespace RalbeRio.Asset
             SqlBinary timeStamp;
 
             singleAsset = false;
-            res = RecResults.Cancel;
+            res = RecResults.Cancelled;
             timeStamp = SqlBinary.Null;
             assetFileId = 0;
 
@@ -198,7 +200,7 @@ namespace RalbeRio.Asset
                     assetFileId = (int)assetFileFilterLookUpEdit.EditValue;
                 else
                 {
-                    using (AssetFileSelectCXBrowser browser = new AssetFileSelectCXBrowser())
+                    using (AssetFileSelectBrowserCX browser = new AssetFileSelectBrowserCX())
                     {
                         if (browser.SafeShowDialog() == DialogResult.OK)
                             assetFileFilterLookUpEdit.EditValue = assetFileId = browser.AssetFileId;
@@ -302,7 +304,7 @@ namespace RalbeRio.Asset
 
                         SetPrimaryKey();
                         browserGrid.ResumeLayout(false);
-                        res = RecResults.Grouped;
+                        res = RecResults.Deleted;
                     }
                     else if (dialogTimeStamp.CompareTo(handler.TimeStamp) != 0)
                     {
@@ -311,13 +313,13 @@ namespace RalbeRio.Asset
 
                         SetPrimaryKey();
                         browserGrid.ResumeLayout(false);
-                        res = RecResults.ModifyModeChanged;
+                        res = RecResults.Changed;
                     }
                 }
                 // The dialog opens only while no earlier step has set a result.
-                if ((res == RecResults.Cancel) && (handler.ShowDialog(this) == DialogResult.OK))
+                if ((res == RecResults.Cancelled) && (handler.ShowDialog(this) == DialogResult.OK))
                 {
-                    res = RecResults.No;
+                    res = RecResults.Success;
                     // refill
                     browserGrid.SuspendLayout();
 
@@ -347,15 +349,6 @@ namespace RalbeRio.Asset
             ShowRecDetailResult(res);
 
             return res;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -90,7 +90,7 @@ namespace RalbeRio.Asset {
             this.amortedFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.disposedFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.activeFilterCheckEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.ledgerModeFilterEdit = new RalbeRio.Asset.XCLedgerModeEdit();
+            this.ledgerModeFilterEdit = new RalbeRio.Asset.UI.XCLedgerModeEdit();
             this.groupFilterLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.assetGroupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.assetBrowserDataSet = new RalbeRio.Asset.AssetBrowserDataSet();
@@ -189,7 +189,7 @@ namespace RalbeRio.Asset {
             this.colIsGrouped = new DevExpress.XtraGrid.Columns.GridColumn();
             this.isGroupedCheckBoxColumn = new Jalsanex.Custom.RepositoryItemXCheckBoxColumn();
             this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.assetStatusColumn = new RalbeRio.Asset.RepositoryItemXAssetStatusColumn();
+            this.assetStatusColumn = new RalbeRio.Asset.UI.RepositoryItemXAssetStatusColumn();
             this.assetGroupTableAdapter = new RalbeRio.Asset.AssetBrowserDataSetTableAdapters.AssetGroupTableAdapter();
             this.assetFileTableAdapter = new RalbeRio.Asset.AssetBrowserDataSetTableAdapters.AssetFileTableAdapter();
             this.propertyTableAdapter = new RalbeRio.Asset.AssetBrowserDataSetTableAdapters.PropertyTableAdapter();
@@ -517,7 +517,7 @@ namespace RalbeRio.Asset {
             this.ledgerModeFilterEdit.Name = "ledgerModeFilterEdit";
             this.ledgerModeFilterEdit.Properties.IsIndividual = false;
             this.ledgerModeFilterEdit.Properties.NewModeName = "";
-            this.ledgerModeFilterEdit.Properties.TypeFilter = RalbeRio.Asset.XCLedgerModeEdit.TypeEnum.Noname;
+            this.ledgerModeFilterEdit.Properties.TypeFilter = 0;
             this.ledgerModeFilterEdit.Size = new System.Drawing.Size(298, 20);
             this.ledgerModeFilterEdit.StyleController = this.filterLayoutControl;
             this.ledgerModeFilterEdit.TabIndex = 9;

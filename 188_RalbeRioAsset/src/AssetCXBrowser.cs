@@ -20,6 +20,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using RalbeRio.Asset.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using FileStoreUtils = RalbeRio.Data.UI.FileStoreUtils;
+using RalbeRio.Firm;
 namespace RalbeRio.Asset
 {
 	public partial class AssetCXBrowser : CXBrowserBase
@@ -34,8 +38,6 @@ namespace RalbeRio.Asset
 		private string mPropertyFilterValue;
 
 		internal int[] SelectedIds;
-
-		private IContainer components;
 		private LayoutControl filterLayoutControl;
 		private LayoutControlGroup filterLayoutControlGroup;
 		private RepositoryItemXCLookUpEdit groupLookUpEdit;
@@ -562,7 +564,7 @@ namespace RalbeRio.Asset
 			// than Ok.
 			do
 				;
-			while (InvokeDetailDialog(0) == RecResults.Ok);
+			while (InvokeDetailDialog(0) == RecResults.Success);
 		}
 
 		/// <summary>
@@ -582,13 +584,13 @@ namespace RalbeRio.Asset
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			var result = RecResults.Ok;
+			var result = RecResults.Success;
 			// The walk starts at the focused row and moves down through visible rows. Rows that
 			// are not asset rows, such as group rows, are skipped. It stops on Cancel or after the
 			// last visible row.
 			var visIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			var visRowHandle = mainGridView.GetVisibleRowHandle(visIndex);
-			while (result != RecResults.Cancel && visRowHandle != GridControl.InvalidRowHandle)
+			while (result != RecResults.Cancelled && visRowHandle != GridControl.InvalidRowHandle)
 			{
 				var dr = mainGridView.GetDataRow(visRowHandle);
 				if (dr is AssetBrowserDataSet.AssetRow)
@@ -640,7 +642,7 @@ namespace RalbeRio.Asset
 			// any database work.
 			var assetId = Id;
 			var avatarId = AvatarId;
-			var res = RecResults.None;
+			var res = RecResults.Initial;
 			try
 			{
 				var needClose = false;
@@ -711,7 +713,7 @@ namespace RalbeRio.Asset
 
 						if (ts.IsNull)
 						{
-							res = RecResults.NotFound;
+							res = RecResults.Deleted;
 						}
 						else if (ts.CompareTo(currentTs) != 0)
 						{
@@ -724,7 +726,7 @@ namespace RalbeRio.Asset
 							// ledger ones checked above.
 							foreach (AssetDataSet.AssetMovementRow mr in asset.AssetDataSet.AssetMovement)
 							{
-								assetBooking.DeleteBooking(mr.Id, Connection, trans);
+								AssetBooking.DeleteBooking(mr.Id, Connection, trans);
 							}
 
 							cmd.Parameters.Clear();
@@ -736,7 +738,7 @@ namespace RalbeRio.Asset
 							cmd.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
 							cmd.ExecuteNonQuery();
 
-							res = RecResults.Ok;
+							res = RecResults.Success;
 						}
 						trans.Commit();
 					}
@@ -747,7 +749,7 @@ namespace RalbeRio.Asset
 					// exception is rethrown to the outer handlers: SqlException is shown as a
 					// warning, anything else as a save error.
 					trans.Rollback();
-					res = RecResults.None;
+					res = RecResults.Initial;
 					throw ex;
 				}
 				finally

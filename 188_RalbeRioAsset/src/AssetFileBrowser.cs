@@ -9,6 +9,7 @@ using RalbeRio.Link;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using Jalsanex.Util;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -63,7 +64,7 @@ namespace RalbeRio.Asset
         return false;
       }
 
-      RecResults lRecResults = RecResults.None;
+      RecResults lRecResults = RecResults.Initial;
 
       // An id of 0 means a new record, so no row-version checks apply.
       bool Insert = AAssetFileId == 0;
@@ -92,24 +93,24 @@ namespace RalbeRio.Asset
             AssetFileId = 0;
             SetPrimaryKey();
             Browser.ResumeLayout(false);
-            lRecResults = RecResults.recWasDeleted;
+            lRecResults = RecResults.Deleted;
           }
           else if (lOriginalTimestamp.IsNull || lOriginalTimestamp.CompareTo(lAssetFileDialog.TimeStamp) != 0)
           {
             Browser.SuspendLayout();
             Refill();
             Browser.ResumeLayout(false);
-            lRecResults = RecResults.recWasChanged;
+            lRecResults = RecResults.Changed;
           }
         }
 
-        if (RecResults.None == lRecResults)
+        if (RecResults.Initial == lRecResults)
         {
           //Show the dialog
           if (lAssetFileDialog.SafeShowDialog(this) == DialogResult.OK)
           {
 
-            lRecResults = RecResults.Save;
+            lRecResults = RecResults.Success;
             CreatedAssetFileId = lAssetFileDialog.AssetFileId;
             Browser.SuspendLayout();
             Refill();
@@ -123,7 +124,7 @@ namespace RalbeRio.Asset
         }
       }
 
-      if (RecResults.Save == lRecResults)
+      if (RecResults.Success == lRecResults)
       {
         // After a successful insert, the new record is opened again by its created id.
         if (Insert)
@@ -139,7 +140,7 @@ namespace RalbeRio.Asset
 
       ShowRecDetailResult(lRecResults);
       // True only when saved, which keeps the multi-insert loop going until the user cancels.
-      return lRecResults == RecResults.Save;
+      return lRecResults == RecResults.Success;
     }
 
     private void SetPrimaryKey()
@@ -199,7 +200,7 @@ namespace RalbeRio.Asset
       int AvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
       if (ConfirmRecDelete(lCurrentInfo))
       {
-        RecResults lRecResult = RecResults.None;
+        RecResults lRecResult = RecResults.Initial;
         try
         {
           bool NeedOpen = false;
@@ -244,11 +245,11 @@ namespace RalbeRio.Asset
 
               if (lCurrentTimestamp.IsNull)
               {
-                lRecResult = RecResults.recWasDeleted;
+                lRecResult = RecResults.Deleted;
               }
               else if (lCurrentTimestamp.CompareTo(lOriginalTimestamp) != 0)
               {
-                lRecResult = RecResults.recWasChanged;
+                lRecResult = RecResults.Changed;
               }
               else
               {
@@ -256,7 +257,7 @@ namespace RalbeRio.Asset
                 lSqlCommand.CommandText = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
                 lSqlCommand.Parameters.AddWithValue("@AvatarId", AvatarId);
                 lSqlCommand.ExecuteNonQuery();
-                lRecResult = RecResults.Save;
+                lRecResult = RecResults.Success;
               }
               // The commit also runs when nothing was deleted, in which case it only ends the
               // read.
@@ -266,7 +267,7 @@ namespace RalbeRio.Asset
           catch (Exception x)
           {
             lSqlTransaction.Rollback();
-            lRecResult = RecResults.None;
+            lRecResult = RecResults.Initial;
             // Rethrown so that the outer handlers show a warning for SQL errors and an error for
             // anything else.
             throw x;

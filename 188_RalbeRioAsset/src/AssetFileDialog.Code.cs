@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -216,7 +217,7 @@ namespace RalbeRio.Asset
         /// </summary>
         protected override bool HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(assetFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(assetFileBindingSource);
             return assetFileDataSet.HasChanges();
         }
 

@@ -116,6 +116,12 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnVoucher;
             
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnUserValue;
+            
+            private global::System.Data.DataColumn columnQty;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetMovementDataTable() {
                 this.TableName = "AssetMovement";
@@ -225,6 +231,27 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserValueColumn {
+                get {
+                    return this.columnUserValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtyColumn {
+                get {
+                    return this.columnQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -305,6 +332,9 @@ namespace RalbeRio.Asset {
                 this.columnAssetMovementTypeId = base.Columns["AssetMovementTypeId"];
                 this.columnAssetId = base.Columns["AssetId"];
                 this.columnVoucher = base.Columns["Voucher"];
+                this.columnNote = base.Columns["Note"];
+                this.columnUserValue = base.Columns["UserValue"];
+                this.columnQty = base.Columns["Qty"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -333,6 +363,12 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnAssetId);
                 this.columnVoucher = new global::System.Data.DataColumn("Voucher", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucher);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnUserValue = new global::System.Data.DataColumn("UserValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserValue);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -690,6 +726,81 @@ namespace RalbeRio.Asset {
                 this[this.tableAssetMovement.VoucherColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetMovement.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableAssetMovement.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableAssetMovement.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UserValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetMovement.UserValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserValue\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.UserValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserValueNull() {
+                return this.IsNull(this.tableAssetMovement.UserValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUserValueNull() {
+                this[this.tableAssetMovement.UserValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Qty {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.QtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Qty\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.QtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQtyNull() {
+                return this.IsNull(this.tableAssetMovement.QtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQtyNull() {
+                this[this.tableAssetMovement.QtyColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -836,7 +947,7 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AssetBruttoRow AddAssetBruttoRow(int Id, int NettoAccount, decimal NettoLaw, decimal SumAmortLaw, int SumAmortAccount, decimal SumAmortUser) {
+            public AssetBruttoRow AddAssetBruttoRow(int Id, decimal NettoAccount, decimal NettoLaw, decimal SumAmortLaw, decimal SumAmortAccount, decimal SumAmortUser) {
                 AssetBruttoRow rowAssetBruttoRow = ((AssetBruttoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -882,13 +993,13 @@ namespace RalbeRio.Asset {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnNettoAccount = new global::System.Data.DataColumn("NettoAccount", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnNettoAccount = new global::System.Data.DataColumn("NettoAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNettoAccount);
                 this.columnNettoLaw = new global::System.Data.DataColumn("NettoLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNettoLaw);
                 this.columnSumAmortLaw = new global::System.Data.DataColumn("SumAmortLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumAmortLaw);
-                this.columnSumAmortAccount = new global::System.Data.DataColumn("SumAmortAccount", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSumAmortAccount = new global::System.Data.DataColumn("SumAmortAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumAmortAccount);
                 this.columnSumAmortUser = new global::System.Data.DataColumn("SumAmortUser", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumAmortUser);
@@ -975,10 +1086,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int NettoAccount {
+            public decimal NettoAccount {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetBrutto.NettoAccountColumn]));
+                        return ((decimal)(this[this.tableAssetBrutto.NettoAccountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NettoAccount\' in table \'AssetBrutto\' is DBNull.", e);
@@ -1020,10 +1131,10 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int SumAmortAccount {
+            public decimal SumAmortAccount {
                 get {
                     try {
-                        return ((int)(this[this.tableAssetBrutto.SumAmortAccountColumn]));
+                        return ((decimal)(this[this.tableAssetBrutto.SumAmortAccountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SumAmortAccount\' in table \'AssetBrutto\' is DBNull.", e);
@@ -1260,19 +1371,16 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AssetId", "AssetId");
             tableMapping.ColumnMappings.Add("Voucher", "Voucher");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetMovement WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetMovement (MovementEventId, EventDate, TaxValue, AccountValue, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, AssetMovementTypeId, AssetId, Voucher) VALUES (@MovementEventId, @EventDate, @TaxValue, @AccountValue, @LedgerRelated, @AccountId, @SellingBruttoValue, @IsDisposed, @AssetMovementTypeId, @AssetId, @Voucher)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AssetMovement (MovementEventId, EventDate, TaxValue, AccountValue, UserValue, Qty, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, AssetMovementTypeId, AssetId, Voucher, Note) VALUES (@MovementEventId, @EventDate, @TaxValue, @AccountValue, @UserValue, @Qty, @LedgerRelated, @AccountId, @SellingBruttoValue, @IsDisposed, @AssetMovementTypeId, @AssetId, @Voucher, @Note); SELECT Id, MovementEventId, EventDate, TaxValue, AccountValue, UserValue, Qty, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, AssetMovementTypeId, AssetId, Voucher, Note FROM dbo.AssetMovement WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MovementEventId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Qty", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Qty", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingBruttoValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingBruttoValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1280,22 +1388,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetMovementTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Voucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Voucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetMovement SET MovementEventId = @MovementEventId, EventDate = @EventDate, TaxValue = @TaxValue, AccountValue = @AccountValue, LedgerRelated = @LedgerRelated, AccountId = @AccountId, SellingBruttoValue = @SellingBruttoValue, IsDisposed = @IsDisposed, AssetMovementTypeId = @AssetMovementTypeId, AssetId = @AssetId, Voucher = @Voucher WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MovementEventId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingBruttoValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingBruttoValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDisposed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDisposed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetMovementTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetMovementTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Voucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Voucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1305,31 +1398,7 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, MovementEventId, EventDate, TaxValue, AccountValue, LedgerRelated, AccountId, SellingBruttoValue, IsDisposed, AssetMovementTypeId, AssetId, Voucher FROM AssetMovement";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetMovementDataSet.AssetMovementDataTable dataTable) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetMovementDataSet.AssetMovementDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            AssetMovementDataSet.AssetMovementDataTable dataTable = new AssetMovementDataSet.AssetMovementDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1473,30 +1542,6 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("SumAmortAccount", "SumAmortAccount");
             tableMapping.ColumnMappings.Add("SumAmortUser", "SumAmortUser");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetBrutto WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetBrutto (NettoAccount, NettoLaw, SumAmortLaw, SumAmortAccount, SumAmortUser) VALUES (@NettoAccount, @NettoLaw, @SumAmortLaw, @SumAmortAccount, @SumAmortUser)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetBrutto SET NettoAccount = @NettoAccount, NettoLaw = @NettoLaw, SumAmortLaw = @SumAmortLaw, SumAmortAccount = @SumAmortAccount, SumAmortUser = @SumAmortUser WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NettoLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NettoLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortAccount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SumAmortUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SumAmortUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1509,16 +1554,21 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, NettoAccount, NettoLaw, SumAmortLaw, SumAmortAccount, SumAmortUser FROM AssetBrutto WHERE NewNullableintAssetId = @NewNullableintAssetId";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AccountNetto AS NettoAccount, a.NettoValue AS NettoLaw, ISNULL(s.SumAmortLaw, 0) AS SumAmortLaw, ISNULL(s.SumAmortAccount, 0) AS SumAmortAccount, ISNULL(s.SumAmortUser, 0) AS SumAmortUser FROM dbo.Asset a OUTER APPLY (SELECT SUM(am.TaxValue) AS SumAmortLaw, SUM(am.AccountValue) AS SumAmortAccount, SUM(am.UserValue) AS SumAmortUser FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id) AND (am.MovementEventId IN (2, 4, 23))) s WHERE (a.Id = @AssetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NewNullableintAssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AssetMovementDataSet.AssetBruttoDataTable dataTable, int NewNullableintAssetId) {
+        public virtual int Fill(AssetMovementDataSet.AssetBruttoDataTable dataTable, global::System.Nullable<int> AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(NewNullableintAssetId));
+            if ((AssetId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1528,33 +1578,17 @@ namespace RalbeRio.Asset.AssetMovementDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual AssetMovementDataSet.AssetBruttoDataTable GetData(int NewNullableintAssetId) {
+        public virtual AssetMovementDataSet.AssetBruttoDataTable GetData(global::System.Nullable<int> AssetId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(NewNullableintAssetId));
+            if ((AssetId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
             AssetMovementDataSet.AssetBruttoDataTable dataTable = new AssetMovementDataSet.AssetBruttoDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetMovementDataSet.AssetBruttoDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetMovementDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetBrutto");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }

@@ -73,6 +73,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnIsLocked;
             
+            private global::System.Data.DataColumn columnFrameSum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetSpareFrameDataTable() {
                 this.TableName = "AssetSpareFrame";
@@ -115,6 +117,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IsLockedColumn {
                 get {
                     return this.columnIsLocked;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameSumColumn {
+                get {
+                    return this.columnFrameSum;
                 }
             }
             
@@ -181,6 +190,7 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnYearNum = base.Columns["YearNum"];
                 this.columnIsLocked = base.Columns["IsLocked"];
+                this.columnFrameSum = base.Columns["FrameSum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -191,6 +201,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnYearNum);
                 this.columnIsLocked = new global::System.Data.DataColumn("IsLocked", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsLocked);
+                this.columnFrameSum = new global::System.Data.DataColumn("FrameSum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrameSum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -321,6 +333,31 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsLockedNull() {
                 this[this.tableAssetSpareFrame.IsLockedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FrameSum {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetSpareFrame.FrameSumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FrameSum\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.FrameSumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFrameSumNull() {
+                return this.IsNull(this.tableAssetSpareFrame.FrameSumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFrameSumNull() {
+                this[this.tableAssetSpareFrame.FrameSumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -473,24 +510,27 @@ namespace RalbeRio.Asset.AssetSpareFrameDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetSpareFrame";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("FrameSum", "FrameSum");
             tableMapping.ColumnMappings.Add("IsLocked", "IsLocked");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetSpareFrame WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AssetSpareFrame WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetSpareFrame (YearNum, IsLocked) VALUES (@YearNum, @IsLocked)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AssetSpareFrame (YearNum, FrameSum, IsLocked) VALUES (@YearNum, @FrameSum, @IsLocked); SELECT Id, YearNum, FrameSum, IsLocked FROM dbo.AssetSpareFrame WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@YearNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "YearNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FrameSum", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FrameSum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsLocked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsLocked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetSpareFrame SET YearNum = @YearNum, IsLocked = @IsLocked WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AssetSpareFrame SET YearNum = @YearNum, FrameSum = @FrameSum, IsLocked = @IsLocked WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@YearNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "YearNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FrameSum", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FrameSum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsLocked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsLocked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -505,7 +545,7 @@ namespace RalbeRio.Asset.AssetSpareFrameDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, YearNum, IsLocked FROM AssetSpareFrame";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, FrameSum, IsLocked FROM dbo.AssetSpareFrame ORDER BY YearNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -11,6 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using RalbeRio.Asset;
 using System.Drawing;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using RalbeRio.Asset.UI;
 
 namespace RalbeRio.Asset
 {
@@ -132,7 +134,7 @@ namespace RalbeRio.Asset
         {
             // Pending cell edits are pushed into the data set first; otherwise an edit still in
             // progress would not count as a change.
-            Developer.EndEditBinding(this.assetSpareFrameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.assetSpareFrameBindingSource);
 
             return assetSpareFrameDataSet.HasChanges();
         }
@@ -144,7 +146,7 @@ namespace RalbeRio.Asset
 
         private void SpareFrameBtn_Click(object sender, EventArgs e)
         {
-            SpareFrameSummary spareFrameSummary = new SpareFrameSummary();
+            AssetSpareFrameSummaryVewerCX spareFrameSummary = new AssetSpareFrameSummaryVewerCX();
             spareFrameSummary.SafeShow(this);
         }
 

@@ -106,7 +106,7 @@ namespace RalbeRio.Asset
                         foreach (AssetsDeletingActionDataSet.AssetMovementRow row in assetsDeletingDataSet.AssetMovement)
                         {
                             // Bookings are removed per movement before any avatar is deleted.
-                            assetBooking.DeleteBooking(row.Id, conn, trans);
+                            AssetBooking.DeleteBooking(row.Id, conn, trans);
                         }
                         
                         cmd.Transaction = trans;

@@ -141,8 +141,8 @@ namespace RalbeRio.Asset
 
         #endregion
         private System.Windows.Forms.CheckBox allAssetCheckBox;
-        private Custom.CComboBox AssetFileCombo;
-        private Custom.TextLabel AssetFileLabel;
+        private Jalsanex.Custom.CComboBox AssetFileCombo;
+        private Jalsanex.Custom.TextLabel AssetFileLabel;
         private AssetsDeletingActionDataSet assetsDeletingDataSet;
         /// <summary>
         /// Feeds the category combo from the AssetFile table, showing Name and exposing Id as

@@ -33,7 +33,7 @@ namespace RalbeRio.Asset
                 CMessageBox.NoRights(owner);
                 return;
             }
-            AssetsDeleting form = new AssetsDeleting();
+            AssetsDeletingAction form = new AssetsDeletingAction();
             ((XBaseForm)form).SafeShow(owner);
         }
 
@@ -61,7 +61,7 @@ namespace RalbeRio.Asset
             }
 
             // The modal form is disposed as soon as the dialog closes.
-            using (AssetsDeleting form = new AssetsDeleting())
+            using (AssetsDeletingAction form = new AssetsDeletingAction())
             {
                 dialogResult = ((XBaseForm)form).SafeShowDialog(owner);
             }

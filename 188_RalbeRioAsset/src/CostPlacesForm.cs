@@ -8,6 +8,7 @@ using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using DevExpress.XtraEditors;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -27,7 +28,7 @@ namespace RalbeRio.Asset
 
         private void CostPlacesForm_Load(object sender, EventArgs e)
         {
-            if (!ContoUser.HasModifyRight(Locals.DataSpaceName))
+            if (!ContoUser.HasModifyRight("Asset"))
                 ReadOnly = true;
 
             collectorTableAdapter.Fill(costPlacesFormDataSet.Collector);
@@ -95,7 +96,7 @@ namespace RalbeRio.Asset
         {
             // Ends any open cell edit first, otherwise the value being typed is not yet counted as
             // a change.
-            Developer.EndEditBinding(assetCostPlaceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(assetCostPlaceBindingSource);
             return costPlacesFormDataSet.HasChanges();
         }
 

@@ -92,7 +92,7 @@ namespace RalbeRio.Asset
 					tmp.AssetDataSet.AcceptChanges();
 					// The newest non-deleted depreciation movement is booked only when it carries
 					// a positive accounting value.
-					var lastamort = tmp.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).FirstOrDefault(x => x.RowState != System.Data.DataRowState.Deleted && x.MovementEventId == (int)AssetMovementEventType.Amortization);
+					var lastamort = tmp.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).FirstOrDefault(x => x.RowState != System.Data.DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.Mode.Amortization);
 					if (lastamort != null && !lastamort.IsAccountValueNull() && lastamort.AccountValue > 0)
 					{
 						var b = new AssetBooking();
@@ -121,7 +121,7 @@ namespace RalbeRio.Asset
 				var row = tmp.AssetDataSet.AssetMovement.NewAssetMovementRow();
 				row.EventDate = deathDate;
 				row.AssetId = mAssetId;
-				row.MovementEventId = (int)AssetMovementEventType.Death;
+				row.MovementEventId = (int)LedgerMovement.Mode.Death;
 				row.Note = string.Format("Elhullás kivezetés {0} db", qty);
 				row.TaxValue = am.AmortByTaxlaw;
 				row.AccountValue = am.AmortByAccountlaw;

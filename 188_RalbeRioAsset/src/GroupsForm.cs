@@ -5,8 +5,9 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Util;
-using RalbeRio.Asset.GroupsFormDataSetTableAdapters;
+using RalbeRio.Asset.AssetGroupsFormDataSetTableAdapters;
 using System.Data.SqlClient;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -50,7 +51,7 @@ namespace RalbeRio.Asset
             nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             assetGroupBindingSource = new System.Windows.Forms.BindingSource(components);
-            groupsFormDataSet = new GroupsFormDataSet();
+            groupsFormDataSet = new AssetGroupsFormDataSet();
             panel1 = new System.Windows.Forms.Panel();
             assetGroupTableAdapter = new AssetGroupTableAdapter();
             FunctionPanel.SuspendLayout();
@@ -196,8 +197,8 @@ namespace RalbeRio.Asset
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private RalbeRio.Asset.GroupsFormDataSetTableAdapters.AssetGroupTableAdapter assetGroupTableAdapter;
-        private GroupsFormDataSet groupsFormDataSet;
+        private RalbeRio.Asset.AssetGroupsFormDataSetTableAdapters.AssetGroupTableAdapter assetGroupTableAdapter;
+        private AssetGroupsFormDataSet groupsFormDataSet;
         private System.Windows.Forms.BindingSource assetGroupBindingSource;
         private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip;
         private Jalsanex.Custom.CDataGrid Grid;
@@ -275,7 +276,7 @@ namespace RalbeRio.Asset
                 // The change log is written before the updates, while the row states and original
                 // values are still present. It shares the transaction, so the log and the changes
                 // commit or roll back together.
-                ChangeLog.StoreTableChangeLog(groupsFormDataSet.AssetGroup, Data.TableType.AssetGroupTable, ContoUser.Id, conn, tr);
+                ChangeLog.StoreTableChangeLog(groupsFormDataSet.AssetGroup, (int)Data.TableType.AssetGroup, ContoUser.Id, conn, tr);
                 // Deletes run first, then modifications, then inserts. Any constraint that a
                 // delete or rename releases is therefore released before the inserts need it.
                 assetGroupTableAdapter.Update(groupsFormDataSet.AssetGroup.Select(null, null, DataViewRowState.Deleted));
@@ -314,7 +315,7 @@ namespace RalbeRio.Asset
         {
             // Ends the edit still open in the grid, so HasChanges also counts a cell that has not
             // been committed yet.
-            Developer.EndEditBinding(assetGroupBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(assetGroupBindingSource);
             return groupsFormDataSet.HasChanges();
         }
 
@@ -327,7 +328,7 @@ namespace RalbeRio.Asset
         {
             // Shows the change log of the AssetGroup table, which UpdateAll fills through
             // StoreTableChangeLog.
-            ChangeLog.ShowTableChangeLog(TableType.AssetGroupTable, this);
+            ChangeLog.ShowTableChangeLog(TableType.AssetGroup, this);
         }
     }
 }

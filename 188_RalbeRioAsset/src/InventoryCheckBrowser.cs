@@ -1,6 +1,7 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
+using RalbeRio.Asset.UI;
 
 using Jalsanex.Db;
 using Jalsanex.Custom;

@@ -1,3 +1,4 @@
+using RalbeRio.Asset.UI;
 namespace RalbeRio.Asset
 {
     partial class InventoryOperatorBrowser
@@ -40,8 +41,8 @@ namespace RalbeRio.Asset
             this.panel1 = new System.Windows.Forms.Panel();
             this.FullRadioBtn = new System.Windows.Forms.RadioButton();
             this.LiveRadioBtn = new System.Windows.Forms.RadioButton();
-            this.EmployeeEdit = new RalbeRio.Firm.EmployeeEdit();
-            this.AssetEdit = new RalbeRio.Asset.AssetEdit();
+            this.EmployeeEdit = new RalbeRio.Firm.UI.EmployeeEdit();
+            this.AssetEdit = new RalbeRio.Asset.UI.AssetEdit();
             this.RadioGroupBox = new System.Windows.Forms.GroupBox();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -330,7 +331,7 @@ namespace RalbeRio.Asset
         private System.Windows.Forms.RadioButton LiveRadioBtn;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private AssetEdit AssetEdit;
-        private RalbeRio.Firm.EmployeeEdit EmployeeEdit;
+        private RalbeRio.Firm.UI.EmployeeEdit EmployeeEdit;
         private System.Windows.Forms.GroupBox RadioGroupBox;
     }
 }

@@ -9,6 +9,8 @@ using RalbeRio.Firm;
 using RalbeRio.Data;
 using Jalsanex.Util;
 using Jalsanex.Custom;
+using RalbeRio.Asset.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {
@@ -229,7 +231,7 @@ namespace RalbeRio.Asset
         // ---------------------------------------------------------------------
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.InventoryOperatorView, this); 
+            ChangeLog.ShowTableChangeLog(TableType.InventoryOperator, this); 
         }
         #endregion
     }

@@ -758,26 +758,6 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM InventoryOperator WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO InventoryOperator (AssetId, EmployeeId, StartDate) VALUES (@AssetId, @EmployeeId, @StartDate)";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE InventoryOperator SET AssetId = @AssetId, EmployeeId = @EmployeeId, StartDate = @StartDate WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -790,18 +770,18 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AssetId, EmployeeId, StartDate FROM InventoryOperator WHERE EditValue0 = @EditValue0 AND Param2 = @Param2";
+            this._commandCollection[0].CommandText = "SELECT io.Id, io.AssetId, a.Name AS AssetName, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BarCode, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status, io.StartDate, io.EmployeeId, e.FullName AS EmployeeName, io.Note, io.IsIgnored, loc.Name AS LocationName, loc.StartDate AS LocationFromDate FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id OUTER APPLY (SELECT TOP (1) al.Name, lp.StartDate FROM dbo.LocationPlace lp INNER JOIN dbo.AssetLocation al ON lp.LocationId = al.Id WHERE (lp.AssetId = a.Id) AND (lp.IsIgnored = 0) ORDER BY lp.StartDate DESC, lp.Id DESC) loc WHERE (@EmployeeId = 0 OR io.EmployeeId = @EmployeeId) AND (@NotIgnored = 0 OR io.IsIgnored = 0) ORDER BY a.Name, io.StartDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EditValue0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param2", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NotIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryOperatorBrowserDataSet.InventoryOperatorDataTable dataTable, int EditValue0, bool Param2) {
+        public virtual int Fill(InventoryOperatorBrowserDataSet.InventoryOperatorDataTable dataTable, int EmployeeId, bool NotIgnored) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EditValue0));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(Param2));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(NotIgnored));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -811,34 +791,13 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual InventoryOperatorBrowserDataSet.InventoryOperatorDataTable GetData(int EditValue0, bool Param2) {
+        public virtual InventoryOperatorBrowserDataSet.InventoryOperatorDataTable GetData(int EmployeeId, bool NotIgnored) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EditValue0));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(Param2));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(NotIgnored));
             InventoryOperatorBrowserDataSet.InventoryOperatorDataTable dataTable = new InventoryOperatorBrowserDataSet.InventoryOperatorDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(InventoryOperatorBrowserDataSet.InventoryOperatorDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(InventoryOperatorBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "InventoryOperator");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }
@@ -956,20 +915,6 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "InventoryOperatorBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM InventoryOperatorBrowser WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO InventoryOperatorBrowser () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE InventoryOperatorBrowser SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -979,17 +924,60 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[6];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM InventoryOperatorBrowser";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE ORDER BY io.StartDate DESC, io.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE (io.EmployeeId = @EmployeeId) ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE (io.AssetId = @AssetId) ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT TOP (@TopCount) io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE (io.IsIgnored = @IsIgnored) ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[4].Connection = this.Connection;
+            this._commandCollection[4].CommandText = "SELECT io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE (io.EmployeeId = @EmployeeId) AND (io.IsIgnored = @IsIgnored) ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[5] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[5].Connection = this.Connection;
+            this._commandCollection[5].CommandText = "SELECT io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE (io.AssetId = @AssetId) AND (io.IsIgnored = @IsIgnored) ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsIgnored", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable) {
+        public virtual int Fill(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int TopCount) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByEmployee(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int EmployeeId) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -998,35 +986,55 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable GetData() {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable = new InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable();
-            this.Adapter.Fill(dataTable);
-            return dataTable;
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByAsset(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int AssetId) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByIgnore(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int TopCount, bool IsIgnored) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsIgnored));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(InventoryOperatorBrowserDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "InventoryOperatorBrowser");
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByEmployeeIgnore(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int EmployeeId, bool IsIgnored) {
+            this.Adapter.SelectCommand = this.CommandCollection[4];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsIgnored));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByAssetIgnore(InventoryOperatorBrowserDataSet.InventoryOperatorBrowserDataTable dataTable, int AssetId, bool IsIgnored) {
+            this.Adapter.SelectCommand = this.CommandCollection[5];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AssetId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((bool)(IsIgnored));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
-        }
-        
     }
     
 }

@@ -5,6 +5,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
+using RalbeRio.Asset.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 using Jalsanex.Base;
 using Jalsanex.Profile;
@@ -141,7 +143,7 @@ namespace RalbeRio.Asset
             return RecResults.NoRights;
          }
 
-         RecResults Result = RecResults.None;
+         RecResults Result = RecResults.Initial;
 
          using (LedgerModeDialog aDetailForm = new LedgerModeDialog(AId))
          {
@@ -162,7 +164,7 @@ namespace RalbeRio.Asset
                   Refill();
                   this.ModeId = 0;
                   this.Browser.ResumeLayout(false);
-                  Result = RecResults.NotFound;
+                  Result = RecResults.Deleted;
                }
                else if (oldTimeStamp.CompareTo(aDetailForm.TimeStamp) != 0)
                {
@@ -173,17 +175,17 @@ namespace RalbeRio.Asset
                   Refill();
                   SetPrimaryKey();
                   this.Browser.ResumeLayout(false);
-                  Result = RecResults.TimeStampErr;
+                  Result = RecResults.Changed;
                }
             }
 
             // The dialog is shown only for inserts (AId 0) or when the version check passed.
-            if (Result == RecResults.None)
+            if (Result == RecResults.Initial)
             {
                DialogResult DResult = aDetailForm.SafeShowDialog(this);
                if (DResult == DialogResult.OK)
                {
-                  Result = RecResults.Saved;
+                  Result = RecResults.Success;
                   this.Browser.SuspendLayout();
                   Refill();
                   // Takes the Id from the dialog so that a newly inserted record becomes the
@@ -199,7 +201,7 @@ namespace RalbeRio.Asset
                }
                else
                {
-                  Result = RecResults.Cancel;
+                  Result = RecResults.Cancelled;
                }
             }
          }
@@ -215,7 +217,7 @@ namespace RalbeRio.Asset
 
       private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
       {
-         while (this.InvokeDetailDialog(0) == RecResults.Saved) ;
+         while (this.InvokeDetailDialog(0) == RecResults.Success) ;
       }
 
       private void Browser_RecOpenCommand(object sender, EventArgs e)
@@ -235,7 +237,7 @@ namespace RalbeRio.Asset
          }
 
          int i = this.Browser.CurrentRow.Index;
-         RecResults Result = RecResults.Saved;
+         RecResults Result = RecResults.Success;
          // Only NoRights or the end of the grid stops the loop. Cancel, NotFound and TimeStampErr
          // move on to the next row.
          while ((Result != RecResults.NoRights) && (i < this.Browser.RowCount)) 
@@ -294,7 +296,7 @@ namespace RalbeRio.Asset
          string aInfo = Browser.GetCurrentRecInfo();
          if (!this.ConfirmRecDelete(aInfo)) return;
 
-         RecResults Result = RecResults.None;
+         RecResults Result = RecResults.Initial;
          try
          {
             bool connectionOpen = false;
@@ -342,11 +344,11 @@ namespace RalbeRio.Asset
                   }
                   if (dbTimeStamp.IsNull)
                   {
-                     Result = RecResults.NotFound;
+                     Result = RecResults.Deleted;
                   }
                   else if (dbTimeStamp.CompareTo(memTimeStamp) != 0)
                   {
-                     Result = RecResults.TimeStampErr;
+                     Result = RecResults.Changed;
                   }
                   else
                   {
@@ -359,7 +361,7 @@ namespace RalbeRio.Asset
                      // The log entry is written on the same connection and transaction, so it is
                      // rolled back together with the delete.
                      ChangeLog.StoreTableDeleteLog(aInfo, 14, ContoUser.Id, command.Connection, command.Transaction);
-                     Result = RecResults.Saved;
+                     Result = RecResults.Success;
                   }
                   // Also commits on NotFound and TimeStampErr, where only the read was done.
                   transaction.Commit();
@@ -368,7 +370,7 @@ namespace RalbeRio.Asset
             catch (Exception ex)
             {
                transaction.Rollback();
-               Result = RecResults.None;
+               Result = RecResults.Initial;
                throw (ex);
             }
             finally

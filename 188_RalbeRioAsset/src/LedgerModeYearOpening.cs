@@ -36,6 +36,12 @@ namespace RalbeRio.Asset
     public int ErrCount { get; set; }
     public int TotalCount { get; set; }
 
+    /// <summary>The form the older YearOpening screen calls: the run shows its own wait box.</summary>
+    public void ProcessLedgerMode(int ToTaxyearId, System.Data.SqlClient.SqlConnection workConnection)
+    {
+      ProcessLedgerMode(ToTaxyearId, workConnection, new WaitBox());
+    }
+
     /// <summary>
     /// Builds a LedgerModeItem row for ToTaxyearId from each loaded item, mapping every account to
     /// its successor in that year. Items that already exist there are skipped. An item with any
@@ -313,6 +319,12 @@ namespace RalbeRio.Asset
 
       ErrCount = errCount;
       TotalCount = ledgerModeCount;
+    }
+
+    /// <summary>The form the older YearOpening screen calls: the run shows its own wait box.</summary>
+    public void ProcessAssetAccounts(int ToTaxyearId, System.Data.SqlClient.SqlConnection workConnection)
+    {
+      ProcessAssetAccounts(ToTaxyearId, workConnection, new WaitBox());
     }
 
     /// <summary>

@@ -1,3 +1,4 @@
+using RalbeRio.Asset.UI;
 namespace RalbeRio.Asset
 {
 	partial class LocationPlaceBrowser
@@ -35,7 +36,7 @@ namespace RalbeRio.Asset
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.LiveRadioBtn = new System.Windows.Forms.RadioButton();
 			this.FullRadioBtn = new System.Windows.Forms.RadioButton();
-			this.AssetEdit = new RalbeRio.Asset.AssetEdit();
+			this.AssetEdit = new RalbeRio.Asset.UI.AssetEdit();
 			this.AllItemGroupBox = new System.Windows.Forms.GroupBox();
 			this.assetNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.AssetLocationName = new Jalsanex.Custom.TextColumn();

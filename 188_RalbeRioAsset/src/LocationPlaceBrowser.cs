@@ -5,6 +5,7 @@ using Jalsanex.Base;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using RalbeRio.Data;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Asset
 {

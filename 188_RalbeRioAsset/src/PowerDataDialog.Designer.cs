@@ -32,7 +32,7 @@ namespace RalbeRio.Asset {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PowerDataDialog));
             this.QuantityEdit = new Jalsanex.Custom.DecimalEdit();
             this.assetPowerDataBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.powerDataDialogDataSet = new RalbeRio.Asset.PowerDataDialogDataSet();
+            this.powerDataDialogDataSet = new RalbeRio.Asset.AssetPowerDataDialogDataSet();
             this.EndDateLabel = new Jalsanex.Custom.TextLabel();
             this.EndDateEdit = new Jalsanex.Custom.DateEdit();
             this.QuantityLabel = new Jalsanex.Custom.TextLabel();
@@ -42,11 +42,11 @@ namespace RalbeRio.Asset {
             this.NoteLabel = new Jalsanex.Custom.TextLabel();
             this.AssetNameLabel = new Jalsanex.Custom.TextLabel();
             this.NameLabel = new Jalsanex.Custom.TextLabel();
-            this.assetPowerDataTableAdapter = new RalbeRio.Asset.PowerDataDialogDataSetTableAdapters.AssetPowerDataTableAdapter();
+            this.assetPowerDataTableAdapter = new RalbeRio.Asset.AssetPowerDataDialogDataSetTableAdapters.AssetPowerDataTableAdapter();
             this.lastPowerDateBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.lastPowerDateTableAdapter = new RalbeRio.Asset.PowerDataDialogDataSetTableAdapters.LastPowerDateTableAdapter();
+            this.lastPowerDateTableAdapter = new RalbeRio.Asset.AssetPowerDataDialogDataSetTableAdapters.LastPowerDateTableAdapter();
             this.assetMovementsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.assetMovementsTableAdapter = new RalbeRio.Asset.PowerDataDialogDataSetTableAdapters.AssetMovementsTableAdapter();
+            this.assetMovementsTableAdapter = new RalbeRio.Asset.AssetPowerDataDialogDataSetTableAdapters.AssetMovementsTableAdapter();
             this.NoteEdit = new System.Windows.Forms.TextBox();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
@@ -235,12 +235,12 @@ namespace RalbeRio.Asset {
         private TextLabel NameLabel;
         private TextLabel AssetNameLabel;
         private BindingSource assetPowerDataBindingSource;
-        private PowerDataDialogDataSet powerDataDialogDataSet;
-        private PowerDataDialogDataSetTableAdapters.AssetPowerDataTableAdapter assetPowerDataTableAdapter;
+        private AssetPowerDataDialogDataSet powerDataDialogDataSet;
+        private AssetPowerDataDialogDataSetTableAdapters.AssetPowerDataTableAdapter assetPowerDataTableAdapter;
         private BindingSource lastPowerDateBindingSource;
-        private PowerDataDialogDataSetTableAdapters.LastPowerDateTableAdapter lastPowerDateTableAdapter;
+        private AssetPowerDataDialogDataSetTableAdapters.LastPowerDateTableAdapter lastPowerDateTableAdapter;
         private BindingSource assetMovementsBindingSource;
-        private PowerDataDialogDataSetTableAdapters.AssetMovementsTableAdapter assetMovementsTableAdapter;
+        private AssetPowerDataDialogDataSetTableAdapters.AssetMovementsTableAdapter assetMovementsTableAdapter;
         private TextBox NoteEdit;
 	}
 }

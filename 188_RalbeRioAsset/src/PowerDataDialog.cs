@@ -12,8 +12,8 @@ namespace RalbeRio.Asset {
     partial class PowerDataDialog : XDialogBase {
 
      private int mAssetId;
-     private PowerDataDialogDataSetTableAdapters.AssetsTableAdapter assetsTableAdapter = new global::RalbeRio.Asset.PowerDataDialogDataSetTableAdapters.AssetsTableAdapter();
-     private PowerDataDialogDataSetTableAdapters.FirstActivatingDateTableAdapter firstActivatingDateTableAdapter = new global::RalbeRio.Asset.PowerDataDialogDataSetTableAdapters.FirstActivatingDateTableAdapter();
+     private AssetPowerDataDialogDataSetTableAdapters.AssetsTableAdapter assetsTableAdapter = new global::RalbeRio.Asset.AssetPowerDataDialogDataSetTableAdapters.AssetsTableAdapter();
+     private AssetPowerDataDialogDataSetTableAdapters.FirstActivatingDateTableAdapter firstActivatingDateTableAdapter = new global::RalbeRio.Asset.AssetPowerDataDialogDataSetTableAdapters.FirstActivatingDateTableAdapter();
 
      //prop's
      public int AvatarId {
@@ -64,7 +64,7 @@ namespace RalbeRio.Asset {
       AssetNameLabel.Text = AssetName;
 
       if (IsNewRec) {
-        PowerDataDialogDataSet.AssetPowerDataRow rec = (PowerDataDialogDataSet.AssetPowerDataRow)powerDataDialogDataSet.AssetPowerData.NewRow();
+        AssetPowerDataDialogDataSet.AssetPowerDataRow rec = (AssetPowerDataDialogDataSet.AssetPowerDataRow)powerDataDialogDataSet.AssetPowerData.NewRow();
         rec.AssetId = AssetId;
 
         lastPowerDateTableAdapter.Fill(powerDataDialogDataSet.LastPowerDate, AssetId);
@@ -182,16 +182,16 @@ namespace RalbeRio.Asset {
     }
 
     protected override bool HasChanges() {
-      Developer.EndEditBinding(assetPowerDataBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(assetPowerDataBindingSource);
       return powerDataDialogDataSet.HasChanges();
     }
 
     private void formManager_FormChangeLog(object sender, EventArgs e) {
-      Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }
 
     private void formManager_FormChangeLog_1(object sender, EventArgs e) {
-      Data.ChangeLog.ShowRecordChangeLog(AvatarId, this);
+      Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
     }    
 
 	}

@@ -21,18 +21,18 @@ namespace RalbeRio.Asset
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components;
-        private RalbeRio.Asset.RebookingMaintenanceDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new RalbeRio.Asset.RebookingMaintenanceDataSetTableAdapters.AssetMovementTableAdapter();
+        private RalbeRio.Asset.UI.AssetRebookingDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new RalbeRio.Asset.UI.AssetRebookingDataSetTableAdapters.AssetMovementTableAdapter();
 
         #region Windows Form Designer generated code
 
         private Button startBtn;
-        private Label fromDateLabel;
+        private System.Windows.Forms.Label fromDateLabel;
         private DateEdit fromDateEdit;
-        private Label fileLabel;
+        private System.Windows.Forms.Label fileLabel;
         private CComboBox assetFileCombo;
-        private RebookingMaintenanceDataSet rebookingMaintenanceDataSet;
+        private RalbeRio.Asset.UI.AssetRebookingDataSet rebookingMaintenanceDataSet;
         private BindingSource assetFileBindingSource;
-        private RalbeRio.Asset.RebookingMaintenanceDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
+        private RalbeRio.Asset.UI.AssetRebookingDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
@@ -44,11 +44,11 @@ namespace RalbeRio.Asset
             this.startBtn = new System.Windows.Forms.Button();
             this.assetFileCombo = new Jalsanex.Custom.CComboBox();
             this.assetFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.rebookingMaintenanceDataSet = new RalbeRio.Asset.RebookingMaintenanceDataSet();
+            this.rebookingMaintenanceDataSet = new RalbeRio.Asset.UI.AssetRebookingDataSet();
             this.fileLabel = new System.Windows.Forms.Label();
             this.fromDateEdit = new Jalsanex.Custom.DateEdit();
             this.fromDateLabel = new System.Windows.Forms.Label();
-            this.assetFileTableAdapter = new RalbeRio.Asset.RebookingMaintenanceDataSetTableAdapters.AssetFileTableAdapter();
+            this.assetFileTableAdapter = new RalbeRio.Asset.UI.AssetRebookingDataSetTableAdapters.AssetFileTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

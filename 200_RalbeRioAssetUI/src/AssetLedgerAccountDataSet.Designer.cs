@@ -110,6 +110,26 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnExtraAccountId;
             
+            private global::System.Data.DataColumn columnSecondaryAccountId;
+            
+            private global::System.Data.DataColumn columnInventorySurplusAccountId;
+            
+            private global::System.Data.DataColumn columnAppreciationContraAccountId;
+            
+            private global::System.Data.DataColumn columnReclassificationFromProductAccountId;
+            
+            private global::System.Data.DataColumn columnReclassificationToProductAccountId;
+            
+            private global::System.Data.DataColumn columnTransmissionAccountId;
+            
+            private global::System.Data.DataColumn columnScrappingAccountId;
+            
+            private global::System.Data.DataColumn columnDeathAccountId;
+            
+            private global::System.Data.DataColumn columnDerecognitionAccountId;
+            
+            private global::System.Data.DataColumn columnShortageAccountId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetLedgerAccountDataTable() {
                 this.TableName = "AssetLedgerAccount";
@@ -198,6 +218,76 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondaryAccountIdColumn {
+                get {
+                    return this.columnSecondaryAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventorySurplusAccountIdColumn {
+                get {
+                    return this.columnInventorySurplusAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AppreciationContraAccountIdColumn {
+                get {
+                    return this.columnAppreciationContraAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReclassificationFromProductAccountIdColumn {
+                get {
+                    return this.columnReclassificationFromProductAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReclassificationToProductAccountIdColumn {
+                get {
+                    return this.columnReclassificationToProductAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransmissionAccountIdColumn {
+                get {
+                    return this.columnTransmissionAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScrappingAccountIdColumn {
+                get {
+                    return this.columnScrappingAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathAccountIdColumn {
+                get {
+                    return this.columnDeathAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DerecognitionAccountIdColumn {
+                get {
+                    return this.columnDerecognitionAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortageAccountIdColumn {
+                get {
+                    return this.columnShortageAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -272,6 +362,16 @@ namespace RalbeRio.Asset {
                 this.columnAmortCostId = base.Columns["AmortCostId"];
                 this.columnSellingAccountId = base.Columns["SellingAccountId"];
                 this.columnExtraAccountId = base.Columns["ExtraAccountId"];
+                this.columnSecondaryAccountId = base.Columns["SecondaryAccountId"];
+                this.columnInventorySurplusAccountId = base.Columns["InventorySurplusAccountId"];
+                this.columnAppreciationContraAccountId = base.Columns["AppreciationContraAccountId"];
+                this.columnReclassificationFromProductAccountId = base.Columns["ReclassificationFromProductAccountId"];
+                this.columnReclassificationToProductAccountId = base.Columns["ReclassificationToProductAccountId"];
+                this.columnTransmissionAccountId = base.Columns["TransmissionAccountId"];
+                this.columnScrappingAccountId = base.Columns["ScrappingAccountId"];
+                this.columnDeathAccountId = base.Columns["DeathAccountId"];
+                this.columnDerecognitionAccountId = base.Columns["DerecognitionAccountId"];
+                this.columnShortageAccountId = base.Columns["ShortageAccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -294,6 +394,26 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnSellingAccountId);
                 this.columnExtraAccountId = new global::System.Data.DataColumn("ExtraAccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExtraAccountId);
+                this.columnSecondaryAccountId = new global::System.Data.DataColumn("SecondaryAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondaryAccountId);
+                this.columnInventorySurplusAccountId = new global::System.Data.DataColumn("InventorySurplusAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventorySurplusAccountId);
+                this.columnAppreciationContraAccountId = new global::System.Data.DataColumn("AppreciationContraAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppreciationContraAccountId);
+                this.columnReclassificationFromProductAccountId = new global::System.Data.DataColumn("ReclassificationFromProductAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReclassificationFromProductAccountId);
+                this.columnReclassificationToProductAccountId = new global::System.Data.DataColumn("ReclassificationToProductAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReclassificationToProductAccountId);
+                this.columnTransmissionAccountId = new global::System.Data.DataColumn("TransmissionAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransmissionAccountId);
+                this.columnScrappingAccountId = new global::System.Data.DataColumn("ScrappingAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnScrappingAccountId);
+                this.columnDeathAccountId = new global::System.Data.DataColumn("DeathAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathAccountId);
+                this.columnDerecognitionAccountId = new global::System.Data.DataColumn("DerecognitionAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDerecognitionAccountId);
+                this.columnShortageAccountId = new global::System.Data.DataColumn("ShortageAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortageAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -574,6 +694,256 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExtraAccountIdNull() {
                 this[this.tableAssetLedgerAccount.ExtraAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SecondaryAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.SecondaryAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableAssetLedgerAccount.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InventorySurplusAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.InventorySurplusAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventorySurplusAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.InventorySurplusAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventorySurplusAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.InventorySurplusAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventorySurplusAccountIdNull() {
+                this[this.tableAssetLedgerAccount.InventorySurplusAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AppreciationContraAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.AppreciationContraAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AppreciationContraAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.AppreciationContraAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAppreciationContraAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.AppreciationContraAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAppreciationContraAccountIdNull() {
+                this[this.tableAssetLedgerAccount.AppreciationContraAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReclassificationFromProductAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.ReclassificationFromProductAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReclassificationFromProductAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.ReclassificationFromProductAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReclassificationFromProductAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.ReclassificationFromProductAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReclassificationFromProductAccountIdNull() {
+                this[this.tableAssetLedgerAccount.ReclassificationFromProductAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReclassificationToProductAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.ReclassificationToProductAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReclassificationToProductAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.ReclassificationToProductAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReclassificationToProductAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.ReclassificationToProductAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReclassificationToProductAccountIdNull() {
+                this[this.tableAssetLedgerAccount.ReclassificationToProductAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransmissionAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.TransmissionAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransmissionAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.TransmissionAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransmissionAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.TransmissionAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransmissionAccountIdNull() {
+                this[this.tableAssetLedgerAccount.TransmissionAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ScrappingAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.ScrappingAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ScrappingAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.ScrappingAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsScrappingAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.ScrappingAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetScrappingAccountIdNull() {
+                this[this.tableAssetLedgerAccount.ScrappingAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeathAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.DeathAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeathAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.DeathAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeathAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.DeathAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeathAccountIdNull() {
+                this[this.tableAssetLedgerAccount.DeathAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DerecognitionAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.DerecognitionAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DerecognitionAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.DerecognitionAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDerecognitionAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.DerecognitionAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDerecognitionAccountIdNull() {
+                this[this.tableAssetLedgerAccount.DerecognitionAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ShortageAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccount.ShortageAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortageAccountId\' in table \'AssetLedgerAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccount.ShortageAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortageAccountIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccount.ShortageAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortageAccountIdNull() {
+                this[this.tableAssetLedgerAccount.ShortageAccountIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -989,15 +1359,20 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AmortCostId", "AmortCostId");
             tableMapping.ColumnMappings.Add("SellingAccountId", "SellingAccountId");
             tableMapping.ColumnMappings.Add("ExtraAccountId", "ExtraAccountId");
+            tableMapping.ColumnMappings.Add("SecondaryAccountId", "SecondaryAccountId");
+            tableMapping.ColumnMappings.Add("InventorySurplusAccountId", "InventorySurplusAccountId");
+            tableMapping.ColumnMappings.Add("AppreciationContraAccountId", "AppreciationContraAccountId");
+            tableMapping.ColumnMappings.Add("ReclassificationFromProductAccountId", "ReclassificationFromProductAccountId");
+            tableMapping.ColumnMappings.Add("ReclassificationToProductAccountId", "ReclassificationToProductAccountId");
+            tableMapping.ColumnMappings.Add("TransmissionAccountId", "TransmissionAccountId");
+            tableMapping.ColumnMappings.Add("ScrappingAccountId", "ScrappingAccountId");
+            tableMapping.ColumnMappings.Add("DeathAccountId", "DeathAccountId");
+            tableMapping.ColumnMappings.Add("DerecognitionAccountId", "DerecognitionAccountId");
+            tableMapping.ColumnMappings.Add("ShortageAccountId", "ShortageAccountId");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetLedgerAccount WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetLedgerAccount (AssetId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortContraAccountId, AmortCostId, SellingAccountId, ExtraAccountId) VALUES (@AssetId, @TaxYearId, @InvestAccountId, @ActivatingAccountId, @AmortContraAccountId, @AmortCostId, @SellingAccountId, @ExtraAccountId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AssetLedgerAccount (AssetId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortContraAccountId, AmortCostId, SellingAccountId, ExtraAccountId, SecondaryAccountId, InventorySurplusAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, ReclassificationToProductAccountId, TransmissionAccountId, ScrappingAccountId, DeathAccountId, DerecognitionAccountId, ShortageAccountId) VALUES (@AssetId, @TaxYearId, @InvestAccountId, @ActivatingAccountId, @AmortContraAccountId, @AmortCostId, @SellingAccountId, @ExtraAccountId, @SecondaryAccountId, @InventorySurplusAccountId, @AppreciationContraAccountId, @ReclassificationFromProductAccountId, @ReclassificationToProductAccountId, @TransmissionAccountId, @ScrappingAccountId, @DeathAccountId, @DerecognitionAccountId, @ShortageAccountId); SELECT Id, AssetId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortContraAccountId, AmortCostId, SellingAccountId, ExtraAccountId, SecondaryAccountId, InventorySurplusAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, ReclassificationToProductAccountId, TransmissionAccountId, ScrappingAccountId, DeathAccountId, DerecognitionAccountId, ShortageAccountId FROM dbo.AssetLedgerAccount WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1007,9 +1382,19 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortCostId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortCostId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExtraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExtraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventorySurplusAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventorySurplusAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppreciationContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppreciationContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationFromProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationFromProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationToProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationToProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransmissionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransmissionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScrappingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScrappingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeathAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeathAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DerecognitionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DerecognitionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortageAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortageAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetLedgerAccount SET AssetId = @AssetId, TaxYearId = @TaxYearId, InvestAccountId = @InvestAccountId, ActivatingAccountId = @ActivatingAccountId, AmortContraAccountId = @AmortContraAccountId, AmortCostId = @AmortCostId, SellingAccountId = @SellingAccountId, ExtraAccountId = @ExtraAccountId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AssetLedgerAccount SET AssetId = @AssetId, TaxYearId = @TaxYearId, InvestAccountId = @InvestAccountId, ActivatingAccountId = @ActivatingAccountId, AmortContraAccountId = @AmortContraAccountId, AmortCostId = @AmortCostId, SellingAccountId = @SellingAccountId, ExtraAccountId = @ExtraAccountId, SecondaryAccountId = @SecondaryAccountId, InventorySurplusAccountId = @InventorySurplusAccountId, AppreciationContraAccountId = @AppreciationContraAccountId, ReclassificationFromProductAccountId = @ReclassificationFromProductAccountId, ReclassificationToProductAccountId = @ReclassificationToProductAccountId, TransmissionAccountId = @TransmissionAccountId, ScrappingAccountId = @ScrappingAccountId, DeathAccountId = @DeathAccountId, DerecognitionAccountId = @DerecognitionAccountId, ShortageAccountId = @ShortageAccountId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1019,6 +1404,16 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortCostId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortCostId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExtraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExtraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventorySurplusAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventorySurplusAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppreciationContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppreciationContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationFromProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationFromProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationToProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationToProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransmissionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransmissionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScrappingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScrappingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeathAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeathAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DerecognitionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DerecognitionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortageAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortageAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1032,7 +1427,7 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AssetId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortContraAccountId, AmortCostId, SellingAccountId, ExtraAccountId FROM AssetLedgerAccount WHERE (AssetId = @AssetId) AND (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT Id, AssetId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortContraAccountId, AmortCostId, SellingAccountId, ExtraAccountId, SecondaryAccountId, InventorySurplusAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, ReclassificationToProductAccountId, TransmissionAccountId, ScrappingAccountId, DeathAccountId, DerecognitionAccountId, ShortageAccountId FROM dbo.AssetLedgerAccount WHERE (AssetId = @AssetId) AND (TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1199,20 +1594,6 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM TaxYear WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO TaxYear () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE TaxYear SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1225,7 +1606,7 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY StartDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
@@ -1252,27 +1633,6 @@ namespace RalbeRio.Asset.AssetLedgerAccountDataSetTableAdapters {
             AssetLedgerAccountDataSet.TaxYearDataTable dataTable = new AssetLedgerAccountDataSet.TaxYearDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetLedgerAccountDataSet.TaxYearDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetLedgerAccountDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "TaxYear");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
         

@@ -401,20 +401,6 @@ namespace RalbeRio.Asset.AssetSpareFrameSummaryViewerDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetSpareFrame";
             tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM AssetSpareFrame WHERE Id = @Original_Id";
-            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO AssetSpareFrame () VALUES ()";
-            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE AssetSpareFrame SET  WHERE Id = @Original_Id";
-            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -427,7 +413,7 @@ namespace RalbeRio.Asset.AssetSpareFrameSummaryViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM AssetSpareFrame";
+            this._commandCollection[0].CommandText = "SELECT sf.Id, sf.YearNum, sf.FrameSum, ISNULL(u.AppSum, 0) AS AppSum, sf.FrameSum - ISNULL(u.AppSum, 0) AS FreeFrame FROM dbo.AssetSpareFrame sf OUTER APPLY (SELECT SUM(aaf.AppSum) AS AppSum FROM dbo.AssetApplicationFrame aaf WHERE (aaf.AssetSpareFrameId = sf.Id)) u ORDER BY sf.YearNum";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -449,27 +435,6 @@ namespace RalbeRio.Asset.AssetSpareFrameSummaryViewerDataSetTableAdapters {
             AssetSpareFrameSummaryViewerDataSet.AssetSpareFrameDataTable dataTable = new AssetSpareFrameSummaryViewerDataSet.AssetSpareFrameDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetSpareFrameSummaryViewerDataSet.AssetSpareFrameDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(AssetSpareFrameSummaryViewerDataSet dataSet) {
-            return this.Adapter.Update(dataSet, "AssetSpareFrame");
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
         
     }

@@ -3499,29 +3499,7 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Category WHERE (PARTNER = @PARTNER)";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PARTNER", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerBrowserDataSet.CategoryDataTable dataTable, string PARTNER) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((PARTNER == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(PARTNER));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
         }
         
     }
@@ -4084,43 +4062,33 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, DepartmentId, Id, PartnerId, PartnerName, VoucherName, timestamp FROM dbo.Partner WHERE (CurrentTopCount = @CurrentTopCount) AND (ClientNoType = @ClientNoType) AND (CategoryFilter = @CategoryFilter) AND (NameFilterValue = @NameFilterValue) AND (ClientNoFilterValue = @ClientNoFilterValue) AND (CountryFilter = @CountryFilter) AND (AddressFilterValue = @AddressFilterValue) AND (InactiveFilter = @InactiveFilter) AND (ActiveForbidden = @ActiveForbidden) AND (ForbiddenActionIdFilter = @ForbiddenActionIdFilter) AND (ForbiddenActionDateFilter = @ForbiddenActionDateFilter) AND (SimplePartnerMode = @SimplePartnerMode) AND (AnonymizedFilter = @AnonymizedFilter)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) P.AvatarId, D.Id AS DepartmentId, P.Id, P.Id AS PartnerId, P.Name AS PartnerName, D.VoucherName, P.[timestamp], PCN.Value AS ClientNoValue, D.RealAddress AS Address, D.RealCountryId AS CountryId FROM dbo.[Partner] P INNER JOIN dbo.Department D ON D.PartnerId = P.Id AND D.Id = 1 LEFT OUTER JOIN dbo.PartnerClientNo PCN ON PCN.PartnerId = P.Id AND PCN.ClientNoId = @ClientNoType WHERE ((@CategoryFilter = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory AC WHERE AC.AvatarId = P.AvatarId AND AC.CategoryId = @CategoryFilter)) AND ((@NameFilterValue IS NULL) OR (P.Name LIKE @NameFilterValue)) AND ((@ClientNoFilterValue IS NULL) OR (PCN.Value LIKE @ClientNoFilterValue)) AND ((@CountryFilter IS NULL) OR (D.RealCountryId = @CountryFilter)) AND ((@AddressFilterValue IS NULL) OR (D.RealAddress LIKE @AddressFilterValue)) AND ((@InactiveFilter = 2) OR (P.Inactive = @InactiveFilter)) AND ((@ActiveForbidden = 0) OR EXISTS (SELECT NULL FROM dbo.PartnerForbiddenAction PFA WHERE PFA.PartnerId = P.Id AND ((@ForbiddenActionIdFilter IS NULL) OR (PFA.ActionId = @ForbiddenActionIdFilter)) AND ((@ForbiddenActionDateFilter IS NULL) OR ((PFA.ValidFrom <= @ForbiddenActionDateFilter) AND ((PFA.ValidUntil IS NULL) OR (PFA.ValidUntil >= @ForbiddenActionDateFilter)))))) AND ((@SimplePartnerMode = 0) OR (P.Inactive = 0)) AND ((@AnonymizedFilter = 1) OR (P.Anonymized = 0)) ORDER BY P.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AddressFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InactiveFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActiveForbidden", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InactiveFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActiveForbidden", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SimplePartnerMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AnonymizedFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "UPDATE dbo.Partner SET  WHERE (p1 = @p1)";
-            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SimplePartnerMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AnonymizedFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerBrowserDataSet.PartnerDataTable dataTable, int CurrentTopCount, int ClientNoType, string CategoryFilter, string NameFilterValue, string ClientNoFilterValue, string CountryFilter, string AddressFilterValue, string InactiveFilter, string ActiveForbidden, string ForbiddenActionIdFilter, global::System.DateTime ForbiddenActionDateFilter, int SimplePartnerMode, string AnonymizedFilter) {
+        public virtual int Fill(ComplexPartnerBrowserDataSet.PartnerDataTable dataTable, int CurrentTopCount, int ClientNoType, int CategoryFilter, string NameFilterValue, string ClientNoFilterValue, string CountryFilter, string AddressFilterValue, int InactiveFilter, bool ActiveForbidden, global::System.Nullable<int> ForbiddenActionIdFilter, global::System.Nullable<global::System.DateTime> ForbiddenActionDateFilter, bool SimplePartnerMode, bool AnonymizedFilter) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ClientNoType));
-            if ((CategoryFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CategoryFilter));
-            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CategoryFilter));
             if ((NameFilterValue == null)) {
                 this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
@@ -4145,62 +4113,26 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[6].Value = ((string)(AddressFilterValue));
             }
-            if ((InactiveFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[7].Value = ((int)(InactiveFilter));
+            this.Adapter.SelectCommand.Parameters[8].Value = ((bool)(ActiveForbidden));
+            if ((ForbiddenActionIdFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((int)(ForbiddenActionIdFilter.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(InactiveFilter));
-            }
-            if ((ActiveForbidden == null)) {
-                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(ActiveForbidden));
-            }
-            if ((ForbiddenActionIdFilter == null)) {
                 this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
-            else {
-                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(ForbiddenActionIdFilter));
-            }
-            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ForbiddenActionDateFilter));
-            this.Adapter.SelectCommand.Parameters[11].Value = ((int)(SimplePartnerMode));
-            if ((AnonymizedFilter == null)) {
-                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            if ((ForbiddenActionDateFilter.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(ForbiddenActionDateFilter.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(AnonymizedFilter));
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
+            this.Adapter.SelectCommand.Parameters[11].Value = ((bool)(SimplePartnerMode));
+            this.Adapter.SelectCommand.Parameters[12].Value = ((bool)(AnonymizedFilter));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
             int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int SetRecompile(string p1) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
-            if ((p1 == null)) {
-                command.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                command.Parameters[0].Value = ((string)(p1));
-            }
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
             return returnValue;
         }
         

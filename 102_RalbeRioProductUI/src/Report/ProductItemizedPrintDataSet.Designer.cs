@@ -1751,7 +1751,6 @@ namespace RalbeRio.Product.Report.ProductItemizedPrintDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Categories", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Brands", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1796,7 +1795,8 @@ namespace RalbeRio.Product.Report.ProductItemizedPrintDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[7].Value = ((string)(Brands));
             }
-            this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(Date));
+            // Date is the report's reference date, which the dialog prints in the report header; no column of the list
+            // is dated, so the query does not take it. It is kept for its caller.
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1846,7 +1846,8 @@ namespace RalbeRio.Product.Report.ProductItemizedPrintDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[7].Value = ((string)(Brands));
             }
-            this.Adapter.SelectCommand.Parameters[8].Value = ((global::System.DateTime)(Date));
+            // Date is the report's reference date, which the dialog prints in the report header; no column of the list
+            // is dated, so the query does not take it. It is kept for its caller.
             ProductItemizedPrintDataSet.ProductsDataTable dataTable = new ProductItemizedPrintDataSet.ProductsDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

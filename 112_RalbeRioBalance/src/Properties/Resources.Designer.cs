@@ -65,6 +65,16 @@ namespace RalbeRio.Balance.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap move_item {
+            get {
+                object obj = ResourceManager.GetObject("move_item", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap disable_all {
             get {
                 object obj = ResourceManager.GetObject("disable_all", resourceCulture);

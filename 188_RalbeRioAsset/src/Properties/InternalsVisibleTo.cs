@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
 
-// LocationPlaceDialog of this part is linked into RalbeRio.Asset.UI (it holds that part's AssetEdit) and reads this
-// part's LocalText.
+// LocationPlaceDialog and the older RalbeRio.Asset screens of this part are linked into RalbeRio.Asset.UI (they name that
+// part's classes) and read this part's LocalText, images, settings and table adapters' connections.
 [assembly: InternalsVisibleTo("RalbeRio.Asset.UI")]

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
-using RalbeRio.Reclassification;
 using RalbeRio.Data;
 using Jalsanex.Base;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using RalbeRio.Data;
-using RalbeRio.Reclassification;
 using Jalsanex.Custom;
 using Jalsanex.Base;
 using Jalsanex.DataCollector;

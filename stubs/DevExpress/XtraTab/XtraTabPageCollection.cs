@@ -20,6 +20,11 @@ namespace DevExpress.XtraTab
 			((System.Windows.Forms.TabControl)owner).TabPages.Add(page);
 		}
 
+		public void Remove(XtraTabPage page)
+		{
+			((System.Windows.Forms.TabControl)owner).TabPages.Remove(page);
+		}
+
 		public void AddRange(XtraTabPage[] pages)
 		{
 			foreach (XtraTabPage page in pages) Add(page);
