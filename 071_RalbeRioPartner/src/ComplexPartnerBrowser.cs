@@ -12,6 +12,9 @@ using Jalsanex.Profile;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
 using RalbeRio.Util;
+using RalbeRio.Partner.Browsers;
+using ComplexPartnerBrowserDataSetTableAdapters = RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -51,14 +54,14 @@ namespace RalbeRio.Partner
 		private System.Windows.Forms.Panel FilterInnerPanel;
 		private System.Windows.Forms.BindingSource partnerBindingSource;
 		private ComplexPartnerBrowserDataSet complexPartnerBrowserDataSet;
-		private RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.PartnerTableAdapter partnerTableAdapter;
+		private RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.PartnerTableAdapter partnerTableAdapter;
 		private Custom.CComboBox clientNoTypeCombo;
 		private System.Windows.Forms.BindingSource clientNoBindingSource;
-		private RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
+		private RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
 		private Custom.CLabel countryFilterLabel;
 		private Custom.CComboBox countryFilterCombo;
 		private System.Windows.Forms.BindingSource countryBindingSource;
-		private RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
+		private RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
 		private Custom.CComboBox categoryFilterCombo;
 		private Custom.CLabel categoryFilterLabel;
 		private System.Windows.Forms.BindingSource categoryBindingSource;
@@ -223,7 +226,7 @@ namespace RalbeRio.Partner
 
 		protected override void SafeLoad()
 		{
-			this.forbiddenActionFilterCombo.DataSource = PartnerForbiddenAction.NamesBindingSource;
+			this.forbiddenActionFilterCombo.DataSource = PartnerForbiddenAction.Instance.NamesBindingSource();
 			this.forbiddenActionFilterCombo.DisplayMember = PartnerForbiddenAction.DisplayMember;
 			this.forbiddenActionFilterCombo.ValueMember = PartnerForbiddenAction.ValueMember;
 
@@ -443,7 +446,7 @@ namespace RalbeRio.Partner
         /// </summary>
         private RecResults InvokeDetailDialog(int APartnerId)
 		{
-			RecResults RetVal = RecResults.Undef;
+			RecResults RetVal = RecResults.Initial;
 			
 			SqlBinary TimeStamp = SqlBinary.Null;
 			ComplexPartnerBrowserDataSet.PartnerRow Partner = complexPartnerBrowserDataSet.Partner.FindByPartnerIdDepartmentId(Id, DepartmentId);
@@ -459,7 +462,7 @@ namespace RalbeRio.Partner
 
 			switch (RetVal)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					Browser.SuspendLayout();
 					Refill();
 					// Clears the kept key, because the deleted row is gone after the refill.
@@ -467,7 +470,7 @@ namespace RalbeRio.Partner
 					Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.Mod:
+				case RecResults.Changed:
 					Browser.SuspendLayout();
 					Refill();
 					// mId still holds the Id read above for the timestamp lookup, so the edited
@@ -476,7 +479,7 @@ namespace RalbeRio.Partner
 					Browser.ResumeLayout(false);
 					break;
 
-				case RecResults.New:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					// Selects the newly created partner. mDepartmentId keeps its last read value.
@@ -517,7 +520,7 @@ namespace RalbeRio.Partner
 			if (!ConfirmRecDelete(CurrentRecInfo)) {
 				return;
 			}
-			RecResults RetVal = RecResults.Undef;
+			RecResults RetVal = RecResults.Initial;
 			try {
 				const string cs1 = "SELECT Id, timestamp FROM [dbo].[Partner] WHERE ([Id] = @Id)";
 				const string cs2 = "DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
@@ -562,10 +565,10 @@ namespace RalbeRio.Partner
 							Partner = null;
 						}
 						if (CurTimeStamp.IsNull) {
-							RetVal = RecResults.NotExist;
+							RetVal = RecResults.Deleted;
 						}
 						else if (CurTimeStamp.CompareTo(TimeStamp) != 0) {
-							RetVal = RecResults.Conflict;
+							RetVal = RecResults.Changed;
 						}
 						else {
 							cCom.Parameters.Clear();
@@ -574,7 +577,7 @@ namespace RalbeRio.Partner
 							// partner Id.
 							cCom.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 							cCom.ExecuteNonQuery();
-							RetVal = RecResults.Delete;
+							RetVal = RecResults.Success;
 						}
 
 						cTran.Commit();
@@ -582,7 +585,7 @@ namespace RalbeRio.Partner
 				} catch (Exception ex) {
 					cTran.Rollback();
 					// Makes the result shown afterwards Undef when the transaction failed.
-					RetVal = RecResults.Undef;
+					RetVal = RecResults.Initial;
 					throw ex;
 				} finally {
 					if (WasConOpen)
@@ -616,13 +619,13 @@ namespace RalbeRio.Partner
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			RecResults RetVal = RecResults.New;
+			RecResults RetVal = RecResults.Success;
 			// Keeps opening blank dialogs while each one creates a record. Any other result ends
 			// the series.
-			while (RetVal == RecResults.New)
+			while (RetVal == RecResults.Success)
 			{
 				RetVal = InvokeDetailDialog(0);
-				if (RetVal != RecResults.New)
+				if (RetVal != RecResults.Success)
 				{
 					break;
 				}
@@ -639,10 +642,10 @@ namespace RalbeRio.Partner
 			if (Browser.CurrentRow == null)
 				return;
 			int i = Browser.CurrentRow.Index;
-			RecResults RetVal = RecResults.Mod;
+			RecResults RetVal = RecResults.Changed;
 			// Walks rows from the current one downward until Cancel or the last row. Each pass
 			// indexes the grid as it stands after the previous dialog's refill.
-			while (RetVal != RecResults.Cancel && i < Browser.RowCount) {
+			while (RetVal != RecResults.Cancelled && i < Browser.RowCount) {
 				int curr = (int)Browser.Rows[i].Cells[partnerIdColumn.Index].Value;
 				partnerBindingSource.Position = partnerBindingSource.Find(partnerIdColumn.DataPropertyName, curr);
 				RetVal = InvokeDetailDialog(curr);
@@ -671,7 +674,7 @@ namespace RalbeRio.Partner
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+			Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
 		}
 		protected override bool HasSelectedItem()
 		{
@@ -898,7 +901,7 @@ namespace RalbeRio.Partner
             this.departmentIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.AvatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.partnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.complexPartnerBrowserDataSet = new RalbeRio.Partner.ComplexPartnerBrowserDataSet();
+            this.complexPartnerBrowserDataSet = new RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSet();
             this.BrowserTools = new Jalsanex.Custom.BrowserToolStrip();
             this.nameFilterLabel = new Jalsanex.Custom.CLabel();
             this.nameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
@@ -924,10 +927,10 @@ namespace RalbeRio.Partner
             this.countryFilterLabel = new Jalsanex.Custom.CLabel();
             this.clientNoTypeCombo = new Jalsanex.Custom.CComboBox();
             this.clientNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.partnerTableAdapter = new RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.PartnerTableAdapter();
-            this.clientNoTableAdapter = new RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.ClientNoTableAdapter();
-            this.countryTableAdapter = new RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.CountryTableAdapter();
-            this.categoryTableAdapter = new RalbeRio.Partner.ComplexPartnerBrowserDataSetTableAdapters.CategoryTableAdapter();
+            this.partnerTableAdapter = new RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.PartnerTableAdapter();
+            this.clientNoTableAdapter = new RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.ClientNoTableAdapter();
+            this.countryTableAdapter = new RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.CountryTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters.CategoryTableAdapter();
             this.anonymizedCheck = new DevExpress.XtraEditors.CheckEdit();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using DevExpress.XtraSplashScreen;
+using RalbeRio.Partner.UI;
+using VelvoRia;
 
 namespace RalbeRio.Partner {
     /// <summary>
@@ -89,7 +91,7 @@ namespace RalbeRio.Partner {
             }
             if (exception == null) {
                 switch (result) {
-                    case AnonymizationResult.Anonymized:
+                    case AnonymizationResult.Success:
                         CMessageBox.Success(this);
                         break;
                     case AnonymizationResult.AlreadyAnonymized: {

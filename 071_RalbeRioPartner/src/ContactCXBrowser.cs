@@ -15,6 +15,10 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using RalbeRio.Partner.UI;
+using RalbeRio.Partner.Browsers;
+using ContactBrowserDataSetTableAdapters = RalbeRio.Partner.Browsers.ContactBrowserDataSetTableAdapters;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Partner {
     /// <summary>
@@ -243,7 +247,7 @@ namespace RalbeRio.Partner {
 
                 // feltöltjük
                 contactTableAdapter.Fill(contactBrowserDataSet.Contact, browserGrid.CurrentTopCount, Settings.ChannelType, NameFilterValue, ChannelFilterValue,
-                    Settings.AnonymizedFilter, Settings.PartnerId);
+                    Settings.AnonymizedFilter, Settings.PartnerId, "%", -1);
             }
             finally {
                 browserGrid.ResumeLayout(false);
@@ -272,14 +276,14 @@ namespace RalbeRio.Partner {
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.ConcurrencyError:
+                case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     // Reload to show the current data, then refocus the same record.
                     Refill();
                     SetPrimaryKey(colContactId, id);
                     browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Inserted:
+                case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
                     // mId is passed below instead of Id, because reading Id would reset it from
@@ -316,7 +320,7 @@ namespace RalbeRio.Partner {
         protected override void OnRecInsertMultiCommand() {
             // Keeps opening new-record dialogs as long as each one inserts; any other result ends
             // the loop.
-            while (InvokeDetailDialog(0) == RecResults.Inserted) { }
+            while (InvokeDetailDialog(0) == RecResults.Success) { }
         }
 
         protected override void OnRecOpenCommand() {
@@ -327,7 +331,7 @@ namespace RalbeRio.Partner {
         }
 
         protected override void OnRecOpenMultiCommand() {
-            var result = RecResults.Inserted; // kezdőérték, amíg a felhasználó Halt gombot nem nyom
+            var result = RecResults.Success; // kezdőérték, amíg a felhasználó Halt gombot nem nyom
             var visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             var rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
             // Walks visible rows downward from the focused one; rows that are not contact rows get
@@ -365,7 +369,7 @@ namespace RalbeRio.Partner {
                 return;
             }
 
-            RecResults result = RecResults.Failed;
+            RecResults result = RecResults.Aborted;
             try {
                 bool mustCloseConnection = false;
                 WaitBox waitBox = new WaitBox();
@@ -413,14 +417,14 @@ namespace RalbeRio.Partner {
                         }
                         // ha nem egyezik akkor találtunk valamit.
                         else if (timeStamp.CompareTo(checkTimeStamp) != 0) {
-                            result = RecResults.ConcurrencyError;
+                            result = RecResults.Changed;
                         } else {
                             // töröljük a kapcsolattartó avatarját
                             command.CommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId);";
                             command.Parameters.Clear();
                             command.Parameters.AddWithValue("@AvatarId", avatarId);
                             command.ExecuteNonQuery();
-                            result = RecResults.Inserted;
+                            result = RecResults.Success;
                         }
                     }
                     transaction.Commit();
@@ -428,7 +432,7 @@ namespace RalbeRio.Partner {
                     // Any error rolls back; the outer handlers show an SqlException as a warning
                     // and any other error as a save error.
                     transaction.Rollback();
-                    result = RecResults.Failed;
+                    result = RecResults.Aborted;
                     throw ex;
                 } finally {
                     if (mustCloseConnection) {

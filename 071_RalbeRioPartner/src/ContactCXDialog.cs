@@ -19,6 +19,9 @@ using RalbeRio.Login;
 using RalbeRio.Standard;
 using RalbeRio.Util;
 using System.Data.SqlTypes;
+using RalbeRio.Standard.UI;
+using RalbeRio.Partner.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Partner
 {
@@ -193,9 +196,9 @@ namespace RalbeRio.Partner
 		{
             // Pending editor values are pushed into the rows first, so edits not yet committed
             // count as changes.
-            Developer.EndEditBinding(contactBindingSource);
-            Developer.EndEditBinding(contactChannelBindingSource);
-            Developer.EndEditBinding(departmentContactBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contactBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contactChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentContactBindingSource);
 
 			return contactDataSet.HasChanges();
 		}
@@ -343,12 +346,12 @@ namespace RalbeRio.Partner
         /// <returns>Visszatérési paraméterek: RecResults</returns>
         private RecResults InvokeContactChannelInput(int channelId)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             // a szülő rekordról tudni keli hogy ki van-e eresztve
             try
             {
-                Developer.EndEditBinding(contactBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contactBindingSource);
             }
             catch (Exception e)
             {
@@ -362,7 +365,7 @@ namespace RalbeRio.Partner
 
             int id = channelId;
 
-            using (ContactChannelCXInput cxInput = new ContactChannelCXInput(channelId, contactData))
+            using (ContactChannelInputCX cxInput = new ContactChannelInputCX(channelId, contactData))
             {
                 cxInput.ReadOnly = ReadOnly;
 
@@ -370,18 +373,18 @@ namespace RalbeRio.Partner
                 {
                     case DialogResult.OK:
                         id = cxInput.Id;
-                        results = RecResults.Saved;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Delete;
+                        results = RecResults.Deleted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.Rollback;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.Saved)
+            if (results == RecResults.Success)
             {
                 // Constraints are off during the merge so rows can arrive in any order. Turning
                 // them back on in finally throws a ConstraintException if the merged data breaks a
@@ -463,12 +466,12 @@ namespace RalbeRio.Partner
         /// <returns>Visszatérési paraméterek: RecResults</returns>
         private RecResults InvokeContactPartnerInput(int partnerId = 0, int departmentId = 1)
         {
-            RecResults results = RecResults.None;
+            RecResults results = RecResults.Initial;
 
             // a szülő rekordról tudni keli hogy ki van-e eresztve
             try
             {
-                Developer.EndEditBinding(contactBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contactBindingSource);
             }
             catch (Exception e)
             {
@@ -483,7 +486,7 @@ namespace RalbeRio.Partner
             int id = partnerId;
             int depId = departmentId;
 
-            using (ContactPartnerCXInput cxInput = new ContactPartnerCXInput(partnerId, departmentId, contactData))
+            using (ContactPartnerInputCX cxInput = new ContactPartnerInputCX(partnerId, departmentId, contactData))
             {
                 cxInput.ReadOnly = ReadOnly;
 
@@ -492,18 +495,18 @@ namespace RalbeRio.Partner
                     case DialogResult.OK:
                         id = cxInput.PartnerId;
                         depId = cxInput.DepartmentId;
-                        results = RecResults.Saved;
+                        results = RecResults.Success;
                         break;
                     case DialogResult.Abort:
-                        results = RecResults.Delete;
+                        results = RecResults.Deleted;
                         break;
                     case DialogResult.Cancel:
-                        results = RecResults.Rollback;
+                        results = RecResults.Cancelled;
                         break;
                 }
             }
 
-            if (results == RecResults.Saved)
+            if (results == RecResults.Success)
             {
                 // Constraints stay off while the copy is merged and are turned back on in finally,
                 // which throws if the merged rows break a key or relation.

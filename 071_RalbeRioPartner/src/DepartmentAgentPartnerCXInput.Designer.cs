@@ -28,7 +28,7 @@ namespace RalbeRio.Partner
             this.validUntilDateEdit = new Jalsanex.Custom.XCDateEdit();
             this.validFromLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.validUntilLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.xcPartnerEdit1 = new RalbeRio.Partner.XCPartnerEdit();
+            this.xcPartnerEdit1 = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.partnerLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.complexPartnerDataSet = new RalbeRio.Partner.ComplexPartnerDataSet();
             this.departmentAgentPartnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -251,7 +251,7 @@ namespace RalbeRio.Partner
 
         private DevExpress.XtraLayout.LayoutControl mainLayoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private RalbeRio.Partner.XCPartnerEdit xcPartnerEdit1;
+        private RalbeRio.Partner.UI.XCPartnerEdit xcPartnerEdit1;
         private System.Windows.Forms.BindingSource departmentAgentPartnerBindingSource;
         private RalbeRio.Partner.ComplexPartnerDataSet complexPartnerDataSet;
         private Jalsanex.Custom.XCDateEdit validFromDateEdit;

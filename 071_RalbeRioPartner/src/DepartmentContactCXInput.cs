@@ -161,14 +161,14 @@ namespace RalbeRio.Partner
         private System.Windows.Forms.BindingSource departmentContactBindingSource;
         private ComplexPartnerDataSet complexPartnerDataSet;
         private ComplexPartnerDataSetTableAdapters.DepartmentContactTableAdapter departmentContactTableAdapter;
-        private RalbeRio.Partner.XCContactEdit contactEdit;
+        private RalbeRio.Partner.UI.XCContactEdit contactEdit;
         private DevExpress.XtraLayout.LayoutControlItem contactLayoutItem;
 
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.mainLayoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.contactEdit = new RalbeRio.Partner.XCContactEdit();
+            this.contactEdit = new RalbeRio.Partner.UI.XCContactEdit();
             this.departmentContactBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.complexPartnerDataSet = new RalbeRio.Partner.ComplexPartnerDataSet();
             this.titleTextEdit = new Jalsanex.Custom.XCTextEdit();

@@ -565,6 +565,15 @@ namespace RalbeRio.Partner {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Deleting the partner.
+        /// </summary>
+        internal static string MsgPartnerDelete {
+            get {
+                return ResourceManager.GetString("MsgPartnerDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Gdprcontact anonymization not found.
         /// </summary>
         internal static string GDPRContactAnonymizationNotFound {

@@ -6,6 +6,7 @@ using Jalsanex.Util;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Login;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner {
     partial class PartnerBankAccountBrowser {
@@ -43,7 +44,7 @@ namespace RalbeRio.Partner {
             this.BrowserTools = new Jalsanex.Custom.BrowserToolStrip();
             this.partnerBankAccountTableAdapter = new RalbeRio.Partner.PartnerBankAccountBrowserDataSetTableAdapters.PartnerBankAccountTableAdapter();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.partnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             partnerLabel = new Jalsanex.Custom.CLabel();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();

@@ -98,7 +98,7 @@ namespace RalbeRio.Partner{
 				return RecResults.NoRights;
 			}
 
-			RecResults retVal = RecResults.Invalid;
+			RecResults retVal = RecResults.Initial;
 			using(PartnerBankAccountDialog dialog = new PartnerBankAccountDialog(number, PartnerId)) {
 
 				if(!string.IsNullOrEmpty(number)) {
@@ -115,23 +115,23 @@ namespace RalbeRio.Partner{
 						Refill();
 						Number = string.Empty;
 						Browser.ResumeLayout(false);
-						retVal = RecResults.TimeStampNull;
+						retVal = RecResults.Deleted;
 					}
 					else if(oldTimeStamp.CompareTo(dialog.TimeStamp) != 0){
 						Browser.SuspendLayout();
 						Refill();
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						retVal = RecResults.TimeStampNotEqual;
+						retVal = RecResults.Changed;
 					}
 				}
 
 				// The dialog is shown only if neither timestamp check already set a result. A
 				// number of null or empty always reaches this point as an insert.
-				if(retVal == RecResults.Invalid){
+				if(retVal == RecResults.Initial){
 					DialogResult dialogResult = dialog.SafeShowDialog(this);
 					if(dialogResult == DialogResult.OK){
-						retVal = RecResults.InsertOK;
+						retVal = RecResults.Success;
 						Browser.SuspendLayout();
 						Refill();
 						Number = dialog.Number;
@@ -142,7 +142,7 @@ namespace RalbeRio.Partner{
 					if(dialogResult == DialogResult.Abort)
 						retVal = RecResults.NoRights;
 					else
-						retVal = RecResults.InsertCanceled;
+						retVal = RecResults.Cancelled;
 				}				
 			}
 
@@ -164,7 +164,7 @@ namespace RalbeRio.Partner{
 			if(!ConfirmRecDelete(checkInfoStr))
 				return;
 
-			RecResults retVal = RecResults.Invalid;
+			RecResults retVal = RecResults.Initial;
 
 			// The partner's current timestamp is read inside the same transaction as the delete. A
 			// change to the partner since the list was filled then blocks the delete.
@@ -219,16 +219,16 @@ namespace RalbeRio.Partner{
 						// differing timestamp also leaves the account untouched. Both paths still
 						// commit the empty transaction.
 						if(timeStamp.IsNull)
-							retVal = RecResults.TimeStampNull;
+							retVal = RecResults.Deleted;
 						else
 						if(timeStamp.CompareTo(partnerBankAccountTimeStamp) != 0)
-							retVal = RecResults.TimeStampNotEqual;
+							retVal = RecResults.Changed;
 						else{
 							command.Parameters.Clear();
 							command.CommandText = deleteSql;
 							command.Parameters.Add(new SqlParameter("@Number", Number));
 							command.ExecuteNonQuery();
-							retVal = RecResults.InsertOK;
+							retVal = RecResults.Success;
 							
 
 							// The log entry uses the same connection and transaction as the
@@ -242,7 +242,7 @@ namespace RalbeRio.Partner{
 				}
 				catch(Exception ex){
 					transaction.Rollback();
-					retVal = RecResults.Invalid;
+					retVal = RecResults.Initial;
                     throw ex;
 				}
 				finally{
@@ -276,7 +276,7 @@ namespace RalbeRio.Partner{
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e){
 			// Keeps opening the insert dialog until one is not confirmed with OK.
-			while(InvokeDetailDialog(null) == RecResults.InsertOK)
+			while(InvokeDetailDialog(null) == RecResults.Success)
 				;
 		}
 
@@ -289,7 +289,7 @@ namespace RalbeRio.Partner{
 				return;
 
 			int i = Browser.CurrentRow.Index;
-            RecResults res = RecResults.InsertOK;
+            RecResults res = RecResults.Success;
             // Walks from the current row to the end, opening each account in turn. A NoRights
             // result ends the walk; other results, including cancel, go on to the next row.
             while (res != RecResults.NoRights && i < Browser.RowCount) {				

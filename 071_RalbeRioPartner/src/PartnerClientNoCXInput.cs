@@ -10,6 +10,7 @@ using RalbeRio.GALREFEN;
 using Jalsanex.Cloud;
 using Jalsanex.GALREFEN;
 using DevExpress.XtraSplashScreen;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {

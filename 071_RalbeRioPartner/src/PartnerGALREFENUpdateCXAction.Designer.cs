@@ -1,3 +1,5 @@
+using RalbeRio.Partner.UI;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Partner
 {
     partial class PartnerGALREFENUpdateCXAction
@@ -35,12 +37,12 @@ namespace RalbeRio.Partner
             this.partnerGALREFENUpdateDataSet = new RalbeRio.Partner.PartnerGALREFENUpdateDataSet();
             this.invalidVatNumberMainView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colInvalidVatNumPartnerId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colInvalidVatNumPartnerIdEdit = new RalbeRio.Partner.RepositoryItemXCPartnerEdit();
+            this.colInvalidVatNumPartnerIdEdit = new RalbeRio.Partner.UI.RepositoryItemXCPartnerEdit();
             this.changedPartnerGrid = new Jalsanex.Custom.XBrowserGrid();
             this.changedPartnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.changedPartnerMainView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colChangedPartnerId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colChangedPartnerIdEdit = new RalbeRio.Partner.RepositoryItemXCPartnerEdit();
+            this.colChangedPartnerIdEdit = new RalbeRio.Partner.UI.RepositoryItemXCPartnerEdit();
             this.invalidEdit = new Jalsanex.Custom.XCIntegerEdit();
             this.logoPictureBox = new System.Windows.Forms.PictureBox();
             this.deleteInvalidVatNrCheck = new DevExpress.XtraEditors.CheckEdit();

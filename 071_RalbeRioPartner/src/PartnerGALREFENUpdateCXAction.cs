@@ -15,6 +15,7 @@ using Jalsanex.Base;
 using Jalsanex.Profile;
 
 using RalbeRio.Login;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -41,7 +42,7 @@ namespace RalbeRio.Partner
         {
             String msg;
 
-            if (ActionBtn.Kind == CButton.Kinds.OK)
+            if (ActionBtn.Kind == CButton.Kinds.Ok)
             {
                 if (false == ContoUser.GetFuncRight("Partner.GALREFEN.Download", out msg))
                 {
@@ -51,7 +52,7 @@ namespace RalbeRio.Partner
 
                 // Pending checkbox edits are committed to Settings before the updater is built
                 // from it.
-                BindingSourceHelper.EndEditBinding(settingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
 
                 // Nullázuk az eredmény adatokat
                 partnerGALREFENUpdateDataSet.ChangedPartner.Clear();
@@ -160,7 +161,7 @@ namespace RalbeRio.Partner
                 invalidVatNumberLayoutGroup.PageEnabled = true;
 
                 // Újraindítás gomb inicializálása
-                ActionBtn.Kind = CButton.Kinds.OK;
+                ActionBtn.Kind = CButton.Kinds.Ok;
             }
         }
 
@@ -264,7 +265,7 @@ namespace RalbeRio.Partner
             // serialized.
             Validate();
 
-            BindingSourceHelper.EndEditBinding(settingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
 
             return StringWriterWithEncoding.SerializeToXmlString(
                 Settings, null, false, false);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWizard;
+using Profile = Jalsanex.Profile;
 
 namespace RalbeRio.Partner
 {
@@ -50,7 +51,7 @@ namespace RalbeRio.Partner
             VATNumber = vatNumber;
 
             // GALREFEN adatkezelők létrehozása.
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             // The settings loader is created first, because the partner manager takes its
             // Settings.
             mGALREFENPartnerManager = new GALREFENPartnerManager(8, mGALREFENSettingsLoader.Settings);
@@ -164,7 +165,7 @@ namespace RalbeRio.Partner
             }
 
             // Deklarálás és inicializálás.
-            Jalsanex.Util.DataValidity.Value infoValidity = Jalsanex.Util.DataValidity.Value.INVALID;
+            Jalsanex.Util.DataValidity.Value infoValidity = Jalsanex.Util.DataValidity.Value.Invalid;
             GALREFENPartnerInfo partnerInfo = null;
             string message = null;
 
@@ -187,12 +188,12 @@ namespace RalbeRio.Partner
                     // Only a valid answer is stored in PartnerInfo. Every other case sets e.Valid
                     // to false, so the wizard stays on this page and the partner data page never
                     // sees an unchecked partner.
-                    case Jalsanex.Util.DataValidity.Value.VALID:
+                    case Jalsanex.Util.DataValidity.Value.Valid:
                         // Elmentjük a kapott információkat.
                         PartnerInfo = partnerInfo;
                         break;
-                    case Jalsanex.Util.DataValidity.Value.NONVALID:
-                    case Jalsanex.Util.DataValidity.Value.NOTEXIST:
+                    case Jalsanex.Util.DataValidity.Value.Invalid:
+                    case Jalsanex.Util.DataValidity.Value.NotExist:
                         // For an invalid or unknown number the entered number is shown above the
                         // service message, so the user can see which input was rejected.
                         CMessageBox.Warning(this, VATNumber + Environment.NewLine + message);

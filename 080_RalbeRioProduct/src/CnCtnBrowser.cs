@@ -80,9 +80,9 @@ namespace RalbeRio.Product
 			if (!ContoUser.HasDetailRight(Locals.DataSpaceNameBase))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.Cancel;
+				return RecResults.Cancelled;
 			}
-			RecResults result = RecResults.Invalid;
+			RecResults result = RecResults.Initial;
 			using (CnCtnDialog detailDlg = new CnCtnDialog(AId))
 			{
 				// For an existing record the dialog has just loaded the row from the database, so
@@ -113,16 +113,16 @@ namespace RalbeRio.Product
 						Refill();
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						result = RecResults.Modified;
+						result = RecResults.Changed;
 					}
 				}
 				// The dialog is shown only when neither check above set a result.
-				if (result == RecResults.Invalid)
+				if (result == RecResults.Initial)
 				{
 					System.Windows.Forms.DialogResult dlgResult = detailDlg.SafeShowDialog(this);
 					if (dlgResult == System.Windows.Forms.DialogResult.OK)
 					{
-						result = RecResults.OpenOK;
+						result = RecResults.Success;
 						Browser.SuspendLayout();
 						Refill();
 						// The saved record is selected by the id the dialog reports, which for a
@@ -137,7 +137,7 @@ namespace RalbeRio.Product
 					}
 					else
 					{
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 					}
 				}
 			}
@@ -164,7 +164,7 @@ namespace RalbeRio.Product
 			{
 				return;
 			}
-			RecResults result = RecResults.Invalid;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				// The connection is closed afterwards only if it was opened here.
@@ -215,7 +215,7 @@ namespace RalbeRio.Product
 						}
 						else if (dbTimeStamp.CompareTo(oldTimeStamp) != 0)
 						{
-							result = RecResults.Modified;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -223,8 +223,8 @@ namespace RalbeRio.Product
 							deleteCommand.CommandText = deleteStatement;
 							deleteCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@Id", Id));
 							deleteCommand.ExecuteNonQuery();
-							RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, (int)RalbeRio.Data.TableType.CnCtn, ContoUser.Id, deleteCommand.Connection, deleteCommand.Transaction);
-							result = RecResults.OpenOK;
+							RalbeRio.Data.ChangeLog.StoreTableDeleteLog(info, (int)RalbeRio.Data.TableType.CNCTN, ContoUser.Id, deleteCommand.Connection, deleteCommand.Transaction);
+							result = RecResults.Success;
 						}
 
 						transaction.Commit();
@@ -233,7 +233,7 @@ namespace RalbeRio.Product
 				catch (System.Exception ex)
 				{
 					transaction.Rollback();
-					result = RecResults.Invalid;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -266,9 +266,9 @@ namespace RalbeRio.Product
 
 		private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
-			RecResults result = RecResults.OpenOK;
+			RecResults result = RecResults.Success;
 			// Keeps opening empty dialogs until one is not saved.
-			while (result == RecResults.OpenOK)
+			while (result == RecResults.Success)
 			{
 				result = InvokeDetailDialog(0);
 			}
@@ -288,7 +288,7 @@ namespace RalbeRio.Product
 			if (Browser.CurrentRow != null)
 			{
 				int i = Browser.CurrentRow.Index;
-				RecResults result = RecResults.OpenOK;
+				RecResults result = RecResults.Success;
 				// Walks from the current row to the last, stopping early only on missing rights; a
 				// cancelled dialog moves on to the next row.
 				while (result != RecResults.NoRights && i < Browser.RowCount)
@@ -322,7 +322,7 @@ namespace RalbeRio.Product
 
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
 		{
-			RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CnCtn, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CNCTN, this);
 		}
 
 		#endregion

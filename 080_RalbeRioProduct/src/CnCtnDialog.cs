@@ -64,7 +64,7 @@ namespace RalbeRio.Product
 				cNCTNTableAdapter.Transaction = transaction;
 				// The change log is written first, while the rows still carry their pending
 				// changes.
-				RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempdataset.CNCTN, (int)RalbeRio.Data.TableType.CnCtn, global::RalbeRio.Login.ContoUser.Id, con, transaction);
+				RalbeRio.Data.ChangeLog.StoreTableChangeLog(tempdataset.CNCTN, (int)RalbeRio.Data.TableType.CNCTN, global::RalbeRio.Login.ContoUser.Id, con, transaction);
 				cNCTNTableAdapter.Update(tempdataset.CNCTN.Select(null, null, System.Data.DataViewRowState.Deleted));
 				cNCTNTableAdapter.Update(tempdataset.CNCTN.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
 				cNCTNTableAdapter.Update(tempdataset.CNCTN.Select(null, null, System.Data.DataViewRowState.Added));
@@ -95,13 +95,13 @@ namespace RalbeRio.Product
         protected override bool HasChanges()
         {
             // Ends any pending edit so that a value still being typed counts as a change.
-            Jalsanex.Util.Developer.EndEditBinding(cNCTNBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(cNCTNBindingSource);
             return cnCtnDataSet.HasChanges();
         }
 
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
 		{
-			RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CnCtn, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.CNCTN, this);
 		}
 	}
 }

@@ -17,6 +17,10 @@ namespace RalbeRio.Product
     using System.Data.SqlTypes;
     using System.Drawing;
     using System.Windows.Forms;
+    using RalbeRio.Product.UI;
+    using RalbeRio.Standard.UI;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+    using TaxBrowserHandler = QuaraTor.Firm.TaxBrowserHandler;
 
     /// <summary>
     /// Edits one product (names, taxes, part numbers, tariff codes, prices, note, attachments) and
@@ -181,7 +185,7 @@ namespace RalbeRio.Product
                 product.StockManagement = true;
                 product.MassQty = 1m;
                 product.PriceQty = 1m;
-                product.Identification = (int)Identification.Nothing;
+                product.Identification = (int)QuaraTor.Product.ProductIdentification.Value.None;
                 product.ProductBookingGroupId = 1;
                 product.ProductRevenuesGroupId = 1;
                 product.IdentOnOut = false;
@@ -337,11 +341,11 @@ namespace RalbeRio.Product
         {
             // Ending pending grid and control edits first makes a half-typed cell count as a
             // change.
-            Developer.EndEditBinding(productBindingSource);
-            Developer.EndEditBinding(productNameBindingSource);
-            Developer.EndEditBinding(productTaxBindingSource);
-            Developer.EndEditBinding(productCNCTNBindingSource);
-            Developer.EndEditBinding(productPriceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productTaxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productCNCTNBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPriceBindingSource);
             return productDataSet.HasChanges()
               || attachments.HasChanges()
               ;
@@ -531,7 +535,7 @@ namespace RalbeRio.Product
                             currencyId = (string)obj;
                     }
 
-                    CurrenciesFormHandler cur = new CurrenciesFormHandler();
+                    RalbeRio.Standard.UI.CurrencyBrowserHandler cur = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
                     cur.Id = currencyId;
                     cur.ShowDialog(this);
 
@@ -549,7 +553,7 @@ namespace RalbeRio.Product
                             priceTypeId = (int)obj;
                     }
 
-                    PriceTypesFormHandler typ = new PriceTypesFormHandler();
+                    RalbeRio.Firm.UI.PriceTypesFormHandler typ = new RalbeRio.Firm.UI.PriceTypesFormHandler();
                     typ.PriceTypeId = priceTypeId;
                     typ.ShowDialog(this);
 
@@ -573,7 +577,7 @@ namespace RalbeRio.Product
                     currencyId = (string)cell.Value;
             }
 
-            CurrenciesFormHandler cur = new CurrenciesFormHandler();
+            RalbeRio.Standard.UI.CurrencyBrowserHandler cur = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
             cur.Id = currencyId;
             if (cur.ShowDialog(this) == DialogResult.OK)
             {

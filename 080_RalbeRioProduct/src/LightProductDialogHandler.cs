@@ -55,7 +55,7 @@ namespace RalbeRio.Product
 			if (!ContoUser.HasDetailRight(Locals.DataSpaceNameProduct))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.NORIGHTS;
+				return RecResults.NoRights;
 			}
 
 			this.mProductId = 0;
@@ -76,10 +76,10 @@ namespace RalbeRio.Product
 			if (!ContoUser.HasDetailRight(Locals.DataSpaceNameProduct))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.NORIGHTS;
+				return RecResults.NoRights;
 			}
 
-			RecResults Result = RecResults.OK;
+			RecResults Result = RecResults.Initial;
 
 			this.mProductId = productId;
 			// Cleared before loading, so a Null afterwards means no row with this id exists.
@@ -93,12 +93,12 @@ namespace RalbeRio.Product
 			// Existiert der Datensatz in der Datenbank überhaupt?
 			if (this.mTimeStamp.IsNull)
 			{
-				Result = RecResults.NOREC;
+				Result = RecResults.Deleted;
 			}
 			// Wurde der Datensatz von einem anderen Benutzer verändert?
 			else if (!timeStamp.IsNull && timeStamp.CompareTo(this.mTimeStamp) != 0)
 			{
-				Result = RecResults.MODIFIED;
+				Result = RecResults.Changed;
 			}
 			else
 			{
@@ -119,10 +119,10 @@ namespace RalbeRio.Product
 			if (!ContoUser.HasDetailRight(Locals.DataSpaceNameProduct))
 			{
 				CMessageBox.NoRights(owner);
-				return RecResults.NORIGHTS;
+				return RecResults.NoRights;
 			}
 
-			RecResults Result = RecResults.OK;
+			RecResults Result = RecResults.Initial;
 
 			this.mProductId = 0;
 			this.mTimeStamp = SqlBinary.Null;
@@ -134,7 +134,7 @@ namespace RalbeRio.Product
 			// Existiert der Datensatz in der Datenbank überhaupt?
 			if (this.mTimeStamp.IsNull)
 			{
-				Result = RecResults.NOREC;
+				Result = RecResults.Deleted;
 			}
 			else
 			{
@@ -150,7 +150,7 @@ namespace RalbeRio.Product
 		{
 			// Any result other than OK or Abort, including Close, counts as CANCELED and leaves
 			// the handler's values unchanged.
-			RecResults Result = RecResults.CANCELED;
+			RecResults Result = RecResults.Cancelled;
 
 			using (LightProductDialog frm = new LightProductDialog(this.mProductId))
 			{
@@ -162,12 +162,12 @@ namespace RalbeRio.Product
 					this.mAvatarId = frm.AvatarId;
 					this.mTimeStamp = frm.TimeStamp;
 
-					Result = RecResults.SAVED;
+					Result = RecResults.Success;
 				}
 				else if (dr == DialogResult.Abort)
 				{
 					// Keine Rechte
-					Result = RecResults.NORIGHTS;
+					Result = RecResults.NoRights;
 				}
 			}
 

@@ -16,6 +16,10 @@ using System.Windows.Forms;
 
 using Jalsanex.Db;
 using Jalsanex.Util;
+using RalbeRio.Product.UI;
+using RalbeRio.Standard.UI;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using TaxBrowserHandler = QuaraTor.Firm.TaxBrowserHandler;
 
 namespace RalbeRio.Product
 {
@@ -285,11 +289,11 @@ namespace RalbeRio.Product
         {
             // Pending cell or field edits are pushed into the rows first, otherwise an edit in
             // progress would not count as a change.
-            Developer.EndEditBinding(productBindingSource);
-            Developer.EndEditBinding(productNameBindingSource);
-            Developer.EndEditBinding(productTaxBindingSource);
-            Developer.EndEditBinding(productCNCTNBindingSource);
-            Developer.EndEditBinding(productPriceBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productNameBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productTaxBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productCNCTNBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPriceBindingSource);
 
             // Attachments keep their own change state outside the dataset.
             return productDataSet.HasChanges() || attachments.HasChanges();
@@ -510,7 +514,7 @@ namespace RalbeRio.Product
                         }
                     }
 
-					CurrenciesFormHandler form = new CurrenciesFormHandler();
+					RalbeRio.Standard.UI.CurrencyBrowserHandler form = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
 					form.Id = curId;
 					form.ShowDialog(this);
 
@@ -531,7 +535,7 @@ namespace RalbeRio.Product
                         }
                     }
 
-					PriceTypesFormHandler form = new PriceTypesFormHandler();
+					RalbeRio.Firm.UI.PriceTypesFormHandler form = new RalbeRio.Firm.UI.PriceTypesFormHandler();
 					form.PriceTypeId = priceTypeId;
 					form.ShowDialog(this);
 
@@ -558,7 +562,7 @@ namespace RalbeRio.Product
 				}
             }
 
-			CurrenciesFormHandler form = new CurrenciesFormHandler();
+			RalbeRio.Standard.UI.CurrencyBrowserHandler form = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
 			form.Id = curId;
 			if (form.ShowDialog(this) == DialogResult.OK)
 			{

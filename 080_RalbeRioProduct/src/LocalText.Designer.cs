@@ -887,5 +887,85 @@ namespace RalbeRio.Product {
                 return ResourceManager.GetString("SecondaryMeasureUsage_None", resourceCulture);
             }
         }
+        /// <summary>
+        ///   Looks up a localized string similar to Invalid date to currency.
+        /// </summary>
+        internal static string InvalidDateToCurrency {
+            get {
+                return ResourceManager.GetString("InvalidDateToCurrency", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Err no name.
+        /// </summary>
+        internal static string ProductDialog_ErrNoName {
+            get {
+                return ResourceManager.GetString("ProductDialog_ErrNoName", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Err no tax.
+        /// </summary>
+        internal static string ProductDialog_ErrNoTax {
+            get {
+                return ResourceManager.GetString("ProductDialog_ErrNoTax", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to IXROTIX files (*.ixrotix)|*.ixrotix.
+        /// </summary>
+        internal static string IXROTIXFileFilter {
+            get {
+                return ResourceManager.GetString("IXROTIXFileFilter", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to File not found.
+        /// </summary>
+        internal static string FileNotFound {
+            get {
+                return ResourceManager.GetString("FileNotFound", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Product export.
+        /// </summary>
+        internal static string ProductExportTitle {
+            get {
+                return ResourceManager.GetString("ProductExportTitle", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Init waitbox message.
+        /// </summary>
+        internal static string InitWaitboxMessage {
+            get {
+                return ResourceManager.GetString("InitWaitboxMessage", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to File save waitbox message.
+        /// </summary>
+        internal static string FileSaveWaitboxMessage {
+            get {
+                return ResourceManager.GetString("FileSaveWaitboxMessage", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Settings save waitbox message.
+        /// </summary>
+        internal static string SettingsSaveWaitboxMessage {
+            get {
+                return ResourceManager.GetString("SettingsSaveWaitboxMessage", resourceCulture);
+            }
+        }
+        /// <summary>
+        ///   Looks up a localized string similar to Export success.
+        /// </summary>
+        internal static string ExportSuccess {
+            get {
+                return ResourceManager.GetString("ExportSuccess", resourceCulture);
+            }
+        }
     }
 }

@@ -9,6 +9,9 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using System.Data.SqlClient;
+using RalbeRio.Product.Price;
+using RalbeRio.Product.UI.Price;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Product {
 	/// <summary>
@@ -95,7 +98,7 @@ namespace RalbeRio.Product {
 				CMessageBox.NoRights(this);
 				return false;
 			}
-			RecResults results = RecResults.Error;
+			RecResults results = RecResults.Initial;
 			using (ProductPriceDialog ProductPriceDialog = new ProductPriceDialog(AGuid)) {
 				if (!ContoUser.HasDetailRight("Product")) {
 					CMessageBox.NoRights(this);
@@ -106,9 +109,9 @@ namespace RalbeRio.Product {
 				Refill();
 				SetPrimaryKey();
 				// results is still Error here, so only the dialog result decides.
-				if (results == RecResults.Error &&
+				if (results == RecResults.Initial &&
 					ProductPriceDialog.SafeShowDialog(this) == DialogResult.OK) {
-					results = RecResults.Ok;
+					results = RecResults.Success;
 					Browser.SuspendLayout();
 					Refill();
 					guid = ProductPriceDialog.guid;
@@ -116,7 +119,7 @@ namespace RalbeRio.Product {
 					Browser.ResumeLayout(false);
 				}
 				ShowRecDetailResult(results);
-				return (results == RecResults.Ok);
+				return (results == RecResults.Success);
 			}
 		}
 		private void Browser_RecInsertCommand(object sender, EventArgs e) {
@@ -152,7 +155,7 @@ namespace RalbeRio.Product {
 				String buf =
 				Browser.GetCurrentRecInfo();
 				if (ConfirmRecDelete(buf)) {
-					RecResults recResult = RecResults.Error;
+					RecResults recResult = RecResults.Initial;
 					try {
 						bool openHere = false;
 						string query = "DELETE FROM [dbo].[PluginParam] WHERE ([Id] = @guid)";
@@ -170,12 +173,12 @@ namespace RalbeRio.Product {
 								Command.CommandText = query;
 								Command.Parameters.Add(new SqlParameter("@guid", this.guid));
 								Command.ExecuteNonQuery();
-								recResult = RecResults.Ok;
+								recResult = RecResults.Success;
 							}
 							transaction.Commit();
 						} catch (Exception Ex) {
 							transaction.Rollback();
-							recResult = RecResults.Error;
+							recResult = RecResults.Initial;
 							// Rethrown after rollback so the outer handlers report it: SQL errors
 							// as a warning, others as a save error.
 							throw Ex;

@@ -15,6 +15,8 @@ using RalbeRio.Firm;
 using RalbeRio.Link;
 using RalbeRio.Intrastat;
 using RalbeRio.Excise;
+using RalbeRio.Product.IXROTIX;
+using ProductTransferDataSetTableAdapters = RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters;
 
 namespace RalbeRio.Product
 {
@@ -536,7 +538,7 @@ namespace RalbeRio.Product
                 // Settings are saved only after the file has been written. If the export throws,
                 // the saved filters and path stay as they were.
                 waitBox.Line = LocalText.SettingsSaveWaitboxMessage;
-                Developer.EndEditBinding(settingsBindingSource);
+                Jalsanex.Custom.BindingSourceHelper.EndEditBinding(settingsBindingSource);
                 // Row 0 always exists here. SafeLoad adds a row through the binding source when
                 // none was saved, and EndEditBinding commits it before it is read.
                 ProductXmlExportFormSaveDataSet.SettingsRow settingsRow = (ProductXmlExportFormSaveDataSet.SettingsRow)productXmlExportFormSaveDataSet.Settings.Rows[0];

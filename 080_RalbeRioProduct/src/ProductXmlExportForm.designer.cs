@@ -64,7 +64,7 @@ namespace RalbeRio.Product
             this.propertyTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.PropertyTableAdapter();
             this.categoryTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.CategoryTableAdapter();
             this.productTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.ProductTableAdapter();
-            this.productTransferDataSet = new RalbeRio.Product.ProductTransferDataSet();
+            this.productTransferDataSet = new RalbeRio.Product.IXROTIX.ProductTransferDataSet();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource();
             this.productXmlExportFormSaveDataSet = new RalbeRio.Product.ProductXmlExportFormSaveDataSet();
             this.clientNoTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.ClientNoTableAdapter();
@@ -488,7 +488,7 @@ namespace RalbeRio.Product
         private Jalsanex.Custom.CLabel FilePathLabel;
         private Jalsanex.Custom.TextEdit filePathEdit;
         private Button browseButton;
-        private ProductTransferDataSet productTransferDataSet;
+        private RalbeRio.Product.IXROTIX.ProductTransferDataSet productTransferDataSet;
         private Jalsanex.Custom.CComboBox clientNoCombo;
         private Jalsanex.Custom.CLabel ClientNoLabel;
         private BindingSource settingsBindingSource;

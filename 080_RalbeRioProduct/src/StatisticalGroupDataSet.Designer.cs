@@ -1026,6 +1026,8 @@ namespace RalbeRio.Product.StatisticalGroupDataSetTableAdapters {
         
         private bool _backupDataSetBeforeUpdate;
         
+        private global::System.Data.IDbConnection _connection;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UpdateOrderOption UpdateOrder {
             get {
@@ -1063,6 +1065,28 @@ namespace RalbeRio.Product.StatisticalGroupDataSetTableAdapters {
             }
             set {
                 this._backupDataSetBeforeUpdate = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        public global::System.Data.IDbConnection Connection {
+            get {
+                if ((this._connection != null)) {
+                    return this._connection;
+                }
+                if (((this._measureTableAdapter != null) 
+                            && (this._measureTableAdapter.Connection != null))) {
+                    return this._measureTableAdapter.Connection;
+                }
+                if (((this._statisticalGroupTableAdapter != null) 
+                            && (this._statisticalGroupTableAdapter.Connection != null))) {
+                    return this._statisticalGroupTableAdapter.Connection;
+                }
+                return null;
+            }
+            set {
+                this._connection = value;
             }
         }
         

@@ -10,6 +10,7 @@ using RalbeRio.Login;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using System.Data.SqlClient;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Firm
 {

@@ -11,6 +11,7 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Util;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Firm
 {

@@ -1,3 +1,4 @@
+using RalbeRio.Link.UI.Collector;
 namespace RalbeRio.Firm
 {
     internal partial class AutoAccountForm

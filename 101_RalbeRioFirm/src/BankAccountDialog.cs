@@ -9,6 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using RalbeRio.Common.UI;
 namespace RalbeRio.Firm
 {
     internal class BankAccountDialog : DialogBase
@@ -179,7 +180,7 @@ namespace RalbeRio.Firm
         }
         private void ShowCurrenciesForm(string id)
         {
-            CurrenciesFormHandler currenciesFormHandler = new CurrenciesFormHandler();
+            RalbeRio.Standard.UI.CurrencyBrowserHandler currenciesFormHandler = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
             currenciesFormHandler.Id = id;
             if (currenciesFormHandler.ShowDialog(this) != DialogResult.OK)
             {

@@ -11,6 +11,7 @@ using Jalsanex.Util;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors;
+using RalbeRio.Link.UI.Collector;
 
 namespace RalbeRio.Firm
 {
@@ -267,7 +268,7 @@ namespace RalbeRio.Firm
                         entryResult = RecResults.Success;
                         Browser.SuspendLayout();
                         Refill();
-                        this.mId = detail.CollectorId;
+                        this.mId = detail.Id;
                         SetPrimaryKey();
                         Browser.ResumeLayout(false);
                     }

@@ -12,6 +12,7 @@ using RalbeRio.Link;
 using RalbeRio.Standard;
 using Jalsanex.Base;
 using Jalsanex.Custom;
+using RalbeRio.Link.UI.Collector;
 #endregion
 
 namespace RalbeRio.Firm
@@ -152,7 +153,7 @@ namespace RalbeRio.Firm
 			// OK so new entries appear.
 			if (selectedValue is int)
 			{
-				selectDialogHandler.GatherNoId = (int) selectedValue;
+				selectDialogHandler.Id = (int) selectedValue;
 			}
 			if (selectDialogHandler.ShowDialog(this) == DialogResult.OK)
 			{

@@ -17,6 +17,7 @@ using RalbeRio.Data;
 using VelvoRia;
 using RalbeRio.Login;
 using RalbeRio.Standard;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Firm
 {

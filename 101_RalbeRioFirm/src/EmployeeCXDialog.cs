@@ -2,6 +2,7 @@ using System;
 
 using Custom = Jalsanex.Custom;
 using Base = Jalsanex.Base;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Firm
 {

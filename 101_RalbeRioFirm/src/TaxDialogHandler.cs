@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Login;
 using Jalsanex.Db;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Firm {
     /// <summary>

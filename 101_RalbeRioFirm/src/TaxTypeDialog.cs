@@ -5,6 +5,7 @@ using RalbeRio.Util;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Login;
+using RalbeRio.Link.UI.Collector;
 
 namespace RalbeRio.Firm
 {
@@ -235,7 +236,7 @@ namespace RalbeRio.Firm
 			this.OutgoingGroupBox = new System.Windows.Forms.GroupBox();
 			this.InComingGroupBox = new System.Windows.Forms.GroupBox();
 			this.cLabel4 = new Jalsanex.Custom.CLabel();
-			this.inputCollectorEdit = new RalbeRio.Firm.CollectorEdit();
+			this.inputCollectorEdit = new RalbeRio.Link.UI.Collector.CollectorEdit();
 			this.SecondaryInAccountEdit = new RalbeRio.Firm.AccountEdit();
 			this.cLabel2 = new Jalsanex.Custom.CLabel();
 			this.MainGroupBox = new System.Windows.Forms.GroupBox();

@@ -12,6 +12,7 @@ namespace RalbeRio.Project
     using RalbeRio.Login;
     using RalbeRio.Data;
     using RalbeRio.Util;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
     /// <summary> 
     /// Browser form listing the projects, filtered by name and category. 
@@ -155,7 +156,7 @@ namespace RalbeRio.Project
     			return false;
     		}
 			// Check for recent changes
-			RecResults RecResult = RecResults.OK;
+			RecResults RecResult = RecResults.Initial;
 	    	// The dialog is created first because its TimeStamp is compared with the timestamp
 	    	// saved in the browser row.
 	    	ProjectDialog ProjectDialog = new ProjectDialog(AProjectId);
@@ -198,9 +199,9 @@ namespace RalbeRio.Project
                 }
 
                 // The dialog opens only when no deletion or change was found.
-                if (RecResult == RecResults.OK && ProjectDialog.ShowDialog(this) == DialogResult.OK)
+                if (RecResult == RecResults.Initial && ProjectDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    RecResult = RecResults.OkAndChanged;
+                    RecResult = RecResults.Success;
                     Browser.SuspendLayout();
                     this.Refill();
                     // Positions on the id the dialog returns, so a newly added project becomes the
@@ -218,7 +219,7 @@ namespace RalbeRio.Project
     	    ShowRecDetailResult(RecResult);
             // True only when the dialog was confirmed, which lets the multi-insert loop stop on
             // cancel or missing rights.
-            return (RecResult == RecResults.OkAndChanged);
+            return (RecResult == RecResults.Success);
     	}
 
     	/// <summary> 
@@ -289,7 +290,7 @@ namespace RalbeRio.Project
             int AAvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
 			if (ConfirmRecDelete(CurrentRecInfo))
 			{
-				RecResults RecResult = RecResults.OK;
+				RecResults RecResult = RecResults.Initial;
                 try
     	        {
     	            // Records whether this method opened the connection, so it closes only a
@@ -353,7 +354,7 @@ namespace RalbeRio.Project
                                     "WHERE ([Id] = @AvatarId)";
                                 Command.Parameters.Add(new SqlParameter("@AvatarId", AAvatarId));
                                 Command.ExecuteNonQuery();
-                                RecResult = RecResults.OkAndChanged;
+                                RecResult = RecResults.Success;
                             }
     					    // Commits in every branch; only the OkAndChanged branch has written
     					    // anything.
@@ -364,7 +365,7 @@ namespace RalbeRio.Project
                     {
                         Transaction.Rollback();
     		            // Resets the result so the report after the error does not show a delete.
-    		            RecResult = RecResults.OK;
+    		            RecResult = RecResults.Initial;
                         throw E;
                     }
                     finally

@@ -5,6 +5,8 @@ namespace RalbeRio.Project
     using RalbeRio.Login;
     using Jalsanex.Custom;
     using RalbeRio.Project.Browsers;
+    using RalbeRio.Project.UI.Withholding;
+    using ChangeLog = RalbeRio.Data.UI.ChangeLog;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
@@ -155,7 +157,7 @@ namespace RalbeRio.Project
 
         private RecResults InvokeDetailDialog(int withholdingId)
         {
-            RecResults _Results = RecResults.Cancel;
+            RecResults _Results = RecResults.Cancelled;
             SqlBinary recordTimestamp = SqlBinary.Null;
             // The timestamp is looked up by the focused row's Id, not by withholdingId. Callers
             // that open a specific record must focus its row first.
@@ -171,7 +173,7 @@ namespace RalbeRio.Project
             // to the key last stored in mId, and Ok restores it to the saved record.
             switch (_Results)
             {
-                case RecResults.Cancel:
+                case RecResults.Cancelled:
                     break;
 
                 case RecResults.Changed:
@@ -181,7 +183,7 @@ namespace RalbeRio.Project
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.NotExists:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // Setting Id to 0 leaves no key to restore, because the record no longer
@@ -190,7 +192,7 @@ namespace RalbeRio.Project
                     this.browserGrid.ResumeLayout(false);
                     break;
 
-                case RecResults.Ok:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
                     // The handler's Id must go into mId before SetPrimaryKey() runs. That way
@@ -853,7 +855,7 @@ namespace RalbeRio.Project
                     string obj_description = this.GetCurrentRecInfo();
                     if (base.ConfirmRecDelete(obj_description))
                     {
-                        RecResults _Results = RecResults.Cancel;
+                        RecResults _Results = RecResults.Cancelled;
                         try
                         {
                             bool doClose = false;
@@ -909,7 +911,7 @@ namespace RalbeRio.Project
                                     // timestamps match.
                                     if (rowTimestamp.IsNull)
                                     {
-                                        _Results = RecResults.NotExists;
+                                        _Results = RecResults.Deleted;
                                     }
                                     else if (rowTimestamp.CompareTo(checkTimestamp) != 0)
                                     {
@@ -923,7 +925,7 @@ namespace RalbeRio.Project
                                         command.CommandText = delCmd;
                                         command.Parameters.Add(new SqlParameter("@AvatarId", this.AvatarId));
                                         command.ExecuteNonQuery();
-                                        _Results = RecResults.Ok;
+                                        _Results = RecResults.Success;
                                     }
                                     // Commit runs on every branch. In the NotExists and Changed
                                     // branches nothing has been written, so it only ends the
@@ -937,7 +939,7 @@ namespace RalbeRio.Project
                                 // rethrown to the outer handlers. The grid is still refilled and
                                 // the delete result still shown.
                                 transaction.Rollback();
-                                _Results = RecResults.Cancel;
+                                _Results = RecResults.Cancelled;
                                 throw;
                             }
                             finally
@@ -975,7 +977,7 @@ namespace RalbeRio.Project
         {
             // New records keep being added, one dialog after another, until a dialog returns
             // anything other than Ok.
-            while (this.InvokeDetailDialog(0) == RecResults.Ok)
+            while (this.InvokeDetailDialog(0) == RecResults.Success)
             {
             }
         }
@@ -991,12 +993,12 @@ namespace RalbeRio.Project
 
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults _CmdResults = RecResults.Ok;
+            RecResults _CmdResults = RecResults.Success;
             int visibleIndexStart = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandleMulti = this.mainGridView.GetVisibleRowHandle(visibleIndexStart);
             // -2147483648 is the grid's invalid row handle. The loop ends when it steps past the
             // last visible row or when a dialog returns OpenMultiCancel.
-            while ((_CmdResults != RecResults.OpenMultiCancel) && (rowHandleMulti != -2147483648))
+            while ((_CmdResults != RecResults.Cancelled) && (rowHandleMulti != -2147483648))
             {
                 DataRow checkRow = this.mainGridView.GetDataRow(rowHandleMulti);
                 if (checkRow is WithholdingBrowserDataSet.WithholdingRow)

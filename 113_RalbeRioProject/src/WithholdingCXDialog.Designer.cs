@@ -1,3 +1,5 @@
+using RalbeRio.Project.Withholding;
+using WithholdingDataSetTableAdapters = RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters;
 namespace RalbeRio.Project
 {
     partial class WithholdingCXDialog
@@ -52,7 +54,7 @@ namespace RalbeRio.Project
         /// <summary>
         /// LookUpEdit vezérlője - partner_id
         /// </summary>
-        private RalbeRio.Partner.XCPartnerEdit partnerEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit partnerEdit;
         /// <summary>
         /// XCX_DecimalEdit vezérlője - total
         /// </summary>
@@ -90,7 +92,7 @@ namespace RalbeRio.Project
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.referenceEdit = new Jalsanex.Custom.XCTextEdit();
             this.withholdingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.withholdingDataSet = new RalbeRio.Project.WithholdingDataSet();
+            this.withholdingDataSet = new RalbeRio.Project.Withholding.WithholdingDataSet();
             this.withholdingLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.curencyLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -101,7 +103,7 @@ namespace RalbeRio.Project
             this.projectEdit = new RalbeRio.Project.XCProjectEdit();
             this.bankLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.bankBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.partnerEdit = new RalbeRio.Partner.XCPartnerEdit();
+            this.partnerEdit = new RalbeRio.Partner.UI.XCPartnerEdit();
             this.totalDecimalEdit = new Jalsanex.Custom.XCDecimalEdit();
             this.sideLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
             this.finalVoucherNumTextEdit = new Jalsanex.Custom.XCTextEdit();
@@ -171,12 +173,12 @@ namespace RalbeRio.Project
             this.barDockControl6 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl7 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl8 = new DevExpress.XtraBars.BarDockControl();
-            this.withholdingTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.WithholdingTableAdapter();
-            this.currencyTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.CurrencyTableAdapter();
-            this.bankTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.BankTableAdapter();
-            this.withholdingItemTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.WithholdingItemTableAdapter();
-            this.withholdingScheduleTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.WithholdingScheduleTableAdapter();
-            this.withholdingTitleTableAdapter = new RalbeRio.Project.WithholdingDataSetTableAdapters.WithholdingTitleTableAdapter();
+            this.withholdingTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.WithholdingTableAdapter();
+            this.currencyTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.CurrencyTableAdapter();
+            this.bankTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.BankTableAdapter();
+            this.withholdingItemTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.WithholdingItemTableAdapter();
+            this.withholdingScheduleTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.WithholdingScheduleTableAdapter();
+            this.withholdingTitleTableAdapter = new RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters.WithholdingTitleTableAdapter();
             this.xcDateEdit1 = new Jalsanex.Custom.XCDateEdit();
             this.standaloneBarDockControl1 = new DevExpress.XtraBars.StandaloneBarDockControl();
             this.standaloneBarDockControl2 = new DevExpress.XtraBars.StandaloneBarDockControl();

@@ -9,6 +9,10 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using RalbeRio.Project.Withholding;
+using WithholdingDataSetTableAdapters = RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters;
+using RalbeRio.Project.UI.Withholding;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -230,7 +234,7 @@ namespace RalbeRio.Project
                 WithholdingRow.CancellationState = 0;
                 WithholdingRow.CompletionDate = DateTime.Today.AddMonths(1);
                 WithholdingRow.Expiry = DateTime.Today.AddYears(1);
-                WithholdingRow.Side = (int)WithholdingSideFilter.Value.Creditor;
+                WithholdingRow.Side = (int)WithholdingSideFilter.Value.Expense;
                 withholdingDataSet.Withholding.AddWithholdingRow(WithholdingRow);
                 base.IsNewRec = true;
             } else
@@ -274,7 +278,7 @@ namespace RalbeRio.Project
             SqlTransaction myTransaction = myConnection.BeginTransaction();
             try
             {
-                Withholding bqc = new Withholding(dataSet, myConnection, myTransaction);
+                Withholding.Withholding bqc = new Withholding.Withholding(dataSet, myConnection, myTransaction);
                 bqc.Save();
                 myTransaction.Commit();
                 // AcceptChanges comes only after Commit, so a rollback never leaves the copy's
@@ -335,9 +339,9 @@ namespace RalbeRio.Project
         {
             // Pending edits in bound controls are pushed into the dataset first. Otherwise an
             // unfinished edit would not count as a change.
-            Developer.EndEditBinding(this.withholdingBindingSource);
-            Developer.EndEditBinding(this.withholdingItemBindingSource);
-            Developer.EndEditBinding(this.withholdingScheduleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.withholdingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.withholdingItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.withholdingScheduleBindingSource);
 
             return withholdingDataSet.HasChanges();
         }

@@ -32,7 +32,7 @@ namespace RalbeRio.Project {
                 return ((RecResults)(RecResult.NoRights));
             }
 
-            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Project.Withholding", TableType.Project_Voucher, 10)) {
+            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Project.Withholding", TableType.Withholding, 10)) {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 // A reached demo limit is reported with the same result as missing rights.
                 return ((RecResults)(RecResult.NoRights));
@@ -66,7 +66,7 @@ namespace RalbeRio.Project {
                 return ((RecResults)(RecResult.NoRights));
             }
 
-            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Project.Withholding", TableType.Project_Voucher, 10)) {
+            if (LicenseReader.VoucherDemoLimitReached("RalbeRio.Project.Withholding", TableType.Withholding, 10)) {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return ((RecResults)(RecResult.NoRights));
             }

@@ -40,11 +40,47 @@ namespace Jalsanex.Custom
         }
 
         /// <summary>
+        /// Flags that older browser designers set (113's ProjectBrowser sets both to false); the grid only keeps them.
+        /// </summary>
+        [Browsable(false), DefaultValue(false)]
+        public bool IgnorePaint { get; set; }
+
+        [Browsable(false), DefaultValue(false)]
+        public bool IsDirty { get; set; }
+
+        /// <summary>
+        /// A flag that 226's older partner browser designer sets (to false); the grid only keeps it.
+        /// </summary>
+        [Browsable(false), DefaultValue(false)]
+        public bool AlwaysVisibleData { get; set; }
+
+        /// <summary>
+        /// Settings that 054's older account sheet designer writes (row colouring, barcode column, detail link colours,
+        /// the table the grid shows); the grid only keeps them.
+        /// </summary>
+        [Browsable(false), DefaultValue(DgvColorMode.None)]
+        public DgvColorMode BackColorMode { get; set; }
+
+        [Browsable(false)]
+        public System.Drawing.Color BackColorOdd { get; set; }
+
+        [Browsable(false), DefaultValue(false)]
+        public bool BarcodeVisible { get; set; }
+
+        [Browsable(false)]
+        public System.Drawing.Color DetailHoverColor { get; set; }
+
+        [Browsable(false)]
+        public System.Drawing.Color DetailLinkColor { get; set; }
+
+        [Browsable(false), DefaultValue(null)]
+        public string TableName { get; set; }
+
+        /// <summary>
         /// Hides the base setter, so the designer and callers always see false.
         /// </summary>
         [Browsable(false), DefaultValue(false)]
-        public new bool RowHeadersVisible
-        {
+        public new bool RowHeadersVisible        {
             get { return false; }
         }
 
@@ -52,18 +88,24 @@ namespace Jalsanex.Custom
         public new bool AllowUserToAddRows
         {
             get { return false; }
+            // Older browser designers (012, 226) write false here.
+            set { base.AllowUserToAddRows = value; }
         }
 
         [Browsable(false), DefaultValue(false)]
         public new bool AllowUserToDeleteRows
         {
             get { return false; }
+            // Older browser designers (012, 226) write false here.
+            set { base.AllowUserToDeleteRows = value; }
         }
 
         [Browsable(false), DefaultValue(false)]
         public new bool AllowUserToResizeRows
         {
             get { return false; }
+            // Older browser designers (012, 226) write false here.
+            set { base.AllowUserToResizeRows = value; }
         }
 
         [Browsable(false), DefaultValue(DataGridViewEditMode.EditProgrammatically)]

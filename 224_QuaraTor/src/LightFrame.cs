@@ -26,6 +26,7 @@ using TaxTypeBrowserHandler = RalbeRio.Firm.UI.TaxTypeBrowserHandler;
 using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
 using CurrencyExchangeBrowserHandler = RalbeRio.Firm.UI.CurrencyExchangeBrowserHandler;
 using EmployeeBrowserHandler = RalbeRio.Firm.UI.EmployeeBrowserHandler;
+using TaxBrowserHandler = QuaraTor.Firm.TaxBrowserHandler;
 
 namespace QuaraTor
 {
@@ -599,7 +600,7 @@ namespace QuaraTor
 			switch (Command)
 			{
                 case "Standard.Country":
-                    CountryBrowserHandler CountriesDialog = new CountryBrowserHandler();
+                    CountriesFormHandler CountriesDialog = new CountriesFormHandler();
                     CountriesDialog.Show();
                     break;
 

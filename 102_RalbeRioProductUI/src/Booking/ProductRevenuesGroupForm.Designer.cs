@@ -7,9 +7,9 @@ namespace RalbeRio.Product.UI.Booking
         private Jalsanex.Custom.DataGridToolStrip ToolStrip;
         private Jalsanex.Custom.CDataGrid Grid;
         private RalbeRio.Product.StatisticalGroupDataSetTableAdapters.TableAdapterManager tableAdapterManager;
-        private RalbeRio.Product.Booking.ProductRevenuesGroupFormDataSet productRevenuesGroupFormDataSet;
+        private RalbeRio.Product.ProductRevenuesGroupsDataSet productRevenuesGroupFormDataSet;
         private System.Windows.Forms.BindingSource productRevenuesGroupBindingSource;
-        private RalbeRio.Product.Booking.ProductRevenuesGroupFormDataSetTableAdapters.ProductRevenuesGroupTableAdapter productRevenuesGroupTableAdapter;
+        private RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter productRevenuesGroupTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameColumn;
         private Jalsanex.Custom.IdentityColumn idColumn;
 
@@ -42,10 +42,10 @@ namespace RalbeRio.Product.UI.Booking
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.productRevenuesGroupBindingSource = new System.Windows.Forms.BindingSource();
-            this.productRevenuesGroupFormDataSet = new RalbeRio.Product.Booking.ProductRevenuesGroupFormDataSet();
+            this.productRevenuesGroupFormDataSet = new RalbeRio.Product.ProductRevenuesGroupsDataSet();
             this.ToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.tableAdapterManager = new RalbeRio.Product.StatisticalGroupDataSetTableAdapters.TableAdapterManager();
-            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.Booking.ProductRevenuesGroupFormDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
+            this.productRevenuesGroupTableAdapter = new RalbeRio.Product.ProductRevenuesGroupsDataSetTableAdapters.ProductRevenuesGroupTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();

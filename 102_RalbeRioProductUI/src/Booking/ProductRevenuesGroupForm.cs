@@ -7,7 +7,7 @@ using RalbeRio.Login;
 using Jalsanex.Custom;
 using RalbeRio.Data;
 using RalbeRio.Data.UI;
-using RalbeRio.Product.Booking;
+using ProductRevenuesGroupFormDataSet = RalbeRio.Product.ProductRevenuesGroupsDataSet;
 
 namespace RalbeRio.Product.UI.Booking
 {

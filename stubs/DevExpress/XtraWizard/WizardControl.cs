@@ -47,6 +47,11 @@ namespace DevExpress.XtraWizard
 		public WizardImageOptions ImageOptions { get; }
 		public WizardImageOptions HeaderImageOptions { get; }
 		public string FinishText { get; set; } = "Finish";
+		// The images of the older designers (before ImageOptions), kept as set.
+		public System.Drawing.Image HeaderImage { get; set; }
+		public System.Drawing.Image Image { get; set; }
+		public ImageLayout ImageLayout { get; set; }
+		public int ImageWidth { get; set; }
 		public string NextText { get; set; } = "Next >";
 
 		public BaseWizardPage SelectedPage
