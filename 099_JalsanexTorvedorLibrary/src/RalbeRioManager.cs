@@ -45,12 +45,12 @@ namespace Jalsanex.Torvedor.Library
 			switch (alias.Authentication)
 			{
 				case 0: ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Windows; break;
-				case 1: ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.Aspnetdb; break;
-				case 2: ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SQL; break;
+				case 1: ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.BuiltInUser; break;
+				case 2: ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser; break;
 			}
 			// Credentials are kept only for SQL authentication and cleared otherwise, so a value
 			// left from an earlier SQL alias cannot reach a Windows or Aspnetdb connection.
-			if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SQL)
+			if (ConnectionManager.Authentication == ConnectionManager.AuthenticationMode.SpecifiedUser)
 			{
 				ConnectionManager.UserId = alias.UserId;
 				ConnectionManager.Password = alias.Password;

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using Jalsanex.Base;
 using WelnoLix.Payable;
+using WelnoLix;
 
 namespace Jalsanex.Torvedor
 {

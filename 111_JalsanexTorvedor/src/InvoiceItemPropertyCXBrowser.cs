@@ -215,7 +215,7 @@ namespace Jalsanex.Torvedor
 			propertyTableAdapter.Fill(invoiceItemBrowserDataSet.Property);
 			// Only collector-type categories are loaded, so the collector filter can only offer
 			// those.
-			categoryTableAdapter.Fill(invoiceItemBrowserDataSet.Category, (int)CategoryTypeEnum.COLLECTOR);
+			categoryTableAdapter.Fill(invoiceItemBrowserDataSet.Category, (int)RalbeRio.Data.TableType.Collector);
 
 			ApplyFilters();
 
@@ -434,7 +434,7 @@ namespace Jalsanex.Torvedor
 				}
 
 				// Datum
-				Settings.DateRangeType = (int)InvoiceDates.Value.IVDATE; // alapertelmezett
+				Settings.DateRangeType = (int)InvoiceDates.Value.Voucher; // alapertelmezett
 				if (dateRangeTypeComboBox.EditValue is int)
 				{
 					Settings.DateRangeType = (int)dateRangeTypeComboBox.EditValue;
@@ -601,7 +601,7 @@ namespace Jalsanex.Torvedor
 			{
 				switch ((InvoiceDates.Value)Settings.DateRangeType)
 				{
-					case InvoiceDates.Value.IVDATE:
+					case InvoiceDates.Value.Voucher:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							issueFrom = (DateTime)Settings.FromDateFilter;
@@ -612,7 +612,7 @@ namespace Jalsanex.Torvedor
 						}
 						break;
 
-					case InvoiceDates.Value.RGDATE:
+					case InvoiceDates.Value.Fulfilment:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							fulfilmentFrom = (DateTime)Settings.FromDateFilter;
@@ -623,7 +623,7 @@ namespace Jalsanex.Torvedor
 						}
 						break;
 
-					case InvoiceDates.Value.CDATE:
+					case InvoiceDates.Value.Due:
 						if (Settings.FromDateFilter.HasValue)
 						{
 							paymentFrom = (DateTime)Settings.FromDateFilter;
@@ -829,7 +829,7 @@ namespace Jalsanex.Torvedor
 			this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
 			this.collectorCategoryLookUpEdit = new Jalsanex.Custom.XCLookUpEdit();
 			this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.xProductFilterControl = new RalbeRio.Product.UI.XProductFilterControl();
+			this.xProductFilterControl = new RalbeRio.Product.XProductFilterControl();
 			this.partnerFilterControl = new RalbeRio.Partner.UI.XPartnerFilterControl();
 			this.taxYearFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
 			this.invoiceFileFilterComboBox = new Jalsanex.Custom.XCLookUpEdit();
@@ -2613,7 +2613,7 @@ namespace Jalsanex.Torvedor
 		private DevExpress.XtraLayout.LayoutControlItem propertyValueFilterTypeLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem propertyValueFilterLayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlItem propertyFIlterNameComboLayoutControlItem;
-		private RalbeRio.Product.UI.XProductFilterControl xProductFilterControl;
+		private RalbeRio.Product.XProductFilterControl xProductFilterControl;
 		private DevExpress.XtraLayout.LayoutControlItem productFilterayoutControlItem;
 		private DevExpress.XtraLayout.LayoutControlGroup productFilterlayoutControlGroup;
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem;

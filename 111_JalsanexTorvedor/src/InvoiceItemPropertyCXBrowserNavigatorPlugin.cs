@@ -1,6 +1,6 @@
 namespace Jalsanex.Torvedor;
 
-using Conto.Plugin;
+using RalbeRio.Plugin;
 using System;
 
 /// <summary>
@@ -57,7 +57,7 @@ internal class InvoiceItemPropertyCXBrowserPluginCommand : NavigatorPluginComman
 
     public override NavigatorPlugin.PluggableMenu Menu
     {
-        get { return NavigatorPlugin.PluggableMenu.QUERIES; }
+        get { return NavigatorPlugin.PluggableMenu.Main; }
     }
 
     public override string Path

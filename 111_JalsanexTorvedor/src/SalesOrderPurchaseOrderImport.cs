@@ -6,6 +6,7 @@ using RalbeRio.Link;
 using RalbeRio.Sales;
 using RalbeRio.Sales.UI;
 using RalbeRio.Purchase;
+using Conto = RalbeRio;
 
 namespace Jalsanex.Torvedor
 {

@@ -111,22 +111,23 @@ namespace WelnoLix
             }
 
             // Each call filters the registered plugins by base type name and document kind, and
-            // adds the matches to the given list.
+            // adds the matches to the given list. The kind is the destination class that the
+            // validator and post-process plugins name (as the plugin import writes it to their rows).
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(RalbeRio.Plugin.ValidatorPluginBase).FullName,
-                "FinancePayable", FinancePayableValidatorPlugins);
+                "WelnoLix.FinancePayable", FinancePayableValidatorPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(RalbeRio.Plugin.ValidatorPluginBase).FullName,
-                "FinanceReceivable", FinanceReceivableValidatorPlugins);
+                "WelnoLix.FinanceReceivable", FinanceReceivableValidatorPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
-                "FinancePayable", FinancePayablePostProcessPlugins);
+                "WelnoLix.FinancePayable", FinancePayablePostProcessPlugins);
 
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(RalbeRio.Plugin.PostProcessPluginBase).FullName,
-                "FinanceReceivable", FinanceReceivablePostProcessPlugins);
+                "WelnoLix.FinanceReceivable", FinanceReceivablePostProcessPlugins);
 
             // The flag is set only after all four loads succeed, so a failure in any of them
             // leaves the loader retryable.

@@ -175,8 +175,9 @@ namespace RalbeRio.Sales
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(VoucherPrinterPluginBase).FullName, "RalbeRio.Sales.OrderDialog", OrderVoucherPrinterPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(VoucherPrinterPluginBase).FullName, "RalbeRio.Sales.CompletionDialog", CompletionVoucherPrinterPlugins);
 
+            // The order import plug-ins name the sales order dialog under its UI namespace, as their rows hold it.
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ImportPluginBase).FullName, "RalbeRio.Sales.OfferDialog", OfferImportPlugins);
-            PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ImportPluginBase).FullName, "RalbeRio.Sales.OrderDialog", OrderImportPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ImportPluginBase).FullName, "RalbeRio.Sales.UI.OrderDialog", OrderImportPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ImportPluginBase).FullName, "RalbeRio.Sales.CompletionDialog", CompletionImportPlugins);
 
             // Post-process and validator plugins use targets without the Dialog suffix, unlike the
@@ -189,7 +190,7 @@ namespace RalbeRio.Sales
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ValidatorPluginBase).FullName, "RalbeRio.Sales.Order", OrderValidatorPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ValidatorPluginBase).FullName, "RalbeRio.Sales.Completion", CompletionValidatorPlugins);
 
-            PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ItemPluginBase).FullName, "RalbeRio.Sales.OfferDialog", OfferItemPlugins);
+            PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ItemPluginBase).FullName, "RalbeRio.Sales.UI.OfferDialog", OfferItemPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ItemPluginBase).FullName, "RalbeRio.Sales.OrderDialog", OrderItemPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ItemPluginBase).FullName, "RalbeRio.Sales.CompletionDialog", CompletionItemPlugins);
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Jalsanex.Context
@@ -15,7 +16,7 @@ namespace Jalsanex.Context
 		{
 		}
 
-		public object Clone()
+		public virtual object Clone()
 		{
 			var formatter = new BinaryFormatter();
 			using (var stream = new MemoryStream())
@@ -23,6 +24,21 @@ namespace Jalsanex.Context
 				formatter.Serialize(stream, this);
 				stream.Position = 0;
 				return formatter.Deserialize(stream);
+			}
+		}
+
+		/// <summary>
+		/// Refills this object with the values of another of its type, field by field, so that
+		/// bindings to this instance see the new values.
+		/// </summary>
+		public void CopyFrom(SerializableBase source)
+		{
+			for (Type type = GetType(); type != typeof(SerializableBase); type = type.BaseType)
+			{
+				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					field.SetValue(this, field.GetValue(source));
+				}
 			}
 		}
 	}

@@ -17,9 +17,9 @@ namespace Tests.RalbeRioSalesImportExtension
 		[Fact]
 		public void TheLoaderCreatesTheImportThatTheOrderDialogLists()
 		{
-			var register = new PluginRegister(typeof(ImportPluginBase).FullName, "RalbeRio.Sales.OrderDialog");
+			var register = new PluginRegister(typeof(ImportPluginBase).FullName, "RalbeRio.Sales.UI.OrderDialog");
 			register.PluginRegisterDataSet.Plugin.AddPluginRow(Guid.NewGuid(), "Purchase order import", typeof(ImportPluginBase).FullName,
-				typeof(SalesOrderPurchaseOrderImportPlugin).FullName, typeof(SalesOrderPurchaseOrderImportPlugin).Assembly.Location, false, "RalbeRio.Sales.OrderDialog");
+				typeof(SalesOrderPurchaseOrderImportPlugin).FullName, typeof(SalesOrderPurchaseOrderImportPlugin).Assembly.Location, false, "RalbeRio.Sales.UI.OrderDialog");
 			var loaded = new List<PluginBase>();
 
 			PluginUtil.LoadPlugins<PluginBase>(register, false, false, loaded.Add);

@@ -520,7 +520,7 @@ ORDER BY
                     }
                     else
                     {
-                        SalesUtils.CancelCompletion(completionId, rowVersion, true, false, mRalbeRioManager.Connection, mRalbeRioManager.Transaction);
+                        SalesUtils.CancelCompletion(completionId, rowVersion, true, false, true, mRalbeRioManager.Connection, mRalbeRioManager.Transaction);
 
                         foreach (DeliveryNoteRow deliveryNoteRow in deliveryNote.Rows)
                         {

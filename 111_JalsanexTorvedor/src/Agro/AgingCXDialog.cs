@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -9,6 +10,7 @@ using DevExpress.XtraEditors.Repository;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Custom;

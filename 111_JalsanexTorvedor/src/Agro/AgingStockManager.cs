@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Xml.Serialization;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -85,11 +86,11 @@ namespace Jalsanex.Torvedor.Agro {
             // uses 1.
             StockMove stockMove = new StockMove(mAging.SourceStockId, mAging.TaxYearId, -1, Connection, Transaction, false);
             StockMoveDataSet.StockMoveRow stockMoveRow = stockMove.StockMoveRow;
-            stockMoveRow.TypeId = (int)StockMoveType.Consumption;
-            stockMoveRow.LayerId = (int)StockMoveLayer.Public;
+            stockMoveRow.TypeId = (int)StockMoveTypes.Value.Planned;
+            stockMoveRow.LayerId = (int)StockMoveLayers.Value.Physical;
             stockMoveRow.Name = mAgroSettings.AgingOutputName;
             stockMoveRow.StockMoveBookingTypeId = mAgroSettings.AgingOutputBookingTypeId;
-            stockMoveRow.TransactionTypeId = (int)StockMoveTransactionType.Reversal;
+            stockMoveRow.TransactionTypeId = (int)VoucherTransactionType.Domestic;
             stockMoveRow.MoveDate = mAging.MoveDate.Value;
             // Both moves are always booked in HUF, and the rate converts to the tax year's
             // currency, so a tax year already in HUF should give a rate of 1.
@@ -148,16 +149,17 @@ namespace Jalsanex.Torvedor.Agro {
             StockMove stockMoveOut = new StockMove(stockMoveOutId, Connection, Transaction);
             StockMove stockMove = new StockMove(mAging.DestinationStockId, mAging.TaxYearId, 1, Connection, Transaction, false);
             StockMoveDataSet.StockMoveRow stockMoveRow = stockMove.StockMoveRow;
-            stockMoveRow.TypeId = (int)StockMoveType.Consumption;
-            stockMoveRow.LayerId = (int)StockMoveLayer.Public;
+            stockMoveRow.TypeId = (int)StockMoveTypes.Value.Planned;
+            stockMoveRow.LayerId = (int)StockMoveLayers.Value.Physical;
             stockMoveRow.Name = mAgroSettings.AgingInputName;
-            // Reference and bill price are taken from the output only when it is a sales move. The
-            // output built above is always Consumption, so for an aging these lines do not run.
-            if (stockMoveOut.StockMoveRow.TypeId == (int)StockMoveType.Sales) {
+            // Reference and bill price are taken from the output only when it is a sales move (a
+            // delivery note). The output built above is always a stock voucher, so for an aging
+            // these lines do not run.
+            if (stockMoveOut.StockMoveRow.DocumentTypeId == (int)DocumentType.Value.Delivery) {
                 stockMoveRow.Reference = stockMoveOut.StockVoucherRow.VoucherNum;
             }
             stockMoveRow.StockMoveBookingTypeId = mAgroSettings.AgingInputBookingTypeId;
-            stockMoveRow.TransactionTypeId = (int)StockMoveTransactionType.Reversal;
+            stockMoveRow.TransactionTypeId = (int)VoucherTransactionType.Domestic;
             stockMoveRow.MoveDate = mAging.MoveDate.Value;
             stockMoveRow.CurrencyId = "HUF";
             stockMoveRow.Rate = ExchangeRate.Get(stockMoveRow.MoveDate, mTaxYear.BookingExchangeType, stockMoveRow.CurrencyId, mTaxYear.CurrencyId, Connection, Transaction);
@@ -171,7 +173,7 @@ namespace Jalsanex.Torvedor.Agro {
             // balance.
             moveRow.Quantity = mAging.Quantity;
             moveRow.SecondaryQuantity = mAging.SecondaryQuantity;
-            if (stockMoveOut.StockMoveRow.TypeId == (int)StockMoveType.Sales) {
+            if (stockMoveOut.StockMoveRow.DocumentTypeId == (int)DocumentType.Value.Delivery) {
                 // Move[0] assumes the output has at least one move line. ProcessSourceOutput
                 // always adds exactly one.
                 moveRow.BillPrice = stockMoveOut.StockMoveDataSet.Move[0].UnitPrice;

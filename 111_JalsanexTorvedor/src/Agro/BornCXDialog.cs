@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -20,6 +21,8 @@ using Jalsanex.Context;
 using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using Conto = RalbeRio;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.Firm.UI;

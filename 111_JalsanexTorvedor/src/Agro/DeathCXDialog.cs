@@ -8,7 +8,9 @@ namespace Jalsanex.Torvedor.Agro
     using Jalsanex.Util;
     using Jalsanex.Base;
     using Jalsanex.Custom;
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     using RalbeRio.Data;
+    using TaxYear = RalbeRio.Firm.TaxYear;
     using RalbeRio.Util;
     using RalbeRio.Stock;
     using RalbeRio.Login;
@@ -124,7 +126,7 @@ namespace Jalsanex.Torvedor.Agro
             // Only the first returned row is checked; its rights must reach Write or the booking
             // is refused.
             DeathDataSet.StockVoucherFileRow stockVoucherFileRow = this.deathDataSet.StockVoucherFile[0];
-            if (stockVoucherFileRow.UserRight < ContoUserRight.Write)
+            if (stockVoucherFileRow.UserRight < (int)DataRights.Value.Modify)
                 throw new InvalidValueException(LocalText.MsgWarNoRightsStockVoucherFile);
             this.mDeath.StockVoucherFileId = stockVoucherFileRow.Id;
         }

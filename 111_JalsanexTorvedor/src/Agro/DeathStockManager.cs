@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -77,7 +78,7 @@ namespace Jalsanex.Torvedor.Agro
       		}
       		
 
-        	StockMove doc = new StockMove(mDeath.StockId, mDeath.TaxYearId, (int)StockMoveCode.Out, Connection, Transaction, false);
+        	StockMove doc = new StockMove(mDeath.StockId, mDeath.TaxYearId, SideDescriptor.StockOutputSide, Connection, Transaction, false);
         	
         	StockMoveDataSet.StockMoveRow docRow = doc.StockMoveRow;
         	
@@ -86,7 +87,7 @@ namespace Jalsanex.Torvedor.Agro
 			
 			docRow.Name = mAgroSettings.DeathName;
 			docRow.StockMoveBookingTypeId = mAgroSettings.DeathBookingTypeId;
-			docRow.TransactionTypeId = (int)TransactionTypeCode.Stock;
+			docRow.TransactionTypeId = (int)VoucherTransactionType.Domestic;
 
 			// Throws if the death has no move date.
 			docRow.MoveDate = mDeath.MoveDate.Value;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ using RalbeRio.Product.UI;
 using RalbeRio.Partner;
 using RalbeRio.Partner.UI;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Firm.UI;
 
 namespace Jalsanex.Torvedor.Agro

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 #region
 
 using System;
@@ -7,6 +8,8 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using Conto = RalbeRio;
 using RalbeRio.Data.UI;
 using RalbeRio.Login;
 using RalbeRio.Util;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -5,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Login;
 using RalbeRio.Util;
 using Jalsanex.Custom;

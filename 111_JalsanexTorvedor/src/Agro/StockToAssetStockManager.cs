@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Xml.Serialization;
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -116,11 +117,11 @@ namespace Jalsanex.Torvedor.Agro
 
 			StockMove stockMove = new StockMove(mStockToAsset.StockId, mStockToAsset.TaxYearId, -1, Connection, Transaction, false);
 			StockMoveDataSet.StockMoveRow stockMoveRow = stockMove.StockMoveRow;
-			stockMoveRow.TypeId = (int)StockMoveType.Output;
-			stockMoveRow.LayerId = (int)StockMoveLayer.PrimaryMove;
+			stockMoveRow.TypeId = (int)StockMoveTypes.Value.Planned;
+			stockMoveRow.LayerId = (int)StockMoveLayers.Value.Physical;
 			stockMoveRow.Name = mAgroSettings.StockToAssetName;
 			stockMoveRow.StockMoveBookingTypeId = stockToAssetBookingTypeId;
-			stockMoveRow.TransactionTypeId = (int)StockMoveTransactionType.Normal;
+			stockMoveRow.TransactionTypeId = (int)VoucherTransactionType.Domestic;
 			// MoveDate must be set. Value throws when it is null.
 			stockMoveRow.MoveDate = mStockToAsset.MoveDate.Value;
 			// The move is always in HUF. Its rate is looked up against the tax year's currency on

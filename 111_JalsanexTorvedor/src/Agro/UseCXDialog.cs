@@ -2,9 +2,11 @@ namespace Jalsanex.Torvedor.Agro
 {
   using Jalsanex.Base;
   using RalbeRio.Data;
+  using TaxYear = RalbeRio.Firm.TaxYear;
   using RalbeRio.Product;
   using RalbeRio.Util;
   using Jalsanex.Custom;
+  using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
   using Jalsanex.Util;
   using System;
   using System.Data;

@@ -1,3 +1,4 @@
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

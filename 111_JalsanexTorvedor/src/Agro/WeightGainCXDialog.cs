@@ -392,7 +392,7 @@ namespace Jalsanex.Torvedor.Agro
         /// Holds the tax year loaded for the chosen date. OnValidate refuses to save unless it is
         /// loaded, so it must track moveDateEdit.
         /// </summary>
-        private RalbeRio.Data.TaxYear mTaxYear = new RalbeRio.Data.TaxYear();   
+        private RalbeRio.Firm.TaxYear mTaxYear = new RalbeRio.Firm.TaxYear();   
         /// <summary>
         /// Not a designer component, so it is created here. SafeLoad sets ClearBeforeFill so each
         /// validation refill replaces the earlier rows.

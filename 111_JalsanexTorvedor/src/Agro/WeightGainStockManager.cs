@@ -1,4 +1,5 @@
 using RalbeRio.Data;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using Jalsanex.Util;
@@ -85,28 +86,28 @@ namespace Jalsanex.Torvedor.Agro
             throw new VoucherHandlerException(ContoMessageBox.WarningNoFile);
          }
          var sm = new StockMove(
-             stockMoveId: mWeightGain.StockId,
+             stockId: mWeightGain.StockId,
              taxYearId: mWeightGain.TaxYearId,
-             stockMoveTypeId: 1,
+             side: 1,
              connection: base.Connection,
              transaction: base.Transaction,
-             refreshData: false);
+             isDelivery: false);
          var row1 = sm.StockMoveRow;
-         row1.TypeId = (int)BaseStockMoveTypes.ListpriceChange;
+         row1.TypeId = (int)StockMoveTypes.Value.Planned;
          row1.LayerId = 1;
          row1.Name = mAgroSettings.WeightGainName;
          row1.StockMoveBookingTypeId = mAgroSettings.WeightGainBookingTypeId;
-         row1.TransactionTypeId = (int)StockMoveTransactionTypes.Internal;
+         row1.TransactionTypeId = (int)VoucherTransactionType.Domestic;
          // MoveDate must be set; Value throws on null.
          row1.MoveDate = mWeightGain.MoveDate.Value;
          row1.CurrencyId = "HUF";
          // Rate from HUF to the tax year's currency, taken at the move date with the year's
          // booking exchange type. The item row copies it below.
          row1.Rate = ExchangeRate.Get(
-             date: row1.MoveDate,
-             exchangeTypeId: mTaxYear.BookingExchangeType,
-             currencyId1: row1.CurrencyId,
-             currencyId2: mTaxYear.CurrencyId,
+             transactionDate: row1.MoveDate,
+             exchangeType: mTaxYear.BookingExchangeType,
+             srcCurrencyId: row1.CurrencyId,
+             dstCurrencyId: mTaxYear.CurrencyId,
              connection: Connection,
              transaction: Transaction);
 
@@ -136,7 +137,7 @@ namespace Jalsanex.Torvedor.Agro
          Transaction.Save(savePointName);
          try
          {
-            sm.FinalizeIt(autoExpire: false);
+            sm.FinalizeIt(omitReservationCheck: false);
          }
          catch (Exception ex)
          {

@@ -1,4 +1,4 @@
-using Cobra.Common;
+// (namespace of an older version; nothing of it is used here) using Cobra.Common;
 using Jalsanex.Notification;
 using Jalsanex.Torvedor.Library.AgroSolviro.Model.DataQuery;
 using System.Collections.Generic;

@@ -33,7 +33,7 @@ namespace Jalsanex.Torvedor.Library.AgroSolviro.Model
         /// The data.
         /// </value>
         [JsonProperty("data")]
-        public object Data { get; set; }
+        public dynamic Data { get; set; }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Request"/> class.
@@ -44,8 +44,8 @@ namespace Jalsanex.Torvedor.Library.AgroSolviro.Model
             // Meta and Data are never null after construction. Path is excluded from the JSON
             // body.
             Meta = new RequestMeta();
-            // Data is typed as object so callers can replace it with another payload shape. It
-            // starts as an empty list.
+            // Data is dynamic so each request can put its own payload list in it and fill it, and
+            // callers can reach its entries. It starts as an empty list.
             this.Data = new List<Data>();
         }
     }

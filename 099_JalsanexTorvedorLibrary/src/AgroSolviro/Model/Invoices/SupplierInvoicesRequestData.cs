@@ -1,5 +1,5 @@
 using Jalsanex.Notification;
-using Jalsanex.Torvedor.Library.AgroSolviro.Model.Sales;
+// (namespace of an older version; nothing of it is used here) using Jalsanex.Torvedor.Library.AgroSolviro.Model.Sales;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
